@@ -1,0 +1,246 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using MySql.Data.MySqlClient;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using VIP.My;
+using VIP.My.Resources;
+
+namespace VIP;
+
+public partial class Form_AddAppointment_Web : Form
+{
+	/// <summary>
+	/// Fires once per start: stopping first keeps a pending save from running twice. Button_Update
+	/// being visible is what marks the form as editing an existing appointment.
+	/// </summary>
+	private void Timer_Delay_Tick(object sender, EventArgs e)
+	{
+		Timer_Delay.Stop();
+		if (Button_Update.Visible)
+		{
+			Prepare_Data_ExistingAppointment();
+			// The button is disabled and blanked after the data is prepared, so a second click
+			// cannot submit the same appointment again.
+			Button_Update.Enabled = false;
+			Button_Update.Text = "---";
+		}
+		else
+		{
+			Prepare_Data_NewAppointment(StartEvent);
+			Button_Add.Enabled = false;
+			Button_Add.Text = "---";
+		}
+	}
+
+	private void Timer_ClearVehicle_Notification_Tick(object sender, EventArgs e)
+	{
+		Timer_ClearVehicle_Notification.Stop();
+		Label_Decode_Plate.Hide();
+	}
+
+	private void LinkLabel1_LinkClicked_1(object sender, LinkLabelLinkClickedEventArgs e)
+	{
+		// The label text doubles as the state. Leaving "DO NOT CONFIRM" restores the stored
+		// status, and any other text switches to "DO NOT CONFIRM".
+		if (Operators.CompareString(LinkLabel_IsConfirmed.Text, "DO NOT CONFIRM", TextCompare: false) == 0)
+		{
+			// Only a numeric Is_Confirmed strictly between 0 and 9 shows YES. Empty or non-numeric
+			// values give 0 and show NO, and so do 0, 9 and anything above 9.
+			if (!(Conversion.Val(Selected_Appointment_Data.Is_Confirmed) > 0.0) || !(Conversion.Val(Selected_Appointment_Data.Is_Confirmed) < 9.0))
+			{
+				LinkLabel_IsConfirmed.Text = "Is Confirmed: NO";
+			}
+			else
+			{
+				LinkLabel_IsConfirmed.Text = "Is Confirmed: YES";
+			}
+		}
+		else
+		{
+			LinkLabel_IsConfirmed.Text = "DO NOT CONFIRM";
+		}
+	}
+
+	public void ADD_Auto_Reminder(List<Appointments_Web> Data_List)
+	{
+		// The old list is cleared before the field is pointed at the caller's list, so an earlier
+		// caller holding that list sees it emptied.
+		AutoSend_Reminders_Appointment_Data.Clear();
+		AutoSend_Reminders_Appointment_Data = Data_List;
+		// If the worker is still busy, the new list replaces the data it is reading and no second
+		// run is queued.
+		if (!BackgroundWorker_Add_Auto_Reminder.IsBusy)
+		{
+			BackgroundWorker_Add_Auto_Reminder.RunWorkerAsync();
+		}
+	}
+
+	private void BackgroundWorker_Add_Auto_Reminder_DoWork(object sender, DoWorkEventArgs e)
+	{
+		using MySqlConnection mySqlConnection = new MySqlConnection(_ServerString_vip);
+		try
+		{
+			MySqlCommand mySqlCommand = new MySqlCommand();
+			mySqlConnection.Open();
+			mySqlCommand.Connection = mySqlConnection;
+			int num = 0;
+			if (AutoSend_Reminders_Appointment_Data.Count > 0)
+			{
+				int num2 = checked(AutoSend_Reminders_Appointment_Data.Count - 1);
+				for (int num3 = 0; num3 <= num2; num3 = checked(num3 + 1))
+				{
+					// A new command is built for each row, so parameters never carry over between
+					// rows. Each row is its own insert with no transaction, so a failure partway
+					// keeps the earlier rows, and the count for the rows already added is lost.
+					mySqlCommand = new MySqlCommand("INSERT INTO appointments_web(Type,Title,Start,Ends,Is_AllDay,Memo,CustomerID,VehicleID,CustomerName,CellPhone,Email,Vehicle,Tech_Assigned,Is_Confirmed) VALUES(@Type,@Title,@Start,@Ends,@Is_AllDay,@Memo,@CustomerID,@VehicleID,@CustomerName,@CellPhone,@Email,@Vehicle,@Tech_Assigned,@Is_Confirmed);SELECT LAST_INSERT_ID()", mySqlConnection);
+					mySqlCommand.Parameters.AddWithValue("@Type", AutoSend_Reminders_Appointment_Data[num3].Type);
+					// Straight apostrophes become ’ in the text fields. A null field throws
+					// NullReferenceException here; that is not a MySqlException, so it is not
+					// caught below.
+					mySqlCommand.Parameters.AddWithValue("@Title", AutoSend_Reminders_Appointment_Data[num3].Title.Replace("'", "’"));
+					mySqlCommand.Parameters.AddWithValue("@Start", AutoSend_Reminders_Appointment_Data[num3].Start);
+					mySqlCommand.Parameters.AddWithValue("@Ends", AutoSend_Reminders_Appointment_Data[num3].Ends);
+					mySqlCommand.Parameters.AddWithValue("@Is_AllDay", Conversions.ToString(0));
+					mySqlCommand.Parameters.AddWithValue("@Memo", AutoSend_Reminders_Appointment_Data[num3].Memo.Replace("'", "’"));
+					mySqlCommand.Parameters.AddWithValue("@CustomerID", Conversions.ToString(AutoSend_Reminders_Appointment_Data[num3].CustomerID));
+					mySqlCommand.Parameters.AddWithValue("@VehicleID", Conversions.ToString(AutoSend_Reminders_Appointment_Data[num3].VehicleID));
+					mySqlCommand.Parameters.AddWithValue("@CustomerName", AutoSend_Reminders_Appointment_Data[num3].CustomerName.Replace("'", "’"));
+					mySqlCommand.Parameters.AddWithValue("@CellPhone", AutoSend_Reminders_Appointment_Data[num3].CellPhone.Replace("'", "’"));
+					mySqlCommand.Parameters.AddWithValue("@Email", AutoSend_Reminders_Appointment_Data[num3].Email.Replace("'", "’"));
+					mySqlCommand.Parameters.AddWithValue("@Vehicle", AutoSend_Reminders_Appointment_Data[num3].Vehicle.Replace("'", "’"));
+					mySqlCommand.Parameters.AddWithValue("@Tech_Assigned", AutoSend_Reminders_Appointment_Data[num3].Tech_Assigned.Replace("'", "’"));
+					mySqlCommand.Parameters.AddWithValue("@Is_Confirmed", AutoSend_Reminders_Appointment_Data[num3].Is_Confirmed);
+					// The new id from LAST_INSERT_ID() is converted and discarded. The call is
+					// only made to run the insert.
+					Conversions.ToInteger(mySqlCommand.ExecuteScalar());
+					num = checked(num + 1);
+				}
+			}
+			e.Result = num;
+			mySqlConnection.Close();
+		}
+		catch (MySqlException ex)
+		{
+			ProjectData.SetProjectError(ex);
+			MySqlException ex2 = ex;
+			e.Result = ex2.Message;
+			Console.WriteLine("Error: " + ex2.ToString());
+			mySqlConnection.Close();
+			ProjectData.ClearProjectError();
+		}
+		finally
+		{
+			mySqlConnection.Close();
+			mySqlConnection.Dispose();
+		}
+	}
+
+	private void BackgroundWorker_Add_Auto_Reminder_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+	{
+		checked
+		{
+			// Conversion.Val turns an error message into 0 or into a leading number, so an error
+			// normally takes the else branch. An empty batch (0) also logs as an error.
+			if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) > 0.0)
+			{
+				if (MyProject.Forms.Form_NewPayment.Visible)
+				{
+					// Auto_Send_Reminder_Method picks which Form_NewPayment callback gets the
+					// count. It is reset after every completion, so callers must set it before
+					// each run.
+					if (Auto_Send_Reminder_Method)
+					{
+						MyProject.Forms.Form_NewPayment.Get_AutoReminders_Added_Auto((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result))));
+					}
+					else
+					{
+						MyProject.Forms.Form_NewPayment.Get_AutoReminders_Added_Manual((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result))));
+					}
+				}
+				Console.WriteLine(Operators.ConcatenateObject("Auto Send Reminders Count : ", e.Result));
+			}
+			else
+			{
+				Console.WriteLine(Operators.ConcatenateObject("Error: Auto Send Reminders Count : ", e.Result));
+			}
+			Auto_Send_Reminder_Method = false;
+		}
+	}
+
+	private void Label1_Click(object sender, EventArgs e)
+	{
+	}
+
+	private void Timer_CloseTodays_AppointmentForm_Tick(object sender, EventArgs e)
+	{
+		Timer_CloseTodays_AppointmentForm.Stop();
+		MyProject.Forms.Form_TodaysAppointment.Close();
+	}
+
+	private void LinkLabel_Print_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+	{
+		// Setting the default instance to null makes the next access create a fresh form. The
+		// steps below then append the customer name to that form's initial title instead of to one
+		// left from an earlier print.
+		MyProject.Forms.Form_Envelopes = null;
+		MyProject.Forms.Form_Envelopes.Panel_Appointment.Show();
+		MyProject.Forms.Form_Envelopes.Label_MainTitle.Text = "    Print Appointment Reminder:   Size 9 x 4 Inches";
+		MyProject.Forms.Form_Envelopes.Button_BuyNow.Text = "Buy Now";
+		MyProject.Forms.Form_Envelopes.Deactivate_Search_CustomerPhone = true;
+		MyProject.Forms.Form_Envelopes.Label_Title.Text = MyProject.Forms.Form_Envelopes.Label_Title.Text + " " + TextBox_CustomerName.Text.Trim();
+		MyProject.Forms.Form_Envelopes.Label_Reason.Text = TextBox_Title.Text.Trim();
+		MyProject.Forms.Form_Envelopes.Label_DateTime.Text = DateTimePicker_StartDate.Text + " AT " + ComboBox_TimeStart.Text;
+		MyProject.Forms.Form_Envelopes.Label_Vehicle.Text = TextBox_Vehicle.Text;
+		MyProject.Forms.Form_Envelopes.ShowDialog();
+	}
+
+	private void ListviewEx_Description_SelectedIndexChanged(object sender, EventArgs e)
+	{
+	}
+
+	private void ListviewEx_SearchCustomers_SelectedIndexChanged(object sender, EventArgs e)
+	{
+	}
+
+	private void LinkLabel_Stay_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+	{
+		// Stay and drop-off exclude each other. Empty memo: the tag alone. Untagged memo: the tag
+		// is put in front. The other tag: it is swapped in place. Already tagged this way: nothing
+		// changes.
+		if (TextBox_Memo.Text.Trim().Length == 0)
+		{
+			TextBox_Memo.Text = "Stay With Vehicle";
+		}
+		else if (TextBox_Memo.Text.Trim().Length > 0 && !TextBox_Memo.Text.Contains("Stay With Vehicle") && !TextBox_Memo.Text.Contains("Drop-off Vehicle"))
+		{
+			TextBox_Memo.Text = "Stay With Vehicle - Memo: " + TextBox_Memo.Text;
+		}
+		else if (TextBox_Memo.Text.Trim().Length > 0 && !TextBox_Memo.Text.Contains("Stay With Vehicle") && TextBox_Memo.Text.Contains("Drop-off Vehicle"))
+		{
+			TextBox_Memo.Text = TextBox_Memo.Text.Replace("Drop-off Vehicle", "Stay With Vehicle");
+		}
+	}
+
+	private void LinkLabel_Dropoff_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+	{
+		// This mirrors LinkLabel_Stay_LinkClicked with the two tags reversed. A memo holding both
+		// tags is left unchanged.
+		if (TextBox_Memo.Text.Trim().Length == 0)
+		{
+			TextBox_Memo.Text = "Drop-off Vehicle";
+		}
+		else if (TextBox_Memo.Text.Trim().Length > 0 && !TextBox_Memo.Text.Contains("Stay With Vehicle") && !TextBox_Memo.Text.Contains("Drop-off Vehicle"))
+		{
+			TextBox_Memo.Text = "Drop-off Vehicle - Memo: " + TextBox_Memo.Text;
+		}
+		else if (TextBox_Memo.Text.Trim().Length > 0 && TextBox_Memo.Text.Contains("Stay With Vehicle") && !TextBox_Memo.Text.Contains("Drop-off Vehicle"))
+		{
+			TextBox_Memo.Text = TextBox_Memo.Text.Replace("Stay With Vehicle", "Drop-off Vehicle");
+		}
+	}
+}

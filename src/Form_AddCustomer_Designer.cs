@@ -1,0 +1,626 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using System.Collections.Generic;
+using VIP.My;
+
+
+namespace VIP
+{
+    public partial class Form_AddCustomer : Form
+	{
+        /// <summary>
+        /// Each event-backed property below unhooks its handler from the old control before hooking
+        /// the new one. This keeps a handler from firing twice, or staying on a discarded control,
+        /// when the field is reassigned.
+        /// </summary>
+        internal virtual Timer Timer_Close
+        {
+            get => _Timer_Close;
+
+            // Synchronized locks on the form instance for the whole swap. Two setters cannot
+            // interleave their unhook and hook steps.
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler evetHandler = Timer_Close_Tick;
+                if (_Timer_Close != null)
+                {
+                    _Timer_Close.Tick -= evetHandler;
+                }
+
+                _Timer_Close = value;
+                if (_Timer_Close != null)
+                {
+                    _Timer_Close.Tick += evetHandler;
+                }
+            }
+        }
+
+        internal virtual TextBox TextBox_TaxID
+        {
+            get => _TextBox_TaxID;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler evetHandler = TextBox_TaxID_GotFocus;
+                EventHandler eventHandler1 = TextBox_TaxID_LostFocus;
+                if (_TextBox_TaxID != null)
+                {
+                    _TextBox_TaxID.GotFocus -= evetHandler;
+                    _TextBox_TaxID.LostFocus -= eventHandler1;
+                }
+
+                _TextBox_TaxID = value;
+                if (_TextBox_TaxID != null)
+                {
+                    _TextBox_TaxID.GotFocus += evetHandler;
+                    _TextBox_TaxID.LostFocus += eventHandler1;
+                }
+            }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_TaxID
+        {
+            get => _CustomTextboxContainer_TaxID;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _CustomTextboxContainer_TaxID = value;
+            }
+        }
+
+        internal virtual ComboBox ComboBox_TaxClass
+        {
+            get => _ComboBox_TaxClass;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _ComboBox_TaxClass = value;
+            }
+        }
+
+        internal virtual ComboBox ComboBox_Type
+        {
+            get => _ComboBox_Type;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _ComboBox_Type = value;
+            }
+        }
+
+        /// <summary>
+        /// Any DoWork/RunWorkerCompleted pair is attached here as soon as a worker is assigned, so
+        /// these handlers are live before RunWorkerAsync is ever called.
+        /// </summary>
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_CheckIFCustomer_AlreadyExist
+        {
+            get => _BackgroundWorker_CheckIFCustomer_AlreadyExist;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                System.ComponentModel.DoWorkEventHandler e = BackgroundWorker_CheckIFCustomer_AlreadyExist_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler e1 = BackgroundWorker_CheckIFCustomer_AlreadyExist_RunWorkerCompleted;
+                if (_BackgroundWorker_CheckIFCustomer_AlreadyExist != null)
+                {
+                    _BackgroundWorker_CheckIFCustomer_AlreadyExist.DoWork -= e;
+                    _BackgroundWorker_CheckIFCustomer_AlreadyExist.RunWorkerCompleted -= e1;
+                }
+
+                _BackgroundWorker_CheckIFCustomer_AlreadyExist = value;
+                if (_BackgroundWorker_CheckIFCustomer_AlreadyExist != null)
+                {
+                    _BackgroundWorker_CheckIFCustomer_AlreadyExist.DoWork += e;
+                    _BackgroundWorker_CheckIFCustomer_AlreadyExist.RunWorkerCompleted += e1;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Only DoWork is attached here, so the form gets no completion callback from this worker.
+        /// </summary>
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_SeleteCustomerFound_Instead
+        {
+            get => _BackgroundWorker_SeleteCustomerFound_Instead;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                System.ComponentModel.DoWorkEventHandler e = BackgroundWorker_SeleteCustomerFound_Instead_DoWork;
+                if (_BackgroundWorker_SeleteCustomerFound_Instead != null)
+                {
+                    _BackgroundWorker_SeleteCustomerFound_Instead.DoWork -= e;
+                }
+
+                _BackgroundWorker_SeleteCustomerFound_Instead = value;
+                if (_BackgroundWorker_SeleteCustomerFound_Instead != null)
+                {
+                    _BackgroundWorker_SeleteCustomerFound_Instead.DoWork += e;
+                }
+            }
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Validate
+        {
+            get => _BackgroundWorker_Validate;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                System.ComponentModel.DoWorkEventHandler e = BackgroundWorker_Validate_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler e1 = BackgroundWorker_Validate_RunWorkerCompleted;
+                if (_BackgroundWorker_Validate != null)
+                {
+                    _BackgroundWorker_Validate.DoWork -= e;
+                    _BackgroundWorker_Validate.RunWorkerCompleted -= e1;
+                }
+
+                _BackgroundWorker_Validate = value;
+                if (_BackgroundWorker_Validate != null)
+                {
+                    _BackgroundWorker_Validate.DoWork += e;
+                    _BackgroundWorker_Validate.RunWorkerCompleted += e1;
+                }
+            }
+        }
+
+        internal virtual Timer Timer_Wait
+        {
+            get => _Timer_Wait;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler evetHandler = Timer_Wait_Tick;
+                if (_Timer_Wait != null)
+                {
+                    _Timer_Wait.Tick -= evetHandler;
+                }
+
+                _Timer_Wait = value;
+                if (_Timer_Wait != null)
+                {
+                    _Timer_Wait.Tick += evetHandler;
+                }
+            }
+        }
+
+        /// <summary>
+        /// One box serves both as a search field and as the target for licence scanner input, so
+        /// TextChanged and KeyDown fire for scans as well as for typing.
+        /// </summary>
+        internal virtual TextBoxWaterMark TextBox_Search_ScanDriverLicense
+        {
+            get => _TextBox_Search_ScanDriverLicense;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler evetHandler = TextBox_Search_TextChanged;
+                KeyEventHandler evetHandler1 = TextBox_Search_KeyDown;
+                EventHandler eventHandler2 = TextBox_Search_ScanDriverLicense_GotFocus;
+                EventHandler eventHandler3 = TextBox_Search_ScanDriverLicense_LostFocus;
+                if (_TextBox_Search_ScanDriverLicense != null)
+                {
+                    _TextBox_Search_ScanDriverLicense.TextChanged -= evetHandler;
+                    _TextBox_Search_ScanDriverLicense.KeyDown -= evetHandler1;
+                    _TextBox_Search_ScanDriverLicense.GotFocus -= eventHandler2;
+                    _TextBox_Search_ScanDriverLicense.LostFocus -= eventHandler3;
+                }
+
+                _TextBox_Search_ScanDriverLicense = value;
+                if (_TextBox_Search_ScanDriverLicense != null)
+                {
+                    _TextBox_Search_ScanDriverLicense.TextChanged += evetHandler;
+                    _TextBox_Search_ScanDriverLicense.KeyDown += evetHandler1;
+                    _TextBox_Search_ScanDriverLicense.GotFocus += eventHandler2;
+                    _TextBox_Search_ScanDriverLicense.LostFocus += eventHandler3;
+                }
+            }
+        }
+
+        internal virtual Timer Timer_Reload
+        {
+            get => _Timer_Reload;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler evetHandler = Timer_Reload_Tick;
+                if (_Timer_Reload != null)
+                {
+                    _Timer_Reload.Tick -= evetHandler;
+                }
+
+                _Timer_Reload = value;
+                if (_Timer_Reload != null)
+                {
+                    _Timer_Reload.Tick += evetHandler;
+                }
+            }
+        }
+
+        internal virtual Panel Panel_Body
+        {
+            get => _Panel_Body;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _Panel_Body = value;
+            }
+        }
+
+        internal virtual TableLayoutPanel TableLayoutPanel_Body
+        {
+            get => _TableLayoutPanel_Body;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TableLayoutPanel_Body = value;
+            }
+        }
+
+        internal virtual TableLayoutPanel TableLayoutPanel_SubMenu
+        {
+            get => _TableLayoutPanel_SubMenu;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TableLayoutPanel_SubMenu = value;
+            }
+        }
+
+        internal virtual Label Label_Email_Notification
+        {
+            get => _Label_Email_Notification;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label_Email_Notification = value;
+            }
+        }
+
+        internal virtual Timer Timer_Email_Notification
+        {
+            get => _Timer_Email_Notification;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler evetHandler = Timer_Email_Notification_Tick;
+                if (_Timer_Email_Notification != null)
+                {
+                    _Timer_Email_Notification.Tick -= evetHandler;
+                }
+
+                _Timer_Email_Notification = value;
+                if (_Timer_Email_Notification != null)
+                {
+                    _Timer_Email_Notification.Tick += evetHandler;
+                }
+            }
+        }
+
+        internal virtual TextBox TextBox_Cell_CustomLabel
+        {
+            get => _TextBox_Cell_CustomLabel;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler evetHandler = TextBox_Cell_CustomLabel_TextChanged;
+                if (_TextBox_Cell_CustomLabel != null)
+                {
+                    _TextBox_Cell_CustomLabel.TextChanged -= evetHandler;
+                }
+
+                _TextBox_Cell_CustomLabel = value;
+                if (_TextBox_Cell_CustomLabel != null)
+                {
+                    _TextBox_Cell_CustomLabel.TextChanged += evetHandler;
+                }
+            }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Cell_CustomLabel
+        {
+            get => _CustomTextboxContainer_Cell_CustomLabel;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _CustomTextboxContainer_Cell_CustomLabel = value;
+            }
+        }
+
+        internal virtual Button Button_Cell_Label
+        {
+            get => _Button_Cell_Label;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler evetHandler = Button_Cell_Label_Click;
+                if (_Button_Cell_Label != null)
+                {
+                    _Button_Cell_Label.Click -= evetHandler;
+                }
+
+                _Button_Cell_Label = value;
+                if (_Button_Cell_Label != null)
+                {
+                    _Button_Cell_Label.Click += evetHandler;
+                }
+            }
+        }
+
+        internal virtual Button Button_Work_Label
+        {
+            get => _Button_Work_Label;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler evetHandler = Button_Work_Label_Click;
+                if (_Button_Work_Label != null)
+                {
+                    _Button_Work_Label.Click -= evetHandler;
+                }
+
+                _Button_Work_Label = value;
+                if (_Button_Work_Label != null)
+                {
+                    _Button_Work_Label.Click += evetHandler;
+                }
+            }
+        }
+
+        internal virtual TextBox TextBox_Work_CustomLabel
+        {
+            get => _TextBox_Work_CustomLabel;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler evetHandler = TextBox_Work_CustomLabel_TextChanged;
+                if (_TextBox_Work_CustomLabel != null)
+                {
+                    _TextBox_Work_CustomLabel.TextChanged -= evetHandler;
+                }
+
+                _TextBox_Work_CustomLabel = value;
+                if (_TextBox_Work_CustomLabel != null)
+                {
+                    _TextBox_Work_CustomLabel.TextChanged += evetHandler;
+                }
+            }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Work_CustomLabel
+        {
+            get => _CustomTextboxContainer_Work_CustomLabel;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _CustomTextboxContainer_Work_CustomLabel = value;
+            }
+        }
+
+        /// <summary>
+        /// No Tick handler is attached, so this timer does nothing by itself when it fires.
+        /// </summary>
+        internal virtual Timer Timer_Focus_TextBox_SearchVehicle
+        {
+            get => _Timer_Focus_TextBox_SearchVehicle;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _Timer_Focus_TextBox_SearchVehicle = value;
+            }
+        }
+
+        internal virtual Label Label_ZipStatus
+        {
+            get => _Label_ZipStatus;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label_ZipStatus = value;
+            }
+        }
+
+        internal virtual Timer Timer_Exit
+        {
+            get => _Timer_Exit;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler evetHandler = Timer_Exit_Tick;
+                if (_Timer_Exit != null)
+                {
+                    _Timer_Exit.Tick -= evetHandler;
+                }
+
+                _Timer_Exit = value;
+                if (_Timer_Exit != null)
+                {
+                    _Timer_Exit.Tick += evetHandler;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Reads the shop's regional settings from the main container form, so that form and its
+        /// ShopSetup_Class must be loaded before this runs.
+        /// </summary>
+        public void Load_Country()
+        {
+
+           Label_State.Text = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.State_Label;
+           Label_ZipCode.Text = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Zip_Label;
+           // Both phone boxes get the same mask, so cell and work numbers always follow one
+           // regional format.
+           MaskedTextBox_Cell.Mask = Conversions.ToString(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.PhoneMask);
+           MaskedTextBox_work.Mask = Conversions.ToString(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.PhoneMask);
+           // Only colons are stripped from the vehicle label, so a label like "Vehicle:" reads
+           // "Save and Add Vehicle".
+           Button_Save.Text = "Save and Add " + My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Vehicle_Label.Replace(":",""); ;
+
+            // With the zip decoder on, City and State get tab positions 14 and 15. These numbers
+            // must fit the TabIndex values set in the designer for the other fields.
+            if (My.MyProject.Forms.Form_MainContainer.Allow_ZipCodeDecoder == true)
+            {
+                TextBox_City.TabIndex = 14;
+                TextBox_State.TabIndex = 15;
+            }
+        }
+
+        /// <summary>
+        /// Nothing changes unless Module_Resolution reports that it adjusted the form. Otherwise
+        /// the 1x sizes and the icons already on the controls stay as they are.
+        /// </summary>
+        public void Adjust_Resolution()
+        {
+            if (Conversions.ToBoolean(Module_Resolution.Adjust_Form_Resolution(this)) == true)
+            {
+                Is_Monitor_4k = Module_Resolution.Screen_Resolution.Is_Monitor_4k;
+                Is_Monitor_2k = Module_Resolution.Screen_Resolution.Is_Monitor_2k;
+                Scale_Form = Module_Resolution.Screen_Resolution.Scale_Form;
+                AdjustFont = Module_Resolution.Screen_Resolution.AdjustFont;
+
+                // Button sizes are a 50x40 base multiplied by Scale_Form and rounded. A Scale_Form
+                // of 1.5 gives 75x60.
+                ToolStripButton_FM_Edit.Width = (int)Math.Round((double)(50.0d * Scale_Form));
+                ToolStripButton_FM_Edit.Height = (int)Math.Round((double)(40.0d * Scale_Form));
+
+                ToolStripButton_Delete.Width = (int)Math.Round((double)(50.0d * Scale_Form));
+                ToolStripButton_Delete.Height = (int)Math.Round((double)(40.0d * Scale_Form));
+
+                // Load_Icons runs only after Is_Monitor_4k has been set from the resolution
+                // module, since it decides which icon set to use.
+                Load_Icons();
+                }
+        }
+        /// <summary>
+        /// Picks the 4k icon set only when Is_Monitor_4k is true. 2k monitors get the standard
+        /// icons.
+        /// </summary>
+        public void Load_Icons()
+        {
+            if (Is_Monitor_4k == true)
+            {
+               PictureBox_Customers.Image = My.Resources.Resources.customers_icon4k;
+                Button_Search.Image = My.Resources.Resources.search_icon4k;
+                ToolStripButton_Delete.Image = My.Resources.Resources.Delete2_4K;
+                ToolStripButton_FM_Edit.Image = My.Resources.Resources.Edit5_4k1;
+            }
+            else
+            {
+                Button_Search.Image = My.Resources.Resources.search_icon;
+                PictureBox_Customers.Image = My.Resources.Resources.customers_icon;
+                ToolStripButton_Delete.Image = My.Resources.Resources.Delete11;
+                ToolStripButton_FM_Edit.Image = My.Resources.Resources.Edit5;
+            }
+        }
+
+        #region " SCANNER "
+        /// <summary>
+        /// Returns a dictionary with the keys FirstName, LastName, Street, City and State. Each
+        /// value is the text after its marker, and only Street has a fallback when its marker is
+        /// absent.
+        /// </summary>
+        public Dictionary <string, string> ExtractInformationFromAAMVA(string scannedData)
+        {
+
+           
+
+            Dictionary< string ,  string > Result = new Dictionary<string, string> {  };
+           
+                
+            // The input is upper-cased before any searching, so the NAC, NAB, NAM, NAN, NAO and
+            // NAP markers are matched case-insensitively, and every value returned is upper case.
+            scannedData = Strings.UCase(scannedData);
+            // Every call Split()s on a marker and takes element [1], so a scan missing NAC, NAB,
+            // NAO or NAP throws IndexOutOfRangeException instead of returning a partial result.
+            // The caller must catch it or check the data first.
+            Result.Add("FirstName", (scannedData.Split(new [] {"NAC"}, StringSplitOptions.None)[1]).Split(' ')[0]);
+            // Keeps only the text up to the first space after the marker. A value that itself
+            // contains spaces is cut short, for example "NABVAN DYKE" gives "VAN".
+            Result.Add("LastName", (scannedData.Split(new[] { "NAB" }, StringSplitOptions.None)[1]).Split(' ')[0]);
+            string inputString = scannedData;
+
+            // The street is the text from NAM up to the next NAN. The search for NAN starts at
+            // NAM, so a NAN earlier in the data is ignored.
+            int startIndex = inputString.IndexOf("NAM");
+            int endIndex = startIndex >= 0 ? inputString.IndexOf("NAN", startIndex) : -1;
+
+            if (startIndex >= 0 && endIndex >= 0)
+            {
+                // The slice still begins with "NAM", which is why the next step strips it out.
+                // Replace removes every "NAM" in the slice, including one inside the street text
+                // itself.
+                string extractedPart = inputString.Substring(startIndex, endIndex - startIndex);
+
+                Result.Add("Street", extractedPart.Replace("NAM", "").Trim());
+            }
+            else
+            {
+
+                // "none" is a literal value, not null. A consumer that checks for an empty street
+                // will treat it as a real address.
+                Result.Add("Street", "none");
+
+            }
+            // Like the names, the city is cut at the first space, so a city of several words keeps
+            // only its first word.
+            Result.Add("City", (scannedData.Split(new string[] { "NAO" }, StringSplitOptions.None)[1]).Split(' ')[0]);
+            // State is exactly the first two characters after NAP. Fewer than two characters there
+            // makes Substring throw ArgumentOutOfRangeException.
+            Result.Add("State", (scannedData.Split(new string[] { "NAP" }, StringSplitOptions.None)[1] ).Substring(0, 2));
+            return Result;
+        }
+        #endregion
+
+        #region " LINKS COLOR "
+        /// <summary>
+        /// Disabled LinkLabels are repainted by hand: the background is cleared and the text
+        /// redrawn in the theme colour, replacing the default grey disabled look.
+        /// </summary>
+        private void UniversalLinkLabel_Paint(object sender, PaintEventArgs e)
+        {
+            LinkLabel ll = (LinkLabel)sender;
+            if (ll.Enabled == false)
+            {
+                // The background must be cleared first, or the default disabled text drawn
+                // underneath would show through the redrawn text.
+                e.Graphics.Clear(ll.BackColor);
+                TextRenderer.DrawText(e.Graphics, ll.Text, ll.Font, ll.ClientRectangle, Theme_Settings.MyTheme.Main_FR_Color);
+            }
+            else
+            {
+                // Invalidating from inside Paint queues another paint, so an enabled label keeps
+                // repainting for as long as this handler stays attached.
+                ll.Invalidate();
+            }
+   }
+        #endregion
+    }
+}

@@ -1,0 +1,148 @@
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace VIP
+{
+    public partial class Form_AddEditVehicle : Form
+    {
+
+        // Form overrides dispose to clean up the component list.
+        [DebuggerNonUserCode()]
+        protected override void Dispose(bool disposing)
+        {
+            // The finally block guarantees the base form releases its window handle and controls
+            // even if disposing the component container throws.
+            try
+            {
+                // Managed components are released only on an explicit Dispose call; during
+                // finalization they may already be collected, and the container may never have
+                // been created.
+                if (disposing && components is not null)
+                {
+                    components.Dispose();
+                }
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
+        }
+
+        public Form_AddEditVehicle()
+        {
+            Load += Form_Select_Vehicle_Load;
+            // Closing is the older cancelable close event; its handler receives CancelEventArgs
+            // and can stop the form from closing.
+            Closing += Form_AddEditVehicle_Closing;
+            Shown += Form_AddEditVehicle_Shown;
+            Activity = new Class_Activity();
+            Selected_ServiceWriter = new Selected_ServiceWriter();
+
+            ADDPPT_Remote_Decode_Plate = false;
+            Form_Main_Remote_Decode_Plate = false;
+
+            Remote_Decode_Plate = false;
+            Estimate_Images_List = new List<Estimate_Images>();
+            Mysql = new Class_Mysql();
+
+            ShopSetup = new Class_ShopSetup();
+            ByPass_Warning = false;
+            st = "";
+
+            Invoice = new Class_Invoice();
+            Vehicle = new Class_Vehicles();
+
+            Get_VehicleInfo = new Class_Vehicles();
+            Save_VehicleInfo = new Class_Vehicles();
+            Check_Vehicle = new Class_Vehicles();
+            Check_Customer = new Class_Customers();
+
+            Customer = new Class_Customers();
+
+            Plate_Temp = "none";
+
+            Vehicles_List_SelectedIndex = -1;
+            EditVehicle_FromVehicles_List = false;
+
+            Drive = "OneDrive";
+
+            Authentication = new Class_Authentication();
+            CustomerFound = new Class_Customers();
+
+            BYPass_ExistingVIN = false;
+
+            Estimate = new Class_Estimate();
+
+            Decode_Vehicle = false;
+
+            Year_Selected = "";
+            Make_ID_Selected = "";
+            Model_ID_Selected = "";
+            Engine_Selected = "";
+            // Conversions.ToString(0) gives "0", so the previous year and the tick counters start
+            // as the text "0" rather than an empty string.
+            Prev_Year = Conversions.ToString(0);
+            Prev_VIN = "none";
+            v_update_button = false;
+
+            _year = "none";
+
+            tick1 = Conversions.ToString(0);
+            tick2 = Conversions.ToString(0);
+            tick3 = Conversions.ToString(0);
+            tick4 = Conversions.ToString(0);
+            tick5 = Conversions.ToString(0);
+            tick6 = Conversions.ToString(0);
+            car_name = "Vehicle:";
+
+            customer_state = "none";
+
+            get_tire = "none";
+            app_memo = "none";
+            app_time = "none";
+
+            _c_get_name_s = "none";
+            Decoded_Method = "Plate Number";
+            PlateNumber = "";
+
+            VinNumber = "";
+            SelectedState = "";
+            PDI = "";
+            LocationID = "";
+            CarfaxResponse = "fail";
+            AutoCloseWindow = false;
+            // The server string is read once at construction, so later changes to the global
+            // configuration do not reach an already created form.
+            _ServerString_vip = Mysql_GlobalData.MySQLConfig.ServerString;
+            Disable_QuickVIN = false;
+            VehicleType = "Cars";
+            Is_Google_Drive = false;
+            Google_Directory = "none";
+            DriverName = "C:";
+
+            Editing_Vehicle = false;
+            Is_APPT_Web = false;
+            Plate_Found = false;
+            BackSpaceKey_Pressed = false;
+
+            FM_AppointmentRequest = new Form_AppointmentRequest();
+
+            Get_Models = false;
+
+            From_ADD_Vehicle_Form = false;
+
+            Scale_Form = 1d;
+            AdjustFont = 1d;
+            Is_Monitor_4k = false;
+            Is_Monitor_2k = false;
+            Scale_Font_Up = false;
+            Scale_Font_Down = false;
+            // InitializeComponent runs last, so every field above already holds its default before
+            // controls are built and before Load and Shown fire.
+            InitializeComponent();
+        }
+        
+    }
+}

@@ -1,0 +1,727 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.CompilerServices;
+using Microsoft.VisualBasic.CompilerServices;
+using System.Windows.Forms;
+
+namespace VIP
+{
+    public partial class Form_DigitalVehicleInspection : Form
+    {
+        internal virtual LinkLabel LinkLabel_Menu_Ext_5
+        {
+            get => _LinkLabel_Menu_Ext_5;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Ext_5_LinkClicked;
+                var obj = _LinkLabel_Menu_Ext_5;
+                if (obj != null)
+                {
+                    obj.LinkClicked -= eventHandler;
+                }
+
+                _LinkLabel_Menu_Ext_5 = value;
+                obj = _LinkLabel_Menu_Ext_5;
+                if (obj != null)
+                {
+                    obj.LinkClicked += eventHandler;
+                }
+            }
+        }
+
+        internal virtual LinkLabel LinkLabel_Menu_Ext_4
+        {
+            get => _LinkLabel_Menu_Ext_4;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Ext_4_LinkClicked;
+                var obj = _LinkLabel_Menu_Ext_4;
+                if (obj != null)
+                {
+                    obj.LinkClicked -= eventHandler;
+                }
+
+                _LinkLabel_Menu_Ext_4 = value;
+                obj = _LinkLabel_Menu_Ext_4;
+                if (obj != null)
+                {
+                    obj.LinkClicked += eventHandler;
+                }
+            }
+        }
+
+        internal virtual LinkLabel LinkLabel_Menu_Ext_3
+        {
+            get => _LinkLabel_Menu_Ext_3;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Ext_3_LinkClicked;
+                var obj = _LinkLabel_Menu_Ext_3;
+                if (obj != null)
+                {
+                    obj.LinkClicked -= eventHandler;
+                }
+
+                _LinkLabel_Menu_Ext_3 = value;
+                obj = _LinkLabel_Menu_Ext_3;
+                if (obj != null)
+                {
+                    obj.LinkClicked += eventHandler;
+                }
+            }
+        }
+
+        internal virtual LinkLabel LinkLabel_Menu_Ext_2
+        {
+            get => _LinkLabel_Menu_Ext_2;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Ext_2_LinkClicked;
+                var obj = _LinkLabel_Menu_Ext_2;
+                if (obj != null)
+                {
+                    obj.LinkClicked -= eventHandler;
+                }
+
+                _LinkLabel_Menu_Ext_2 = value;
+                obj = _LinkLabel_Menu_Ext_2;
+                if (obj != null)
+                {
+                    obj.LinkClicked += eventHandler;
+                }
+            }
+        }
+
+        internal virtual LinkLabel LinkLabel_Menu_Ext_1
+        {
+            get => _LinkLabel_Menu_Ext_1;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Ext_1_LinkClicked;
+                var obj = _LinkLabel_Menu_Ext_1;
+                if (obj != null)
+                {
+                    obj.LinkClicked -= eventHandler;
+                }
+
+                _LinkLabel_Menu_Ext_1 = value;
+                obj = _LinkLabel_Menu_Ext_1;
+                if (obj != null)
+                {
+                    obj.LinkClicked += eventHandler;
+                }
+            }
+        }
+
+        internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_Int_6
+        {
+            get => _FlatCombo_NoScroll_MoreOptions_Int_6;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler eventHandler = FlatCombo_NoScroll_MoreOptions_Int_6_SelectedIndexChanged;
+                var obj = _FlatCombo_NoScroll_MoreOptions_Int_6;
+                if (obj != null)
+                {
+                    obj.SelectedIndexChanged -= eventHandler;
+                }
+
+                _FlatCombo_NoScroll_MoreOptions_Int_6 = value;
+                obj = _FlatCombo_NoScroll_MoreOptions_Int_6;
+                if (obj != null)
+                {
+                    obj.SelectedIndexChanged += eventHandler;
+                }
+            }
+        }
+
+        internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_Int_5
+        {
+            get => _FlatCombo_NoScroll_MoreOptions_Int_5;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler eventHandler = FlatCombo_NoScroll_MoreOptions_Int_5_SelectedIndexChanged;
+                var obj = _FlatCombo_NoScroll_MoreOptions_Int_5;
+                if (obj != null)
+                {
+                    obj.SelectedIndexChanged -= eventHandler;
+                }
+
+                _FlatCombo_NoScroll_MoreOptions_Int_5 = value;
+                obj = _FlatCombo_NoScroll_MoreOptions_Int_5;
+                if (obj != null)
+                {
+                    obj.SelectedIndexChanged += eventHandler;
+                }
+            }
+        }
+
+        internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_Int_4
+        {
+            get => _FlatCombo_NoScroll_MoreOptions_Int_4;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler eventHandler = FlatCombo_NoScroll_MoreOptions_Int_4_SelectedIndexChanged;
+                var obj = _FlatCombo_NoScroll_MoreOptions_Int_4;
+                if (obj != null)
+                {
+                    obj.SelectedIndexChanged -= eventHandler;
+                }
+
+                _FlatCombo_NoScroll_MoreOptions_Int_4 = value;
+                obj = _FlatCombo_NoScroll_MoreOptions_Int_4;
+                if (obj != null)
+                {
+                    obj.SelectedIndexChanged += eventHandler;
+                }
+            }
+        }
+
+        internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_Int_3
+        {
+            get => _FlatCombo_NoScroll_MoreOptions_Int_3;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler eventHandler = FlatCombo_NoScroll_MoreOptions_Int_3_SelectedIndexChanged;
+                var obj = _FlatCombo_NoScroll_MoreOptions_Int_3;
+                if (obj != null)
+                {
+                    obj.SelectedIndexChanged -= eventHandler;
+                }
+
+                _FlatCombo_NoScroll_MoreOptions_Int_3 = value;
+                obj = _FlatCombo_NoScroll_MoreOptions_Int_3;
+                if (obj != null)
+                {
+                    obj.SelectedIndexChanged += eventHandler;
+                }
+            }
+        }
+
+        internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_Int_2
+        {
+            get => _FlatCombo_NoScroll_MoreOptions_Int_2;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler eventHandler = FlatCombo_NoScroll_MoreOptions_Int_2_SelectedIndexChanged;
+                var obj = _FlatCombo_NoScroll_MoreOptions_Int_2;
+                if (obj != null)
+                {
+                    obj.SelectedIndexChanged -= eventHandler;
+                }
+
+                _FlatCombo_NoScroll_MoreOptions_Int_2 = value;
+                obj = _FlatCombo_NoScroll_MoreOptions_Int_2;
+                if (obj != null)
+                {
+                    obj.SelectedIndexChanged += eventHandler;
+                }
+            }
+        }
+
+        internal virtual LinkLabel LinkLabel_Menu_Int_6
+        {
+            get => _LinkLabel_Menu_Int_6;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Int_6_LinkClicked;
+                var obj = _LinkLabel_Menu_Int_6;
+                if (obj != null)
+                {
+                    obj.LinkClicked -= eventHandler;
+                }
+
+                _LinkLabel_Menu_Int_6 = value;
+                obj = _LinkLabel_Menu_Int_6;
+                if (obj != null)
+                {
+                    obj.LinkClicked += eventHandler;
+                }
+            }
+        }
+
+        internal virtual LinkLabel LinkLabel_Menu_Int_5
+        {
+            get => _LinkLabel_Menu_Int_5;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Int_5_LinkClicked;
+                var obj = _LinkLabel_Menu_Int_5;
+                if (obj != null)
+                {
+                    obj.LinkClicked -= eventHandler;
+                }
+
+                _LinkLabel_Menu_Int_5 = value;
+                obj = _LinkLabel_Menu_Int_5;
+                if (obj != null)
+                {
+                    obj.LinkClicked += eventHandler;
+                }
+            }
+        }
+
+        internal virtual LinkLabel LinkLabel_Menu_Int_4
+        {
+            get => _LinkLabel_Menu_Int_4;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Int_4_LinkClicked;
+                var obj = _LinkLabel_Menu_Int_4;
+                if (obj != null)
+                {
+                    obj.LinkClicked -= eventHandler;
+                }
+
+                _LinkLabel_Menu_Int_4 = value;
+                obj = _LinkLabel_Menu_Int_4;
+                if (obj != null)
+                {
+                    obj.LinkClicked += eventHandler;
+                }
+            }
+        }
+
+        internal virtual LinkLabel LinkLabel_Menu_Int_3
+        {
+            get => _LinkLabel_Menu_Int_3;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Int_3_LinkClicked;
+                var obj = _LinkLabel_Menu_Int_3;
+                if (obj != null)
+                {
+                    obj.LinkClicked -= eventHandler;
+                }
+
+                _LinkLabel_Menu_Int_3 = value;
+                obj = _LinkLabel_Menu_Int_3;
+                if (obj != null)
+                {
+                    obj.LinkClicked += eventHandler;
+                }
+            }
+        }
+
+        internal virtual LinkLabel LinkLabel_Menu_Int_2
+        {
+            get => _LinkLabel_Menu_Int_2;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Int_2_LinkClicked;
+                var obj = _LinkLabel_Menu_Int_2;
+                if (obj != null)
+                {
+                    obj.LinkClicked -= eventHandler;
+                }
+
+                _LinkLabel_Menu_Int_2 = value;
+                obj = _LinkLabel_Menu_Int_2;
+                if (obj != null)
+                {
+                    obj.LinkClicked += eventHandler;
+                }
+            }
+        }
+
+        internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_Int_1
+        {
+            get => _FlatCombo_NoScroll_MoreOptions_Int_1;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler eventHandler = FlatCombo_NoScroll_MoreOptions_Int_1_SelectedIndexChanged;
+                var obj = _FlatCombo_NoScroll_MoreOptions_Int_1;
+                if (obj != null)
+                {
+                    obj.SelectedIndexChanged -= eventHandler;
+                }
+
+                _FlatCombo_NoScroll_MoreOptions_Int_1 = value;
+                obj = _FlatCombo_NoScroll_MoreOptions_Int_1;
+                if (obj != null)
+                {
+                    obj.SelectedIndexChanged += eventHandler;
+                }
+            }
+        }
+
+        internal virtual LinkLabel LinkLabel_Menu_Int_1
+        {
+            get => _LinkLabel_Menu_Int_1;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Int_1_LinkClicked;
+                var obj = _LinkLabel_Menu_Int_1;
+                if (obj != null)
+                {
+                    obj.LinkClicked -= eventHandler;
+                }
+
+                _LinkLabel_Menu_Int_1 = value;
+                obj = _LinkLabel_Menu_Int_1;
+                if (obj != null)
+                {
+                    obj.LinkClicked += eventHandler;
+                }
+            }
+        }
+
+        internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_UB_17
+        {
+            get => _FlatCombo_NoScroll_MoreOptions_UB_17;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler eventHandler = FlatCombo_NoScroll_MoreOptions_UB_17_SelectedIndexChanged;
+                var obj = _FlatCombo_NoScroll_MoreOptions_UB_17;
+                if (obj != null)
+                {
+                    obj.SelectedIndexChanged -= eventHandler;
+                }
+
+                _FlatCombo_NoScroll_MoreOptions_UB_17 = value;
+                obj = _FlatCombo_NoScroll_MoreOptions_UB_17;
+                if (obj != null)
+                {
+                    obj.SelectedIndexChanged += eventHandler;
+                }
+            }
+        }
+
+        internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_UB_16
+        {
+            get => _FlatCombo_NoScroll_MoreOptions_UB_16;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler eventHandler = FlatCombo_NoScroll_MoreOptions_UB_16_SelectedIndexChanged;
+                var obj = _FlatCombo_NoScroll_MoreOptions_UB_16;
+                if (obj != null)
+                {
+                    obj.SelectedIndexChanged -= eventHandler;
+                }
+
+                _FlatCombo_NoScroll_MoreOptions_UB_16 = value;
+                obj = _FlatCombo_NoScroll_MoreOptions_UB_16;
+                if (obj != null)
+                {
+                    obj.SelectedIndexChanged += eventHandler;
+                }
+            }
+        }
+
+        internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_UB_15
+        {
+            get => _FlatCombo_NoScroll_MoreOptions_UB_15;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler eventHandler = FlatCombo_NoScroll_MoreOptions_UB_15_SelectedIndexChanged;
+                var obj = _FlatCombo_NoScroll_MoreOptions_UB_15;
+                if (obj != null)
+                {
+                    obj.SelectedIndexChanged -= eventHandler;
+                }
+
+                _FlatCombo_NoScroll_MoreOptions_UB_15 = value;
+                obj = _FlatCombo_NoScroll_MoreOptions_UB_15;
+                if (obj != null)
+                {
+                    obj.SelectedIndexChanged += eventHandler;
+                }
+            }
+        }
+
+        internal virtual LinkLabel LinkLabel_Menu_Ub_17
+        {
+            get => _LinkLabel_Menu_Ub_17;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Ub_17_LinkClicked;
+                var obj = _LinkLabel_Menu_Ub_17;
+                if (obj != null)
+                {
+                    obj.LinkClicked -= eventHandler;
+                }
+
+                _LinkLabel_Menu_Ub_17 = value;
+                obj = _LinkLabel_Menu_Ub_17;
+                if (obj != null)
+                {
+                    obj.LinkClicked += eventHandler;
+                }
+            }
+        }
+
+        internal virtual LinkLabel LinkLabel_Menu_Ub_16
+        {
+            get => _LinkLabel_Menu_Ub_16;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Ub_16_LinkClicked;
+                var obj = _LinkLabel_Menu_Ub_16;
+                if (obj != null)
+                {
+                    obj.LinkClicked -= eventHandler;
+                }
+
+                _LinkLabel_Menu_Ub_16 = value;
+                obj = _LinkLabel_Menu_Ub_16;
+                if (obj != null)
+                {
+                    obj.LinkClicked += eventHandler;
+                }
+            }
+        }
+
+        internal virtual LinkLabel LinkLabel_Menu_Ub_15
+        {
+            get => _LinkLabel_Menu_Ub_15;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Ub_15_LinkClicked;
+                var obj = _LinkLabel_Menu_Ub_15;
+                if (obj != null)
+                {
+                    obj.LinkClicked -= eventHandler;
+                }
+
+                _LinkLabel_Menu_Ub_15 = value;
+                obj = _LinkLabel_Menu_Ub_15;
+                if (obj != null)
+                {
+                    obj.LinkClicked += eventHandler;
+                }
+            }
+        }
+
+        internal virtual Label Label_UB_17
+        {
+            get => _Label_UB_17;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set => _Label_UB_17 = value;
+        }
+
+        internal virtual Label Label127
+        {
+            get => _Label127;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set => _Label127 = value;
+        }
+
+        internal virtual Button Button_Red_Ub_17
+        {
+            get => _Button_Red_Ub_17;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler eventHandler = Button_Red_Ub_17_Click;
+                var obj = _Button_Red_Ub_17;
+                if (obj != null)
+                {
+                    obj.Click -= eventHandler;
+                }
+
+                _Button_Red_Ub_17 = value;
+                obj = _Button_Red_Ub_17;
+                if (obj != null)
+                {
+                    obj.Click += eventHandler;
+                }
+            }
+        }
+
+        internal virtual Button Button_Yellow_Ub_17
+        {
+            get => _Button_Yellow_Ub_17;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler eventHandler = Button_Yellow_Ub_17_Click;
+                var obj = _Button_Yellow_Ub_17;
+                if (obj != null)
+                {
+                    obj.Click -= eventHandler;
+                }
+
+                _Button_Yellow_Ub_17 = value;
+                obj = _Button_Yellow_Ub_17;
+                if (obj != null)
+                {
+                    obj.Click += eventHandler;
+                }
+            }
+        }
+
+        internal virtual Button Button_Green_Ub_17
+        {
+            get => _Button_Green_Ub_17;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler eventHandler = Button_Green_Ub_17_Click;
+                var obj = _Button_Green_Ub_17;
+                if (obj != null)
+                {
+                    obj.Click -= eventHandler;
+                }
+
+                _Button_Green_Ub_17 = value;
+                obj = _Button_Green_Ub_17;
+                if (obj != null)
+                {
+                    obj.Click += eventHandler;
+                }
+            }
+        }
+
+        internal virtual Label Label128
+        {
+            get => _Label128;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set => _Label128 = value;
+        }
+
+        internal virtual Label Label_UB_16
+        {
+            get => _Label_UB_16;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set => _Label_UB_16 = value;
+        }
+
+        internal virtual Label Label130
+        {
+            get => _Label130;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set => _Label130 = value;
+        }
+
+        internal virtual Button Button_Red_Ub_16
+        {
+            get => _Button_Red_Ub_16;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler eventHandler = Button_Red_Ub_16_Click;
+                var obj = _Button_Red_Ub_16;
+                if (obj != null)
+                {
+                    obj.Click -= eventHandler;
+                }
+
+                _Button_Red_Ub_16 = value;
+                obj = _Button_Red_Ub_16;
+                if (obj != null)
+                {
+                    obj.Click += eventHandler;
+                }
+            }
+        }
+
+        internal virtual Button Button_Yellow_Ub_16
+        {
+            get => _Button_Yellow_Ub_16;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler eventHandler = Button_Yellow_Ub_16_Click;
+                var obj = _Button_Yellow_Ub_16;
+                if (obj != null)
+                {
+                    obj.Click -= eventHandler;
+                }
+
+                _Button_Yellow_Ub_16 = value;
+                obj = _Button_Yellow_Ub_16;
+                if (obj != null)
+                {
+                    obj.Click += eventHandler;
+                }
+            }
+        }
+
+        internal virtual Button Button_Green_Ub_16
+        {
+            get => _Button_Green_Ub_16;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler eventHandler = Button_Green_Ub_16_Click;
+                var obj = _Button_Green_Ub_16;
+                if (obj != null)
+                {
+                    obj.Click -= eventHandler;
+                }
+
+                _Button_Green_Ub_16 = value;
+                obj = _Button_Green_Ub_16;
+                if (obj != null)
+                {
+                    obj.Click += eventHandler;
+                }
+            }
+        }
+
+        internal virtual Label Label131
+        {
+            get => _Label131;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set => _Label131 = value;
+        }
+
+        internal virtual Label Label_UB_15
+        {
+            get => _Label_UB_15;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set => _Label_UB_15 = value;
+        }
+
+        internal virtual Label Label133
+        {
+            get => _Label133;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set => _Label133 = value;
+        }
+
+        internal virtual Button Button_Red_Ub_15
+        {
+            get => _Button_Red_Ub_15;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler eventHandler = Button_Red_Ub_15_Click;
+                var obj = _Button_Red_Ub_15;
+                if (obj != null)
+                {
+                    obj.Click -= eventHandler;
+                }
+
+                _Button_Red_Ub_15 = value;
+                obj = _Button_Red_Ub_15;
+                if (obj != null)
+                {
+                    obj.Click += eventHandler;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,570 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using MySql.Data.MySqlClient;
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+
+
+
+namespace VIP
+{
+	public partial class Form_LaborGuide_PartNumber_List : global::System.Windows.Forms.Form
+{
+        /// <summary>
+        /// Maps free text to one standard part name and a Front or Rear position. Each comes back
+        /// as "none" when nothing matches, and that is the value sent to the server. A null
+        /// description throws on the first IndexOf.
+        /// </summary>
+        public ValueTuple<string, string> ExtractStandardizedDescriptionPosition(string description)
+        {
+            // Order matters: the scan stops at the first name found anywhere in the text, so an
+            // earlier, shorter name beats a later, longer one. For example, "Wheel Bearing and Hub
+            // Assembly" is caught by "Wheel Bearing" first. Duplicate names are harmless, because
+            // only the first copy can ever match.
+            string[] array = new string[] { "Control Arm", "Ball Joint", "Sway Bar Link", "Sway Bar", "Strut", "Shock", "Air Suspension", "Inner Tie Rod", "Outer Tie Rod", "CV Axle", "Drive Shaft", "Output Shaft Seal", "Catalytic Converter", "Muffler", "Exhaust Pipe", "Exhaust Manifold", "Resonator", "Flex Pipe", "ABS Module", "ABS Wheel Speed Sensor", "Air Filter", "Alternator", "Antenna", "Axle Shaft", "Backup Camera", "Ball Joint", "Battery", "Blower Motor", "Brake Booster", "Brake Caliper", "Brake Drum", "Brake Light", "Brake Master Cylinder", "Brake Pads", "Brake Rotors", "Brake Wheel Cylinder", "Brake Caliper Bracket", "Parking Brake Shoe", "Parking Brake Switch", "Brake Hardware Kit", "Bumper", "Camshaft", "Carburetor", "Catalytic Converter", "Clutch", "Coil Spring", "Control Module", "Convertible Top", "Crankshaft", "CV Boot", "CV Joint", "Dashboard", "Differential", "Diesel Exhaust Fluid Pump", "Diesel Particulate Filter", "Distributor", "Door Handle", "Door Lock", "ECU", "Electric Fan Motor", "Engine Mount", "Engine Overhaul", "EGR Valve", "Exhaust Bracket", "Exhaust Heat Shield", "Exhaust Manifold", "Exhaust Pipe", "Fan Belt", "Fender", "Flywheel", "Fuel Filter", "Fuel Injector", "Fuel Line", "Fuel Pump", "Fuel Tank", "Fuse Box", "Gauge Cluster", "Gearbox", "Glow Plug", "GPS Unit", "Grill", "Headlight", "Heater Blower Motor", "Heater Core", "Hood Latch", "Horn", "Hub Assembly", "Ignition Coil", "Ignition Switch", "Injector Pump", "Intercooler", "Intake Gasket", "Key Fob", "Leaf Spring", "Master Cylinder", "Muffler", "Oil Filter", "Oil Pan", "Oxygen Sensor", "Parking Brake", "Parking Sensor", "Piston Ring", "Power Steering Pump", "Radiator", "Radiator Fan", "Radiator Hose", "Relay", "Serpentine Belt", "Shock Absorber", "Shifter Cable", "Side Mirror", "Spark Plug", "Starter", "Starter Motor", "Steering Box", "Steering Column", "Steering Knuckle", "Steering Rack", "Steering Wheel", "Suspension Bushing", "Tail Light", "Tailpipe", "Thermostat", "Throttle Body", "Timing Belt", "Timing Chain", "Transfer Case", "Transmission Cooler", "Transmission Fluid", "Transmission Mount", "Transmission Overhaul", "Trunk Latch", "Turbo Hose", "Turbocharger", "Valve Cover", "Water Pump", "Wheel Bearing", "Window Motor", "Window Regulator", "Windshield", "Wiper Blade", "A/C Compressor", "A/C Condenser", "Air Bag", "Clock Spring", "Vacuum Pump", "Vapor Canister Purge Solenoid", "Vapor Canister Purge Solenoid Connector", "Vapor Canister Purge Valve", "Vapor Canister Purge Valve Connector", "Vapor Canister Purge Valve Hose", "Vapor Canister Vent Hose", "Evaporative Emissions System Leak Detection Pump", "Fuel Vapor Leak Detection Pump Connector", "Wheel Lock Set", "Wheel Lug Nut", "Wheel Lug Stud", "Tire Pressure Monitoring System (TPMS) Programmable Sensor", "Tire Pressure Monitoring System (TPMS) Sensor", "Tire Pressure Monitoring System (TPMS) Sensor Service Kit", "Tire Pressure Monitoring System (TPMS) Valve Kit", "A/C Compressor Kit", "A/C Compressor Replacement Service Kit", "A/C Condenser and Receiver Drier Assembly", "A/C Evaporator Core", "A/C Expansion Valve", "A/C Receiver Drier", "A/C Refrigerant Discharge Hose", "A/C Refrigerant Liquid Hose", "A/C Refrigerant Suction Hose", "A/C Service Valve Cap", "A/C System O-Ring and Gasket Kit", "Ambient Air Temperature Sensor", "Cabin Air Filter", "Cabin Air Temperature Sensor", "Blend Door Actuator", "Blower Motor", "Blower Motor Resistor", "Blower Motor Resistor Connector", "Heater Core", "Heater Hose Assembly", "Heater Pipe", "Mode Door Actuator", "Pressure Switch", "Pressure Transducer", "Recirculation Door Actuator", "Accelerator Pedal Sensor", "Brake Pedal Pad", "Cruise Control Distance Sensor Connector", "Door Belt Molding", "Door Latch Assembly", "Door Lock Actuator Motor", "Fender Flare", "Hood Ajar Indicator Switch", "Hood Latch Assembly", "Hood Lift Support", "Hood Release Handle", "Interior Panel Retainer", "Parking Aid Sensor", "Side Window Deflector", "Splash Shield Retainer", "Sun Visor Light Bulb", "Sunroof Motor", "Trailer Hitch", "Trunk Lid Lift Support", "Trunk Lining Retainer", "Trunk Lock Actuator Motor", "Undercar Shield Clip", "4WD Actuator", "CV Axle Assembly", "CV Axle Shaft", "Drive Axle Shaft", "Drive Shaft", "Wheel Bearing and Hub Assembly", "Direct Ignition Coil Boot", "Camshaft Position Sensor", "Crankshaft Position Sensor", "Crankshaft Position Sensor Connector", "Ignition Coil", "Ignition Coil Connector", "Spark Plug", "Rack and Pinion Assembly", "Steering Knuckle", "Steering Shaft", "Steering Tie Rod End", "Strut Mount", "Strut Assembly", "Strut and Coil Spring Assembly", "Stabilizer Bar Bushing Kit", "Lateral Arm", "Clutch Release Bearing and Slave Cylinder Assembly", "Manual Transmission Mount", "Transmission Filter Kit", "Transmission Oil Filter", "Transmission Oil Pan", "Washer Fluid Reservoir", "Wiper Arm", "Windshield Washer Pump", "Park Assist Camera", "Drive Belt Tensioner Assembly", "Drive Belt Idler Pulley", "Fan Assembly", "Radiator Support", "Water Outlet Tube", "Water Outlet", "Thermostat Housing", "Thermostat / Water Outlet Assembly", "Coolant Temperature Sensor", "Coolant Reservoir", "Cylinder Head", "Engine Long Block", "Cylinder Head Gasket", "Intake Manifold", "Harmonic Balancer", "Intake Manifold Gasket", "Engine Oil Filter Adapter", "Engine Oil Pressure Sensor", "Oil Pump", "Chain Tensioner", "Timing Chain", "Timing Chain Kit", "Valve Cover", "Valve Cover Gasket Set", "Variable Valve Timing (VVT) Solenoid", "Distributor", "Wire Set", "Electric Motor", "Battery Pack", "Onboard Charger", "Charge Port", "Charging Cable", "Inverter", "DC-DC Converter", "Power Distribution Unit", "Battery Management System", "Regenerative Braking Controller", "Hybrid Control Module", "Electric Motor Control Unit", "Power Control Unit", "Electric Generator", "Battery Cooling System", "Battery Heating System", "Electric Air Conditioning Compressor", "High Voltage Cables", "High Voltage Connectors", "Electric Drive Motor", "Electric Generator", "Traction Motor", "Motor Controllers", "Power Electronics Controller", "Lithium-ion Battery Pack", "Nickel-Metal Hydride (NiMH) Battery", "Ultra Capacitors", "Battery Cooling System", "Battery Heating System", "High-Voltage Battery Disconnect Unit", "AC Charger", "DC Fast Charger", "Wireless Charging Receiver", "Charge Port Door Actuator", "Charge Port Door Lock", "Inverter (DC to AC)", "Converter (AC to DC)", "DC-DC Converter", "Power Distribution Unit (PDU)", "Onboard Charger", "Vehicle Control Unit (VCU)", "Hybrid Control Module (HCM)", "Energy Management System (EMS)", "Battery Control Module (BCM)", "Motor Control Module (MCM)", "Regenerative Braking Controller", "Brake Blending System", "Energy Recovery System", "Electric Coolant Pump", "Electric Heating Element", "Electric A/C Compressor", "Thermal Management Unit", "High Voltage Junction Box", "High Voltage Cables", "High Voltage Connectors", "High Voltage Relays", "Electric Power Steering (EPS)", "Electric Oil Pump", "Electric Water Pump", "E-Pump (Electronic Pump)", "E-Drive Axle", "Electric Parking Brake (EPB)", "Electric Vacuum Pump" };
+            // "Front" is tested before "Rear", so text naming both gives "Front".
+            string[] array2 = new string[] { "Front", "Rear" };
+            string text = "none";
+            string text2 = "none";
+            string[] array3 = array;
+            for (int num = 0; num < array3.Length; num++)
+            {
+                string text3 = array3[num];
+                // This is a case-insensitive substring test, not a word test, so a name inside a
+                // longer word still counts.
+                if (description.IndexOf(text3, StringComparison.OrdinalIgnoreCase) >= 0)
+                {
+                    text = text3;
+                    break;
+                }
+            }
+            // These overrides run after the list scan and replace its result. "pad" and "rotor"
+            // are bare substrings, so any text containing them becomes a brake item, whatever the
+            // list matched. For example, "Brake Pads Rotors" gives "Brake Pads AND Rotors".
+            if (description.IndexOf("pad", StringComparison.OrdinalIgnoreCase) >= 0 && description.IndexOf("rotor", StringComparison.OrdinalIgnoreCase) >= 0)
+            {
+                text = "Brake Pads AND Rotors";
+            }
+            else if (description.IndexOf("pad", StringComparison.OrdinalIgnoreCase) >= 0)
+            {
+                text = "Brake Pads";
+            }
+            else if (description.IndexOf("rotor", StringComparison.OrdinalIgnoreCase) >= 0)
+            {
+                text = "Brake Rotors";
+            }
+            else if (description.IndexOf("Control Arm", StringComparison.OrdinalIgnoreCase) >= 0)
+            {
+                if (description.IndexOf("Upper", StringComparison.OrdinalIgnoreCase) >= 0)
+                {
+                    text = "Control Arm Upper";
+                }
+                else
+                {
+                    text = "Control Arm Lower";
+                }
+            }
+            else if (description.IndexOf("Tie Rod", StringComparison.OrdinalIgnoreCase) >= 0)
+            {
+                if (description.IndexOf("Inner", StringComparison.OrdinalIgnoreCase) >= 0)
+                {
+                    text = "Tie Rod Inner";
+                }
+                else
+                {
+                    text = "Tie Rod Outer";
+                }
+            }
+            else if (description.IndexOf("Ball Joint", StringComparison.OrdinalIgnoreCase) >= 0)
+            {
+                if (description.IndexOf("Upper", StringComparison.OrdinalIgnoreCase) >= 0)
+                {
+                    text = "Ball Joint Upper";
+                }
+                else
+                {
+                    text = "Ball Joint Lower";
+                }
+            }
+            string[] array4 = array2;
+            for (int num2 = 0; num2 < array4.Length; num2++)
+            {
+                string text4 = array4[num2];
+                if (description.IndexOf(text4, StringComparison.OrdinalIgnoreCase) >= 0)
+                {
+                    text2 = text4;
+                    break;
+                }
+            }
+            return new ValueTuple<string, string>(text, text2);
+        }
+
+    /// <summary>
+    /// The search text is normalized on the UI thread before the worker starts, because the worker
+    /// reads LaborGuide.Description and Position.
+    /// </summary>
+    public void Get_Data_By_Description()
+        {
+            // LaborGuide is replaced on every search. If the worker is already busy, this search
+            // is not queued: the fields are still overwritten, and the running request may send
+            // either the old or the new values depending on when it reads them.
+            this.LaborGuide = new Class_PartsLabor();
+            this.Vehicle = My.MyProject.Forms.Form_main.Vehicle;
+            string text = this.TextBox_Search_PartNumber.Text.Trim();
+            var valueTuple = ExtractStandardizedDescriptionPosition(text);
+            string item = valueTuple.Item1;
+            string item2 = valueTuple.Item2;
+            this.LaborGuide.Description = item;
+            this.LaborGuide.Position = item2;
+
+            if (!this.BackgroundWorker_Get_LaborGuide_Data.IsBusy)
+            {
+                this.BackgroundWorker_Get_LaborGuide_Data.RunWorkerAsync();
+            }
+        }
+
+        /// <summary>
+        /// Runs off the UI thread. e.Result is always a string here: either the response body or an
+        /// exception message. RunWorkerCompleted tells them apart only by whether the JSON parses.
+        /// </summary>
+        private void BackgroundWorker_Get_LaborGuide_Data_DoWork(object sender, DoWorkEventArgs e)
+        {
+            this.Selected_LaborGuide_Entry = new LaborGuideEntry();
+
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
+
+            // Only the first six VIN characters are sent, and only for a full 17-character VIN.
+            // Any other length sends "none". A null VIN throws here, outside the try.
+            string text = this.Vehicle.VIN;
+            if (text.Length == 17)
+            {
+                text = this.Vehicle.VIN.Substring(0, 6);
+            }
+            else
+            {
+                text = "none";
+            }
+            string empty = string.Empty;
+            // Engine text is reduced to its displacement so it can be matched server-side. For
+            // example, "v6 3.5 l dohc" becomes "V6 3.5L DOHC", which gives "3.5L". Text without a
+            // digits.digits L pattern, such as "2L", is sent whole in upper case.
+            string text2 = Strings.UCase(this.Vehicle.Engine).Replace(" L", "L");
+            Match match = Regex.Match(text2, "(\\d+\\.\\d+)L");
+            if (match.Success)
+            {
+                empty = match.Groups[1].Value + "L";
+            }
+            else
+            {
+                empty = text2;
+            }
+            try
+            {
+                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
+                // The field values are joined in as they stand, with no escaping, so an '&' or '='
+                // inside a value changes how the form body splits.
+                string text3 = string.Concat(new string[]
+                {
+                    "Auth=",
+                    this.Authentication.Encrpted_Password,
+                    "&VIN=",
+                    text,
+                    "&Year=",
+                    this.Vehicle.Year,
+                    "&Make=",
+                    this.Vehicle.Make,
+                    "&Model=",
+                    this.Vehicle.Model,
+                    "&Engine=",
+                    empty,
+                    "&Description=",
+                    this.LaborGuide.Description,
+                    "&Position=",
+                    this.LaborGuide.Position,
+                    "&SubID=",
+                    this.ShopSetup.SUBID
+                });
+                HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create("https://labor-portal.example/apps/Punch-out/Carfax/getdata_by_category_search.php");
+                // The Basic header is built from the same credential pair that the Auth field also
+                // carries in the body.
+                string text5 = Convert.ToBase64String(Encoding.ASCII.GetBytes(this.Authentication.Encrpted_Username + ":" + this.Authentication.Encrpted_Password));
+                httpWebRequest.Headers[HttpRequestHeader.Authorization] = string.Format("Basic {0}", text5);
+                httpWebRequest.Method = "POST";
+                // The body is encoded as ASCII, so any non-ASCII character in a vehicle field or
+                // description reaches the server as '?'.
+                byte[] bytes = Encoding.ASCII.GetBytes(text3);
+                httpWebRequest.ContentType = "application/x-www-form-urlencoded";
+                httpWebRequest.ContentLength = (long)bytes.Length;
+                // Network and HTTP failures land in this inner catch, and their message becomes
+                // the result text. The outer MySqlException catch only sees what this inner one
+                // lets through.
+                try
+                {
+                    Stream requestStream = httpWebRequest.GetRequestStream();
+                    requestStream.Write(bytes, 0, bytes.Length);
+                    requestStream.Close();
+                    HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
+                    Console.WriteLine(httpWebResponse.StatusDescription);
+                    Stream responseStream = httpWebResponse.GetResponseStream();
+                    StreamReader streamReader = new StreamReader(responseStream);
+                    string empty2 = streamReader.ReadToEnd();
+                    streamReader.Close();
+                    responseStream.Close();
+                    httpWebResponse.Close();
+                    e.Result = empty2.ToString();
+                }
+                catch (Exception ex)
+                {
+                    ProjectData.SetProjectError(ex);
+                    Exception ex2 = ex;
+                    e.Result = ex2.Message;
+                    ProjectData.ClearProjectError();
+                }
+            }
+            catch (MySqlException ex3)
+            {
+                ProjectData.SetProjectError(ex3);
+                MySqlException ex4 = ex3;
+                e.Result = ex4.Message;
+                ProjectData.ClearProjectError();
+            }
+        }
+
+        /// <summary>
+        /// Runs on the UI thread. Any exception, including JSON parse failure of an error message,
+        /// ends in the catch and shows "Error:" in the notification label.
+        /// </summary>
+        private void BackgroundWorker_Get_LaborGuide_Data_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            Label_Notification.Show();
+            try
+            {
+                if (e.Result is string)
+                {
+                    // The list is cleared only after parsing succeeds, so a failed parse leaves
+                    // the previous rows on screen.
+                    List<LaborGuideEntry> list = JsonConvert.DeserializeObject<List<LaborGuideEntry>>(e.Result.ToString());
+                    // From here the list view holds only this response, so the duplicate checks
+                    // below compare entries within the same response.
+                    Listview_LaborGuide.Items.Clear();
+                    if (list != null && list.Count > 0)
+                    {
+                        foreach (LaborGuideEntry laborGuideEntry in list)
+                        {
+                            bool flag = false;
+                            bool flag2 = false;
+                            // For these categories a row counts as a duplicate only when
+                            // description, position and normalized engine all match. For all other
+                            // categories, description and position alone decide, so one row per
+                            // part and side survives no matter the engine.
+                            if (Operators.CompareString(selectedCategory, "Air and Fuel Delivery", false) == 0 | (Operators.CompareString(selectedCategory, "Cooling System", false) == 0 | (Operators.CompareString(selectedCategory, "Electrical", false) == 0 | (Operators.CompareString(selectedCategory, "Engine", false) == 0 | (Operators.CompareString(selectedCategory, "Exhaust System", false) == 0 | (Operators.CompareString(selectedCategory, "Ignition", false) == 0 | Operators.CompareString(selectedCategory, "HVAC", false) == 0))))))
+                            {
+                                foreach (object obj in this.Listview_LaborGuide.Items)
+                                {
+                                    ListViewItem listViewItem = (ListViewItem)obj;
+                                    string text = string.Empty;
+                                    // This uses the same displacement normalization as the
+                                    // request, so it matches the text stored in column 9 below.
+                                    string text2 = Strings.UCase(laborGuideEntry.Engine).Replace(" L", "L");
+                                    Match match = Regex.Match(text2, "(\\d+\\.\\d+)L");
+                                    if (match.Success)
+                                    {
+                                        text = match.Groups[1].Value + "L";
+                                    }
+                                    else
+                                    {
+                                        text = text2;
+                                    }
+                                    // Column layout after the item's own empty text at index 0: 1
+                                    // ID, 2 description, 3 position, 4 average hours, 5 hours, 6
+                                    // up votes, 7 down votes, 8 year/make/model/engine, 9
+                                    // normalized engine. Position is compared after the same
+                                    // "none" to "----" swap used when the row is added.
+                                    if (Operators.CompareString(listViewItem.SubItems[2].Text, laborGuideEntry.Description, false) == 0 && Operators.CompareString(listViewItem.SubItems[3].Text, laborGuideEntry.Position.ToString().Replace("none", "----"), false) == 0 && Operators.CompareString(listViewItem.SubItems[9].Text, text, false) == 0)
+                                    {
+                                        flag = true;
+                                        flag2 = true;
+                                        break;
+                                    }
+                                }
+                            }
+                            else
+                            {
+                                foreach (object obj2 in this.Listview_LaborGuide.Items)
+                                {
+                                    ListViewItem listViewItem2 = (ListViewItem)obj2;
+                                    if (Operators.CompareString(listViewItem2.SubItems[2].Text, laborGuideEntry.Description, false) == 0 && Operators.CompareString(listViewItem2.SubItems[3].Text, laborGuideEntry.Position.ToString().Replace("none", "----"), false) == 0)
+                                    {
+                                        flag = true;
+                                        flag2 = true;
+                                        break;
+                                    }
+                                }
+                            }
+                            // The two flags are always set together, so either one alone decides
+                            // whether the entry is added.
+                            if (!flag && !flag2)
+                            {
+                                ListViewItem listViewItem3 = new ListViewItem();
+                                // Without this, the per-column ForeColor settings below would be
+                                // ignored.
+                                listViewItem3.UseItemStyleForSubItems = false;
+                                listViewItem3.SubItems.Add(laborGuideEntry.ID);
+                                listViewItem3.SubItems.Add(laborGuideEntry.Description);
+                                // "none" from the server is shown as "----". Every comparison
+                                // against column 3 must apply the same replacement.
+                                listViewItem3.SubItems.Add(laborGuideEntry.Position.ToString().Replace("none", "----"));
+                                listViewItem3.SubItems.Add(laborGuideEntry.AVG_Hours);
+                                listViewItem3.SubItems.Add(laborGuideEntry.Hours);
+                                listViewItem3.SubItems.Add(laborGuideEntry.ThumbsUp);
+                                listViewItem3.SubItems.Add(laborGuideEntry.ThumbsDown);
+                                listViewItem3.SubItems.Add(laborGuideEntry.Year + " " + laborGuideEntry.Make + " " + laborGuideEntry.Model + " " + laborGuideEntry.Engine);
+                                string text3 = string.Empty;
+                                string text4 = Strings.UCase(laborGuideEntry.Engine).Replace(" L", "L");
+                                Match match2 = Regex.Match(text4, "(\\d+\\.\\d+)L");
+                                if (match2.Success)
+                                {
+                                    text3 = match2.Groups[1].Value + "L";
+                                }
+                                else
+                                {
+                                    text3 = text4;
+                                }
+                                listViewItem3.SubItems.Add(text3);
+                                listViewItem3.SubItems[5].ForeColor = global::System.Drawing.Color.MediumSeaGreen;
+                                listViewItem3.SubItems[6].ForeColor = global::System.Drawing.Color.PaleVioletRed;
+                                // Column 9 is green when the current vehicle's engine text
+                                // contains the normalized engine, and violet otherwise. The test
+                                // uses the vehicle's raw engine text, which is not normalized.
+                                if (this.Vehicle.Engine.ToString().Contains(text3) | Operators.CompareString(this.Vehicle.Engine.ToString(), text3, false) == 0)
+                                {
+                                    listViewItem3.SubItems[9].ForeColor = global::System.Drawing.Color.MediumSeaGreen;
+                                }
+                                else
+                                {
+                                    listViewItem3.SubItems[9].ForeColor = global::System.Drawing.Color.Violet;
+                                }
+                                this.Listview_LaborGuide.Items.Add(listViewItem3);
+                            }
+                        }
+                        // The button text doubles as the screen mode: "<- BACK" marks that result
+                        // rows are showing. The vote handlers check it.
+                        this.Button_TransferPart.Text = "<- BACK";
+                        this.Label_ListViewParts_Header_ThumbsUp.Show();
+                        this.Label_ListViewParts_Header_ThumbsDown.Show();
+                        this.Label_ListViewParts_Header_Position.Show();
+                        this.Label_ListViewParts_Header_Engine.Show();
+                        this.Label_ListViewParts_Header_AVG_Hours.Show();
+                        this.Label_ListViewParts_Header_Hours.Show();
+                        this.Label_ListViewParts_Header_ThumbsUp.BringToFront();
+                        this.Label_ListViewParts_Header_ThumbsDown.BringToFront();
+                        this.Label_ListViewParts_Header_Position.BringToFront();
+                        this.Label_ListViewParts_Header_Engine.BringToFront();
+                        this.Label_ListViewParts_Header_AVG_Hours.BringToFront();
+                        this.Label_ListViewParts_Header_Hours.BringToFront();
+                    }
+                    else
+                    {
+                        this.Label_Notification.ForeColor = global::System.Drawing.Color.PaleVioletRed;
+                        this.Label_Notification.Text = "No matching records found in the labor guide.";
+                        Console.WriteLine("BackgroundWorker_Get_LaborGuide_Data Results: No matching records found in the labor guide.");
+                        this.Timer_ClearNotification.Start();
+                        // This falls back to the category list only when the screen is still at
+                        // its top level ("Exit") and nothing is listed. Otherwise the empty
+                        // message just shows and clears on the timer.
+                        if (Operators.CompareString(this.Button_TransferPart.Text, "Exit", false) == 0 & this.Listview_LaborGuide.Items.Count == 0)
+                        {
+                            this.LoadLaborGuideCategories();
+                        }
+                    }
+                }
+                else
+                {
+                    // This branch runs only for a null or non-string result, because DoWork always
+                    // stores a string. Calling ToString on a null result throws into the catch
+                    // below.
+                    this.Label_Notification.ForeColor = global::System.Drawing.Color.Crimson;
+                    this.Label_Notification.Text = "An error occurred: " + e.Result.ToString();
+                    Console.WriteLine("BackgroundWorker_Get_LaborGuide_Data Results: An error occurred.");
+                    this.Timer_ClearNotification.Start();
+                }
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                Exception ex2 = ex;
+                this.Label_Notification.ForeColor = global::System.Drawing.Color.PaleVioletRed;
+                this.Label_Notification.Text = "Error: " + ex2.Message;
+                Console.WriteLine("BackgroundWorker_Get_LaborGuide_Data Results: " + ex2.Message);
+                this.Timer_ClearNotification.Start();
+                ProjectData.ClearProjectError();
+            }
+        }
+
+        /// <summary>
+        /// A vote is allowed only in result mode, with "&lt;- BACK" or "Transfer Item" as the
+        /// button text, and with a row selected.
+        /// </summary>
+        private void Button_Thumbs_Up_Click(object sender, EventArgs e)
+        {
+            if ((Operators.CompareString(this.Button_TransferPart.Text, "<- BACK", false) == 0 | Operators.CompareString(this.Button_TransferPart.Text, "Transfer Item", false) == 0) && this.Listview_LaborGuide.SelectedItems.Count > 0)
+            {
+                string text = this.Listview_LaborGuide.SelectedItems[0].Text;
+                // Up and down are set as a mutually exclusive pair. The completion handler relies
+                // on this to know which counter to bump.
+                this.Selected_LaborGuide_Entry.ThumbsUp = "1";
+                this.Selected_LaborGuide_Entry.ThumbsDown = "0";
+                // Hours for an up vote come from column 5, and the entry ID from column 1.
+                this.Selected_LaborGuide_Entry.Hours = this.Listview_LaborGuide.SelectedItems[0].SubItems[5].Text;
+                this.Selected_LaborGuide_Entry.SubID = this.ShopSetup.SUBID;
+                this.Selected_LaborGuide_Entry.ID = this.Listview_LaborGuide.SelectedItems[0].SubItems[1].Text;
+                // A click while a vote is still being sent is dropped, but
+                // Selected_LaborGuide_Entry has already been overwritten. The request in flight
+                // may therefore carry the newer values.
+                if (!this.BackgroundWorker_Update_LaborGuide_Data.IsBusy)
+                {
+                    this.BackgroundWorker_Update_LaborGuide_Data.RunWorkerAsync();
+                }
+            }
+        }
+
+        private void Button_Thumbs_Down_Click(object sender, EventArgs e)
+        {
+            if ((Operators.CompareString(this.Button_TransferPart.Text, "<- BACK", false) == 0 | Operators.CompareString(this.Button_TransferPart.Text, "Transfer Item", false) == 0) && this.Listview_LaborGuide.SelectedItems.Count > 0)
+            {
+                this.Selected_LaborGuide_Entry.ThumbsUp = "0";
+                this.Selected_LaborGuide_Entry.ThumbsDown = "1";
+                // Hours for a down vote come from column 4, not column 5 as in the up vote.
+                this.Selected_LaborGuide_Entry.Hours = this.Listview_LaborGuide.SelectedItems[0].SubItems[4].Text;
+                this.Selected_LaborGuide_Entry.SubID = this.ShopSetup.SUBID;
+                this.Selected_LaborGuide_Entry.ID = this.Listview_LaborGuide.SelectedItems[0].SubItems[1].Text;
+                if (!this.BackgroundWorker_Update_LaborGuide_Data.IsBusy)
+                {
+                    this.BackgroundWorker_Update_LaborGuide_Data.RunWorkerAsync();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Runs off the UI thread. Like the search, it always leaves a string in e.Result: the
+        /// response body or an exception message.
+        /// </summary>
+        private void BackgroundWorker_Update_LaborGuide_Data_DoWork(object sender, DoWorkEventArgs e)
+        {
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
+            try
+            {
+                // Values are joined without escaping, as in the search request.
+                string text = string.Concat(new string[]
+                {
+                    "Auth=",
+                    this.Authentication.Encrpted_Password,
+                    "&ID=",
+                    this.Selected_LaborGuide_Entry.ID,
+                    "&SubID=",
+                    this.Selected_LaborGuide_Entry.SubID,
+                    "&ThumbsUp=",
+                    this.Selected_LaborGuide_Entry.ThumbsUp,
+                    "&ThumbsDown=",
+                    this.Selected_LaborGuide_Entry.ThumbsDown,
+                    "&Hours=",
+                    this.Selected_LaborGuide_Entry.Hours
+                });
+                HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create("https://labor-portal.example/apps/Punch-out/Carfax/update_laborguide.php");
+                string text2 = Convert.ToBase64String(Encoding.ASCII.GetBytes(this.Authentication.Encrpted_Username + ":" + this.Authentication.Encrpted_Password));
+                httpWebRequest.Headers[HttpRequestHeader.Authorization] = string.Format("Basic {0}", text2);
+                httpWebRequest.Method = "POST";
+                byte[] bytes = Encoding.ASCII.GetBytes(text);
+                httpWebRequest.ContentType = "application/x-www-form-urlencoded";
+                httpWebRequest.ContentLength = (long)bytes.Length;
+                using (Stream requestStream = httpWebRequest.GetRequestStream())
+                {
+                    requestStream.Write(bytes, 0, bytes.Length);
+                }
+                WebResponse responseResponse = httpWebRequest.GetResponse();
+                using (Stream responseStream = responseResponse.GetResponseStream())
+                {
+                    using (StreamReader streamReader = new StreamReader(responseStream))
+                    {
+                        string text3 = streamReader.ReadToEnd();
+                        e.Result = text3;
+                    }
+                }
+                responseResponse.Close();
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                Exception ex2 = ex;
+                e.Result = ex2.Message;
+                ProjectData.ClearProjectError();
+            }
+        }
+
+        private void BackgroundWorker_Update_LaborGuide_Data_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            // Success is any response containing "success" as a substring. Anything else,
+            // including an error message, leaves the counters unchanged.
+            if (e.Result.ToString().Contains("success"))
+            {
+                // The down vote is checked first and returns, so only one counter changes per
+                // vote.
+                if (Operators.CompareString(this.Selected_LaborGuide_Entry.ThumbsDown, "1", false) == 0)
+                {
+                    // The count is read back from the button's own text after the emoji is
+                    // stripped. Conversion.Val gives 0 for non-numeric text, so "👎 " becomes "👎
+                    // 1". The checked arithmetic throws if the value is past int range.
+                    int num = checked((int)Math.Round(Conversion.Val(this.Button_Thumbs_Down.Text.Replace("👎", "").Trim())));
+                    this.Button_Thumbs_Down.Text = "👎 " + Conversions.ToString(checked(num + 1));
+                    return;
+                }
+                if (Operators.CompareString(this.Selected_LaborGuide_Entry.ThumbsUp, "1", false) == 0)
+                {
+                    int num2 = checked((int)Math.Round(Conversion.Val(this.Button_Thumbs_Up.Text.Replace("👍", "").Trim())));
+                    this.Button_Thumbs_Up.Text = "👍 " + Conversions.ToString(checked(num2 + 1));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Sends oil capacity and viscosity for the current vehicle in the background. Calls that
+        /// fail the checks below, or that arrive while a send is running, are dropped without
+        /// notice.
+        /// </summary>
+        public void Update_Engine_Data_Specs(string Capacity, string Viscosity)
+        {
+            this.LaborGuide = new Class_PartsLabor();
+            this.Selected_LaborGuide_Entry = new LaborGuideEntry();
+            this.Vehicle = My.MyProject.Forms.Form_main.Vehicle;
+            // All four tests use non-short-circuit '&', so every one is evaluated: a null VIN or
+            // Engine throws even when another test fails. Capacity must parse above 3.5 ("4.4 qt"
+            // gives 4.4, text gives 0). Viscosity must contain a 'w' in either case, as in
+            // "5W-30".
+            if (this.Vehicle.VIN.Length == 17 & Operators.CompareString(this.Vehicle.Engine.Trim(), "", false) != 0 & Conversion.Val(Capacity) > 3.5 & Strings.LCase(Viscosity).Contains("w"))
+            {
+                // Authentication and ShopSetup are taken from the main container here. The search
+                // path uses whatever these fields already hold.
+                this.Authentication = My.MyProject.Forms.Form_MainContainer.Authentication;
+                this.ShopSetup = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
+                this.Selected_LaborGuide_Entry.SubID = this.ShopSetup.SUBID;
+                this.Selected_LaborGuide_Entry.Capacity = Capacity;
+                this.Selected_LaborGuide_Entry.Viscosity = Viscosity;
+                // Only the first six VIN characters are sent, the same prefix used by the search.
+                this.Selected_LaborGuide_Entry.VIN = this.Vehicle.VIN.Substring(0, 6);
+                this.Selected_LaborGuide_Entry.Engine = this.Vehicle.Engine.ToString();
+                if (!this.BackgroundWorker_Update_EngineSpecs.IsBusy)
+                {
+                    this.BackgroundWorker_Update_EngineSpecs.RunWorkerAsync();
+                }
+            }
+        }
+    }
+}

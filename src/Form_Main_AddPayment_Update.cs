@@ -1,0 +1,109 @@
+using System;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+
+namespace VIP
+{
+    public partial class Form_main : Form
+    {
+        public void InsertListview2Listview3DiagnosisRecommendationWarrantyToStringBuilder_Warranty()
+        {
+            Print_Payments = false;
+            
+            HasMultiplePayments = false;
+            MultiplePayments.Clear();
+                        
+            NumberofLines_Payments = 0;
+
+            PrintCounter_Payments = -1;
+
+            PartsLaborDiagnosisRecommendationWarranty.Clear();
+
+            ExtendedWarranty.Clear();
+
+            // "none$" is a literal string here, not a regex. It must be removed before "none", or
+            // a stray "$" would be left behind.
+            Notes.Complaint = Notes.Complaint.ToString().Trim().Replace("none$", "").Replace("none", "").Trim();
+            Notes.Recommendation = Notes.Recommendation.ToString().Trim().Replace("none$", "").Replace("none", "").Trim();
+            Notes.Diagnosis = Notes.Diagnosis.ToString().Trim().Replace("none$", "").Replace("none", "").Trim();
+            Notes.Warranty = Notes.Warranty.ToString().Trim().Replace("none$", "").Replace("none", "").Trim();
+            Notes.Note = Notes.Note.ToString().Trim().Replace("none$", "").Replace("none", "").Trim();
+            
+
+            // handle any lengthy items
+
+            if (Notes.Warranty_Details.Contains("|") & Local_Terms.RetailFooter.Trim().Length > 10)
+            {
+                // print local terms footer
+                ExtendedWarranty.Add("\r\n");
+
+                string[] substrings = SplitByNewLines(Local_Terms.RetailFooter);
+
+                foreach (string substring in substrings)
+                {
+                    // Only footer lines over 170 characters after trimming are rewrapped. Shorter
+                    // lines pass through whole.
+                    var maximum_length = 170;
+
+                    if (substring.Trim().Length > maximum_length)
+                    {
+                        // "&" becomes "and" only in rewrapped lines, not in short ones.
+                        string[] word = substring.Replace("&", "and").Trim().Split(' ');
+                        string new_line___ = "";
+
+                        Console.WriteLine(substring);
+
+                        foreach (string item in word)
+                        {
+                            // Rewrapped lines target 144 characters. A line under 170 is never
+                            // rewrapped at 144.
+                            maximum_length = 144;
+
+                            if ((new_line___.Trim().Length + item.Length ) <= maximum_length)
+                            {
+                                new_line___ = new_line___ + " " + item;
+
+                                // Because only the last word flushes the partial line, the final
+                                // words are never dropped.
+                                if (ReferenceEquals(item, word.Last()))
+                                {
+                                    ExtendedWarranty.Add(new_line___.Trim().Replace("`", "’"));
+                                }
+
+                            }
+                            else
+                            {
+                                // A single word longer than 144 still goes on its own line. If the
+                                // first word is that long, an empty line is added first.
+                                ExtendedWarranty.Add(new_line___.Trim().Replace("`", "’"));
+                                new_line___ = item;
+
+                                if (ReferenceEquals(item, word.Last()))
+                                {
+                                    ExtendedWarranty.Add(new_line___.Trim().Replace("`", "’"));
+                                }
+                            }
+
+                        }
+                    }
+                    else
+                    {
+                        // Backticks become typographic apostrophes in every footer line.
+                        ExtendedWarranty.Add(substring.Trim().Replace("`", "’"));
+                    }
+
+                }
+            }
+
+            Printing_Tech_Assignment = false;
+        }
+
+        private string[] SplitByNewLines(string input)
+        {
+            // "\r\n" is tried before a lone "\r" or "\n", so Windows line breaks give one split
+            // instead of an extra empty entry.
+            return Regex.Split(input, "\\r\\n|\\r|\\n");
+        }
+    }
+}

@@ -1,0 +1,752 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace VIP;
+
+public partial class Form_NewMessage : Form
+{
+    
+    internal virtual Label Label_Em9
+    {
+        get => _Label_Em9;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler value2 = Label_Em9_Click;
+            EventHandler value3 = Label_Em9_MouseEnter;
+            EventHandler value4 = Label_Em9_MouseLeave;
+            var label_Em = _Label_Em9;
+            if (label_Em != null)
+            {
+                label_Em.Click -= value2;
+                label_Em.MouseEnter -= value3;
+                label_Em.MouseLeave -= value4;
+            }
+
+            _Label_Em9 = value;
+            label_Em = _Label_Em9;
+            if (label_Em != null)
+            {
+                label_Em.Click += value2;
+                label_Em.MouseEnter += value3;
+                label_Em.MouseLeave += value4;
+            }
+        }
+    }
+
+    
+    internal virtual Label Label_Em3
+    {
+        get => _Label_Em3;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler value2 = Label_Em3_Click;
+            EventHandler value3 = Label_Em3_MouseEnter;
+            EventHandler value4 = Label_Em3_MouseLeave;
+            var label_Em = _Label_Em3;
+            if (label_Em != null)
+            {
+                label_Em.Click -= value2;
+                label_Em.MouseEnter -= value3;
+                label_Em.MouseLeave -= value4;
+            }
+
+            _Label_Em3 = value;
+            label_Em = _Label_Em3;
+            if (label_Em != null)
+            {
+                label_Em.Click += value2;
+                label_Em.MouseEnter += value3;
+                label_Em.MouseLeave += value4;
+            }
+        }
+    }
+
+    
+    internal virtual Label Label_Em2
+    {
+        get => _Label_Em2;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler value2 = Label_Em2_Click;
+            EventHandler value3 = Label_Em2_MouseEnter;
+            EventHandler value4 = Label_Em2_MouseLeave;
+            var label_Em = _Label_Em2;
+            if (label_Em != null)
+            {
+                label_Em.Click -= value2;
+                label_Em.MouseEnter -= value3;
+                label_Em.MouseLeave -= value4;
+            }
+
+            _Label_Em2 = value;
+            label_Em = _Label_Em2;
+            if (label_Em != null)
+            {
+                label_Em.Click += value2;
+                label_Em.MouseEnter += value3;
+                label_Em.MouseLeave += value4;
+            }
+        }
+    }
+
+    
+    internal virtual Label Label_Em7
+    {
+        get => _Label_Em7;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler value2 = Label_Em7_Click;
+            EventHandler value3 = Label_Em7_MouseEnter;
+            EventHandler value4 = Label_Em7_MouseLeave;
+            var label_Em = _Label_Em7;
+            if (label_Em != null)
+            {
+                label_Em.Click -= value2;
+                label_Em.MouseEnter -= value3;
+                label_Em.MouseLeave -= value4;
+            }
+
+            _Label_Em7 = value;
+            label_Em = _Label_Em7;
+            if (label_Em != null)
+            {
+                label_Em.Click += value2;
+                label_Em.MouseEnter += value3;
+                label_Em.MouseLeave += value4;
+            }
+        }
+    }
+
+    
+    internal virtual Label Label_Em1
+    {
+        get => _Label_Em1;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler value2 = Label_Em1_Click;
+            EventHandler value3 = Label_Em1_MouseEnter;
+            EventHandler value4 = Label_Em1_MouseLeave;
+            var label_Em = _Label_Em1;
+            if (label_Em != null)
+            {
+                label_Em.Click -= value2;
+                label_Em.MouseEnter -= value3;
+                label_Em.MouseLeave -= value4;
+            }
+
+            _Label_Em1 = value;
+            label_Em = _Label_Em1;
+            if (label_Em != null)
+            {
+                label_Em.Click += value2;
+                label_Em.MouseEnter += value3;
+                label_Em.MouseLeave += value4;
+            }
+        }
+    }
+
+    
+    internal virtual LinkLabel LinkLabel_Attach
+    {
+        get => _LinkLabel_Attach;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            LinkLabelLinkClickedEventHandler value2 = LinkLabel_Attach_LinkClicked;
+            var linkLabel_Attach = _LinkLabel_Attach;
+            if (linkLabel_Attach != null)
+            {
+                linkLabel_Attach.LinkClicked -= value2;
+            }
+
+            _LinkLabel_Attach = value;
+            linkLabel_Attach = _LinkLabel_Attach;
+            if (linkLabel_Attach != null)
+            {
+                linkLabel_Attach.LinkClicked += value2;
+            }
+        }
+    }
+
+    
+    internal virtual TableLayoutPanel TableLayoutPanel_Images
+    {
+        get => _TableLayoutPanel_Images;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set => _TableLayoutPanel_Images = value;
+    }
+
+    
+    internal virtual PictureBox PictureBox5
+    {
+        get => _PictureBox5;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set => _PictureBox5 = value;
+    }
+
+    
+    internal virtual PictureBox PictureBox4
+    {
+        get => _PictureBox4;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set => _PictureBox4 = value;
+    }
+
+    
+    internal virtual PictureBox PictureBox3
+    {
+        get => _PictureBox3;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set => _PictureBox3 = value;
+    }
+
+    
+    internal virtual PictureBox PictureBox1
+    {
+        get => _PictureBox1;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set => _PictureBox1 = value;
+    }
+
+    
+    internal virtual PictureBox PictureBox2
+    {
+        get => _PictureBox2;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set => _PictureBox2 = value;
+    }
+
+    
+    internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_ReadImages
+    {
+        get => _BackgroundWorker_ReadImages;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            DoWorkEventHandler value2 = BackgroundWorker_ReadImages_DoWork;
+            RunWorkerCompletedEventHandler value3 = BackgroundWorker_ReadImages_RunWorkerCompleted;
+            var backgroundWorker_ReadImages = _BackgroundWorker_ReadImages;
+            if (backgroundWorker_ReadImages != null)
+            {
+                backgroundWorker_ReadImages.DoWork -= value2;
+                backgroundWorker_ReadImages.RunWorkerCompleted -= value3;
+            }
+
+            _BackgroundWorker_ReadImages = value;
+            backgroundWorker_ReadImages = _BackgroundWorker_ReadImages;
+            if (backgroundWorker_ReadImages != null)
+            {
+                backgroundWorker_ReadImages.DoWork += value2;
+                backgroundWorker_ReadImages.RunWorkerCompleted += value3;
+            }
+        }
+    }
+
+    
+    internal virtual Timer Timer_LoadImages
+    {
+        get => _Timer_LoadImages;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler value2 = Timer_LoadImages_Tick;
+            var timer_LoadImages = _Timer_LoadImages;
+            if (timer_LoadImages != null)
+            {
+                timer_LoadImages.Tick -= value2;
+            }
+
+            _Timer_LoadImages = value;
+            timer_LoadImages = _Timer_LoadImages;
+            if (timer_LoadImages != null)
+            {
+                timer_LoadImages.Tick += value2;
+            }
+        }
+    }
+
+    
+    internal virtual TableLayoutPanel TableLayoutPanel_PcitureBox_CheckMarks
+    {
+        get => _TableLayoutPanel_PcitureBox_CheckMarks;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set => _TableLayoutPanel_PcitureBox_CheckMarks = value;
+    }
+
+    
+    internal virtual Label Label_IMG_4
+    {
+        get => _Label_IMG_4;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set => _Label_IMG_4 = value;
+    }
+
+    
+    internal virtual Label Label_IMG_5
+    {
+        get => _Label_IMG_5;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set => _Label_IMG_5 = value;
+    }
+
+    
+    internal virtual Label Label_IMG_3
+    {
+        get => _Label_IMG_3;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set => _Label_IMG_3 = value;
+    }
+
+    
+    internal virtual Label Label_IMG_1
+    {
+        get => _Label_IMG_1;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set => _Label_IMG_1 = value;
+    }
+
+    
+    internal virtual Label Label_IMG_2
+    {
+        get => _Label_IMG_2;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set => _Label_IMG_2 = value;
+    }
+
+    
+    internal virtual LinkLabel LinkLabel_ChangeNumber
+    {
+        get => _LinkLabel_ChangeNumber;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            LinkLabelLinkClickedEventHandler value2 = LinkLabel_ChangeNumber_LinkClicked;
+            var linkLabel_ChangeNumber = _LinkLabel_ChangeNumber;
+            if (linkLabel_ChangeNumber != null)
+            {
+                linkLabel_ChangeNumber.LinkClicked -= value2;
+            }
+
+            _LinkLabel_ChangeNumber = value;
+            linkLabel_ChangeNumber = _LinkLabel_ChangeNumber;
+            if (linkLabel_ChangeNumber != null)
+            {
+                linkLabel_ChangeNumber.LinkClicked += value2;
+            }
+        }
+    }
+
+    
+    internal virtual MaskedTextBox MaskedTextBox_Cell
+    {
+        get => _MaskedTextBox_Cell;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler value2 = MaskedTextBox_Cell_TextChanged;
+            MouseEventHandler value3 = MaskedTextBox_Cell_MouseClick;
+            var maskedTextBox_Cell = _MaskedTextBox_Cell;
+            if (maskedTextBox_Cell != null)
+            {
+                maskedTextBox_Cell.TextChanged -= value2;
+                maskedTextBox_Cell.MouseClick -= value3;
+            }
+
+            _MaskedTextBox_Cell = value;
+            maskedTextBox_Cell = _MaskedTextBox_Cell;
+            if (maskedTextBox_Cell != null)
+            {
+                maskedTextBox_Cell.TextChanged += value2;
+                maskedTextBox_Cell.MouseClick += value3;
+            }
+        }
+    }
+
+    public virtual Timer Timer_Focus_Mask
+    {
+        get => _Timer_Focus_Mask;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler value2 = Timer_Focus_Mask_Tick;
+            var timer_Focus_Mask = _Timer_Focus_Mask;
+            if (timer_Focus_Mask != null)
+            {
+                timer_Focus_Mask.Tick -= value2;
+            }
+
+            _Timer_Focus_Mask = value;
+            timer_Focus_Mask = _Timer_Focus_Mask;
+            if (timer_Focus_Mask != null)
+            {
+                timer_Focus_Mask.Tick += value2;
+            }
+        }
+    }
+
+    internal virtual Timer Timer_AutoClose
+    {
+        get => _Timer_AutoClose;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler value2 = Timer_AutoClose_Tick;
+            var timer_AutoClose = _Timer_AutoClose;
+            if (timer_AutoClose != null)
+            {
+                timer_AutoClose.Tick -= value2;
+            }
+
+            _Timer_AutoClose = value;
+            timer_AutoClose = _Timer_AutoClose;
+            if (timer_AutoClose != null)
+            {
+                timer_AutoClose.Tick += value2;
+            }
+        }
+    }
+
+    internal virtual Timer Timer_AttachInvoice_Auto
+    {
+        get => _Timer_AttachInvoice_Auto;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler value2 = Timer_AttachInvoice_Auto_Tick;
+            var timer_AttachInvoice_Auto = _Timer_AttachInvoice_Auto;
+            if (timer_AttachInvoice_Auto != null)
+            {
+                timer_AttachInvoice_Auto.Tick -= value2;
+            }
+
+            _Timer_AttachInvoice_Auto = value;
+            timer_AttachInvoice_Auto = _Timer_AttachInvoice_Auto;
+            if (timer_AttachInvoice_Auto != null)
+            {
+                timer_AttachInvoice_Auto.Tick += value2;
+            }
+        }
+    }
+
+    internal virtual Timer Timer_AttachStatement_Auto
+    {
+        get => _Timer_AttachStatement_Auto;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler value2 = Timer_AttachStatement_Auto_Tick;
+            var timer_AttachStatement_Auto = _Timer_AttachStatement_Auto;
+            if (timer_AttachStatement_Auto != null)
+            {
+                timer_AttachStatement_Auto.Tick -= value2;
+            }
+
+            _Timer_AttachStatement_Auto = value;
+            timer_AttachStatement_Auto = _Timer_AttachStatement_Auto;
+            if (timer_AttachStatement_Auto != null)
+            {
+                timer_AttachStatement_Auto.Tick += value2;
+            }
+        }
+    }
+
+    internal virtual Timer Timer1
+    {
+        get => _Timer1;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set => _Timer1 = value;
+    }
+
+    internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_ReadData
+    {
+        get => _BackgroundWorker_ReadData;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            DoWorkEventHandler value2 = BackgroundWorker_ReadData_DoWork;
+            RunWorkerCompletedEventHandler value3 = BackgroundWorker_ReadData_RunWorkerCompleted;
+            var backgroundWorker_ReadData = _BackgroundWorker_ReadData;
+            if (backgroundWorker_ReadData != null)
+            {
+                backgroundWorker_ReadData.DoWork -= value2;
+                backgroundWorker_ReadData.RunWorkerCompleted -= value3;
+            }
+
+            _BackgroundWorker_ReadData = value;
+            backgroundWorker_ReadData = _BackgroundWorker_ReadData;
+            if (backgroundWorker_ReadData != null)
+            {
+                backgroundWorker_ReadData.DoWork += value2;
+                backgroundWorker_ReadData.RunWorkerCompleted += value3;
+            }
+        }
+    }
+
+    internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Read_NewMessages
+    {
+        get => _BackgroundWorker_Read_NewMessages;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            DoWorkEventHandler value2 = BackgroundWorker_Read_NewMessages_DoWork;
+            RunWorkerCompletedEventHandler value3 = BackgroundWorker_Read_NewMessages_RunWorkerCompleted;
+            var backgroundWorker_Read_NewMessages = _BackgroundWorker_Read_NewMessages;
+            if (backgroundWorker_Read_NewMessages != null)
+            {
+                backgroundWorker_Read_NewMessages.DoWork -= value2;
+                backgroundWorker_Read_NewMessages.RunWorkerCompleted -= value3;
+            }
+
+            _BackgroundWorker_Read_NewMessages = value;
+            backgroundWorker_Read_NewMessages = _BackgroundWorker_Read_NewMessages;
+            if (backgroundWorker_Read_NewMessages != null)
+            {
+                backgroundWorker_Read_NewMessages.DoWork += value2;
+                backgroundWorker_Read_NewMessages.RunWorkerCompleted += value3;
+            }
+        }
+    }
+
+    internal virtual Label Label_Notification_Loading
+    {
+        get => _Label_Notification_Loading;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set => _Label_Notification_Loading = value;
+    }
+
+    internal virtual Timer Timer_Load_VIP_Keyboard
+    {
+        get => _Timer_Load_VIP_Keyboard;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler value2 = Timer_Load_VIP_Keyboard_Tick;
+            var timer_Load_VIP_Keyboard = _Timer_Load_VIP_Keyboard;
+            if (timer_Load_VIP_Keyboard != null)
+            {
+                timer_Load_VIP_Keyboard.Tick -= value2;
+            }
+
+            _Timer_Load_VIP_Keyboard = value;
+            timer_Load_VIP_Keyboard = _Timer_Load_VIP_Keyboard;
+            if (timer_Load_VIP_Keyboard != null)
+            {
+                timer_Load_VIP_Keyboard.Tick += value2;
+            }
+        }
+    }
+
+    internal virtual Panel Panel_PictureBoxes
+    {
+        get => _Panel_PictureBoxes;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set => _Panel_PictureBoxes = value;
+    }
+
+    internal virtual LinkLabel LinkLabel_ViewHideImages
+    {
+        get => _LinkLabel_ViewHideImages;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            LinkLabelLinkClickedEventHandler value2 = LinkLabel_ViewHideImages_LinkClicked;
+            var linkLabel_ViewHideImages = _LinkLabel_ViewHideImages;
+            if (linkLabel_ViewHideImages != null)
+            {
+                linkLabel_ViewHideImages.LinkClicked -= value2;
+            }
+
+            _LinkLabel_ViewHideImages = value;
+            linkLabel_ViewHideImages = _LinkLabel_ViewHideImages;
+            if (linkLabel_ViewHideImages != null)
+            {
+                linkLabel_ViewHideImages.LinkClicked += value2;
+            }
+        }
+    }
+
+    internal virtual Timer Timer_MouseDown
+    {
+        get => _Timer_MouseDown;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler value2 = Timer_MouseDown_Tick;
+            var timer_MouseDown = _Timer_MouseDown;
+            if (timer_MouseDown != null)
+            {
+                timer_MouseDown.Tick -= value2;
+            }
+
+            _Timer_MouseDown = value;
+            timer_MouseDown = _Timer_MouseDown;
+            if (timer_MouseDown != null)
+            {
+                timer_MouseDown.Tick += value2;
+            }
+        }
+    }
+
+    internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Validate_RequestApproval
+    {
+        get => _BackgroundWorker_Validate_RequestApproval;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            DoWorkEventHandler value2 = BackgroundWorker_Validate_RequestApproval_DoWork;
+            RunWorkerCompletedEventHandler value3 = BackgroundWorker_Validate_RequestApproval_RunWorkerCompleted;
+            var backgroundWorker_Validate_RequestApproval = _BackgroundWorker_Validate_RequestApproval;
+            if (backgroundWorker_Validate_RequestApproval != null)
+            {
+                backgroundWorker_Validate_RequestApproval.DoWork -= value2;
+                backgroundWorker_Validate_RequestApproval.RunWorkerCompleted -= value3;
+            }
+
+            _BackgroundWorker_Validate_RequestApproval = value;
+            backgroundWorker_Validate_RequestApproval = _BackgroundWorker_Validate_RequestApproval;
+            if (backgroundWorker_Validate_RequestApproval != null)
+            {
+                backgroundWorker_Validate_RequestApproval.DoWork += value2;
+                backgroundWorker_Validate_RequestApproval.RunWorkerCompleted += value3;
+            }
+        }
+    }
+
+    internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Delete_RequestApproval
+    {
+        get => _BackgroundWorker_Delete_RequestApproval;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            DoWorkEventHandler value2 = BackgroundWorker_Delete_RequestApproval_DoWork;
+            RunWorkerCompletedEventHandler value3 = BackgroundWorker_Delete_RequestApproval_RunWorkerCompleted;
+            var backgroundWorker_Delete_RequestApproval = _BackgroundWorker_Delete_RequestApproval;
+            if (backgroundWorker_Delete_RequestApproval != null)
+            {
+                backgroundWorker_Delete_RequestApproval.DoWork -= value2;
+                backgroundWorker_Delete_RequestApproval.RunWorkerCompleted -= value3;
+            }
+
+            _BackgroundWorker_Delete_RequestApproval = value;
+            backgroundWorker_Delete_RequestApproval = _BackgroundWorker_Delete_RequestApproval;
+            if (backgroundWorker_Delete_RequestApproval != null)
+            {
+                backgroundWorker_Delete_RequestApproval.DoWork += value2;
+                backgroundWorker_Delete_RequestApproval.RunWorkerCompleted += value3;
+            }
+        }
+    }
+
+    internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_RequestApproval_CheckStatus
+    {
+        get => _BackgroundWorker_RequestApproval_CheckStatus;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            DoWorkEventHandler value2 = BackgroundWorker_RequestApproval_CheckStatus_DoWork;
+            RunWorkerCompletedEventHandler value3 = BackgroundWorker_RequestApproval_CheckStatus_RunWorkerCompleted;
+            var backgroundWorker_RequestApproval_CheckStatus = _BackgroundWorker_RequestApproval_CheckStatus;
+            if (backgroundWorker_RequestApproval_CheckStatus != null)
+            {
+                backgroundWorker_RequestApproval_CheckStatus.DoWork -= value2;
+                backgroundWorker_RequestApproval_CheckStatus.RunWorkerCompleted -= value3;
+            }
+
+            _BackgroundWorker_RequestApproval_CheckStatus = value;
+            backgroundWorker_RequestApproval_CheckStatus = _BackgroundWorker_RequestApproval_CheckStatus;
+            if (backgroundWorker_RequestApproval_CheckStatus != null)
+            {
+                backgroundWorker_RequestApproval_CheckStatus.DoWork += value2;
+                backgroundWorker_RequestApproval_CheckStatus.RunWorkerCompleted += value3;
+            }
+        }
+    }
+
+    internal virtual Timer Timer_AutoClose2
+    {
+        get => _Timer_AutoClose2;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler value2 = Timer_AutoClose2_Tick;
+            var timer_AutoClose = _Timer_AutoClose2;
+            if (timer_AutoClose != null)
+            {
+                timer_AutoClose.Tick -= value2;
+            }
+
+            _Timer_AutoClose2 = value;
+            timer_AutoClose = _Timer_AutoClose2;
+            if (timer_AutoClose != null)
+            {
+                timer_AutoClose.Tick += value2;
+            }
+        }
+    }
+
+    internal virtual LinkLabel LinkLabel_Custom
+    {
+        get => _LinkLabel_Custom;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            LinkLabelLinkClickedEventHandler value2 = LinkLabel_Custom_LinkClicked;
+            var linkLabel_Custom = _LinkLabel_Custom;
+            if (linkLabel_Custom != null)
+            {
+                linkLabel_Custom.LinkClicked -= value2;
+            }
+
+            _LinkLabel_Custom = value;
+            linkLabel_Custom = _LinkLabel_Custom;
+            if (linkLabel_Custom != null)
+            {
+                linkLabel_Custom.LinkClicked += value2;
+            }
+        }
+    }
+
+    internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Load_Custom_SMS
+    {
+        get => _BackgroundWorker_Load_Custom_SMS;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            DoWorkEventHandler value2 = BackgroundWorker_Load_Custom_SMS_DoWork;
+            RunWorkerCompletedEventHandler value3 = BackgroundWorker_Load_Custom_SMS_RunWorkerCompleted;
+            var backgroundWorker_Load_Custom_SMS = _BackgroundWorker_Load_Custom_SMS;
+            if (backgroundWorker_Load_Custom_SMS != null)
+            {
+                backgroundWorker_Load_Custom_SMS.DoWork -= value2;
+                backgroundWorker_Load_Custom_SMS.RunWorkerCompleted -= value3;
+            }
+
+            _BackgroundWorker_Load_Custom_SMS = value;
+            backgroundWorker_Load_Custom_SMS = _BackgroundWorker_Load_Custom_SMS;
+            if (backgroundWorker_Load_Custom_SMS != null)
+            {
+                backgroundWorker_Load_Custom_SMS.DoWork += value2;
+                backgroundWorker_Load_Custom_SMS.RunWorkerCompleted += value3;
+            }
+        }
+    }
+
+    private FlatCombo FlatCombo_Custom_SMS
+    {
+        get => _FlatCombo_Custom_SMS;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set => _FlatCombo_Custom_SMS = value;
+    }
+
+    private void richTextBox1_LinkClicked(object sender, LinkClickedEventArgs e)
+    {
+    }
+}

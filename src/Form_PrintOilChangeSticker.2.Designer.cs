@@ -1,0 +1,965 @@
+namespace VIP
+{
+    public partial class Form_PrintOilChangeSticker : global::System.Windows.Forms.Form
+    {
+        internal virtual global::System.Windows.Forms.Label Label_title
+        {
+            get
+            {
+                return _Label_title;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label_title = value;
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.GroupBox GroupBox_RedLabel
+        {
+            get
+            {
+                return _GroupBox_RedLabel;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox_RedLabel = value;
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.GroupBox GroupBox2
+        {
+            get
+            {
+                return _GroupBox2;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox2 = value;
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label3
+        {
+            get
+            {
+                return _Label3;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label3 = value;
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label1
+        {
+            get
+            {
+                return _Label1;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label1 = value;
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label_Oil_Information
+        {
+            get
+            {
+                return _Label_Oil_Information;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var handler = new global::System.EventHandler(Label_oil_info_Click);
+                var withEventsField = _Label_Oil_Information;
+                if (withEventsField is not null)
+                {
+                    withEventsField.DoubleClick -= handler;
+                }
+                _Label_Oil_Information = value;
+                withEventsField = _Label_Oil_Information;
+                if (withEventsField is not null)
+                {
+                    withEventsField.DoubleClick += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.TextBox TextBox_OilType
+        {
+            get
+            {
+                return _TextBox_OilType;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var handler = new global::System.EventHandler(TextBoxOilType_LostFocus);
+                var withEventsField = _TextBox_OilType;
+                if (withEventsField is not null)
+                {
+                    withEventsField.LostFocus -= handler;
+                }
+                _TextBox_OilType = value;
+                withEventsField = _TextBox_OilType;
+                if (withEventsField is not null)
+                {
+                    withEventsField.LostFocus += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.TextBox TextBox_OilBrand_Weight
+        {
+            get
+            {
+                return _TextBox_OilBrand_Weight;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var handler = new global::System.EventHandler(TextBoxOilBrand_LostFocus);
+                var withEventsField = _TextBox_OilBrand_Weight;
+                if (withEventsField is not null)
+                {
+                    withEventsField.LostFocus -= handler;
+                }
+                _TextBox_OilBrand_Weight = value;
+                withEventsField = _TextBox_OilBrand_Weight;
+                if (withEventsField is not null)
+                {
+                    withEventsField.LostFocus += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.TextBox TextBox_Mileage
+        {
+            get
+            {
+                return _TextBox_Mileage;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var handler = new global::System.EventHandler(TextBox_mileage_TextChanged);
+                var withEventsField = _TextBox_Mileage;
+                if (withEventsField is not null)
+                {
+                    withEventsField.TextChanged -= handler;
+                }
+                _TextBox_Mileage = value;
+                withEventsField = _TextBox_Mileage;
+                if (withEventsField is not null)
+                {
+                    withEventsField.TextChanged += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Button Button_Cancel
+        {
+            get
+            {
+                return _Button_Cancel;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var handler = new global::System.EventHandler(Button_cancel_Click);
+                var withEventsField = _Button_Cancel;
+                if (withEventsField is not null)
+                {
+                    withEventsField.Click -= handler;
+                }
+                _Button_Cancel = value;
+                withEventsField = _Button_Cancel;
+                if (withEventsField is not null)
+                {
+                    withEventsField.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Button Button_Print
+        {
+            get
+            {
+                return _Button_Print;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var handler = new global::System.EventHandler(Button_print_Click);
+                var withEventsField = _Button_Print;
+                if (withEventsField is not null)
+                {
+                    withEventsField.Click -= handler;
+                }
+                _Button_Print = value;
+                withEventsField = _Button_Print;
+                if (withEventsField is not null)
+                {
+                    withEventsField.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.ProgressBar ProgressBar2
+        {
+            get
+            {
+                return _ProgressBar2;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _ProgressBar2 = value;
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label_Notification
+        {
+            get
+            {
+                return _Label_Notification;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label_Notification = value;
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.GroupBox GroupBox_Oil_Specs_Entry
+        {
+            get
+            {
+                return _GroupBox_Oil_Specs_Entry;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox_Oil_Specs_Entry = value;
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.TextBox TextBox_Oil_Filter
+        {
+            get
+            {
+                return _TextBox_Oil_Filter;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox_Oil_Filter = value;
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.TextBox TextBox_Oil_Capacity
+        {
+            get
+            {
+                return _TextBox_Oil_Capacity;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var handler = new global::System.EventHandler(TextBox_Oil_Capacity_LostFocus);
+                var withEventsField = _TextBox_Oil_Capacity;
+                if (withEventsField is not null)
+                {
+                    withEventsField.LostFocus -= handler;
+                }
+                _TextBox_Oil_Capacity = value;
+                withEventsField = _TextBox_Oil_Capacity;
+                if (withEventsField is not null)
+                {
+                    withEventsField.LostFocus += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.GroupBox GroupBox_Oil_Information
+        {
+            get
+            {
+                return _GroupBox_Oil_Information;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox_Oil_Information = value;
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label2
+        {
+            get
+            {
+                return _Label2;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label2 = value;
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label_Container
+        {
+            get
+            {
+                return _Label_Container;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var handler = new global::System.EventHandler(Label_Container_Click);
+                var withEventsField = _Label_Container;
+                if (withEventsField is not null)
+                {
+                    withEventsField.Click -= handler;
+                }
+                _Label_Container = value;
+                withEventsField = _Label_Container;
+                if (withEventsField is not null)
+                {
+                    withEventsField.Click += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.ComponentModel.BackgroundWorker BackgroundWorker_ReadData
+        {
+            get
+            {
+                return _BackgroundWorker_ReadData;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var doWorkHandler = new global::System.ComponentModel.DoWorkEventHandler(BackgroundWorker_ReadData_DoWork);
+                var runWorkerCompletedHandler = new global::System.ComponentModel.RunWorkerCompletedEventHandler(BackgroundWorker_ReadData_RunWorkerCompleted);
+                var withEventsField = _BackgroundWorker_ReadData;
+                if (withEventsField is not null)
+                {
+                    withEventsField.DoWork -= doWorkHandler;
+                    withEventsField.RunWorkerCompleted -= runWorkerCompletedHandler;
+                }
+                _BackgroundWorker_ReadData = value;
+                withEventsField = _BackgroundWorker_ReadData;
+                if (withEventsField is not null)
+                {
+                    withEventsField.DoWork += doWorkHandler;
+                    withEventsField.RunWorkerCompleted += runWorkerCompletedHandler;
+                }
+            }
+        }
+
+        internal virtual global::System.ComponentModel.BackgroundWorker BackgroundWorker_InsertData
+        {
+            get
+            {
+                return _BackgroundWorker_InsertData;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var doWorkHandler = new global::System.ComponentModel.DoWorkEventHandler(BackgroundWorker_InsertData_DoWork);
+                var runWorkerCompletedHandler = new global::System.ComponentModel.RunWorkerCompletedEventHandler(BackgroundWorker_InsertData_RunWorkerCompleted);
+                var withEventsField = _BackgroundWorker_InsertData;
+                if (withEventsField is not null)
+                {
+                    withEventsField.DoWork -= doWorkHandler;
+                    withEventsField.RunWorkerCompleted -= runWorkerCompletedHandler;
+                }
+                _BackgroundWorker_InsertData = value;
+                withEventsField = _BackgroundWorker_InsertData;
+                if (withEventsField is not null)
+                {
+                    withEventsField.DoWork += doWorkHandler;
+                    withEventsField.RunWorkerCompleted += runWorkerCompletedHandler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Timer Timer_LoadData
+        {
+            get
+            {
+                return _Timer_LoadData;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var handler = new global::System.EventHandler(Timer_LoadData_Tick);
+                var withEventsField = _Timer_LoadData;
+                if (withEventsField is not null)
+                {
+                    withEventsField.Tick -= handler;
+                }
+                _Timer_LoadData = value;
+                withEventsField = _Timer_LoadData;
+                if (withEventsField is not null)
+                {
+                    withEventsField.Tick += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Timer Timer_ClearNotifcation
+        {
+            get
+            {
+                return _Timer_ClearNotifcation;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var handler = new global::System.EventHandler(Timer_ClearNotifcation_Tick);
+                var withEventsField = _Timer_ClearNotifcation;
+                if (withEventsField is not null)
+                {
+                    withEventsField.Tick -= handler;
+                }
+                _Timer_ClearNotifcation = value;
+                withEventsField = _Timer_ClearNotifcation;
+                if (withEventsField is not null)
+                {
+                    withEventsField.Tick += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.ComponentModel.BackgroundWorker BackgroundWorker_UpdateData
+        {
+            get
+            {
+                return _BackgroundWorker_UpdateData;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var doWorkHandler = new global::System.ComponentModel.DoWorkEventHandler(BackgroundWorker_UpdateData_DoWork);
+                var runWorkerCompletedHandler = new global::System.ComponentModel.RunWorkerCompletedEventHandler(BackgroundWorker_UpdateData_RunWorkerCompleted);
+                var withEventsField = _BackgroundWorker_UpdateData;
+                if (withEventsField is not null)
+                {
+                    withEventsField.DoWork -= doWorkHandler;
+                    withEventsField.RunWorkerCompleted -= runWorkerCompletedHandler;
+                }
+                _BackgroundWorker_UpdateData = value;
+                withEventsField = _BackgroundWorker_UpdateData;
+                if (withEventsField is not null)
+                {
+                    withEventsField.DoWork += doWorkHandler;
+                    withEventsField.RunWorkerCompleted += runWorkerCompletedHandler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.GroupBox GroupBox_Specifications
+        {
+            get
+            {
+                return _GroupBox_Specifications;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var handler = new global::System.Windows.Forms.MouseEventHandler(GroupBox_Specifications_MouseDoubleClick);
+                var withEventsField = _GroupBox_Specifications;
+                if (withEventsField is not null)
+                {
+                    withEventsField.MouseDoubleClick -= handler;
+                }
+                _GroupBox_Specifications = value;
+                withEventsField = _GroupBox_Specifications;
+                if (withEventsField is not null)
+                {
+                    withEventsField.MouseDoubleClick += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label_DoubleClick
+        {
+            get
+            {
+                return _Label_DoubleClick;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label_DoubleClick = value;
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label_Oil_FilterNumber
+        {
+            get
+            {
+                return _Label_Oil_FilterNumber;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var handler = new global::System.Windows.Forms.MouseEventHandler(Label_Oil_FilterNumber_MouseDoubleClick);
+                var withEventsField = _Label_Oil_FilterNumber;
+                if (withEventsField is not null)
+                {
+                    withEventsField.MouseDoubleClick -= handler;
+                }
+                _Label_Oil_FilterNumber = value;
+                withEventsField = _Label_Oil_FilterNumber;
+                if (withEventsField is not null)
+                {
+                    withEventsField.MouseDoubleClick += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label_OilCapacity
+        {
+            get
+            {
+                return _Label_OilCapacity;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var mouseDoubleClickHandler = new global::System.Windows.Forms.MouseEventHandler(Label_OilCapacity_MouseDoubleClick);
+                var clickHandler = new global::System.EventHandler(Label_OilCapacity_Click);
+                var withEventsField = _Label_OilCapacity;
+                if (withEventsField is not null)
+                {
+                    withEventsField.MouseDoubleClick -= mouseDoubleClickHandler;
+                    withEventsField.Click -= clickHandler;
+                }
+                _Label_OilCapacity = value;
+                withEventsField = _Label_OilCapacity;
+                if (withEventsField is not null)
+                {
+                    withEventsField.MouseDoubleClick += mouseDoubleClickHandler;
+                    withEventsField.Click += clickHandler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label5
+        {
+            get
+            {
+                return _Label5;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label5 = value;
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label4
+        {
+            get
+            {
+                return _Label4;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label4 = value;
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label6
+        {
+            get
+            {
+                return _Label6;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label6 = value;
+            }
+        }
+
+        internal virtual global::System.ComponentModel.BackgroundWorker BackgroundWorker_Print
+        {
+            get
+            {
+                return _BackgroundWorker_Print;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var doWorkHandler = new global::System.ComponentModel.DoWorkEventHandler(BackgroundWorker_Print_DoWork);
+                var runWorkerCompletedHandler = new global::System.ComponentModel.RunWorkerCompletedEventHandler(BackgroundWorker_Print_RunWorkerCompleted);
+                var withEventsField = _BackgroundWorker_Print;
+                if (withEventsField is not null)
+                {
+                    withEventsField.DoWork -= doWorkHandler;
+                    withEventsField.RunWorkerCompleted -= runWorkerCompletedHandler;
+                }
+                _BackgroundWorker_Print = value;
+                withEventsField = _BackgroundWorker_Print;
+                if (withEventsField is not null)
+                {
+                    withEventsField.DoWork += doWorkHandler;
+                    withEventsField.RunWorkerCompleted += runWorkerCompletedHandler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label7
+        {
+            get
+            {
+                return _Label7;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label7 = value;
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.GroupBox GroupBox_BlackLabel
+        {
+            get
+            {
+                return _GroupBox_BlackLabel;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox_BlackLabel = value;
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.TextBox TextBox_Mileage_Due
+        {
+            get
+            {
+                return _TextBox_Mileage_Due;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var textChangedHandler = new global::System.EventHandler(TextBox_Mileage_Due_TextChanged);
+                var mouseClickHandler = new global::System.Windows.Forms.MouseEventHandler(TextBox_Mileage_Due_MouseClick);
+                var withEventsField = _TextBox_Mileage_Due;
+                if (withEventsField is not null)
+                {
+                    withEventsField.TextChanged -= textChangedHandler;
+                    withEventsField.MouseClick -= mouseClickHandler;
+                }
+                _TextBox_Mileage_Due = value;
+                withEventsField = _TextBox_Mileage_Due;
+                if (withEventsField is not null)
+                {
+                    withEventsField.TextChanged += textChangedHandler;
+                    withEventsField.MouseClick += mouseClickHandler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label10
+        {
+            get
+            {
+                return _Label10;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label10 = value;
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label8
+        {
+            get
+            {
+                return _Label8;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label8 = value;
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.TextBox TextBox_DueDate
+        {
+            get
+            {
+                return _TextBox_DueDate;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var mouseClickHandler = new global::System.Windows.Forms.MouseEventHandler(TextBox_DueDate_MouseClick);
+                var textChangedHandler = new global::System.EventHandler(TextBox_DueDate_TextChanged);
+                var withEventsField = _TextBox_DueDate;
+                if (withEventsField is not null)
+                {
+                    withEventsField.MouseClick -= mouseClickHandler;
+                    withEventsField.TextChanged -= textChangedHandler;
+                }
+                _TextBox_DueDate = value;
+                withEventsField = _TextBox_DueDate;
+                if (withEventsField is not null)
+                {
+                    withEventsField.MouseClick += mouseClickHandler;
+                    withEventsField.TextChanged += textChangedHandler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.ComboBox ComboBox_StickerType
+        {
+            get
+            {
+                return _ComboBox_StickerType;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var handler = new global::System.EventHandler(ComboBox_StickerType_SelectedIndexChanged);
+                var withEventsField = _ComboBox_StickerType;
+                if (withEventsField is not null)
+                {
+                    withEventsField.SelectedIndexChanged -= handler;
+                }
+                _ComboBox_StickerType = value;
+                withEventsField = _ComboBox_StickerType;
+                if (withEventsField is not null)
+                {
+                    withEventsField.SelectedIndexChanged += handler;
+                }
+            }
+        }
+
+        internal virtual FlatCombo FlatCombo_Oil_Viscosity
+        {
+            get
+            {
+                return _FlatCombo_Oil_Viscosity;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var handler = new global::System.EventHandler(FlatCombo_Oil_Viscosity_SelectedIndexChanged);
+                var withEventsField = _FlatCombo_Oil_Viscosity;
+                if (withEventsField is not null)
+                {
+                    withEventsField.SelectedIndexChanged -= handler;
+                }
+                _FlatCombo_Oil_Viscosity = value;
+                withEventsField = _FlatCombo_Oil_Viscosity;
+                if (withEventsField is not null)
+                {
+                    withEventsField.SelectedIndexChanged += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label11
+        {
+            get
+            {
+                return _Label11;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label11 = value;
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label_Oil_Viscosity
+        {
+            get
+            {
+                return _Label_Oil_Viscosity;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var mouseDoubleClickHandler = new global::System.Windows.Forms.MouseEventHandler(Label_Oil_Viscosity_MouseDoubleClick);
+                var clickHandler = new global::System.EventHandler(Label_Oil_Viscosity_Click);
+                var withEventsField = _Label_Oil_Viscosity;
+                if (withEventsField is not null)
+                {
+                    withEventsField.MouseDoubleClick -= mouseDoubleClickHandler;
+                    withEventsField.Click -= clickHandler;
+                }
+                _Label_Oil_Viscosity = value;
+                withEventsField = _Label_Oil_Viscosity;
+                if (withEventsField is not null)
+                {
+                    withEventsField.MouseDoubleClick += mouseDoubleClickHandler;
+                    withEventsField.Click += clickHandler;
+                }
+            }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Viscosity
+        {
+            get
+            {
+                return _CustomTextboxContainer_Viscosity;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _CustomTextboxContainer_Viscosity = value;
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label12
+        {
+            get
+            {
+                return _Label12;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label12 = value;
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.LinkLabel LinkLabel_PrintAppointment
+        {
+            get
+            {
+                return _LinkLabel_PrintAppointment;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var handler = new global::System.Windows.Forms.LinkLabelLinkClickedEventHandler(LinkLabel_PrintAppointment_LinkClicked);
+                var withEventsField = _LinkLabel_PrintAppointment;
+                if (withEventsField is not null)
+                {
+                    withEventsField.LinkClicked -= handler;
+                }
+                _LinkLabel_PrintAppointment = value;
+                withEventsField = _LinkLabel_PrintAppointment;
+                if (withEventsField is not null)
+                {
+                    withEventsField.LinkClicked += handler;
+                }
+            }
+        }
+
+        internal virtual global::System.ComponentModel.BackgroundWorker BackgroundWorker_PrintNextAppointment
+        {
+            get
+            {
+                return _BackgroundWorker_PrintNextAppointment;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var doWorkHandler = new global::System.ComponentModel.DoWorkEventHandler(BackgroundWorker_PrintNextAppointment_DoWork);
+                var runWorkerCompletedHandler = new global::System.ComponentModel.RunWorkerCompletedEventHandler(BackgroundWorker_PrintNextAppointment_RunWorkerCompleted);
+                var withEventsField = _BackgroundWorker_PrintNextAppointment;
+                if (withEventsField is not null)
+                {
+                    withEventsField.DoWork -= doWorkHandler;
+                    withEventsField.RunWorkerCompleted -= runWorkerCompletedHandler;
+                }
+                _BackgroundWorker_PrintNextAppointment = value;
+                withEventsField = _BackgroundWorker_PrintNextAppointment;
+                if (withEventsField is not null)
+                {
+                    withEventsField.DoWork += doWorkHandler;
+                    withEventsField.RunWorkerCompleted += runWorkerCompletedHandler;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Timer Timer_AutoClose
+        {
+            get
+            {
+                return _Timer_AutoClose;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                var handler = new global::System.EventHandler(Timer_AutoClose_Tick);
+                var withEventsField = _Timer_AutoClose;
+                if (withEventsField is not null)
+                {
+                    withEventsField.Tick -= handler;
+                }
+                _Timer_AutoClose = value;
+                withEventsField = _Timer_AutoClose;
+                if (withEventsField is not null)
+                {
+                    withEventsField.Tick += handler;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,400 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace VIP
+{
+	public partial class Form_PurchasedParts : Form
+	{
+		private void BackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+		{
+			BackgroundWorker worker = (BackgroundWorker)sender;
+			Console.WriteLine("once");
+			loadTable_ImprovedSearch(worker, e);
+		}
+
+		private void BackgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
+		{
+			ListViewItem item = new ListViewItem();
+
+			item = (ListViewItem)e.UserState;
+			ListView_Parts.Items.Add(item);
+		}
+
+		public void ListView_Parts_sort(object sender, EventArgs e, int col)
+		{
+			try
+			{
+				ListView_Parts.Sorting = SortOrder.Ascending;
+				ListView_Parts.ListViewItemSorter = new ListViewItemComparer(col, ListView_Parts.Sorting);
+				ListView_Parts.Sort();
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				Exception exception = ex;
+				ProjectData.ClearProjectError();
+			}
+		}
+
+		private void BackgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			Label_loading.Hide();
+			ListView_Parts.EndUpdate();
+			System.Console.WriteLine("Done");
+			Label_Notification.Text = "Number of Records: " +  Conversions.ToString(ListView_Parts.Items.Count);
+			try
+			{
+				ListView_Parts_sort(RuntimeHelpers.GetObjectValue(sender), e, 2);
+				Label_loading.Visible = false;
+				CalcTotalCostSell();
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				Exception exception = ex;
+				ProjectData.ClearProjectError();
+			}
+			ListView_Parts.EndUpdate();
+			ListView_Parts.Refresh();
+			
+			JustLoaded = false;
+			BackgroundWorker_LoadData.Dispose();
+			if (Button_Submit.Visible)
+			{
+				Button_Submit.BackColor = Color.MediumSeaGreen;
+				Button_Submit.Text = "✓";
+				Timer_Reset_Submit.Start();
+			}
+			else
+			{
+				Button_Submit.Enabled = true;
+				Button_Submit.BackColor = Color.DodgerBlue;
+				Button_Submit.Text = "Submit";
+			}
+		}
+		private void BackgroundWorker_LoadData_SW_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			Label_loading.Hide();
+			Listview_SW.EndUpdate();
+			System.Console.WriteLine("Done");
+			Label_Notification.Text = "Number of Records: " + Conversions.ToString(Listview_SW.Items.Count);
+			try
+			{
+
+				Label_loading.Visible = false;
+				Calc_Commissions();
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				Exception exception = ex;
+				Console.WriteLine("Error Calc_Commissions: " + exception.Message);
+				ProjectData.ClearProjectError();
+			}
+			Listview_SW.EndUpdate();
+			Listview_SW.Refresh();
+
+			JustLoaded = false;
+			BackgroundWorker_LoadData_SW.Dispose();
+			if (Button_Submit.Visible)
+			{
+				Button_Submit.BackColor = Color.MediumSeaGreen;
+				Button_Submit.Text = "✓";
+				Timer_Reset_Submit.Start();
+			}
+			else
+			{
+				Button_Submit.Enabled = true;
+				Button_Submit.BackColor = Color.DodgerBlue;
+				Button_Submit.Text = "Submit";
+			}
+		}
+
+		private void Button_Print_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				Preview_PDF_Summary(RuntimeHelpers.GetObjectValue(sender), e);
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				Exception exception = ex;
+				Interaction.MsgBox(exception.Message);
+				Interaction.MsgBox("Check Printer Status!", MsgBoxStyle.Information, "Printing Error:");
+				ProjectData.ClearProjectError();
+			}
+		}
+
+		public object Export_Parts_To_Excel()
+		{
+			object result;
+			try
+			{
+				object Missing = System.Reflection.Missing.Value;
+				object excelApp = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("Excel.Application", ""));
+				object workbooks = NewLateBinding.LateGet(excelApp, null, "Workbooks", new object[] { }, null, null, null);
+				object workbook = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(workbooks, null, "Add", new object[] { RuntimeHelpers.GetObjectValue(Missing) }, null, null, null));
+				object sheet = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(workbook, null, "Sheets", new object[] { "sheet1" }, null, null, null));
+				var list = new List<string>();
+				list.Add("---");
+				list.Add("Invoice #");
+				list.Add("Vendor");
+				list.Add("Part Number");
+				list.Add("Description");
+				list.Add("Cost");
+				list.Add("Qty");
+				list.Add("Total Cost");
+				list.Add("Total Sell");
+				var loopTo = list.Count - 1;
+				int i;
+
+				for (i = 1; i <= loopTo; i++)
+				{
+					NewLateBinding.LateSet(sheet, null, "Cells", new object[] { 1, i, list[i] }, null, null);
+					NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(sheet, null, "Cells", new object[] { 1, i }, null, null, null), null, "EntireRow", new object[] { }, null, null, null), null, "Font", new object[] { }, null, null, null), null, "Bold", new object[] { true }, null, null, false, true);
+					NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(sheet, null, "Cells", new object[] { 1, i }, null, null, null), null, "EntireRow", new object[] { }, null, null, null), null, "Font", new object[] { }, null, null, null), null, "Name", new object[] { "Times Roman" }, null, null, false, true);
+					NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(sheet, null, "Cells", new object[] { 1, i }, null, null, null), null, "EntireRow", new object[] { }, null, null, null), null, "Font", new object[] { }, null, null, null), null, "Size", new object[] { 10 }, null, null, false, true);
+					NewLateBinding.LateCall(NewLateBinding.LateGet(NewLateBinding.LateGet(sheet, null, "Cells", new object[] { 1, i }, null, null, null), null, "EntireColumn", new object[] { }, null, null, null), null, "AutoFit", new object[] { }, null, null, null, true);
+				}
+				int row = 2;
+				var loopTo1 = PurchasedParts_List.Count - 1;
+
+				for (lines = 0; lines <= loopTo1; lines++)
+				{
+					NewLateBinding.LateSet(sheet, null, "Cells", new object[] { row, 1, PurchasedParts_List[lines].InvoiceID }, null, null);
+					NewLateBinding.LateSet(sheet, null, "Cells", new object[] { row, 2, PurchasedParts_List[lines].Vendor }, null, null);
+					NewLateBinding.LateSet(sheet, null, "Cells", new object[] { row, 3, PurchasedParts_List[lines].PartNumber }, null, null);
+					NewLateBinding.LateSet(sheet, null, "Cells", new object[] { row, 4, PurchasedParts_List[lines].Description }, null, null);
+					NewLateBinding.LateSet(sheet, null, "Cells", new object[] { row, 5, PurchasedParts_List[lines].Cost }, null, null);
+					NewLateBinding.LateSet(sheet, null, "Cells", new object[] { row, 6, PurchasedParts_List[lines].Qty }, null, null);
+					NewLateBinding.LateSet(sheet, null, "Cells", new object[] { row, 7, PurchasedParts_List[lines].TotalCost }, null, null);
+					NewLateBinding.LateSet(sheet, null, "Cells", new object[] { row, 8, PurchasedParts_List[lines].TotalSell }, null, null);
+					row = row + 1;
+				}
+
+				var loopTo2 = list.Count - 1;
+				int col;
+				for (col = 1; col <= loopTo2; col++)
+				{
+					NewLateBinding.LateCall(NewLateBinding.LateGet(NewLateBinding.LateGet(sheet, null, "Cells", new object[] { 1, col }, null, null, null), null, "EntireColumn", new object[] { }, null, null, null), null, "AutoFit", new object[] { }, null, null, null, true);
+				}
+				string strPathToParts = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
+				if (!System.IO.Directory.Exists(strPathToParts + "\\VIP\\Parts"))
+				{
+					System.IO.Directory.CreateDirectory(strPathToParts + "\\VIP\\Parts");
+				}
+				string FileName = "Parts_" + Shop_Name;
+				string strPath = strPathToParts + "\\VIP\\Parts\\";
+
+				NewLateBinding.LateCall(sheet, null, "SaveAs", new object[] { strPath + FileName }, null, null, null, true);
+				NewLateBinding.LateCall(workbook, null, "Close", new object[] { }, null, null, null, true);
+				NewLateBinding.LateCall(excelApp, null, "Quit", new object[] { }, null, null, null, true);
+				releaseObject(RuntimeHelpers.GetObjectValue(excelApp));
+				releaseObject(RuntimeHelpers.GetObjectValue(workbook));
+				releaseObject(RuntimeHelpers.GetObjectValue(sheet));
+				Export_Results = "success";
+				result = "success";
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				Exception exception = ex;
+				Export_Results = exception.Message;
+				result = exception.Message;
+				ProjectData.ClearProjectError();
+			}
+
+			return result;
+		}
+
+		private void releaseObject(object obj)
+		{
+			try
+			{
+				Marshal.ReleaseComObject(RuntimeHelpers.GetObjectValue(obj));
+				obj = null;
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				Exception exception = ex;
+				obj = null;
+				ProjectData.ClearProjectError();
+			}
+			finally
+			{
+				GC.Collect();
+			}
+		}
+
+		// Function to check if the printer name exists.
+		private bool CheckPrinter(string printerName)
+		{
+			bool result;
+			try
+			{
+				var pDoc = new PrintDocument();
+				pDoc.PrinterSettings.PrinterName = printerName;
+				result = pDoc.PrinterSettings.IsValid;
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				Exception exception = ex;
+				result = false;
+				ProjectData.ClearProjectError();
+			}
+
+			return result;
+		}
+
+		public object search_for_pdf_printer()
+		{
+			bool result = false;
+			checked
+			{
+				foreach (var printer in PrinterSettings.InstalledPrinters)
+				{
+					if (Conversions.ToString(printer).ToString().Contains("Microsoft Print to PDF"))
+					{
+						result = true;
+					}
+				}
+			}
+
+			return result;
+		}
+
+		public void Prepare_Print()
+		{
+			lines = 0;
+			y_axis = 105;
+			page = 0;
+			next_page = false;
+		}
+
+		private string Get_Printer_Name()
+		{
+			string result;
+			try
+			{
+				var pDoc = new PrintDocument();
+				result = pDoc.PrinterSettings.PrinterName;
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				Exception exception = ex;
+				result = "false";
+				ProjectData.ClearProjectError();
+			}
+
+			return result;
+		}
+
+		public void Preview_PDF_Summary(object sender, EventArgs e)
+		{
+
+			string strPathJobs = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
+			if (!System.IO.Directory.Exists(strPathJobs + "\\TALRONORFolder\\Temp"))
+			{
+				System.IO.Directory.CreateDirectory(strPathJobs + "\\TALRONORFolder\\Temp"
+				);
+			}
+
+			pdf_file = PDfile_Path_Summary(RuntimeHelpers.GetObjectValue(sender), e);
+			string URL;
+			URL = strPathJobs + "\\TALRONORFolder\\Temp\\" + pdf_file + ".pdf"; // this stores in a temp directory
+			try
+			{
+				My.MyProject.Forms.Form_PrintPreview = null;
+				My.MyProject.Forms.Form_PrintPreview.InitializeBrowser("about:blank");
+				My.MyProject.Forms.Form_PrintPreview.URL = URL;
+				My.MyProject.Forms.Form_PrintPreview.ShowDialog();
+			}
+
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				Exception e1 = ex;
+				My.MyProject.Forms.Form_PrinterError = null;
+				My.MyProject.Forms.Form_PrinterError.PDF = true;
+				My.MyProject.Forms.Form_PrinterError.ShowDialog();
+				ProjectData.ClearProjectError();
+			}
+		}
+
+		public string PDfile_Path_Summary(object sender, EventArgs e)
+		{
+			string result = default;
+			
+			string strPathJobs = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
+			if (!System.IO.Directory.Exists(strPathJobs + "\\TALRONORFolder\\Temp"))
+			{
+				System.IO.Directory.CreateDirectory(strPathJobs + "\\TALRONORFolder\\Temp"
+				);
+			}
+
+			string old_printer_name = Get_Printer_Name();
+			string filename = "Details_";
+			string FileName = filename + "_" + Conversions.ToString(DateAndTime.Now.Hour) + Conversions.ToString(DateAndTime.Now.Minute) + Conversions.ToString(DateAndTime.Now.Second);
+			var pd = new PrinterSettings();
+			if (Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false))
+			{
+				pd.PrinterName = "Microsoft Print To PDF";
+			}
+			else
+			{
+				My.MyProject.Forms.Form_AddPrinterAsPDF = null;
+				My.MyProject.Forms.Form_AddPrinterAsPDF.ShowDialog();
+				return result;
+			}
+
+			Prepare_Print();
+			pd.PrintToFile = true;
+			pd.PrintFileName = Path.Combine(strPathJobs + "\\TALRONORFolder\\Temp", FileName + ".pdf");
+			pd.DefaultPageSettings.Landscape = true;
+			PrintDocument_Summary.PrinterSettings = pd;
+			try
+			{
+				PrintDocument_Summary.Print();
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				Exception e1 = ex;
+				result = e1.Message;
+				ProjectData.ClearProjectError();
+				return result;
+			}
+
+			{
+				PrintDocument_Summary.Dispose();
+
+				// put back to old printer
+				var pd2 = new PrinterSettings();
+				pd2.PrinterName = old_printer_name;
+				pd2.PrintToFile = false;
+				pd2.DefaultPageSettings.Landscape = false;
+				PrintDocument_Summary.PrinterSettings = pd2;
+				PrintDocument_Summary.Dispose();
+				result = FileName;
+			}
+
+			return result;
+		}
+	}
+}

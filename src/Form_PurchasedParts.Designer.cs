@@ -1,0 +1,268 @@
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
+using Microsoft.VisualBasic;
+
+namespace VIP
+{
+    public partial class Form_PurchasedParts : System.Windows.Forms.Form
+    {
+        // Form overrides dispose to clean up the component list.
+        [System.Diagnostics.DebuggerNonUserCode()]
+        protected override void Dispose(bool disposing)
+        {
+            try
+            {
+                if (disposing && components is not null)
+                {
+                    components.Dispose();
+                }
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
+        }
+
+        // Required by the Windows Form Designer
+        private System.ComponentModel.IContainer components;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_Title")]
+        private System.Windows.Forms.Label _Label_Title;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ColumnHeader1")]
+        private System.Windows.Forms.ColumnHeader _ColumnHeader1;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ColumnHeader_inv_id")]
+        private System.Windows.Forms.ColumnHeader _ColumnHeader_inv_id;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ColumnHeader_Vendorname")]
+        private System.Windows.Forms.ColumnHeader _ColumnHeader_Vendorname;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ColumnHeader_partnumber")]
+        private System.Windows.Forms.ColumnHeader _ColumnHeader_partnumber;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ColumnHeadee_desc")]
+        private System.Windows.Forms.ColumnHeader _ColumnHeadee_desc;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ColumnHeader_cost")]
+        private System.Windows.Forms.ColumnHeader _ColumnHeader_cost;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ColumnHeader_qty")]
+        private System.Windows.Forms.ColumnHeader _ColumnHeader_qty;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ColumnHeader_totalcost")]
+        private System.Windows.Forms.ColumnHeader _ColumnHeader_totalcost;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Button1")]
+        private System.Windows.Forms.Button _Button1;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_loading")]
+        private System.Windows.Forms.Label _Label_loading;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("BackgroundWorker_LoadData")]
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_LoadData;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_date")]
+        private System.Windows.Forms.Label _Label_date;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("PrintDocument_Summary")]
+        private System.Drawing.Printing.PrintDocument _PrintDocument_Summary;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Button_Print")]
+        private System.Windows.Forms.Button _Button_Print;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ColumnHeaderDate")]
+        private System.Windows.Forms.ColumnHeader _ColumnHeaderDate;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_SubTitle")]
+        private System.Windows.Forms.Label _Label_SubTitle;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox_Search")]
+        private System.Windows.Forms.TextBox _TextBox_Search;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Button_Search")]
+        private System.Windows.Forms.Button _Button_Search;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("BackgroundWorker_SearchParts")]
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_SearchParts;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Timer_Search")]
+        private System.Windows.Forms.Timer _Timer_Search;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ColumnHeader_totalsell")]
+        private System.Windows.Forms.ColumnHeader _ColumnHeader_totalsell;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label3")]
+        private System.Windows.Forms.Label _Label3;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_TotalSelling")]
+        private System.Windows.Forms.Label _Label_TotalSelling;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_TotalSellingLabel")]
+        private System.Windows.Forms.Label _Label_TotalSellingLabel;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_TotalCostLabel")]
+        private System.Windows.Forms.Label _Label_TotalCostLabel;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_TotalCost")]
+        private System.Windows.Forms.Label _Label_TotalCost;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_Profit")]
+        private System.Windows.Forms.Label _Label_Profit;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label2")]
+        private System.Windows.Forms.Label _Label2;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("DateTimePicker1")]
+        private System.Windows.Forms.DateTimePicker _DateTimePicker1;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label20")]
+        private System.Windows.Forms.Label _Label20;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Button_next")]
+        private System.Windows.Forms.Button _Button_next;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Button_prev")]
+        private System.Windows.Forms.Button _Button_prev;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ColumnHeaderEstID")]
+        private System.Windows.Forms.ColumnHeader _ColumnHeaderEstID;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ListView_Parts")]
+        private listviewInPrEx _ListView_Parts;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ColumnHeader2")]
+        private System.Windows.Forms.ColumnHeader _ColumnHeader2;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH_InvoiceNumber")]
+        private System.Windows.Forms.ColumnHeader _CH_InvoiceNumber;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH_Date")]
+        private System.Windows.Forms.ColumnHeader _CH_Date;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH_Vendor")]
+        private System.Windows.Forms.ColumnHeader _CH_Vendor;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH_PartNumber")]
+        private System.Windows.Forms.ColumnHeader _CH_PartNumber;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH_Description")]
+        private System.Windows.Forms.ColumnHeader _CH_Description;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH_Cost")]
+        private System.Windows.Forms.ColumnHeader _CH_Cost;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH_Qty")]
+        private System.Windows.Forms.ColumnHeader _CH_Qty;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH_TotalCost")]
+        private System.Windows.Forms.ColumnHeader _CH_TotalCost;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH_TotalSell")]
+        private System.Windows.Forms.ColumnHeader _CH_TotalSell;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH_ESTID")]
+        private System.Windows.Forms.ColumnHeader _CH_ESTID;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("FlatCombo_DateMethod")]
+        private FlatCombo _FlatCombo_DateMethod;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("GroupBox_CustomDate")]
+        private System.Windows.Forms.GroupBox _GroupBox_CustomDate;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label5")]
+        private System.Windows.Forms.Label _Label5;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("DateTimePicker_EndDate")]
+        private System.Windows.Forms.DateTimePicker _DateTimePicker_EndDate;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label8")]
+        private System.Windows.Forms.Label _Label8;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("DateTimePicker_StartDate")]
+        private System.Windows.Forms.DateTimePicker _DateTimePicker_StartDate;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("FlatCombo_Vendors")]
+        private FlatCombo _FlatCombo_Vendors;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Timer_Load_PurchaseOrders")]
+        private System.Windows.Forms.Timer _Timer_Load_PurchaseOrders;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_Monthly_Bk")]
+        private System.Windows.Forms.Label _Label_Monthly_Bk;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label1")]
+        private System.Windows.Forms.Label _Label1;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("LinkLabel_Export_ToExcel")]
+        private System.Windows.Forms.LinkLabel _LinkLabel_Export_ToExcel;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("BackgroundWorker_Export")]
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Export;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_Notification")]
+        private System.Windows.Forms.Label _Label_Notification;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Timer_ClearNotifcation")]
+        private System.Windows.Forms.Timer _Timer_ClearNotifcation;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Button_Submit")]
+        private System.Windows.Forms.Button _Button_Submit;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Timer_Reset_Submit")]
+        private System.Windows.Forms.Timer _Timer_Reset_Submit;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label4")]
+        private System.Windows.Forms.Label _Label4;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_TotalQTY")]
+        private System.Windows.Forms.Label _Label_TotalQTY;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Timer_Reset_Search")]
+        private System.Windows.Forms.Timer _Timer_Reset_Search;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainer_Code")]
+        private CustomTextboxContainer _CustomTextboxContainer_Code;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("FlatCombo_Search")]
+        private FlatCombo _FlatCombo_Search;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("PictureBox_Customers")]
+        private System.Windows.Forms.PictureBox _PictureBox_Customers;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_Type")]
+        private System.Windows.Forms.Label _Label_Type;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ComboBox_Type")]
+        private System.Windows.Forms.ComboBox _ComboBox_Type;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainer_Type")]
+        private CustomTextboxContainer _CustomTextboxContainer_Type;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Listview_SW")]
+        private listviewInPrEx _Listview_SW;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH2_1")]
+        private System.Windows.Forms.ColumnHeader _CH2_1;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH2_2")]
+        private System.Windows.Forms.ColumnHeader _CH2_2;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH2_3")]
+        private System.Windows.Forms.ColumnHeader _CH2_3;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH2_4")]
+        private System.Windows.Forms.ColumnHeader _CH2_4;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH2_5")]
+        private System.Windows.Forms.ColumnHeader _CH2_5;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH2_6")]
+        private System.Windows.Forms.ColumnHeader _CH2_6;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH2_7")]
+        private System.Windows.Forms.ColumnHeader _CH2_7;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH2_8")]
+        private System.Windows.Forms.ColumnHeader _CH2_8;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH2_9")]
+        private System.Windows.Forms.ColumnHeader _CH2_9;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH2_10")]
+        private System.Windows.Forms.ColumnHeader _CH2_10;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH2_11")]
+        private System.Windows.Forms.ColumnHeader _CH2_11;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("LinkLabel_SW")]
+        private System.Windows.Forms.LinkLabel _LinkLabel_SW;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("BackgroundWorker_LoadData_SW")]
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_LoadData_SW;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("FlatCombo_SW")]
+        private FlatCombo _FlatCombo_SW;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Timer_Load_SWs")]
+        private System.Windows.Forms.Timer _Timer_Load_SWs;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_SW_Title")]
+        private System.Windows.Forms.Label _Label_SW_Title;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Panel_SW")]
+        private System.Windows.Forms.Panel _Panel_SW;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Button_Close_Sw")]
+        private System.Windows.Forms.Button _Button_Close_Sw;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label6")]
+        private System.Windows.Forms.Label _Label6;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_PartsComm")]
+        private System.Windows.Forms.Label _Label_PartsComm;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_TotalComm")]
+        private System.Windows.Forms.Label _Label_TotalComm;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label10")]
+        private System.Windows.Forms.Label _Label10;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_LaborComm")]
+        private System.Windows.Forms.Label _Label_LaborComm;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label12")]
+        private System.Windows.Forms.Label _Label12;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label13")]
+        private System.Windows.Forms.Label _Label13;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_TiresComm")]
+        private System.Windows.Forms.Label _Label_TiresComm;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Timer_Wait_LoadParts")]
+        private System.Windows.Forms.Timer _Timer_Wait_LoadParts;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Timer_LoadSW")]
+        private System.Windows.Forms.Timer _Timer_LoadSW;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH_Core")]
+        private System.Windows.Forms.ColumnHeader _CH_Core;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH_PartsLabor_ID")]
+        private System.Windows.Forms.ColumnHeader _CH_PartsLabor_ID;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CH_CartID")]
+        private System.Windows.Forms.ColumnHeader _CH_CartID;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("GroupBox_CoreInformation")]
+        private System.Windows.Forms.GroupBox _GroupBox_CoreInformation;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("LinkLabel_ServiceHistory")]
+        private System.Windows.Forms.LinkLabel _LinkLabel_ServiceHistory;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label7")]
+        private System.Windows.Forms.Label _Label7;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label9")]
+        private System.Windows.Forms.Label _Label9;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label11")]
+        private System.Windows.Forms.Label _Label11;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label14")]
+        private System.Windows.Forms.Label _Label14;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("GroupBox_buttons")]
+        private System.Windows.Forms.GroupBox _GroupBox_buttons;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Button_Cancel")]
+        private System.Windows.Forms.Button _Button_Cancel;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("GroupBox_FleetBalance")]
+        private System.Windows.Forms.GroupBox _GroupBox_FleetBalance;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_Status")]
+        private System.Windows.Forms.Label _Label_Status;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_Owner")]
+        private System.Windows.Forms.Label _Label_Owner;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainer_Border")]
+        private CustomTextboxContainer _CustomTextboxContainer_Border;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("BackgroundWorker_ReadCoreStatus")]
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_ReadCoreStatus;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_CoreDate")]
+        private System.Windows.Forms.Label _Label_CoreDate;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label15")]
+        private System.Windows.Forms.Label _Label15;
+    }
+}

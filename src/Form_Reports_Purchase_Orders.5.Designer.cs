@@ -1,0 +1,759 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Drawing;
+using System.Globalization;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using MySql.Data.MySqlClient;
+using VIP.Core;
+using VIP.Core.Labels;
+
+namespace VIP
+{
+	public partial class Form_Reports_Purchase_Orders : Form
+	{
+		internal virtual Label Label_L_Arrow
+		{
+			get
+			{
+				return _Label_L_Arrow;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Label_L_Arrow = value;
+			}
+		}
+
+		internal virtual Label Label_L_EndDate
+		{
+			get
+			{
+				return _Label_L_EndDate;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Label_L_EndDate = value;
+			}
+		}
+
+		public void ListView1_sort(object sender, EventArgs e, int col)
+		{
+			try
+			{
+				ListView_PoNumbers.Sorting = SortOrder.Ascending;
+				ListView_PoNumbers.ListViewItemSorter = new ListViewItemComparer(col, ListView_PoNumbers.Sorting);
+				ListView_PoNumbers.Sort();
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		private void ListView_Cart_ColumnClick(object sender, ColumnClickEventArgs e)
+		{
+			try
+			{
+				bool flag = e.Column == this.sortColumn;
+				if (flag)
+				{
+					bool flag2 = ListView_Cart.Sorting == SortOrder.Ascending;
+					if (flag2)
+					{
+						ListView_Cart.Sorting = SortOrder.Descending;
+					}
+					else
+					{
+						ListView_Cart.Sorting = SortOrder.Ascending;
+					}
+				}
+				else
+				{
+					this.sortColumn = e.Column;
+					ListView_Cart.Sorting = SortOrder.Ascending;
+				}
+				ListView_Cart.ListViewItemSorter = new ListViewItemComparer(e.Column, ListView_Cart.Sorting);
+				ListView_Cart.Sort();
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		private void ListView_Cart_DrawColumnHeader(object sender, DrawListViewColumnHeaderEventArgs e)
+		{
+			checked
+			{
+				StringFormat stringFormat = new StringFormat();
+				try
+				{
+					HorizontalAlignment horizontalAlignment = e.Header.TextAlign;
+					if (horizontalAlignment != HorizontalAlignment.Right)
+					{
+						if (horizontalAlignment == HorizontalAlignment.Center)
+						{
+							stringFormat.Alignment = StringAlignment.Center;
+						}
+					}
+					else
+					{
+						stringFormat.Alignment = StringAlignment.Far;
+					}
+					e.DrawBackground();
+					e.Graphics.FillRectangle(Brushes.DarkOrange, e.Bounds);
+					Font font = new Font("Microsoft Sans Serif", (float)(10.0 * Conversion.Val(this.AdjustFont)));
+					font = new Font("Microsoft Sans Serif", font.SizeInPoints, FontStyle.Bold);
+					stringFormat.LineAlignment = StringAlignment.Center;
+					try
+					{
+						e.Graphics.DrawString(e.Header.Text, font, Brushes.White, e.Bounds, stringFormat);
+					}
+					finally
+					{
+						Font font2 = font;
+						((IDisposable)font2).Dispose();
+					}
+				}
+				finally
+				{
+					StringFormat stringFormat2 = stringFormat;
+					((IDisposable)stringFormat2).Dispose();
+				}
+			}
+		}
+
+		private void ListView_Cart_DrawItem(object sender, DrawListViewItemEventArgs e)
+		{
+			bool flag = (e.State & ListViewItemStates.Selected) > ListViewItemStates.Normal;
+			if (flag)
+			{
+				Font font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold);
+				e.Graphics.FillRectangle(Brushes.AliceBlue, e.Bounds);
+				e.DrawFocusRectangle();
+			}
+			bool flag2 = ListView_Cart.View != View.Details;
+			if (flag2)
+			{
+				e.DrawText();
+			}
+		}
+
+		private void ListView_Cart_DrawSubItem(object sender, DrawListViewSubItemEventArgs e)
+		{
+			checked
+			{
+				TextFormatFlags textFormatFlags = TextFormatFlags.Default;
+				StringFormat stringFormat = new StringFormat();
+				try
+				{
+					switch (e.Header.TextAlign)
+					{
+					case HorizontalAlignment.Left:
+						stringFormat.Alignment = StringAlignment.Far;
+						textFormatFlags = (TextFormatFlags.VerticalCenter);
+						break;
+					case HorizontalAlignment.Right:
+						stringFormat.Alignment = StringAlignment.Far;
+						textFormatFlags = (TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+						break;
+					case HorizontalAlignment.Center:
+						stringFormat.LineAlignment = StringAlignment.Center;
+						stringFormat.Alignment = StringAlignment.Center;
+						textFormatFlags = (TextFormatFlags.Default | TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+						break;
+					}
+					bool flag = e.ColumnIndex > 0 & double.TryParse(e.SubItem.Text, NumberStyles.Currency, NumberFormatInfo.CurrentInfo, out double num) && num < 0.0;
+					if (flag)
+					{
+						bool flag2 = (e.ItemState & ListViewItemStates.Selected) == ListViewItemStates.Normal;
+						if (flag2)
+						{
+							e.DrawBackground();
+						}
+						e.Graphics.FillRectangle(Brushes.LightGreen, e.Bounds);
+						e.Graphics.DrawString(e.SubItem.Text, ListView_Cart.Font, Brushes.Red, e.Bounds, stringFormat);
+					}
+					else
+					{
+						e.DrawText(textFormatFlags);
+					}
+				}
+				finally
+				{
+					StringFormat stringFormat2 = stringFormat;
+					((IDisposable)stringFormat2).Dispose();
+				}
+			}
+		}
+
+		private void ListView_Payments_ColumnClick(object sender, ColumnClickEventArgs e)
+		{
+			try
+			{
+				bool flag = e.Column == this.sortColumn;
+				if (flag)
+				{
+					bool flag2 = ListView_PoNumbers.Sorting == SortOrder.Ascending;
+					if (flag2)
+					{
+						ListView_PoNumbers.Sorting = SortOrder.Descending;
+					}
+					else
+					{
+						ListView_PoNumbers.Sorting = SortOrder.Ascending;
+					}
+				}
+				else
+				{
+					this.sortColumn = e.Column;
+					ListView_PoNumbers.Sorting = SortOrder.Ascending;
+				}
+				ListView_PoNumbers.ListViewItemSorter = new ListViewItemComparer(e.Column, ListView_PoNumbers.Sorting);
+				ListView_PoNumbers.Sort();
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		private void ListView_Payments_DrawColumnHeader(object sender, DrawListViewColumnHeaderEventArgs e)
+		{
+			checked
+			{
+				StringFormat stringFormat = new StringFormat();
+				try
+				{
+					HorizontalAlignment horizontalAlignment = e.Header.TextAlign;
+					if (horizontalAlignment != HorizontalAlignment.Right)
+					{
+						if (horizontalAlignment == HorizontalAlignment.Center)
+						{
+							stringFormat.Alignment = StringAlignment.Center;
+						}
+					}
+					else
+					{
+						stringFormat.Alignment = StringAlignment.Far;
+					}
+					e.DrawBackground();
+					e.Graphics.FillRectangle(Brushes.DodgerBlue, e.Bounds);
+					Font font = new Font("Microsoft Sans Serif", (float)(10.0 * Conversion.Val(this.AdjustFont)));
+					font = new Font("Microsoft Sans Serif", font.SizeInPoints, FontStyle.Bold);
+					stringFormat.LineAlignment = StringAlignment.Center;
+					try
+					{
+						e.Graphics.DrawString(e.Header.Text, font, Brushes.White, e.Bounds, stringFormat);
+					}
+					finally
+					{
+						Font font2 = font;
+						((IDisposable)font2).Dispose();
+					}
+				}
+				finally
+				{
+					StringFormat stringFormat2 = stringFormat;
+					((IDisposable)stringFormat2).Dispose();
+				}
+			}
+		}
+
+		private void ListView_Payments_DrawItem(object sender, DrawListViewItemEventArgs e)
+		{
+			checked
+			{
+				bool flag = (e.State & ListViewItemStates.Selected) > ListViewItemStates.Normal;
+				if (flag)
+				{
+					Font font = new Font("Microsoft Sans Serif", (float)(12.0 * Conversion.Val(this.AdjustFont)));
+					font = new Font("Microsoft Sans Serif", font.SizeInPoints, FontStyle.Bold);
+					e.Graphics.FillRectangle(Brushes.AliceBlue, e.Bounds);
+					e.DrawFocusRectangle();
+				}
+				bool flag2 = ListView_PoNumbers.View != View.Details;
+				if (flag2)
+				{
+					e.DrawText();
+				}
+			}
+		}
+
+		private void ListView_Payments_DrawSubItem(object sender, DrawListViewSubItemEventArgs e)
+		{
+			checked
+			{
+				TextFormatFlags textFormatFlags = TextFormatFlags.Default;
+				StringFormat stringFormat = new StringFormat();
+				try
+				{
+					switch (e.Header.TextAlign)
+					{
+					case HorizontalAlignment.Left:
+						stringFormat.Alignment = StringAlignment.Far;
+						textFormatFlags = (TextFormatFlags.VerticalCenter);
+						break;
+					case HorizontalAlignment.Right:
+						stringFormat.Alignment = StringAlignment.Far;
+						textFormatFlags = (TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+						break;
+					case HorizontalAlignment.Center:
+						stringFormat.LineAlignment = StringAlignment.Center;
+						stringFormat.Alignment = StringAlignment.Center;
+						textFormatFlags = (TextFormatFlags.Default | TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+						break;
+					}
+					bool flag = e.ColumnIndex > 0 & double.TryParse(e.SubItem.Text, NumberStyles.Currency, NumberFormatInfo.CurrentInfo, out double num) && num < 0.0;
+					if (flag)
+					{
+						bool flag2 = (e.ItemState & ListViewItemStates.Selected) == ListViewItemStates.Normal;
+						if (flag2)
+						{
+							e.DrawBackground();
+						}
+						e.Graphics.FillRectangle(Brushes.LightGreen, e.Bounds);
+						e.Graphics.DrawString(e.SubItem.Text, ListView_PoNumbers.Font, Brushes.Red, e.Bounds, stringFormat);
+					}
+					else
+					{
+						e.DrawText(textFormatFlags);
+					}
+				}
+				finally
+				{
+					StringFormat stringFormat2 = stringFormat;
+					((IDisposable)stringFormat2).Dispose();
+				}
+			}
+		}
+
+		private void Button_Close_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
+
+		public void Prepare_PurchaseOrder()
+		{
+			checked
+			{
+				bool flag = this.SelectedIndex >= 0;
+				if (flag)
+				{
+					this.Purchased_Order.OrderID = Conversions.ToString(this.Purchase_Orders_List[this.SelectedIndex].OrderID);
+				}
+				this.Purchased_Order.EntryMethod = "Manual";
+				this.Purchased_Order.EstimateID = this.Estimate.EstimateID;
+				this.Purchased_Order.VehicleID = this.Estimate.VehicleID;
+				bool flag2 = this.Estimate.VehicleInfo.Contains("@");
+				if (flag2)
+				{
+					this.Purchased_Order.Vehicle = Strings.Split(this.Estimate.VehicleInfo, "@", -1, CompareMethod.Binary)[0] + " " + Strings.Split(this.Estimate.VehicleInfo, "@", -1, CompareMethod.Binary)[1] + " " + Strings.Split(this.Estimate.VehicleInfo, "@", -1, CompareMethod.Binary)[2];
+				}
+				else
+				{
+					this.Purchased_Order.Vehicle = "-";
+				}
+				this.Purchased_Order.Created = Strings.Format(this.DateTimePicker_StartDate.Value, "yyyy-MM-dd");
+				this.Purchased_Order.TimeCreated = this.TextBox_Time.Text.Trim();
+				this.Purchased_Order.Vendor_ID = "-";
+				this.Purchased_Order.VendorName = this.FlatCombo_Vendor_Parts.Text.Replace("'", "’");
+				this.Purchased_Order.Total = this.TextBox_Total_Sell.Text.Trim().Replace("'", "’");
+				this.Purchased_Order.Qty = this.TextBox_Qty.Text;
+				this.Purchased_Order.Status = "Success";
+				this.Purchased_Order.PoNumber = this.TextBox_PONumber.Text.Trim().Replace("'", "’");
+			}
+		}
+
+		public void Adjust_Resolution()
+		{
+			ImageList imageList = new ImageList();
+			ImageList imageList2 = new ImageList();
+			bool flag = Conversions.ToBoolean(this.Module_Resolution.Adjust_Form_Resolution(this));
+			checked
+			{
+				if (flag)
+				{
+					this.Is_Monitor_4k = this.Module_Resolution.Screen_Resolution.Is_Monitor_4k;
+					this.Is_Monitor_2k = this.Module_Resolution.Screen_Resolution.Is_Monitor_2k;
+					this.Scale_Form = this.Module_Resolution.Screen_Resolution.Scale_Form;
+					this.AdjustFont = this.Module_Resolution.Screen_Resolution.AdjustFont;
+					int num = this.ListView_PoNumbers.Columns.Count - 1;
+					for (int num2 = 0; num2 <= num; num2++)
+					{
+						this.ListView_PoNumbers.Columns[num2].Width = (int)Math.Round(Conversion.Val(this.ListView_PoNumbers.Columns[num2].Width) * this.Scale_Form);
+					}
+					int num3 = this.ListView_Cart.Columns.Count - 1;
+					for (int num4 = 0; num4 <= num3; num4++)
+					{
+						this.ListView_Cart.Columns[num4].Width = (int)Math.Round(Conversion.Val(this.ListView_Cart.Columns[num4].Width) * this.Scale_Form);
+					}
+					this.ListView_Cart.SmallImageList = imageList;
+					bool flag2 = Conversions.ToBoolean(this.Module_Keyboard_Status.Is_Device_Tablet_SurFacePro_7_8_9());
+					if (flag2)
+					{
+						imageList.ImageSize = new Size((int)Math.Round((double)Conversions.ToInteger(16.0) * this.Scale_Form), (int)Math.Round((double)Conversions.ToInteger(55.0) * this.Scale_Form));
+					}
+					else
+					{
+						imageList.ImageSize = new Size((int)Math.Round((double)Conversions.ToInteger(16.0) * this.Scale_Form), (int)Math.Round((double)Conversions.ToInteger(40.0) * this.Scale_Form));
+					}
+					this.ListView_PoNumbers.SmallImageList = imageList;
+				}
+				this.CenterToScreen();
+			}
+		}
+
+		private void CenterComboBoxVertically(ComboBox comboBox, Label container)
+		{
+			checked
+			{
+				int y = container.Location.Y + (container.Height - comboBox.Height) / 2;
+				comboBox.Location = new Point(comboBox.Location.X, y);
+			}
+		}
+
+		private void CenterLabelVertically(Label label, Label container)
+		{
+			checked
+			{
+				int y = container.Location.Y + (container.Height - label.Height) / 2;
+				label.Location = new Point(label.Location.X, y);
+			}
+		}
+
+		private void Form_Estimate_Sublet_Load(object sender, EventArgs e)
+		{
+			checked
+			{
+				this.Adjust_Resolution();
+				this.Top = (int)Math.Round((double)this.Top + 40.0 * this.Scale_Form);
+				DropShadow dropShadow = new DropShadow();
+				dropShadow.ApplyShadows(this);
+				this.CenterComboBoxVertically(this.FlatCombo_Vendor_Parts, this.CustomTextboxContainer_Vendor);
+				this.CenterComboBoxVertically(this.ComboBox_Sublet, this.CustomTextboxContainer_Code);
+				this.CenterLabelVertically(this.Label_Vendor, this.CustomTextboxContainer_Code);
+				this.BackColor = ColorTranslator.FromHtml("#f8f9fa");
+				this.Label_SubMenu.BackColor = ColorTranslator.FromHtml("#007bff");
+				this.CustomTextboxContainer_Qty.border_color = Color.LightSteelBlue;
+				this.CustomTextboxContainer_PartNumber.border_color = Color.LightSteelBlue;
+				this.CustomTextboxContainer_TotalList.border_color = Color.LightSteelBlue;
+				this.CustomTextboxContainer_Time.border_color = Color.LightSteelBlue;
+				this.CustomTextboxContainer_Date.border_color = Color.LightSteelBlue;
+				this.CustomTextboxContainer_Vendor.border_color = Color.LightSteelBlue;
+				this.ListView_PoNumbers.HideSelection = true;
+				this.ListView_PoNumbers.AllowColumnReorder = false;
+				this.ListView_PoNumbers.HideSelection = true;
+				this.ShopSetup = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
+				bool flag = this.Is_Multi;
+				if (flag)
+				{
+					My.MyProject.Forms.Form_main.ShopSetup = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
+					My.MyProject.Forms.Form_main.Load_Logo();
+					this.Button_AddPoNumber.Hide();
+					this.Received_Locations = My.MyProject.Forms.Form_MainContainer.Received_Locations;
+					this.Owner_Location = My.MyProject.Forms.Form_MainContainer.Owner_Location;
+					this.Button_Print.Hide();
+					this.Label_MainTitle.Text = "                  Store Orders:";
+					this.Label_SubMenu.BackColor = Color.Orange;
+					this.Label_Container1.BackColor = Color.LightGray;
+					this.Label_Vendor.Hide();
+					this.ComboBox_Sublet.Hide();
+					this.CustomTextboxContainer_Code.Hide();
+				}
+				else
+				{
+					bool flag2 = this.Is_Reports;
+					if (flag2)
+					{
+						this.LinkLabel_ShowStore_Orders.Show();
+						My.MyProject.Forms.Form_main.ShopSetup = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
+						My.MyProject.Forms.Form_main.Load_Logo();
+						this.DateTimePicker_EndDate.Show();
+						this.DateTimePicker_StartDate1.Show();
+						this.Button_AddPoNumber.Hide();
+						this.Label_L_Arrow.Show();
+						this.Label_L_EndDate.Show();
+						this.Label_L_StartDate.Show();
+						this.Label_Vendor.Show();
+						this.ComboBox_Sublet.Show();
+						this.CustomTextboxContainer_Code.Show();
+						this.CustomTextboxContainer_Code.border_color = Color.LightSkyBlue;
+						int num = My.MyProject.Forms.Form_MainContainer.Vendors_Parts_List.Count - 1;
+						for (int i = 0; i <= num; i++)
+						{
+							this.ComboBox_Sublet.Items.Add(My.MyProject.Forms.Form_MainContainer.Vendors_Parts_List[i].Name);
+						}
+						bool flag3 = this.ComboBox_Sublet.Items.Count > 0;
+						if (flag3)
+						{
+							this.ComboBox_Sublet.SelectedIndex = 0;
+							this.VendorName = Conversions.ToString(this.ComboBox_Sublet.Text);
+						}
+						this.DateTimePicker_StartDate.Value = this.DateTimePicker_StartDate.Value.AddDays((double)(0 - this.DateTimePicker_StartDate.Value.Day + 1));
+					}
+					else
+					{
+						this.Label_Vendor.Hide();
+						this.ComboBox_Sublet.Hide();
+						this.CustomTextboxContainer_Code.Hide();
+					}
+				}
+				int num2 = My.MyProject.Forms.Form_MainContainer.Vendors_Parts_List.Count - 1;
+				for (int j = 0; j <= num2; j++)
+				{
+					this.FlatCombo_Vendor_Parts.Items.Add(My.MyProject.Forms.Form_MainContainer.Vendors_Parts_List[j].Name);
+				}
+				bool flag4 = this.FlatCombo_Vendor_Parts.Items.Count > 0;
+				if (flag4)
+				{
+					this.FlatCombo_Vendor_Parts.SelectedIndex = 0;
+					this.VendorName = Conversions.ToString(this.FlatCombo_Vendor_Parts.Text);
+				}
+				this.TextBox_Time.Text = DateAndTime.Now.ToString("h:mm tt");
+				bool flag5 = Conversion.Val(this.Invoice.InvoiceID) > 0.0;
+				if (flag5)
+				{
+					this.Estimate.EstimateID = Conversions.ToString(Conversion.Val(this.Invoice.EstimateID));
+					this.Estimate.VehicleID = this.Invoice.VehicleID;
+					this.Estimate.VehicleInfo = this.Invoice.VehicleInfo;
+				}
+				this.ListView_Cart.GridLines = false;
+				this.ListView_PoNumbers.GridLines = false;
+				bool flag6 = Conversion.Val(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0.0;
+				if (flag6)
+				{
+					this.ListView_Cart.BackColor = Theme_Settings.MyTheme.Second_BK_Color;
+					this.ListView_PoNumbers.BackColor = Theme_Settings.MyTheme.Second_BK_Color;
+					this.BackColor = Theme_Settings.MyTheme.Main_BK_Color;
+					this.ListView_PoNumbers.ForeColor = Theme_Settings.MyTheme.Main_FR_Color;
+					this.Label3.ForeColor = Theme_Settings.MyTheme.Main_FR_Color;
+					this.Label_PONumber.ForeColor = Theme_Settings.MyTheme.Main_FR_Color;
+					this.Label_Qty.ForeColor = Theme_Settings.MyTheme.Main_FR_Color;
+					this.Label27.ForeColor = Theme_Settings.MyTheme.Main_FR_Color;
+					this.Label1.ForeColor = Theme_Settings.MyTheme.Main_FR_Color;
+					this.Label4.ForeColor = Theme_Settings.MyTheme.Main_FR_Color;
+				}
+				this.Timer_Load_Sublet.Start();
+			}
+		}
+
+		private void Button_Exit_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
+
+		private void BackgroundWorker_Read_Sublet_DoWork(object sender, DoWorkEventArgs e)
+		{
+			this.Counter = 0;
+			this.TotalSell = 0.0;
+			this.Purchase_Orders_List.Clear();
+			using (MySqlConnection connection = new MySqlConnection(this._ServerString_vip))
+			{
+				new DailyReport_Invoices();
+				MySqlCommand command = new MySqlCommand();
+				string query = "SELECT * from purchased_orders WHERE EstimateID= @EstimateID AND Type = 'Customer'";
+				bool flag = this.Is_Reports;
+				if (flag)
+				{
+					query = "SELECT * from purchased_orders WHERE DATE(purchased_orders.Created) BETWEEN @StartDate AND @EndDate AND VendorName = @VendorName AND Type = 'Customer'";
+					bool flag2 = this.Is_StoreOrder;
+					if (flag2)
+					{
+						query = "SELECT * from purchased_orders WHERE DATE(purchased_orders.Created) BETWEEN @StartDate AND @EndDate AND Type = 'Creator'";
+					}
+					command.Parameters.AddWithValue("@StartDate", this.StartDate);
+					command.Parameters.AddWithValue("@EndDate", this.EndDate);
+					command.Parameters.AddWithValue("@VendorName", this.VendorName);
+				}
+				else
+				{
+					command.Parameters.AddWithValue("@EstimateID", this.Estimate.EstimateID);
+				}
+				try
+				{
+					connection.Open();
+					command.Connection = connection;
+					command.CommandText = query;
+					using (MySqlDataReader reader = command.ExecuteReader())
+					{
+						while (reader.Read())
+						{
+							Purchase_Orders order = new Purchase_Orders
+							{
+								OrderID = reader.GetValue(reader.GetOrdinal("OrderID")).ToString(),
+								EntryMethod = reader.GetValue(reader.GetOrdinal("EntryMethod")).ToString(),
+								EstimateID = reader.GetValue(reader.GetOrdinal("EstimateID")).ToString(),
+								VehicleID = reader.GetValue(reader.GetOrdinal("VehicleID")).ToString(),
+								VendorName = reader.GetValue(reader.GetOrdinal("VendorName")).ToString(),
+								Status = reader.GetValue(reader.GetOrdinal("Status")).ToString(),
+								Vehicle = reader.GetValue(reader.GetOrdinal("Vehicle")).ToString(),
+								Created = reader.GetValue(reader.GetOrdinal("Created")).ToString(),
+								TimeCreated = reader.GetValue(reader.GetOrdinal("TimeCreated")).ToString(),
+								PoNumber = reader.GetValue(reader.GetOrdinal("PoNumber")).ToString(),
+								Qty = reader.GetValue(reader.GetOrdinal("Qty")).ToString(),
+								Total = reader.GetValue(reader.GetOrdinal("Total")).ToString(),
+								VendorID = reader.GetValue(reader.GetOrdinal("VendorID")).ToString()
+							};
+							this.Purchase_Orders_List.Add(order);
+							this.Counter = checked(this.Counter + 1);
+						}
+						e.Result = this.Counter;
+					}
+					connection.Close();
+				}
+				catch (MySqlException ex)
+				{
+					Console.WriteLine("Error: " + ex.ToString());
+					e.Result = ex.Message;
+					connection.Close();
+				}
+				catch (IndexOutOfRangeException ex2)
+				{
+					Console.WriteLine("Error: " + ex2.ToString());
+					e.Result = ex2.Message;
+					connection.Close();
+				}
+				finally
+				{
+					connection.Close();
+					connection.Dispose();
+				}
+			}
+		}
+
+		public object FormatInvoiceNumber(string INV)
+		{
+			string result = "";
+			if (INV.Length < 2)
+			{
+				result = "0000000" + INV;
+			}
+			else if (INV.Length < 3)
+			{
+				result = "000000" + INV;
+			}
+			else if (INV.Length < 4)
+			{
+				result = "00000" + INV;
+			}
+			else if (INV.Length < 5)
+			{
+				result = "0000" + INV;
+			}
+			else if (INV.Length < 6)
+			{
+				result = "000" + INV;
+			}
+			else if (INV.Length < 7)
+			{
+				result = "00" + INV;
+			}
+			else if (INV.Length < 8)
+			{
+				result = "0" + INV;
+			}
+			else
+			{
+				result = INV;
+			}
+			return result;
+		}
+
+		private void BackgroundWorker_Read_Sublet_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			checked
+			{
+				bool flag = Conversion.Val(e.Result) > 0.0;
+				if (flag)
+				{
+					bool flag2 = this.Purchase_Orders_List.Count > 0;
+					if (flag2)
+					{
+						int num = this.Purchase_Orders_List.Count - 1;
+						for (int i = 0; i <= num; i++)
+						{
+							ListViewItem listViewItem = new ListViewItem();
+							listViewItem.UseItemStyleForSubItems = false;
+							listViewItem.SubItems.Add(this.Purchase_Orders_List[i].OrderID);
+							listViewItem.SubItems.Add(this.Purchase_Orders_List[i].VendorName);
+							bool flag3 = this.Is_StoreOrder;
+							if (flag3)
+							{
+								listViewItem.SubItems.Add(this.Purchase_Orders_List[i].OrderID);
+							}
+							else
+							{
+								listViewItem.SubItems.Add(this.Purchase_Orders_List[i].PoNumber);
+							}
+							listViewItem.SubItems[1].ForeColor = Color.SteelBlue;
+							bool flag4 = Information.IsDate(this.Purchase_Orders_List[i].Created);
+							if (flag4)
+							{
+								listViewItem.SubItems.Add(Convert.ToDateTime(this.Purchase_Orders_List[i].Created).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
+							}
+							else
+							{
+								listViewItem.SubItems.Add("---");
+							}
+							listViewItem.SubItems.Add(this.Purchase_Orders_List[i].TimeCreated);
+							listViewItem.SubItems.Add(this.Purchase_Orders_List[i].EntryMethod);
+							bool flag5 = Operators.CompareString(this.Purchase_Orders_List[i].EntryMethod, "Auto", false) == 0;
+							if (flag5)
+							{
+								listViewItem.SubItems[6].ForeColor = Color.DodgerBlue;
+							}
+							else
+							{
+								listViewItem.SubItems[6].ForeColor = Color.OrangeRed;
+							}
+							listViewItem.SubItems.Add(this.Purchase_Orders_List[i].Vehicle.ToString().Replace("none", "--------"));
+							listViewItem.SubItems.Add(Conversions.ToString(Conversion.Val(this.Purchase_Orders_List[i].Qty)));
+							listViewItem.SubItems.Add(Strings.Format(Conversion.Val(this.Purchase_Orders_List[i].Total), "0.00"));
+							listViewItem.SubItems.Add(this.Purchase_Orders_List[i].Status);
+							bool flag6 = Operators.CompareString(this.Purchase_Orders_List[i].Status, "Ordered", false) == 0 | Operators.CompareString(Strings.LCase(this.Purchase_Orders_List[i].Status), "success", false) == 0 | Operators.CompareString(Strings.LCase(this.Purchase_Orders_List[i].Status), "accepted", false) == 0;
+							if (flag6)
+							{
+								listViewItem.SubItems[10].ForeColor = Color.MediumSeaGreen;
+							}
+							else
+							{
+								listViewItem.SubItems[10].ForeColor = Color.OrangeRed;
+							}
+							listViewItem.SubItems.Add(this.Purchase_Orders_List[i].VendorID);
+							listViewItem.SubItems.Add(this.Purchase_Orders_List[i].EstimateID);
+							this.ListView_PoNumbers.Items.Add(listViewItem);
+						}
+						this.Label_Notification.ForeColor = Color.MediumSeaGreen;
+						this.Label_Notification.Text = "Success";
+					}
+					else
+					{
+						this.Label_Notification.Text = Conversions.ToString(e.Result);
+					}
+				}
+				else
+				{
+					this.Label_Notification.Text = Conversions.ToString(e.Result);
+				}
+				bool flag7 = this.Button_Submit.Visible;
+				if (flag7)
+				{
+					this.Button_Submit.BackColor = Color.MediumSeaGreen;
+					this.Button_Submit.Text = "✓";
+					this.Timer_Reset_Submit.Start();
+				}
+				else
+				{
+					this.Button_Submit.Enabled = true;
+					this.Button_Submit.BackColor = Color.DodgerBlue;
+					this.Button_Submit.Text = "Submit";
+				}
+				this.Timer_ClearNotification.Start();
+				this.Clear_Control();
+			}
+		}
+	}
+}

@@ -1,0 +1,55 @@
+namespace VIP
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Windows.Forms;
+    using Microsoft.VisualBasic;
+    using Microsoft.VisualBasic.CompilerServices;
+
+    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
+    public partial class Form_Reports_Yearly : Form
+    {
+        private int page;
+        private int y_axis;
+        private int lines;
+        private bool next_page;
+        private int NumberOfPages;
+        private bool FinalPage;
+
+        internal virtual System.Drawing.Printing.PrintDocument PrintDocument_Summary { get; set; }
+        internal virtual Timer Timer_Wait { get; set; }
+
+        public void Print_Reports()
+        {
+            try
+            {
+                FinalPage = false;
+                NumberOfPages = 0;
+                lines = 0;
+                y_axis = 130;
+                page = 0;
+                next_page = false;
+                PrintDocument_Summary.DefaultPageSettings.Landscape = true;
+                PrintDocument_Summary.Print();
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                Exception exception1 = ex;
+                Interaction.MsgBox("Check Printer Status!", MsgBoxStyle.Information, "Printing Error:");
+                ProjectData.ClearProjectError();
+            }
+        }
+
+        private void Button_Print_Click(object sender, EventArgs e)
+        {
+            this.Preview_Reports(RuntimeHelpers.GetObjectValue(sender), e);
+        }
+
+        private void Timer_Wait_Tick(object sender, EventArgs e)
+        {
+            Timer_Wait.Stop();
+            Load_Data();
+        }
+    }
+}

@@ -1,0 +1,309 @@
+using MySql.Data.MySqlClient;
+using Newtonsoft.Json;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Threading;
+using System.Windows.Forms;
+using static System.Net.Mime.MediaTypeNames;
+using System.Runtime.CompilerServices;
+using MySqlX.XDevAPI;
+using System.Net.Http;
+using Microsoft.VisualBasic.CompilerServices;
+using VIP;
+
+namespace VIP
+{
+    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
+    public partial class Form_SelectVehicle : Form
+    {
+    private System.ComponentModel.IContainer components;
+
+        private System.Windows.Forms.Timer _Timer_CearNotification;
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker1;
+        private System.Windows.Forms.Timer _Timer_Search;
+        private System.Windows.Forms.Timer _Timer_Monitor;
+        private System.Windows.Forms.GroupBox _GroupBox1;
+        private System.Windows.Forms.LinkLabel _LinkLabel_Step2;
+        private System.Windows.Forms.Button _Button_Cancel;
+        private System.Windows.Forms.Button _Button_AddNewVehicle;
+        private listviewInPrEx _ListView_Vehicles;
+        private System.Windows.Forms.ColumnHeader _ColumnHeader1;
+        private System.Windows.Forms.ColumnHeader _VehicleID;
+        private System.Windows.Forms.ColumnHeader _Year;
+        private System.Windows.Forms.ColumnHeader _Make;
+        private System.Windows.Forms.ColumnHeader _Model;
+        private System.Windows.Forms.ColumnHeader _Engine;
+        private System.Windows.Forms.ColumnHeader _VIN;
+        private System.Windows.Forms.ColumnHeader _PlateNumber;
+        private System.Windows.Forms.ColumnHeader _Unit;
+        private System.Windows.Forms.ProgressBar _ProgressBar2;
+        private System.Windows.Forms.CheckBox _CheckBox_add_vehicles;
+        private System.Windows.Forms.Label _Label_loading;
+        private System.Windows.Forms.Label _Label_double;
+        private System.Windows.Forms.Label _Label_SubMenu;
+        private System.Windows.Forms.PictureBox _PictureBox_Vehicles;
+        private CustomTextboxContainer _CustomTextboxContainer_Search;
+        private System.Windows.Forms.Panel _Panel_Search;
+        private System.Windows.Forms.Button _Button_NewCustomer;
+        private System.Windows.Forms.MaskedTextBox _MaskedTextBox_phone;
+        private System.Windows.Forms.Label _Label_SubTitle;
+        private System.Windows.Forms.PictureBox _PictureBox_SiteLogo;
+        private System.Windows.Forms.Label _Label_MainTitle;
+        private System.Windows.Forms.ColumnHeader _VehicleColor;
+        private System.Windows.Forms.ColumnHeader _Carfax;
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Load_CustomerVehicles;
+        private System.Windows.Forms.Timer _Timer_LoadData;
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_CreateEstimate;
+        private System.Windows.Forms.Timer _Timer_Close;
+        private System.Windows.Forms.Timer _Timer_SpinImage__Button;
+        private System.Windows.Forms.Label _Label_Notification;
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_SearchVehicles;
+        private System.Windows.Forms.Timer _Timer_TrackMouseDown;
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_DeleteVehicle;
+        private System.Windows.Forms.Label _Label2;
+        private System.Windows.Forms.LinkLabel _LinkLabel_MergeVehicles;
+        private TextBoxWaterMark _TextBox_SearchVehicle;
+        private System.Windows.Forms.Timer _Timer_Keypres_Delay;
+        private System.Windows.Forms.Timer _Timer_Load_ExistingEstimate;
+        private System.Windows.Forms.Timer _Timer_Create_NewEstimate_Anyway;
+        private System.Windows.Forms.LinkLabel _LinkLabel_RestoreDeletedVehicles;
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_RestoreDeletedVehicles;
+        private System.Windows.Forms.LinkLabel _LinkLabel_ServiceHistory;
+        private CustomTextboxContainer _CustomTextboxContainer_ServiceHistory;
+        private System.Windows.Forms.Timer _Timer_Focus_TextBox_SearchVehicle;
+        private System.Windows.Forms.Timer _Timer_ServiceHistory;
+        private System.Windows.Forms.Label _Label_Title_Vehicle;
+        private System.Windows.Forms.Button _Button_Delete;
+        private System.Windows.Forms.Button _Button_Cancel_Delete;
+        private System.Windows.Forms.Label _Label_Line;
+        private System.Windows.Forms.Button _Button_Hide;
+        private System.Windows.Forms.GroupBox _GroupBox_DeleteVehicle;
+        private System.Windows.Forms.Label _Label_Loading_Main;
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_LoadPartsLabor;
+        private System.Windows.Forms.Timer _Timer_ReloadLastSearch;
+        private System.Windows.Forms.Timer _Timer_Load_ExistingInvoice;
+        private System.Windows.Forms.Timer _Timer_Select_FleetInvoice;
+        private System.Windows.Forms.Label _Label_LifeTimeSpend;
+        private System.Windows.Forms.Label _Label_LifeTimeProfit;
+        private System.Windows.Forms.Label _Label_LifeTimeVisits;
+        private System.Windows.Forms.Label _Label_INPROG;
+        private System.Windows.Forms.Label _Label_BalanceDue;
+        private System.Windows.Forms.Label _Label_PastDue;
+        private System.Windows.Forms.Label _Label_Dash1;
+        private System.Windows.Forms.Label _Label_Dash2;
+        private System.Windows.Forms.Label _Label_Dash3;
+        private System.Windows.Forms.Label _Label_Dash4;
+        private System.Windows.Forms.Label _Label_Dash5;
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_GetEverything;
+        private System.Windows.Forms.Button _Button_Clear_Search;
+        private System.Windows.Forms.Timer _Timer_Hide_ClearButton;
+
+        private Class_Activity Activity;
+        public List<Class_Customers> ListCustomers_AutoComplete_SelectVehicle;
+        public Selected_ServiceWriter Selected_ServiceWriter;
+        private string _ServerString_vip;
+        private List<Vehicles_list_view_Items> Vehicles_list_;
+        private string vin1;
+        private string mileage1;
+        private string[] year_array;
+        private string[] make_array;
+        private string[] model_array;
+        private string[] engine_array;
+        public bool @lock;
+        public string tick1;
+        private string car_name;
+        private string report;
+        public string _c_name_get;
+        public string _selected_index;
+        private string CustomerID;
+        private string TickSearch;
+        private string TickMonitor;
+        private string ShopType;
+        public Class_Customers Customer;
+        public List<Class_Vehicles> Vehicles_list;
+        public List<Class_Vehicles> Vehicles_list_Found;
+        public List<Class_Vehicles> Vehicles_list_Copy;
+        private Class_Vehicles Vehicle;
+        private Class_Vehicles VehicleFound;
+        public Class_Estimate Estimate;
+        public Class_Estimate Existing_Estimate;
+        public Class_Invoice Existing_Invoice;
+        private string SearchTerm;
+        private bool MouseEntered;
+        private string TrackTick;
+        public bool MouseDown_Holding;
+        private int SelectedIndex;
+        public Estimate_Notes Notes;
+        private Screen Current_Screen;
+        private Graphics g;
+        private int sortColumn;
+        public bool OpenedByScheduling;
+        public bool OpenedByCalendar;
+        public bool OpenedByForm_main;
+        private bool Is_Existing_Estimate_Exist;
+        private bool Is_Existing_Invoice_Exist;
+        public List<Estimates_Invoices_List> Estimates_Invoices;
+        public int Auto_Select_VehicleID;
+        private Point labelPosition;
+        public bool Force_Exit_Merge;
+        private int vi_tick;
+        public string TechAssigned;
+        public object Inprogress_Customer;
+        public object Inprogress_Vehicle;
+        public object Inprogress_Estimate;
+        public object Inprogress_Invoice;
+        public object Inprogress_Notes;
+        public object Inprogress_Estimate_Authorization;
+        public List<Class_PartsLabor> Inprogress_PartsLabor_list;
+        public int Last_Index_Clicked;
+        private int InProg_Invoices;
+        private double InProg_BalanceDue;
+        private int InProg_PastDue;
+        private int InProg_PastDue_NoPayments;
+        private int InProg_LastInvoicePayment_InvoiceID;
+        private int InProg_First_InvoiceID;
+        private bool IsFleet;
+        private Class_ShopSetup ShopSetup;
+        private double Scale_Form;
+        private double AdjustFont;
+        private bool Is_Monitor_4k;
+        private bool Is_Monitor_2k;
+        private bool Scale_Font_Up;
+        private bool Scale_Font_Down;
+
+        /// <summary>
+        /// Sets every field to its starting value before InitializeComponent runs, so no
+        /// designer-created control or event handler can see a null list, customer, vehicle or
+        /// estimate object.
+        /// </summary>
+        public Form_SelectVehicle()
+        {
+            // Load, Closed and Shown are attached before InitializeComponent, and only once per
+            // instance. Attaching them again would make each handler run twice.
+            Load += Form_select_car_Load;
+            Closed += Form_SelectVehicle_Closed;
+            Shown += Form_SelectVehicle_Shown;
+            Activity = new Class_Activity();
+            ListCustomers_AutoComplete_SelectVehicle = new List<Class_Customers>();
+            Selected_ServiceWriter = new Selected_ServiceWriter();
+            // Copies the connection string once, at construction. Any later change to the global
+            // MySQL configuration does not reach this form.
+            _ServerString_vip = Mysql_GlobalData.MySQLConfig.ServerString;
+            Vehicles_list_ = new List<Vehicles_list_view_Items>();
+            // The year, make, model and engine arrays each have 21 slots, indexes 0 to 20. Any
+            // code that fills them has to stay inside that range.
+            year_array = new string[21];
+            make_array = new string[21];
+            model_array = new string[21];
+            engine_array = new string[21];
+            @lock = false;
+            // Tick and index counters are kept as strings. Conversions.ToString(0) gives "0", so
+            // code that compares or parses these counters starts from zero instead of null.
+            tick1 = Conversions.ToString(0);
+            car_name = "Vehicle:";
+            report = "yes";
+            // "none" marks that no customer name has been supplied yet. Code that tests for it has
+            // to compare against this exact text.
+            _c_name_get = "none";
+            _selected_index = Conversions.ToString(0);
+            CustomerID = Conversions.ToString(0);
+            TickSearch = Conversions.ToString(0);
+            TickMonitor = Conversions.ToString(0);
+            ShopType = "";
+            Customer = new Class_Customers();
+            Vehicles_list = new List<Class_Vehicles>();
+            Vehicles_list_Found = new List<Class_Vehicles>();
+            Vehicles_list_Copy = new List<Class_Vehicles>();
+            Vehicle = new Class_Vehicles();
+            VehicleFound = new Class_Vehicles();
+            Estimate = new Class_Estimate();
+            Existing_Estimate = new Class_Estimate();
+            Existing_Invoice = new Class_Invoice();
+            SearchTerm = "";
+            MouseEntered = false;
+            TrackTick = Conversions.ToString(0);
+            MouseDown_Holding = false;
+            // -1 means no row is selected. Any code that reads SelectedIndex has to check for -1
+            // before using it as an index into the vehicle list.
+            SelectedIndex = -1;
+            Notes = new Estimate_Notes();
+            // Takes the screen from the main container form rather than from this form, because
+            // this form has no window position yet. The main container must already be created
+            // when this constructor runs.
+            Current_Screen = Screen.FromControl(VIP.My.MyProject.Forms.Form_MainContainer);
+            // Builds a Graphics object for this form's handle during construction. That forces the
+            // handle to be created early, and the object stays alive for as long as the form does.
+            g = CreateGraphics();
+            // -1 means no column is sorted yet. The first click on a column header then starts a
+            // new sort instead of reversing one.
+            sortColumn = -1;
+            OpenedByScheduling = false;
+            OpenedByCalendar = false;
+            OpenedByForm_main = false;
+            Is_Existing_Estimate_Exist = false;
+            Is_Existing_Invoice_Exist = false;
+            Estimates_Invoices = new List<Estimates_Invoices_List>();
+            // 0 means no vehicle is to be selected automatically. Any other value is compared
+            // against vehicle IDs when the list loads.
+            Auto_Select_VehicleID = 0;
+            Force_Exit_Merge = false;
+            vi_tick = 0;
+            // "none" marks that no technician has been assigned, in the same way as _c_name_get.
+            TechAssigned = "none";
+            // The in-progress fields are declared as object but start out holding concrete
+            // instances. Readers have to cast each one back to its class, and the cast fails if
+            // something of a different type is assigned.
+            Inprogress_Customer = new Class_Customers();
+            Inprogress_Vehicle = new Class_Vehicles();
+            Inprogress_Estimate = new Class_Estimate();
+            Inprogress_Invoice = new Class_Invoice();
+            Inprogress_Notes = new Estimate_Notes();
+            Inprogress_Estimate_Authorization = new Estimate_Authorization();
+            Inprogress_PartsLabor_list = new List<Class_PartsLabor>();
+            // -1 means nothing has been clicked yet, so it can never match a real list row.
+            Last_Index_Clicked = -1;
+            InProg_Invoices = 0;
+            InProg_BalanceDue = 0.0;
+            InProg_PastDue = 0;
+            InProg_PastDue_NoPayments = 0;
+            InProg_LastInvoicePayment_InvoiceID = 0;
+            InProg_First_InvoiceID = 0;
+            IsFleet = false;
+            ShopSetup = new Class_ShopSetup();
+            Scale_Form = 1.0;
+            AdjustFont = 1.0;
+            Is_Monitor_4k = false;
+            Is_Monitor_2k = false;
+            Scale_Font_Up = false;
+            Scale_Font_Down = false;
+            // Must come last, so the designer's controls are built on top of the field values set
+            // above.
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Disposes only the designer's components container, and only when disposing is true. On a
+        /// finalizer call, disposing is false, and managed objects must not be touched then.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        protected override void Dispose(bool disposing)
+        {
+            try
+            {
+                // components stays null when the designer added no components that need it, so it
+                // has to be checked before Dispose is called.
+                if (disposing && components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            finally
+            {
+                // In finally, so the base Form always releases its window handle and child
+                // controls, even when disposing the components throws.
+                base.Dispose(disposing);
+            }
+        }
+    }
+}

@@ -1,0 +1,596 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace VIP
+{
+    public partial class Form_ServiceCheckList : Form
+    {
+
+        internal virtual System.Windows.Forms.Label Label_Description_16
+        {
+            get { return _Label_Description_16; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Label_Description_16_DoubleClick;
+                if (_Label_Description_16 != null)
+                    _Label_Description_16.DoubleClick -= handler;
+                _Label_Description_16 = value;
+                if (_Label_Description_16 != null)
+                    _Label_Description_16.DoubleClick += handler;
+            }
+        }
+
+        internal virtual System.Windows.Forms.Label Label46
+        {
+            get { return _Label46; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label46 = value; }
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Red_16
+        {
+            get { return _Button_Red_16; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Button_Red_16_Click;
+                if (_Button_Red_16 != null)
+                    _Button_Red_16.Click -= handler;
+                _Button_Red_16 = value;
+                if (_Button_Red_16 != null)
+                    _Button_Red_16.Click += handler;
+            }
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Yellow_16
+        {
+            get { return _Button_Yellow_16; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Button_Yellow_16_Click;
+                if (_Button_Yellow_16 != null)
+                    _Button_Yellow_16.Click -= handler;
+                _Button_Yellow_16 = value;
+                if (_Button_Yellow_16 != null)
+                    _Button_Yellow_16.Click += handler;
+            }
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Green_16
+        {
+            get { return _Button_Green_16; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Button_Green_16_Click;
+                if (_Button_Green_16 != null)
+                    _Button_Green_16.Click -= handler;
+                _Button_Green_16 = value;
+                if (_Button_Green_16 != null)
+                    _Button_Green_16.Click += handler;
+            }
+        }
+
+        internal virtual System.Windows.Forms.Label Label47
+        {
+            get { return _Label47; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label47 = value; }
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Description_20
+        {
+            get { return _Label_Description_20; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Label_Description_20_DoubleClick;
+                if (_Label_Description_20 != null)
+                    _Label_Description_20.DoubleClick -= handler;
+                _Label_Description_20 = value;
+                if (_Label_Description_20 != null)
+                    _Label_Description_20.DoubleClick += handler;
+            }
+        }
+
+        internal virtual System.Windows.Forms.Label Label49
+        {
+            get { return _Label49; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label49 = value; }
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Red_20
+        {
+            get { return _Button_Red_20; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Button_Red_20_Click;
+                if (_Button_Red_20 != null)
+                    _Button_Red_20.Click -= handler;
+                _Button_Red_20 = value;
+                if (_Button_Red_20 != null)
+                    _Button_Red_20.Click += handler;
+            }
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Yellow_20
+        {
+            get { return _Button_Yellow_20; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Button_Yellow_20_Click;
+                if (_Button_Yellow_20 != null)
+                    _Button_Yellow_20.Click -= handler;
+                _Button_Yellow_20 = value;
+                if (_Button_Yellow_20 != null)
+                    _Button_Yellow_20.Click += handler;
+            }
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Green_20
+        {
+            get { return _Button_Green_20; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Button_Green_20_Click;
+                if (_Button_Green_20 != null)
+                    _Button_Green_20.Click -= handler;
+                _Button_Green_20 = value;
+                if (_Button_Green_20 != null)
+                    _Button_Green_20.Click += handler;
+            }
+        }
+
+        internal virtual System.Windows.Forms.Label Label50
+        {
+            get { return _Label50; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label50 = value; }
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Description_19
+        {
+            get { return _Label_Description_19; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Label_Description_19_DoubleClick;
+                if (_Label_Description_19 != null)
+                    _Label_Description_19.DoubleClick -= handler;
+                _Label_Description_19 = value;
+                if (_Label_Description_19 != null)
+                    _Label_Description_19.DoubleClick += handler;
+            }
+        }
+
+        internal virtual System.Windows.Forms.Label Label52
+        {
+            get { return _Label52; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label52 = value; }
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Red_19
+        {
+            get { return _Button_Red_19; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Button_Red_19_Click;
+                if (_Button_Red_19 != null)
+                    _Button_Red_19.Click -= handler;
+                _Button_Red_19 = value;
+                if (_Button_Red_19 != null)
+                    _Button_Red_19.Click += handler;
+            }
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Yellow_19
+        {
+            get { return _Button_Yellow_19; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Button_Yellow_19_Click;
+                if (_Button_Yellow_19 != null)
+                    _Button_Yellow_19.Click -= handler;
+                _Button_Yellow_19 = value;
+                if (_Button_Yellow_19 != null)
+                    _Button_Yellow_19.Click += handler;
+            }
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Green_19
+        {
+            get { return _Button_Green_19; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Button_Green_19_Click;
+                if (_Button_Green_19 != null)
+                    _Button_Green_19.Click -= handler;
+                _Button_Green_19 = value;
+                if (_Button_Green_19 != null)
+                    _Button_Green_19.Click += handler;
+            }
+        }
+
+        internal virtual System.Windows.Forms.Label Label53
+        {
+            get { return _Label53; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label53 = value; }
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Description_18
+        {
+            get { return _Label_Description_18; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Label_Description_18_DoubleClick;
+                if (_Label_Description_18 != null)
+                    _Label_Description_18.DoubleClick -= handler;
+                _Label_Description_18 = value;
+                if (_Label_Description_18 != null)
+                    _Label_Description_18.DoubleClick += handler;
+            }
+        }
+
+        internal virtual System.Windows.Forms.Label Label55
+        {
+            get { return _Label55; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label55 = value; }
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Red_18
+        {
+            get { return _Button_Red_18; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Button_Red_18_Click;
+                if (_Button_Red_18 != null)
+                    _Button_Red_18.Click -= handler;
+                _Button_Red_18 = value;
+                if (_Button_Red_18 != null)
+                    _Button_Red_18.Click += handler;
+            }
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Yellow_18
+        {
+            get { return _Button_Yellow_18; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Button_Yellow_18_Click;
+                if (_Button_Yellow_18 != null)
+                    _Button_Yellow_18.Click -= handler;
+                _Button_Yellow_18 = value;
+                if (_Button_Yellow_18 != null)
+                    _Button_Yellow_18.Click += handler;
+            }
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Green_18
+        {
+            get { return _Button_Green_18; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Button_Green_18_Click;
+                if (_Button_Green_18 != null)
+                    _Button_Green_18.Click -= handler;
+                _Button_Green_18 = value;
+                if (_Button_Green_18 != null)
+                    _Button_Green_18.Click += handler;
+            }
+        }
+
+        internal virtual System.Windows.Forms.Label Label56
+        {
+            get { return _Label56; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label56 = value; }
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Description_15
+        {
+            get { return _Label_Description_15; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Label_Description_15_DoubleClick;
+                if (_Label_Description_15 != null)
+                    _Label_Description_15.DoubleClick -= handler;
+                _Label_Description_15 = value;
+                if (_Label_Description_15 != null)
+                    _Label_Description_15.DoubleClick += handler;
+            }
+        }
+
+        internal virtual System.Windows.Forms.Label Label58
+        {
+            get { return _Label58; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label58 = value; }
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Red_15
+        {
+            get { return _Button_Red_15; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Button_Red_15_Click;
+                if (_Button_Red_15 != null)
+                    _Button_Red_15.Click -= handler;
+                _Button_Red_15 = value;
+                if (_Button_Red_15 != null)
+                    _Button_Red_15.Click += handler;
+            }
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Yellow_15
+        {
+            get { return _Button_Yellow_15; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Button_Yellow_15_Click;
+                if (_Button_Yellow_15 != null)
+                    _Button_Yellow_15.Click -= handler;
+                _Button_Yellow_15 = value;
+                if (_Button_Yellow_15 != null)
+                    _Button_Yellow_15.Click += handler;
+            }
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Green_15
+        {
+            get { return _Button_Green_15; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Button_Green_15_Click;
+                if (_Button_Green_15 != null)
+                    _Button_Green_15.Click -= handler;
+                _Button_Green_15 = value;
+                if (_Button_Green_15 != null)
+                    _Button_Green_15.Click += handler;
+            }
+        }
+
+        internal virtual System.Windows.Forms.Label Label59
+        {
+            get { return _Label59; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _Label59 = value; }
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_ReadData
+        {
+            get { return _BackgroundWorker_ReadData; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_ReadData_DoWork;
+                RunWorkerCompletedEventHandler completedHandler = BackgroundWorker_ReadData_RunWorkerCompleted;
+                if (_BackgroundWorker_ReadData != null)
+                {
+                    _BackgroundWorker_ReadData.DoWork -= doWorkHandler;
+                    _BackgroundWorker_ReadData.RunWorkerCompleted -= completedHandler;
+                }
+                _BackgroundWorker_ReadData = value;
+                if (_BackgroundWorker_ReadData != null)
+                {
+                    _BackgroundWorker_ReadData.DoWork += doWorkHandler;
+                    _BackgroundWorker_ReadData.RunWorkerCompleted += completedHandler;
+                }
+            }
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_UpdateData
+        {
+            get { return _BackgroundWorker_UpdateData; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_UpdateData_DoWork;
+                RunWorkerCompletedEventHandler completedHandler = BackgroundWorker_UpdateData_RunWorkerCompleted;
+                if (_BackgroundWorker_UpdateData != null)
+                {
+                    _BackgroundWorker_UpdateData.DoWork -= doWorkHandler;
+                    _BackgroundWorker_UpdateData.RunWorkerCompleted -= completedHandler;
+                }
+                _BackgroundWorker_UpdateData = value;
+                if (_BackgroundWorker_UpdateData != null)
+                {
+                    _BackgroundWorker_UpdateData.DoWork += doWorkHandler;
+                    _BackgroundWorker_UpdateData.RunWorkerCompleted += completedHandler;
+                }
+            }
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker1
+        {
+            get { return _BackgroundWorker1; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _BackgroundWorker1 = value; }
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Reset_Vehicle_Inspection
+        {
+            get { return _BackgroundWorker_Reset_Vehicle_Inspection; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _BackgroundWorker_Reset_Vehicle_Inspection = value; }
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_InsertData
+        {
+            get { return _BackgroundWorker_InsertData; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_InsertData_DoWork;
+                RunWorkerCompletedEventHandler completedHandler = BackgroundWorker_InsertData_RunWorkerCompleted;
+                if (_BackgroundWorker_InsertData != null)
+                {
+                    _BackgroundWorker_InsertData.DoWork -= doWorkHandler;
+                    _BackgroundWorker_InsertData.RunWorkerCompleted -= completedHandler;
+                }
+                _BackgroundWorker_InsertData = value;
+                if (_BackgroundWorker_InsertData != null)
+                {
+                    _BackgroundWorker_InsertData.DoWork += doWorkHandler;
+                    _BackgroundWorker_InsertData.RunWorkerCompleted += completedHandler;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_LoadData
+        {
+            get { return _Timer_LoadData; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Timer_LoadData_Tick;
+                if (_Timer_LoadData != null)
+                    _Timer_LoadData.Tick -= handler;
+                _Timer_LoadData = value;
+                if (_Timer_LoadData != null)
+                    _Timer_LoadData.Tick += handler;
+            }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Label_1
+        {
+            get { return _CustomTextboxContainer_Label_1; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_Label_1 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Label_20
+        {
+            get { return _CustomTextboxContainer_Label_20; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_Label_20 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Label_19
+        {
+            get { return _CustomTextboxContainer_Label_19; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_Label_19 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Label_18
+        {
+            get { return _CustomTextboxContainer_Label_18; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_Label_18 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Label_17
+        {
+            get { return _CustomTextboxContainer_Label_17; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_Label_17 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Label_16
+        {
+            get { return _CustomTextboxContainer_Label_16; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_Label_16 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Label_15
+        {
+            get { return _CustomTextboxContainer_Label_15; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_Label_15 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Label_14
+        {
+            get { return _CustomTextboxContainer_Label_14; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = CustomTextboxContainer_Label_14_Click;
+                if (_CustomTextboxContainer_Label_14 != null)
+                    _CustomTextboxContainer_Label_14.Click -= handler;
+                _CustomTextboxContainer_Label_14 = value;
+                if (_CustomTextboxContainer_Label_14 != null)
+                    _CustomTextboxContainer_Label_14.Click += handler;
+            }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Label_13
+        {
+            get { return _CustomTextboxContainer_Label_13; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_Label_13 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Label_12
+        {
+            get { return _CustomTextboxContainer_Label_12; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_Label_12 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Label_11
+        {
+            get { return _CustomTextboxContainer_Label_11; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_Label_11 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Label_10
+        {
+            get { return _CustomTextboxContainer_Label_10; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_Label_10 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Label_9
+        {
+            get { return _CustomTextboxContainer_Label_9; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_Label_9 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Label_8
+        {
+            get { return _CustomTextboxContainer_Label_8; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_Label_8 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Label_7
+        {
+            get { return _CustomTextboxContainer_Label_7; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_Label_7 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Label_6
+        {
+            get { return _CustomTextboxContainer_Label_6; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_Label_6 = value; }
+        }
+    }
+}

@@ -1,0 +1,2440 @@
+using MySql.Data.MySqlClient;
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+
+namespace VIP
+{
+    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
+    public partial class Form_TechHours_Details : Form
+    {
+        /// <summary>
+        /// The constructor starts this at "0", a string, not a number.
+        /// </summary>
+        public string TechNumber;
+        /// <summary>
+        /// The constructor sets this to false.
+        /// </summary>
+        private bool Allow_Selection;
+        public double Total_Hours;
+        public double Hourly_Rate;
+        public Payroll_Class Payroll;
+        /// <summary>
+        /// This starts as its own new Payroll_Class, separate from Payroll, so changing one does
+        /// not touch the other.
+        /// </summary>
+        public Payroll_Class Selected_Payroll;
+        /// <summary>
+        /// The constructor sets this to "none" until a file path is assigned.
+        /// </summary>
+        private string pdf_file;
+        /// <summary>
+        /// Both axes start at 200 in the constructor.
+        /// </summary>
+        private int y_axis;
+        private int z_axis;
+        /// <summary>
+        /// This is held as a string and starts as "0".
+        /// </summary>
+        private string tick3;
+        private int lines;
+        private bool next_page;
+        /// <summary>
+        /// The constructor starts this at 0, while number_of_pages starts as the string "1". Keep
+        /// them apart.
+        /// </summary>
+        private int NumberOfPages;
+        private bool FinalPage;
+        /// <summary>
+        /// The constructor starts this at "none".
+        /// </summary>
+        private string SearchMethod;
+        /// <summary>
+        /// The constructor does not create this. It stays null until something assigns it.
+        /// </summary>
+        public Class_ShopSetup ShopSetup;
+        /// <summary>
+        /// This is a string, and the constructor starts it at "1".
+        /// </summary>
+        private string number_of_pages;
+        private int page;
+        private int line_count;
+        private TimeClock_Class TimeClock_SelectedUser;
+        public Class_Activity Activity;
+        private List<Users> Users_List;
+        /// <summary>
+        /// This is copied from Mysql_GlobalData.MySQLConfig.ServerString when the form is
+        /// constructed. Later changes to that setting are not seen by this form.
+        /// </summary>
+        private string _ServerString_vip;
+        public Users Selected_User;
+        public List<Payroll_Class> Payroll_List;
+        /// <summary>
+        /// Neither ID list is created in the constructor. Both stay null until assigned, so guard
+        /// before adding to them.
+        /// </summary>
+        public List<string> PartsLabor_IDS;
+        public List<string> TimeClock_IDS;
+        public int Py_ID;
+        public int ClockID;
+        public int Selected_ClockID;
+        /// <summary>
+        /// A value of -1, the constructor default, means no time-clock row is selected.
+        /// </summary>
+        public int Selected_ClockID_Row;
+        /// <summary>
+        /// The selected period and note fields start as "none", and Selected_TotalHours starts as
+        /// "0". These are string sentinels, not empty strings.
+        /// </summary>
+        private string Selected_StartingPeriod;
+        private string Selected_EndingPeriod;
+        private string Selected_Note;
+        private string Selected_TotalHours;
+        public bool Payroll_Mode;
+        /// <summary>
+        /// Both indexes start at -1, which means nothing is selected.
+        /// </summary>
+        public int Selected_Listview_Techs_Index;
+        public int Selected_Listview_Pay_Checks;
+        public bool Clocked_Hours;
+        public bool SalaryMode;
+        /// <summary>
+        /// StartDate and EndDate are not set in the constructor. They hold DateTime.MinValue until
+        /// assigned.
+        /// </summary>
+        private DateTime StartDate;
+        private DateTime EndDate;
+        /// <summary>
+        /// This starts as "All Employees".
+        /// </summary>
+        private string PayCheck_Type;
+        private int Selected_UserID;
+        /// <summary>
+        /// This is true from construction, so code can tell the first load from later ones.
+        /// </summary>
+        public bool JustOpened;
+        /// <summary>
+        /// The constructor starts this at -1, meaning no row is selected.
+        /// </summary>
+        public int Selected_Listview_TechsDetails_Index;
+        private Class_Invoice Invoice_InProg;
+        private Class_PartsLabor PartsLabor;
+        /// <summary>
+        /// This is not set in the constructor and stays DateTime.MinValue until assigned.
+        /// </summary>
+        private DateTime Tech_Prev_Date;
+        /// <summary>
+        /// Scale_Form and AdjustFont both start at 1.0, so they have no effect until changed. The
+        /// monitor and font-direction flags all start false.
+        /// </summary>
+        private double Scale_Form;
+        private double AdjustFont;
+        private bool Is_Monitor_4k;
+        private bool Is_Monitor_2k;
+        private bool Scale_Font_Up;
+        private bool Scale_Font_Down;
+
+
+        //Controls
+
+
+        private IContainer components;
+        private ColumnHeader _Empty;
+
+        internal ColumnHeader Empty
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Empty;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Empty = value;
+            }
+        }
+
+        private ColumnHeader _InvoiceDate;
+
+        internal ColumnHeader InvoiceDate
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _InvoiceDate;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _InvoiceDate = value;
+            }
+        }
+
+        private ColumnHeader _InvoiceID;
+
+        internal ColumnHeader InvoiceID
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _InvoiceID;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _InvoiceID = value;
+            }
+        }
+
+        private ColumnHeader _Tech;
+
+        internal ColumnHeader Tech
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Tech;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Tech = value;
+            }
+        }
+
+        private ColumnHeader _Description;
+
+        internal ColumnHeader Description
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Description;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Description = value;
+            }
+        }
+
+        private ColumnHeader _Hour;
+
+        internal ColumnHeader Hour
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Hour;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Hour = value;
+            }
+        }
+
+        private GroupBox _GroupBox_Close;
+
+        internal GroupBox GroupBox_Close
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _GroupBox_Close;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _GroupBox_Close = value;
+            }
+        }
+
+        private Button _Button_Cancel;
+
+        internal Button Button_Cancel
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Button_Cancel;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Button_Cancel = value;
+            }
+        }
+
+        private GroupBox _GroupBox_Days;
+
+        internal GroupBox GroupBox_Days
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _GroupBox_Days;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _GroupBox_Days = value;
+            }
+        }
+
+        private Button _Button_Sunday;
+
+        internal Button Button_Sunday
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Button_Sunday;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Button_Sunday = value;
+            }
+        }
+
+        private Button _Button_Saturday;
+
+        internal Button Button_Saturday
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Button_Saturday;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Button_Saturday = value;
+            }
+        }
+
+        private Button _Button_Friday;
+
+        internal Button Button_Friday
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Button_Friday;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Button_Friday = value;
+            }
+        }
+
+        private Button _Button_Thursday;
+
+        internal Button Button_Thursday
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Button_Thursday;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Button_Thursday = value;
+            }
+        }
+
+        private Button _Button_Wedneday;
+
+        internal Button Button_Wedneday
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Button_Wedneday;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Button_Wedneday = value;
+            }
+        }
+
+        private Button _Button_Tuesday;
+
+        internal Button Button_Tuesday
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Button_Tuesday;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Button_Tuesday = value;
+            }
+        }
+
+        private Button _Button_Monday;
+
+        internal Button Button_Monday
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Button_Monday;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Button_Monday = value;
+            }
+        }
+
+        private listviewInPrEx _ListView_Labor;
+
+        internal listviewInPrEx ListView_Labor
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _ListView_Labor;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _ListView_Labor = value;
+            }
+        }
+
+        private ColumnHeader _Vehicle;
+
+        internal ColumnHeader Vehicle
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Vehicle;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Vehicle = value;
+            }
+        }
+
+        private ColumnHeader _HourlyRate;
+
+        internal ColumnHeader HourlyRate
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _HourlyRate;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _HourlyRate = value;
+            }
+        }
+
+        private Label _Label_Notification;
+
+        internal Label Label_Notification
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Label_Notification;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Label_Notification = value;
+            }
+        }
+
+        private DateTimePicker _DateTimePicker_EndDate;
+
+        internal DateTimePicker DateTimePicker_EndDate
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _DateTimePicker_EndDate;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _DateTimePicker_EndDate = value;
+            }
+        }
+
+        private DateTimePicker _DateTimePicker_StartDate;
+
+        internal DateTimePicker DateTimePicker_StartDate
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _DateTimePicker_StartDate;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _DateTimePicker_StartDate = value;
+            }
+        }
+
+        private Label _Label20;
+
+        internal Label Label20
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Label20;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Label20 = value;
+            }
+        }
+
+        private Label _Label_SubMenu;
+
+        internal Label Label_SubMenu
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Label_SubMenu;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Label_SubMenu = value;
+            }
+        }
+
+        private Button _Button_Close;
+
+        internal Button Button_Close
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Button_Close;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // Handlers are moved rather than just added, so replacing the button never doubles
+                // Button_Close_Click.
+                if (_Button_Close != null)
+                {
+                    _Button_Close.Click -= Button_Close_Click;
+                }
+
+                _Button_Close = value;
+                if (_Button_Close != null)
+                {
+                    _Button_Close.Click += Button_Close_Click;
+                }
+            }
+        }
+
+        private Label _Label_MainTitle;
+
+        internal Label Label_MainTitle
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Label_MainTitle;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Label_MainTitle = value;
+            }
+        }
+
+        private PictureBox _PictureBox1;
+
+        internal PictureBox PictureBox1
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _PictureBox1;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // The MouseDown handler is unhooked from the previous picture box before the swap,
+                // so only the current one responds.
+                if (_PictureBox1 != null)
+                {
+                    _PictureBox1.MouseDown -= PictureBox1_MouseDown;
+                }
+
+                _PictureBox1 = value;
+                if (_PictureBox1 != null)
+                {
+                    _PictureBox1.MouseDown += PictureBox1_MouseDown;
+                }
+            }
+        }
+
+        private Button _Button_Search;
+
+        internal Button Button_Search
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Button_Search;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // Moving the Click handler keeps a single Button_Search_Click subscription across
+                // reassignment.
+                if (_Button_Search != null)
+                {
+                    _Button_Search.Click -= Button_Search_Click;
+                }
+
+                _Button_Search = value;
+                if (_Button_Search != null)
+                {
+                    _Button_Search.Click += Button_Search_Click;
+                }
+            }
+        }
+
+        private Timer _Timer_Reset_Search_Button;
+
+        internal Timer Timer_Reset_Search_Button
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Timer_Reset_Search_Button;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // Removing Tick from the old timer stops it resetting the search button after it
+                // has been replaced.
+                if (_Timer_Reset_Search_Button != null)
+                {
+                    _Timer_Reset_Search_Button.Tick -= Timer_Reset_Search_Button_Tick;
+                }
+
+                _Timer_Reset_Search_Button = value;
+                if (_Timer_Reset_Search_Button != null)
+                {
+                    _Timer_Reset_Search_Button.Tick += Timer_Reset_Search_Button_Tick;
+                }
+            }
+        }
+
+        private Timer _Timer_ClearNotification;
+
+        internal Timer Timer_ClearNotification
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Timer_ClearNotification;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // The old timer is detached so that only one timer clears the notification label.
+                if (_Timer_ClearNotification != null)
+                {
+                    _Timer_ClearNotification.Tick -= Timer_ClearNotification_Tick;
+                }
+
+                _Timer_ClearNotification = value;
+                if (_Timer_ClearNotification != null)
+                {
+                    _Timer_ClearNotification.Tick += Timer_ClearNotification_Tick;
+                }
+            }
+        }
+
+        private ColumnHeader _CH_Status;
+
+        internal ColumnHeader CH_Status
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH_Status;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH_Status = value;
+            }
+        }
+
+        private Label _Label_Tech_Title;
+
+        internal Label Label_Tech_Title
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Label_Tech_Title;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Label_Tech_Title = value;
+            }
+        }
+
+        private Label _Label_HourlyRateL;
+
+        internal Label Label_HourlyRateL
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Label_HourlyRateL;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Label_HourlyRateL = value;
+            }
+        }
+
+        private Label _Label_Hourly_Rate;
+
+        internal Label Label_Hourly_Rate
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Label_Hourly_Rate;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Label_Hourly_Rate = value;
+            }
+        }
+
+        private Button _Button_Pay;
+
+        internal Button Button_Pay
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Button_Pay;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // Button_Pay_Click moves with the button. Adding it without removing it would run
+                // the pay action twice after a reassignment.
+                if (_Button_Pay != null)
+                {
+                    _Button_Pay.Click -= Button_Pay_Click;
+                }
+
+                _Button_Pay = value;
+                if (_Button_Pay != null)
+                {
+                    _Button_Pay.Click += Button_Pay_Click;
+                }
+            }
+        }
+
+        private Label _Label_Total;
+
+        internal Label Label_Total
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Label_Total;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Label_Total = value;
+            }
+        }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Check;
+
+        internal CustomTextboxContainer CustomTextboxContainer_Check
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CustomTextboxContainer_Check;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CustomTextboxContainer_Check = value;
+            }
+        }
+
+        private Label _Label_Sold_Hours;
+
+        internal Label Label_Sold_Hours
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Label_Sold_Hours;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Label_Sold_Hours = value;
+            }
+        }
+
+        private CustomTextboxContainer _CustomTextboxContainer_ACH;
+
+        internal CustomTextboxContainer CustomTextboxContainer_ACH
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CustomTextboxContainer_ACH;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CustomTextboxContainer_ACH = value;
+            }
+        }
+
+        private ColumnHeader _CH_PartsLaborID;
+
+        internal ColumnHeader CH_PartsLaborID
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH_PartsLaborID;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH_PartsLaborID = value;
+            }
+        }
+
+        private listviewInPrEx _Listview_PayChecks;
+
+        internal listviewInPrEx Listview_PayChecks
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Listview_PayChecks;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Listview_PayChecks = value;
+            }
+        }
+
+        private ColumnHeader _ColumnHeader1;
+
+        internal ColumnHeader ColumnHeader1
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _ColumnHeader1;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _ColumnHeader1 = value;
+            }
+        }
+
+        private ColumnHeader _CH_PY_ID;
+
+        internal ColumnHeader CH_PY_ID
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH_PY_ID;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH_PY_ID = value;
+            }
+        }
+
+        private ColumnHeader _CH_Created;
+
+        internal ColumnHeader CH_Created
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH_Created;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH_Created = value;
+            }
+        }
+
+        private ColumnHeader _CH_Username;
+
+        internal ColumnHeader CH_Username
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH_Username;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH_Username = value;
+            }
+        }
+
+        private ColumnHeader _CH_Schedule;
+
+        internal ColumnHeader CH_Schedule
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH_Schedule;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH_Schedule = value;
+            }
+        }
+
+        private ColumnHeader _CH_GrossPay;
+
+        internal ColumnHeader CH_GrossPay
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH_GrossPay;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH_GrossPay = value;
+            }
+        }
+
+        private ColumnHeader _CH_EmployeeTaxes;
+
+        internal ColumnHeader CH_EmployeeTaxes
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH_EmployeeTaxes;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH_EmployeeTaxes = value;
+            }
+        }
+
+        private ColumnHeader _CH_Deductions;
+
+        internal ColumnHeader CH_Deductions
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH_Deductions;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH_Deductions = value;
+            }
+        }
+
+        private ColumnHeader _CH_NetPay;
+
+        internal ColumnHeader CH_NetPay
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH_NetPay;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH_NetPay = value;
+            }
+        }
+
+        private ColumnHeader _CH_EmployerTaxes;
+
+        internal ColumnHeader CH_EmployerTaxes
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH_EmployerTaxes;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH_EmployerTaxes = value;
+            }
+        }
+
+        private ColumnHeader _CH_Contributions;
+
+        internal ColumnHeader CH_Contributions
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH_Contributions;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH_Contributions = value;
+            }
+        }
+
+        private ColumnHeader _CH_StartingPeriod;
+
+        internal ColumnHeader CH_StartingPeriod
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH_StartingPeriod;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH_StartingPeriod = value;
+            }
+        }
+
+        private ColumnHeader _CH_EndingPeriod;
+
+        internal ColumnHeader CH_EndingPeriod
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH_EndingPeriod;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH_EndingPeriod = value;
+            }
+        }
+
+        private ColumnHeader _CH_PaymentType;
+
+        internal ColumnHeader CH_PaymentType
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH_PaymentType;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH_PaymentType = value;
+            }
+        }
+
+        private FlatCombo _FlatCombo_Users;
+
+        internal FlatCombo FlatCombo_Users
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _FlatCombo_Users;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _FlatCombo_Users = value;
+            }
+        }
+
+        /// <summary>
+        /// Each background worker below has its handlers wired in its own setter, not in
+        /// InitializeComponent text, so keep the setters when editing the designer.
+        /// </summary>
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_ReadData;
+
+        internal System.ComponentModel.BackgroundWorker BackgroundWorker_ReadData
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _BackgroundWorker_ReadData;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // Unhooking DoWork, RunWorkerCompleted and ProgressChanged from the old worker
+                // before the swap stops its handlers from firing into this form. Without it,
+                // reassigning the worker would leave those handlers attached to the old one.
+                if (_BackgroundWorker_ReadData != null)
+                {
+                    _BackgroundWorker_ReadData.DoWork -= BackgroundWorker_ReadData_DoWork;
+                    _BackgroundWorker_ReadData.RunWorkerCompleted -= BackgroundWorker_ReadData_RunWorkerCompleted;
+                    _BackgroundWorker_ReadData.ProgressChanged -= BackgroundWorker_ReadData_ProgressChanged;
+                }
+
+                _BackgroundWorker_ReadData = value;
+                // This is the only worker here with ProgressChanged wired. The event only fires if
+                // WorkerReportsProgress is true on the worker.
+                if (_BackgroundWorker_ReadData != null)
+                {
+                    _BackgroundWorker_ReadData.DoWork += BackgroundWorker_ReadData_DoWork;
+                    _BackgroundWorker_ReadData.RunWorkerCompleted += BackgroundWorker_ReadData_RunWorkerCompleted;
+                    _BackgroundWorker_ReadData.ProgressChanged += BackgroundWorker_ReadData_ProgressChanged;
+                }
+            }
+        }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_DeletePayment;
+
+        internal System.ComponentModel.BackgroundWorker BackgroundWorker_DeletePayment
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _BackgroundWorker_DeletePayment;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // The DoWork and RunWorkerCompleted handlers move together from the old worker to
+                // the new one. Dropping either line would leave a delete whose result handler is
+                // missing or attached twice.
+                if (_BackgroundWorker_DeletePayment != null)
+                {
+                    _BackgroundWorker_DeletePayment.DoWork -= BackgroundWorker_DeletePayment_DoWork;
+                    _BackgroundWorker_DeletePayment.RunWorkerCompleted -= BackgroundWorker_DeletePayment_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_DeletePayment = value;
+                if (_BackgroundWorker_DeletePayment != null)
+                {
+                    _BackgroundWorker_DeletePayment.DoWork += BackgroundWorker_DeletePayment_DoWork;
+                    _BackgroundWorker_DeletePayment.RunWorkerCompleted += BackgroundWorker_DeletePayment_RunWorkerCompleted;
+                }
+            }
+        }
+
+        private Button _Button_Exit;
+
+        internal Button Button_Exit
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Button_Exit;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // The exit handler is detached from the previous button before the new one is
+                // wired.
+                if (_Button_Exit != null)
+                {
+                    _Button_Exit.Click -= Button_Exit_Click;
+                }
+
+                _Button_Exit = value;
+                if (_Button_Exit != null)
+                {
+                    _Button_Exit.Click += Button_Exit_Click;
+                }
+            }
+        }
+
+        private listviewInPrEx _Listview_ClockedHours;
+
+        internal listviewInPrEx Listview_ClockedHours
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Listview_ClockedHours;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Listview_ClockedHours = value;
+            }
+        }
+
+        private ColumnHeader _CH_Empty1;
+
+        internal ColumnHeader CH_Empty1
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH_Empty1;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH_Empty1 = value;
+            }
+        }
+
+        private ColumnHeader _CH1_ID;
+
+        internal ColumnHeader CH1_ID
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH1_ID;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH1_ID = value;
+            }
+        }
+
+        private ColumnHeader _CH1_Name;
+
+        internal ColumnHeader CH1_Name
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH1_Name;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH1_Name = value;
+            }
+        }
+
+        private ColumnHeader _CH1_JobTitle;
+
+        internal ColumnHeader CH1_JobTitle
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH1_JobTitle;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH1_JobTitle = value;
+            }
+        }
+
+        private ColumnHeader _CH1_Method;
+
+        internal ColumnHeader CH1_Method
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH1_Method;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH1_Method = value;
+            }
+        }
+
+        private ColumnHeader _CH1_StartingPeriod;
+
+        internal ColumnHeader CH1_StartingPeriod
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH1_StartingPeriod;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH1_StartingPeriod = value;
+            }
+        }
+
+        private ColumnHeader _CH1_EndingPeriod;
+
+        internal ColumnHeader CH1_EndingPeriod
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH1_EndingPeriod;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH1_EndingPeriod = value;
+            }
+        }
+
+        private ColumnHeader _CH1_TotalHours;
+
+        internal ColumnHeader CH1_TotalHours
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH1_TotalHours;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH1_TotalHours = value;
+            }
+        }
+
+        private ColumnHeader _CH1_HourlyRate;
+
+        internal ColumnHeader CH1_HourlyRate
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH1_HourlyRate;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH1_HourlyRate = value;
+            }
+        }
+
+        private ColumnHeader _CH1_Status;
+
+        internal ColumnHeader CH1_Status
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH1_Status;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH1_Status = value;
+            }
+        }
+
+        private ColumnHeader _CH1_Note;
+
+        internal ColumnHeader CH1_Note
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH1_Note;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH1_Note = value;
+            }
+        }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Read_ClockedHours;
+
+        internal System.ComponentModel.BackgroundWorker BackgroundWorker_Read_ClockedHours
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _BackgroundWorker_Read_ClockedHours;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // Detaching from the old worker first means a reassignment never leaves two
+                // workers reading clocked hours into the same handlers.
+                if (_BackgroundWorker_Read_ClockedHours != null)
+                {
+                    _BackgroundWorker_Read_ClockedHours.DoWork -= BackgroundWorker_Read_ClockedHours_DoWork;
+                    _BackgroundWorker_Read_ClockedHours.RunWorkerCompleted -= BackgroundWorker_Read_ClockedHours_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_Read_ClockedHours = value;
+                if (_BackgroundWorker_Read_ClockedHours != null)
+                {
+                    _BackgroundWorker_Read_ClockedHours.DoWork += BackgroundWorker_Read_ClockedHours_DoWork;
+                    _BackgroundWorker_Read_ClockedHours.RunWorkerCompleted += BackgroundWorker_Read_ClockedHours_RunWorkerCompleted;
+                }
+            }
+        }
+
+        private ColumnHeader _CH_Type;
+
+        internal ColumnHeader CH_Type
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH_Type;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH_Type = value;
+            }
+        }
+
+        private Panel _GroupBox_Delete_TimeClock;
+
+        internal Panel GroupBox_Delete_TimeClock
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _GroupBox_Delete_TimeClock;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _GroupBox_Delete_TimeClock = value;
+            }
+        }
+
+        private Label _Label1;
+
+        internal Label Label1
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Label1;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Label1 = value;
+            }
+        }
+
+        private Button _Button_Cancel_Delete;
+
+        internal Button Button_Cancel_Delete
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Button_Cancel_Delete;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Button_Cancel_Delete = value;
+            }
+        }
+
+        private Button _Button_Delete;
+
+        internal Button Button_Delete
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Button_Delete;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Button_Delete = value;
+            }
+        }
+
+        private Label _Label_Title_TimeClock;
+
+        internal Label Label_Title_TimeClock
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Label_Title_TimeClock;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Label_Title_TimeClock = value;
+            }
+        }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Delete_Selected_TimeClock;
+
+        internal System.ComponentModel.BackgroundWorker BackgroundWorker_Delete_Selected_TimeClock
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _BackgroundWorker_Delete_Selected_TimeClock;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // The delete handlers are unhooked from the old worker first. Otherwise a second
+                // assignment would run the delete once per subscription.
+                if (_BackgroundWorker_Delete_Selected_TimeClock != null)
+                {
+                    _BackgroundWorker_Delete_Selected_TimeClock.DoWork -= BackgroundWorker_Delete_Selected_TimeClock_DoWork;
+                    _BackgroundWorker_Delete_Selected_TimeClock.RunWorkerCompleted -= BackgroundWorker_Delete_Selected_TimeClock_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_Delete_Selected_TimeClock = value;
+                if (_BackgroundWorker_Delete_Selected_TimeClock != null)
+                {
+                    _BackgroundWorker_Delete_Selected_TimeClock.DoWork += BackgroundWorker_Delete_Selected_TimeClock_DoWork;
+                    _BackgroundWorker_Delete_Selected_TimeClock.RunWorkerCompleted += BackgroundWorker_Delete_Selected_TimeClock_RunWorkerCompleted;
+                }
+            }
+        }
+
+        private Timer _Timer_HideGroupBox;
+
+        internal Timer Timer_HideGroupBox
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Timer_HideGroupBox;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // Timer_HideGroupBox and Timer_Hide_GroupBox are separate timers with separate
+                // Tick handlers. Keep them apart when editing.
+                if (_Timer_HideGroupBox != null)
+                {
+                    _Timer_HideGroupBox.Tick -= Timer_HideGroupBox_Tick;
+                }
+
+                _Timer_HideGroupBox = value;
+                if (_Timer_HideGroupBox != null)
+                {
+                    _Timer_HideGroupBox.Tick += Timer_HideGroupBox_Tick;
+                }
+            }
+        }
+
+        private System.Drawing.Printing.PrintDocument _PrintDocument_TimeClock;
+
+        internal System.Drawing.Printing.PrintDocument PrintDocument_TimeClock
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _PrintDocument_TimeClock;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // PrintPage is moved to the new document so that one print job never calls the
+                // page handler twice per page.
+                if (_PrintDocument_TimeClock != null)
+                {
+                    _PrintDocument_TimeClock.PrintPage -= PrintDocument_TimeClock_PrintPage;
+                }
+
+                _PrintDocument_TimeClock = value;
+                if (_PrintDocument_TimeClock != null)
+                {
+                    _PrintDocument_TimeClock.PrintPage += PrintDocument_TimeClock_PrintPage;
+                }
+            }
+        }
+
+        private GroupBox _GroupBox_Email_Hours;
+
+        internal GroupBox GroupBox_Email_Hours
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _GroupBox_Email_Hours;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _GroupBox_Email_Hours = value;
+            }
+        }
+
+        private ToolStrip _ToolStrip_FM_Menu;
+
+        internal ToolStrip ToolStrip_FM_Menu
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _ToolStrip_FM_Menu;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _ToolStrip_FM_Menu = value;
+            }
+        }
+
+        private ToolStripButton _ToolStripButton_FM_Print;
+
+        internal ToolStripButton ToolStripButton_FM_Print
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _ToolStripButton_FM_Print;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _ToolStripButton_FM_Print = value;
+            }
+        }
+
+        private ToolStripButton _ToolStripButton_FM_Email;
+
+        internal ToolStripButton ToolStripButton_FM_Email
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _ToolStripButton_FM_Email;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _ToolStripButton_FM_Email = value;
+            }
+        }
+
+        private ToolStripButton _ToolStripButton_FM_Save;
+
+        internal ToolStripButton ToolStripButton_FM_Save
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _ToolStripButton_FM_Save;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _ToolStripButton_FM_Save = value;
+            }
+        }
+
+        private PrintDocument _PrintDocument_SoldHours;
+
+        internal PrintDocument PrintDocument_SoldHours
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _PrintDocument_SoldHours;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // The sold-hours page handler follows the document, so only the current
+                // PrintDocument draws sold-hours pages.
+                if (_PrintDocument_SoldHours != null)
+                {
+                    _PrintDocument_SoldHours.PrintPage -= PrintDocument_SoldHours_PrintPage;
+                }
+
+                _PrintDocument_SoldHours = value;
+                if (_PrintDocument_SoldHours != null)
+                {
+                    _PrintDocument_SoldHours.PrintPage += PrintDocument_SoldHours_PrintPage;
+                }
+            }
+        }
+
+        private PrintDocument _PrintDocument_PayChecks;
+
+        internal PrintDocument PrintDocument_PayChecks
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _PrintDocument_PayChecks;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // The pay-check page handler is detached from the old document before the new one
+                // is attached.
+                if (_PrintDocument_PayChecks != null)
+                {
+                    _PrintDocument_PayChecks.PrintPage -= PrintDocument_PayChecks_PrintPage;
+                }
+
+                _PrintDocument_PayChecks = value;
+                if (_PrintDocument_PayChecks != null)
+                {
+                    _PrintDocument_PayChecks.PrintPage += PrintDocument_PayChecks_PrintPage;
+                }
+            }
+        }
+
+        private ColumnHeader _CH_UserID;
+
+        internal ColumnHeader CH_UserID
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CH_UserID;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CH_UserID = value;
+            }
+        }
+
+        private Button _Button_Update;
+
+        internal Button Button_Update
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Button_Update;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Button_Update = value;
+            }
+        }
+
+        private MaskedTextBox _MaskedTextBox_StartDateTime1;
+
+        internal MaskedTextBox MaskedTextBox_StartDateTime1
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _MaskedTextBox_StartDateTime1;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _MaskedTextBox_StartDateTime1 = value;
+            }
+        }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Starting1;
+
+        internal CustomTextboxContainer CustomTextboxContainer_Starting1
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CustomTextboxContainer_Starting1;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CustomTextboxContainer_Starting1 = value;
+            }
+        }
+
+        private MaskedTextBox _MaskedTextBox_EndDateTime1;
+
+        internal MaskedTextBox MaskedTextBox_EndDateTime1
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _MaskedTextBox_EndDateTime1;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _MaskedTextBox_EndDateTime1 = value;
+            }
+        }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Ending;
+
+        internal CustomTextboxContainer CustomTextboxContainer_Ending
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CustomTextboxContainer_Ending;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CustomTextboxContainer_Ending = value;
+            }
+        }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_UpdateTimeClock;
+
+        internal System.ComponentModel.BackgroundWorker BackgroundWorker_UpdateTimeClock
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _BackgroundWorker_UpdateTimeClock;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // The old worker is detached before the new one is attached, so each update run
+                // raises its completion handler once.
+                if (_BackgroundWorker_UpdateTimeClock != null)
+                {
+                    _BackgroundWorker_UpdateTimeClock.DoWork -= BackgroundWorker_UpdateTimeClock_DoWork;
+                    _BackgroundWorker_UpdateTimeClock.RunWorkerCompleted -= BackgroundWorker_UpdateTimeClock_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_UpdateTimeClock = value;
+                if (_BackgroundWorker_UpdateTimeClock != null)
+                {
+                    _BackgroundWorker_UpdateTimeClock.DoWork += BackgroundWorker_UpdateTimeClock_DoWork;
+                    _BackgroundWorker_UpdateTimeClock.RunWorkerCompleted += BackgroundWorker_UpdateTimeClock_RunWorkerCompleted;
+                }
+            }
+        }
+
+        private Button _Button_Add;
+
+        internal Button Button_Add
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Button_Add;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Button_Add = value;
+            }
+        }
+
+        private Button _Button_Add_Time;
+
+        internal Button Button_Add_Time
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Button_Add_Time;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Button_Add_Time = value;
+            }
+        }
+
+        private Button _Button_Cancel_Time;
+
+        internal Button Button_Cancel_Time
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Button_Cancel_Time;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Button_Cancel_Time = value;
+            }
+        }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_InsertDataTimeClock;
+
+        internal System.ComponentModel.BackgroundWorker BackgroundWorker_InsertDataTimeClock
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _BackgroundWorker_InsertDataTimeClock;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // Without this removal, swapping the worker would leave the insert handlers on the
+                // old instance too.
+                if (_BackgroundWorker_InsertDataTimeClock != null)
+                {
+                    _BackgroundWorker_InsertDataTimeClock.DoWork -= BackgroundWorker_InsertDataTimeClock_DoWork;
+                    _BackgroundWorker_InsertDataTimeClock.RunWorkerCompleted -= BackgroundWorker_InsertDataTimeClock_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_InsertDataTimeClock = value;
+                if (_BackgroundWorker_InsertDataTimeClock != null)
+                {
+                    _BackgroundWorker_InsertDataTimeClock.DoWork += BackgroundWorker_InsertDataTimeClock_DoWork;
+                    _BackgroundWorker_InsertDataTimeClock.RunWorkerCompleted += BackgroundWorker_InsertDataTimeClock_RunWorkerCompleted;
+                }
+            }
+        }
+
+        private Timer _Timer_Hide_GroupBox;
+
+        internal Timer Timer_Hide_GroupBox
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Timer_Hide_GroupBox;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // This is a distinct timer from Timer_HideGroupBox. Its Tick goes to
+                // Timer_Hide_GroupBox_Tick.
+                if (_Timer_Hide_GroupBox != null)
+                {
+                    _Timer_Hide_GroupBox.Tick -= Timer_Hide_GroupBox_Tick;
+                }
+
+                _Timer_Hide_GroupBox = value;
+                if (_Timer_Hide_GroupBox != null)
+                {
+                    _Timer_Hide_GroupBox.Tick += Timer_Hide_GroupBox_Tick;
+                }
+            }
+        }
+
+        private TextBox _TextBox_SelectedNote;
+
+        internal TextBox TextBox_SelectedNote
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _TextBox_SelectedNote;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _TextBox_SelectedNote = value;
+            }
+        }
+
+        private CustomTextboxContainer _CustomTextboxContainer1;
+
+        internal CustomTextboxContainer CustomTextboxContainer1
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CustomTextboxContainer1;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _CustomTextboxContainer1 = value;
+            }
+        }
+
+        private FlatCombo _FlatCombo_PayChecks;
+
+        internal FlatCombo FlatCombo_PayChecks
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _FlatCombo_PayChecks;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _FlatCombo_PayChecks = value;
+            }
+        }
+
+        private LinkLabel _LinkLabel_ViewPayStub;
+
+        internal LinkLabel LinkLabel_ViewPayStub
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _LinkLabel_ViewPayStub;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _LinkLabel_ViewPayStub = value;
+            }
+        }
+
+        private GroupBox _GroupBox_Change_InProgress_Date;
+
+        internal GroupBox GroupBox_Change_InProgress_Date
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _GroupBox_Change_InProgress_Date;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _GroupBox_Change_InProgress_Date = value;
+            }
+        }
+
+        private CheckBox _CheckBox1;
+
+        internal CheckBox CheckBox1
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _CheckBox1;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // CheckedChanged is moved with the checkbox, so a replaced checkbox stops raising
+                // CheckBox1_CheckedChanged.
+                if (_CheckBox1 != null)
+                {
+                    _CheckBox1.CheckedChanged -= CheckBox1_CheckedChanged;
+                }
+
+                _CheckBox1 = value;
+                if (_CheckBox1 != null)
+                {
+                    _CheckBox1.CheckedChanged += CheckBox1_CheckedChanged;
+                }
+            }
+        }
+
+        private GroupBox _GroupBox_ChangeDate_Menu;
+
+        internal GroupBox GroupBox_ChangeDate_Menu
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _GroupBox_ChangeDate_Menu;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _GroupBox_ChangeDate_Menu = value;
+            }
+        }
+
+        private Button _Button_Panel_ChangeDate_Cancel;
+
+        internal Button Button_Panel_ChangeDate_Cancel
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Button_Panel_ChangeDate_Cancel;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Button_Panel_ChangeDate_Cancel = value;
+            }
+        }
+
+        private Button _Button_Panel_ChangeDate_Confirm;
+
+        internal Button Button_Panel_ChangeDate_Confirm
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Button_Panel_ChangeDate_Confirm;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // Only the confirm button of the change-date panel has a handler wired here. Its
+                // cancel button has none wired in this file.
+                if (_Button_Panel_ChangeDate_Confirm != null)
+                {
+                    _Button_Panel_ChangeDate_Confirm.Click -= Button_Panel_ChangeDate_Confirm_Click;
+                }
+
+                _Button_Panel_ChangeDate_Confirm = value;
+                if (_Button_Panel_ChangeDate_Confirm != null)
+                {
+                    _Button_Panel_ChangeDate_Confirm.Click += Button_Panel_ChangeDate_Confirm_Click;
+                }
+            }
+        }
+
+        private MonthCalendar _MonthCalendar_Hours;
+
+        internal MonthCalendar MonthCalendar_Hours
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _MonthCalendar_Hours;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // DateChanged is moved to the new calendar, so picking a date fires
+                // MonthCalendar_Hours_DateChanged once.
+                if (_MonthCalendar_Hours != null)
+                {
+                    _MonthCalendar_Hours.DateChanged -= MonthCalendar_Hours_DateChanged;
+                }
+
+                _MonthCalendar_Hours = value;
+                if (_MonthCalendar_Hours != null)
+                {
+                    _MonthCalendar_Hours.DateChanged += MonthCalendar_Hours_DateChanged;
+                }
+            }
+        }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Update_InProg_Invoice_Tech_Date;
+
+        internal System.ComponentModel.BackgroundWorker BackgroundWorker_Update_InProg_Invoice_Tech_Date
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _BackgroundWorker_Update_InProg_Invoice_Tech_Date;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // Both handlers move as a pair. A worker left with DoWork but no
+                // RunWorkerCompleted would change dates without refreshing the form.
+                if (_BackgroundWorker_Update_InProg_Invoice_Tech_Date != null)
+                {
+                    _BackgroundWorker_Update_InProg_Invoice_Tech_Date.DoWork -= BackgroundWorker_Update_InProg_Invoice_Tech_Date_DoWork;
+                    _BackgroundWorker_Update_InProg_Invoice_Tech_Date.RunWorkerCompleted -= BackgroundWorker_Update_InProg_Invoice_Tech_Date_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_Update_InProg_Invoice_Tech_Date = value;
+                if (_BackgroundWorker_Update_InProg_Invoice_Tech_Date != null)
+                {
+                    _BackgroundWorker_Update_InProg_Invoice_Tech_Date.DoWork += BackgroundWorker_Update_InProg_Invoice_Tech_Date_DoWork;
+                    _BackgroundWorker_Update_InProg_Invoice_Tech_Date.RunWorkerCompleted += BackgroundWorker_Update_InProg_Invoice_Tech_Date_RunWorkerCompleted;
+                }
+            }
+        }
+
+        private GroupBox _GroupBox1;
+
+        internal GroupBox GroupBox1
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _GroupBox1;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _GroupBox1 = value;
+            }
+        }
+
+        private Timer _Timer_Close;
+
+        internal Timer Timer_Close
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Timer_Close;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // The old close timer is detached so that the form's close logic cannot run twice.
+                if (_Timer_Close != null)
+                {
+                    _Timer_Close.Tick -= Timer_Close_Tick;
+                }
+
+                _Timer_Close = value;
+                if (_Timer_Close != null)
+                {
+                    _Timer_Close.Tick += Timer_Close_Tick;
+                }
+            }
+        }
+
+        private Label _Label_Title;
+
+        internal Label Label_Title
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Label_Title;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Label_Title = value;
+            }
+        }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Get_SW_Bonus;
+
+        internal System.ComponentModel.BackgroundWorker BackgroundWorker_Get_SW_Bonus
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _BackgroundWorker_Get_SW_Bonus;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                // The handlers are removed from the old worker so that reassigning does not leave
+                // it raising into this form.
+                if (_BackgroundWorker_Get_SW_Bonus != null)
+                {
+                    _BackgroundWorker_Get_SW_Bonus.DoWork -= BackgroundWorker_Get_SW_Bonus_DoWork;
+                    _BackgroundWorker_Get_SW_Bonus.RunWorkerCompleted -= BackgroundWorker_Get_SW_Bonus_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_Get_SW_Bonus = value;
+                if (_BackgroundWorker_Get_SW_Bonus != null)
+                {
+                    _BackgroundWorker_Get_SW_Bonus.DoWork += BackgroundWorker_Get_SW_Bonus_DoWork;
+                    _BackgroundWorker_Get_SW_Bonus.RunWorkerCompleted += BackgroundWorker_Get_SW_Bonus_RunWorkerCompleted;
+                }
+            }
+        }
+
+        private Label _Label_StartDate;
+
+        internal Label Label_StartDate
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Label_StartDate;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Label_StartDate = value;
+            }
+        }
+
+        private Label _Label_Arrow;
+
+        internal Label Label_Arrow
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Label_Arrow;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Label_Arrow = value;
+            }
+        }
+
+        private Label _Label_EndDate;
+
+        internal Label Label_EndDate
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _Label_EndDate;
+            }
+
+            [DebuggerNonUserCode]
+            set
+            {
+                _Label_EndDate = value;
+            }
+        }
+    }
+}

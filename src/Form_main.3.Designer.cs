@@ -1,0 +1,1059 @@
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.ComponentModel;
+using System.Drawing.Printing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace VIP
+{
+	public partial class Form_main : Form
+	{
+		[AccessedThroughProperty("LinkLabel_DeletePartsRow")]
+		private LinkLabel _LinkLabel_DeletePartsRow;
+
+		[AccessedThroughProperty("Button_UpdateParts")]
+		private Button _Button_UpdateParts;
+
+		[AccessedThroughProperty("Label_Control_Container")]
+		private Label _Label_Control_Container;
+
+		[AccessedThroughProperty("Label_Line_Parts")]
+		private Label _Label_Line_Parts;
+
+		[AccessedThroughProperty("Label30")]
+		private Label _Label30;
+
+		[AccessedThroughProperty("Label_VendorPartNumber")]
+		private Label _Label_VendorPartNumber;
+
+		[AccessedThroughProperty("TextBox_PartNumber")]
+		private TextBox _TextBox_PartNumber;
+
+		[AccessedThroughProperty("LinkLabel_ClearAllParts")]
+		private LinkLabel _LinkLabel_ClearAllParts;
+
+		[AccessedThroughProperty("Button_DismissParts")]
+		private Button _Button_DismissParts;
+
+		[AccessedThroughProperty("GroupBox_Percentage")]
+		private Panel _GroupBox_Percentage;
+
+		[AccessedThroughProperty("TextBox_FrontNote")]
+		private TextBox _TextBox_FrontNote;
+
+		[AccessedThroughProperty("Label_Parts_Frame")]
+		private Label _Label_Parts_Frame;
+
+		[AccessedThroughProperty("LinkLabel_Generation")]
+		private LinkLabel _LinkLabel_Generation;
+
+		[AccessedThroughProperty("GroupBox_VIP_Type")]
+		private Panel _GroupBox_VIP_Type;
+
+		[AccessedThroughProperty("GroupBox_PartsListview")]
+		private Panel _GroupBox_PartsListview;
+
+		[AccessedThroughProperty("Button_PayInvoice")]
+		private Button _Button_PayInvoice;
+
+		[AccessedThroughProperty("ToolStripStatusLabel_invoice_id")]
+		private ToolStripStatusLabel _ToolStripStatusLabel_invoice_id;
+
+		[AccessedThroughProperty("Timer22")]
+		private Timer _Timer22;
+
+		[AccessedThroughProperty("LinkLabel_Closed")]
+		private LinkLabel _LinkLabel_Closed;
+
+		[AccessedThroughProperty("GroupBox_ClosedDate")]
+		private Panel _GroupBox_ClosedDate;
+
+		[AccessedThroughProperty("Timer23")]
+		private Timer _Timer23;
+
+		[AccessedThroughProperty("BackgroundWorker6")]
+		private BackgroundWorker _BackgroundWorker6;
+
+		[AccessedThroughProperty("BackgroundWorker7")]
+		private BackgroundWorker _BackgroundWorker7;
+
+		[AccessedThroughProperty("BackgroundWorker8")]
+		private BackgroundWorker _BackgroundWorker8;
+
+		[AccessedThroughProperty("ComboBox_Techs")]
+		private FlatCombo _ComboBox_Techs;
+
+		[AccessedThroughProperty("Label_SmartMarkup")]
+		private Label _Label_SmartMarkup;
+
+		[AccessedThroughProperty("BackgroundWorker9")]
+		private BackgroundWorker _BackgroundWorker9;
+
+		[AccessedThroughProperty("Timer24")]
+		private Timer _Timer24;
+
+		[AccessedThroughProperty("Timer25")]
+		private Timer _Timer25;
+
+		[AccessedThroughProperty("BackgroundWorker10")]
+		private BackgroundWorker _BackgroundWorker10;
+
+		[AccessedThroughProperty("Timer26")]
+		private Timer _Timer26;
+
+		[AccessedThroughProperty("Timer_Start_NewEstimateByName")]
+		private Timer _Timer_Start_NewEstimateByName;
+
+		[AccessedThroughProperty("BackgroundWorker11")]
+		private BackgroundWorker _BackgroundWorker11;
+
+		[AccessedThroughProperty("Timer_WorkFlow_Direction")]
+		private Timer _Timer_WorkFlow_Direction;
+
+		[AccessedThroughProperty("Timer29")]
+		private Timer _Timer29;
+
+		[AccessedThroughProperty("Label_Catalog")]
+		private Label _Label_Catalog;
+
+		[AccessedThroughProperty("Timer30")]
+		private Timer _Timer30;
+
+		[AccessedThroughProperty("Timer_VIP_Animation")]
+		private Timer _Timer_VIP_Animation;
+
+		[AccessedThroughProperty("Label_ServiceWriterLabel")]
+		private Label _Label_ServiceWriterLabel;
+
+		[AccessedThroughProperty("Timer32")]
+		private Timer _Timer32;
+
+		[AccessedThroughProperty("PrintDocument_TechAssignment")]
+		private PrintDocument _PrintDocument_TechAssignment;
+
+		[AccessedThroughProperty("Label_Copied_Cell")]
+		private Label _Label_Copied_Cell;
+
+		[AccessedThroughProperty("BackgroundWorker12")]
+		private BackgroundWorker _BackgroundWorker12;
+
+		[AccessedThroughProperty("Timer33")]
+		private Timer _Timer33;
+
+		[AccessedThroughProperty("BackgroundWorker_ArchiveEstimate")]
+		private BackgroundWorker _BackgroundWorker_ArchiveEstimate;
+
+		[AccessedThroughProperty("BackgroundWorker14")]
+		private BackgroundWorker _BackgroundWorker14;
+
+		internal virtual LinkLabel LinkLabel_DeletePartsRow
+		{
+			get
+			{
+				return _LinkLabel_DeletePartsRow;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = LinkLabel_DeletePartsRow_LocationChanged;
+				MouseEventHandler value3 = LinkLabel_DeletePartsRow_MouseUp;
+				MouseEventHandler value4 = LinkLabel_DeletePartsRow_MouseDown;
+				LinkLabel linkLabel_DeletePartsRow = _LinkLabel_DeletePartsRow;
+				if (linkLabel_DeletePartsRow != null)
+				{
+					linkLabel_DeletePartsRow.LocationChanged -= value2;
+					linkLabel_DeletePartsRow.MouseUp -= value3;
+					linkLabel_DeletePartsRow.MouseDown -= value4;
+				}
+				_LinkLabel_DeletePartsRow = value;
+				linkLabel_DeletePartsRow = _LinkLabel_DeletePartsRow;
+				if (linkLabel_DeletePartsRow != null)
+				{
+					linkLabel_DeletePartsRow.LocationChanged += value2;
+					linkLabel_DeletePartsRow.MouseUp += value3;
+					linkLabel_DeletePartsRow.MouseDown += value4;
+				}
+			}
+		}
+
+		internal virtual Button Button_UpdateParts
+		{
+			get
+			{
+				return _Button_UpdateParts;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = Button_extra_update_Click;
+				Button button_UpdateParts = _Button_UpdateParts;
+				if (button_UpdateParts != null)
+				{
+					button_UpdateParts.Click -= value2;
+				}
+				_Button_UpdateParts = value;
+				button_UpdateParts = _Button_UpdateParts;
+				if (button_UpdateParts != null)
+				{
+					button_UpdateParts.Click += value2;
+				}
+			}
+		}
+
+		internal virtual Label Label_Control_Container
+		{
+			get
+			{
+				return _Label_Control_Container;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = Label_Control_Container_DoubleClick;
+				Label label_Control_Container = _Label_Control_Container;
+				if (label_Control_Container != null)
+				{
+					label_Control_Container.DoubleClick -= value2;
+				}
+				_Label_Control_Container = value;
+				label_Control_Container = _Label_Control_Container;
+				if (label_Control_Container != null)
+				{
+					label_Control_Container.DoubleClick += value2;
+				}
+			}
+		}
+
+		internal virtual Label Label_Line_Parts
+		{
+			get
+			{
+				return _Label_Line_Parts;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = Label_Line_Parts_Click;
+				EventHandler value3 = Label_Line_Parts_MouseEnter;
+				EventHandler value4 = Label_Line_Parts_MouseLeave;
+				Label label_Line_Parts = _Label_Line_Parts;
+				if (label_Line_Parts != null)
+				{
+					label_Line_Parts.Click -= value2;
+					label_Line_Parts.MouseEnter -= value3;
+					label_Line_Parts.MouseLeave -= value4;
+				}
+				_Label_Line_Parts = value;
+				label_Line_Parts = _Label_Line_Parts;
+				if (label_Line_Parts != null)
+				{
+					label_Line_Parts.Click += value2;
+					label_Line_Parts.MouseEnter += value3;
+					label_Line_Parts.MouseLeave += value4;
+				}
+			}
+		}
+
+		internal virtual Label Label30
+		{
+			get
+			{
+				return _Label30;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Label30 = value;
+			}
+		}
+
+		internal virtual Label Label_VendorPartNumber
+		{
+			get
+			{
+				return _Label_VendorPartNumber;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = Label_VendorPartNumber_MouseHover;
+				EventHandler value3 = Label_VendorPartNumber_Click;
+				EventHandler value4 = Label_VendorPartNumber_Click_1;
+				EventHandler value5 = Label_VendorPartNumber_MouseEnter;
+				EventHandler value6 = Label_VendorPartNumber_Mouseleave;
+				Label label_VendorPartNumber = _Label_VendorPartNumber;
+				if (label_VendorPartNumber != null)
+				{
+					label_VendorPartNumber.MouseHover -= value2;
+					label_VendorPartNumber.DoubleClick -= value3;
+					label_VendorPartNumber.Click -= value4;
+					label_VendorPartNumber.MouseEnter -= value5;
+					label_VendorPartNumber.MouseLeave -= value6;
+				}
+				_Label_VendorPartNumber = value;
+				label_VendorPartNumber = _Label_VendorPartNumber;
+				if (label_VendorPartNumber != null)
+				{
+					label_VendorPartNumber.MouseHover += value2;
+					label_VendorPartNumber.DoubleClick += value3;
+					label_VendorPartNumber.Click += value4;
+					label_VendorPartNumber.MouseEnter += value5;
+					label_VendorPartNumber.MouseLeave += value6;
+				}
+			}
+		}
+
+		internal virtual TextBox TextBox_PartNumber
+		{
+			get
+			{
+				return _TextBox_PartNumber;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = TextBox_part_number_LostFocus;
+				EventHandler value3 = TextBox_part_number_TextChanged;
+				EventHandler value4 = TextBox_PartNumber_GotFocus;
+				KeyPressEventHandler value5 = TextBox_parts_number_onenter;
+				MouseEventHandler value6 = TextBox_PartNumber_MouseClick;
+				TextBox textBox_PartNumber = _TextBox_PartNumber;
+				if (textBox_PartNumber != null)
+				{
+					textBox_PartNumber.LostFocus -= value2;
+					textBox_PartNumber.TextChanged -= value3;
+					textBox_PartNumber.GotFocus -= value4;
+					textBox_PartNumber.KeyPress -= value5;
+					textBox_PartNumber.MouseClick -= value6;
+				}
+				_TextBox_PartNumber = value;
+				textBox_PartNumber = _TextBox_PartNumber;
+				if (textBox_PartNumber != null)
+				{
+					textBox_PartNumber.LostFocus += value2;
+					textBox_PartNumber.TextChanged += value3;
+					textBox_PartNumber.GotFocus += value4;
+					textBox_PartNumber.KeyPress += value5;
+					textBox_PartNumber.MouseClick += value6;
+				}
+			}
+		}
+
+		internal virtual LinkLabel LinkLabel_ClearAllParts
+		{
+			get
+			{
+				return _LinkLabel_ClearAllParts;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				LinkLabelLinkClickedEventHandler value2 = LinkLabel_clear_all_parts_LinkClicked_1;
+				LinkLabel linkLabel_ClearAllParts = _LinkLabel_ClearAllParts;
+				if (linkLabel_ClearAllParts != null)
+				{
+					linkLabel_ClearAllParts.LinkClicked -= value2;
+				}
+				_LinkLabel_ClearAllParts = value;
+				linkLabel_ClearAllParts = _LinkLabel_ClearAllParts;
+				if (linkLabel_ClearAllParts != null)
+				{
+					linkLabel_ClearAllParts.LinkClicked += value2;
+				}
+			}
+		}
+
+		internal virtual Button Button_DismissParts
+		{
+			get
+			{
+				return _Button_DismissParts;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = Button_extra_parts_dismiss_Click;
+				Button button_DismissParts = _Button_DismissParts;
+				if (button_DismissParts != null)
+				{
+					button_DismissParts.Click -= value2;
+				}
+				_Button_DismissParts = value;
+				button_DismissParts = _Button_DismissParts;
+				if (button_DismissParts != null)
+				{
+					button_DismissParts.Click += value2;
+				}
+			}
+		}
+
+		internal virtual Panel GroupBox_Percentage
+		{
+			get
+			{
+				return _GroupBox_Percentage;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox_Percentage = value;
+			}
+		}
+
+		internal virtual TextBox TextBox_FrontNote
+		{
+			get
+			{
+				return _TextBox_FrontNote;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = TextBox_FrontNote_LostFocus;
+				EventHandler value3 = TextBox_Note_TextChanged;
+				MouseEventHandler value4 = TextBox_FrontNote_MouseDoubleClick;
+				MouseEventHandler value5 = TextBox_FrontNote_MouseClick;
+				EventHandler value6 = TextBox_FrontNote_Click;
+				EventHandler value7 = TextBox_FrontNote_DoubleClick;
+				EventHandler value8 = TextBox_FrontNote_GotFocus;
+				TextBox textBox_FrontNote = _TextBox_FrontNote;
+				if (textBox_FrontNote != null)
+				{
+					textBox_FrontNote.LostFocus -= value2;
+					textBox_FrontNote.TextChanged -= value3;
+					textBox_FrontNote.MouseDoubleClick -= value4;
+					textBox_FrontNote.MouseClick -= value5;
+					textBox_FrontNote.Click -= value6;
+					textBox_FrontNote.DoubleClick -= value7;
+					textBox_FrontNote.GotFocus -= value8;
+				}
+				_TextBox_FrontNote = value;
+				textBox_FrontNote = _TextBox_FrontNote;
+				if (textBox_FrontNote != null)
+				{
+					textBox_FrontNote.LostFocus += value2;
+					textBox_FrontNote.TextChanged += value3;
+					textBox_FrontNote.MouseDoubleClick += value4;
+					textBox_FrontNote.MouseClick += value5;
+					textBox_FrontNote.Click += value6;
+					textBox_FrontNote.DoubleClick += value7;
+					textBox_FrontNote.GotFocus += value8;
+				}
+			}
+		}
+
+		internal virtual Label Label_Parts_Frame
+		{
+			get
+			{
+				return _Label_Parts_Frame;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Label_Parts_Frame = value;
+			}
+		}
+
+		internal virtual LinkLabel LinkLabel_Generation
+		{
+			get
+			{
+				return _LinkLabel_Generation;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_LinkLabel_Generation = value;
+			}
+		}
+
+		internal virtual Panel GroupBox_VIP_Type
+		{
+			get
+			{
+				return _GroupBox_VIP_Type;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox_VIP_Type = value;
+			}
+		}
+
+		internal virtual Panel GroupBox_PartsListview
+		{
+			get
+			{
+				return _GroupBox_PartsListview;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox_PartsListview = value;
+			}
+		}
+
+		internal virtual Button Button_PayInvoice
+		{
+			get
+			{
+				return _Button_PayInvoice;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = Button_PayInvoice_Click;
+				Button button_PayInvoice = _Button_PayInvoice;
+				if (button_PayInvoice != null)
+				{
+					button_PayInvoice.Click -= value2;
+				}
+				_Button_PayInvoice = value;
+				button_PayInvoice = _Button_PayInvoice;
+				if (button_PayInvoice != null)
+				{
+					button_PayInvoice.Click += value2;
+				}
+			}
+		}
+
+		internal virtual ToolStripStatusLabel ToolStripStatusLabel_invoice_id
+		{
+			get
+			{
+				return _ToolStripStatusLabel_invoice_id;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_ToolStripStatusLabel_invoice_id = value;
+			}
+		}
+
+		internal virtual Timer Timer22
+		{
+			get
+			{
+				return _Timer22;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Timer22 = value;
+			}
+		}
+
+		internal virtual LinkLabel LinkLabel_Closed
+		{
+			get
+			{
+				return _LinkLabel_Closed;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_LinkLabel_Closed = value;
+			}
+		}
+
+		internal virtual Panel GroupBox_ClosedDate
+		{
+			get
+			{
+				return _GroupBox_ClosedDate;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox_ClosedDate = value;
+			}
+		}
+
+		internal virtual Timer Timer23
+		{
+			get
+			{
+				return _Timer23;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Timer23 = value;
+			}
+		}
+
+		internal virtual BackgroundWorker BackgroundWorker6
+		{
+			get
+			{
+				return _BackgroundWorker6;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_BackgroundWorker6 = value;
+			}
+		}
+
+		internal virtual BackgroundWorker BackgroundWorker7
+		{
+			get
+			{
+				return _BackgroundWorker7;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_BackgroundWorker7 = value;
+			}
+		}
+
+		internal virtual BackgroundWorker BackgroundWorker8
+		{
+			get
+			{
+				return _BackgroundWorker8;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_BackgroundWorker8 = value;
+			}
+		}
+
+		internal virtual FlatCombo ComboBox_Techs
+		{
+			get
+			{
+				return _ComboBox_Techs;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = ComboBox_techs_SelectedIndexChanged;
+				EventHandler value3 = ComboBox_Techs_SelectedIndexChanged_1;
+				MeasureItemEventHandler value4 = ComboBox_Techs_MeasureItem;
+				FlatCombo comboBox_Techs = _ComboBox_Techs;
+				if (comboBox_Techs != null)
+				{
+					comboBox_Techs.LostFocus -= value2;
+					comboBox_Techs.SelectedIndexChanged -= value3;
+					comboBox_Techs.MeasureItem -= value4;
+				}
+				_ComboBox_Techs = value;
+				comboBox_Techs = _ComboBox_Techs;
+				if (comboBox_Techs != null)
+				{
+					comboBox_Techs.LostFocus += value2;
+					comboBox_Techs.SelectedIndexChanged += value3;
+					comboBox_Techs.MeasureItem += value4;
+				}
+			}
+		}
+
+		internal virtual Label Label_SmartMarkup
+		{
+			get
+			{
+				return _Label_SmartMarkup;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Label_SmartMarkup = value;
+			}
+		}
+
+		internal virtual BackgroundWorker BackgroundWorker9
+		{
+			get
+			{
+				return _BackgroundWorker9;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				DoWorkEventHandler value2 = BackgroundWorker9_DoWork;
+				BackgroundWorker backgroundWorker = _BackgroundWorker9;
+				if (backgroundWorker != null)
+				{
+					backgroundWorker.DoWork -= value2;
+				}
+				_BackgroundWorker9 = value;
+				backgroundWorker = _BackgroundWorker9;
+				if (backgroundWorker != null)
+				{
+					backgroundWorker.DoWork += value2;
+				}
+			}
+		}
+
+		internal virtual Timer Timer24
+		{
+			get
+			{
+				return _Timer24;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Timer24 = value;
+			}
+		}
+
+		internal virtual Timer Timer25
+		{
+			get
+			{
+				return _Timer25;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = Timer25_Tick;
+				Timer timer = _Timer25;
+				if (timer != null)
+				{
+					timer.Tick -= value2;
+				}
+				_Timer25 = value;
+				timer = _Timer25;
+				if (timer != null)
+				{
+					timer.Tick += value2;
+				}
+			}
+		}
+
+		internal virtual BackgroundWorker BackgroundWorker10
+		{
+			get
+			{
+				return _BackgroundWorker10;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_BackgroundWorker10 = value;
+			}
+		}
+
+		internal virtual Timer Timer26
+		{
+			get
+			{
+				return _Timer26;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = Timer26_Tick;
+				Timer timer = _Timer26;
+				if (timer != null)
+				{
+					timer.Tick -= value2;
+				}
+				_Timer26 = value;
+				timer = _Timer26;
+				if (timer != null)
+				{
+					timer.Tick += value2;
+				}
+			}
+		}
+
+		internal virtual Timer Timer_Start_NewEstimateByName
+		{
+			get
+			{
+				return _Timer_Start_NewEstimateByName;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = Timer27_Tick;
+				Timer timer = _Timer_Start_NewEstimateByName;
+				if (timer != null)
+				{
+					timer.Tick -= value2;
+				}
+				_Timer_Start_NewEstimateByName = value;
+				timer = _Timer_Start_NewEstimateByName;
+				if (timer != null)
+				{
+					timer.Tick += value2;
+				}
+			}
+		}
+
+		internal virtual BackgroundWorker BackgroundWorker11
+		{
+			get
+			{
+				return _BackgroundWorker11;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_BackgroundWorker11 = value;
+			}
+		}
+
+		internal virtual Timer Timer_WorkFlow_Direction
+		{
+			get
+			{
+				return _Timer_WorkFlow_Direction;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = Timer_WorkFlow_Direction_Tick;
+				Timer timer = _Timer_WorkFlow_Direction;
+				if (timer != null)
+				{
+					timer.Tick -= value2;
+				}
+				_Timer_WorkFlow_Direction = value;
+				timer = _Timer_WorkFlow_Direction;
+				if (timer != null)
+				{
+					timer.Tick += value2;
+				}
+			}
+		}
+
+		internal virtual Timer Timer29
+		{
+			get
+			{
+				return _Timer29;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = Timer29_Tick;
+				Timer timer = _Timer29;
+				if (timer != null)
+				{
+					timer.Tick -= value2;
+				}
+				_Timer29 = value;
+				timer = _Timer29;
+				if (timer != null)
+				{
+					timer.Tick += value2;
+				}
+			}
+		}
+
+		internal virtual Label Label_Catalog
+		{
+			get
+			{
+				return _Label_Catalog;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = Label_catalog_mouse_hober;
+				MouseEventHandler value3 = Label_Catalog_MouseUp;
+				MouseEventHandler value4 = Label_Catalog_MouseDown;
+				EventHandler value5 = Label_Catalog_Click;
+				Label label_Catalog = _Label_Catalog;
+				if (label_Catalog != null)
+				{
+					label_Catalog.MouseHover -= value2;
+					label_Catalog.MouseUp -= value3;
+					label_Catalog.MouseDown -= value4;
+					label_Catalog.Click -= value5;
+				}
+				_Label_Catalog = value;
+				label_Catalog = _Label_Catalog;
+				if (label_Catalog != null)
+				{
+					label_Catalog.MouseHover += value2;
+					label_Catalog.MouseUp += value3;
+					label_Catalog.MouseDown += value4;
+					label_Catalog.Click += value5;
+				}
+			}
+		}
+
+		internal virtual Timer Timer30
+		{
+			get
+			{
+				return _Timer30;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Timer30 = value;
+			}
+		}
+
+		internal virtual Timer Timer_VIP_Animation
+		{
+			get
+			{
+				return _Timer_VIP_Animation;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Timer_VIP_Animation = value;
+			}
+		}
+
+		internal virtual Label Label_ServiceWriterLabel
+		{
+			get
+			{
+				return _Label_ServiceWriterLabel;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = Label_ServiceWriterLabel_Click;
+				Label label_ServiceWriterLabel = _Label_ServiceWriterLabel;
+				if (label_ServiceWriterLabel != null)
+				{
+					label_ServiceWriterLabel.Click -= value2;
+				}
+				_Label_ServiceWriterLabel = value;
+				label_ServiceWriterLabel = _Label_ServiceWriterLabel;
+				if (label_ServiceWriterLabel != null)
+				{
+					label_ServiceWriterLabel.Click += value2;
+				}
+			}
+		}
+
+		internal virtual Timer Timer32
+		{
+			get
+			{
+				return _Timer32;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = Timer32_Tick;
+				Timer timer = _Timer32;
+				if (timer != null)
+				{
+					timer.Tick -= value2;
+				}
+				_Timer32 = value;
+				timer = _Timer32;
+				if (timer != null)
+				{
+					timer.Tick += value2;
+				}
+			}
+		}
+
+		internal virtual PrintDocument PrintDocument_TechAssignment
+		{
+			get
+			{
+				return _PrintDocument_TechAssignment;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				PrintPageEventHandler value2 = PrintDocument_TechAssignment_PrintPage;
+				PrintDocument printDocument_TechAssignment = _PrintDocument_TechAssignment;
+				if (printDocument_TechAssignment != null)
+				{
+					printDocument_TechAssignment.PrintPage -= value2;
+				}
+				_PrintDocument_TechAssignment = value;
+				printDocument_TechAssignment = _PrintDocument_TechAssignment;
+				if (printDocument_TechAssignment != null)
+				{
+					printDocument_TechAssignment.PrintPage += value2;
+				}
+			}
+		}
+
+		internal virtual Label Label_Copied_Cell
+		{
+			get
+			{
+				return _Label_Copied_Cell;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Label_Copied_Cell = value;
+			}
+		}
+
+		internal virtual BackgroundWorker BackgroundWorker12
+		{
+			get
+			{
+				return _BackgroundWorker12;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_BackgroundWorker12 = value;
+			}
+		}
+
+		internal virtual Timer Timer33
+		{
+			get
+			{
+				return _Timer33;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = Timer33_Tick;
+				Timer timer = _Timer33;
+				if (timer != null)
+				{
+					timer.Tick -= value2;
+				}
+				_Timer33 = value;
+				timer = _Timer33;
+				if (timer != null)
+				{
+					timer.Tick += value2;
+				}
+			}
+		}
+
+		internal virtual BackgroundWorker BackgroundWorker_ArchiveEstimate
+		{
+			get
+			{
+				return _BackgroundWorker_ArchiveEstimate;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_BackgroundWorker_ArchiveEstimate = value;
+			}
+		}
+
+		internal virtual BackgroundWorker BackgroundWorker14
+		{
+			get
+			{
+				return _BackgroundWorker14;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_BackgroundWorker14 = value;
+			}
+		}
+	}
+}

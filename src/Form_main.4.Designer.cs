@@ -1,0 +1,958 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+namespace VIP
+{
+    public partial class Form_main : System.Windows.Forms.Form
+    {
+        private listviewEx _ListviewEx_SearchVehicles;
+        internal virtual listviewEx ListviewEx_SearchVehicles
+        {
+            get
+            {
+                return _ListviewEx_SearchVehicles;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                DrawListViewColumnHeaderEventHandler DrawListViewColumnHeaderEventHandler = new DrawListViewColumnHeaderEventHandler(ListviewEx_SearchVehicles_DrawColumnHeader);
+                DrawListViewItemEventHandler DrawListViewItemEventHandler = new DrawListViewItemEventHandler(ListviewEx_SearchVehicles_DrawItem);
+                DrawListViewSubItemEventHandler DrawListViewSubItemEventHandler = new DrawListViewSubItemEventHandler(ListviewEx_SearchVehicles_DrawSubItem);
+                KeyEventHandler KeyEventHandler = new KeyEventHandler(ListviewEx_SearchVehicles_KeyDown);
+                EventHandler EventHandler = new EventHandler(ListviewEx_SearchVehicles_Click);
+                EventHandler EventHandler1 = new EventHandler(ListviewEx_SearchVehicles_SelectedIndexChanged);
+                listviewEx listviewEx = _ListviewEx_SearchVehicles;
+                if (listviewEx != null)
+                {
+                    listviewEx.DrawColumnHeader -= DrawListViewColumnHeaderEventHandler;
+                    listviewEx.DrawItem -= DrawListViewItemEventHandler;
+                    listviewEx.DrawSubItem -= DrawListViewSubItemEventHandler;
+                    listviewEx.KeyDown -= KeyEventHandler;
+                    listviewEx.Click -= EventHandler;
+                    listviewEx.SelectedIndexChanged -= EventHandler1;
+                }
+
+                _ListviewEx_SearchVehicles = value;
+                listviewEx = _ListviewEx_SearchVehicles;
+                if (listviewEx != null)
+                {
+                    listviewEx.DrawColumnHeader += DrawListViewColumnHeaderEventHandler;
+                    listviewEx.DrawItem += DrawListViewItemEventHandler;
+                    listviewEx.DrawSubItem += DrawListViewSubItemEventHandler;
+                    listviewEx.KeyDown += KeyEventHandler;
+                    listviewEx.Click += EventHandler;
+                    listviewEx.SelectedIndexChanged += EventHandler1;
+                }
+            }
+        }
+
+        private ColumnHeader _ColumnHeader1;
+
+        internal virtual ColumnHeader ColumnHeader1
+        {
+            get
+            {
+                return _ColumnHeader1;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _ColumnHeader1 = value;
+            }
+        }
+
+        private ColumnHeader _ColumnHeader3;
+
+        internal virtual ColumnHeader ColumnHeader3
+        {
+            get
+            {
+                return _ColumnHeader3;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _ColumnHeader3 = value;
+            }
+        }
+
+        private ColumnHeader _ColumnHeader4;
+
+        internal virtual ColumnHeader ColumnHeader4
+        {
+            get
+            {
+                return _ColumnHeader4;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _ColumnHeader4 = value;
+            }
+        }
+
+        private ColumnHeader _ColumnHeader5;
+
+        internal virtual ColumnHeader ColumnHeader5
+        {
+            get
+            {
+                return _ColumnHeader5;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _ColumnHeader5 = value;
+            }
+        }
+
+        private TextBox _TextBox_SearchVehicle;
+
+        internal virtual TextBox TextBox_SearchVehicle
+        {
+            get
+            {
+                return _TextBox_SearchVehicle;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                KeyEventHandler KeyEventHandler = new KeyEventHandler(TextBox_Search_Vehicles_KeyDown);
+                EventHandler EventHandler = new EventHandler(TextBox_Search_Vehicles_GotFocus);
+                EventHandler EventHandler1 = new EventHandler(TextBox_Search_Vehicles_LostFocus);
+                EventHandler EventHandler2 = new EventHandler(TextBox_SearchVehicle_TextChanged);
+                TextBox TextBox_SearchVehicle = _TextBox_SearchVehicle;
+                if (TextBox_SearchVehicle != null)
+                {
+                    TextBox_SearchVehicle.KeyDown -= KeyEventHandler;
+                    TextBox_SearchVehicle.GotFocus -= EventHandler;
+                    TextBox_SearchVehicle.LostFocus -= EventHandler1;
+                    TextBox_SearchVehicle.TextChanged -= EventHandler2;
+                }
+
+                _TextBox_SearchVehicle = value;
+                TextBox_SearchVehicle = _TextBox_SearchVehicle;
+                if (TextBox_SearchVehicle != null)
+                {
+                    TextBox_SearchVehicle.KeyDown += KeyEventHandler;
+                    TextBox_SearchVehicle.GotFocus += EventHandler;
+                    TextBox_SearchVehicle.LostFocus += EventHandler1;
+                    TextBox_SearchVehicle.TextChanged += EventHandler2;
+                }
+            }
+        }
+
+        private FlatCombo _FlatCombo4;
+
+        internal virtual FlatCombo FlatCombo4
+        {
+            get
+            {
+                return _FlatCombo4;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _FlatCombo4 = value;
+            }
+        }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_CreateQuickEstimate;
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_CreateQuickEstimate
+        {
+            get
+            {
+                return _BackgroundWorker_CreateQuickEstimate;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                DoWorkEventHandler DoWorkEventHandler = new DoWorkEventHandler(BackgroundWorker_CreateQuickEstimate_DoWork);
+                RunWorkerCompletedEventHandler RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_CreateQuickEstimate_RunWorkerCompleted);
+                BackgroundWorker BackgroundWorker_CreateQuickEstimate = _BackgroundWorker_CreateQuickEstimate;
+                if (BackgroundWorker_CreateQuickEstimate != null)
+                {
+                    BackgroundWorker_CreateQuickEstimate.DoWork -= DoWorkEventHandler;
+                    BackgroundWorker_CreateQuickEstimate.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                }
+
+                _BackgroundWorker_CreateQuickEstimate = value;
+                BackgroundWorker_CreateQuickEstimate = _BackgroundWorker_CreateQuickEstimate;
+                if (BackgroundWorker_CreateQuickEstimate != null)
+                {
+                    BackgroundWorker_CreateQuickEstimate.DoWork += DoWorkEventHandler;
+                    BackgroundWorker_CreateQuickEstimate.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                }
+            }
+        }
+
+        private CustomTextboxContainer _Label_VehicleDescription;
+
+        internal virtual CustomTextboxContainer Label_VehicleDescription
+        {
+            get
+            {
+                return _Label_VehicleDescription;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label_VehicleDescription = value;
+            }
+        }
+
+        private CustomTextboxContainer _Label_VIN;
+
+        internal virtual CustomTextboxContainer Label_VIN
+        {
+            get
+            {
+                return _Label_VIN;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler EventHandler = new EventHandler(Label_MouseHover);
+                EventHandler EventHandler1 = new EventHandler(Label_VIN_MouseEnter);
+                EventHandler EventHandler2 = new EventHandler(Label_VIN_MouseLeave);
+                EventHandler EventHandler3 = new EventHandler(Label_VIN1_Click);
+                CustomTextboxContainer Label_VIN = _Label_VIN;
+                if (Label_VIN != null)
+                {
+                    Label_VIN.MouseHover -= EventHandler;
+                    Label_VIN.MouseEnter -= EventHandler1;
+                    Label_VIN.MouseLeave -= EventHandler2;
+                    Label_VIN.Click -= EventHandler3;
+                }
+
+                _Label_VIN = value;
+                Label_VIN = _Label_VIN;
+                if (Label_VIN != null)
+                {
+                    Label_VIN.MouseHover += EventHandler;
+                    Label_VIN.MouseEnter += EventHandler1;
+                    Label_VIN.MouseLeave += EventHandler2;
+                    Label_VIN.Click += EventHandler3;
+                }
+            }
+        }
+
+        private CustomTextboxContainer _Label_Engine;
+
+        internal virtual CustomTextboxContainer Label_Engine
+        {
+            get
+            {
+                return _Label_Engine;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label_Engine = value;
+            }
+        }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_RemoveCar;
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_RemoveCar
+        {
+            get
+            {
+                return _BackgroundWorker_RemoveCar;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                DoWorkEventHandler DoWorkEventHandler = new DoWorkEventHandler(BackgroundWorker_RemoveCar_DoWork);
+                RunWorkerCompletedEventHandler RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_RemoveCar_RunWorkerCompleted);
+                BackgroundWorker BackgroundWorker_RemoveCar = _BackgroundWorker_RemoveCar;
+                if (BackgroundWorker_RemoveCar != null)
+                {
+                    BackgroundWorker_RemoveCar.DoWork -= DoWorkEventHandler;
+                    BackgroundWorker_RemoveCar.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                }
+
+                _BackgroundWorker_RemoveCar = value;
+                BackgroundWorker_RemoveCar = _BackgroundWorker_RemoveCar;
+                if (BackgroundWorker_RemoveCar != null)
+                {
+                    BackgroundWorker_RemoveCar.DoWork += DoWorkEventHandler;
+                    BackgroundWorker_RemoveCar.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                }
+            }
+        }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Read_LoadVehicle;
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Read_LoadVehicle
+        {
+            get
+            {
+                return _BackgroundWorker_Read_LoadVehicle;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _BackgroundWorker_Read_LoadVehicle = value;
+            }
+        }
+
+        private ComboBox _FlatCombo_Vendor_Sublet;
+
+        internal virtual ComboBox FlatCombo_Vendor_Sublet
+        {
+            get
+            {
+                return _FlatCombo_Vendor_Sublet;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler EventHandler = new EventHandler(FlatCombo_Vendor_Labor_SelectedIndexChanged);
+                MouseEventHandler MouseEventHandler = new MouseEventHandler(FlatCombo_Vendor_Sublet_MouseDown);
+                ComboBox FlatCombo_Vendor_Sublet = _FlatCombo_Vendor_Sublet;
+                if (FlatCombo_Vendor_Sublet != null)
+                {
+                    FlatCombo_Vendor_Sublet.SelectedIndexChanged -= EventHandler;
+                    FlatCombo_Vendor_Sublet.MouseDown -= MouseEventHandler;
+                }
+
+                _FlatCombo_Vendor_Sublet = value;
+                FlatCombo_Vendor_Sublet = _FlatCombo_Vendor_Sublet;
+                if (FlatCombo_Vendor_Sublet != null)
+                {
+                    FlatCombo_Vendor_Sublet.SelectedIndexChanged += EventHandler;
+                    FlatCombo_Vendor_Sublet.MouseDown += MouseEventHandler;
+                }
+            }
+        }
+
+        private Label _Label_ListViewParts_Header;
+
+        internal virtual Label Label_ListViewParts_Header
+        {
+            get
+            {
+                return _Label_ListViewParts_Header;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                DragEventHandler DragEventHandler = new DragEventHandler(Label_ListViewParts_Header_DragEnter);
+                EventHandler EventHandler = new EventHandler(Label_ListViewParts_Header_DragLeave);
+                EventHandler EventHandler1 = new EventHandler(Label_ListViewParts_Header_Click);
+                Label Label_ListViewParts_Header = _Label_ListViewParts_Header;
+                if (Label_ListViewParts_Header != null)
+                {
+                    Label_ListViewParts_Header.DragEnter -= DragEventHandler;
+                    Label_ListViewParts_Header.DragLeave -= EventHandler;
+                    Label_ListViewParts_Header.Click -= EventHandler1;
+                }
+
+                _Label_ListViewParts_Header = value;
+                Label_ListViewParts_Header = _Label_ListViewParts_Header;
+                if (Label_ListViewParts_Header != null)
+                {
+                    Label_ListViewParts_Header.DragEnter += DragEventHandler;
+                    Label_ListViewParts_Header.DragLeave += EventHandler;
+                    Label_ListViewParts_Header.Click += EventHandler1;
+                }
+            }
+        }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_AddPart;
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_AddPart
+        {
+            get
+            {
+                return _BackgroundWorker_AddPart;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                DoWorkEventHandler DoWorkEventHandler = new DoWorkEventHandler(BackgroundWorker_AddPart_DoWork);
+                RunWorkerCompletedEventHandler RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_AddPart_RunWorkerCompleted);
+                BackgroundWorker BackgroundWorker_AddPart = _BackgroundWorker_AddPart;
+                if (BackgroundWorker_AddPart != null)
+                {
+                    BackgroundWorker_AddPart.DoWork -= DoWorkEventHandler;
+                    BackgroundWorker_AddPart.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                }
+
+                _BackgroundWorker_AddPart = value;
+                BackgroundWorker_AddPart = _BackgroundWorker_AddPart;
+                if (BackgroundWorker_AddPart != null)
+                {
+                    BackgroundWorker_AddPart.DoWork += DoWorkEventHandler;
+                    BackgroundWorker_AddPart.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                }
+            }
+        }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_AddShoppingCart_SpeedDial;
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_AddShoppingCart_SpeedDial
+        {
+            get
+            {
+                return _BackgroundWorker_AddShoppingCart_SpeedDial;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                DoWorkEventHandler DoWorkEventHandler = new DoWorkEventHandler(BackgroundWorker_AddShoppingCart_SpeedDial_DoWork);
+                RunWorkerCompletedEventHandler RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_AddShoppingCart_SpeedDial_RunWorkerCompleted);
+                BackgroundWorker BackgroundWorker_AddShoppingCart_SpeedDial = _BackgroundWorker_AddShoppingCart_SpeedDial;
+                if (BackgroundWorker_AddShoppingCart_SpeedDial != null)
+                {
+                    BackgroundWorker_AddShoppingCart_SpeedDial.DoWork -= DoWorkEventHandler;
+                    BackgroundWorker_AddShoppingCart_SpeedDial.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                }
+
+                _BackgroundWorker_AddShoppingCart_SpeedDial = value;
+                BackgroundWorker_AddShoppingCart_SpeedDial = _BackgroundWorker_AddShoppingCart_SpeedDial;
+                if (BackgroundWorker_AddShoppingCart_SpeedDial != null)
+                {
+                    BackgroundWorker_AddShoppingCart_SpeedDial.DoWork += DoWorkEventHandler;
+                    BackgroundWorker_AddShoppingCart_SpeedDial.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                }
+            }
+        }
+
+        private Label _Label_ListViewParts_Header_Total;
+
+        internal virtual Label Label_ListViewParts_Header_Total
+        {
+            get
+            {
+                return _Label_ListViewParts_Header_Total;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label_ListViewParts_Header_Total = value;
+            }
+        }
+
+        private Label _Label_ListViewParts_Header_Tax;
+
+        internal virtual Label Label_ListViewParts_Header_Tax
+        {
+            get
+            {
+                return _Label_ListViewParts_Header_Tax;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label_ListViewParts_Header_Tax = value;
+            }
+        }
+
+        private Label _Label_ListViewParts_Header_Disc;
+
+        internal virtual Label Label_ListViewParts_Header_Disc
+        {
+            get
+            {
+                return _Label_ListViewParts_Header_Disc;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label_ListViewParts_Header_Disc = value;
+            }
+        }
+
+        private Label _Label_ListViewParts_Header_Qty;
+
+        internal virtual Label Label_ListViewParts_Header_Qty
+        {
+            get
+            {
+                return _Label_ListViewParts_Header_Qty;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label_ListViewParts_Header_Qty = value;
+            }
+        }
+
+        private Label _Label_ListViewParts_Header_Sell;
+
+        internal virtual Label Label_ListViewParts_Header_Sell
+        {
+            get
+            {
+                return _Label_ListViewParts_Header_Sell;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label_ListViewParts_Header_Sell = value;
+            }
+        }
+
+        private Label _Label_ListViewParts_Header_Description;
+
+        internal virtual Label Label_ListViewParts_Header_Description
+        {
+            get
+            {
+                return _Label_ListViewParts_Header_Description;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label_ListViewParts_Header_Description = value;
+            }
+        }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_UpdateParts;
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_UpdateParts
+        {
+            get
+            {
+                return _BackgroundWorker_UpdateParts;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                DoWorkEventHandler DoWorkEventHandler = new DoWorkEventHandler(BackgroundWorker_UpdateParts_DoWork);
+                RunWorkerCompletedEventHandler RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_UpdateParts_RunWorkerCompleted);
+                BackgroundWorker BackgroundWorker_UpdateParts = _BackgroundWorker_UpdateParts;
+                if (BackgroundWorker_UpdateParts != null)
+                {
+                    BackgroundWorker_UpdateParts.DoWork -= DoWorkEventHandler;
+                    BackgroundWorker_UpdateParts.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                }
+
+                _BackgroundWorker_UpdateParts = value;
+                BackgroundWorker_UpdateParts = _BackgroundWorker_UpdateParts;
+                if (BackgroundWorker_UpdateParts != null)
+                {
+                    BackgroundWorker_UpdateParts.DoWork += DoWorkEventHandler;
+                    BackgroundWorker_UpdateParts.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                }
+            }
+        }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Sort_Items;
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Sort_Items
+        {
+            get
+            {
+                return _BackgroundWorker_Sort_Items;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                DoWorkEventHandler DoWorkEventHandler = new DoWorkEventHandler(BackgroundWorker_Sort_ItemsDoWork);
+                RunWorkerCompletedEventHandler RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_Sort_ItemsRunWorkerCompleted);
+                BackgroundWorker BackgroundWorker_Sort_Items = _BackgroundWorker_Sort_Items;
+                if (BackgroundWorker_Sort_Items != null)
+                {
+                    BackgroundWorker_Sort_Items.DoWork -= DoWorkEventHandler;
+                    BackgroundWorker_Sort_Items.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                }
+
+                _BackgroundWorker_Sort_Items = value;
+                BackgroundWorker_Sort_Items = _BackgroundWorker_Sort_Items;
+                if (BackgroundWorker_Sort_Items != null)
+                {
+                    BackgroundWorker_Sort_Items.DoWork += DoWorkEventHandler;
+                    BackgroundWorker_Sort_Items.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                }
+            }
+        }
+
+        private Timer _Timer_ClearNotification;
+
+        internal virtual Timer Timer_ClearNotification
+        {
+            get
+            {
+                return _Timer_ClearNotification;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler EventHandler = new EventHandler(Timer_ClearNotification_Tick);
+                Timer Timer_ClearNotification = _Timer_ClearNotification;
+                if (Timer_ClearNotification != null)
+                {
+                    Timer_ClearNotification.Tick -= EventHandler;
+                }
+
+                _Timer_ClearNotification = value;
+                Timer_ClearNotification = _Timer_ClearNotification;
+                if (Timer_ClearNotification != null)
+                {
+                    Timer_ClearNotification.Tick += EventHandler;
+                }
+            }
+        }
+
+        private Timer _Timer_LoadComponents;
+
+        internal virtual Timer Timer_LoadComponents
+        {
+            get
+            {
+                return _Timer_LoadComponents;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler EventHandler = new EventHandler(Timer_LoadComponents_Tick);
+                Timer Timer_LoadComponents = _Timer_LoadComponents;
+                if (Timer_LoadComponents != null)
+                {
+                    Timer_LoadComponents.Tick -= EventHandler;
+                }
+
+                _Timer_LoadComponents = value;
+                Timer_LoadComponents = _Timer_LoadComponents;
+                if (Timer_LoadComponents != null)
+                {
+                    Timer_LoadComponents.Tick += EventHandler;
+                }
+            }
+        }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_WriteEstimate;
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_WriteEstimate
+        {
+            get
+            {
+                return _BackgroundWorker_WriteEstimate;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                DoWorkEventHandler DoWorkEventHandler = new DoWorkEventHandler(BackgroundWorker_WriteEstimate_DoWork);
+                RunWorkerCompletedEventHandler RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_WriteEstimate_RunWorkerCompleted);
+                BackgroundWorker BackgroundWorker_WriteEstimate = _BackgroundWorker_WriteEstimate;
+                if (BackgroundWorker_WriteEstimate != null)
+                {
+                    BackgroundWorker_WriteEstimate.DoWork -= DoWorkEventHandler;
+                    BackgroundWorker_WriteEstimate.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                }
+
+                _BackgroundWorker_WriteEstimate = value;
+                BackgroundWorker_WriteEstimate = _BackgroundWorker_WriteEstimate;
+                if (BackgroundWorker_WriteEstimate != null)
+                {
+                    BackgroundWorker_WriteEstimate.DoWork += DoWorkEventHandler;
+                    BackgroundWorker_WriteEstimate.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                }
+            }
+        }
+
+        private Panel _GroupBox_DueDate;
+
+        internal virtual Panel GroupBox_DueDate
+        {
+            get
+            {
+                return _GroupBox_DueDate;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox_DueDate = value;
+            }
+        }
+
+        private LinkLabel _LinkLabel_Closed_Invoice;
+
+        internal virtual LinkLabel LinkLabel_Closed_Invoice
+        {
+            get
+            {
+                return _LinkLabel_Closed_Invoice;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                LinkLabelLinkClickedEventHandler LinkLabelLinkClickedEventHandler = new LinkLabelLinkClickedEventHandler(LinkLabel_Closed_Invoice_LinkClicked);
+                LinkLabel LinkLabel_Closed_Invoice = _LinkLabel_Closed_Invoice;
+                if (LinkLabel_Closed_Invoice != null)
+                {
+                    LinkLabel_Closed_Invoice.LinkClicked -= LinkLabelLinkClickedEventHandler;
+                }
+
+                _LinkLabel_Closed_Invoice = value;
+                LinkLabel_Closed_Invoice = _LinkLabel_Closed_Invoice;
+                if (LinkLabel_Closed_Invoice != null)
+                {
+                    LinkLabel_Closed_Invoice.LinkClicked += LinkLabelLinkClickedEventHandler;
+                }
+            }
+        }
+
+        private Label _Label_CreatedLabel;
+
+        internal virtual Label Label_CreatedLabel
+        {
+            get
+            {
+                return _Label_CreatedLabel;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label_CreatedLabel = value;
+            }
+        }
+
+        private Label _Label_Main_DueDate;
+
+        internal virtual Label Label_Main_DueDate
+        {
+            get
+            {
+                return _Label_Main_DueDate;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label_Main_DueDate = value;
+            }
+        }
+
+        private Label _Label_Main_PoNumber;
+
+        internal virtual Label Label_Main_PoNumber
+        {
+            get
+            {
+                return _Label_Main_PoNumber;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label_Main_PoNumber = value;
+            }
+        }
+
+        private Label _Label_Created;
+
+        internal virtual Label Label_Created
+        {
+            get
+            {
+                return _Label_Created;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler EventHandler = new EventHandler(Label_Created_Click);
+                EventHandler EventHandler1 = new EventHandler(Label_Created_MouseEnter);
+                EventHandler EventHandler2 = new EventHandler(Label_Created_MouseLeave);
+                Label Label_Created = _Label_Created;
+                if (Label_Created != null)
+                {
+                    Label_Created.Click -= EventHandler;
+                    Label_Created.MouseEnter -= EventHandler1;
+                    Label_Created.MouseLeave -= EventHandler2;
+                }
+
+                _Label_Created = value;
+                Label_Created = _Label_Created;
+                if (Label_Created != null)
+                {
+                    Label_Created.Click += EventHandler;
+                    Label_Created.MouseEnter += EventHandler1;
+                    Label_Created.MouseLeave += EventHandler2;
+                }
+            }
+        }
+
+        private Label _Label37;
+
+        internal virtual Label Label37
+        {
+            get
+            {
+                return _Label37;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label37 = value;
+            }
+        }
+
+        private Label _Label_Menu;
+
+        internal virtual Label Label_Menu
+        {
+            get
+            {
+                return _Label_Menu;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                MouseEventHandler MouseEventHandler = new MouseEventHandler(Label_Menu_MouseUp);
+                MouseEventHandler MouseEventHandler1 = new MouseEventHandler(Label_Menu_MouseDown);
+                EventHandler EventHandler = new EventHandler(Label_Menu_Click);
+                EventHandler EventHandler1 = new EventHandler(Label_Menu_MouseEnter);
+                EventHandler EventHandler2 = new EventHandler(Label_Menu_MouseLeave);
+                Label Label_Menu = _Label_Menu;
+                if (Label_Menu != null)
+                {
+                    Label_Menu.MouseUp -= MouseEventHandler;
+                    Label_Menu.MouseDown -= MouseEventHandler1;
+                    Label_Menu.Click -= EventHandler;
+                    Label_Menu.MouseEnter -= EventHandler1;
+                    Label_Menu.MouseLeave -= EventHandler2;
+                }
+
+                _Label_Menu = value;
+                Label_Menu = _Label_Menu;
+                if (Label_Menu != null)
+                {
+                    Label_Menu.MouseUp += MouseEventHandler;
+                    Label_Menu.MouseDown += MouseEventHandler1;
+                    Label_Menu.Click += EventHandler;
+                    Label_Menu.MouseEnter += EventHandler1;
+                    Label_Menu.MouseLeave += EventHandler2;
+                }
+            }
+        }
+
+        private Panel _GroupBox_PO_Number;
+
+        internal virtual Panel GroupBox_PO_Number
+        {
+            get
+            {
+                return _GroupBox_PO_Number;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox_PO_Number = value;
+            }
+        }
+
+        private LinkLabel _LinkLabel_AddView_PurchaseOrder;
+
+        internal virtual LinkLabel LinkLabel_AddView_PurchaseOrder
+        {
+            get
+            {
+                return _LinkLabel_AddView_PurchaseOrder;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                LinkLabelLinkClickedEventHandler LinkLabelLinkClickedEventHandler = new LinkLabelLinkClickedEventHandler(LinkLabel_AddView_PurchaseOrder_LinkClicked);
+                LinkLabel LinkLabel_AddView_PurchaseOrder = _LinkLabel_AddView_PurchaseOrder;
+                if (LinkLabel_AddView_PurchaseOrder != null)
+                {
+                    LinkLabel_AddView_PurchaseOrder.LinkClicked -= LinkLabelLinkClickedEventHandler;
+                }
+
+                _LinkLabel_AddView_PurchaseOrder = value;
+                LinkLabel_AddView_PurchaseOrder = _LinkLabel_AddView_PurchaseOrder;
+                if (LinkLabel_AddView_PurchaseOrder != null)
+                {
+                    LinkLabel_AddView_PurchaseOrder.LinkClicked += LinkLabelLinkClickedEventHandler;
+                }
+            }
+        }
+
+        private Label _Label_Closing;
+
+        internal virtual Label Label_Closing
+        {
+            get
+            {
+                return _Label_Closing;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label_Closing = value;
+            }
+        }
+
+        private Timer _Timer_TrackMouseDown;
+
+        internal virtual Timer Timer_TrackMouseDown
+        {
+            get
+            {
+                return _Timer_TrackMouseDown;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler EventHandler = new EventHandler(Timer_TrackMouseDown_Tick);
+                Timer Timer_TrackMouseDown = _Timer_TrackMouseDown;
+                if (Timer_TrackMouseDown != null)
+                {
+                    Timer_TrackMouseDown.Tick -= EventHandler;
+                }
+
+                _Timer_TrackMouseDown = value;
+                Timer_TrackMouseDown = _Timer_TrackMouseDown;
+                if (Timer_TrackMouseDown != null)
+                {
+                    Timer_TrackMouseDown.Tick += EventHandler;
+                }
+            }
+        }
+    }
+}

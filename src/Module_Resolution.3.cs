@@ -1,0 +1,73 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace VIP
+{
+	internal sealed partial class Module_Resolution
+	{
+		/// <summary>
+		/// Depth-first walk that adds the parent itself before its descendants, so the returned
+		/// list starts with the root. A null parent adds nothing and returns the list unchanged;
+		/// the same list instance is filled and returned.
+		/// </summary>
+		private static List<Control> FindALLControlRecursive(List<Control> list, Control parent)
+		{
+			List<Control> found;
+			if (parent == null)
+			{
+				found = list;
+			}
+			else
+			{
+				list.Add(parent);
+				IEnumerator enumerator = parent.Controls.GetEnumerator();
+				while (enumerator.MoveNext())
+				{
+					Control child = (Control)enumerator.Current;
+					Module_Resolution.FindALLControlRecursive(list, child);
+				}
+				found = list;
+			}
+			return found;
+		}
+
+		/// <summary>
+		/// Longer titles get smaller fonts: over 49 chars gives 10, 48-49 gives 11, 21-47 gives 14,
+		/// 20 or fewer gives 16. The checks run longest first, so each branch only sees lengths the
+		/// earlier ones rejected.
+		/// </summary>
+		public static object CalcTitleFontSize(int TitleLength)
+		{
+			int fontSize = 16;
+			bool isVeryLong = TitleLength > 49;
+			if (isVeryLong)
+			{
+				fontSize = 10;
+			}
+			else
+			{
+				bool isLong = TitleLength > 47;
+				if (isLong)
+				{
+					fontSize = 11;
+				}
+				else
+				{
+					bool isMedium = TitleLength > 20;
+					if (isMedium)
+					{
+						fontSize = 14;
+					}
+					else
+					{
+						fontSize = 16;
+					}
+				}
+			}
+			return fontSize;
+		}
+	}
+}
