@@ -13,8 +13,6 @@ using System.Net.Http;
 using System.Runtime.Serialization.Json;
 using System.Web.UI.WebControls;
 using System.Security.Policy;
-using AForge.Video.DirectShow;
-using System.Windows.Input;
 using System.Drawing.Imaging;
 using Microsoft.VisualBasic;
 using System.Data.SqlTypes;
@@ -33,7 +31,6 @@ using System.Security.Cryptography;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.Window;
 using VIP;
 using static Google.Protobuf.Reflection.SourceCodeInfo.Types;
-using AForge.Video;
 using System.Media;
 using System.Management;
 using NAudio.Wave;
@@ -43,7 +40,6 @@ using System.Runtime.InteropServices.ComTypes;
 
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using System.Web.Helpers;
 using System.Windows.Forms.VisualStyles;
 
 namespace VIP

@@ -12,13 +12,8 @@ using System.Management;
 using System.Runtime.InteropServices;
 using System.ServiceProcess;
 using System.Windows.Forms;
-using VIP.APIClasses;
-using VIP.APIClasses.AlldataClasses;
-using VIP.DBClasses;
 using VIP.Properties;
-using VIP.toolbox;
 using VIP.My.Resources;
-using VIP.VIP.APIClasses.AlldataClasses;
 
 namespace VIP
 {

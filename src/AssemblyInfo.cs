@@ -9,3 +9,4 @@ using System.Runtime.InteropServices;
 [assembly: System.CLSCompliant(true)]
 [assembly: ComVisible(false)]
 [assembly: AssemblyProduct("VIP")]
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("VIP.Tests")]

@@ -3,7 +3,7 @@ namespace VIP
     /// <summary>
     /// One row of the activity table, with fields named after its columns.
     /// </summary>
-    public class Class_Activity
+    public partial class Class_Activity
     {
         public string EstimateID;
         public string SW_Name;

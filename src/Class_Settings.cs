@@ -469,7 +469,7 @@ namespace VIP
 		}
 	}
 
-	public class Class_Activity
+	public partial class Class_Activity
 	{
 		public string ID;
 

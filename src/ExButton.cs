@@ -1,5 +1,3 @@
-using AForge.Video;
-using AForge.Video.DirectShow;
 using System.Drawing.Imaging;
 using System.Security.Cryptography;
 using System.ServiceProcess;

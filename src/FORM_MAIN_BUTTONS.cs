@@ -16,7 +16,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using RestSharp;
 using MimeKit;
 using static Google.Apis.Requests.BatchRequest;
-using VIP.CommonCode.Class.InfoGetters;
 
 namespace VIP
 {

@@ -5,7 +5,6 @@ using VIP;
 
 namespace VIP
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_AddCustomer : Form
     {
         /// <summary>
@@ -16,7 +15,6 @@ namespace VIP
         virtual internal Label Label1 { get; set; }
         virtual internal Label Label_SubTitle { get; set; }
 
-        private ComboBox _ComboBox_Cell;
         /// <summary>
         /// Assigning this property moves the SelectedIndexChanged handler from the old combo box to
         /// the new one. The form's handlers therefore always follow whichever control the property
@@ -60,7 +58,6 @@ namespace VIP
             }
         }
 
-        private ComboBox _ComboBox_Work;
         /// <summary>
         /// This setter has the same detach-then-attach shape as ComboBox_Cell, for the work-number
         /// combo box.
@@ -93,7 +90,6 @@ namespace VIP
         virtual internal CustomTextboxContainer CustomTextboxContainer_Work { get; set; }
         virtual internal CustomTextboxContainer CustomTextboxContainer_Email { get; set; }
 
-        private ComboBox _ComboBox_Email;
         /// <summary>
         /// This setter has the same detach-then-attach shape for the e-mail combo box.
         /// </summary>
@@ -127,7 +123,6 @@ namespace VIP
         /// </summary>
         virtual internal ComboBox ComboBox_Memo { get; set; }
 
-        private TextBox _TextBox_Memo;
         /// <summary>
         /// Both focus handlers are moved together. A control that is set here has either both
         /// GotFocus and LostFocus attached or neither.
@@ -163,7 +158,6 @@ namespace VIP
 
         virtual internal CustomTextboxContainer CustomTextboxContainer_Memo { get; set; }
 
-        private LinkLabel _LinkLabel_AddMemo;
         /// <summary>
         /// LinkClicked is the only event moved here. It uses its own delegate type,
         /// LinkLabelLinkClickedEventHandler, rather than EventHandler.
@@ -194,7 +188,6 @@ namespace VIP
 
         virtual internal Label Label5 { get; set; }
 
-        private ComboBox _ComboBox_Referral;
         /// <summary>
         /// This property keeps the referral combo box's SelectedIndexChanged handler attached to
         /// whichever combo box is current.
@@ -223,7 +216,6 @@ namespace VIP
             }
         }
 
-        private TextBox _TextBox_Referral;
         /// <summary>
         /// TextChanged and LostFocus travel together with the referral text box. On a set, both are
         /// removed from the old box before both are added to the new one.
@@ -258,7 +250,6 @@ namespace VIP
         virtual internal CustomTextboxContainer CustomTextboxContainer_Referral { get; set; }
         virtual internal ToolStrip ToolStrip_EditDelete_Menu { get; set; }
 
-        private ToolStripButton _ToolStripButton_FM_Edit;
         /// <summary>
         /// Three handlers (MouseEnter, MouseLeave and Click) are moved as a group. The MouseLeave
         /// handler is the method named ToolStripButton_Edit_MouseLeave, not an FM_Edit variant.
@@ -295,7 +286,6 @@ namespace VIP
             }
         }
 
-        private ToolStripButton _ToolStripButton_Delete;
         /// <summary>
         /// The delete button follows the same three-handler pattern: MouseEnter, MouseLeave and
         /// Click.
@@ -330,7 +320,6 @@ namespace VIP
             }
         }
 
-        private LinkLabel _LinkLabel_Add;
         /// <summary>
         /// LinkClicked on this link label is rewired on each set, in the same way as
         /// LinkLabel_AddMemo.
@@ -359,7 +348,6 @@ namespace VIP
             }
         }
 
-        private BackgroundWorker _BackgroundWorker_AddNewCustomer;
         /// <summary>
         /// DoWork and RunWorkerCompleted move as a pair with the worker. If a worker is replaced
         /// while it is running, the old worker's completion no longer reaches this form, because
@@ -397,7 +385,6 @@ namespace VIP
 
         virtual internal Label Label_PartsPercent { get; set; }
 
-        private TextBox _TextBox_LaborRate_Markup;
         /// <summary>
         /// Three handlers are moved together for this box: TextChanged, GotFocus and LostFocus.
         /// </summary>
@@ -432,7 +419,6 @@ namespace VIP
             }
         }
 
-        private BackgroundWorker _BackgroundWorker_Referral;
         /// <summary>
         /// This setter moves DoWork and RunWorkerCompleted for the referral worker together with
         /// the instance.
@@ -464,7 +450,6 @@ namespace VIP
             }
         }
 
-        private BackgroundWorker _BackgroundWorker_LoadReferrals;
         /// <summary>
         /// This setter moves DoWork and RunWorkerCompleted for the referral-loading worker together
         /// with the instance.
@@ -512,7 +497,6 @@ namespace VIP
         virtual internal CustomTextboxContainer CustomTextboxContainer_Work1 { get; set; }
         virtual internal CustomTextboxContainer CustomTextboxContainer_NoteMemo1 { get; set; }
 
-        private Toggle _Toggle_IsFleet1;
         /// <summary>
         /// CheckedChanged uses the Toggle's own delegate type, Toggle.CheckedChangedEventHandler.
         /// The Load event uses EventHandler. Both are detached and reattached together.
@@ -546,7 +530,6 @@ namespace VIP
             }
         }
 
-        private Toggle _Toggle_LaborDiscount1;
         /// <summary>
         /// Only the Click event is wired for this toggle. The handler attached to it is
         /// Toggle_LaborDiscount_Load.
@@ -577,7 +560,6 @@ namespace VIP
             }
         }
 
-        private Toggle _Toggle_PartsDiscount1;
         /// <summary>
         /// Only the Click event is wired here, and it is attached to Toggle_PartsDiscount_Load.
         /// </summary>
@@ -605,7 +587,6 @@ namespace VIP
             }
         }
 
-        private Toggle _Toggle_IsTaxExempt1;
         /// <summary>
         /// Only CheckedChanged is wired for the tax-exempt toggle.
         /// </summary>
@@ -633,7 +614,6 @@ namespace VIP
             }
         }
 
-        private BackgroundWorker _BackgroundWorker_DeleteReferral;
         /// <summary>
         /// This setter moves DoWork and RunWorkerCompleted for the delete-referral worker together
         /// with the instance.
@@ -675,7 +655,6 @@ namespace VIP
         virtual internal CustomTextboxContainer CustomTextboxContainer_Search { get; set; }
         virtual internal Panel Panel_Search { get; set; }
 
-        private Timer _Timer_SpinImage__Button;
         /// <summary>
         /// Tick is moved with the timer instance. A timer that has been replaced stops calling
         /// Timer_SpinImage__Button_Tick, even if it is still enabled.

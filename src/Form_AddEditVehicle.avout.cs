@@ -24,21 +24,6 @@ namespace VIP {
         internal virtual global::System.Windows.Forms.Button Button_Search { get; set; }
         internal virtual global::System.Windows.Forms.LinkLabel LinkLabel_AddMemo { get; set; }
         internal virtual global::System.Windows.Forms.CheckBox CheckBox_ReportToCarFax { get; set; }
-        internal virtual global::System.Windows.Forms.PictureBox PictureBox_CarImage { get; set; }
-        internal virtual global::System.Windows.Forms.TextBox TextBox_PlateNumber { get; set; }
-        internal virtual global::System.Windows.Forms.TextBox TextBox_VIN { get; set; }
-        internal virtual global::VIP.FlatCombo ComboBox_Model { get; set; }
-        internal virtual global::VIP.FlatCombo ComboBox_Engine { get; set; }
-        internal virtual global::VIP.FlatCombo ComboBox_Make { get; set; }
-        internal virtual global::VIP.FlatCombo ComboBox_Year { get; set; }
-        internal virtual global::System.Windows.Forms.LinkLabel LinkLabel_MoreOptions { get; set; }
-        internal virtual global::System.Windows.Forms.Label Label_Notification { get; set; }
-        internal virtual global::System.Windows.Forms.Timer Timer_ClearNotification { get; set; }
-        internal virtual global::System.Windows.Forms.Label Label_Ownership_Status { get; set; }
-        internal virtual global::System.ComponentModel.BackgroundWorker BackgroundWorker_ReadImages { get; set; }
-        internal virtual global::System.Windows.Forms.Timer Timer_LoadImages { get; set; }
-        internal virtual global::VIP.TextBoxWaterMark TextBox_Decode_PlateVIN { get; set; }
-        internal virtual global::System.ComponentModel.BackgroundWorker BackgroundWorker_Disconnect_Vehicle { get; set; }
         internal virtual global::System.ComponentModel.BackgroundWorker BackgroundWorker_Transfer_Unassigned_Vehicle { get; set; }
         internal virtual global::System.Windows.Forms.Timer Timer_ShowOptions { get; set; }
         private void BackgroundWorker_ReadImages_DoWork(object sender, global::System.ComponentModel.DoWorkEventArgs e) {

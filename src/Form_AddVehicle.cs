@@ -8,7 +8,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace VIP
 {
-  [DesignerGenerated]
   public partial class Form_AddVehicle : Form
   {
     /// <summary>

@@ -10,7 +10,6 @@ using Newtonsoft.Json.Linq;
 
 namespace VIP
 {
-    [DesignerGenerated()]
     public partial class Form_BrakesTiresMeasurement : Form
     {
         internal virtual Label Label_RR_Rotor { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }

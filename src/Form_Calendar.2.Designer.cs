@@ -21,7 +21,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Web;
-using System.Web.Helpers;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 
@@ -373,6 +372,18 @@ namespace VIP
 
         private async void Form_Calendar_Load(object sender, EventArgs e)
         {
+            Adjust_Resolution();
+            Label_SubTitle.Show();
+            Label_SubTitle.BringToFront();
+            Label_SubTitle.Refresh();
+            if (WindowState != FormWindowState.Maximized)
+            {
+                WindowState = FormWindowState.Maximized;
+            }
+
+            CalendarSettings = My.MyProject.Forms.Form_MainContainer.CalendarSettings;
+            SelectedYear = DateTime.Now.Year;
+
             string CalendarPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             if (!System.IO.Directory.Exists(CalendarPath + "\\TALRONORFolder\\Calendar"))
             {

@@ -317,21 +317,6 @@ namespace VIP
             }
         }
 
-        private void Form_Calendar_Load(object sender, EventArgs e)
-        {
-            Adjust_Resolution();
-            Label_SubTitle.Show();
-            Label_SubTitle.BringToFront();
-            Label_SubTitle.Refresh();
-            if (WindowState != FormWindowState.Maximized)
-            {
-                WindowState = FormWindowState.Maximized;
-            }
-
-            CalendarSettings = My.MyProject.Forms.Form_MainContainer.CalendarSettings;
-            SelectedYear = DateTime.Now.Year;
-        }
-
         /// <summary>
         /// Fires once CoreWebView2 exists. Only from here on can Source be set and scripts be
         /// executed.

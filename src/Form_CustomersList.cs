@@ -12,8 +12,6 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using System.Web;
 using System.Windows.Forms;
-using static VIP.Functions;
-using static VIP.Printer_Settings;
 
 namespace VIP
 {

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Management;
 using System.Media;
 using System.Windows.Forms;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using InTheHand.Net;
 using InTheHand.Net.Bluetooth;
 using InTheHand.Net.Sockets;
@@ -12,7 +10,6 @@ using Microsoft.VisualBasic;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json.Linq;
 using RestSharp;
-using VIP.GenericFunctions;
 using VIP.Properties;
 namespace VIP;
 

@@ -16,7 +16,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace VIP {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_DigitalVehicleInspection : Form {
         List<PictureBox> pictureBoxes;
         List<bool> printedIndicators;
@@ -36,31 +35,6 @@ namespace VIP {
         bool PictureBox3_IsPrinted;
         bool PictureBox4_IsPrinted;
         bool PictureBox5_IsPrinted;
-        internal virtual Button Button_Exterior { get; set; }
-        internal virtual Button Button_UnderBody { get; set; }
-        internal virtual Button Button_UnderHood { get; set; }
-        internal virtual Button Button_Interior { get; set; }
-        internal virtual Panel InnerPanel_1 { get; set; }
-        internal virtual Panel InnerPanel_2 { get; set; }
-        internal virtual Panel InnerPanel_3 { get; set; }
-        internal virtual Panel InnerPanel_4 { get; set; }
-        internal virtual Label Label_ListViewParts_Header { get; set; }
-        internal virtual RichTextBox RichTextBox_header { get; set; }
-        internal virtual Label Label_barcode { get; set; }
-        internal virtual Timer Timer_AutoType { get; set; }
-        internal virtual PrintDocument PrintDocument_Inspection { get; set; }
-        internal virtual PictureBox PictureBox5 { get; set; }
-        internal virtual PictureBox PictureBox4 { get; set; }
-        internal virtual PictureBox PictureBox3 { get; set; }
-        internal virtual PictureBox PictureBox2 { get; set; }
-        internal virtual PictureBox PictureBox1 { get; set; }
-        internal virtual Button Button_Summary { get; set; }
-        internal virtual Label Label_IMG_1 { get; set; }
-        internal virtual Label Label_IMG_2 { get; set; }
-        internal virtual Label Label_IMG_3 { get; set; }
-        internal virtual Label Label_IMG_4 { get; set; }
-        internal virtual Label Label_IMG_5 { get; set; }
-        internal virtual PrintDocument PrintDocument_ClearedInspection { get; set; }
 
         private void Button_UnderHood_Click(object sender, EventArgs e) {
             Hide_Mic();

@@ -7,11 +7,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using MySql.Data.MySqlClient;
 using static VIP.Module1;
-using static VIP.Module_ModMain;
-using static VIP.Globals;
-using static VIP.Functions_Misc;
-using VIP.Controllers;
-using static VIP.Email;
 namespace VIP;
 public partial class Form_DigitalVehicleInspection : Form
 {

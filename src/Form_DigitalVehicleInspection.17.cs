@@ -8,7 +8,6 @@ using System.Windows.Forms.VisualStyles;
 
 namespace VIP
 {
-    [DesignerGenerated()]
     public partial class Form_DigitalVehicleInspection : Form
     {
         private void FlatCombo_NoScroll_MoreOptions_4_SelectedIndexChanged(object sender, EventArgs e)

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 namespace VIP
 {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_DigitalVehicleInspection : Form
     {
         /// <summary>

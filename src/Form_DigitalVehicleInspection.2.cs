@@ -12,8 +12,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using MySql;
 using MySql.Data;
 using MySql.Data.MySqlClient;
-using vipMailModuleLib;
-using static StringFunctions;
 using System.Security.Policy;
 using InTheHand.Net.Bluetooth.AttributeIds;
 using Microsoft.SqlServer.Server;

@@ -1,4 +1,3 @@
-using AForge.Video.DirectShow;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;

@@ -1,4 +1,3 @@
-using AForge.Video;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using MySql.Data.MySqlClient;

@@ -27,6 +27,8 @@ namespace VIP
                     _TextBox_LaborCommission.GotFocus -= obj;
                     _TextBox_LaborCommission.LostFocus -= value2;
                     _TextBox_LaborCommission.TextChanged -= value3;
+                    _TextBox_LaborCommission.KeyDown -= TextBox_LaborCommission_KeyDown;
+                    _TextBox_LaborCommission.KeyPress -= TextBox_LaborCommission_KeyPress;
                 }
 
                 _TextBox_LaborCommission = value;
@@ -35,6 +37,8 @@ namespace VIP
                     _TextBox_LaborCommission.GotFocus += obj;
                     _TextBox_LaborCommission.LostFocus += value2;
                     _TextBox_LaborCommission.TextChanged += value3;
+                    _TextBox_LaborCommission.KeyDown += TextBox_LaborCommission_KeyDown;
+                    _TextBox_LaborCommission.KeyPress += TextBox_LaborCommission_KeyPress;
                 }
             }
         }
@@ -99,6 +103,8 @@ namespace VIP
                     _TextBox_PartsCommission.GotFocus -= obj;
                     _TextBox_PartsCommission.LostFocus -= value2;
                     _TextBox_PartsCommission.TextChanged -= value3;
+                    _TextBox_PartsCommission.KeyDown -= TextBox_PartsCommission_KeyDown;
+                    _TextBox_PartsCommission.KeyPress -= TextBox_PartsCommission_KeyPress;
                 }
 
                 _TextBox_PartsCommission = value;
@@ -107,6 +113,8 @@ namespace VIP
                     _TextBox_PartsCommission.GotFocus += obj;
                     _TextBox_PartsCommission.LostFocus += value2;
                     _TextBox_PartsCommission.TextChanged += value3;
+                    _TextBox_PartsCommission.KeyDown += TextBox_PartsCommission_KeyDown;
+                    _TextBox_PartsCommission.KeyPress += TextBox_PartsCommission_KeyPress;
                 }
             }
         }
@@ -157,6 +165,8 @@ namespace VIP
                     _TextBox_TiresCommission.GotFocus -= obj;
                     _TextBox_TiresCommission.LostFocus -= value2;
                     _TextBox_TiresCommission.TextChanged -= value3;
+                    _TextBox_TiresCommission.KeyDown -= TextBox_TiresCommission_KeyDown;
+                    _TextBox_TiresCommission.KeyPress -= TextBox_TiresCommission_KeyPress;
                 }
 
                 _TextBox_TiresCommission = value;
@@ -165,6 +175,8 @@ namespace VIP
                     _TextBox_TiresCommission.GotFocus += obj;
                     _TextBox_TiresCommission.LostFocus += value2;
                     _TextBox_TiresCommission.TextChanged += value3;
+                    _TextBox_TiresCommission.KeyDown += TextBox_TiresCommission_KeyDown;
+                    _TextBox_TiresCommission.KeyPress += TextBox_TiresCommission_KeyPress;
                 }
             }
         }
@@ -343,12 +355,14 @@ namespace VIP
                 if (_Toggle_EnforcePasscode != null)
                 {
                     _Toggle_EnforcePasscode.Click -= value2;
+                    _Toggle_EnforcePasscode.CheckedChanged -= Toggle_EnforcePasscode_OnCheckChanged;
                 }
 
                 _Toggle_EnforcePasscode = value;
                 if (_Toggle_EnforcePasscode != null)
                 {
                     _Toggle_EnforcePasscode.Click += value2;
+                    _Toggle_EnforcePasscode.CheckedChanged += Toggle_EnforcePasscode_OnCheckChanged;
                 }
             }
         }
@@ -693,6 +707,8 @@ namespace VIP
                     _TextBox_Passcode.GotFocus -= obj;
                     _TextBox_Passcode.LostFocus -= value2;
                     _TextBox_Passcode.TextChanged -= value3;
+                    _TextBox_Passcode.KeyDown -= TextBox_Passcode_KeyDown;
+                    _TextBox_Passcode.KeyPress -= TextBox_Passcode_KeyPress;
                 }
 
                 _TextBox_Passcode = value;
@@ -701,6 +717,8 @@ namespace VIP
                     _TextBox_Passcode.GotFocus += obj;
                     _TextBox_Passcode.LostFocus += value2;
                     _TextBox_Passcode.TextChanged += value3;
+                    _TextBox_Passcode.KeyDown += TextBox_Passcode_KeyDown;
+                    _TextBox_Passcode.KeyPress += TextBox_Passcode_KeyPress;
                 }
             }
         }
@@ -853,20 +871,6 @@ namespace VIP
             }
         }
 
-        internal virtual TextBox TextBox_Cert
-        {
-            get
-            {
-                return _TextBox_Cert;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _TextBox_Cert = value;
-            }
-        }
-
         internal virtual Label Label4
         {
             get
@@ -913,6 +917,8 @@ namespace VIP
                     _TextBox_Confirm.GotFocus -= obj;
                     _TextBox_Confirm.LostFocus -= value2;
                     _TextBox_Confirm.TextChanged -= value3;
+                    _TextBox_Confirm.KeyDown -= TextBox_Confirm_KeyDown;
+                    _TextBox_Confirm.KeyPress -= TextBox_Confirm_KeyPress;
                 }
 
                 _TextBox_Confirm = value;
@@ -921,6 +927,8 @@ namespace VIP
                     _TextBox_Confirm.GotFocus += obj;
                     _TextBox_Confirm.LostFocus += value2;
                     _TextBox_Confirm.TextChanged += value3;
+                    _TextBox_Confirm.KeyDown += TextBox_Confirm_KeyDown;
+                    _TextBox_Confirm.KeyPress += TextBox_Confirm_KeyPress;
                 }
             }
         }

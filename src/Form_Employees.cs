@@ -8,14 +8,7 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
-using VIP.Class_Settings;
-using VIP.Control;
-using VIP.GlobalMethods;
-using VIP.Mysql_GlobalData;
-using VIP.My_Services.New;
-using VIP.My_Services.New.Form_Update;
-using VIP.My_Services.New.Newtonsoft;
-using VIP.MySQL;
+using static VIP.Mysql_GlobalData;
 
 namespace VIP
 {
@@ -59,957 +52,91 @@ namespace VIP
 
         private TextBox _TextBox_LaborCommission;
 
-        /// <summary>
-        /// Each control property below with a setter follows one pattern. It unhooks the handlers
-        /// from the old instance, stores the new one, then hooks the same handlers onto it.
-        /// Reassigning a control therefore moves its handlers instead of doubling them. Setting
-        /// null simply leaves everything unhooked.
-        /// </summary>
-        internal TextBox TextBox_LaborCommission
-        {
-            // Synchronized locks on the form instance for every get and set. Any code that locks
-            // on the form itself will contend with these accessors.
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _TextBox_LaborCommission;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                // The first assignment from InitializeComponent finds the field null, so nothing
-                // is detached on that pass.
-                if (_TextBox_LaborCommission is object)
-                {
-                    _TextBox_LaborCommission.KeyDown -= TextBox_LaborCommission_KeyDown;
-                    _TextBox_LaborCommission.KeyPress -= TextBox_LaborCommission_KeyPress;
-                }
-
-                // The field must be stored between the detach and the attach. Attaching before
-                // storing would hook the old control a second time.
-                _TextBox_LaborCommission = value;
-                if (_TextBox_LaborCommission is object)
-                {
-                    // KeyDown and KeyPress are both wired. Removing either one changes which keys
-                    // the handlers see for this commission field.
-                    _TextBox_LaborCommission.KeyDown += TextBox_LaborCommission_KeyDown;
-                    _TextBox_LaborCommission.KeyPress += TextBox_LaborCommission_KeyPress;
-                }
-            }
-        }
-
         private Label _Label13;
-
-        /// <summary>
-        /// Plain controls with no events only store the reference. If a handler is ever added to
-        /// one, it must be attached in the setter the same way as above, or it will not survive a
-        /// reassignment.
-        /// </summary>
-        internal Label Label13
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _Label13;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label13 = value;
-            }
-        }
 
         private GroupBox _GroupBox_Commissions;
 
-        internal GroupBox GroupBox_Commissions
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _GroupBox_Commissions;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _GroupBox_Commissions = value;
-            }
-        }
-
         private Label _Label17;
-
-        internal Label Label17
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _Label17;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label17 = value;
-            }
-        }
 
         private TextBox _TextBox_PartsCommission;
 
-        internal TextBox TextBox_PartsCommission
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _TextBox_PartsCommission;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                // Same detach, store, attach order as the labor commission box, so each commission
-                // box keeps one pair of handlers.
-                if (_TextBox_PartsCommission is object)
-                {
-                    _TextBox_PartsCommission.KeyDown -= TextBox_PartsCommission_KeyDown;
-                    _TextBox_PartsCommission.KeyPress -= TextBox_PartsCommission_KeyPress;
-                }
-
-                _TextBox_PartsCommission = value;
-                if (_TextBox_PartsCommission is object)
-                {
-                    _TextBox_PartsCommission.KeyDown += TextBox_PartsCommission_KeyDown;
-                    _TextBox_PartsCommission.KeyPress += TextBox_PartsCommission_KeyPress;
-                }
-            }
-        }
-
         private Label _Label11;
-
-        internal Label Label11
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _Label11;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label11 = value;
-            }
-        }
 
         private Label _Label18;
 
-        internal Label Label18
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _Label18;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label18 = value;
-            }
-        }
-
         private TextBox _TextBox_TiresCommission;
-
-        internal TextBox TextBox_TiresCommission
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _TextBox_TiresCommission;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                // Same handler pattern for the tires commission input.
-                if (_TextBox_TiresCommission is object)
-                {
-                    _TextBox_TiresCommission.KeyDown -= TextBox_TiresCommission_KeyDown;
-                    _TextBox_TiresCommission.KeyPress -= TextBox_TiresCommission_KeyPress;
-                }
-
-                _TextBox_TiresCommission = value;
-                if (_TextBox_TiresCommission is object)
-                {
-                    _TextBox_TiresCommission.KeyDown += TextBox_TiresCommission_KeyDown;
-                    _TextBox_TiresCommission.KeyPress += TextBox_TiresCommission_KeyPress;
-                }
-            }
-        }
 
         private CustomTextboxContainer _CustomTextboxContainer4;
 
-        internal CustomTextboxContainer CustomTextboxContainer4
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _CustomTextboxContainer4;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _CustomTextboxContainer4 = value;
-            }
-        }
-
         private Label _Label16;
-
-        internal Label Label16
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _Label16;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label16 = value;
-            }
-        }
 
         private Label _Label14;
 
-        internal Label Label14
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _Label14;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label14 = value;
-            }
-        }
-
         private CustomTextboxContainer _CustomTextboxContainer2;
-
-        internal CustomTextboxContainer CustomTextboxContainer2
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _CustomTextboxContainer2;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _CustomTextboxContainer2 = value;
-            }
-        }
 
         private CustomTextboxContainer _CustomTextboxContainer3;
 
-        internal CustomTextboxContainer CustomTextboxContainer3
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _CustomTextboxContainer3;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _CustomTextboxContainer3 = value;
-            }
-        }
-
         private CheckBox _CheckBox_ManagerUsers;
-
-        internal CheckBox CheckBox_ManagerUsers
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _CheckBox_ManagerUsers;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _CheckBox_ManagerUsers = value;
-            }
-        }
 
         private CheckBox _CheckBox_UpdateInventory;
 
-        internal CheckBox CheckBox_UpdateInventory
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _CheckBox_UpdateInventory;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _CheckBox_UpdateInventory = value;
-            }
-        }
-
         private CheckBox _CheckBox_ViewDailyReportsOnly;
-
-        internal CheckBox CheckBox_ViewDailyReportsOnly
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _CheckBox_ViewDailyReportsOnly;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _CheckBox_ViewDailyReportsOnly = value;
-            }
-        }
 
         private GroupBox _GroupBox_Previleges;
 
-        internal GroupBox GroupBox_Previleges
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _GroupBox_Previleges;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _GroupBox_Previleges = value;
-            }
-        }
-
         private CheckBox _CheckBox_FullControl;
-
-        internal CheckBox CheckBox_FullControl
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _CheckBox_FullControl;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                // CheckedChanged also fires when code sets Checked, not only on a user click.
-                // Setting this box from code will run its handler.
-                if (_CheckBox_FullControl is object)
-                {
-                    _CheckBox_FullControl.CheckedChanged -= CheckBox_FullControl_CheckedChanged;
-                }
-
-                _CheckBox_FullControl = value;
-                if (_CheckBox_FullControl is object)
-                {
-                    _CheckBox_FullControl.CheckedChanged += CheckBox_FullControl_CheckedChanged;
-                }
-            }
-        }
 
         private Toggle _Toggle_EnforcePasscode;
 
-        internal Toggle Toggle_EnforcePasscode
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _Toggle_EnforcePasscode;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                // OnCheckChanged belongs to the Toggle control. The form depends on it being
-                // raised whenever the passcode toggle changes state.
-                if (_Toggle_EnforcePasscode is object)
-                {
-                    _Toggle_EnforcePasscode.OnCheckChanged -= Toggle_EnforcePasscode_OnCheckChanged;
-                }
-
-                _Toggle_EnforcePasscode = value;
-                if (_Toggle_EnforcePasscode is object)
-                {
-                    _Toggle_EnforcePasscode.OnCheckChanged += Toggle_EnforcePasscode_OnCheckChanged;
-                }
-            }
-        }
-
         private Button _Button_Dismiss;
-
-        internal Button Button_Dismiss
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _Button_Dismiss;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Button_Dismiss = value;
-            }
-        }
 
         private CustomTextboxContainer _CustomTextboxContainer_MainMenu;
 
-        internal CustomTextboxContainer CustomTextboxContainer_MainMenu
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _CustomTextboxContainer_MainMenu;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _CustomTextboxContainer_MainMenu = value;
-            }
-        }
-
         private System.Windows.Forms.Timer _Timer_Cloud_Users;
-
-        internal System.Windows.Forms.Timer Timer_Cloud_Users
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _Timer_Cloud_Users;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                // The cloud-users Tick is wired here. A Windows Forms Timer ticks on the UI
-                // thread, so its handler may touch controls directly.
-                if (_Timer_Cloud_Users is object)
-                {
-                    _Timer_Cloud_Users.Tick -= Timer_Cloud_Users_Tick;
-                }
-
-                _Timer_Cloud_Users = value;
-                if (_Timer_Cloud_Users is object)
-                {
-                    _Timer_Cloud_Users.Tick += Timer_Cloud_Users_Tick;
-                }
-            }
-        }
 
         private BackgroundWorker _BackgroundWorker_Delete;
 
-        internal BackgroundWorker BackgroundWorker_Delete
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _BackgroundWorker_Delete;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                // DoWork runs on a pool thread and RunWorkerCompleted is raised back on the UI
-                // thread. Both handlers must stay attached as a pair, or results are never
-                // delivered.
-                if (_BackgroundWorker_Delete is object)
-                {
-                    _BackgroundWorker_Delete.DoWork -= BackgroundWorker_Delete_DoWork;
-                    _BackgroundWorker_Delete.RunWorkerCompleted -= BackgroundWorker_Delete_RunWorkerCompleted;
-                }
-
-                _BackgroundWorker_Delete = value;
-                if (_BackgroundWorker_Delete is object)
-                {
-                    _BackgroundWorker_Delete.DoWork += BackgroundWorker_Delete_DoWork;
-                    _BackgroundWorker_Delete.RunWorkerCompleted += BackgroundWorker_Delete_RunWorkerCompleted;
-                }
-            }
-        }
-
         private System.Windows.Forms.Timer _Timer_LoadData;
-
-        internal System.Windows.Forms.Timer Timer_LoadData
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _Timer_LoadData;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                // The load timer's Tick runs on the UI thread, like every
-                // System.Windows.Forms.Timer here.
-                if (_Timer_LoadData is object)
-                {
-                    _Timer_LoadData.Tick -= Timer_LoadData_Tick;
-                }
-
-                _Timer_LoadData = value;
-                if (_Timer_LoadData is object)
-                {
-                    _Timer_LoadData.Tick += Timer_LoadData_Tick;
-                }
-            }
-        }
 
         private System.Windows.Forms.Timer _Timer_ClearNotification;
 
-        internal System.Windows.Forms.Timer Timer_ClearNotification
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _Timer_ClearNotification;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                // The notification timer ticks on the UI thread.
-                if (_Timer_ClearNotification is object)
-                {
-                    _Timer_ClearNotification.Tick -= Timer_ClearNotification_Tick;
-                }
-
-                _Timer_ClearNotification = value;
-                if (_Timer_ClearNotification is object)
-                {
-                    _Timer_ClearNotification.Tick += Timer_ClearNotification_Tick;
-                }
-            }
-        }
-
         private Button _Button_Delete;
-
-        internal Button Button_Delete
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _Button_Delete;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                // Delete button click handler wiring.
-                if (_Button_Delete is object)
-                {
-                    _Button_Delete.Click -= Button_Delete_Click;
-                }
-
-                _Button_Delete = value;
-                if (_Button_Delete is object)
-                {
-                    _Button_Delete.Click += Button_Delete_Click;
-                }
-            }
-        }
 
         private BackgroundWorker _BackgroundWorker_UpdateData;
 
-        internal BackgroundWorker BackgroundWorker_UpdateData
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _BackgroundWorker_UpdateData;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                // DoWork and RunWorkerCompleted must be detached and attached together so the
-                // worker never runs without its completion step.
-                if (_BackgroundWorker_UpdateData is object)
-                {
-                    _BackgroundWorker_UpdateData.DoWork -= BackgroundWorker_UpdateData_DoWork;
-                    _BackgroundWorker_UpdateData.RunWorkerCompleted -= BackgroundWorker_UpdateData_RunWorkerCompleted;
-                }
-
-                _BackgroundWorker_UpdateData = value;
-                if (_BackgroundWorker_UpdateData is object)
-                {
-                    _BackgroundWorker_UpdateData.DoWork += BackgroundWorker_UpdateData_DoWork;
-                    _BackgroundWorker_UpdateData.RunWorkerCompleted += BackgroundWorker_UpdateData_RunWorkerCompleted;
-                }
-            }
-        }
-
         private BackgroundWorker _BackgroundWorker_ReadData;
-
-        internal BackgroundWorker BackgroundWorker_ReadData
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _BackgroundWorker_ReadData;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                // Same paired wiring for the read worker. Starting a worker again while it is busy
-                // throws InvalidOperationException.
-                if (_BackgroundWorker_ReadData is object)
-                {
-                    _BackgroundWorker_ReadData.DoWork -= BackgroundWorker_ReadData_DoWork;
-                    _BackgroundWorker_ReadData.RunWorkerCompleted -= BackgroundWorker_ReadData_RunWorkerCompleted;
-                }
-
-                _BackgroundWorker_ReadData = value;
-                if (_BackgroundWorker_ReadData is object)
-                {
-                    _BackgroundWorker_ReadData.DoWork += BackgroundWorker_ReadData_DoWork;
-                    _BackgroundWorker_ReadData.RunWorkerCompleted += BackgroundWorker_ReadData_RunWorkerCompleted;
-                }
-            }
-        }
 
         private Label _Label_PasscodeLogin;
 
-        internal Label Label_PasscodeLogin
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _Label_PasscodeLogin;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label_PasscodeLogin = value;
-            }
-        }
-
         private Label _Label_Notification;
-
-        internal Label Label_Notification
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _Label_Notification;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label_Notification = value;
-            }
-        }
 
         private PictureBox _PictureBox_SiteLogo;
 
-        internal PictureBox PictureBox_SiteLogo
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _PictureBox_SiteLogo;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _PictureBox_SiteLogo = value;
-            }
-        }
-
         private Label _Label3;
-
-        internal Label Label3
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _Label3;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label3 = value;
-            }
-        }
 
         private BackgroundWorker _BackgroundWorker_WriteData;
 
-        internal BackgroundWorker BackgroundWorker_WriteData
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _BackgroundWorker_WriteData;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                // Paired DoWork and RunWorkerCompleted wiring for the write worker.
-                if (_BackgroundWorker_WriteData is object)
-                {
-                    _BackgroundWorker_WriteData.DoWork -= BackgroundWorker_WriteData_DoWork;
-                    _BackgroundWorker_WriteData.RunWorkerCompleted -= BackgroundWorker_WriteData_RunWorkerCompleted;
-                }
-
-                _BackgroundWorker_WriteData = value;
-                if (_BackgroundWorker_WriteData is object)
-                {
-                    _BackgroundWorker_WriteData.DoWork += BackgroundWorker_WriteData_DoWork;
-                    _BackgroundWorker_WriteData.RunWorkerCompleted += BackgroundWorker_WriteData_RunWorkerCompleted;
-                }
-            }
-        }
-
         private Button _Button_Update;
-
-        internal Button Button_Update
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _Button_Update;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                // Update button click handler wiring.
-                if (_Button_Update is object)
-                {
-                    _Button_Update.Click -= Button_Update_Click;
-                }
-
-                _Button_Update = value;
-                if (_Button_Update is object)
-                {
-                    _Button_Update.Click += Button_Update_Click;
-                }
-            }
-        }
 
         private TextBox _TextBox_Passcode;
 
-        internal TextBox TextBox_Passcode
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _TextBox_Passcode;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                // KeyDown and KeyPress let the passcode box screen keys before they reach the
-                // text.
-                if (_TextBox_Passcode is object)
-                {
-                    _TextBox_Passcode.KeyDown -= TextBox_Passcode_KeyDown;
-                    _TextBox_Passcode.KeyPress -= TextBox_Passcode_KeyPress;
-                }
-
-                _TextBox_Passcode = value;
-                if (_TextBox_Passcode is object)
-                {
-                    _TextBox_Passcode.KeyDown += TextBox_Passcode_KeyDown;
-                    _TextBox_Passcode.KeyPress += TextBox_Passcode_KeyPress;
-                }
-            }
-        }
-
         private CustomTextboxContainer _CustomTextboxContainer_Confirm;
-
-        internal CustomTextboxContainer CustomTextboxContainer_Confirm
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _CustomTextboxContainer_Confirm;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _CustomTextboxContainer_Confirm = value;
-            }
-        }
 
         private CustomTextboxContainer _CustomTextboxContainer_Passcode;
 
-        internal CustomTextboxContainer CustomTextboxContainer_Passcode
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _CustomTextboxContainer_Passcode;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _CustomTextboxContainer_Passcode = value;
-            }
-        }
-
         private Label _Label_PartsPercent;
-
-        internal Label Label_PartsPercent
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _Label_PartsPercent;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label_PartsPercent = value;
-            }
-        }
 
         private Label _Label9;
 
-        internal Label Label9
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _Label9;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label9 = value;
-            }
-        }
-
         private CustomTextboxContainer _CustomTextboxContainer_HourlyRate;
-
-        internal CustomTextboxContainer CustomTextboxContainer_HourlyRate
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _CustomTextboxContainer_HourlyRate;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _CustomTextboxContainer_HourlyRate = value;
-            }
-        }
 
         private ListView _ListView_Users;
 
-        internal ListView ListView_Users
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _ListView_Users;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                // SelectedIndexChanged fires once when the old item is deselected and again when
-                // the new item is selected. The handler may run with an empty selection in
-                // between.
-                if (_ListView_Users is object)
-                {
-                    _ListView_Users.SelectedIndexChanged -= ListView_Users_SelectedIndexChanged;
-                }
-
-                _ListView_Users = value;
-                if (_ListView_Users is object)
-                {
-                    _ListView_Users.SelectedIndexChanged += ListView_Users_SelectedIndexChanged;
-                }
-            }
-        }
-
         private ColumnHeader _Empty_CH;
-
-        internal ColumnHeader Empty_CH
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _Empty_CH;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Empty_CH = value;
-            }
-        }
 
         private ColumnHeader _USERID;
 
-        internal ColumnHeader USERID
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _USERID;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _USERID = value;
-            }
-        }
-
         private ColumnHeader _Name_CH;
-
-        internal ColumnHeader Name_CH
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _Name_CH;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Name_CH = value;
-            }
-        }
 
         private TextBox _TextBox_Cert;
 
@@ -1047,83 +174,11 @@ namespace VIP
 
         private Label _Label4;
 
-        internal Label Label4
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _Label4;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _Label4 = value;
-            }
-        }
-
         private CustomTextboxContainer _CustomTextboxContainer_Cert;
-
-        internal CustomTextboxContainer CustomTextboxContainer_Cert
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _CustomTextboxContainer_Cert;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _CustomTextboxContainer_Cert = value;
-            }
-        }
 
         private TextBox _TextBox_Confirm;
 
-        internal TextBox TextBox_Confirm
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _TextBox_Confirm;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                // The confirm box carries the same KeyDown and KeyPress pair as the passcode box.
-                if (_TextBox_Confirm is object)
-                {
-                    _TextBox_Confirm.KeyDown -= TextBox_Confirm_KeyDown;
-                    _TextBox_Confirm.KeyPress -= TextBox_Confirm_KeyPress;
-                }
-
-                _TextBox_Confirm = value;
-                if (_TextBox_Confirm is object)
-                {
-                    _TextBox_Confirm.KeyDown += TextBox_Confirm_KeyDown;
-                    _TextBox_Confirm.KeyPress += TextBox_Confirm_KeyPress;
-                }
-            }
-        }
-
         private GroupBox _GroupBox_Main_Employees;
-
-        internal GroupBox GroupBox_Main_Employees
-        {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            get
-            {
-                return _GroupBox_Main_Employees;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _GroupBox_Main_Employees = value;
-            }
-        }
 
         private TextBox _TextBox_HourlyRate;
 

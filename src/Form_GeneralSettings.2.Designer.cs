@@ -12,12 +12,6 @@ namespace VIP
 {
     public partial class Form_GeneralSettings : System.Windows.Forms.Form
     {
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_ActivateCarfax;
-        private System.Windows.Forms.CheckBox _CheckBox_AddPartNumber;
-        private System.Windows.Forms.CheckBox _CheckBox_AutoFillWarrantyOnClick;
-        private System.Windows.Forms.Button _Button_Save_InvoiceSettings;
-        private System.Windows.Forms.Button _Button_SaveTerms_All_1;
-        private System.Windows.Forms.Button _Button_SaveTerms2;
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_ActivateCarfax
         {

@@ -10,7 +10,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using MySql.Data.MySqlClient;
 using Microsoft.Win32;
 using Microsoft.VisualBasic;
-using VIP.GLOBALS;
 
 namespace VIP
 {

@@ -7,7 +7,6 @@ namespace VIP
 {
     public partial class Form_GeneralSettings : Form
     {
-        private CustomTextboxContainer _CustomTextboxContainer34;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer34
         {
@@ -23,8 +22,6 @@ namespace VIP
             }
         }
 
-        private TabPage _TabPage_FloridaState;
-
         internal virtual TabPage TabPage_FloridaState
         {
             get
@@ -39,8 +36,6 @@ namespace VIP
             }
         }
 
-        private Panel _Panel_FL_REQ;
-
         internal virtual Panel Panel_FL_REQ
         {
             get
@@ -54,8 +49,6 @@ namespace VIP
                 _Panel_FL_REQ = value;
             }
         }
-
-        private LinkLabel _LinkLabel_RestoreFLTerms;
 
         internal virtual LinkLabel LinkLabel_RestoreFLTerms
         {
@@ -81,8 +74,6 @@ namespace VIP
             }
         }
 
-        private Label _Label_NotificationTerms5;
-
         internal virtual Label Label_NotificationTerms5
         {
             get
@@ -97,8 +88,6 @@ namespace VIP
             }
         }
 
-        private GroupBox _GroupBox46;
-
         internal virtual GroupBox GroupBox46
         {
             get
@@ -112,8 +101,6 @@ namespace VIP
                 _GroupBox46 = value;
             }
         }
-
-        private Button _Button_SaveTerms_Florida;
 
         internal virtual Button Button_SaveTerms_Florida
         {
@@ -139,8 +126,6 @@ namespace VIP
             }
         }
 
-        private Label _Label98;
-
         internal virtual Label Label98
         {
             get
@@ -154,8 +139,6 @@ namespace VIP
                 _Label98 = value;
             }
         }
-
-        private Label _Label99;
 
         internal virtual Label Label99
         {
@@ -171,8 +154,6 @@ namespace VIP
             }
         }
 
-        private RichTextBox _RichTextBox_Fl_Terms2;
-
         internal virtual RichTextBox RichTextBox_Fl_Terms2
         {
             get
@@ -186,8 +167,6 @@ namespace VIP
                 _RichTextBox_Fl_Terms2 = value;
             }
         }
-
-        private CustomTextboxContainer _CustomTextboxContainer31;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer31
         {
@@ -203,8 +182,6 @@ namespace VIP
             }
         }
 
-        private CheckBox _CheckBox_SaveParts;
-
         internal virtual CheckBox CheckBox_SaveParts
         {
             get
@@ -218,8 +195,6 @@ namespace VIP
                 _CheckBox_SaveParts = value;
             }
         }
-
-        private CheckBox _CheckBox_IntentedPayment;
 
         internal virtual CheckBox CheckBox_IntentedPayment
         {
@@ -235,8 +210,6 @@ namespace VIP
             }
         }
 
-        private CheckBox _CheckBox_WrittenEstimate;
-
         internal virtual CheckBox CheckBox_WrittenEstimate
         {
             get
@@ -250,8 +223,6 @@ namespace VIP
                 _CheckBox_WrittenEstimate = value;
             }
         }
-
-        private Label _Label97;
 
         internal virtual Label Label97
         {
@@ -267,8 +238,6 @@ namespace VIP
             }
         }
 
-        private Label _Label100;
-
         internal virtual Label Label100
         {
             get
@@ -282,8 +251,6 @@ namespace VIP
                 _Label100 = value;
             }
         }
-
-        private RichTextBox _RichTextBox_Fl_Terms1;
 
         internal virtual RichTextBox RichTextBox_Fl_Terms1
         {
@@ -299,8 +266,6 @@ namespace VIP
             }
         }
 
-        private Label _Label103;
-
         internal virtual Label Label103
         {
             get
@@ -314,8 +279,6 @@ namespace VIP
                 _Label103 = value;
             }
         }
-
-        private CustomTextboxContainer _CustomTextboxContainer33;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer33
         {
@@ -331,8 +294,6 @@ namespace VIP
             }
         }
 
-        private TabPage _TabPage_Warranty;
-
         internal virtual TabPage TabPage_Warranty
         {
             get
@@ -346,8 +307,6 @@ namespace VIP
                 _TabPage_Warranty = value;
             }
         }
-
-        private Panel _Panel_WRNT;
 
         internal virtual Panel Panel_WRNT
         {
@@ -373,8 +332,6 @@ namespace VIP
             }
         }
 
-        private Button _Button_Close;
-
         internal virtual Button Button_Close
         {
             get
@@ -389,8 +346,6 @@ namespace VIP
             }
         }
 
-        private Label _Label_NotificationTerms6;
-
         internal virtual Label Label_NotificationTerms6
         {
             get
@@ -404,8 +359,6 @@ namespace VIP
                 _Label_NotificationTerms6 = value;
             }
         }
-
-        private Button _Button_SaveTerms6;
 
         internal virtual Button Button_SaveTerms6
         {
@@ -431,8 +384,6 @@ namespace VIP
             }
         }
 
-        private Label _Label65;
-
         internal virtual Label Label65
         {
             get
@@ -446,8 +397,6 @@ namespace VIP
                 _Label65 = value;
             }
         }
-
-        private Label _Label91;
 
         internal virtual Label Label91
         {
@@ -463,8 +412,6 @@ namespace VIP
             }
         }
 
-        private RichTextBox _RichTextBox_Warranty;
-
         internal virtual RichTextBox RichTextBox_Warranty
         {
             get
@@ -478,8 +425,6 @@ namespace VIP
                 _RichTextBox_Warranty = value;
             }
         }
-
-        private Label _Label96;
 
         internal virtual Label Label96
         {
@@ -495,8 +440,6 @@ namespace VIP
             }
         }
 
-        private CustomTextboxContainer _CustomTextboxContainer30;
-
         internal virtual CustomTextboxContainer CustomTextboxContainer30
         {
             get
@@ -510,8 +453,6 @@ namespace VIP
                 _CustomTextboxContainer30 = value;
             }
         }
-
-        private TabPage _TabPage_RetailFooter;
 
         internal virtual TabPage TabPage_RetailFooter
         {
@@ -527,8 +468,6 @@ namespace VIP
             }
         }
 
-        private Panel _Panel_SC_TERMS;
-
         internal virtual Panel Panel_SC_TERMS
         {
             get
@@ -542,8 +481,6 @@ namespace VIP
                 _Panel_SC_TERMS = value;
             }
         }
-
-        private Label _Label_NotificationTerms4;
 
         internal virtual Label Label_NotificationTerms4
         {
@@ -559,8 +496,6 @@ namespace VIP
             }
         }
 
-        private GroupBox _GroupBox49;
-
         internal virtual GroupBox GroupBox49
         {
             get
@@ -574,8 +509,6 @@ namespace VIP
                 _GroupBox49 = value;
             }
         }
-
-        private Button _Button_SaveTerms4;
 
         internal virtual Button Button_SaveTerms4
         {
@@ -601,8 +534,6 @@ namespace VIP
             }
         }
 
-        private LinkLabel _LinkLabel26;
-
         internal virtual LinkLabel LinkLabel26
         {
             get
@@ -616,8 +547,6 @@ namespace VIP
                 _LinkLabel26 = value;
             }
         }
-
-        private Label _Label179;
 
         internal virtual Label Label179
         {
@@ -633,8 +562,6 @@ namespace VIP
             }
         }
 
-        private Label _Label182;
-
         internal virtual Label Label182
         {
             get
@@ -648,8 +575,6 @@ namespace VIP
                 _Label182 = value;
             }
         }
-
-        private RichTextBox _RichTextBox_SelfCheckInTerms;
 
         internal virtual RichTextBox RichTextBox_SelfCheckInTerms
         {
@@ -665,8 +590,6 @@ namespace VIP
             }
         }
 
-        private Label _Label183;
-
         internal virtual Label Label183
         {
             get
@@ -680,8 +603,6 @@ namespace VIP
                 _Label183 = value;
             }
         }
-
-        private CustomTextboxContainer _CustomTextboxContainer37;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer37
         {
@@ -697,8 +618,6 @@ namespace VIP
             }
         }
 
-        private TabPage _TabPage_PartsMarkup;
-
         internal virtual TabPage TabPage_PartsMarkup
         {
             get
@@ -712,8 +631,6 @@ namespace VIP
                 _TabPage_PartsMarkup = value;
             }
         }
-
-        private Panel _Panel_PartsMarkup;
 
         internal virtual Panel Panel_PartsMarkup
         {
@@ -729,8 +646,6 @@ namespace VIP
             }
         }
 
-        private Label _Label57;
-
         internal virtual Label Label57
         {
             get
@@ -744,8 +659,6 @@ namespace VIP
                 _Label57 = value;
             }
         }
-
-        private Label _Label_MarkupTitle;
 
         internal virtual Label Label_MarkupTitle
         {
@@ -761,8 +674,6 @@ namespace VIP
             }
         }
 
-        private GroupBox _GroupBox36;
-
         internal virtual GroupBox GroupBox36
         {
             get
@@ -776,8 +687,6 @@ namespace VIP
                 _GroupBox36 = value;
             }
         }
-
-        private Label _Label54;
 
         internal virtual Label Label54
         {
@@ -793,8 +702,6 @@ namespace VIP
             }
         }
 
-        private Label _Label53;
-
         internal virtual Label Label53
         {
             get
@@ -808,8 +715,6 @@ namespace VIP
                 _Label53 = value;
             }
         }
-
-        private Label _Label52;
 
         internal virtual Label Label52
         {
@@ -825,8 +730,6 @@ namespace VIP
             }
         }
 
-        private Label _Label51;
-
         internal virtual Label Label51
         {
             get
@@ -841,8 +744,6 @@ namespace VIP
             }
         }
 
-        private Label _Label7;
-
         internal virtual Label Label7
         {
             get
@@ -856,8 +757,6 @@ namespace VIP
                 _Label7 = value;
             }
         }
-
-        private TextBox _TextBox_LessThanFive;
 
         internal virtual TextBox TextBox_LessThanFive
         {
@@ -889,8 +788,6 @@ namespace VIP
             }
         }
 
-        private Label _Label43;
-
         internal virtual Label Label43
         {
             get
@@ -904,8 +801,6 @@ namespace VIP
                 _Label43 = value;
             }
         }
-
-        private TextBox _TextBox_20;
 
         internal virtual TextBox TextBox_20
         {
@@ -937,8 +832,6 @@ namespace VIP
             }
         }
 
-        private TextBox _TextBox_Tires;
-
         internal virtual TextBox TextBox_Tires
         {
             get
@@ -969,8 +862,6 @@ namespace VIP
             }
         }
 
-        private Label _Label48;
-
         internal virtual Label Label48
         {
             get
@@ -984,8 +875,6 @@ namespace VIP
                 _Label48 = value;
             }
         }
-
-        private Label _Label49;
 
         internal virtual Label Label49
         {
@@ -1001,8 +890,6 @@ namespace VIP
             }
         }
 
-        private TextBox _TextBox_Start1;
-
         internal virtual TextBox TextBox_Start1
         {
             get
@@ -1016,8 +903,6 @@ namespace VIP
                 _TextBox_Start1 = value;
             }
         }
-
-        private CustomTextboxContainer _CustomTextboxContainer_Matrix_Parts1;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Matrix_Parts1
         {
@@ -1033,8 +918,6 @@ namespace VIP
             }
         }
 
-        private CustomTextboxContainer _CustomTextboxContainer21;
-
         internal virtual CustomTextboxContainer CustomTextboxContainer21
         {
             get
@@ -1048,8 +931,6 @@ namespace VIP
                 _CustomTextboxContainer21 = value;
             }
         }
-
-        private CustomTextboxContainer _CustomTextboxContainer22;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer22
         {
@@ -1065,8 +946,6 @@ namespace VIP
             }
         }
 
-        private CustomTextboxContainer _CustomTextboxContainer23;
-
         internal virtual CustomTextboxContainer CustomTextboxContainer23
         {
             get
@@ -1080,8 +959,6 @@ namespace VIP
                 _CustomTextboxContainer23 = value;
             }
         }
-
-        private Label _Label_Notification_PartsMarkup;
 
         internal virtual Label Label_Notification_PartsMarkup
         {
@@ -1097,8 +974,6 @@ namespace VIP
             }
         }
 
-        private GroupBox _GroupBox9;
-
         internal virtual GroupBox GroupBox9
         {
             get
@@ -1112,8 +987,6 @@ namespace VIP
                 _GroupBox9 = value;
             }
         }
-
-        private Label _Label55;
 
         internal virtual Label Label55
         {

@@ -11,14 +11,6 @@ namespace VIP
     {
 
         /// <summary>
-        /// The AccessedThroughProperty attribute ties this field to the property of the same name,
-        /// so designers and reflection treat the property as the member to use. Each control below
-        /// follows the same field-plus-property pattern.
-        /// </summary>
-        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainerTires_Matrix14")]
-        private CustomTextboxContainer _CustomTextboxContainerTires_Matrix14;
-
-        /// <summary>
         /// This is a plain accessor with no handlers attached. Replacing the container only swaps
         /// the reference, and nothing already listening on the old one is touched.
         /// </summary>
@@ -39,9 +31,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox_Tires_EndCost5")]
-        private TextBox _TextBox_Tires_EndCost5;
-
         internal virtual TextBox TextBox_Tires_EndCost5
         {
             get
@@ -55,9 +44,6 @@ namespace VIP
                 _TextBox_Tires_EndCost5 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox_Tires_StartCost6")]
-        private TextBox _TextBox_Tires_StartCost6;
 
         internal virtual TextBox TextBox_Tires_StartCost6
         {
@@ -73,9 +59,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label109")]
-        private Label _Label109;
-
         internal virtual Label Label109
         {
             get
@@ -89,9 +72,6 @@ namespace VIP
                 _Label109 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainerTires_Matrix6")]
-        private CustomTextboxContainer _CustomTextboxContainerTires_Matrix6;
 
         internal virtual CustomTextboxContainer CustomTextboxContainerTires_Matrix6
         {
@@ -107,9 +87,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainerTires_Matrix22")]
-        private CustomTextboxContainer _CustomTextboxContainerTires_Matrix22;
-
         internal virtual CustomTextboxContainer CustomTextboxContainerTires_Matrix22
         {
             get
@@ -123,9 +100,6 @@ namespace VIP
                 _CustomTextboxContainerTires_Matrix22 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox_Tires_Markup5")]
-        private TextBox _TextBox_Tires_Markup5;
 
         internal virtual TextBox TextBox_Tires_Markup5
         {
@@ -170,9 +144,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainerTires_Matrix5")]
-        private CustomTextboxContainer _CustomTextboxContainerTires_Matrix5;
-
         internal virtual CustomTextboxContainer CustomTextboxContainerTires_Matrix5
         {
             get
@@ -186,9 +157,6 @@ namespace VIP
                 _CustomTextboxContainerTires_Matrix5 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainerTires_Matrix13")]
-        private CustomTextboxContainer _CustomTextboxContainerTires_Matrix13;
 
         internal virtual CustomTextboxContainer CustomTextboxContainerTires_Matrix13
         {
@@ -204,9 +172,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainerTires_Matrix21")]
-        private CustomTextboxContainer _CustomTextboxContainerTires_Matrix21;
-
         internal virtual CustomTextboxContainer CustomTextboxContainerTires_Matrix21
         {
             get
@@ -220,9 +185,6 @@ namespace VIP
                 _CustomTextboxContainerTires_Matrix21 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox_Tires_Markup4")]
-        private TextBox _TextBox_Tires_Markup4;
 
         internal virtual TextBox TextBox_Tires_Markup4
         {
@@ -255,9 +217,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label110")]
-        private Label _Label110;
-
         internal virtual Label Label110
         {
             get
@@ -271,9 +230,6 @@ namespace VIP
                 _Label110 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox_Tires_StartCost3")]
-        private TextBox _TextBox_Tires_StartCost3;
 
         internal virtual TextBox TextBox_Tires_StartCost3
         {
@@ -289,9 +245,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox_Tires_EndCost4")]
-        private TextBox _TextBox_Tires_EndCost4;
-
         internal virtual TextBox TextBox_Tires_EndCost4
         {
             get
@@ -305,9 +258,6 @@ namespace VIP
                 _TextBox_Tires_EndCost4 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainerTires_Matrix12")]
-        private CustomTextboxContainer _CustomTextboxContainerTires_Matrix12;
 
         internal virtual CustomTextboxContainer CustomTextboxContainerTires_Matrix12
         {
@@ -323,9 +273,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox_Tires_EndCost3")]
-        private TextBox _TextBox_Tires_EndCost3;
-
         internal virtual TextBox TextBox_Tires_EndCost3
         {
             get
@@ -339,9 +286,6 @@ namespace VIP
                 _TextBox_Tires_EndCost3 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox_Tires_StartCost4")]
-        private TextBox _TextBox_Tires_StartCost4;
 
         internal virtual TextBox TextBox_Tires_StartCost4
         {
@@ -357,9 +301,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label111")]
-        private Label _Label111;
-
         internal virtual Label Label111
         {
             get
@@ -373,9 +314,6 @@ namespace VIP
                 _Label111 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainerTires_Matrix4")]
-        private CustomTextboxContainer _CustomTextboxContainerTires_Matrix4;
 
         internal virtual CustomTextboxContainer CustomTextboxContainerTires_Matrix4
         {
@@ -391,9 +329,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainerTires_Matrix20")]
-        private CustomTextboxContainer _CustomTextboxContainerTires_Matrix20;
-
         internal virtual CustomTextboxContainer CustomTextboxContainerTires_Matrix20
         {
             get
@@ -407,9 +342,6 @@ namespace VIP
                 _CustomTextboxContainerTires_Matrix20 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox_Tires_Markup3")]
-        private TextBox _TextBox_Tires_Markup3;
 
         internal virtual TextBox TextBox_Tires_Markup3
         {
@@ -442,9 +374,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainerTires_Matrix3")]
-        private CustomTextboxContainer _CustomTextboxContainerTires_Matrix3;
-
         internal virtual CustomTextboxContainer CustomTextboxContainerTires_Matrix3
         {
             get
@@ -458,9 +387,6 @@ namespace VIP
                 _CustomTextboxContainerTires_Matrix3 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainerTires_Matrix11")]
-        private CustomTextboxContainer _CustomTextboxContainerTires_Matrix11;
 
         internal virtual CustomTextboxContainer CustomTextboxContainerTires_Matrix11
         {
@@ -476,9 +402,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainerTires_Matrix19")]
-        private CustomTextboxContainer _CustomTextboxContainerTires_Matrix19;
-
         internal virtual CustomTextboxContainer CustomTextboxContainerTires_Matrix19
         {
             get
@@ -493,9 +416,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label112")]
-        private Label _Label112;
-
         internal virtual Label Label112
         {
             get
@@ -509,9 +429,6 @@ namespace VIP
                 _Label112 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox_Tires_Markup2")]
-        private TextBox _TextBox_Tires_Markup2;
 
         internal virtual TextBox TextBox_Tires_Markup2
         {
@@ -544,9 +461,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label113")]
-        private Label _Label113;
-
         internal virtual Label Label113
         {
             get
@@ -560,9 +474,6 @@ namespace VIP
                 _Label113 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox_Tires_StartCost1")]
-        private TextBox _TextBox_Tires_StartCost1;
 
         internal virtual TextBox TextBox_Tires_StartCost1
         {
@@ -578,9 +489,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label114")]
-        private Label _Label114;
-
         internal virtual Label Label114
         {
             get
@@ -594,9 +502,6 @@ namespace VIP
                 _Label114 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox_Tires_EndCost2")]
-        private TextBox _TextBox_Tires_EndCost2;
 
         internal virtual TextBox TextBox_Tires_EndCost2
         {
@@ -612,9 +517,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainerTires_Matrix10")]
-        private CustomTextboxContainer _CustomTextboxContainerTires_Matrix10;
-
         internal virtual CustomTextboxContainer CustomTextboxContainerTires_Matrix10
         {
             get
@@ -628,9 +530,6 @@ namespace VIP
                 _CustomTextboxContainerTires_Matrix10 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox_Tires_EndCost1")]
-        private TextBox _TextBox_Tires_EndCost1;
 
         internal virtual TextBox TextBox_Tires_EndCost1
         {
@@ -646,9 +545,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox_Tires_StartCost2")]
-        private TextBox _TextBox_Tires_StartCost2;
-
         internal virtual TextBox TextBox_Tires_StartCost2
         {
             get
@@ -662,9 +558,6 @@ namespace VIP
                 _TextBox_Tires_StartCost2 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label115")]
-        private Label _Label115;
 
         internal virtual Label Label115
         {
@@ -680,9 +573,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label116")]
-        private Label _Label116;
-
         internal virtual Label Label116
         {
             get
@@ -696,9 +586,6 @@ namespace VIP
                 _Label116 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainerTires_Matrix2")]
-        private CustomTextboxContainer _CustomTextboxContainerTires_Matrix2;
 
         internal virtual CustomTextboxContainer CustomTextboxContainerTires_Matrix2
         {
@@ -714,9 +601,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainerTires_Matrix18")]
-        private CustomTextboxContainer _CustomTextboxContainerTires_Matrix18;
-
         internal virtual CustomTextboxContainer CustomTextboxContainerTires_Matrix18
         {
             get
@@ -730,9 +614,6 @@ namespace VIP
                 _CustomTextboxContainerTires_Matrix18 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox_Tires_Markup1")]
-        private TextBox _TextBox_Tires_Markup1;
 
         internal virtual TextBox TextBox_Tires_Markup1
         {
@@ -765,9 +646,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainerTires_Matrix1")]
-        private CustomTextboxContainer _CustomTextboxContainerTires_Matrix1;
-
         internal virtual CustomTextboxContainer CustomTextboxContainerTires_Matrix1
         {
             get
@@ -781,9 +659,6 @@ namespace VIP
                 _CustomTextboxContainerTires_Matrix1 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainerTires_Matrix9")]
-        private CustomTextboxContainer _CustomTextboxContainerTires_Matrix9;
 
         internal virtual CustomTextboxContainer CustomTextboxContainerTires_Matrix9
         {
@@ -799,9 +674,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainerTires_Matrix17")]
-        private CustomTextboxContainer _CustomTextboxContainerTires_Matrix17;
-
         internal virtual CustomTextboxContainer CustomTextboxContainerTires_Matrix17
         {
             get
@@ -816,9 +688,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("GroupBox_UseMatrix")]
-        private GroupBox _GroupBox_UseMatrix;
-
         internal virtual GroupBox GroupBox_UseMatrix
         {
             get
@@ -832,9 +701,6 @@ namespace VIP
                 _GroupBox_UseMatrix = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("LinkLabel_SwitchBack")]
-        private LinkLabel _LinkLabel_SwitchBack;
 
         internal virtual LinkLabel LinkLabel_SwitchBack
         {
@@ -863,9 +729,6 @@ namespace VIP
                 }
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Button_TiresMatrix")]
-        private Button _Button_TiresMatrix;
 
         internal virtual Button Button_TiresMatrix
         {
@@ -902,9 +765,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Button_PartsMatrix")]
-        private Button _Button_PartsMatrix;
-
         internal virtual Button Button_PartsMatrix
         {
             get
@@ -938,9 +798,6 @@ namespace VIP
                 }
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("BackgroundWorker_Update_UseMatrix")]
-        private BackgroundWorker _BackgroundWorker_Update_UseMatrix;
 
         internal virtual BackgroundWorker BackgroundWorker_Update_UseMatrix
         {
@@ -977,9 +834,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("BackgroundWorker_WriteShopMatrix")]
-        private BackgroundWorker _BackgroundWorker_WriteShopMatrix;
-
         internal virtual BackgroundWorker BackgroundWorker_WriteShopMatrix
         {
             get
@@ -1012,9 +866,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Timer_HideMatrix")]
-        private Timer _Timer_HideMatrix;
-
         internal virtual Timer Timer_HideMatrix
         {
             get
@@ -1044,9 +895,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("FlatCombo_Type")]
-        private FlatCombo _FlatCombo_Type;
-
         /// <summary>
         /// This is a plain accessor, and no selection-change handler is attached here.
         /// </summary>
@@ -1064,9 +912,6 @@ namespace VIP
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label45")]
-        private Label _Label45;
-
         internal virtual Label Label45
         {
             get
@@ -1080,9 +925,6 @@ namespace VIP
                 _Label45 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Timer_PerformCLick_PartsMatrix")]
-        private Timer _Timer_PerformCLick_PartsMatrix;
 
         internal virtual Timer Timer_PerformCLick_PartsMatrix
         {

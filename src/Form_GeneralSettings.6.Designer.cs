@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace VIP;
-[DesignerGenerated()]
 public partial class Form_GeneralSettings : Form
 {
     [field: AccessedThroughProperty("Label_ListViewParts_Header")]
@@ -22,9 +21,6 @@ public partial class Form_GeneralSettings : Form
 
     [field: AccessedThroughProperty("ComboBox_Fee004")]
     internal virtual ComboBox ComboBox_Fee004 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
-
-    [AccessedThroughProperty("TextBox_Description_Fee004")]
-    private TextBox _TextBox_Description_Fee004;
 
     internal virtual TextBox TextBox_Description_Fee004
     {
@@ -53,9 +49,6 @@ public partial class Form_GeneralSettings : Form
     [field: AccessedThroughProperty("CustomTextboxContainer5")]
     internal virtual CustomTextboxContainer CustomTextboxContainer5 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
 
-    [AccessedThroughProperty("CheckBox_AutoApply_Fee004")]
-    private CheckBox _CheckBox_AutoApply_Fee004;
-
     internal virtual CheckBox CheckBox_AutoApply_Fee004
     {
         get
@@ -83,9 +76,6 @@ public partial class Form_GeneralSettings : Form
         }
     }
 
-    [field: AccessedThroughProperty("Toggle_Fee004")]
-    private Toggle _Toggle_Fee004;
-
     internal virtual Toggle Toggle_Fee004
     {
         get
@@ -109,9 +99,6 @@ public partial class Form_GeneralSettings : Form
             }
         }
     }
-
-    [AccessedThroughProperty("TextBox_Amount_Fee004")]
-    private TextBox _TextBox_Amount_Fee004;
 
     internal virtual TextBox TextBox_Amount_Fee004
     {
@@ -151,9 +138,6 @@ public partial class Form_GeneralSettings : Form
 
     [field: AccessedThroughProperty("GroupBox14")]
     internal virtual GroupBox GroupBox14 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
-
-    [AccessedThroughProperty("Button_Save_StateFees")]
-    private Button _Button_Save_StateFees;
 
     internal virtual Button Button_Save_StateFees
     {
@@ -196,9 +180,6 @@ public partial class Form_GeneralSettings : Form
 
     [field: AccessedThroughProperty("Label8")]
     internal virtual Label Label8 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
-
-    [AccessedThroughProperty("TextBox_TaxRate2")]
-    private TextBox _TextBox_TaxRate2;
 
     internal virtual TextBox TextBox_TaxRate2
     {
@@ -254,9 +235,6 @@ public partial class Form_GeneralSettings : Form
     [field: AccessedThroughProperty("Label11")]
     internal virtual Label Label11 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
 
-    [AccessedThroughProperty("TextBox_TaxRate3")]
-    private TextBox _TextBox_TaxRate3;
-
     internal virtual TextBox TextBox_TaxRate3
     {
         get
@@ -298,9 +276,6 @@ public partial class Form_GeneralSettings : Form
 
     [field: AccessedThroughProperty("Label14")]
     internal virtual Label Label14 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
-
-    [AccessedThroughProperty("TextBox_TaxRate1")]
-    private TextBox _TextBox_TaxRate1;
 
     internal virtual TextBox TextBox_TaxRate1
     {
@@ -368,9 +343,6 @@ public partial class Form_GeneralSettings : Form
     [field: AccessedThroughProperty("ComboBox_Subcontract")]
     internal virtual ComboBox ComboBox_Subcontract { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
 
-    [AccessedThroughProperty("CheckBox_Subcontract")]
-    private CheckBox _CheckBox_Subcontract;
-
     internal virtual CheckBox CheckBox_Subcontract
     {
         get
@@ -394,9 +366,6 @@ public partial class Form_GeneralSettings : Form
             }
         }
     }
-
-    [AccessedThroughProperty("CheckBox_ApplyTaxAfterDiscount")]
-    private CheckBox _CheckBox_ApplyTaxAfterDiscount;
 
     internal virtual CheckBox CheckBox_ApplyTaxAfterDiscount
     {
@@ -424,9 +393,6 @@ public partial class Form_GeneralSettings : Form
 
     [field: AccessedThroughProperty("ComboBox_Tires")]
     internal virtual ComboBox ComboBox_Tires { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
-
-    [AccessedThroughProperty("CheckBox_Tires")]
-    private CheckBox _CheckBox_Tires;
 
     internal virtual CheckBox CheckBox_Tires
     {
@@ -464,9 +430,6 @@ public partial class Form_GeneralSettings : Form
     [field: AccessedThroughProperty("ComboBox_TaxFees1")]
     internal virtual ComboBox ComboBox_TaxFees1 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
 
-    [AccessedThroughProperty("CheckBox_TaxShopSupplies")]
-    private CheckBox _CheckBox_TaxShopSupplies;
-
     internal virtual CheckBox CheckBox_TaxShopSupplies
     {
         get
@@ -494,9 +457,6 @@ public partial class Form_GeneralSettings : Form
         }
     }
 
-    [AccessedThroughProperty("CheckBox_TaxEPA")]
-    private CheckBox _CheckBox_TaxEPA;
-
     internal virtual CheckBox CheckBox_TaxEPA
     {
         get
@@ -523,9 +483,6 @@ public partial class Form_GeneralSettings : Form
             }
         }
     }
-
-    [AccessedThroughProperty("CheckBox_TaxFees")]
-    private CheckBox _CheckBox_TaxFees;
 
     internal virtual CheckBox CheckBox_TaxFees
     {

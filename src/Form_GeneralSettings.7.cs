@@ -13,7 +13,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using RestSharp;
 using TimeZoneConverter;
 namespace VIP;
-[Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 public partial class Form_GeneralSettings : Form
 {
     private void CustomTabcontrol_Fees_SelectedIndexChanged(object sender, EventArgs e)

@@ -15,8 +15,6 @@ using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.Web;
 using System.Windows.Forms;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using MySql.Data.MySqlClient;

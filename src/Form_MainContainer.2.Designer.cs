@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 namespace VIP
 {
-    [DesignerGenerated()]
     public partial class Form_MainContainer : System.Windows.Forms.Form, IMessageFilter
     {
         internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator21 { get; [MethodImpl(MethodImplOptions.Synchronized)]

@@ -14,10 +14,8 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.Web.WebView2.WinForms;
 using MySql.Data.MySqlClient;
-using ServiceWrapper;
 
 namespace VIP;
-[DesignerGenerated()]
 public partial class Form_MainContainer : Form, IMessageFilter
 {
     /// <summary>

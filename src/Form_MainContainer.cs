@@ -12,7 +12,6 @@ using Microsoft.Web.WebView2.WinForms;
 
 namespace VIP;
 
-[DesignerGenerated]
 public partial class Form_MainContainer : Form, IMessageFilter
 {
     /// <summary>

@@ -27,9 +27,6 @@ namespace VIP
             }
         }
 
-        // Required by the Windows Form Designer
-        private System.ComponentModel.IContainer components;
-
         // NOTE: The following procedure is required by the Windows Form Designer
         // It can be modified using the Windows Form Designer.  
         // Do not modify it using the code editor.

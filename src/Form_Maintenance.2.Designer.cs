@@ -2,7 +2,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using VIPSystem;
 
 namespace VIP
 {

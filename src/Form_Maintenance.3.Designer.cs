@@ -4,7 +4,6 @@ namespace VIP
 {
     public partial class Form_Maintenance : System.Windows.Forms.Form
     {
-        private System.Windows.Forms.Button _Button_Green_18;
 
         internal virtual System.Windows.Forms.Button Button_Green_18
         {
@@ -26,8 +25,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Label _Label_Description_15;
-
         internal virtual System.Windows.Forms.Label Label_Description_15
         {
             get { return _Label_Description_15; }
@@ -38,8 +35,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Label _Label58;
-
         internal virtual System.Windows.Forms.Label Label58
         {
             get { return _Label58; }
@@ -49,8 +44,6 @@ namespace VIP
                 _Label58 = value;
             }
         }
-
-        private System.Windows.Forms.Button _Button_Green_15;
 
         internal virtual System.Windows.Forms.Button Button_Green_15
         {
@@ -71,8 +64,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_ReadData;
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_ReadData
         {
@@ -97,8 +88,6 @@ namespace VIP
             }
         }
 
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_UpdateData;
-
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_UpdateData
         {
             get { return _BackgroundWorker_UpdateData; }
@@ -108,8 +97,6 @@ namespace VIP
                 _BackgroundWorker_UpdateData = value;
             }
         }
-
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker1;
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker1
         {
@@ -121,8 +108,6 @@ namespace VIP
             }
         }
 
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Reset_Vehicle_Inspection;
-
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Reset_Vehicle_Inspection
         {
             get { return _BackgroundWorker_Reset_Vehicle_Inspection; }
@@ -133,8 +118,6 @@ namespace VIP
             }
         }
 
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_InsertData;
-
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_InsertData
         {
             get { return _BackgroundWorker_InsertData; }
@@ -144,8 +127,6 @@ namespace VIP
                 _BackgroundWorker_InsertData = value;
             }
         }
-
-        private System.Windows.Forms.Timer _Timer_LoadData;
 
         internal virtual System.Windows.Forms.Timer Timer_LoadData
         {
@@ -167,8 +148,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_1;
-
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_1
         {
             get { return _Timer_Hide_ComboBox_1; }
@@ -178,8 +157,6 @@ namespace VIP
                 _Timer_Hide_ComboBox_1 = value;
             }
         }
-
-        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_2;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_2
         {
@@ -191,8 +168,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_9;
-
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_9
         {
             get { return _Timer_Hide_ComboBox_9; }
@@ -202,8 +177,6 @@ namespace VIP
                 _Timer_Hide_ComboBox_9 = value;
             }
         }
-
-        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_3;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_3
         {
@@ -215,8 +188,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_4;
-
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_4
         {
             get { return _Timer_Hide_ComboBox_4; }
@@ -226,8 +197,6 @@ namespace VIP
                 _Timer_Hide_ComboBox_4 = value;
             }
         }
-
-        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_5;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_5
         {
@@ -239,8 +208,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_6;
-
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_6
         {
             get { return _Timer_Hide_ComboBox_6; }
@@ -250,8 +217,6 @@ namespace VIP
                 _Timer_Hide_ComboBox_6 = value;
             }
         }
-
-        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_11;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_11
         {
@@ -263,8 +228,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_7;
-
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_7
         {
             get { return _Timer_Hide_ComboBox_7; }
@@ -275,8 +238,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_8;
-
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_8
         {
             get { return _Timer_Hide_ComboBox_8; }
@@ -286,8 +247,6 @@ namespace VIP
                 _Timer_Hide_ComboBox_8 = value;
             }
         }
-
-        private System.Windows.Forms.Timer _Timer_ReLoad;
 
         internal virtual System.Windows.Forms.Timer Timer_ReLoad
         {
@@ -309,8 +268,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_12;
-
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_12
         {
             get { return _Timer_Hide_ComboBox_12; }
@@ -320,8 +277,6 @@ namespace VIP
                 _Timer_Hide_ComboBox_12 = value;
             }
         }
-
-        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_13;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_13
         {
@@ -333,8 +288,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_14;
-
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_14
         {
             get { return _Timer_Hide_ComboBox_14; }
@@ -344,8 +297,6 @@ namespace VIP
                 _Timer_Hide_ComboBox_14 = value;
             }
         }
-
-        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_18;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_18
         {
@@ -357,8 +308,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_15;
-
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_15
         {
             get { return _Timer_Hide_ComboBox_15; }
@@ -368,8 +317,6 @@ namespace VIP
                 _Timer_Hide_ComboBox_15 = value;
             }
         }
-
-        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_19;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_19
         {
@@ -381,8 +328,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_16;
-
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_16
         {
             get { return _Timer_Hide_ComboBox_16; }
@@ -392,8 +337,6 @@ namespace VIP
                 _Timer_Hide_ComboBox_16 = value;
             }
         }
-
-        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_20;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_20
         {
@@ -405,8 +348,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_17;
-
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_17
         {
             get { return _Timer_Hide_ComboBox_17; }
@@ -416,8 +357,6 @@ namespace VIP
                 _Timer_Hide_ComboBox_17 = value;
             }
         }
-
-        private System.Windows.Forms.Button _Button_PerformService;
 
         internal virtual System.Windows.Forms.Button Button_PerformService
         {
@@ -439,8 +378,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Label _Label2;
-
         internal virtual System.Windows.Forms.Label Label2
         {
             get { return _Label2; }
@@ -450,8 +387,6 @@ namespace VIP
                 _Label2 = value;
             }
         }
-
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Insert_PartsLabor;
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Insert_PartsLabor
         {
@@ -476,8 +411,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.LinkLabel _LinkLabel18;
-
         internal virtual System.Windows.Forms.LinkLabel LinkLabel18
         {
             get { return _LinkLabel18; }
@@ -497,8 +430,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.LinkLabel _LinkLabel17;
 
         internal virtual System.Windows.Forms.LinkLabel LinkLabel17
         {
@@ -520,8 +451,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.LinkLabel _LinkLabel16;
-
         internal virtual System.Windows.Forms.LinkLabel LinkLabel16
         {
             get { return _LinkLabel16; }
@@ -541,8 +470,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.LinkLabel _LinkLabel15;
 
         internal virtual System.Windows.Forms.LinkLabel LinkLabel15
         {
@@ -564,8 +491,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.LinkLabel _LinkLabel14;
-
         internal virtual System.Windows.Forms.LinkLabel LinkLabel14
         {
             get { return _LinkLabel14; }
@@ -585,8 +510,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.LinkLabel _LinkLabel13;
 
         internal virtual System.Windows.Forms.LinkLabel LinkLabel13
         {
@@ -608,8 +531,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.LinkLabel _LinkLabel12;
-
         internal virtual System.Windows.Forms.LinkLabel LinkLabel12
         {
             get { return _LinkLabel12; }
@@ -629,8 +550,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.LinkLabel _LinkLabel11;
 
         internal virtual System.Windows.Forms.LinkLabel LinkLabel11
         {
@@ -652,8 +571,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.LinkLabel _LinkLabel10;
-
         internal virtual System.Windows.Forms.LinkLabel LinkLabel10
         {
             get { return _LinkLabel10; }
@@ -673,8 +590,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.LinkLabel _LinkLabel9;
 
         internal virtual System.Windows.Forms.LinkLabel LinkLabel9
         {
@@ -696,8 +611,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.LinkLabel _LinkLabel8;
-
         internal virtual System.Windows.Forms.LinkLabel LinkLabel8
         {
             get { return _LinkLabel8; }
@@ -717,8 +630,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.LinkLabel _LinkLabel7;
 
         internal virtual System.Windows.Forms.LinkLabel LinkLabel7
         {
@@ -740,8 +651,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.LinkLabel _LinkLabel6;
-
         internal virtual System.Windows.Forms.LinkLabel LinkLabel6
         {
             get { return _LinkLabel6; }
@@ -762,8 +671,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.LinkLabel _LinkLabel5;
-
         internal virtual System.Windows.Forms.LinkLabel LinkLabel5
         {
             get { return _LinkLabel5; }
@@ -783,8 +690,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.LinkLabel _LinkLabel4;
 
         internal virtual System.Windows.Forms.LinkLabel LinkLabel4
         {

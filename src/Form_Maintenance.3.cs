@@ -10,8 +10,6 @@ using Newtonsoft.Json;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using QRCoder;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using Microsoft.Web.WebView2.Core;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 using Google.Apis.Calendar.v3.Data;

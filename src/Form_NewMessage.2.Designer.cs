@@ -5,16 +5,6 @@ namespace VIP
     public partial class Form_NewMessage : System.Windows.Forms.Form
     {
 
-        [System.Diagnostics.DebuggerNonUserCode()]
-        public Form_NewMessage() : base()
-        {
-            FormClosing += Form_NewMessage_FormClosing;
-            Load += Form_NewMessage_Load;
-        }
-
-        // Required by the Windows Form Designer
-        private System.ComponentModel.IContainer components;
-
         // NOTE: The following procedure is required by the Windows Form Designer
         // It can be modified using the Windows Form Designer.  
         // Do not modify it using the code editor.
@@ -962,32 +952,6 @@ namespace VIP
         private System.Windows.Forms.Label Label_Emoji;
 
         private System.Windows.Forms.Panel Panel_Emoji;
-        private System.Windows.Forms.LinkLabel LinkLabel_Attach;
-        private System.Windows.Forms.TableLayoutPanel TableLayoutPanel_Images;
-        private System.Windows.Forms.PictureBox PictureBox2;
-        private System.Windows.Forms.PictureBox PictureBox5;
-        private System.Windows.Forms.PictureBox PictureBox4;
-        private System.Windows.Forms.PictureBox PictureBox3;
-        private System.Windows.Forms.PictureBox PictureBox1;
-        private System.ComponentModel.BackgroundWorker BackgroundWorker_ReadImages;
-        private System.Windows.Forms.Timer Timer_LoadImages;
-        private System.Windows.Forms.TableLayoutPanel TableLayoutPanel_PcitureBox_CheckMarks;
-        private System.Windows.Forms.Label Label_IMG_4;
-        private System.Windows.Forms.Label Label_IMG_5;
-        private System.Windows.Forms.Label Label_IMG_3;
-        private System.Windows.Forms.Label Label_IMG_1;
-        private System.Windows.Forms.Label Label_IMG_2;
-        private System.Windows.Forms.LinkLabel LinkLabel_ChangeNumber;
-        private System.Windows.Forms.MaskedTextBox MaskedTextBox_Cell;
-        private System.Windows.Forms.Timer Timer_Focus_Mask;
-        private System.Windows.Forms.Timer Timer_AutoClose;
-        private System.Windows.Forms.Timer Timer_AttachInvoice_Auto;
-        private System.Windows.Forms.Timer Timer_AttachStatement_Auto;
-        private System.Windows.Forms.Timer Timer1;
-        private System.ComponentModel.BackgroundWorker BackgroundWorker_ReadData;
-        private System.ComponentModel.BackgroundWorker BackgroundWorker_Read_NewMessages;
-        private System.Windows.Forms.Label Label_Notification_Loading;
-        private System.Windows.Forms.Timer Timer_Load_VIP_Keyboard;
         private System.Windows.Forms.Label Label_Em20;
         private System.Windows.Forms.Label Label_Em19;
         private System.Windows.Forms.Label Label_Em15;
@@ -1003,21 +967,7 @@ namespace VIP
         private System.Windows.Forms.Label Label_Em5;
         private System.Windows.Forms.Label Label_Em4;
         private System.Windows.Forms.Label Label_Em8;
-        private System.Windows.Forms.Label Label_Em9;
-        private System.Windows.Forms.Label Label_Em3;
-        private System.Windows.Forms.Label Label_Em2;
-        private System.Windows.Forms.Label Label_Em7;
-        private System.Windows.Forms.Label Label_Em1;
         private System.Windows.Forms.TableLayoutPanel TableLayoutPanel_EMJ;
-        private System.Windows.Forms.Panel Panel_PictureBoxes;
-        private System.Windows.Forms.LinkLabel LinkLabel_ViewHideImages;
-        private System.Windows.Forms.Timer Timer_MouseDown;
-        private System.ComponentModel.BackgroundWorker BackgroundWorker_Validate_RequestApproval;
-        private System.ComponentModel.BackgroundWorker BackgroundWorker_Delete_RequestApproval;
-        private System.ComponentModel.BackgroundWorker BackgroundWorker_RequestApproval_CheckStatus;
-        private System.Windows.Forms.Timer Timer_AutoClose2;
-        private System.Windows.Forms.LinkLabel LinkLabel_Custom;
-        private System.ComponentModel.BackgroundWorker BackgroundWorker_Load_Custom_SMS;
     }
     // End class Form_NewMessage
 }

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Threading;
-using System.Web.Helpers;
 using System.Windows.Forms;
 using Google.Apis.Util;
 using Microsoft.VisualBasic;
@@ -12,7 +11,6 @@ using MySql.Data.MySqlClient;
 
 namespace VIP;
 
-[DesignerGenerated]
 public partial class Form_NewMessage : Form
 {
 	private IContainer components;
@@ -449,6 +447,7 @@ public partial class Form_NewMessage : Form
 	{
 		Load += Form_NewMessage_Load;
 		FormClosed += Form_NewMessage_FormClosed;
+		FormClosing += Form_NewMessage_FormClosing;
 		Shown += Form_NewMessage_Shown;
 		Canned_Note_List = new List<Canned_Notes_Class>();
 		FlatCombo_Custom_SMS = new FlatCombo();

@@ -2,7 +2,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace VIP
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_NewPayment : System.Windows.Forms.Form
     {
         internal virtual global::System.Windows.Forms.Label Label12 { get; set; }

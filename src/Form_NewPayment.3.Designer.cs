@@ -9,7 +9,6 @@ using Microsoft.Web.WebView2.Core;
 
 namespace VIP
 {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_NewPayment : System.Windows.Forms.Form
     {
         internal virtual Button Button_ManualEntry

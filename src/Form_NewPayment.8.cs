@@ -5,12 +5,10 @@ using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using MySql.Data.MySqlClient;
-using Swift_Print;
 using System.Windows.Forms;
 using System.Drawing;
 using VIP.My;
 using VIP.Properties;
-using Theme;
 using System.Globalization;
 
 

@@ -22,7 +22,6 @@ namespace VIP;
 [DesignerGenerated]
 public partial class Form_Payments : Form
 {
-    private IContainer components;
 
     [AccessedThroughProperty("Button_Close")]
     private Button _Button_Close;

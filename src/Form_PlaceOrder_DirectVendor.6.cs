@@ -10,7 +10,6 @@ using System.Net;
 using System.Runtime.CompilerServices;
 using System.Web;
 using System.Windows.Forms;
-using AutoZone_PlaceOrder_API_Demo.com.autozone.sit;
 using InTheHand.Net.Bluetooth;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

@@ -16,33 +16,11 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
 {
     public List<storesAvailability_response> storesAvailability_response_list = new();
 
-    private int Selected_Index;
     public partstech_credentials PartsTech_Credentials = new();
     AutoZone_AccessToken accessTokenObject = new();
-    public double ShippingFee;
-    public double FET_FEE;
-    string RepairLink_PriceCheck;
-    string BMP_Cart_CheckAvailability;
-    string BMP_PlaceOrderResults;
     bool Allow_Place_Order = false;
 
     RepairLink_AccessToken RepairLink = new();
-    double Total;
-
-    string AZ_CL;
-    string AZ_SS;
-
-    internal virtual System.Windows.Forms.Button Button_Cancel { get; set; }
-    internal virtual System.Windows.Forms.Button Button_Delete { get; set; }
-    internal virtual System.Windows.Forms.Button Button_PlaceOrder { get; set; }
-    internal virtual System.Windows.Forms.Label Label_Notification { get; set; }
-    internal virtual System.Windows.Forms.Timer Timer_ClearNotification { get; set; }
-    internal virtual listviewInPrEx ListviewInPrEx_PartsTech_Cart { get; set; }
-    internal virtual System.Windows.Forms.Button Button_CheckAvailability { get; set; }
-    internal virtual System.Windows.Forms.Label Label_Shipping_Fee_Value { get; set; }
-    internal virtual System.Windows.Forms.Label Label_FET_Value { get; set; }
-    internal virtual listviewInPrEx ListView_Cart { get; set; }
-    internal virtual System.Windows.Forms.TextBox TextBox_PO_Number { get; set; }
 
     private void BackgroundWorker_CheckAvailability_AutoZone_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
     {

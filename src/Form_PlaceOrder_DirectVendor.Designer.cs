@@ -1,6 +1,5 @@
 namespace VIP
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
     {
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_PlaceOrder_Fisher

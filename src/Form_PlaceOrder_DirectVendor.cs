@@ -140,11 +140,6 @@ namespace VIP
         private Label _Label_PO2;
         private Timer _Timer_Load_NewCart;
 
-        /// <summary>
-        /// Reference-type fields like this list start out null. Code must assign it before calling
-        /// Add or enumerating it, or it throws NullReferenceException.
-        /// </summary>
-        public List<storesAvailability_response> storesAvailability_response_list;
         private bool Cart_Limit;
         public string Password;
         public string Key;
@@ -158,14 +153,12 @@ namespace VIP
         private bool MouseOverListviewEstimate;
         public bool Fleet_Payments;
         private int Selected_Index;
-        public partstech_credentials PartsTech_Credentials;
         private string TireHub_Password;
         /// <summary>
         /// Starts as null, separate from ShoppingCart_List. The two lists are not the same object
         /// unless one is assigned to the other.
         /// </summary>
         public List<Class_ShoppingCart> PartsTech_Cart_List;
-        private AutoZone_AccessToken accessTokenObject;
         /// <summary>
         /// Doubles default to 0. Until a fee is assigned, adding ShippingFee or FET_FEE to a
         /// subtotal leaves the subtotal unchanged, for example 120.50 + 0 = 120.50.
@@ -218,8 +211,6 @@ namespace VIP
         private Purchased_Order Purchased_Order;
         private Purchased_Order Creator_Purchased_Order;
         private Selected_Vendor Vendor;
-        private bool Allow_Place_Order;
-        private RepairLink_AccessToken RepairLink;
         /// <summary>
         /// Defaults to 0 and is a double. Sums of prices can carry binary rounding error, for
         /// example 0.1 + 0.2 gives 0.30000000000000004, so round before displaying or comparing

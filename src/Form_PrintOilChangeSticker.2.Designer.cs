@@ -356,87 +356,6 @@ namespace VIP
             }
         }
 
-        internal virtual global::System.ComponentModel.BackgroundWorker BackgroundWorker_ReadData
-        {
-            get
-            {
-                return _BackgroundWorker_ReadData;
-            }
-
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set
-            {
-                var doWorkHandler = new global::System.ComponentModel.DoWorkEventHandler(BackgroundWorker_ReadData_DoWork);
-                var runWorkerCompletedHandler = new global::System.ComponentModel.RunWorkerCompletedEventHandler(BackgroundWorker_ReadData_RunWorkerCompleted);
-                var withEventsField = _BackgroundWorker_ReadData;
-                if (withEventsField is not null)
-                {
-                    withEventsField.DoWork -= doWorkHandler;
-                    withEventsField.RunWorkerCompleted -= runWorkerCompletedHandler;
-                }
-                _BackgroundWorker_ReadData = value;
-                withEventsField = _BackgroundWorker_ReadData;
-                if (withEventsField is not null)
-                {
-                    withEventsField.DoWork += doWorkHandler;
-                    withEventsField.RunWorkerCompleted += runWorkerCompletedHandler;
-                }
-            }
-        }
-
-        internal virtual global::System.ComponentModel.BackgroundWorker BackgroundWorker_InsertData
-        {
-            get
-            {
-                return _BackgroundWorker_InsertData;
-            }
-
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set
-            {
-                var doWorkHandler = new global::System.ComponentModel.DoWorkEventHandler(BackgroundWorker_InsertData_DoWork);
-                var runWorkerCompletedHandler = new global::System.ComponentModel.RunWorkerCompletedEventHandler(BackgroundWorker_InsertData_RunWorkerCompleted);
-                var withEventsField = _BackgroundWorker_InsertData;
-                if (withEventsField is not null)
-                {
-                    withEventsField.DoWork -= doWorkHandler;
-                    withEventsField.RunWorkerCompleted -= runWorkerCompletedHandler;
-                }
-                _BackgroundWorker_InsertData = value;
-                withEventsField = _BackgroundWorker_InsertData;
-                if (withEventsField is not null)
-                {
-                    withEventsField.DoWork += doWorkHandler;
-                    withEventsField.RunWorkerCompleted += runWorkerCompletedHandler;
-                }
-            }
-        }
-
-        internal virtual global::System.Windows.Forms.Timer Timer_LoadData
-        {
-            get
-            {
-                return _Timer_LoadData;
-            }
-
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set
-            {
-                var handler = new global::System.EventHandler(Timer_LoadData_Tick);
-                var withEventsField = _Timer_LoadData;
-                if (withEventsField is not null)
-                {
-                    withEventsField.Tick -= handler;
-                }
-                _Timer_LoadData = value;
-                withEventsField = _Timer_LoadData;
-                if (withEventsField is not null)
-                {
-                    withEventsField.Tick += handler;
-                }
-            }
-        }
-
         internal virtual global::System.Windows.Forms.Timer Timer_ClearNotifcation
         {
             get
@@ -458,34 +377,6 @@ namespace VIP
                 if (withEventsField is not null)
                 {
                     withEventsField.Tick += handler;
-                }
-            }
-        }
-
-        internal virtual global::System.ComponentModel.BackgroundWorker BackgroundWorker_UpdateData
-        {
-            get
-            {
-                return _BackgroundWorker_UpdateData;
-            }
-
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set
-            {
-                var doWorkHandler = new global::System.ComponentModel.DoWorkEventHandler(BackgroundWorker_UpdateData_DoWork);
-                var runWorkerCompletedHandler = new global::System.ComponentModel.RunWorkerCompletedEventHandler(BackgroundWorker_UpdateData_RunWorkerCompleted);
-                var withEventsField = _BackgroundWorker_UpdateData;
-                if (withEventsField is not null)
-                {
-                    withEventsField.DoWork -= doWorkHandler;
-                    withEventsField.RunWorkerCompleted -= runWorkerCompletedHandler;
-                }
-                _BackgroundWorker_UpdateData = value;
-                withEventsField = _BackgroundWorker_UpdateData;
-                if (withEventsField is not null)
-                {
-                    withEventsField.DoWork += doWorkHandler;
-                    withEventsField.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -624,34 +515,6 @@ namespace VIP
             }
         }
 
-        internal virtual global::System.ComponentModel.BackgroundWorker BackgroundWorker_Print
-        {
-            get
-            {
-                return _BackgroundWorker_Print;
-            }
-
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set
-            {
-                var doWorkHandler = new global::System.ComponentModel.DoWorkEventHandler(BackgroundWorker_Print_DoWork);
-                var runWorkerCompletedHandler = new global::System.ComponentModel.RunWorkerCompletedEventHandler(BackgroundWorker_Print_RunWorkerCompleted);
-                var withEventsField = _BackgroundWorker_Print;
-                if (withEventsField is not null)
-                {
-                    withEventsField.DoWork -= doWorkHandler;
-                    withEventsField.RunWorkerCompleted -= runWorkerCompletedHandler;
-                }
-                _BackgroundWorker_Print = value;
-                withEventsField = _BackgroundWorker_Print;
-                if (withEventsField is not null)
-                {
-                    withEventsField.DoWork += doWorkHandler;
-                    withEventsField.RunWorkerCompleted += runWorkerCompletedHandler;
-                }
-            }
-        }
-
         internal virtual global::System.Windows.Forms.Label Label7
         {
             get
@@ -764,56 +627,6 @@ namespace VIP
             }
         }
 
-        internal virtual global::System.Windows.Forms.ComboBox ComboBox_StickerType
-        {
-            get
-            {
-                return _ComboBox_StickerType;
-            }
-
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set
-            {
-                var handler = new global::System.EventHandler(ComboBox_StickerType_SelectedIndexChanged);
-                var withEventsField = _ComboBox_StickerType;
-                if (withEventsField is not null)
-                {
-                    withEventsField.SelectedIndexChanged -= handler;
-                }
-                _ComboBox_StickerType = value;
-                withEventsField = _ComboBox_StickerType;
-                if (withEventsField is not null)
-                {
-                    withEventsField.SelectedIndexChanged += handler;
-                }
-            }
-        }
-
-        internal virtual FlatCombo FlatCombo_Oil_Viscosity
-        {
-            get
-            {
-                return _FlatCombo_Oil_Viscosity;
-            }
-
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set
-            {
-                var handler = new global::System.EventHandler(FlatCombo_Oil_Viscosity_SelectedIndexChanged);
-                var withEventsField = _FlatCombo_Oil_Viscosity;
-                if (withEventsField is not null)
-                {
-                    withEventsField.SelectedIndexChanged -= handler;
-                }
-                _FlatCombo_Oil_Viscosity = value;
-                withEventsField = _FlatCombo_Oil_Viscosity;
-                if (withEventsField is not null)
-                {
-                    withEventsField.SelectedIndexChanged += handler;
-                }
-            }
-        }
-
         internal virtual global::System.Windows.Forms.Label Label11
         {
             get
@@ -909,57 +722,5 @@ namespace VIP
             }
         }
 
-        internal virtual global::System.ComponentModel.BackgroundWorker BackgroundWorker_PrintNextAppointment
-        {
-            get
-            {
-                return _BackgroundWorker_PrintNextAppointment;
-            }
-
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set
-            {
-                var doWorkHandler = new global::System.ComponentModel.DoWorkEventHandler(BackgroundWorker_PrintNextAppointment_DoWork);
-                var runWorkerCompletedHandler = new global::System.ComponentModel.RunWorkerCompletedEventHandler(BackgroundWorker_PrintNextAppointment_RunWorkerCompleted);
-                var withEventsField = _BackgroundWorker_PrintNextAppointment;
-                if (withEventsField is not null)
-                {
-                    withEventsField.DoWork -= doWorkHandler;
-                    withEventsField.RunWorkerCompleted -= runWorkerCompletedHandler;
-                }
-                _BackgroundWorker_PrintNextAppointment = value;
-                withEventsField = _BackgroundWorker_PrintNextAppointment;
-                if (withEventsField is not null)
-                {
-                    withEventsField.DoWork += doWorkHandler;
-                    withEventsField.RunWorkerCompleted += runWorkerCompletedHandler;
-                }
-            }
-        }
-
-        internal virtual global::System.Windows.Forms.Timer Timer_AutoClose
-        {
-            get
-            {
-                return _Timer_AutoClose;
-            }
-
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set
-            {
-                var handler = new global::System.EventHandler(Timer_AutoClose_Tick);
-                var withEventsField = _Timer_AutoClose;
-                if (withEventsField is not null)
-                {
-                    withEventsField.Tick -= handler;
-                }
-                _Timer_AutoClose = value;
-                withEventsField = _Timer_AutoClose;
-                if (withEventsField is not null)
-                {
-                    withEventsField.Tick += handler;
-                }
-            }
-        }
     }
 }

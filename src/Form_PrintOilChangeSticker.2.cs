@@ -51,90 +51,6 @@ namespace VIP
 				}
 			}
 		}
-		internal virtual System.Windows.Forms.LinkLabel LinkLabel_6Month
-		{
-			get
-			{
-				return _LinkLabel_6Month;
-			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				var handler = new System.Windows.Forms.LinkLabelLinkClickedEventHandler(LinkLabel_6Month_LinkClicked);
-				if (_LinkLabel_6Month != null)
-				{
-					_LinkLabel_6Month.LinkClicked -= handler;
-				}
-				_LinkLabel_6Month = value;
-				if (_LinkLabel_6Month != null)
-				{
-					_LinkLabel_6Month.LinkClicked += handler;
-				}
-			}
-		}
-		internal virtual System.Windows.Forms.LinkLabel LinkLabel_3Months
-		{
-			get
-			{
-				return _LinkLabel_3Months;
-			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				var handler = new System.Windows.Forms.LinkLabelLinkClickedEventHandler(LinkLabel_3Months_LinkClicked);
-				if (_LinkLabel_3Months != null)
-				{
-					_LinkLabel_3Months.LinkClicked -= handler;
-				}
-				_LinkLabel_3Months = value;
-				if (_LinkLabel_3Months != null)
-				{
-					_LinkLabel_3Months.LinkClicked += handler;
-				}
-			}
-		}
-		internal virtual System.Windows.Forms.LinkLabel LinkLabel_5K
-		{
-			get
-			{
-				return _LinkLabel_5K;
-			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				var handler = new System.Windows.Forms.LinkLabelLinkClickedEventHandler(LinkLabel_5K_LinkClicked);
-				if (_LinkLabel_5K != null)
-				{
-					_LinkLabel_5K.LinkClicked -= handler;
-				}
-				_LinkLabel_5K = value;
-				if (_LinkLabel_5K != null)
-				{
-					_LinkLabel_5K.LinkClicked += handler;
-				}
-			}
-		}
-		internal virtual System.Windows.Forms.LinkLabel LinkLabel_3K
-		{
-			get
-			{
-				return _LinkLabel_3K;
-			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				var handler = new System.Windows.Forms.LinkLabelLinkClickedEventHandler(LinkLabel_3K_LinkClicked);
-				if (_LinkLabel_3K != null)
-				{
-					_LinkLabel_3K.LinkClicked -= handler;
-				}
-				_LinkLabel_3K = value;
-				if (_LinkLabel_3K != null)
-				{
-					_LinkLabel_3K.LinkClicked += handler;
-				}
-			}
-		}
 		/// <summary>
 		/// Controls without handlers just store the reference. Swapping them needs no event
 		/// bookkeeping.
@@ -475,29 +391,6 @@ namespace VIP
 				_GroupBox_Brand = value;
 			}
 		}
-		internal virtual FlatCombo FlatCombo_Brand
-		{
-			get
-			{
-				return _FlatCombo_Brand;
-			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				// SelectedIndexChanged also fires when code changes the selection, not only when
-				// the user does.
-				var handler = new EventHandler(FlatCombo_Brand_SelectedIndexChanged);
-				if (_FlatCombo_Brand != null)
-				{
-					_FlatCombo_Brand.SelectedIndexChanged -= handler;
-				}
-				_FlatCombo_Brand = value;
-				if (_FlatCombo_Brand != null)
-				{
-					_FlatCombo_Brand.SelectedIndexChanged += handler;
-				}
-			}
-		}
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Brand
 		{
 			get
@@ -706,73 +599,6 @@ namespace VIP
 			set
 			{
 				_Label_Oil_Brand_DK3235 = value;
-			}
-		}
-		internal virtual System.Windows.Forms.Button Button_Add_OilChange
-		{
-			get
-			{
-				return _Button_Add_OilChange;
-			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				var handler = new EventHandler(Button_Add_OilChange_Click);
-				if (_Button_Add_OilChange != null)
-				{
-					_Button_Add_OilChange.Click -= handler;
-				}
-				_Button_Add_OilChange = value;
-				if (_Button_Add_OilChange != null)
-				{
-					_Button_Add_OilChange.Click += handler;
-				}
-			}
-		}
-		/// <summary>
-		/// This is a Windows Forms timer, so Tick runs on the UI thread and can update controls
-		/// directly.
-		/// </summary>
-		internal virtual System.Windows.Forms.Timer Timer_Show_Groupbox
-		{
-			get
-			{
-				return _Timer_Show_Groupbox;
-			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				var handler = new EventHandler(Timer_Show_Groupbox_Tick);
-				if (_Timer_Show_Groupbox != null)
-				{
-					_Timer_Show_Groupbox.Tick -= handler;
-				}
-				_Timer_Show_Groupbox = value;
-				if (_Timer_Show_Groupbox != null)
-				{
-					_Timer_Show_Groupbox.Tick += handler;
-				}
-			}
-		}
-		internal virtual System.Windows.Forms.Button Button_Add_OilChange_More
-		{
-			get
-			{
-				return _Button_Add_OilChange_More;
-			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				var handler = new EventHandler(Button_Add_OilChange_More_Click);
-				if (_Button_Add_OilChange_More != null)
-				{
-					_Button_Add_OilChange_More.Click -= handler;
-				}
-				_Button_Add_OilChange_More = value;
-				if (_Button_Add_OilChange_More != null)
-				{
-					_Button_Add_OilChange_More.Click += handler;
-				}
 			}
 		}
 

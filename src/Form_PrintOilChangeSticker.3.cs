@@ -7,34 +7,14 @@ using System.Windows.Forms;
 
 namespace VIP
 {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated]
     public partial class Form_PrintOilChangeSticker : System.Windows.Forms.Form
     {
-        // Fields
-        public string StickerData;
-        private string OilBrand;
-        private string OilType;
-        private string NextMileage;
-        private Oilchange_Specs Oil_Specs;
-        public Class_Vehicles Vehicle;
-        public Class_Customers Customer;
-        private Class_ShopSetup Shop_Setup;
-        private bool Cancel_boolean;
-
         // Controls
-        internal virtual TextBox TextBox_OilType { get; set; }
-        internal virtual TextBox TextBox_OilBrand_Weight { get; set; }
-        internal virtual TextBox TextBox_Mileage { get; set; }
-        internal virtual Button Button_Cancel { get; set; }
-        internal virtual TextBox TextBox_Oil_Filter { get; set; }
-        internal virtual TextBox TextBox_Oil_Capacity { get; set; }
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_InsertData { get; set; }
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_UpdateData { get; set; }
-        internal virtual TextBox TextBox_DueDate { get; set; }
         internal virtual ComboBox ComboBox_StickerType { get; set; }
         internal virtual FlatCombo FlatCombo_Oil_Viscosity { get; set; }
         internal virtual FlatCombo FlatCombo_Brand { get; set; }
-        internal virtual FlatCombo FlatCombo_OilLife { get; set; }
 
         /// <summary>
         /// Builds and sends the ZPL for the upright sticker layout. ^PW364 sets the print width in
@@ -88,9 +68,9 @@ namespace VIP
 
             try
             {
-                // Send errors are caught and only written to the console, so the form stays open
-                // and the user gets no error shown.
-                bool isSent = RawHelper.SendStringToPrinter(printerName, zplString);
+                // PrintRaw shows its own send errors in a message box; anything else is caught
+                // here and only written to the console, so the form stays open.
+                bool isSent = mdlprint.RawPrinter.PrintRaw(printerName, zplString);
                 if (isSent)
                     Console.WriteLine($"Oil Change Sticker ZPL sent successfully to: {printerName}");
                 else
@@ -148,7 +128,7 @@ namespace VIP
 
             try
             {
-                bool isSent = RawHelper.SendStringToPrinter(printerName, zplString);
+                bool isSent = mdlprint.RawPrinter.PrintRaw(printerName, zplString);
                 if (isSent)
                     Console.WriteLine($"Oil Change Sticker Alternate Label ZPL sent successfully to: {printerName}");
                 else

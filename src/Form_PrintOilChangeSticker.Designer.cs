@@ -31,9 +31,6 @@ namespace VIP
             }
         }
 
-        // Required by the Windows Form Designer
-        private System.ComponentModel.IContainer components;
-
         // NOTE: The following procedure is required by the Windows Form Designer
         // It can be modified using the Windows Form Designer.  
         // Do not modify it using the code editor.
@@ -88,16 +85,20 @@ namespace VIP
             Label_Container = new Label();
             BackgroundWorker_ReadData = new System.ComponentModel.BackgroundWorker();
             BackgroundWorker_ReadData.DoWork += new System.ComponentModel.DoWorkEventHandler(BackgroundWorker_ReadData_DoWork);
+            BackgroundWorker_ReadData.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(BackgroundWorker_ReadData_RunWorkerCompleted);
             BackgroundWorker_InsertData = new System.ComponentModel.BackgroundWorker();
             BackgroundWorker_InsertData.DoWork += new System.ComponentModel.DoWorkEventHandler(BackgroundWorker_InsertData_DoWork);
+            BackgroundWorker_InsertData.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(BackgroundWorker_InsertData_RunWorkerCompleted);
             Timer_LoadData = new Timer(components);
             Timer_LoadData.Tick += new EventHandler(Timer_LoadData_Tick);
             Timer_ClearNotifcation = new Timer(components);
             Timer_ClearNotifcation.Tick += new EventHandler(Timer_ClearNotification_Tick);
             BackgroundWorker_UpdateData = new System.ComponentModel.BackgroundWorker();
             BackgroundWorker_UpdateData.DoWork += new System.ComponentModel.DoWorkEventHandler(BackgroundWorker_UpdateData_DoWork);
+            BackgroundWorker_UpdateData.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(BackgroundWorker_UpdateData_RunWorkerCompleted);
             BackgroundWorker_Print = new System.ComponentModel.BackgroundWorker();
             BackgroundWorker_Print.DoWork += new System.ComponentModel.DoWorkEventHandler(BackgroundWorker_Print_DoWork);
+            BackgroundWorker_Print.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(BackgroundWorker_Print_RunWorkerCompleted);
             GroupBox_BlackLabel = new GroupBox();
             Button_Add_OilChange_More = new Button();
             Button_Add_OilChange_More.Click += new EventHandler(Button_Add_OilChange_More_Click);
@@ -151,6 +152,7 @@ namespace VIP
             LinkLabel_PrintAppointment.Click += new EventHandler(LinkLabel_PrintAppointment_Click);
             BackgroundWorker_PrintNextAppointment = new System.ComponentModel.BackgroundWorker();
             BackgroundWorker_PrintNextAppointment.DoWork += new System.ComponentModel.DoWorkEventHandler(BackgroundWorker_PrintNextAppointment_DoWork);
+            BackgroundWorker_PrintNextAppointment.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(BackgroundWorker_PrintNextAppointment_RunWorkerCompleted);
             Timer_AutoClose = new Timer(components);
             Timer_AutoClose.Tick += new EventHandler(Timer_AutoClose_Tick);
             Label13 = new Label();

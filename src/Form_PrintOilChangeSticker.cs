@@ -9,7 +9,6 @@ using Newtonsoft.Json.Linq;
 
 namespace VIP
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_PrintOilChangeSticker : Form
     {
         private string _ServerString_vip;
@@ -78,124 +77,19 @@ namespace VIP
         private bool Scale_Font_Up;
         private bool Scale_Font_Down;
 
-        private Label Label_title;
-        private GroupBox GroupBox_RedLabel;
-        private GroupBox GroupBox2;
-        private Label Label3;
-        private Label Label1;
-        private Label Label_Oil_Information;
-        private TextBox TextBox_OilType;
-        private TextBox TextBox_OilBrand_Weight;
-        private TextBox TextBox_Mileage;
-        private Button Button_Cancel;
-        private Button Button_Print;
-        private ProgressBar ProgressBar2;
-        private Label Label_Notification;
-        private GroupBox GroupBox_Oil_Specs_Entry;
-        private TextBox TextBox_Oil_Filter;
-        private TextBox TextBox_Oil_Capacity;
-        private GroupBox GroupBox_Oil_Information;
-        private Label Label2;
-        private Label Label_Container;
         private global::System.ComponentModel.BackgroundWorker BackgroundWorker_ReadData;
-        private System.ComponentModel.BackgroundWorker BackgroundWorker_InsertData;
         private Timer Timer_LoadData;
-        private Timer Timer_ClearNotifcation;
-        private System.ComponentModel.BackgroundWorker BackgroundWorker_UpdateData;
-        private GroupBox GroupBox_Specifications;
-        private Label Label_DoubleClick;
-        private Label Label_Oil_FilterNumber;
-        private Label Label_OilCapacity;
-        private Label Label5;
-        private Label Label4;
-        private Label Label6;
         private System.ComponentModel.BackgroundWorker BackgroundWorker_Print;
-        private Label Label7;
-        private GroupBox GroupBox_BlackLabel;
-        private TextBox TextBox_Mileage_Due;
-        private Label Label10;
-        private Label Label8;
-        private TextBox TextBox_DueDate;
-        private ComboBox ComboBox_StickerType;
-        private FlatCombo FlatCombo_Oil_Viscosity;
-        private Label Label11;
-        private Label Label_Oil_Viscosity;
-        private CustomTextboxContainer CustomTextboxContainer_Viscosity;
-        private Label Label12;
-        private LinkLabel LinkLabel_PrintAppointment;
         private System.ComponentModel.BackgroundWorker BackgroundWorker_PrintNextAppointment;
         private Timer Timer_AutoClose;
-        private MonthCalendar MonthCalendar_Check;
         private LinkLabel LinkLabel_6Month;
         private LinkLabel LinkLabel_3Months;
         private LinkLabel LinkLabel_5K;
         private LinkLabel LinkLabel_3K;
-        private Label Label13;
-        private CustomTextboxContainer_Modern Label_Sticker_3235;
-        private PictureBox PictureBox_QRCode;
-        private Panel Panel_DK3235;
-        private Label Label15;
-        private Label Label14;
-        private Label Label_s;
-        private Label Label_Phone;
-        private Label Label_Company;
-        private Label Label_DueDate;
-        private Label Label18;
-        private Label Label_Mileage;
-        private Label Label16;
-        private Label Label_Sig_DK3235;
-        private Panel Panel_DK2211;
-        private Label Label_Sig_DK2211;
-        private Label Label_DueDate_DK2211;
-        private Label Label21;
-        private Label Label_Milage_DK2211;
-        private Label Label23;
-        private Label Label_Phone_DK2211;
-        private Label Label_Company_DK2211;
-        private Label Label28;
-        private PictureBox PictureBox_DK2211;
-        private CustomTextboxContainer_Modern CustomTextboxContainer_Modern1;
-        private Label Label_NextMileage;
-        private Label Label_Measure;
-        private GroupBox GroupBox_Brand;
-        private FlatCombo FlatCombo_Brand;
-        private CustomTextboxContainer CustomTextboxContainer_Brand;
-        private CustomTextboxContainer CustomTextboxContainer_Capacity;
-        private CustomTextboxContainer CustomTextboxContainer_Oil_Filter;
-        private FlatCombo FlatCombo_OilLife;
-        private CustomTextboxContainer CustomTextboxContainer_Life;
-        private System.ComponentModel.BackgroundWorker BackgroundWorker_Update_Database;
-        private Label Label_Oil_Life;
-        private Label Label20;
-        private Label Label_Oil_Brand;
-        private Label Label17;
-        private Label Label_Oil_Viscosity_DK3235;
-        private Label Label_Oil_Brand_DK3235;
         private Button Button_Add_OilChange;
         private Timer Timer_Show_Groupbox;
         private Button Button_Add_OilChange_More;
         private IContainer components;
-
-        /// <summary>
-        /// Generated designer dispose code; debugger stepping skips it.
-        /// </summary>
-        [DebuggerNonUserCode()]
-        protected override void Dispose(bool disposing)
-        {
-            // The finally block makes sure the base form is always disposed, even if disposing the
-            // components throws.
-            try
-            {
-                // Managed components are released only on an explicit Dispose, not when called
-                // from a finalizer, and only if the designer created a container.
-                if (disposing && components != null)
-                    components.Dispose();
-            }
-            finally
-            {
-                base.Dispose(disposing);
-            }
-        }
 
         /// <summary>
         /// Handlers are attached before InitializeComponent, so they are already in place when the

@@ -6,7 +6,6 @@ using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
-using static VIP.Module_Main;
 using Drawing = System.Drawing;
 
 namespace VIP
@@ -392,16 +391,16 @@ namespace VIP
         {
             if (PrintEstimate)
             {
-                Module_Main.FormInstances.Form_main.Preview_PDF_As_Estimate(RuntimeHelpers.GetObjectValue(sender), e, "none");
+                My.MyProject.Forms.Form_main.Preview_PDF_As_Estimate(RuntimeHelpers.GetObjectValue(sender), e, "none");
             }
             else if (PrintInvoice)
             {
-                Module_Main.FormInstances.Form_main.Preview_PDF_As_Invoice(RuntimeHelpers.GetObjectValue(sender),
+                My.MyProject.Forms.Form_main.Preview_PDF_As_Invoice(RuntimeHelpers.GetObjectValue(sender),
                     e, Conversions.ToString(false));
             }
             else if (PrintQuote)
             {
-                Module_Main.FormInstances.Form_main.Preview_PDF_As_Quote(RuntimeHelpers.GetObjectValue(sender), e);
+                My.MyProject.Forms.Form_main.Preview_PDF_As_Quote(RuntimeHelpers.GetObjectValue(sender), e);
             }
             else
             {
@@ -481,12 +480,12 @@ namespace VIP
         }
         /// <summary>
         /// Closing also closes the shared payment form. That call assumes
-        /// FormInstances.Form_NewPayment is never null here.
+        /// My.MyProject.Forms.Form_NewPayment is never null here.
         /// </summary>
         private void Button_close_Click(object sender, EventArgs e)
         {
             Close();
-            FormInstances.Form_NewPayment.Close();
+            My.MyProject.Forms.Form_NewPayment.Close();
         }
     }
 }

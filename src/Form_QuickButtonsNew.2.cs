@@ -9,17 +9,8 @@ using System.Windows.Forms;
 
 namespace VIP
 {
-    [DesignerGenerated()]
     public partial class Form_QuickButtonsNew : System.Windows.Forms.Form
     {
-        private Class_PartsLabor PartsLabor;
-        private Class_SalesTax Shop_SalesTax;
-        public List<Class_PartsLabor> QuickButtons_list;
-        public Class_Estimate Estimate;
-        public Estimate_SalesTaxes Estimate_SalesTax;
-        private int Button_SelectedIndex;
-        public Class_ShopFees ShopFees_ShopSupplies;
-        public Class_ShopFees ShopFees_EPA;
         
         internal virtual System.Windows.Forms.TextBox TextBox_EPA { get; set; }
         

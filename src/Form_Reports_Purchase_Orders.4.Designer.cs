@@ -11,10 +11,8 @@ using System.Runtime.CompilerServices;
 
 namespace VIP
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_Reports_Purchase_Orders : System.Windows.Forms.Form
     {
-        private listviewInPrEx _ListView_Cart;
 
         internal virtual listviewInPrEx ListView_Cart
         {
@@ -54,8 +52,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.ColumnHeader _ColumnHeader1;
-
         internal virtual System.Windows.Forms.ColumnHeader ColumnHeader1
         {
             get
@@ -69,8 +65,6 @@ namespace VIP
                 _ColumnHeader1 = value;
             }
         }
-
-        private System.Windows.Forms.ColumnHeader _CartID;
 
         internal virtual System.Windows.Forms.ColumnHeader CartID
         {
@@ -86,8 +80,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.ColumnHeader _VendorID;
-
         internal virtual System.Windows.Forms.ColumnHeader VendorID
         {
             get
@@ -101,8 +93,6 @@ namespace VIP
                 _VendorID = value;
             }
         }
-
-        private System.Windows.Forms.ColumnHeader _ItemID;
 
         internal virtual System.Windows.Forms.ColumnHeader ItemID
         {
@@ -118,8 +108,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.ColumnHeader _SkuNumber;
-
         internal virtual System.Windows.Forms.ColumnHeader SkuNumber
         {
             get
@@ -133,8 +121,6 @@ namespace VIP
                 _SkuNumber = value;
             }
         }
-
-        private System.Windows.Forms.ColumnHeader _Description;
 
         internal virtual System.Windows.Forms.ColumnHeader Description
         {
@@ -150,8 +136,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.ColumnHeader _PartNumber;
-
         internal virtual System.Windows.Forms.ColumnHeader PartNumber
         {
             get
@@ -165,8 +149,6 @@ namespace VIP
                 _PartNumber = value;
             }
         }
-
-        private System.Windows.Forms.ColumnHeader _MfrCode;
 
         internal virtual System.Windows.Forms.ColumnHeader MfrCode
         {
@@ -182,8 +164,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.ColumnHeader _Core;
-
         internal virtual System.Windows.Forms.ColumnHeader Core
         {
             get
@@ -197,8 +177,6 @@ namespace VIP
                 _Core = value;
             }
         }
-
-        private System.Windows.Forms.ColumnHeader _Cost;
 
         internal virtual System.Windows.Forms.ColumnHeader Cost
         {
@@ -214,8 +192,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.ColumnHeader _CH2_Qty;
-
         internal virtual System.Windows.Forms.ColumnHeader CH2_Qty
         {
             get
@@ -229,8 +205,6 @@ namespace VIP
                 _CH2_Qty = value;
             }
         }
-
-        private System.Windows.Forms.ColumnHeader _CostTotal;
 
         internal virtual System.Windows.Forms.ColumnHeader CostTotal
         {
@@ -246,8 +220,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.ColumnHeader _Status;
-
         internal virtual System.Windows.Forms.ColumnHeader Status
         {
             get
@@ -261,8 +233,6 @@ namespace VIP
                 _Status = value;
             }
         }
-
-        private System.Windows.Forms.ColumnHeader _List;
 
         internal virtual System.Windows.Forms.ColumnHeader List
         {
@@ -278,8 +248,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.ColumnHeader _Vendor_VehicleID;
-
         internal virtual System.Windows.Forms.ColumnHeader Vendor_VehicleID
         {
             get
@@ -293,8 +261,6 @@ namespace VIP
                 _Vendor_VehicleID = value;
             }
         }
-
-        private System.Windows.Forms.ColumnHeader _Vehicle_Description;
 
         internal virtual System.Windows.Forms.ColumnHeader Vehicle_Description
         {
@@ -310,8 +276,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.ColumnHeader _LocationID;
-
         internal virtual System.Windows.Forms.ColumnHeader LocationID
         {
             get
@@ -325,8 +289,6 @@ namespace VIP
                 _LocationID = value;
             }
         }
-
-        private System.Windows.Forms.ColumnHeader _Vendor_Cart;
 
         internal virtual System.Windows.Forms.ColumnHeader Vendor_Cart
         {
@@ -342,8 +304,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.ColumnHeader _TransID;
-
         internal virtual System.Windows.Forms.ColumnHeader TransID
         {
             get
@@ -357,8 +317,6 @@ namespace VIP
                 _TransID = value;
             }
         }
-
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Read_ShoppingCart;
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Read_ShoppingCart
         {
@@ -389,8 +347,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.ColumnHeader _CH1_OrderID;
-
         internal virtual System.Windows.Forms.ColumnHeader CH1_OrderID
         {
             get
@@ -404,8 +360,6 @@ namespace VIP
                 _CH1_OrderID = value;
             }
         }
-
-        private System.Windows.Forms.Button _Button_Print;
 
         internal virtual System.Windows.Forms.Button Button_Print
         {
@@ -433,8 +387,6 @@ namespace VIP
             }
         }
 
-        private PrintDocument _PrintDocument_Summary;
-
         internal virtual PrintDocument PrintDocument_Summary
         {
             get
@@ -461,8 +413,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.ColumnHeader _CH1_VendorID;
-
         internal virtual System.Windows.Forms.ColumnHeader CH1_VendorID
         {
             get
@@ -477,8 +427,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.GroupBox _GroupBox_Accept;
-
         internal virtual System.Windows.Forms.GroupBox GroupBox_Accept
         {
             get
@@ -492,8 +440,6 @@ namespace VIP
                 _GroupBox_Accept = value;
             }
         }
-
-        private System.Windows.Forms.LinkLabel _LinkLabel_GoBack;
 
         internal virtual System.Windows.Forms.LinkLabel LinkLabel_GoBack
         {
@@ -521,8 +467,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Button _Button_Decline;
-
         internal virtual System.Windows.Forms.Button Button_Decline
         {
             get
@@ -548,8 +492,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.Button _Button_Accept;
 
         internal virtual System.Windows.Forms.Button Button_Accept
         {
@@ -577,8 +519,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.ColumnHeader _CH1_Status;
-
         internal virtual System.Windows.Forms.ColumnHeader CH1_Status
         {
             get
@@ -592,8 +532,6 @@ namespace VIP
                 _CH1_Status = value;
             }
         }
-
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Update_Creator_PurchaseOrder;
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Update_Creator_PurchaseOrder
         {
@@ -624,8 +562,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Button _Button_Done;
-
         internal virtual System.Windows.Forms.Button Button_Done
         {
             get
@@ -651,8 +587,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Update_Creator_Cancel_PurchaseOrder;
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Update_Creator_Cancel_PurchaseOrder
         {
@@ -683,8 +617,6 @@ namespace VIP
             }
         }
 
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Multi_Send_Notifcation;
-
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Multi_Send_Notifcation
         {
             get
@@ -714,8 +646,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.ColumnHeader _CH1_EstimateID;
-
         internal virtual System.Windows.Forms.ColumnHeader CH1_EstimateID
         {
             get
@@ -729,8 +659,6 @@ namespace VIP
                 _CH1_EstimateID = value;
             }
         }
-
-        private System.Windows.Forms.ComboBox _ComboBox_Sublet;
 
         internal virtual System.Windows.Forms.ComboBox ComboBox_Sublet
         {
@@ -758,8 +686,6 @@ namespace VIP
             }
         }
 
-        private CustomTextboxContainer _CustomTextboxContainer_Code;
-
         internal virtual CustomTextboxContainer CustomTextboxContainer_Code
         {
             get
@@ -773,8 +699,6 @@ namespace VIP
                 _CustomTextboxContainer_Code = value;
             }
         }
-
-        private System.Windows.Forms.DateTimePicker _DateTimePicker_EndDate;
 
         internal virtual System.Windows.Forms.DateTimePicker DateTimePicker_EndDate
         {
@@ -802,8 +726,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.DateTimePicker _DateTimePicker_StartDate1;
-
         internal virtual System.Windows.Forms.DateTimePicker DateTimePicker_StartDate1
         {
             get
@@ -830,8 +752,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Label _Label20;
-
         internal virtual System.Windows.Forms.Label Label20
         {
             get
@@ -845,8 +765,6 @@ namespace VIP
                 _Label20 = value;
             }
         }
-
-        private System.Windows.Forms.Button _Button_Submit;
 
         internal virtual System.Windows.Forms.Button Button_Submit
         {
@@ -874,8 +792,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer_Reset_Submit;
-
         internal virtual System.Windows.Forms.Timer Timer_Reset_Submit
         {
             get
@@ -902,8 +818,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.LinkLabel _LinkLabel_ShowStore_Orders;
-
         internal virtual System.Windows.Forms.LinkLabel LinkLabel_ShowStore_Orders
         {
             get
@@ -929,8 +843,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Delete_PO_Multi;
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Delete_PO_Multi
         {
@@ -961,8 +873,6 @@ namespace VIP
             }
         }
 
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Read_PartsLabor;
-
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Read_PartsLabor
         {
             get
@@ -992,8 +902,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.LinkLabel _LinkLabel_ViewItems;
-
         internal virtual System.Windows.Forms.LinkLabel LinkLabel_ViewItems
         {
             get
@@ -1020,8 +928,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Label _Label_Vendor;
-
         internal virtual System.Windows.Forms.Label Label_Vendor
         {
             get
@@ -1035,8 +941,6 @@ namespace VIP
                 _Label_Vendor = value;
             }
         }
-
-        private System.Windows.Forms.Label _Label_L_StartDate;
 
         internal virtual System.Windows.Forms.Label Label_L_StartDate
         {

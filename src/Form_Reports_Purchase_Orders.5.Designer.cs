@@ -581,7 +581,7 @@ namespace VIP
 					{
 						while (reader.Read())
 						{
-							Purchase_Orders order = new Purchase_Orders
+							Purchased_Order order = new Purchased_Order
 							{
 								OrderID = reader.GetValue(reader.GetOrdinal("OrderID")).ToString(),
 								EntryMethod = reader.GetValue(reader.GetOrdinal("EntryMethod")).ToString(),
@@ -595,7 +595,7 @@ namespace VIP
 								PoNumber = reader.GetValue(reader.GetOrdinal("PoNumber")).ToString(),
 								Qty = reader.GetValue(reader.GetOrdinal("Qty")).ToString(),
 								Total = reader.GetValue(reader.GetOrdinal("Total")).ToString(),
-								VendorID = reader.GetValue(reader.GetOrdinal("VendorID")).ToString()
+								Vendor_ID = reader.GetValue(reader.GetOrdinal("VendorID")).ToString()
 							};
 							this.Purchase_Orders_List.Add(order);
 							this.Counter = checked(this.Counter + 1);
@@ -722,7 +722,7 @@ namespace VIP
 							{
 								listViewItem.SubItems[10].ForeColor = Color.OrangeRed;
 							}
-							listViewItem.SubItems.Add(this.Purchase_Orders_List[i].VendorID);
+							listViewItem.SubItems.Add(this.Purchase_Orders_List[i].Vendor_ID);
 							listViewItem.SubItems.Add(this.Purchase_Orders_List[i].EstimateID);
 							this.ListView_PoNumbers.Items.Add(listViewItem);
 						}

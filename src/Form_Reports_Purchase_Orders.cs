@@ -14,10 +14,8 @@ using System.Linq;
 using System.Net.Http;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using System.Windows.Media.TextFormatting;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.Window;
-using static VIP.Class_Services;
 using static VIP.My.MyProject;
 using static VIP.Module1;
 

@@ -7,11 +7,9 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using VIP.My;
-using VIP.MyProject;
 
 namespace VIP
 {
-	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class Form_Reports_Purchase_Orders : Form
 	{
 		private System.ComponentModel.IContainer components;
@@ -328,7 +326,7 @@ namespace VIP
 
 		public Class_Invoice Invoice;
 
-		public List<Purchase_Orders> Purchase_Orders_List;
+		public List<Purchased_Order> Purchase_Orders_List;
 
 		private string _ServerString_vip;
 
@@ -435,7 +433,7 @@ namespace VIP
 			sortColumn = -1;
 			Estimate = new Class_Estimate();
 			Invoice = new Class_Invoice();
-			Purchase_Orders_List = new List<Purchase_Orders>();
+			Purchase_Orders_List = new List<Purchased_Order>();
 			_ServerString_vip = Mysql_GlobalData.MySQLConfig.ServerString;
 			StartDate = "";
 			EndDate = "";

@@ -6,15 +6,8 @@ namespace VIP
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
 
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_Reports_Yearly : Form
     {
-        private int page;
-        private int y_axis;
-        private int lines;
-        private bool next_page;
-        private int NumberOfPages;
-        private bool FinalPage;
 
         internal virtual System.Drawing.Printing.PrintDocument PrintDocument_Summary { get; set; }
         internal virtual Timer Timer_Wait { get; set; }

@@ -1,7 +1,6 @@
 #pragma warning disable CS0162
 namespace VIP
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated]
     public partial class Form_Reports_Yearly : global::System.Windows.Forms.Form
     {
         /// <summary>

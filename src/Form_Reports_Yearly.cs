@@ -1,5 +1,3 @@
-using VIP.Module.Common;
-using VIP.RestApi.SmsRequest;
 using Microsoft.VisualBasic.CompilerServices;
 using Newtonsoft.Json;
 using System;
@@ -13,12 +11,6 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Threading;
 using System.Windows.Forms;
-using VIP.Module.DailyReports;
-using VIP.Module.Accounting;
-using VIP.Module.Data;
-using VIP.Module.Estimate;
-using VIP.Module.Reload;
-using VIP.Module.Synchronization;
 
 namespace VIP
 {
@@ -148,7 +140,7 @@ namespace VIP
         /// Starts as null, being a reference type left at its default. Anything that reads it must
         /// not assume it has been set.
         /// </summary>
-        public VIP.Module.Common.Users User = default;
+        public Users User = default;
         /// <summary>
         /// These running sums use double, so cent amounts are not exact. Repeated additions can
         /// leave small fractional errors, and values should be rounded when formatted for display
@@ -198,8 +190,8 @@ namespace VIP
         /// Starts false, so the default path is the one that does not use a custom date.
         /// </summary>
         public bool Is_CustomDate = false;
-        public VIP.Module.Data.Payments Payment = new VIP.Module.Data.Payments();
-        public VIP.Module.Data.Fleet_Statements Fleet_Statement = new VIP.Module.Data.Fleet_Statements();
+        public Payments Payment = new Payments();
+        public Fleet_Statements Fleet_Statement = new Fleet_Statements();
         private bool Start_Searching_CustomDate = false;
         private string StartDate;
         private string EndDate;

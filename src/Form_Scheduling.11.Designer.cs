@@ -1,6 +1,5 @@
 namespace VIP
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_Scheduling : System.Windows.Forms.Form
     {
         [global::System.Runtime.CompilerServices.AccessedThroughProperty(nameof(Link_SAT_6PM_4))]

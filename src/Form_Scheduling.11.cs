@@ -18,10 +18,6 @@ namespace VIP
         /// Counter paired with Timer_MouseDown. Every drop handler resets it to zero.
         /// </summary>
         private int milliseconds;
-        /// <summary>
-        /// Date of the Monday column. Drops in this column use only its date part.
-        /// </summary>
-        public System.DateTime MondaySelectedDate;
         private string LinkLabelName;
         /// <summary>
         /// Holds the date of the most recent drop as an invariant MM/dd/yyyy string.

@@ -16,22 +16,8 @@ using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 
 namespace VIP
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_Scheduling : System.Windows.Forms.Form
     {
-        private int milliseconds;
-        public DateTime MondaySelectedDate;
-
-        internal virtual System.Windows.Forms.Timer Timer_MouseDown { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_WED_4PM_4 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_WED_5PM_4 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_WED_6PM_4 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_WED_7PM_4 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_THU_7AM_4 { get; set; }
-
-        private string LinkLabelName;
-        private string AppDate;
-        private string AppTime;
 
         private void Link_WED_4PM_4_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
         {

@@ -14,8 +14,6 @@ using Microsoft.Web.WebView2.WinForms;
 using System.Web;
 using Google.Apis.Auth.OAuth2;
 using Google.Apis.Calendar.v3;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using Microsoft.Web.WebView2.Core;
 using Google.Apis.Services;
 using Google.Apis.Util.Store;
@@ -32,8 +30,6 @@ using QRCoder;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Runtime.CompilerServices;
 using RestSharp;
-using System.Windows.Controls;
-using System.Windows.Media.Media3D;
 using MimeKit;
 using MimeKit.Utils;
 namespace VIP

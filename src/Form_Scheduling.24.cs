@@ -30,19 +30,10 @@ namespace VIP
         private string DragedLinkLabelName;
         private int x;
         /// <summary>
-        /// This is the hold time that MouseUp compares with 1000. It is reset to 0 after every
-        /// release.
-        /// </summary>
-        private int milliseconds;
-        /// <summary>
         /// This is the Monday of the shown week. Thursday dates are derived from it by adding 3
         /// days.
         /// </summary>
         public DateTime MondaySelectedDate = new DateTime();
-
-        private string LinkLabelName;
-
-        internal virtual System.Windows.Forms.Timer Timer_MouseDown { get; set; }
 
         /// <summary>
         /// Each hour list holds that hour's Thursday appointments in label order. Entry i is shown
@@ -63,30 +54,6 @@ namespace VIP
         public List<AppointmentsInfo> ilist_THU_1PM = new List<AppointmentsInfo>()
         {
         };
-        /// <summary>
-        /// The labels for each hour are named Link_THU_&lt;hour&gt;_&lt;n&gt;. The names are copied
-        /// as strings into LinkLabelName and DragedLinkLabelName, so renaming a label means
-        /// updating those strings too.
-        /// </summary>
-        internal virtual System.Windows.Forms.LinkLabel Link_THU_9AM_4 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_THU_9AM_1 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_THU_9AM_2 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_THU_9AM_3 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_THU_10AM_4 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_THU_10AM_1 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_THU_10AM_2 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_THU_10AM_3 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_THU_11AM_4 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_THU_11AM_1 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_THU_11AM_2 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_THU_11AM_3 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_THU_12PM_4 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_THU_12PM_1 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_THU_12PM_2 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_THU_12PM_3 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_THU_1PM_1 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_THU_1PM_2 { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel Link_THU_1PM_3 { get; set; }
 
         private void Link_THU_9AM_1_MouseUp(object sender, MouseEventArgs e)
         {

@@ -7,7 +7,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace VIP
 {
-    [DesignerGenerated]
     public partial class Form_Scheduling : Form
     {
         public void Highlight_Reminders()

@@ -6,7 +6,6 @@ using VIP.My;
 
 namespace VIP
 {
-	[DesignerGenerated]
 	public partial class Form_Scheduling : Form
 	{
 		private void Link_SAT_11AM_3_MouseUp(object sender, MouseEventArgs e)

@@ -1,5 +1,3 @@
-using AForge.Video;
-using AForge.Video.DirectShow;
 using Google.Protobuf.WellKnownTypes;
 using Microsoft.Web.WebView2.WinForms;
 using MySqlX.XDevAPI.Relational;
@@ -12,7 +10,6 @@ using static Google.Protobuf.Reflection.ExtensionRangeOptions.Types;
 
 namespace VIP
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_Scheduling : Form
     {
         public void Reset_TO_Green_MON_TO_TUE_ORANGE_THU_SUN()

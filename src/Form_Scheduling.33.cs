@@ -2,7 +2,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 namespace VIP;
 
-[DesignerGenerated()]
 public partial class Form_Scheduling : System.Windows.Forms.Form
 {
     /// <summary>

@@ -1,6 +1,5 @@
 namespace VIP
 {
-	[Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class Form_Scheduling : System.Windows.Forms.Form
 	{
 

@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic.CompilerServices;
 namespace VIP
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_Scheduling : System.Windows.Forms.Form
     {
         private System.Windows.Forms.LinkLabel _Link_THU_7AM_4;

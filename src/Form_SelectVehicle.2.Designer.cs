@@ -10,8 +10,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using static VIP.Module1;
-using static VIP.Module_Merge_Vehicles;
-using static VIP.Module_ThermalPrinter;
 using VIP;
 using InTheHand.Net.Bluetooth;
 

@@ -4,7 +4,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace VIP
 {
-    [DesignerGenerated()]
     public partial class Form_ServiceCheckList : System.Windows.Forms.Form
     {
         public void Prepare_CheckList()

@@ -5,7 +5,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace VIP
 {
-    [DesignerGenerated()]
     public partial class Form_ServiceCheckList : Form
     {
         internal virtual PictureBox PictureBox_SiteLogo

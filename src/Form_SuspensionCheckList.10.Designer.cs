@@ -7,7 +7,6 @@ using global::Microsoft.VisualBasic.CompilerServices;
 
 namespace VIP
 {
-    [DesignerGenerated()]
     public partial class Form_SuspensionCheckList : System.Windows.Forms.Form
     {
         private void FlatCombo_NoScroll_MoreOptions_15_SelectedIndexChanged(object sender, EventArgs e)

@@ -1,8 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Drawing;
 using System.Resources;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using Google.Apis.Auth;
 using Google.Apis.Auth.OAuth2;
 using Google.Apis.Calendar.v3;

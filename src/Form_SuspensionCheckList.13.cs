@@ -1,5 +1,4 @@
 namespace VIP {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_SuspensionCheckList : System.Windows.Forms.Form {
         private void LinkLabel_Reset_All_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
             // The menu that holds this link is closed first, so the reset runs with the checklist

@@ -3,7 +3,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace VIP;
-[DesignerGenerated()]
 public partial class Form_SuspensionCheckList : System.Windows.Forms.Form
 {
     public void Show_LF_RF_Data()

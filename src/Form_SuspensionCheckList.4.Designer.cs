@@ -7,7 +7,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace VIP
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_SuspensionCheckList : Form
     {
         internal virtual MaskedTextBox MaskedTextBox_PSI_LR

@@ -38,19 +38,7 @@ namespace VIP
 
         private bool Interior_Clicked;
 
-        internal virtual Panel Panel_FRONT { get; set; }
-
-        internal virtual BackgroundWorker BackgroundWorker_ReadData { get; set; }
-
-        internal virtual BackgroundWorker BackgroundWorker_InsertData { get; set; }
-
-        internal virtual BackgroundWorker BackgroundWorker_Delete_VI { get; set; }
-
         internal virtual System.Windows.Forms.Timer Timer_Reset_Main_Title { get; set; }
-
-        internal virtual TextBox TextBox_Summary { get; set; }
-
-        internal virtual BackgroundWorker BackgroundWorker_Insert_SummaryOnly { get; set; }
 
         private void BackgroundWorker_ReadData_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {

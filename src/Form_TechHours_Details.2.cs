@@ -9,41 +9,11 @@ using MySql.Data.MySqlClient;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using QRCoder;
-using static VIP.Algorithms;
-using static VIP.Common_Procedures;
-using static VIP.InfApps;
-using static VIP.MySqlApps;
-using static VIP.MySqlProcedures;
 
 namespace VIP
 {
     public partial class Form_TechHours_Details
     {
-        public Form_TechHours_Details()
-        {
-            InitializeComponent();
-            Label_Hourly_Rate.BackColor = Color.Transparent;
-            Label_Notification.BackColor = Color.Transparent;
-            Label_SubMenu.BackColor = Color.Transparent;
-            // These controls are reparented onto Label_SubMenu, so their transparent backgrounds
-            // render over it rather than over the form, and their locations become relative to it.
-            Button_Search.Parent = Label_SubMenu;
-            Button_Monday.Parent = Label_SubMenu;
-            Button_Tuesday.Parent = Label_SubMenu;
-            Button_Wedneday.Parent = Label_SubMenu;
-            Button_Thursday.Parent = Label_SubMenu;
-            Button_Friday.Parent = Label_SubMenu;
-            Button_Saturday.Parent = Label_SubMenu;
-            Button_Sunday.Parent = Label_SubMenu;
-            FlatCombo_Users.Parent = Label_SubMenu;
-            Label_Notification.Parent = Label_SubMenu;
-            Label_Total.Parent = Label_SubMenu;
-            Label_MainTitle.Parent = Label_SubMenu;
-            PictureBox1.Parent = Label_SubMenu;
-            // Form properties are applied only once an admin user is known.
-            if (UserControl_AdminWindow.User_Full is not null)
-                FormProperties.ApplyProperties(this);
-        }
 
         private void Control_LaborDetails_Load(object sender, EventArgs e)
         {

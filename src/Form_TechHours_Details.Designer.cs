@@ -63,6 +63,24 @@ namespace VIP
             Scale_Font_Up = false;
             Scale_Font_Down = false;
             InitializeComponent();
+            Label_Hourly_Rate.BackColor = System.Drawing.Color.Transparent;
+            Label_Notification.BackColor = System.Drawing.Color.Transparent;
+            Label_SubMenu.BackColor = System.Drawing.Color.Transparent;
+            // These controls are reparented onto Label_SubMenu, so their transparent backgrounds
+            // render over it rather than over the form, and their locations become relative to it.
+            Button_Search.Parent = Label_SubMenu;
+            Button_Monday.Parent = Label_SubMenu;
+            Button_Tuesday.Parent = Label_SubMenu;
+            Button_Wedneday.Parent = Label_SubMenu;
+            Button_Thursday.Parent = Label_SubMenu;
+            Button_Friday.Parent = Label_SubMenu;
+            Button_Saturday.Parent = Label_SubMenu;
+            Button_Sunday.Parent = Label_SubMenu;
+            FlatCombo_Users.Parent = Label_SubMenu;
+            Label_Notification.Parent = Label_SubMenu;
+            Label_Total.Parent = Label_SubMenu;
+            Label_MainTitle.Parent = Label_SubMenu;
+            PictureBox1.Parent = Label_SubMenu;
         }
 
         //Form overrides dispose to clean up the component list.

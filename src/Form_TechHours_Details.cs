@@ -264,21 +264,6 @@ namespace VIP
 
         private Button _Button_Cancel;
 
-        internal Button Button_Cancel
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _Button_Cancel;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _Button_Cancel = value;
-            }
-        }
-
         private GroupBox _GroupBox_Days;
 
         internal GroupBox GroupBox_Days
@@ -298,139 +283,19 @@ namespace VIP
 
         private Button _Button_Sunday;
 
-        internal Button Button_Sunday
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _Button_Sunday;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _Button_Sunday = value;
-            }
-        }
-
         private Button _Button_Saturday;
-
-        internal Button Button_Saturday
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _Button_Saturday;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _Button_Saturday = value;
-            }
-        }
 
         private Button _Button_Friday;
 
-        internal Button Button_Friday
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _Button_Friday;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _Button_Friday = value;
-            }
-        }
-
         private Button _Button_Thursday;
-
-        internal Button Button_Thursday
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _Button_Thursday;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _Button_Thursday = value;
-            }
-        }
 
         private Button _Button_Wedneday;
 
-        internal Button Button_Wedneday
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _Button_Wedneday;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _Button_Wedneday = value;
-            }
-        }
-
         private Button _Button_Tuesday;
-
-        internal Button Button_Tuesday
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _Button_Tuesday;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _Button_Tuesday = value;
-            }
-        }
 
         private Button _Button_Monday;
 
-        internal Button Button_Monday
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _Button_Monday;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _Button_Monday = value;
-            }
-        }
-
         private listviewInPrEx _ListView_Labor;
-
-        internal listviewInPrEx ListView_Labor
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _ListView_Labor;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _ListView_Labor = value;
-            }
-        }
 
         private ColumnHeader _Vehicle;
 
@@ -485,37 +350,7 @@ namespace VIP
 
         private DateTimePicker _DateTimePicker_EndDate;
 
-        internal DateTimePicker DateTimePicker_EndDate
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _DateTimePicker_EndDate;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _DateTimePicker_EndDate = value;
-            }
-        }
-
         private DateTimePicker _DateTimePicker_StartDate;
-
-        internal DateTimePicker DateTimePicker_StartDate
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _DateTimePicker_StartDate;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _DateTimePicker_StartDate = value;
-            }
-        }
 
         private Label _Label20;
 
@@ -580,21 +415,6 @@ namespace VIP
         }
 
         private Label _Label_MainTitle;
-
-        internal Label Label_MainTitle
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _Label_MainTitle;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _Label_MainTitle = value;
-            }
-        }
 
         private PictureBox _PictureBox1;
 
@@ -890,21 +710,6 @@ namespace VIP
 
         private listviewInPrEx _Listview_PayChecks;
 
-        internal listviewInPrEx Listview_PayChecks
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _Listview_PayChecks;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _Listview_PayChecks = value;
-            }
-        }
-
         private ColumnHeader _ColumnHeader1;
 
         internal ColumnHeader ColumnHeader1
@@ -1166,873 +971,89 @@ namespace VIP
         /// </summary>
         private System.ComponentModel.BackgroundWorker _BackgroundWorker_ReadData;
 
-        internal System.ComponentModel.BackgroundWorker BackgroundWorker_ReadData
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _BackgroundWorker_ReadData;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                // Unhooking DoWork, RunWorkerCompleted and ProgressChanged from the old worker
-                // before the swap stops its handlers from firing into this form. Without it,
-                // reassigning the worker would leave those handlers attached to the old one.
-                if (_BackgroundWorker_ReadData != null)
-                {
-                    _BackgroundWorker_ReadData.DoWork -= BackgroundWorker_ReadData_DoWork;
-                    _BackgroundWorker_ReadData.RunWorkerCompleted -= BackgroundWorker_ReadData_RunWorkerCompleted;
-                    _BackgroundWorker_ReadData.ProgressChanged -= BackgroundWorker_ReadData_ProgressChanged;
-                }
-
-                _BackgroundWorker_ReadData = value;
-                // This is the only worker here with ProgressChanged wired. The event only fires if
-                // WorkerReportsProgress is true on the worker.
-                if (_BackgroundWorker_ReadData != null)
-                {
-                    _BackgroundWorker_ReadData.DoWork += BackgroundWorker_ReadData_DoWork;
-                    _BackgroundWorker_ReadData.RunWorkerCompleted += BackgroundWorker_ReadData_RunWorkerCompleted;
-                    _BackgroundWorker_ReadData.ProgressChanged += BackgroundWorker_ReadData_ProgressChanged;
-                }
-            }
-        }
-
         private System.ComponentModel.BackgroundWorker _BackgroundWorker_DeletePayment;
-
-        internal System.ComponentModel.BackgroundWorker BackgroundWorker_DeletePayment
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _BackgroundWorker_DeletePayment;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                // The DoWork and RunWorkerCompleted handlers move together from the old worker to
-                // the new one. Dropping either line would leave a delete whose result handler is
-                // missing or attached twice.
-                if (_BackgroundWorker_DeletePayment != null)
-                {
-                    _BackgroundWorker_DeletePayment.DoWork -= BackgroundWorker_DeletePayment_DoWork;
-                    _BackgroundWorker_DeletePayment.RunWorkerCompleted -= BackgroundWorker_DeletePayment_RunWorkerCompleted;
-                }
-
-                _BackgroundWorker_DeletePayment = value;
-                if (_BackgroundWorker_DeletePayment != null)
-                {
-                    _BackgroundWorker_DeletePayment.DoWork += BackgroundWorker_DeletePayment_DoWork;
-                    _BackgroundWorker_DeletePayment.RunWorkerCompleted += BackgroundWorker_DeletePayment_RunWorkerCompleted;
-                }
-            }
-        }
 
         private Button _Button_Exit;
 
-        internal Button Button_Exit
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _Button_Exit;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                // The exit handler is detached from the previous button before the new one is
-                // wired.
-                if (_Button_Exit != null)
-                {
-                    _Button_Exit.Click -= Button_Exit_Click;
-                }
-
-                _Button_Exit = value;
-                if (_Button_Exit != null)
-                {
-                    _Button_Exit.Click += Button_Exit_Click;
-                }
-            }
-        }
-
         private listviewInPrEx _Listview_ClockedHours;
-
-        internal listviewInPrEx Listview_ClockedHours
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _Listview_ClockedHours;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _Listview_ClockedHours = value;
-            }
-        }
 
         private ColumnHeader _CH_Empty1;
 
-        internal ColumnHeader CH_Empty1
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _CH_Empty1;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _CH_Empty1 = value;
-            }
-        }
-
         private ColumnHeader _CH1_ID;
-
-        internal ColumnHeader CH1_ID
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _CH1_ID;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _CH1_ID = value;
-            }
-        }
 
         private ColumnHeader _CH1_Name;
 
-        internal ColumnHeader CH1_Name
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _CH1_Name;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _CH1_Name = value;
-            }
-        }
-
         private ColumnHeader _CH1_JobTitle;
-
-        internal ColumnHeader CH1_JobTitle
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _CH1_JobTitle;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _CH1_JobTitle = value;
-            }
-        }
 
         private ColumnHeader _CH1_Method;
 
-        internal ColumnHeader CH1_Method
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _CH1_Method;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _CH1_Method = value;
-            }
-        }
-
         private ColumnHeader _CH1_StartingPeriod;
-
-        internal ColumnHeader CH1_StartingPeriod
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _CH1_StartingPeriod;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _CH1_StartingPeriod = value;
-            }
-        }
 
         private ColumnHeader _CH1_EndingPeriod;
 
-        internal ColumnHeader CH1_EndingPeriod
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _CH1_EndingPeriod;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _CH1_EndingPeriod = value;
-            }
-        }
-
         private ColumnHeader _CH1_TotalHours;
-
-        internal ColumnHeader CH1_TotalHours
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _CH1_TotalHours;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _CH1_TotalHours = value;
-            }
-        }
 
         private ColumnHeader _CH1_HourlyRate;
 
-        internal ColumnHeader CH1_HourlyRate
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _CH1_HourlyRate;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _CH1_HourlyRate = value;
-            }
-        }
-
         private ColumnHeader _CH1_Status;
-
-        internal ColumnHeader CH1_Status
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _CH1_Status;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _CH1_Status = value;
-            }
-        }
 
         private ColumnHeader _CH1_Note;
 
-        internal ColumnHeader CH1_Note
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _CH1_Note;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _CH1_Note = value;
-            }
-        }
-
         private System.ComponentModel.BackgroundWorker _BackgroundWorker_Read_ClockedHours;
-
-        internal System.ComponentModel.BackgroundWorker BackgroundWorker_Read_ClockedHours
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _BackgroundWorker_Read_ClockedHours;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                // Detaching from the old worker first means a reassignment never leaves two
-                // workers reading clocked hours into the same handlers.
-                if (_BackgroundWorker_Read_ClockedHours != null)
-                {
-                    _BackgroundWorker_Read_ClockedHours.DoWork -= BackgroundWorker_Read_ClockedHours_DoWork;
-                    _BackgroundWorker_Read_ClockedHours.RunWorkerCompleted -= BackgroundWorker_Read_ClockedHours_RunWorkerCompleted;
-                }
-
-                _BackgroundWorker_Read_ClockedHours = value;
-                if (_BackgroundWorker_Read_ClockedHours != null)
-                {
-                    _BackgroundWorker_Read_ClockedHours.DoWork += BackgroundWorker_Read_ClockedHours_DoWork;
-                    _BackgroundWorker_Read_ClockedHours.RunWorkerCompleted += BackgroundWorker_Read_ClockedHours_RunWorkerCompleted;
-                }
-            }
-        }
 
         private ColumnHeader _CH_Type;
 
-        internal ColumnHeader CH_Type
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _CH_Type;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _CH_Type = value;
-            }
-        }
-
         private Panel _GroupBox_Delete_TimeClock;
-
-        internal Panel GroupBox_Delete_TimeClock
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _GroupBox_Delete_TimeClock;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _GroupBox_Delete_TimeClock = value;
-            }
-        }
 
         private Label _Label1;
 
-        internal Label Label1
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _Label1;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _Label1 = value;
-            }
-        }
-
         private Button _Button_Cancel_Delete;
-
-        internal Button Button_Cancel_Delete
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _Button_Cancel_Delete;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _Button_Cancel_Delete = value;
-            }
-        }
 
         private Button _Button_Delete;
 
-        internal Button Button_Delete
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _Button_Delete;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _Button_Delete = value;
-            }
-        }
-
         private Label _Label_Title_TimeClock;
-
-        internal Label Label_Title_TimeClock
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _Label_Title_TimeClock;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _Label_Title_TimeClock = value;
-            }
-        }
 
         private System.ComponentModel.BackgroundWorker _BackgroundWorker_Delete_Selected_TimeClock;
 
-        internal System.ComponentModel.BackgroundWorker BackgroundWorker_Delete_Selected_TimeClock
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _BackgroundWorker_Delete_Selected_TimeClock;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                // The delete handlers are unhooked from the old worker first. Otherwise a second
-                // assignment would run the delete once per subscription.
-                if (_BackgroundWorker_Delete_Selected_TimeClock != null)
-                {
-                    _BackgroundWorker_Delete_Selected_TimeClock.DoWork -= BackgroundWorker_Delete_Selected_TimeClock_DoWork;
-                    _BackgroundWorker_Delete_Selected_TimeClock.RunWorkerCompleted -= BackgroundWorker_Delete_Selected_TimeClock_RunWorkerCompleted;
-                }
-
-                _BackgroundWorker_Delete_Selected_TimeClock = value;
-                if (_BackgroundWorker_Delete_Selected_TimeClock != null)
-                {
-                    _BackgroundWorker_Delete_Selected_TimeClock.DoWork += BackgroundWorker_Delete_Selected_TimeClock_DoWork;
-                    _BackgroundWorker_Delete_Selected_TimeClock.RunWorkerCompleted += BackgroundWorker_Delete_Selected_TimeClock_RunWorkerCompleted;
-                }
-            }
-        }
-
         private Timer _Timer_HideGroupBox;
-
-        internal Timer Timer_HideGroupBox
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _Timer_HideGroupBox;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                // Timer_HideGroupBox and Timer_Hide_GroupBox are separate timers with separate
-                // Tick handlers. Keep them apart when editing.
-                if (_Timer_HideGroupBox != null)
-                {
-                    _Timer_HideGroupBox.Tick -= Timer_HideGroupBox_Tick;
-                }
-
-                _Timer_HideGroupBox = value;
-                if (_Timer_HideGroupBox != null)
-                {
-                    _Timer_HideGroupBox.Tick += Timer_HideGroupBox_Tick;
-                }
-            }
-        }
 
         private System.Drawing.Printing.PrintDocument _PrintDocument_TimeClock;
 
-        internal System.Drawing.Printing.PrintDocument PrintDocument_TimeClock
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _PrintDocument_TimeClock;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                // PrintPage is moved to the new document so that one print job never calls the
-                // page handler twice per page.
-                if (_PrintDocument_TimeClock != null)
-                {
-                    _PrintDocument_TimeClock.PrintPage -= PrintDocument_TimeClock_PrintPage;
-                }
-
-                _PrintDocument_TimeClock = value;
-                if (_PrintDocument_TimeClock != null)
-                {
-                    _PrintDocument_TimeClock.PrintPage += PrintDocument_TimeClock_PrintPage;
-                }
-            }
-        }
-
         private GroupBox _GroupBox_Email_Hours;
-
-        internal GroupBox GroupBox_Email_Hours
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _GroupBox_Email_Hours;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _GroupBox_Email_Hours = value;
-            }
-        }
 
         private ToolStrip _ToolStrip_FM_Menu;
 
-        internal ToolStrip ToolStrip_FM_Menu
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _ToolStrip_FM_Menu;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _ToolStrip_FM_Menu = value;
-            }
-        }
-
         private ToolStripButton _ToolStripButton_FM_Print;
-
-        internal ToolStripButton ToolStripButton_FM_Print
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _ToolStripButton_FM_Print;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _ToolStripButton_FM_Print = value;
-            }
-        }
 
         private ToolStripButton _ToolStripButton_FM_Email;
 
-        internal ToolStripButton ToolStripButton_FM_Email
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _ToolStripButton_FM_Email;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _ToolStripButton_FM_Email = value;
-            }
-        }
-
         private ToolStripButton _ToolStripButton_FM_Save;
-
-        internal ToolStripButton ToolStripButton_FM_Save
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _ToolStripButton_FM_Save;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _ToolStripButton_FM_Save = value;
-            }
-        }
 
         private PrintDocument _PrintDocument_SoldHours;
 
-        internal PrintDocument PrintDocument_SoldHours
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _PrintDocument_SoldHours;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                // The sold-hours page handler follows the document, so only the current
-                // PrintDocument draws sold-hours pages.
-                if (_PrintDocument_SoldHours != null)
-                {
-                    _PrintDocument_SoldHours.PrintPage -= PrintDocument_SoldHours_PrintPage;
-                }
-
-                _PrintDocument_SoldHours = value;
-                if (_PrintDocument_SoldHours != null)
-                {
-                    _PrintDocument_SoldHours.PrintPage += PrintDocument_SoldHours_PrintPage;
-                }
-            }
-        }
-
         private PrintDocument _PrintDocument_PayChecks;
-
-        internal PrintDocument PrintDocument_PayChecks
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _PrintDocument_PayChecks;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                // The pay-check page handler is detached from the old document before the new one
-                // is attached.
-                if (_PrintDocument_PayChecks != null)
-                {
-                    _PrintDocument_PayChecks.PrintPage -= PrintDocument_PayChecks_PrintPage;
-                }
-
-                _PrintDocument_PayChecks = value;
-                if (_PrintDocument_PayChecks != null)
-                {
-                    _PrintDocument_PayChecks.PrintPage += PrintDocument_PayChecks_PrintPage;
-                }
-            }
-        }
 
         private ColumnHeader _CH_UserID;
 
-        internal ColumnHeader CH_UserID
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _CH_UserID;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _CH_UserID = value;
-            }
-        }
-
         private Button _Button_Update;
-
-        internal Button Button_Update
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _Button_Update;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _Button_Update = value;
-            }
-        }
 
         private MaskedTextBox _MaskedTextBox_StartDateTime1;
 
-        internal MaskedTextBox MaskedTextBox_StartDateTime1
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _MaskedTextBox_StartDateTime1;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _MaskedTextBox_StartDateTime1 = value;
-            }
-        }
-
         private CustomTextboxContainer _CustomTextboxContainer_Starting1;
-
-        internal CustomTextboxContainer CustomTextboxContainer_Starting1
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _CustomTextboxContainer_Starting1;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _CustomTextboxContainer_Starting1 = value;
-            }
-        }
 
         private MaskedTextBox _MaskedTextBox_EndDateTime1;
 
-        internal MaskedTextBox MaskedTextBox_EndDateTime1
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _MaskedTextBox_EndDateTime1;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _MaskedTextBox_EndDateTime1 = value;
-            }
-        }
-
         private CustomTextboxContainer _CustomTextboxContainer_Ending;
-
-        internal CustomTextboxContainer CustomTextboxContainer_Ending
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _CustomTextboxContainer_Ending;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _CustomTextboxContainer_Ending = value;
-            }
-        }
 
         private System.ComponentModel.BackgroundWorker _BackgroundWorker_UpdateTimeClock;
 
-        internal System.ComponentModel.BackgroundWorker BackgroundWorker_UpdateTimeClock
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _BackgroundWorker_UpdateTimeClock;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                // The old worker is detached before the new one is attached, so each update run
-                // raises its completion handler once.
-                if (_BackgroundWorker_UpdateTimeClock != null)
-                {
-                    _BackgroundWorker_UpdateTimeClock.DoWork -= BackgroundWorker_UpdateTimeClock_DoWork;
-                    _BackgroundWorker_UpdateTimeClock.RunWorkerCompleted -= BackgroundWorker_UpdateTimeClock_RunWorkerCompleted;
-                }
-
-                _BackgroundWorker_UpdateTimeClock = value;
-                if (_BackgroundWorker_UpdateTimeClock != null)
-                {
-                    _BackgroundWorker_UpdateTimeClock.DoWork += BackgroundWorker_UpdateTimeClock_DoWork;
-                    _BackgroundWorker_UpdateTimeClock.RunWorkerCompleted += BackgroundWorker_UpdateTimeClock_RunWorkerCompleted;
-                }
-            }
-        }
-
         private Button _Button_Add;
-
-        internal Button Button_Add
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _Button_Add;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _Button_Add = value;
-            }
-        }
 
         private Button _Button_Add_Time;
 
-        internal Button Button_Add_Time
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _Button_Add_Time;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _Button_Add_Time = value;
-            }
-        }
-
         private Button _Button_Cancel_Time;
 
-        internal Button Button_Cancel_Time
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _Button_Cancel_Time;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                _Button_Cancel_Time = value;
-            }
-        }
-
         private System.ComponentModel.BackgroundWorker _BackgroundWorker_InsertDataTimeClock;
-
-        internal System.ComponentModel.BackgroundWorker BackgroundWorker_InsertDataTimeClock
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _BackgroundWorker_InsertDataTimeClock;
-            }
-
-            [DebuggerNonUserCode]
-            set
-            {
-                // Without this removal, swapping the worker would leave the insert handlers on the
-                // old instance too.
-                if (_BackgroundWorker_InsertDataTimeClock != null)
-                {
-                    _BackgroundWorker_InsertDataTimeClock.DoWork -= BackgroundWorker_InsertDataTimeClock_DoWork;
-                    _BackgroundWorker_InsertDataTimeClock.RunWorkerCompleted -= BackgroundWorker_InsertDataTimeClock_RunWorkerCompleted;
-                }
-
-                _BackgroundWorker_InsertDataTimeClock = value;
-                if (_BackgroundWorker_InsertDataTimeClock != null)
-                {
-                    _BackgroundWorker_InsertDataTimeClock.DoWork += BackgroundWorker_InsertDataTimeClock_DoWork;
-                    _BackgroundWorker_InsertDataTimeClock.RunWorkerCompleted += BackgroundWorker_InsertDataTimeClock_RunWorkerCompleted;
-                }
-            }
-        }
 
         private Timer _Timer_Hide_GroupBox;
 

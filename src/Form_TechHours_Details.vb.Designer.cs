@@ -27,6 +27,7 @@ namespace VIP
 				{
 					withBlock.DoWork -= value1;
 					withBlock.RunWorkerCompleted -= value2;
+					withBlock.ProgressChanged -= BackgroundWorker_ReadData_ProgressChanged;
 				}
 				_BackgroundWorker_ReadData = value;
 				withBlock = _BackgroundWorker_ReadData;
@@ -34,6 +35,7 @@ namespace VIP
 				{
 					withBlock.DoWork += value1;
 					withBlock.RunWorkerCompleted += value2;
+					withBlock.ProgressChanged += BackgroundWorker_ReadData_ProgressChanged;
 				}
 			}
 		}
@@ -294,12 +296,14 @@ namespace VIP
 				if (withBlock is object)
 				{
 					withBlock.DoWork -= value1;
+					withBlock.RunWorkerCompleted -= BackgroundWorker_Read_ClockedHours_RunWorkerCompleted;
 				}
 				_BackgroundWorker_Read_ClockedHours = value;
 				withBlock = _BackgroundWorker_Read_ClockedHours;
 				if (withBlock is object)
 				{
 					withBlock.DoWork += value1;
+					withBlock.RunWorkerCompleted += BackgroundWorker_Read_ClockedHours_RunWorkerCompleted;
 				}
 			}
 		}

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 namespace VIP
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_TimeClock : System.Windows.Forms.Form
     {
         internal virtual Button Button_Close

@@ -4,7 +4,6 @@ namespace VIP
 {
     public partial class Form_TimeClock : System.Windows.Forms.Form
     {
-        private CustomTextboxContainer _CustomTextboxContainer13;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer13
         {
@@ -20,8 +19,6 @@ namespace VIP
             }
         }
 
-        private CustomTextboxContainer _CustomTextboxContainer14;
-
         internal virtual CustomTextboxContainer CustomTextboxContainer14
         {
             get
@@ -35,8 +32,6 @@ namespace VIP
                 _CustomTextboxContainer14 = value;
             }
         }
-
-        private System.Windows.Forms.Label _Label42;
 
         internal virtual System.Windows.Forms.Label Label42
         {
@@ -52,8 +47,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Label _Label_Name8;
-
         internal virtual System.Windows.Forms.Label Label_Name8
         {
             get
@@ -68,8 +61,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Label _Label_JobTitle8;
-
         internal virtual System.Windows.Forms.Label Label_JobTitle8
         {
             get
@@ -83,8 +74,6 @@ namespace VIP
                 _Label_JobTitle8 = value;
             }
         }
-
-        private System.Windows.Forms.Button _Button_Start8;
 
         internal virtual System.Windows.Forms.Button Button_Start8
         {
@@ -110,8 +99,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.GroupBox _GroupBox_Add8;
-
         internal virtual System.Windows.Forms.GroupBox GroupBox_Add8
         {
             get
@@ -125,8 +112,6 @@ namespace VIP
                 _GroupBox_Add8 = value;
             }
         }
-
-        private FlatCombo _FlatCombo_Users8;
 
         internal virtual FlatCombo FlatCombo_Users8
         {
@@ -152,8 +137,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Label _Label_User_Title8;
-
         internal virtual System.Windows.Forms.Label Label_User_Title8
         {
             get
@@ -167,8 +150,6 @@ namespace VIP
                 _Label_User_Title8 = value;
             }
         }
-
-        private System.Windows.Forms.Button _Button_Add8;
 
         internal virtual System.Windows.Forms.Button Button_Add8
         {
@@ -194,8 +175,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Button _Button_Techs8;
-
         internal virtual System.Windows.Forms.Button Button_Techs8
         {
             get
@@ -219,8 +198,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.LinkLabel _LinkLabel_Cancel8;
 
         internal virtual System.Windows.Forms.LinkLabel LinkLabel_Cancel8
         {
@@ -246,8 +223,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer_OpenComboBox2;
-
         internal virtual System.Windows.Forms.Timer Timer_OpenComboBox2
         {
             get
@@ -271,8 +246,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.Timer _Timer_OpenComboBox3;
 
         internal virtual System.Windows.Forms.Timer Timer_OpenComboBox3
         {
@@ -298,8 +271,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer_OpenComboBox4;
-
         internal virtual System.Windows.Forms.Timer Timer_OpenComboBox4
         {
             get
@@ -323,8 +294,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.Timer _Timer_OpenComboBox5;
 
         internal virtual System.Windows.Forms.Timer Timer_OpenComboBox5
         {
@@ -350,8 +319,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer_OpenComboBox6;
-
         internal virtual System.Windows.Forms.Timer Timer_OpenComboBox6
         {
             get
@@ -375,7 +342,6 @@ namespace VIP
                 }
             }
         }
-        private System.Windows.Forms.Timer _Timer_OpenComboBox7;
 
         internal virtual System.Windows.Forms.Timer Timer_OpenComboBox7
         {
@@ -401,8 +367,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer_OpenComboBox8;
-
         internal virtual System.Windows.Forms.Timer Timer_OpenComboBox8
         {
             get
@@ -426,8 +390,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_ReadHours;
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_ReadHours
         {
@@ -456,8 +418,6 @@ namespace VIP
             }
         }
 
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Read_Selected_User_Hours;
-
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Read_Selected_User_Hours
         {
             get
@@ -483,8 +443,6 @@ namespace VIP
         }
 
 
-        private System.Windows.Forms.MaskedTextBox _MaskedTextBox_StartDateTime1;
-
         internal virtual System.Windows.Forms.MaskedTextBox MaskedTextBox_StartDateTime1
         {
             get
@@ -508,8 +466,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.MaskedTextBox _MaskedTextBox_EndDateTime1;
 
         internal virtual System.Windows.Forms.MaskedTextBox MaskedTextBox_EndDateTime1
         {
@@ -535,8 +491,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Button _Button_At1;
-
         internal virtual System.Windows.Forms.Button Button_At1
         {
             get
@@ -560,8 +514,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.Button _Button_Now1;
 
         internal virtual System.Windows.Forms.Button Button_Now1
         {
@@ -587,8 +539,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Button _Button_At5;
-
         internal virtual System.Windows.Forms.Button Button_At5
         {
             get
@@ -612,8 +562,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.Button _Button_Now5;
 
         internal virtual System.Windows.Forms.Button Button_Now5
         {
@@ -639,8 +587,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.MaskedTextBox _MaskedTextBox_EndDateTime5;
-
         internal virtual System.Windows.Forms.MaskedTextBox MaskedTextBox_EndDateTime5
         {
             get
@@ -664,8 +610,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.MaskedTextBox _MaskedTextBox_StartDateTime5;
 
         internal virtual System.Windows.Forms.MaskedTextBox MaskedTextBox_StartDateTime5
         {
@@ -691,8 +635,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Button _Button_At6;
-
         internal virtual System.Windows.Forms.Button Button_At6
         {
             get
@@ -716,8 +658,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.Button _Button_Now6;
 
         internal virtual System.Windows.Forms.Button Button_Now6
         {
@@ -743,8 +683,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.MaskedTextBox _MaskedTextBox_EndDateTime6;
-
         internal virtual System.Windows.Forms.MaskedTextBox MaskedTextBox_EndDateTime6
         {
             get
@@ -768,8 +706,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.MaskedTextBox _MaskedTextBox_StartDateTime6;
 
         internal virtual System.Windows.Forms.MaskedTextBox MaskedTextBox_StartDateTime6
         {
@@ -795,8 +731,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Button _Button_At7;
-
         internal virtual System.Windows.Forms.Button Button_At7
         {
             get
@@ -820,8 +754,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.Button _Button_Now7;
 
         internal virtual System.Windows.Forms.Button Button_Now7
         {
@@ -847,8 +779,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.MaskedTextBox _MaskedTextBox_EndDateTime7;
-
         internal virtual System.Windows.Forms.MaskedTextBox MaskedTextBox_EndDateTime7
         {
             get
@@ -872,8 +802,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.MaskedTextBox _MaskedTextBox_StartDateTime7;
 
         internal virtual System.Windows.Forms.MaskedTextBox MaskedTextBox_StartDateTime7
         {
@@ -899,8 +827,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Button _Button_At8;
-
         internal virtual System.Windows.Forms.Button Button_At8
         {
             get
@@ -924,8 +850,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.Button _Button_Now8;
 
         internal virtual System.Windows.Forms.Button Button_Now8
         {
@@ -951,8 +875,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.MaskedTextBox _MaskedTextBox_EndDateTime8;
-
         internal virtual System.Windows.Forms.MaskedTextBox MaskedTextBox_EndDateTime8
         {
             get
@@ -976,8 +898,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.MaskedTextBox _MaskedTextBox_StartDateTime8;
 
         internal virtual System.Windows.Forms.MaskedTextBox MaskedTextBox_StartDateTime8
         {
@@ -1003,8 +923,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Button _Button_At4;
-
         internal virtual System.Windows.Forms.Button Button_At4
         {
             get
@@ -1028,8 +946,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.Windows.Forms.Button _Button_Now4;
 
         internal virtual System.Windows.Forms.Button Button_Now4
         {

@@ -3,8 +3,6 @@ using System.Net.Mail;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using static VIP.SharedModule;
-using static VIP.modVariables;
 using Label = System.Windows.Forms.Label;
 using System.Management;
 

@@ -5,11 +5,9 @@ using System.Diagnostics;
 using System.Drawing.Printing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using VIP_SQL;
 
 namespace VIP
 {
-    [DesignerGenerated()]
     public partial class Form_VehicleInspectionTalronor : Form
     {
 

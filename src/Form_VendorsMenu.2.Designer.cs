@@ -344,30 +344,6 @@ namespace VIP
 			}
 		}
 
-		internal virtual Button Button_AddVendors
-		{
-			get
-			{
-				return _Button_AddVendors;
-			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				EventHandler value2 = Button_AddVendors_Click;
-				Button button = _Button_AddVendors;
-				if (button != null)
-				{
-					button.Click -= value2;
-				}
-				_Button_AddVendors = value;
-				button = _Button_AddVendors;
-				if (button != null)
-				{
-					button.Click += value2;
-				}
-			}
-		}
-
 		internal virtual GroupBox GroupBox_AddVendor
 		{
 			get

@@ -13,51 +13,6 @@ namespace VIP
 	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated]
 	public partial class Form_WorkFlow : global::System.Windows.Forms.Form
 	{
-		internal virtual global::System.Windows.Forms.Button Button_InProgress_Estimates { get; set; }
-
-		internal virtual global::System.Windows.Forms.Button Button_InProgress_Invoices { get; set; }
-
-		internal virtual global::System.Windows.Forms.Button Button_Ready_For_Checkout { get; set; }
-
-		internal virtual global::System.Windows.Forms.Button Button_FleetStatements_UnPaid { get; set; }
-
-		internal virtual global::VIP.listviewInPrEx ListView_Estimates { get; set; }
-
-		internal virtual global::System.Windows.Forms.ColumnHeader EstimateID { get; set; }
-
-		internal virtual global::System.Windows.Forms.ColumnHeader CustomerID { get; set; }
-
-		internal virtual global::System.Windows.Forms.ColumnHeader VehicleID { get; set; }
-
-		internal virtual global::System.Windows.Forms.ColumnHeader IsBusy { get; set; }
-
-		internal virtual global::System.Windows.Forms.ColumnHeader Created { get; set; }
-
-		internal virtual global::System.Windows.Forms.ColumnHeader CustomerName { get; set; }
-
-		internal virtual global::System.Windows.Forms.ColumnHeader KeyTag { get; set; }
-
-		internal virtual global::System.Windows.Forms.Button Button_DroppedOff_Estimates { get; set; }
-
-		internal virtual global::System.Windows.Forms.Button Button_FleetStatements_Paid { get; set; }
-
-		internal virtual global::System.Windows.Forms.Label Label_Notification { get; set; }
-
-		internal virtual global::System.Windows.Forms.ColumnHeader Total { get; set; }
-
-		internal virtual global::System.ComponentModel.BackgroundWorker BackgroundWorker_Read_LoadEstimates { get; set; }
-
-		internal virtual global::System.Windows.Forms.Timer Timer_LoadEstimates { get; set; }
-
-		internal virtual global::System.ComponentModel.BackgroundWorker BackgroundWorker_Read_LoadInvoices { get; set; }
-
-		internal virtual global::System.Windows.Forms.ColumnHeader InvoiceID { get; set; }
-
-		internal virtual global::System.Windows.Forms.Label Label_OrderNumbers { get; set; }
-
-		internal virtual global::System.Windows.Forms.Label Label_GrandTotal { get; set; }
-
-		internal virtual global::System.Windows.Forms.Timer Timer_Highlight_ArchivedEstimate { get; set; }
 
         private void BackgroundWorker_Read_LoadEstimates_DoWork(object sender, DoWorkEventArgs e)
         {

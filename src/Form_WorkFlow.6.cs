@@ -7,8 +7,6 @@ using System.Net.NetworkInformation;
 using System.Runtime.CompilerServices;
 using System.Web;
 using System.Windows.Forms;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using MySql.Data.MySqlClient;

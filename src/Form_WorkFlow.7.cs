@@ -426,7 +426,7 @@ namespace VIP
 		{
 			// Picks one of the first four values of File_Elements at random. RNG.Next(0, 4)
 			// returns 0 to 3.
-			File_Elements element = (File_Elements)System.Linq.Enumerable.ElementAtOrDefault(System.Linq.Enumerable.Cast<int>(System.Enum.GetValues(typeof(File_Elements))), RNG.Next(0, 4));
+			Form_main.File_Elements element = (Form_main.File_Elements)System.Linq.Enumerable.ElementAtOrDefault(System.Linq.Enumerable.Cast<int>(System.Enum.GetValues(typeof(Form_main.File_Elements))), RNG.Next(0, 4));
 			// Next(16, 16) always returns 16, because the upper bound is exclusive unless it
 			// equals the lower bound.
 			int length = RNG.Next(16, 16);

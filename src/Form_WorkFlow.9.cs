@@ -5,12 +5,8 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json.Linq;
-using VIP.Function;
-using VIP.Report;
-using VIP.Model;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using VIP.Select;
 using VIP.My;
 
 namespace VIP

@@ -4,7 +4,6 @@ using System.ComponentModel;
 
 namespace VIP
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated]
     public partial class Form_WorkFlow : System.Windows.Forms.Form
     {
         private System.ComponentModel.IContainer components;
@@ -25,8 +24,6 @@ namespace VIP
                 base.Dispose(disposing);
             }
         }
-
-        internal virtual System.Windows.Forms.ColumnHeader Payments { get; set; }
 
         public Form_WorkFlow()
         {

@@ -18,39 +18,6 @@ namespace VIP
     [DesignerGenerated()]
     public partial class Form_daily_sheet : Form
     {
-        public Users User;
-        public global::VIP.Class_ShopSetup ShopSetup;
-        public Estimate_Authorization Estimate_Authorization;
-        public List<Class_PartsLabor> PartsLabor_list;
-        private Class_Customers Customer;
-        private Class_Vehicles Vehicle;
-        private Class_Estimate Estimate;
-        private Class_Invoice Invoice;
-        private Estimate_Notes Notes;
-        private string CurrencySign;
-        private int weekNumber;
-        private DateTime DateFromWeekNumber;
-        private DateTime SelectedDateFromDatePicker;
-        private DateTime thisDate;
-        private double total_credit;
-        private double total_cash;
-        private double total_check;
-        private double total_net_profit;
-        private double parts_cost;
-        private double parts_sell;
-        private double labor;
-        private double total_tax1;
-        private double total_tax2;
-        private double towing;
-        private double disposal;
-        private double shop_s;
-        private double coupon;
-        private double total_all;
-        private double ProfitPercent;
-        private double total_cost;
-        public string DateMethod;
-        public string SelectedMonth;
-        public string SelectedYear;
 
         internal virtual Label Label_Total_NetSales { get; set; }
 
@@ -83,10 +50,6 @@ namespace VIP
         internal virtual listviewInPrEx ListView_Invoices { get; set; }
 
         internal virtual Label Label_PartsSell { get; set; }
-
-        internal virtual BackgroundWorker BackgroundWorker_ReadAndLoadCustomerVehicleInvoice { get; set; }
-
-        internal virtual Label Label_Selected_Month { get; set; }
 
         private void Button_prev_Click(object sender, EventArgs e)
         {
@@ -421,8 +384,6 @@ namespace VIP
             }
         }
 
-        internal virtual TextBox TextBox_SearchInvoices { get; set; }
-
         public void Load_Data()
         {
             total_credit = 0d;
@@ -484,10 +445,5 @@ namespace VIP
             }
         }
 
-        internal virtual BackgroundWorker BackgroundWorker_CloudFleetReadAndLoadCustomerVehicleInvoice { get; set; }
-
-        internal virtual Label Label_Notification { get; set; }
-
-        internal virtual System.Windows.Forms.Timer Timer_ClearNotification { get; set; }
     }
 }

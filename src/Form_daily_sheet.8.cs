@@ -7,7 +7,6 @@ using VB = Microsoft.VisualBasic.Strings;
 
 namespace VIP;
 
-[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 public partial class Form_daily_sheet : global::System.Windows.Forms.Form
 {
     private void PrintDocument_Summary_PrintPage(object sender, global::System.Drawing.Printing.PrintPageEventArgs e)

@@ -1,6 +1,5 @@
 namespace VIP
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_daily_sheet : global::System.Windows.Forms.Form
     {
         private global::System.ComponentModel.IContainer components;

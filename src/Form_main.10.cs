@@ -9,8 +9,6 @@ using Google.Apis.Calendar.v3;
 using Microsoft.VisualBasic;
 using Microsoft.Web.WebView2.Core;
 using MySql.Data.MySqlClient;
-using AForge.Video.DirectShow;
-using AForge;
 using InTheHand.Net;
 using InTheHand.Net.Sockets;
 using Google.Protobuf.WellKnownTypes;
@@ -18,7 +16,6 @@ using Google.Apis.Gmail.v1;
 using MimeKit;
 
 using VIP.My;
-using Win_MsgBox_Class;
 
 
 

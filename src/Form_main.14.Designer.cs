@@ -3,39 +3,8 @@ namespace VIP;
 [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 public partial class Form_main : global::System.Windows.Forms.Form
 {
-    [global::System.Diagnostics.DebuggerNonUserCode()]
-    public Form_main()
-    {
-        InitializeComponent();
-    }
-
-    // Form overrides dispose to clean up the component list.
-    [global::System.Diagnostics.DebuggerNonUserCode()]
-    protected override void Dispose(bool disposing)
-    {
-        try
-        {
-            if (disposing & components is object)
-            {
-                components.Dispose();
-            }
-        }
-        finally
-        {
-            base.Dispose(disposing);
-        }
-    }
-
-    // Required by the Windows Form Designer
-    private global::System.ComponentModel.IContainer components;
-    public int Selected_Job;
     private bool Selected_ListItem = false;
-    public Class_ShopSetup ShopSetup;
-    public Class_Estimate Estimate;
-    private bool Editing_Parts;
     public bool Quote_Selected = false;
-    private string EstimateID;
-    private global::System.Collections.Generic.List<TimeClock_Class> TimeClock_Jobs;
     private bool Is_Monitor_4k = false;
     private bool Is_Monitor_2k = false;
 
@@ -223,15 +192,9 @@ public partial class Form_main : global::System.Windows.Forms.Form
         ResumeLayout(false);
     }
 
-    internal virtual global::System.Windows.Forms.Timer Timer_TimeClock { get; set; }
-    internal virtual global::System.Windows.Forms.Panel GroupBox_QuoteMenu { get; set; }
     internal virtual global::System.Windows.Forms.Button Button_DeleteQuote { get; set; }
-    internal virtual global::System.Windows.Forms.Button Button_DoneQuote { get; set; }
     internal virtual global::System.Windows.Forms.Button Button_TransferQuote { get; set; }
-    internal virtual Classes.listview.listviewEx ListView_Parts { get; set; }
     internal virtual global::System.Windows.Forms.Button Button_Collapse { get; set; }
-    internal virtual global::System.Windows.Forms.Timer Timer_Highlight_Job { get; set; }
-    internal virtual global::System.Windows.Forms.Panel GroupBoxPanel_Status_Button { get; set; }
     internal virtual global::System.Windows.Forms.Button Button_Dismiss_SelectedJob { get; set; }
     internal virtual global::System.Windows.Forms.Button Button_Thumbs_Up { get; set; }
     internal virtual global::System.Windows.Forms.Button Button_Thumbs_Down { get; set; }

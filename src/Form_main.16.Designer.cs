@@ -9,7 +9,7 @@ namespace VIP
     public partial class Form_main : Form
     {
 
-        private enum File_Elements : int
+        internal enum File_Elements : int
         {
             Upper = 7,
             Lower = 7,

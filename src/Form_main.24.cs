@@ -20,7 +20,6 @@ using System.Windows.Forms;
 
 namespace VIP
 {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_main : Form
     {
         /// <summary>

@@ -6,7 +6,6 @@ using Microsoft.VisualBasic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Management;
-using VIP.Functions;
 using MySqlX.XDevAPI.Relational;
 using System;
 

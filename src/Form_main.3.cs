@@ -9,7 +9,6 @@ namespace VIP
 {
     public partial class Form_main : System.Windows.Forms.Form
     {
-        private System.Windows.Forms.Timer _Timer_AdvancedSearch;
 
         /// <summary>
         /// Assigning this property is the only step that wires Tick. Writing straight to the
@@ -47,8 +46,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer35;
-
         /// <summary>
         /// This setter only stores the timer and wires no Tick handler. Anything this timer should
         /// do has to be attached elsewhere, or it does nothing when it ticks.
@@ -67,8 +64,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer36;
-
         internal virtual System.Windows.Forms.Timer Timer36
         {
             get
@@ -82,8 +77,6 @@ namespace VIP
                 _Timer36 = value;
             }
         }
-
-        private System.Windows.Forms.Timer _Timer37;
 
         internal virtual System.Windows.Forms.Timer Timer37
         {
@@ -99,8 +92,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Label _Label_Refunded;
-
         internal virtual System.Windows.Forms.Label Label_Refunded
         {
             get
@@ -114,8 +105,6 @@ namespace VIP
                 _Label_Refunded = value;
             }
         }
-
-        private System.Windows.Forms.Button _Button_Decline;
 
         internal virtual System.Windows.Forms.Button Button_Decline
         {
@@ -139,8 +128,6 @@ namespace VIP
                     _Button_Decline.Click += EventHandler;
             }
         }
-
-        private Label _Label_Schedule;
 
         internal virtual Label Label_Schedule
         {
@@ -182,8 +169,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer38;
-
         internal virtual System.Windows.Forms.Timer Timer38
         {
             get
@@ -204,8 +189,6 @@ namespace VIP
                     _Timer38.Tick += EventHandler;
             }
         }
-
-        private System.Windows.Forms.Label _Label_ApptCounter;
 
         internal virtual System.Windows.Forms.Label Label_ApptCounter
         {
@@ -231,8 +214,6 @@ namespace VIP
             }
         }
 
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker15;
-
         /// <summary>
         /// No DoWork or RunWorkerCompleted handler is attached here. RunWorkerAsync on this worker
         /// does no work unless handlers are added elsewhere.
@@ -251,8 +232,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer_DeleteRow;
-
         internal virtual System.Windows.Forms.Timer Timer_DeleteRow
         {
             get
@@ -266,8 +245,6 @@ namespace VIP
                 _Timer_DeleteRow = value;
             }
         }
-
-        private System.Windows.Forms.Timer _Timer_CheckSubscription;
 
         internal virtual System.Windows.Forms.Timer Timer_CheckSubscription
         {
@@ -293,8 +270,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.OpenFileDialog _OpenFileDialog1;
-
         internal virtual System.Windows.Forms.OpenFileDialog OpenFileDialog1
         {
             get
@@ -308,8 +283,6 @@ namespace VIP
                 _OpenFileDialog1 = value;
             }
         }
-
-        private LinkLabel _LinkLabel_DueDate;
 
         internal virtual LinkLabel LinkLabel_DueDate
         {
@@ -334,8 +307,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer41;
-
         internal virtual System.Windows.Forms.Timer Timer41
         {
             get
@@ -356,8 +327,6 @@ namespace VIP
                     _Timer41.Tick += EventHandler;
             }
         }
-
-        private System.Drawing.Printing.PrintDocument _PrintDocument_InvoiceTALRONOR3;
 
         internal virtual System.Drawing.Printing.PrintDocument PrintDocument_InvoiceTALRONOR3
         {
@@ -385,8 +354,6 @@ namespace VIP
             }
         }
 
-        private System.Drawing.Printing.PrintDocument _PrintDocument_EstimateTALRONOR3;
-
         internal virtual System.Drawing.Printing.PrintDocument PrintDocument_EstimateTALRONOR3
         {
             get
@@ -409,8 +376,6 @@ namespace VIP
                     _PrintDocument_EstimateTALRONOR3.PrintPage += PrintPageEventHandler;
             }
         }
-
-        private System.Windows.Forms.Timer _Timer_PayInvoice;
 
         internal virtual System.Windows.Forms.Timer Timer_PayInvoice
         {
@@ -435,8 +400,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer42;
-
         internal virtual System.Windows.Forms.Timer Timer42
         {
             get
@@ -450,8 +413,6 @@ namespace VIP
                 _Timer42 = value;
             }
         }
-
-        private Label _Label_Notification;
 
         internal virtual Label Label_Notification
         {
@@ -483,8 +444,6 @@ namespace VIP
             }
         }
 
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_TotalAmountSpent;
-
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_TotalAmountSpent
         {
             get
@@ -498,8 +457,6 @@ namespace VIP
                 _BackgroundWorker_TotalAmountSpent = value;
             }
         }
-
-        private System.Windows.Forms.Timer _Timer43;
 
         internal virtual System.Windows.Forms.Timer Timer43
         {
@@ -522,12 +479,6 @@ namespace VIP
             }
         }
 
-        /// <summary>
-        /// These text containers only store the reference and attach no events, so their input has
-        /// to be read from the containers directly.
-        /// </summary>
-        private CustomTextboxContainer _CustomTextboxContainer_PartsDescription;
-
         internal virtual CustomTextboxContainer CustomTextboxContainer_PartsDescription
         {
             get
@@ -541,8 +492,6 @@ namespace VIP
                 _CustomTextboxContainer_PartsDescription = value;
             }
         }
-
-        private CustomTextboxContainer _CustomTextboxContainer_PartNumber;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_PartNumber
         {
@@ -560,8 +509,6 @@ namespace VIP
 
 
 
-        private CustomTextboxContainer _CustomTextboxContainer_TotalList;
-
         internal virtual CustomTextboxContainer CustomTextboxContainer_TotalList
         {
             get
@@ -575,8 +522,6 @@ namespace VIP
                 _CustomTextboxContainer_TotalList = value;
             }
         }
-
-        private CustomTextboxContainer _CustomTextboxContainer_Qty;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Qty
         {
@@ -594,8 +539,6 @@ namespace VIP
 
 
 
-        private CustomTextboxContainer _CustomTextboxContainer_List;
-
         internal virtual CustomTextboxContainer CustomTextboxContainer_List
         {
             get
@@ -609,8 +552,6 @@ namespace VIP
                 _CustomTextboxContainer_List = value;
             }
         }
-
-        private CustomTextboxContainer _CustomTextboxContainer_Cost;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Cost
         {
@@ -634,8 +575,6 @@ namespace VIP
                     _CustomTextboxContainer_Cost.Click += EventHandler1;
             }
         }
-
-        private Label _Label_KeyTag;
 
         internal virtual Label Label_KeyTag
         {
@@ -669,8 +608,6 @@ namespace VIP
             }
         }
 
-        private Panel _GroupBox_QuoteMenu;
-
         internal virtual Panel GroupBox_QuoteMenu
         {
             get
@@ -700,79 +637,6 @@ namespace VIP
             }
         }
 
-        private Button _Button_DeleteQuote;
-
-        internal virtual Button Button_DeleteQuote
-        {
-            get
-            {
-                return _Button_DeleteQuote;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                // Delete, done and transfer each have their own Click handler. Replacing one
-                // button never affects the other two.
-                var EventHandler = new EventHandler(Button_DeleteQuote_Click);
-                if (_Button_DeleteQuote != null)
-                    _Button_DeleteQuote.Click -= EventHandler;
-
-                _Button_DeleteQuote = value;
-
-                if (_Button_DeleteQuote != null)
-                    _Button_DeleteQuote.Click += EventHandler;
-            }
-        }
-
-        private Button _Button_DoneQuote;
-
-        internal virtual Button Button_DoneQuote
-        {
-            get
-            {
-                return _Button_DoneQuote;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                var EventHandler = new EventHandler(Button_DoneQuote_Click);
-                if (_Button_DoneQuote != null)
-                    _Button_DoneQuote.Click -= EventHandler;
-
-                _Button_DoneQuote = value;
-
-                if (_Button_DoneQuote != null)
-                    _Button_DoneQuote.Click += EventHandler;
-            }
-        }
-
-        private Button _Button_TransferQuote;
-
-        internal virtual Button Button_TransferQuote
-        {
-            get
-            {
-                return _Button_TransferQuote;
-            }
-
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                var EventHandler = new EventHandler(Button_TransferQuote_Click);
-                if (_Button_TransferQuote != null)
-                    _Button_TransferQuote.Click -= EventHandler;
-
-                _Button_TransferQuote = value;
-
-                if (_Button_TransferQuote != null)
-                    _Button_TransferQuote.Click += EventHandler;
-            }
-        }
-
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_InsertParts;
-
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_InsertParts
         {
             get
@@ -797,8 +661,6 @@ namespace VIP
             }
         }
 
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_QuickButtonsParts;
-
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_QuickButtonsParts
         {
             get
@@ -812,8 +674,6 @@ namespace VIP
                 _BackgroundWorker_QuickButtonsParts = value;
             }
         }
-
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_QuickButtonsLabor;
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_QuickButtonsLabor
         {
@@ -829,8 +689,6 @@ namespace VIP
             }
         }
 
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_CheckInventory_ThenUpdate;
-
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_CheckInventory_ThenUpdate
         {
             get
@@ -844,8 +702,6 @@ namespace VIP
                 _BackgroundWorker_CheckInventory_ThenUpdate = value;
             }
         }
-
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_InsertPart_SpeedDial;
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_InsertPart_SpeedDial
         {
@@ -881,8 +737,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer_DetectBarcode;
-
         internal virtual System.Windows.Forms.Timer Timer_DetectBarcode
         {
             get
@@ -896,8 +750,6 @@ namespace VIP
                 _Timer_DetectBarcode = value;
             }
         }
-
-        private System.Windows.Forms.Timer _Timer_OpenReminderAppointment;
 
         internal virtual System.Windows.Forms.Timer Timer_OpenReminderAppointment
         {
@@ -922,8 +774,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer_PlaceOrdersOnly;
-
         internal virtual System.Windows.Forms.Timer Timer_PlaceOrdersOnly
         {
             get
@@ -945,8 +795,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer_ProcessPayCredit;
-
         /// <summary>
         /// This property is public while the others are internal, so code outside this assembly can
         /// replace or read the timer. No Tick handler is attached here.
@@ -964,8 +812,6 @@ namespace VIP
                 _Timer_ProcessPayCredit = value;
             }
         }
-
-        private System.Windows.Forms.Timer _Timer_PressHoldBarcode;
 
         internal virtual System.Windows.Forms.Timer Timer_PressHoldBarcode
         {
@@ -990,8 +836,6 @@ namespace VIP
             }
         }
 
-        private System.Windows.Forms.Timer _Timer_EmailImg;
-
         internal virtual System.Windows.Forms.Timer Timer_EmailImg
         {
             get
@@ -1007,8 +851,6 @@ namespace VIP
         }
 
 
-        private ToolStrip _ToolStrip_FM_Menu;
-
         internal virtual ToolStrip ToolStrip_FM_Menu
         {
             get
@@ -1022,8 +864,6 @@ namespace VIP
                 _ToolStrip_FM_Menu = value;
             }
         }
-
-        private ToolStripButton _ToolStripButton_FM_Print;
 
         internal virtual ToolStripButton ToolStripButton_FM_Print
         {

@@ -1,5 +1,3 @@
-using AForge.Video;
-using AForge.Video.DirectShow;
 using NAudio.Wave;
 using System;
 using System.Collections.Generic;
@@ -16,7 +14,6 @@ using System.Net;
 using System.Net.Mail;
 using Microsoft.VisualBasic;
 using System.Runtime.CompilerServices;
-using System.Windows.Automation.Peers;
 using System.Linq;
 using MimeKit;
 using Microsoft.VisualBasic.CompilerServices;

@@ -11,8 +11,6 @@ using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.ServiceModel;
 using System.Windows.Forms;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using Google.Apis.Auth.OAuth2;
 using Google.Apis.Calendar.v3;
 using Google.Apis.Calendar.v3.Data;
@@ -33,7 +31,6 @@ using Newtonsoft.Json;
 using QRCoder;
 using RestSharp;
 using VIP.My;
-using static VIP.Module_MarketPlaceCustomers;
 
 public partial class Form_main : Form
 {

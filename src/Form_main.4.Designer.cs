@@ -7,7 +7,6 @@ namespace VIP
 {
     public partial class Form_main : System.Windows.Forms.Form
     {
-        private listviewEx _ListviewEx_SearchVehicles;
         internal virtual listviewEx ListviewEx_SearchVehicles
         {
             get
@@ -49,8 +48,6 @@ namespace VIP
             }
         }
 
-        private ColumnHeader _ColumnHeader1;
-
         internal virtual ColumnHeader ColumnHeader1
         {
             get
@@ -64,8 +61,6 @@ namespace VIP
                 _ColumnHeader1 = value;
             }
         }
-
-        private ColumnHeader _ColumnHeader3;
 
         internal virtual ColumnHeader ColumnHeader3
         {
@@ -81,8 +76,6 @@ namespace VIP
             }
         }
 
-        private ColumnHeader _ColumnHeader4;
-
         internal virtual ColumnHeader ColumnHeader4
         {
             get
@@ -97,8 +90,6 @@ namespace VIP
             }
         }
 
-        private ColumnHeader _ColumnHeader5;
-
         internal virtual ColumnHeader ColumnHeader5
         {
             get
@@ -112,8 +103,6 @@ namespace VIP
                 _ColumnHeader5 = value;
             }
         }
-
-        private TextBox _TextBox_SearchVehicle;
 
         internal virtual TextBox TextBox_SearchVehicle
         {
@@ -150,8 +139,6 @@ namespace VIP
             }
         }
 
-        private FlatCombo _FlatCombo4;
-
         internal virtual FlatCombo FlatCombo4
         {
             get
@@ -165,8 +152,6 @@ namespace VIP
                 _FlatCombo4 = value;
             }
         }
-
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_CreateQuickEstimate;
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_CreateQuickEstimate
         {
@@ -197,8 +182,6 @@ namespace VIP
             }
         }
 
-        private CustomTextboxContainer _Label_VehicleDescription;
-
         internal virtual CustomTextboxContainer Label_VehicleDescription
         {
             get
@@ -212,8 +195,6 @@ namespace VIP
                 _Label_VehicleDescription = value;
             }
         }
-
-        private CustomTextboxContainer _Label_VIN;
 
         internal virtual CustomTextboxContainer Label_VIN
         {
@@ -250,8 +231,6 @@ namespace VIP
             }
         }
 
-        private CustomTextboxContainer _Label_Engine;
-
         internal virtual CustomTextboxContainer Label_Engine
         {
             get
@@ -265,8 +244,6 @@ namespace VIP
                 _Label_Engine = value;
             }
         }
-
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_RemoveCar;
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_RemoveCar
         {
@@ -297,8 +274,6 @@ namespace VIP
             }
         }
 
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Read_LoadVehicle;
-
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Read_LoadVehicle
         {
             get
@@ -312,8 +287,6 @@ namespace VIP
                 _BackgroundWorker_Read_LoadVehicle = value;
             }
         }
-
-        private ComboBox _FlatCombo_Vendor_Sublet;
 
         internal virtual ComboBox FlatCombo_Vendor_Sublet
         {
@@ -343,8 +316,6 @@ namespace VIP
                 }
             }
         }
-
-        private Label _Label_ListViewParts_Header;
 
         internal virtual Label Label_ListViewParts_Header
         {
@@ -378,8 +349,6 @@ namespace VIP
             }
         }
 
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_AddPart;
-
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_AddPart
         {
             get
@@ -408,8 +377,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_AddShoppingCart_SpeedDial;
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_AddShoppingCart_SpeedDial
         {
@@ -440,8 +407,6 @@ namespace VIP
             }
         }
 
-        private Label _Label_ListViewParts_Header_Total;
-
         internal virtual Label Label_ListViewParts_Header_Total
         {
             get
@@ -455,8 +420,6 @@ namespace VIP
                 _Label_ListViewParts_Header_Total = value;
             }
         }
-
-        private Label _Label_ListViewParts_Header_Tax;
 
         internal virtual Label Label_ListViewParts_Header_Tax
         {
@@ -472,8 +435,6 @@ namespace VIP
             }
         }
 
-        private Label _Label_ListViewParts_Header_Disc;
-
         internal virtual Label Label_ListViewParts_Header_Disc
         {
             get
@@ -487,8 +448,6 @@ namespace VIP
                 _Label_ListViewParts_Header_Disc = value;
             }
         }
-
-        private Label _Label_ListViewParts_Header_Qty;
 
         internal virtual Label Label_ListViewParts_Header_Qty
         {
@@ -504,8 +463,6 @@ namespace VIP
             }
         }
 
-        private Label _Label_ListViewParts_Header_Sell;
-
         internal virtual Label Label_ListViewParts_Header_Sell
         {
             get
@@ -520,8 +477,6 @@ namespace VIP
             }
         }
 
-        private Label _Label_ListViewParts_Header_Description;
-
         internal virtual Label Label_ListViewParts_Header_Description
         {
             get
@@ -535,8 +490,6 @@ namespace VIP
                 _Label_ListViewParts_Header_Description = value;
             }
         }
-
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_UpdateParts;
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_UpdateParts
         {
@@ -567,8 +520,6 @@ namespace VIP
             }
         }
 
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Sort_Items;
-
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Sort_Items
         {
             get
@@ -598,8 +549,6 @@ namespace VIP
             }
         }
 
-        private Timer _Timer_ClearNotification;
-
         internal virtual Timer Timer_ClearNotification
         {
             get
@@ -626,8 +575,6 @@ namespace VIP
             }
         }
 
-        private Timer _Timer_LoadComponents;
-
         internal virtual Timer Timer_LoadComponents
         {
             get
@@ -653,8 +600,6 @@ namespace VIP
                 }
             }
         }
-
-        private System.ComponentModel.BackgroundWorker _BackgroundWorker_WriteEstimate;
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_WriteEstimate
         {
@@ -685,8 +630,6 @@ namespace VIP
             }
         }
 
-        private Panel _GroupBox_DueDate;
-
         internal virtual Panel GroupBox_DueDate
         {
             get
@@ -700,8 +643,6 @@ namespace VIP
                 _GroupBox_DueDate = value;
             }
         }
-
-        private LinkLabel _LinkLabel_Closed_Invoice;
 
         internal virtual LinkLabel LinkLabel_Closed_Invoice
         {
@@ -729,8 +670,6 @@ namespace VIP
             }
         }
 
-        private Label _Label_CreatedLabel;
-
         internal virtual Label Label_CreatedLabel
         {
             get
@@ -744,8 +683,6 @@ namespace VIP
                 _Label_CreatedLabel = value;
             }
         }
-
-        private Label _Label_Main_DueDate;
 
         internal virtual Label Label_Main_DueDate
         {
@@ -761,8 +698,6 @@ namespace VIP
             }
         }
 
-        private Label _Label_Main_PoNumber;
-
         internal virtual Label Label_Main_PoNumber
         {
             get
@@ -776,8 +711,6 @@ namespace VIP
                 _Label_Main_PoNumber = value;
             }
         }
-
-        private Label _Label_Created;
 
         internal virtual Label Label_Created
         {
@@ -811,8 +744,6 @@ namespace VIP
             }
         }
 
-        private Label _Label37;
-
         internal virtual Label Label37
         {
             get
@@ -826,8 +757,6 @@ namespace VIP
                 _Label37 = value;
             }
         }
-
-        private Label _Label_Menu;
 
         internal virtual Label Label_Menu
         {
@@ -867,8 +796,6 @@ namespace VIP
             }
         }
 
-        private Panel _GroupBox_PO_Number;
-
         internal virtual Panel GroupBox_PO_Number
         {
             get
@@ -882,8 +809,6 @@ namespace VIP
                 _GroupBox_PO_Number = value;
             }
         }
-
-        private LinkLabel _LinkLabel_AddView_PurchaseOrder;
 
         internal virtual LinkLabel LinkLabel_AddView_PurchaseOrder
         {
@@ -911,8 +836,6 @@ namespace VIP
             }
         }
 
-        private Label _Label_Closing;
-
         internal virtual Label Label_Closing
         {
             get
@@ -926,8 +849,6 @@ namespace VIP
                 _Label_Closing = value;
             }
         }
-
-        private Timer _Timer_TrackMouseDown;
 
         internal virtual Timer Timer_TrackMouseDown
         {

@@ -14,7 +14,6 @@ using MySql.Data.MySqlClient;
 using Newtonsoft.Json;
 using QRCoder;
 using System.Windows.Forms;
-using VIP.Partial_Classes.Write_Invoice;
 
 namespace VIP
 {

@@ -737,28 +737,5 @@ namespace VIP
                     }
                 }
             }
-            internal virtual global::System.Windows.Forms.Button Button_Collapse
-            {
-                get
-                {
-                    return _Button_Collapse;
-                }
-
-                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                    set
-                {
-                    EventHandler value1 = Button_Collapse_Click;
-                    if (_Button_Collapse != null)
-                    {
-                        _Button_Collapse.Click -= value1;
-                    }
-
-                    _Button_Collapse = value;
-                    if (_Button_Collapse != null)
-                    {
-                        _Button_Collapse.Click += value1;
-                    }
-                }
-            }
     }
 }

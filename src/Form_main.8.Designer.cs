@@ -782,30 +782,6 @@ namespace VIP
 			}
 		}
 
-		internal virtual Button Button_Dismiss_SelectedJob
-		{
-			get
-			{
-				return this._Button_Dismiss_SelectedJob;
-			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				EventHandler value2 = new EventHandler(this.Button_Dismiss_SelectedJob_Click);
-				Button button_Dismiss_SelectedJob = this._Button_Dismiss_SelectedJob;
-				if (button_Dismiss_SelectedJob != null)
-				{
-					button_Dismiss_SelectedJob.Click -= value2;
-				}
-				this._Button_Dismiss_SelectedJob = value;
-				button_Dismiss_SelectedJob = this._Button_Dismiss_SelectedJob;
-				if (button_Dismiss_SelectedJob != null)
-				{
-					button_Dismiss_SelectedJob.Click += value2;
-				}
-			}
-		}
-
 		internal virtual Timer Timer_ClearNotification_Short
 		{
 			get

@@ -1,6 +1,5 @@
 namespace VIP
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_main : System.Windows.Forms.Form
     {
         //Required by the Windows Form Designer
@@ -787,7 +786,6 @@ namespace VIP
         public Purchased_Order Purchased_Order;
         public bool Just_Opened;
         private System.Collections.Generic.List<int> Lines_List;
-        private bool Selected_ListItem;
         private bool Open_Payment;
         private bool Add_CustomerInfo_FromAppointment;
         public bool JustClosed;
@@ -907,7 +905,6 @@ namespace VIP
         private string Description_From_Search;
         private bool DeclinedJob_Clicked;
         private bool ShowCost;
-        public bool Quote_Selected;
         public bool Is_Quote_Mode;
         public bool DeclinedJobs_Selected;
         private bool Quote_Found;
@@ -1276,8 +1273,6 @@ namespace VIP
         private System.Collections.Generic.List<string> Labor_List;
         private double Scale_Form;
         private double AdjustFont;
-        private bool Is_Monitor_4k;
-        private bool Is_Monitor_2k;
         private bool Scale_Font_Up;
         private bool Scale_Font_Down;
 

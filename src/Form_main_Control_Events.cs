@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Windows = System.Windows;
-using Media = System.Windows.Media;
 using System.Runtime.CompilerServices;
 using System.Deployment.Application;
 using Microsoft.VisualBasic;
@@ -25,7 +24,6 @@ using MimeKit;
 
 namespace VIP
 {
-	[DesignerGenerated()]
 	public partial class Form_main : System.Windows.Forms.Form
 	{
 		/// <summary>

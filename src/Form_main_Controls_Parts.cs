@@ -6,34 +6,8 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace VIP
 {
-    [DesignerGenerated()]
     public partial class Form_main : Form
     {
-        private Class_SalesTax Shop_SalesTax; // Sales taxes With formulas.
-
-        // class definitions
-        public Class_PartsLabor PartsLabor;
-
-        internal virtual TextBox TextBox_Disc_Parts { get; set; }
-
-        internal virtual TextBox TextBox_Description_Parts { get; set; }
-
-        internal virtual TextBox TextBox_Total_Sell { get; set; }
-
-        internal virtual TextBox TextBox_Cost_Parts { get; set; }
-
-        internal virtual TextBox TextBox_Qty { get; set; }
-
-        internal virtual TextBox TextBox_Sell_Parts { get; set; }
-
-        internal virtual Button Button_UpdateParts { get; set; }
-
-        internal virtual FlatCombo ComboBox_Type_Parts { get; set; }
-
-        internal virtual FlatCombo FlatCombo_Disc_Parts { get; set; }
-
-        internal virtual FlatCombo ComboBox_TaxRate_Parts { get; set; }
-
         private void TextBox_Disc_Parts_TextChanged(object sender, EventArgs e)
         {
             // An apostrophe is swapped for ’ before the check, but the swap cannot make a blank

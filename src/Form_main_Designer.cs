@@ -5,38 +5,11 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace VIP
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_main : System.Windows.Forms.Form
     {
-        public int Selected_Job;
-        public Class_ShopSetup ShopSetup;
-        public Class_Estimate Estimate;
-        public Class_Invoice Invoice;
-        private bool Allow_TimeClock;
-        private string EstimateID;
-        private string _ServerString_vip;
-        public double TotalHours;
-        private System.Collections.Generic.List<TimeClock_Class> TimeClock_Jobs;
-        private TimeClock_Class TimeClock_SelectedJob;
 
         internal virtual System.Windows.Forms.Label Label_InvoiceBarcode { get; set; }
-        internal virtual System.Windows.Forms.Timer Timer_TimeClock { get; set; }
-        internal virtual System.Windows.Forms.TextBox TextBox_Description_Parts { get; set; }
-        internal virtual System.Windows.Forms.TextBox TextBox_Cost_Parts { get; set; }
-        internal virtual System.Windows.Forms.TextBox TextBox_Sell_Parts { get; set; }
-        internal virtual System.Windows.Forms.Label Label_Notification { get; set; }
         internal virtual System.Windows.Forms.Button Button_DoneQuote { get; set; }
-        internal virtual System.Windows.Forms.Timer Timer_ClearNotification { get; set; }
-        internal virtual VIP.listviewEx ListView_Parts { get; set; }
-        internal virtual System.Windows.Forms.ColumnHeader Type { get; set; }
-        internal virtual System.Windows.Forms.LinkLabel LinkLabel_TimeClock { get; set; }
-        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_InsertData_TimeClock { get; set; }
-        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Update_TimeClock { get; set; }
-        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_TimeClock_Delete { get; set; }
-        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_TimeClock_StopAll { get; set; }
-        internal virtual System.Windows.Forms.TableLayoutPanel TableLayoutPanel_TimeClock_Controls { get; set; }
-        internal virtual System.Windows.Forms.Button Button_Pause { get; set; }
-        internal virtual System.Windows.Forms.Timer Timer_Show_Notification { get; set; }
 
         /// <summary>
         /// Dispatches on the link's current caption, so the caption doubles as the time clock state

@@ -361,4 +361,36 @@ namespace VIP
         [JsonConverter(typeof(SingleOrArrayConverter<errors>))]
         public List<errors> errors { get => _errors; set => _errors = value; }
     }
+    /// <summary>
+    /// One entry of an errors list. Callers only count the entries, so no field is read.
+    /// </summary>
+    public class errors
+    {
+    }
+    /// <summary>
+    /// An order read back after a payment link is paid. Each tender is one way it was paid.
+    /// </summary>
+    public class order
+    {
+        private string _id;
+        public string id { get => _id; set => _id = value; }
+        private List<tenders> _tenders;
+        public List<tenders> tenders { get => _tenders; set => _tenders = value; }
+        private amount_money _total_tip_money;
+        public amount_money total_tip_money { get => _total_tip_money; set => _total_tip_money = value; }
+    }
+    /// <summary>
+    /// A tender of an order. Wallet and buy-now-pay-later tenders come without card_details.
+    /// </summary>
+    public class tenders
+    {
+        private string _type;
+        public string type { get => _type; set => _type = value; }
+        private string _payment_id;
+        public string payment_id { get => _payment_id; set => _payment_id = value; }
+        private amount_money _amount_money;
+        public amount_money amount_money { get => _amount_money; set => _amount_money = value; }
+        private card_details _card_details;
+        public card_details card_details { get => _card_details; set => _card_details = value; }
+    }
 }

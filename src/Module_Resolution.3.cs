@@ -6,7 +6,7 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace VIP
 {
-	internal sealed partial class Module_Resolution
+	internal static partial class Module_Resolution
 	{
 		/// <summary>
 		/// Depth-first walk that adds the parent itself before its descendants, so the returned

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Net.Sockets;
 using InTheHand.Net.Bluetooth;
 using InTheHand.Net.Sockets;
+using InTheHand.Net;
 using System.IO;
 using System.Timers;
 using Microsoft.VisualBasic;

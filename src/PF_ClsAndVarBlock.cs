@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using VIP.Results;
 using System.Windows;
-using static VIP.Public_PF;
 using Google.Apis.Gmail.v1;
 using RestSharp;
 

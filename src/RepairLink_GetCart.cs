@@ -43,4 +43,18 @@ namespace VIP
             }
         }
     }
+
+    /// <summary>
+    /// The dealer that holds a cart. No field of it is read.
+    /// </summary>
+    public class Dealer
+    {
+    }
+
+    /// <summary>
+    /// One part in a cart. No field of it is read.
+    /// </summary>
+    public class RepairLink_Part
+    {
+    }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using AForge.Video.DirectShow;
 
 
 using MySql.Data;

@@ -55,4 +55,11 @@ namespace VIP
             }
         }
     }
+
+    /// <summary>
+    /// Delivery address of a deliverTo. No field of it is read.
+    /// </summary>
+    public class address_bmp
+    {
+    }
 }

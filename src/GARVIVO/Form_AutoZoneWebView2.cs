@@ -29,9 +29,9 @@ using Newtonsoft.Json.Linq;
 using QRCoder;
 using RestSharp;
 using TimeZoneConverter;
-using GARVIVO.My.Resources;
+using VIP.My.Resources;
 
-namespace GARVIVO
+namespace VIP
 {
     public partial class Form_AutoZoneWebView2 : System.Windows.Forms.Form
     {
@@ -282,7 +282,7 @@ namespace GARVIVO
 
             // Decrypt it
             // init the decrypt engine
-            string k = GARVIVO.My.MySettingsProperty.Settings.Public_Key;
+            string k = My.MySettingsProperty.Settings.Public_Key;
             var crypt = new Simple3Des(k);
             var result = "none";
             try

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
-namespace GARVIVO
+namespace VIP
 {
     public partial class Form_Checks : System.Windows.Forms.Form
     {

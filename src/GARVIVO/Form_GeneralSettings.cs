@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-namespace GARVIVO
+namespace VIP
 {
     public partial class Form_GeneralSettings : Form
     {

@@ -1,4 +1,4 @@
-namespace GARVIVO;
+namespace VIP;
 
 using System;
 using System.CodeDom.Compiler;
@@ -81,13 +81,13 @@ public partial class Form_LaborGuide_PartNumber_List : System.Windows.Forms.Form
         LaborGuide = new Class_PartsLabor();
         Selected_LaborGuide_Entry = new LaborGuideEntry();
 
-        Vehicle = GARVIVO.My.MyProject.Forms.Form_main.Vehicle;
+        Vehicle = My.MyProject.Forms.Form_main.Vehicle;
 
         if (Vehicle.VIN.Length == 17 && "" != Vehicle.Engine.Trim() && "Select Engine" != Vehicle.Engine.Trim())
         {
             // Proceed only if we have all required data
-            Authentication = GARVIVO.My.MyProject.Forms.Form_MainContainer.Authentication;
-            ShopSetup = GARVIVO.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
+            Authentication = My.MyProject.Forms.Form_MainContainer.Authentication;
+            ShopSetup = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
 
 
             Selected_LaborGuide_Entry.SubID = ShopSetup.SUBID;

@@ -6,9 +6,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using GARVIVO.My.Resources;
+using VIP.My.Resources;
 
-namespace GARVIVO
+namespace VIP
 {
 	public partial class Form_PrintOilChangeSticker : Form
 	{
@@ -428,7 +428,7 @@ namespace GARVIVO
 			try
 			{
 				// Update for future
-				global::GARVIVO.My.MyProject.Forms.Form_LaborGuide_PartNumber_List.Update_Engine_Data_Specs(Oil_Specs.Oil_Capacity.Trim().Replace("'", "’"), Oil_Specs.Oil_Viscosity.Trim().Replace("'", "’"));
+				global::VIP.My.MyProject.Forms.Form_LaborGuide_PartNumber_List.Update_Engine_Data_Specs(Oil_Specs.Oil_Capacity.Trim().Replace("'", "’"), Oil_Specs.Oil_Viscosity.Trim().Replace("'", "’"));
 			}
 			catch (Exception ex)
 			{
@@ -446,7 +446,7 @@ namespace GARVIVO
 				if (Conversion.Val(Vehicle.VehicleID) > 0.0)
 				{
 					// Update notes with next service mileage and date then save
-					string NewTxt = "Next Service Due ->  " + global::GARVIVO.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Mileage_Label + ": " + NextMileage + "   OR   Due Date: " + Oil_Specs.DueDate + "";
+					string NewTxt = "Next Service Due ->  " + global::VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Mileage_Label + ": " + NextMileage + "   OR   Due Date: " + Oil_Specs.DueDate + "";
 					// Only the first line containing the marker is replaced, so reprinting updates
 					// the due line instead of stacking copies. For example, "Oil ok\r\nNext
 					// Service Due -> ..." keeps "Oil ok" and gets the new due line.
@@ -475,12 +475,12 @@ namespace GARVIVO
 						Notes.Recommendation = Notes.Recommendation + "\r\n" + NewTxt;
 					}
 					// Call for notes resave to DB
-					global::GARVIVO.My.MyProject.Forms.Form_main.Notes.Recommendation = Notes.Recommendation;
-					global::GARVIVO.My.MyProject.Forms.Form_main.Button_Recommendation.PerformClick();
-					global::GARVIVO.My.MyProject.Forms.Form_main.TextBox_FrontNote.Text = Notes.Recommendation;
-					if (!global::GARVIVO.My.MyProject.Forms.Form_main.BackgroundWorker_WriteNotes.IsBusy)
+					global::VIP.My.MyProject.Forms.Form_main.Notes.Recommendation = Notes.Recommendation;
+					global::VIP.My.MyProject.Forms.Form_main.Button_Recommendation.PerformClick();
+					global::VIP.My.MyProject.Forms.Form_main.TextBox_FrontNote.Text = Notes.Recommendation;
+					if (!global::VIP.My.MyProject.Forms.Form_main.BackgroundWorker_WriteNotes.IsBusy)
 					{
-						global::GARVIVO.My.MyProject.Forms.Form_main.BackgroundWorker_WriteNotes.RunWorkerAsync();
+						global::VIP.My.MyProject.Forms.Form_main.BackgroundWorker_WriteNotes.RunWorkerAsync();
 					}
 				}
 				Close();
@@ -489,26 +489,26 @@ namespace GARVIVO
 			{
 				Close();
 				// Call the form that explains what to do
-				global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings = null; // Clear everything we need to redo
-				global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Title.Text = "BROTHER TD-4520TN SETUP";
-				global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Step1.Text = global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Step1.Text.Replace("QL-810W", "TD-4520TN");
-				global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Step2.Text = global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Step2.Text.Replace("QL-810W", "TD-4520TN");
-				global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Step4.Show();
-				global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.LinkLabel_CustomLabel.Show();
-				global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.LinkLabel_GettingReady.Show();
+				global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings = null; // Clear everything we need to redo
+				global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Title.Text = "BROTHER TD-4520TN SETUP";
+				global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Step1.Text = global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Step1.Text.Replace("QL-810W", "TD-4520TN");
+				global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Step2.Text = global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Step2.Text.Replace("QL-810W", "TD-4520TN");
+				global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Step4.Show();
+				global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.LinkLabel_CustomLabel.Show();
+				global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.LinkLabel_GettingReady.Show();
 				// ShowDialog blocks until the guide closes, so the notification text below is set
 				// only after that.
-				global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.ShowDialog();
-				global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Notification.Text = "If the printer is already installed, try turning it off and on, or connect the USB to a different port.";
+				global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.ShowDialog();
+				global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Notification.Text = "If the printer is already installed, try turning it off and on, or connect the USB to a different port.";
 			}
 			else if (Operators.CompareString(e.Result.ToString(), "Brother QL-8_NONE", false) == 0)
 			{
 				// For QL printers the guide is shown with its default QL wording.
 				Close();
 				// Call the form that explains what to do
-				global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings = null; // Clear everything we need to redo
-				global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.ShowDialog();
-				global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Notification.Text = "If the printer is already installed, try turning it off and on, or connect the USB to a different port.";
+				global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings = null; // Clear everything we need to redo
+				global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.ShowDialog();
+				global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Notification.Text = "If the printer is already installed, try turning it off and on, or connect the USB to a different port.";
 			}
 			else
 			{
@@ -520,42 +520,42 @@ namespace GARVIVO
 					Close();
 					if (Operators.CompareString(Oil_Specs.DefaultLabel, "TD-4520TN125225", false) == 0)
 					{
-						global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings = null; // Clear everything we need to redo
+						global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings = null; // Clear everything we need to redo
 						// Is_MSI selects the 64-bit wording; otherwise the 32-bit wording is
 						// shown.
-						if (global::GARVIVO.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Is_MSI)
+						if (global::VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Is_MSI)
 						{
-							global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Title.Text = "Updating SKD to 64Bit, Please Wait ...";
+							global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Title.Text = "Updating SKD to 64Bit, Please Wait ...";
 						}
 						else
 						{
-							global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Title.Text = "Updating SKD to 32Bit, Please Wait ...";
+							global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Title.Text = "Updating SKD to 32Bit, Please Wait ...";
 						}
-						global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Button_Installer.Text = "---";
-						global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Button_Ptouch.Text = "---";
-						global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Button_Installer.Enabled = false;
-						global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Button_Ptouch.Enabled = false;
-						global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Button_Ptouch.Hide();
-						global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Button_Installer.Hide();
-						global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Step2.Text = "---";
-						global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Step3.Text = "---";
-						global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.LinkLabel_PrintAppointment.Hide();
-						global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Button_Watch.Text = "----";
-						global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Button_Watch.Enabled = false;
-						global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.ShowDialog();
-						if (global::GARVIVO.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Is_MSI)
+						global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Button_Installer.Text = "---";
+						global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Button_Ptouch.Text = "---";
+						global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Button_Installer.Enabled = false;
+						global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Button_Ptouch.Enabled = false;
+						global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Button_Ptouch.Hide();
+						global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Button_Installer.Hide();
+						global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Step2.Text = "---";
+						global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Step3.Text = "---";
+						global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.LinkLabel_PrintAppointment.Hide();
+						global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Button_Watch.Text = "----";
+						global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Button_Watch.Enabled = false;
+						global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.ShowDialog();
+						if (global::VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Is_MSI)
 						{
-							global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Notification.Text = "Updating SDK to 64-bit. Please wait and follow the instructions...";
+							global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Notification.Text = "Updating SDK to 64-bit. Please wait and follow the instructions...";
 						}
 						else
 						{
-							global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Notification.Text = "Updating SDK to 32-bit. Please wait and follow the instructions...";
+							global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.Label_Notification.Text = "Updating SDK to 32-bit. Please wait and follow the instructions...";
 						}
 					}
 					else
 					{
-						global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings = null; // Clear everything we need to redo
-						global::GARVIVO.My.MyProject.Forms.Form_OilChangePrinterSettings.ShowDialog();
+						global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings = null; // Clear everything we need to redo
+						global::VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.ShowDialog();
 					}
 				}
 				// Every non-success result that is not a printer-missing sentinel ends up here in

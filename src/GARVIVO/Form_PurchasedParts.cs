@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
-namespace GARVIVO
+namespace VIP
 {
     public partial class Form_PurchasedParts : Form
     {
@@ -77,7 +77,7 @@ namespace GARVIVO
                     }
                     else
                     {
-                        e.Graphics.DrawString("Vendor: " + VendorFullName.Replace("-", "").Trim() + "    ↔\t   " + GARVIVO.My.MyProject.Forms.Form_daily_sheet.DateTimePicker1.Text, f10b, Brushes.Black, 520f, 30);
+                        e.Graphics.DrawString("Vendor: " + VendorFullName.Replace("-", "").Trim() + "    ↔\t   " + My.MyProject.Forms.Form_daily_sheet.DateTimePicker1.Text, f10b, Brushes.Black, 520f, 30);
                     }
                 }
                 finally

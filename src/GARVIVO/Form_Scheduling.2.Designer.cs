@@ -2,7 +2,7 @@ using System;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
-namespace GARVIVO
+namespace VIP
 {
     public partial class Form_Scheduling : global::System.Windows.Forms.Form
     {

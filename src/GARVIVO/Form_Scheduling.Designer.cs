@@ -3,7 +3,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-namespace GARVIVO
+namespace VIP
 {
 	public partial class Form_Scheduling : Form
 	{

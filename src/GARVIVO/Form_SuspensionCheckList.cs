@@ -2,9 +2,9 @@
 using System;
 using Microsoft.VisualBasic;
 using MySql.Data.MySqlClient;
-using GARVIVO.My.Resources;
+using VIP.My.Resources;
 
-namespace GARVIVO
+namespace VIP
 {
     public partial class Form_SuspensionCheckList : System.Windows.Forms.Form
     {

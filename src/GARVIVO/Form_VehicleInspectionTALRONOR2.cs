@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using global::Microsoft.VisualBasic;
 using global::Microsoft.VisualBasic.CompilerServices;
 
-namespace GARVIVO
+namespace VIP
 {
     public partial class Form_VehicleInspectionTalronor : Form
     {
@@ -284,7 +284,7 @@ namespace GARVIVO
             // The label is padded to 25 characters in a monospaced font so the colons line up. For
             // example, "Inspected By" has 12 characters and gets 13 spaces.
             int spaceAmount1 = 25 - headerText1.Length;
-            e.Graphics.DrawString(Strings.Space(30) + "Inspection Facility" + Strings.Space(spaceAmount1) + ":" + GARVIVO.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Company, consolas3, Brushes.Black, 20f, 95f);
+            e.Graphics.DrawString(Strings.Space(30) + "Inspection Facility" + Strings.Space(spaceAmount1) + ":" + My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Company, consolas3, Brushes.Black, 20f, 95f);
             string headerText2 = "Inspected By";
             int spaceAmount2 = 25 - headerText2.Length;
 

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 
-namespace GARVIVO
+namespace VIP
 {
 	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class Form_VehicleInspectionTalronor : Form
@@ -901,7 +901,7 @@ namespace GARVIVO
 			this.ToolStripButton_FM_Print.BackColor = global::System.Drawing.Color.Transparent;
 			this.ToolStripButton_FM_Print.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
 			this.ToolStripButton_FM_Print.ForeColor = global::System.Drawing.SystemColors.ActiveCaption;
-			this.ToolStripButton_FM_Print.Image = global::GARVIVO.My.Resources.Resources.print_icon;
+			this.ToolStripButton_FM_Print.Image = global::VIP.My.Resources.Resources.print_icon;
 			this.ToolStripButton_FM_Print.ImageScaling = global::System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.ToolStripButton_FM_Print.ImageTransparentColor = global::System.Drawing.Color.Magenta;
 			this.ToolStripButton_FM_Print.Margin = new global::System.Windows.Forms.Padding(22, 1, 0, 2);
@@ -915,7 +915,7 @@ namespace GARVIVO
 			this.ToolStripButton_FM_SMS.AutoSize = false;
 			this.ToolStripButton_FM_SMS.BackColor = global::System.Drawing.Color.Transparent;
 			this.ToolStripButton_FM_SMS.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.ToolStripButton_FM_SMS.Image = global::GARVIVO.My.Resources.Resources.SMS_Icon_Red;
+			this.ToolStripButton_FM_SMS.Image = global::VIP.My.Resources.Resources.SMS_Icon_Red;
 			this.ToolStripButton_FM_SMS.ImageScaling = global::System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.ToolStripButton_FM_SMS.ImageTransparentColor = global::System.Drawing.Color.Magenta;
 			this.ToolStripButton_FM_SMS.Margin = new global::System.Windows.Forms.Padding(5, 1, 0, 2);
@@ -929,7 +929,7 @@ namespace GARVIVO
 			this.ToolStripButton_FM_Email.AutoSize = false;
 			this.ToolStripButton_FM_Email.BackColor = global::System.Drawing.Color.Transparent;
 			this.ToolStripButton_FM_Email.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.ToolStripButton_FM_Email.Image = global::GARVIVO.My.Resources.Resources.send_email_icon;
+			this.ToolStripButton_FM_Email.Image = global::VIP.My.Resources.Resources.send_email_icon;
 			this.ToolStripButton_FM_Email.ImageScaling = global::System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.ToolStripButton_FM_Email.ImageTransparentColor = global::System.Drawing.Color.Magenta;
 			this.ToolStripButton_FM_Email.Margin = new global::System.Windows.Forms.Padding(5, 1, 0, 2);

@@ -1,0 +1,7 @@
+namespace VIP
+{
+    public class Class_Makes
+    {
+        public string ID, Make;
+    }
+}

@@ -1,0 +1,7 @@
+namespace VIP
+{
+    public class Class_Models
+    {
+        public string ID, Model;
+    }
+}

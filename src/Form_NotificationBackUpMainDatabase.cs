@@ -1,0 +1,146 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Text;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using MySql.Data.MySqlClient;
+
+namespace VIP
+{
+    // Backs up the main database into a .sql file under Documents\TALRONORFolder\Backup: each
+    // table's CREATE TABLE and its rows as INSERT lines. With AutoBackup_Cloud (the upgrade to
+    // cloud) it starts at once and then hands the file to the cloud server.
+    public partial class Form_NotificationBackUpMainDatabase
+    {
+        public Form_NotificationBackUpMainDatabase()
+        {
+            AutoBackup_Cloud = false;
+            InitializeComponent();
+        }
+
+        public bool AutoBackup_Cloud;
+        private string Backup_File = "";
+
+        private void Form_NotificationBackUpMainDatabase_Shown(object sender, EventArgs e)
+        {
+            if (AutoBackup_Cloud)
+                Button_Backup.PerformClick();
+        }
+
+        private void Button_Backup_Click(object sender, EventArgs e)
+        {
+            if (BackgroundWorker_Backup.IsBusy)
+                return;
+            Button_Backup.Enabled = false;
+            Label_Results.ForeColor = Color.Orange;
+            Label_Results.Text = "Database Backup: Processing ......";
+            BackgroundWorker_Backup.RunWorkerAsync();
+        }
+
+        private void BackgroundWorker_Backup_DoWork(object sender, DoWorkEventArgs e)
+        {
+            try
+            {
+                string Folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "TALRONORFolder", "Backup");
+                Directory.CreateDirectory(Folder);
+                Backup_File = Path.Combine(Folder, My.MySettingsProperty.Settings.MainDatabase + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".sql");
+                Write_Backup(Mysql_GlobalData.MySQLConfig.ServerString + ";Convert Zero Datetime=True", Backup_File);
+                e.Result = 1;
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                e.Result = ex.Message;
+                ProjectData.ClearProjectError();
+            }
+        }
+
+        public static void Write_Backup(string ServerString, string FileName)
+        {
+            using (var conn = new MySqlConnection(ServerString))
+            using (var writer = new StreamWriter(FileName, false, new UTF8Encoding(false)))
+            {
+                conn.Open();
+                var Tables = new System.Collections.Generic.List<string>();
+                using (var cmd = new MySqlCommand("SHOW TABLES", conn))
+                using (var reader = cmd.ExecuteReader())
+                {
+                    while (reader.Read())
+                        Tables.Add(reader.GetString(0));
+                }
+                writer.WriteLine("SET FOREIGN_KEY_CHECKS=0;");
+                foreach (string Table in Tables)
+                {
+                    string Name = Form_CreateMainDatabase.Quote(Table);
+                    using (var cmd = new MySqlCommand("SHOW CREATE TABLE " + Name, conn))
+                    using (var reader = cmd.ExecuteReader())
+                    {
+                        if (reader.Read())
+                        {
+                            writer.WriteLine("DROP TABLE IF EXISTS " + Name + ";");
+                            writer.WriteLine(reader.GetString(1) + ";");
+                        }
+                    }
+                    using (var cmd = new MySqlCommand("SELECT * FROM " + Name, conn))
+                    using (var reader = cmd.ExecuteReader())
+                    {
+                        while (reader.Read())
+                        {
+                            var Line = new StringBuilder("INSERT INTO " + Name + " VALUES (");
+                            for (int i = 0; i < reader.FieldCount; i++)
+                            {
+                                if (i > 0)
+                                    Line.Append(",");
+                                Line.Append(Sql_Value(reader.GetValue(i)));
+                            }
+                            writer.WriteLine(Line.Append(");").ToString());
+                        }
+                    }
+                }
+                writer.WriteLine("SET FOREIGN_KEY_CHECKS=1;");
+                conn.Close();
+            }
+        }
+
+        private static string Sql_Value(object Value)
+        {
+            if (Value is null || Value is DBNull)
+                return "NULL";
+            if (Value is byte[] Bytes)
+                return Bytes.Length == 0 ? "''" : "0x" + BitConverter.ToString(Bytes).Replace("-", "");
+            if (Value is DateTime Date)
+                return "'" + Date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
+            if (Value is bool Flag)
+                return Flag ? "1" : "0";
+            if (Value is IFormattable Number && !(Value is TimeSpan))
+                return Number.ToString(null, CultureInfo.InvariantCulture);
+            return "'" + MySqlHelper.EscapeString(Value.ToString()) + "'";
+        }
+
+        private void BackgroundWorker_Backup_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            Button_Backup.Enabled = true;
+            if (Conversion.Val(e.Result) == 1d)
+            {
+                Label_Results.ForeColor = Color.MediumSeaGreen;
+                Label_Results.Text = "Database Backup saved: " + Backup_File;
+                if (AutoBackup_Cloud)
+                    Label_Results.Text += Environment.NewLine + "Cloud upload: " + SubscriptionServer.Upload_Backup(Backup_File);
+            }
+            else
+            {
+                Label_Results.ForeColor = Color.Crimson;
+                Label_Results.Text = "Error: " + Conversions.ToString(e.Result);
+            }
+        }
+
+        private void Button_Close_Click(object sender, EventArgs e)
+        {
+            if (!BackgroundWorker_Backup.IsBusy)
+                Close();
+        }
+    }
+}

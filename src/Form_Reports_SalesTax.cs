@@ -1,0 +1,72 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using MySql.Data.MySqlClient;
+
+namespace VIP
+{
+    /// <summary>
+    /// Sales tax collected on the invoices closed between two dates, from invoices_list.
+    /// </summary>
+    public partial class Form_Reports_SalesTax : Form
+    {
+        public Form_Reports_SalesTax()
+        {
+            InitializeComponent();
+        }
+
+        private void Form_Reports_SalesTax_Load(object sender, EventArgs e)
+        {
+            DateTimePicker_From.Value = DateTime.Now.AddDays(1 - DateTime.Now.Day);
+            DateTimePicker_To.Value = DateTime.Now;
+            Load_Report();
+        }
+
+        private void Button_Search_Click(object sender, EventArgs e)
+        {
+            Load_Report();
+        }
+
+        private void Button_Close_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        // Runs a report query over the picked dates (@From, @To as yyyy-MM-dd) into a table.
+        private DataTable Read_Report(string query)
+        {
+            var table = new DataTable();
+            using (var adapter = new MySqlDataAdapter(query, Mysql_GlobalData.MySQLConfig.ServerString))
+            {
+                adapter.SelectCommand.Parameters.AddWithValue("@From", Strings.Format(DateTimePicker_From.Value, "yyyy-MM-dd"));
+                adapter.SelectCommand.Parameters.AddWithValue("@To", Strings.Format(DateTimePicker_To.Value, "yyyy-MM-dd"));
+                adapter.Fill(table);
+            }
+            return table;
+        }
+
+        private static double Sum_Column(DataTable table, string column)
+        {
+            double total = 0.0;
+            foreach (DataRow row in table.Rows)
+                total += Conversion.Val(row[column].ToString());
+            return total;
+        }
+
+        public void Load_Report()
+        {
+            try
+            {
+                DataTable table = Read_Report("SELECT InvoiceID, Closed, CustomerName, SubTotal, Taxes, Total FROM invoices_list WHERE Closed BETWEEN @From AND @To AND Is_Voided <> '1' ORDER BY Closed, InvoiceID");
+                DataGridView_Report.DataSource = table;
+                Label_Total.Text = "Invoices: " + Conversions.ToString(table.Rows.Count) + "    Taxable Sales: " + Strings.Format(Sum_Column(table, "SubTotal"), "0.00") + "    Sales Tax: " + Strings.Format(Sum_Column(table, "Taxes"), "0.00");
+            }
+            catch (MySqlException ex)
+            {
+                Label_Total.Text = ex.Message;
+            }
+        }
+    }
+}

@@ -1,0 +1,118 @@
+namespace VIP
+{
+    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
+    public partial class Form_StartingInvoice : global::System.Windows.Forms.Form
+    {
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        protected override void Dispose(bool disposing)
+        {
+            try
+            {
+                if (disposing && components is not null)
+                {
+                    components.Dispose();
+                }
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
+        }
+
+        private System.ComponentModel.IContainer components;
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        private void InitializeComponent()
+        {
+            Label_Title = new System.Windows.Forms.Label();
+            TextBox_StartingInvoice = new System.Windows.Forms.TextBox();
+            Label_Notification = new System.Windows.Forms.Label();
+            Button_Save = new System.Windows.Forms.Button();
+            Button_Close = new System.Windows.Forms.Button();
+            BackgroundWorker_Save = new System.ComponentModel.BackgroundWorker();
+            SuspendLayout();
+            // 
+            // Label_Title
+            // 
+            Label_Title.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            Label_Title.ForeColor = System.Drawing.Color.Orange;
+            Label_Title.Location = new System.Drawing.Point(20, 20);
+            Label_Title.Name = "Label_Title";
+            Label_Title.Size = new System.Drawing.Size(520, 40);
+            Label_Title.Text = "Starting Invoice Number";
+            Label_Title.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // TextBox_StartingInvoice
+            // 
+            TextBox_StartingInvoice.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            TextBox_StartingInvoice.Location = new System.Drawing.Point(130, 80);
+            TextBox_StartingInvoice.Name = "TextBox_StartingInvoice";
+            TextBox_StartingInvoice.Size = new System.Drawing.Size(300, 35);
+            TextBox_StartingInvoice.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            TextBox_StartingInvoice.KeyPress += TextBox_StartingInvoice_KeyPress;
+            // 
+            // Label_Notification
+            // 
+            Label_Notification.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            Label_Notification.ForeColor = System.Drawing.Color.LightSteelBlue;
+            Label_Notification.Location = new System.Drawing.Point(20, 130);
+            Label_Notification.Name = "Label_Notification";
+            Label_Notification.Size = new System.Drawing.Size(520, 30);
+            Label_Notification.Text = "";
+            Label_Notification.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // Button_Save
+            // 
+            Button_Save.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            Button_Save.ForeColor = System.Drawing.Color.DodgerBlue;
+            Button_Save.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            Button_Save.Cursor = System.Windows.Forms.Cursors.Hand;
+            Button_Save.Location = new System.Drawing.Point(60, 180);
+            Button_Save.Name = "Button_Save";
+            Button_Save.Size = new System.Drawing.Size(200, 50);
+            Button_Save.Text = "Save";
+            Button_Save.Click += Button_Save_Click;
+            // 
+            // Button_Close
+            // 
+            Button_Close.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            Button_Close.ForeColor = System.Drawing.Color.PaleVioletRed;
+            Button_Close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            Button_Close.Cursor = System.Windows.Forms.Cursors.Hand;
+            Button_Close.Location = new System.Drawing.Point(300, 180);
+            Button_Close.Name = "Button_Close";
+            Button_Close.Size = new System.Drawing.Size(200, 50);
+            Button_Close.Text = "Close";
+            Button_Close.Click += Button_Close_Click;
+            // 
+            // BackgroundWorker_Save
+            // 
+            BackgroundWorker_Save.DoWork += BackgroundWorker_Save_DoWork;
+            BackgroundWorker_Save.RunWorkerCompleted += BackgroundWorker_Save_RunWorkerCompleted;
+            // 
+            // Form_StartingInvoice
+            // 
+            AutoScaleDimensions = new System.Drawing.SizeF(96f, 96f);
+            AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            ClientSize = new System.Drawing.Size(560, 260);
+            Controls.AddRange(new System.Windows.Forms.Control[] { Label_Title, TextBox_StartingInvoice, Label_Notification, Button_Save, Button_Close });
+            FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            Name = "Form_StartingInvoice";
+            ShowIcon = false;
+            ShowInTaskbar = false;
+            StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            Text = "Form_StartingInvoice";
+            Load += Form_StartingInvoice_Load;
+            ResumeLayout(false);
+            PerformLayout();
+        }
+
+        internal System.Windows.Forms.Label Label_Title;
+        internal System.Windows.Forms.TextBox TextBox_StartingInvoice;
+        internal System.Windows.Forms.Label Label_Notification;
+        internal System.Windows.Forms.Button Button_Save;
+        internal System.Windows.Forms.Button Button_Close;
+        internal System.ComponentModel.BackgroundWorker BackgroundWorker_Save;
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using MySql.Data.MySqlClient;
+
+namespace VIP
+{
+    /// <summary>
+    /// Hours each technician clocked between two dates, summed from timeclock (open punches are left out).
+    /// </summary>
+    public partial class Form_TechsHours : Form
+    {
+        public Form_TechsHours()
+        {
+            InitializeComponent();
+        }
+
+        private void Form_TechsHours_Load(object sender, EventArgs e)
+        {
+            DateTimePicker_From.Value = DateTime.Now.AddDays(-6);
+            DateTimePicker_To.Value = DateTime.Now;
+            Load_Report();
+        }
+
+        private void Button_Search_Click(object sender, EventArgs e)
+        {
+            Load_Report();
+        }
+
+        private void Button_Close_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        // Runs a report query over the picked dates (@From, @To as yyyy-MM-dd) into a table.
+        private DataTable Read_Report(string query)
+        {
+            var table = new DataTable();
+            using (var adapter = new MySqlDataAdapter(query, Mysql_GlobalData.MySQLConfig.ServerString))
+            {
+                adapter.SelectCommand.Parameters.AddWithValue("@From", Strings.Format(DateTimePicker_From.Value, "yyyy-MM-dd"));
+                adapter.SelectCommand.Parameters.AddWithValue("@To", Strings.Format(DateTimePicker_To.Value, "yyyy-MM-dd"));
+                adapter.Fill(table);
+            }
+            return table;
+        }
+
+        private static double Sum_Column(DataTable table, string column)
+        {
+            double total = 0.0;
+            foreach (DataRow row in table.Rows)
+                total += Conversion.Val(row[column].ToString());
+            return total;
+        }
+
+        public void Load_Report()
+        {
+            try
+            {
+                DataTable table = Read_Report("SELECT USER_ID, Name, Type, ROUND(SUM(TIMESTAMPDIFF(MINUTE, DateTimeStart, DateTimeEnd)) / 60, 2) AS Hours, HourlyRate FROM timeclock WHERE DATE(DateTimeStart) BETWEEN @From AND @To AND DateTimeEnd IS NOT NULL AND DateTimeEnd <> '' GROUP BY USER_ID, Name, Type, HourlyRate ORDER BY Name, Type");
+                DataGridView_Report.DataSource = table;
+                Label_Total.Text = "Total Hours: " + Strings.Format(Sum_Column(table, "Hours"), "0.00");
+            }
+            catch (MySqlException ex)
+            {
+                Label_Total.Text = ex.Message;
+            }
+        }
+    }
+}

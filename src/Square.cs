@@ -1,0 +1,10 @@
+namespace VIP
+{
+    /// <summary>
+    /// The shop's payment terminal account.
+    /// </summary>
+    public class Square
+    {
+        public string AccessToken;
+    }
+}

@@ -1,0 +1,167 @@
+// Stand-in for Microsoft WebView2 (package Microsoft.Web.WebView2: the WinForms control and the Core
+// types), whose control ends the message loop under Mono on its first paint. It is a browser, and a
+// browser is not rebuilt here: the control shows no page and runs no script. It holds only the members
+// the program calls and raises CoreWebView2InitializationCompleted and NavigationCompleted the way the
+// real control does, so the forms' code around the browser runs. ExecuteScriptAsync answers "null",
+// WebView2's answer for a script without a result. WebMessageReceived is never raised, as no page posts.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Microsoft.Web.WebView2.Core;
+
+namespace Microsoft.Web.WebView2.WinForms
+{
+    public class CoreWebView2CreationProperties
+    {
+    }
+
+    public class WebView2 : Control, ISupportInitialize
+    {
+        private Uri source;
+
+        public event EventHandler<CoreWebView2InitializationCompletedEventArgs> CoreWebView2InitializationCompleted;
+        public event EventHandler<CoreWebView2NavigationCompletedEventArgs> NavigationCompleted;
+        public event EventHandler<CoreWebView2WebMessageReceivedEventArgs> WebMessageReceived;
+
+        public bool AllowExternalDrop { get; set; }
+        public CoreWebView2CreationProperties CreationProperties { get; set; }
+        public Color DefaultBackgroundColor { get; set; } = Color.White;
+        public double ZoomFactor { get; set; } = 1.0;
+        public CoreWebView2 CoreWebView2 { get; private set; }
+
+        /// <summary>
+        /// Setting Source creates CoreWebView2 first when needed, as the real control does, then
+        /// navigates: NavigationCompleted follows once the current message is handled.
+        /// </summary>
+        public Uri Source
+        {
+            get => source;
+            set
+            {
+                source = value;
+                if (CoreWebView2 == null)
+                    EnsureCoreWebView2Async();
+                Invalidate();
+                var args = new CoreWebView2NavigationCompletedEventArgs(true);
+                var context = SynchronizationContext.Current;
+                if (context != null)
+                    context.Post(_ => NavigationCompleted?.Invoke(this, args), null);
+                else
+                    NavigationCompleted?.Invoke(this, args);
+            }
+        }
+
+        /// <summary>Creates CoreWebView2 once and raises CoreWebView2InitializationCompleted.</summary>
+        public Task EnsureCoreWebView2Async(CoreWebView2Environment environment = null)
+        {
+            if (CoreWebView2 == null)
+            {
+                CoreWebView2 = new CoreWebView2();
+                CoreWebView2InitializationCompleted?.Invoke(this, new CoreWebView2InitializationCompletedEventArgs(true));
+            }
+            return Task.CompletedTask;
+        }
+
+        public Task<string> ExecuteScriptAsync(string script)
+        {
+            if (CoreWebView2 == null)
+                throw new InvalidOperationException("CoreWebView2 is not initialized yet.");
+            return CoreWebView2.ExecuteScriptAsync(script);
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            e.Graphics.Clear(DefaultBackgroundColor);
+            if (source != null)
+                TextRenderer.DrawText(e.Graphics, source.AbsoluteUri, Font, ClientRectangle, Color.Gray, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            base.OnPaint(e);
+        }
+    }
+}
+
+namespace Microsoft.Web.WebView2.Core
+{
+    public class CoreWebView2Environment
+    {
+        /// <summary>Creates the user data folder, where the browser would keep its profile.</summary>
+        public static Task<CoreWebView2Environment> CreateAsync(string browserExecutableFolder = null, string userDataFolder = null)
+        {
+            if (!string.IsNullOrEmpty(userDataFolder))
+                Directory.CreateDirectory(userDataFolder);
+            return Task.FromResult(new CoreWebView2Environment());
+        }
+    }
+
+    public class CoreWebView2
+    {
+        public CoreWebView2Profile Profile { get; } = new CoreWebView2Profile();
+
+        public Task<string> ExecuteScriptAsync(string javaScript)
+        {
+            return Task.FromResult("null");
+        }
+    }
+
+    /// <summary>The browser keeps no browsing data, so there is nothing to clear.</summary>
+    public class CoreWebView2Profile
+    {
+        public Task ClearBrowsingDataAsync(CoreWebView2BrowsingDataKinds dataKinds, DateTime startTime, DateTime endTime)
+        {
+            return Task.CompletedTask;
+        }
+    }
+
+    [Flags]
+    public enum CoreWebView2BrowsingDataKinds
+    {
+        GeneralAutofill = 1,
+        PasswordAutosave = 2
+    }
+
+    public class CoreWebView2InitializationCompletedEventArgs : EventArgs
+    {
+        internal CoreWebView2InitializationCompletedEventArgs(bool isSuccess)
+        {
+            IsSuccess = isSuccess;
+        }
+
+        public bool IsSuccess { get; }
+    }
+
+    public class CoreWebView2NavigationCompletedEventArgs : EventArgs
+    {
+        internal CoreWebView2NavigationCompletedEventArgs(bool isSuccess)
+        {
+            IsSuccess = isSuccess;
+        }
+
+        public bool IsSuccess { get; }
+    }
+
+    public class CoreWebView2WebMessageReceivedEventArgs : EventArgs
+    {
+        private readonly string message;
+
+        internal CoreWebView2WebMessageReceivedEventArgs(string message)
+        {
+            this.message = message;
+        }
+
+        public string TryGetWebMessageAsString()
+        {
+            return message;
+        }
+    }
+}
