@@ -533,5 +533,549 @@ namespace VIP
         /// once would ask for scaling up and down together.
         /// </summary>
         private bool Scale_Font_Up = false, Scale_Font_Down = false;
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_CheckIfPhoneNumberExist
+        {
+            get => _BackgroundWorker_CheckIfPhoneNumberExist;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_CheckIfPhoneNumberExist = value;
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Close_Done
+        {
+            get => _Button_Close_Done;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Button_Close_Done = value;
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Save
+        {
+            get => _Button_Save;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_Save != null)
+                {
+                    _Button_Save.Click -= Button_Save_Click_;
+                    _Button_Save.MouseEnter -= Button_Save_MouseEnter;
+                    _Button_Save.MouseLeave -= Button_Save_MouseLeave;
+                }
+
+                _Button_Save = value;
+                if (_Button_Save != null)
+                {
+                    _Button_Save.Click += Button_Save_Click_;
+                    _Button_Save.MouseEnter += Button_Save_MouseEnter;
+                    _Button_Save.MouseLeave += Button_Save_MouseLeave;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.CheckBox CheckBox_Add_Customers_Only
+        {
+            get => _CheckBox_Add_Customers_Only;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CheckBox_Add_Customers_Only = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_City
+        {
+            get => _CustomTextboxContainer_City;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_City = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_LaborRate
+        {
+            get => _CustomTextboxContainer_LaborRate;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_LaborRate = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Name
+        {
+            get => _CustomTextboxContainer_Name;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_Name = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_PartsMarkup
+        {
+            get => _CustomTextboxContainer_PartsMarkup;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_PartsMarkup = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_State
+        {
+            get => _CustomTextboxContainer_State;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_State = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Street
+        {
+            get => _CustomTextboxContainer_Street;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_Street = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Zip
+        {
+            get => _CustomTextboxContainer_Zip;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_Zip = value;
+        }
+
+        internal virtual System.Windows.Forms.GroupBox GroupBox2
+        {
+            get => _GroupBox2;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _GroupBox2 = value;
+        }
+
+        internal virtual System.Windows.Forms.GroupBox GroupBox_Info
+        {
+            get => _GroupBox_Info;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _GroupBox_Info = value;
+        }
+
+        internal virtual System.Windows.Forms.GroupBox GroupBox_MoreOptions
+        {
+            get => _GroupBox_MoreOptions;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _GroupBox_MoreOptions = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label3
+        {
+            get => _Label3;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label3 = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label4
+        {
+            get => _Label4;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label4 = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_City
+        {
+            get => _Label_City;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_City = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_MainTitle
+        {
+            get => _Label_MainTitle;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_MainTitle = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Name
+        {
+            get => _Label_Name;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Name = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Notification
+        {
+            get => _Label_Notification;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Notification = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Searching
+        {
+            get => _Label_Searching;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Searching = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_State
+        {
+            get => _Label_State;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_State = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Street
+        {
+            get => _Label_Street;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Street = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_ZipCode
+        {
+            get => _Label_ZipCode;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_ZipCode = value;
+        }
+
+        internal virtual System.Windows.Forms.LinkLabel LinkLabel_MoreOptions
+        {
+            get => _LinkLabel_MoreOptions;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_LinkLabel_MoreOptions != null)
+                {
+                    _LinkLabel_MoreOptions.LinkClicked -= LinkLabel_MoreOptions_LinkClicked;
+                }
+
+                _LinkLabel_MoreOptions = value;
+                if (_LinkLabel_MoreOptions != null)
+                {
+                    _LinkLabel_MoreOptions.LinkClicked += LinkLabel_MoreOptions_LinkClicked;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.LinkLabel LinkLabel_Step1
+        {
+            get => _LinkLabel_Step1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _LinkLabel_Step1 = value;
+        }
+
+        internal virtual System.Windows.Forms.ListBox ListBox_AddressPrediction
+        {
+            get => _ListBox_AddressPrediction;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_ListBox_AddressPrediction != null)
+                {
+                    _ListBox_AddressPrediction.PreviewKeyDown -= ListBox_AddressPrediction_PreviewKeyDown;
+                    _ListBox_AddressPrediction.Click -= ListBox_AddressPrediction_Click;
+                    _ListBox_AddressPrediction.LostFocus -= ListBox_AddressPrediction_LostFocus;
+                }
+
+                _ListBox_AddressPrediction = value;
+                if (_ListBox_AddressPrediction != null)
+                {
+                    _ListBox_AddressPrediction.PreviewKeyDown += ListBox_AddressPrediction_PreviewKeyDown;
+                    _ListBox_AddressPrediction.Click += ListBox_AddressPrediction_Click;
+                    _ListBox_AddressPrediction.LostFocus += ListBox_AddressPrediction_LostFocus;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.MaskedTextBox MaskedTextBox_Cell
+        {
+            get => _MaskedTextBox_Cell;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_MaskedTextBox_Cell != null)
+                {
+                    _MaskedTextBox_Cell.GotFocus -= MaskedTextBox_cell_gotfocus;
+                    _MaskedTextBox_Cell.TextChanged -= MaskedTextBox_Cell_TextChanged;
+                    _MaskedTextBox_Cell.LostFocus -= MaskedTextBox_Cell_LostFocus;
+                }
+
+                _MaskedTextBox_Cell = value;
+                if (_MaskedTextBox_Cell != null)
+                {
+                    _MaskedTextBox_Cell.GotFocus += MaskedTextBox_cell_gotfocus;
+                    _MaskedTextBox_Cell.TextChanged += MaskedTextBox_Cell_TextChanged;
+                    _MaskedTextBox_Cell.LostFocus += MaskedTextBox_Cell_LostFocus;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.MaskedTextBox MaskedTextBox_work
+        {
+            get => _MaskedTextBox_work;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_MaskedTextBox_work != null)
+                {
+                    _MaskedTextBox_work.GotFocus -= MaskedTextBox_work_gotfocus;
+                    _MaskedTextBox_work.LostFocus -= MaskedTextBox_work_LostFocus;
+                }
+
+                _MaskedTextBox_work = value;
+                if (_MaskedTextBox_work != null)
+                {
+                    _MaskedTextBox_work.GotFocus += MaskedTextBox_work_gotfocus;
+                    _MaskedTextBox_work.LostFocus += MaskedTextBox_work_LostFocus;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.PictureBox PictureBox_SiteLogo
+        {
+            get => _PictureBox_SiteLogo;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _PictureBox_SiteLogo = value;
+        }
+
+        internal virtual System.Windows.Forms.TextBox TextBox_City
+        {
+            get => _TextBox_City;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_City != null)
+                {
+                    _TextBox_City.LostFocus -= TextBox_City_LosTFocus;
+                    _TextBox_City.TextChanged -= TextBox_City_TextChanged;
+                }
+
+                _TextBox_City = value;
+                if (_TextBox_City != null)
+                {
+                    _TextBox_City.LostFocus += TextBox_City_LosTFocus;
+                    _TextBox_City.TextChanged += TextBox_City_TextChanged;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.TextBox TextBox_Email
+        {
+            get => _TextBox_Email;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_Email != null)
+                {
+                    _TextBox_Email.LostFocus -= TextBox_Email_LostFocus;
+                }
+
+                _TextBox_Email = value;
+                if (_TextBox_Email != null)
+                {
+                    _TextBox_Email.LostFocus += TextBox_Email_LostFocus;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.TextBox TextBox_Name
+        {
+            get => _TextBox_Name;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_Name != null)
+                {
+                    _TextBox_Name.KeyDown -= TextBox_Name_KeyDown;
+                }
+
+                _TextBox_Name = value;
+                if (_TextBox_Name != null)
+                {
+                    _TextBox_Name.KeyDown += TextBox_Name_KeyDown;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.TextBox TextBox_PartsMarkup
+        {
+            get => _TextBox_PartsMarkup;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_PartsMarkup != null)
+                {
+                    _TextBox_PartsMarkup.TextChanged -= TextBox_PartsMarkup_TextChanged;
+                    _TextBox_PartsMarkup.LostFocus -= TextBox_PartsMarkup_LostFocus;
+                }
+
+                _TextBox_PartsMarkup = value;
+                if (_TextBox_PartsMarkup != null)
+                {
+                    _TextBox_PartsMarkup.TextChanged += TextBox_PartsMarkup_TextChanged;
+                    _TextBox_PartsMarkup.LostFocus += TextBox_PartsMarkup_LostFocus;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.TextBox TextBox_State
+        {
+            get => _TextBox_State;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_State != null)
+                {
+                    _TextBox_State.TextChanged -= TextBox_State_TextChanged;
+                }
+
+                _TextBox_State = value;
+                if (_TextBox_State != null)
+                {
+                    _TextBox_State.TextChanged += TextBox_State_TextChanged;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.TextBox TextBox_Street
+        {
+            get => _TextBox_Street;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_Street != null)
+                {
+                    _TextBox_Street.TextChanged -= TextBox_Street_TextChanged;
+                    _TextBox_Street.KeyDown -= TextBox_Street_KeyDown;
+                }
+
+                _TextBox_Street = value;
+                if (_TextBox_Street != null)
+                {
+                    _TextBox_Street.TextChanged += TextBox_Street_TextChanged;
+                    _TextBox_Street.KeyDown += TextBox_Street_KeyDown;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.TextBox TextBox_Zip
+        {
+            get => _TextBox_Zip;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_Zip != null)
+                {
+                    _TextBox_Zip.TextChanged -= TextBox_zip_TextChanged;
+                }
+
+                _TextBox_Zip = value;
+                if (_TextBox_Zip != null)
+                {
+                    _TextBox_Zip.TextChanged += TextBox_zip_TextChanged;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer2
+        {
+            get => _Timer2;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer2 = value;
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer3
+        {
+            get => _Timer3;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer3 != null)
+                {
+                    _Timer3.Tick -= Timer3_Tick;
+                }
+
+                _Timer3 = value;
+                if (_Timer3 != null)
+                {
+                    _Timer3.Tick += Timer3_Tick;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_Clear
+        {
+            get => _Timer_Clear;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_Clear != null)
+                {
+                    _Timer_Clear.Tick -= Timer_Clear_Tick;
+                }
+
+                _Timer_Clear = value;
+                if (_Timer_Clear != null)
+                {
+                    _Timer_Clear.Tick += Timer_Clear_Tick;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_Monitor
+        {
+            get => _Timer_Monitor;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_Monitor != null)
+                {
+                    _Timer_Monitor.Tick -= Timer_Monitor_Tick;
+                }
+
+                _Timer_Monitor = value;
+                if (_Timer_Monitor != null)
+                {
+                    _Timer_Monitor.Tick += Timer_Monitor_Tick;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_Monitor2
+        {
+            get => _Timer_Monitor2;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_Monitor2 != null)
+                {
+                    _Timer_Monitor2.Tick -= Timer_Monitor2_Tick;
+                }
+
+                _Timer_Monitor2 = value;
+                if (_Timer_Monitor2 != null)
+                {
+                    _Timer_Monitor2.Tick += Timer_Monitor2_Tick;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_ResetForm
+        {
+            get => _Timer_ResetForm;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_ResetForm != null)
+                {
+                    _Timer_ResetForm.Tick -= Timer_ResetForm_Tick;
+                }
+
+                _Timer_ResetForm = value;
+                if (_Timer_ResetForm != null)
+                {
+                    _Timer_ResetForm.Tick += Timer_ResetForm_Tick;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_TypingSpeed
+        {
+            get => _Timer_TypingSpeed;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_TypingSpeed != null)
+                {
+                    _Timer_TypingSpeed.Tick -= Timer_TypingSpeed_Tick;
+                }
+
+                _Timer_TypingSpeed = value;
+                if (_Timer_TypingSpeed != null)
+                {
+                    _Timer_TypingSpeed.Tick += Timer_TypingSpeed_Tick;
+                }
+            }
+        }
     }
 }

@@ -4,6 +4,8 @@ namespace VIP
 {
     public partial class Form_AddEditVehicle : System.Windows.Forms.Form
     {
+        // Required by the Windows Form Designer
+        private System.ComponentModel.IContainer components;
 
         [System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
@@ -1170,6 +1172,843 @@ namespace VIP
 			this.ContextMenuStrip_DeleteMenu.ResumeLayout(false);
 			this.ResumeLayout(false);
 			this.PerformLayout();
+        }
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Timer5")]
+        private System.Windows.Forms.Timer _Timer5;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Timer3")]
+        private System.Windows.Forms.Timer _Timer3;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label5")]
+        private System.Windows.Forms.Label _Label5;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ComboBox_Color")]
+        private System.Windows.Forms.ComboBox _ComboBox_Color;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label4")]
+        private System.Windows.Forms.Label _Label4;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox_ProductionDate")]
+        private System.Windows.Forms.TextBox _TextBox_ProductionDate;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ComboBox_Transmission")]
+        private System.Windows.Forms.ComboBox _ComboBox_Transmission;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Timer4")]
+        private System.Windows.Forms.Timer _Timer4;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label2")]
+        private System.Windows.Forms.Label _Label2;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_Unit")]
+        private System.Windows.Forms.Label _Label_Unit;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox_Unit")]
+        private System.Windows.Forms.TextBox _TextBox_Unit;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_TireSize")]
+        private System.Windows.Forms.Label _Label_TireSize;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Button_Cancel")]
+        private System.Windows.Forms.Button _Button_Cancel;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("LinkLabel_Step3")]
+        private System.Windows.Forms.LinkLabel _LinkLabel_Step3;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("GroupBox2")]
+        private System.Windows.Forms.GroupBox _GroupBox2;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Button_Update_From_VehiclesList")]
+        private System.Windows.Forms.Button _Button_Update_From_VehiclesList;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label3")]
+        private System.Windows.Forms.Label _Label3;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("BackgroundWorker_DecodePlateVin")]
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_DecodePlateVin;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("BackgroundWorker_AddVehicle")]
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_AddVehicle;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_SubTitle")]
+        private System.Windows.Forms.Label _Label_SubTitle;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_SubMenu")]
+        private System.Windows.Forms.Label _Label_SubMenu;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_MainTitle")]
+        private System.Windows.Forms.Label _Label_MainTitle;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("BackgroundWorker_Load_Engines")]
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Load_Engines;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("BackgroundWorker_Load_Models")]
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Load_Models;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("BackgroundWorker_Load_Make")]
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Load_Make;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("BackgroundWorker_UpdateVehicle")]
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_UpdateVehicle;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Panel_Search")]
+        private System.Windows.Forms.Panel _Panel_Search;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainer_State")]
+        private VIP.CustomTextboxContainer _CustomTextboxContainer_State;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("PictureBox_Vehicles")]
+        private System.Windows.Forms.PictureBox _PictureBox_Vehicles;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainer_Search")]
+        private VIP.CustomTextboxContainer _CustomTextboxContainer_Search;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Timer1")]
+        private System.Windows.Forms.Timer _Timer1;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_Main_Title2")]
+        private System.Windows.Forms.Label _Label_Main_Title2;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Timer6")]
+        private System.Windows.Forms.Timer _Timer6;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox_TireSize")]
+        private System.Windows.Forms.TextBox _TextBox_TireSize;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("GroupBox_Vehicle")]
+        private System.Windows.Forms.GroupBox _GroupBox_Vehicle;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("LinkLabel_AddMemo1")]
+        private System.Windows.Forms.LinkLabel _LinkLabel_AddMemo1;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_Memo")]
+        private System.Windows.Forms.Label _Label_Memo;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox_Memo")]
+        private System.Windows.Forms.TextBox _TextBox_Memo;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainer_NoteMemo1")]
+        private VIP.CustomTextboxContainer _CustomTextboxContainer_NoteMemo1;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("GroupBox_Carfax")]
+        private System.Windows.Forms.GroupBox _GroupBox_Carfax;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("LinkLabel_ServiceHistory")]
+        private System.Windows.Forms.LinkLabel _LinkLabel_ServiceHistory;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("LinkLabel_UnMask")]
+        private System.Windows.Forms.LinkLabel _LinkLabel_UnMask;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("LinkLabel_AutoFill_PSI")]
+        private System.Windows.Forms.LinkLabel _LinkLabel_AutoFill_PSI;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_TPM_RR")]
+        private System.Windows.Forms.Label _Label_TPM_RR;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("MaskedTextBox_PSI_RR")]
+        private System.Windows.Forms.MaskedTextBox _MaskedTextBox_PSI_RR;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_TPM_LR")]
+        private System.Windows.Forms.Label _Label_TPM_LR;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("MaskedTextBox_PSI_LR")]
+        private System.Windows.Forms.MaskedTextBox _MaskedTextBox_PSI_LR;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainer_ProductionDate")]
+        private VIP.CustomTextboxContainer _CustomTextboxContainer_ProductionDate;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_TPM_RF")]
+        private System.Windows.Forms.Label _Label_TPM_RF;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("MaskedTextBox_PSI_RF")]
+        private System.Windows.Forms.MaskedTextBox _MaskedTextBox_PSI_RF;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_TPM_LF")]
+        private System.Windows.Forms.Label _Label_TPM_LF;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("MaskedTextBox_PSI_LF")]
+        private System.Windows.Forms.MaskedTextBox _MaskedTextBox_PSI_LF;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CustomTextboxContainer_PSI")]
+        private VIP.CustomTextboxContainer _CustomTextboxContainer_PSI;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label1")]
+        private System.Windows.Forms.Label _Label1;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("PictureBox_SiteLogo")]
+        private System.Windows.Forms.PictureBox _PictureBox_SiteLogo;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Label_Menu")]
+        private System.Windows.Forms.Label _Label_Menu;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ContextMenuStrip_DeleteMenu")]
+        private System.Windows.Forms.ContextMenuStrip _ContextMenuStrip_DeleteMenu;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ToolStripMenuItem_Delete")]
+        private System.Windows.Forms.ToolStripMenuItem _ToolStripMenuItem_Delete;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("BackgroundWorker_Update_Vehicle_From_VehiclesList")]
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Update_Vehicle_From_VehiclesList;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Timer_DecodeFrom_Form_Main")]
+        private System.Windows.Forms.Timer _Timer_DecodeFrom_Form_Main;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("BackgroundWorker_Get_Model_From_LaborGuide")]
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Get_Model_From_LaborGuide;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("BackgroundWorker_Get_Engine_From_LaborGuide")]
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Get_Engine_From_LaborGuide;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("BackgroundWorker_Save_Vehicle")]
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Save_Vehicle;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("BackgroundWorker_DecodeVIN_VIP")]
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_DecodeVIN_VIP;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("BackgroundWorker_DecodeVIN_NHTSA")]
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_DecodeVIN_NHTSA;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("BackgroundWorker_DecodeVIN_NHTSA_Recalls")]
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_DecodeVIN_NHTSA_Recalls;
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_AddVehicle
+        {
+            get => _BackgroundWorker_AddVehicle;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_AddVehicle = value;
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_DecodePlateVin
+        {
+            get => _BackgroundWorker_DecodePlateVin;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_DecodePlateVin = value;
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_DecodeVIN_NHTSA
+        {
+            get => _BackgroundWorker_DecodeVIN_NHTSA;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_DecodeVIN_NHTSA = value;
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_DecodeVIN_NHTSA_Recalls
+        {
+            get => _BackgroundWorker_DecodeVIN_NHTSA_Recalls;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_BackgroundWorker_DecodeVIN_NHTSA_Recalls != null)
+                {
+                    _BackgroundWorker_DecodeVIN_NHTSA_Recalls.DoWork -= BackgroundWorker_DecodeVIN_NHTSA_Recalls_DoWork;
+                    _BackgroundWorker_DecodeVIN_NHTSA_Recalls.RunWorkerCompleted -= BackgroundWorker_DecodeVIN_NHTSA_Recalls_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_DecodeVIN_NHTSA_Recalls = value;
+                if (_BackgroundWorker_DecodeVIN_NHTSA_Recalls != null)
+                {
+                    _BackgroundWorker_DecodeVIN_NHTSA_Recalls.DoWork += BackgroundWorker_DecodeVIN_NHTSA_Recalls_DoWork;
+                    _BackgroundWorker_DecodeVIN_NHTSA_Recalls.RunWorkerCompleted += BackgroundWorker_DecodeVIN_NHTSA_Recalls_RunWorkerCompleted;
+                }
+            }
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_DecodeVIN_VIP
+        {
+            get => _BackgroundWorker_DecodeVIN_VIP;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_DecodeVIN_VIP = value;
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Get_Engine_From_LaborGuide
+        {
+            get => _BackgroundWorker_Get_Engine_From_LaborGuide;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_Get_Engine_From_LaborGuide = value;
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Get_Model_From_LaborGuide
+        {
+            get => _BackgroundWorker_Get_Model_From_LaborGuide;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_Get_Model_From_LaborGuide = value;
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Load_Engines
+        {
+            get => _BackgroundWorker_Load_Engines;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_BackgroundWorker_Load_Engines != null)
+                {
+                    _BackgroundWorker_Load_Engines.DoWork -= BackgroundWorker_Load_Engines_DoWork;
+                    _BackgroundWorker_Load_Engines.RunWorkerCompleted -= BackgroundWorker_Load_Engines_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_Load_Engines = value;
+                if (_BackgroundWorker_Load_Engines != null)
+                {
+                    _BackgroundWorker_Load_Engines.DoWork += BackgroundWorker_Load_Engines_DoWork;
+                    _BackgroundWorker_Load_Engines.RunWorkerCompleted += BackgroundWorker_Load_Engines_RunWorkerCompleted;
+                }
+            }
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Load_Make
+        {
+            get => _BackgroundWorker_Load_Make;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_BackgroundWorker_Load_Make != null)
+                {
+                    _BackgroundWorker_Load_Make.DoWork -= BackgroundWorker_Load_Make_DoWork;
+                    _BackgroundWorker_Load_Make.RunWorkerCompleted -= BackgroundWorker_Load_Make_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_Load_Make = value;
+                if (_BackgroundWorker_Load_Make != null)
+                {
+                    _BackgroundWorker_Load_Make.DoWork += BackgroundWorker_Load_Make_DoWork;
+                    _BackgroundWorker_Load_Make.RunWorkerCompleted += BackgroundWorker_Load_Make_RunWorkerCompleted;
+                }
+            }
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Load_Models
+        {
+            get => _BackgroundWorker_Load_Models;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_BackgroundWorker_Load_Models != null)
+                {
+                    _BackgroundWorker_Load_Models.DoWork -= BackgroundWorker_Load_Models_DoWork;
+                    _BackgroundWorker_Load_Models.RunWorkerCompleted -= BackgroundWorker_Load_Models_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_Load_Models = value;
+                if (_BackgroundWorker_Load_Models != null)
+                {
+                    _BackgroundWorker_Load_Models.DoWork += BackgroundWorker_Load_Models_DoWork;
+                    _BackgroundWorker_Load_Models.RunWorkerCompleted += BackgroundWorker_Load_Models_RunWorkerCompleted;
+                }
+            }
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Save_Vehicle
+        {
+            get => _BackgroundWorker_Save_Vehicle;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_Save_Vehicle = value;
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_UpdateVehicle
+        {
+            get => _BackgroundWorker_UpdateVehicle;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_BackgroundWorker_UpdateVehicle != null)
+                {
+                    _BackgroundWorker_UpdateVehicle.DoWork -= BackgroundWorker_UpdateVehicle_DoWork;
+                    _BackgroundWorker_UpdateVehicle.RunWorkerCompleted -= BackgroundWorker_UpdateVehicle_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_UpdateVehicle = value;
+                if (_BackgroundWorker_UpdateVehicle != null)
+                {
+                    _BackgroundWorker_UpdateVehicle.DoWork += BackgroundWorker_UpdateVehicle_DoWork;
+                    _BackgroundWorker_UpdateVehicle.RunWorkerCompleted += BackgroundWorker_UpdateVehicle_RunWorkerCompleted;
+                }
+            }
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Update_Vehicle_From_VehiclesList
+        {
+            get => _BackgroundWorker_Update_Vehicle_From_VehiclesList;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_BackgroundWorker_Update_Vehicle_From_VehiclesList != null)
+                {
+                    _BackgroundWorker_Update_Vehicle_From_VehiclesList.DoWork -= BackgroundWorker_Update_Vehicle_From_VehiclesList_DoWork;
+                    _BackgroundWorker_Update_Vehicle_From_VehiclesList.RunWorkerCompleted -= BackgroundWorker_Update_Vehicle_From_VehiclesList_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_Update_Vehicle_From_VehiclesList = value;
+                if (_BackgroundWorker_Update_Vehicle_From_VehiclesList != null)
+                {
+                    _BackgroundWorker_Update_Vehicle_From_VehiclesList.DoWork += BackgroundWorker_Update_Vehicle_From_VehiclesList_DoWork;
+                    _BackgroundWorker_Update_Vehicle_From_VehiclesList.RunWorkerCompleted += BackgroundWorker_Update_Vehicle_From_VehiclesList_RunWorkerCompleted;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Cancel
+        {
+            get => _Button_Cancel;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Button_Cancel = value;
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Update_From_VehiclesList
+        {
+            get => _Button_Update_From_VehiclesList;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_Update_From_VehiclesList != null)
+                {
+                    _Button_Update_From_VehiclesList.Click -= Button_Update_From_VehiclesList_Click;
+                }
+
+                _Button_Update_From_VehiclesList = value;
+                if (_Button_Update_From_VehiclesList != null)
+                {
+                    _Button_Update_From_VehiclesList.Click += Button_Update_From_VehiclesList_Click;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.ComboBox ComboBox_Color
+        {
+            get => _ComboBox_Color;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ComboBox_Color = value;
+        }
+
+        internal virtual System.Windows.Forms.ComboBox ComboBox_Transmission
+        {
+            get => _ComboBox_Transmission;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ComboBox_Transmission = value;
+        }
+
+        internal virtual System.Windows.Forms.ContextMenuStrip ContextMenuStrip_DeleteMenu
+        {
+            get => _ContextMenuStrip_DeleteMenu;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ContextMenuStrip_DeleteMenu = value;
+        }
+
+        internal virtual VIP.CustomTextboxContainer CustomTextboxContainer_NoteMemo1
+        {
+            get => _CustomTextboxContainer_NoteMemo1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_NoteMemo1 = value;
+        }
+
+        internal virtual VIP.CustomTextboxContainer CustomTextboxContainer_PSI
+        {
+            get => _CustomTextboxContainer_PSI;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_PSI = value;
+        }
+
+        internal virtual VIP.CustomTextboxContainer CustomTextboxContainer_ProductionDate
+        {
+            get => _CustomTextboxContainer_ProductionDate;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_ProductionDate = value;
+        }
+
+        internal virtual VIP.CustomTextboxContainer CustomTextboxContainer_Search
+        {
+            get => _CustomTextboxContainer_Search;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_Search = value;
+        }
+
+        internal virtual VIP.CustomTextboxContainer CustomTextboxContainer_State
+        {
+            get => _CustomTextboxContainer_State;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_State = value;
+        }
+
+        internal virtual System.Windows.Forms.GroupBox GroupBox2
+        {
+            get => _GroupBox2;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _GroupBox2 = value;
+        }
+
+        internal virtual System.Windows.Forms.GroupBox GroupBox_Carfax
+        {
+            get => _GroupBox_Carfax;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _GroupBox_Carfax = value;
+        }
+
+        internal virtual System.Windows.Forms.GroupBox GroupBox_Vehicle
+        {
+            get => _GroupBox_Vehicle;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _GroupBox_Vehicle = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label1
+        {
+            get => _Label1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label1 = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label2
+        {
+            get => _Label2;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label2 = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label3
+        {
+            get => _Label3;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label3 = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label4
+        {
+            get => _Label4;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label4 = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label5
+        {
+            get => _Label5;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label5 = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_MainTitle
+        {
+            get => _Label_MainTitle;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_MainTitle = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Main_Title2
+        {
+            get => _Label_Main_Title2;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Main_Title2 = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Memo
+        {
+            get => _Label_Memo;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Memo = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Menu
+        {
+            get => _Label_Menu;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Menu = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_SubMenu
+        {
+            get => _Label_SubMenu;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_SubMenu = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_SubTitle
+        {
+            get => _Label_SubTitle;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_SubTitle = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_TPM_LF
+        {
+            get => _Label_TPM_LF;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_TPM_LF = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_TPM_LR
+        {
+            get => _Label_TPM_LR;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_TPM_LR = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_TPM_RF
+        {
+            get => _Label_TPM_RF;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_TPM_RF = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_TPM_RR
+        {
+            get => _Label_TPM_RR;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_TPM_RR = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_TireSize
+        {
+            get => _Label_TireSize;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_TireSize = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Unit
+        {
+            get => _Label_Unit;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Unit = value;
+        }
+
+        internal virtual System.Windows.Forms.LinkLabel LinkLabel_AddMemo1
+        {
+            get => _LinkLabel_AddMemo1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _LinkLabel_AddMemo1 = value;
+        }
+
+        internal virtual System.Windows.Forms.LinkLabel LinkLabel_AutoFill_PSI
+        {
+            get => _LinkLabel_AutoFill_PSI;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_LinkLabel_AutoFill_PSI != null)
+                {
+                    _LinkLabel_AutoFill_PSI.LinkClicked -= LinkLabel_AutoFill_PSI_LinkClicked;
+                }
+
+                _LinkLabel_AutoFill_PSI = value;
+                if (_LinkLabel_AutoFill_PSI != null)
+                {
+                    _LinkLabel_AutoFill_PSI.LinkClicked += LinkLabel_AutoFill_PSI_LinkClicked;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.LinkLabel LinkLabel_ServiceHistory
+        {
+            get => _LinkLabel_ServiceHistory;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _LinkLabel_ServiceHistory = value;
+        }
+
+        internal virtual System.Windows.Forms.LinkLabel LinkLabel_Step3
+        {
+            get => _LinkLabel_Step3;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _LinkLabel_Step3 = value;
+        }
+
+        internal virtual System.Windows.Forms.LinkLabel LinkLabel_UnMask
+        {
+            get => _LinkLabel_UnMask;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_LinkLabel_UnMask != null)
+                {
+                    _LinkLabel_UnMask.LinkClicked -= LinkLabel_UnMask_LinkClicked;
+                }
+
+                _LinkLabel_UnMask = value;
+                if (_LinkLabel_UnMask != null)
+                {
+                    _LinkLabel_UnMask.LinkClicked += LinkLabel_UnMask_LinkClicked;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.MaskedTextBox MaskedTextBox_PSI_LF
+        {
+            get => _MaskedTextBox_PSI_LF;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_MaskedTextBox_PSI_LF != null)
+                {
+                    _MaskedTextBox_PSI_LF.TextChanged -= MaskedTextBox_PSI_LF_TextChanged;
+                    _MaskedTextBox_PSI_LF.MouseClick -= MaskedTextBox_PSI_LF_MouseClick;
+                    _MaskedTextBox_PSI_LF.GotFocus -= MaskedTextBox_PSI_LF_GotFocus;
+                    _MaskedTextBox_PSI_LF.MaskInputRejected -= MaskedTextBox_PSI_LF_MaskInputRejected;
+                }
+
+                _MaskedTextBox_PSI_LF = value;
+                if (_MaskedTextBox_PSI_LF != null)
+                {
+                    _MaskedTextBox_PSI_LF.TextChanged += MaskedTextBox_PSI_LF_TextChanged;
+                    _MaskedTextBox_PSI_LF.MouseClick += MaskedTextBox_PSI_LF_MouseClick;
+                    _MaskedTextBox_PSI_LF.GotFocus += MaskedTextBox_PSI_LF_GotFocus;
+                    _MaskedTextBox_PSI_LF.MaskInputRejected += MaskedTextBox_PSI_LF_MaskInputRejected;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.MaskedTextBox MaskedTextBox_PSI_LR
+        {
+            get => _MaskedTextBox_PSI_LR;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_MaskedTextBox_PSI_LR != null)
+                {
+                    _MaskedTextBox_PSI_LR.TextChanged -= MaskedTextBox_PSI_LR_TextChanged;
+                    _MaskedTextBox_PSI_LR.MouseClick -= MaskedTextBox_PSI_LR_MouseClick;
+                    _MaskedTextBox_PSI_LR.GotFocus -= MaskedTextBox_PSI_LR_GotFocus;
+                }
+
+                _MaskedTextBox_PSI_LR = value;
+                if (_MaskedTextBox_PSI_LR != null)
+                {
+                    _MaskedTextBox_PSI_LR.TextChanged += MaskedTextBox_PSI_LR_TextChanged;
+                    _MaskedTextBox_PSI_LR.MouseClick += MaskedTextBox_PSI_LR_MouseClick;
+                    _MaskedTextBox_PSI_LR.GotFocus += MaskedTextBox_PSI_LR_GotFocus;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.MaskedTextBox MaskedTextBox_PSI_RF
+        {
+            get => _MaskedTextBox_PSI_RF;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_MaskedTextBox_PSI_RF != null)
+                {
+                    _MaskedTextBox_PSI_RF.TextChanged -= MaskedTextBox_PSI_RF_TextChanged;
+                    _MaskedTextBox_PSI_RF.MouseClick -= MaskedTextBox_PSI_RF_MouseClick;
+                    _MaskedTextBox_PSI_RF.GotFocus -= MaskedTextBox_PSI_RF_GotFocus;
+                }
+
+                _MaskedTextBox_PSI_RF = value;
+                if (_MaskedTextBox_PSI_RF != null)
+                {
+                    _MaskedTextBox_PSI_RF.TextChanged += MaskedTextBox_PSI_RF_TextChanged;
+                    _MaskedTextBox_PSI_RF.MouseClick += MaskedTextBox_PSI_RF_MouseClick;
+                    _MaskedTextBox_PSI_RF.GotFocus += MaskedTextBox_PSI_RF_GotFocus;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.MaskedTextBox MaskedTextBox_PSI_RR
+        {
+            get => _MaskedTextBox_PSI_RR;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_MaskedTextBox_PSI_RR != null)
+                {
+                    _MaskedTextBox_PSI_RR.TextChanged -= MaskedTextBox_PSI_RR_TextChanged;
+                    _MaskedTextBox_PSI_RR.MouseClick -= MaskedTextBox_PSI_RR_MouseClick;
+                    _MaskedTextBox_PSI_RR.GotFocus -= MaskedTextBox_PSI_RR_GotFocus;
+                }
+
+                _MaskedTextBox_PSI_RR = value;
+                if (_MaskedTextBox_PSI_RR != null)
+                {
+                    _MaskedTextBox_PSI_RR.TextChanged += MaskedTextBox_PSI_RR_TextChanged;
+                    _MaskedTextBox_PSI_RR.MouseClick += MaskedTextBox_PSI_RR_MouseClick;
+                    _MaskedTextBox_PSI_RR.GotFocus += MaskedTextBox_PSI_RR_GotFocus;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Panel Panel_Search
+        {
+            get => _Panel_Search;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Panel_Search = value;
+        }
+
+        internal virtual System.Windows.Forms.PictureBox PictureBox_SiteLogo
+        {
+            get => _PictureBox_SiteLogo;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _PictureBox_SiteLogo = value;
+        }
+
+        internal virtual System.Windows.Forms.PictureBox PictureBox_Vehicles
+        {
+            get => _PictureBox_Vehicles;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _PictureBox_Vehicles = value;
+        }
+
+        internal virtual System.Windows.Forms.TextBox TextBox_Memo
+        {
+            get => _TextBox_Memo;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_Memo != null)
+                {
+                    _TextBox_Memo.GotFocus -= TextBox_Memo_GotFocus;
+                    _TextBox_Memo.LostFocus -= TextBox_Memo_LostFocus;
+                }
+
+                _TextBox_Memo = value;
+                if (_TextBox_Memo != null)
+                {
+                    _TextBox_Memo.GotFocus += TextBox_Memo_GotFocus;
+                    _TextBox_Memo.LostFocus += TextBox_Memo_LostFocus;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.TextBox TextBox_ProductionDate
+        {
+            get => _TextBox_ProductionDate;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_ProductionDate != null)
+                {
+                    _TextBox_ProductionDate.GotFocus -= TextBox_ProductionDate_GotFocus;
+                    _TextBox_ProductionDate.LostFocus -= TextBox_ProductionDate_LostFocus;
+                }
+
+                _TextBox_ProductionDate = value;
+                if (_TextBox_ProductionDate != null)
+                {
+                    _TextBox_ProductionDate.GotFocus += TextBox_ProductionDate_GotFocus;
+                    _TextBox_ProductionDate.LostFocus += TextBox_ProductionDate_LostFocus;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.TextBox TextBox_TireSize
+        {
+            get => _TextBox_TireSize;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_TireSize != null)
+                {
+                    _TextBox_TireSize.KeyDown -= TextBox_TireSize_KeyDown;
+                    _TextBox_TireSize.TextChanged -= TextBox_TireSize_TextChanged;
+                    _TextBox_TireSize.GotFocus -= TextBox_TireSize_GotFocus;
+                }
+
+                _TextBox_TireSize = value;
+                if (_TextBox_TireSize != null)
+                {
+                    _TextBox_TireSize.KeyDown += TextBox_TireSize_KeyDown;
+                    _TextBox_TireSize.TextChanged += TextBox_TireSize_TextChanged;
+                    _TextBox_TireSize.GotFocus += TextBox_TireSize_GotFocus;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.TextBox TextBox_Unit
+        {
+            get => _TextBox_Unit;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_Unit != null)
+                {
+                    _TextBox_Unit.GotFocus -= TextBox_Unit_GotFocus;
+                }
+
+                _TextBox_Unit = value;
+                if (_TextBox_Unit != null)
+                {
+                    _TextBox_Unit.GotFocus += TextBox_Unit_GotFocus;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer1
+        {
+            get => _Timer1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer1 = value;
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer3
+        {
+            get => _Timer3;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer3 = value;
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer4
+        {
+            get => _Timer4;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer4 = value;
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer5
+        {
+            get => _Timer5;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer5 = value;
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer6
+        {
+            get => _Timer6;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer6 = value;
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_DecodeFrom_Form_Main
+        {
+            get => _Timer_DecodeFrom_Form_Main;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer_DecodeFrom_Form_Main = value;
+        }
+
+        internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_Delete
+        {
+            get => _ToolStripMenuItem_Delete;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ToolStripMenuItem_Delete = value;
         }
     }
 }

@@ -625,5 +625,12 @@ namespace VIP {
                 TextBox_state.Text = global::Microsoft.VisualBasic.Strings.UCase(ShopSetup.State);
             }
         }
+
+        internal virtual string ServerString_vip
+        {
+            get => _ServerString_vip;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ServerString_vip = value;
+        }
     }
 }

@@ -30,6 +30,38 @@ namespace VIP
             }
         }
 
+        // Set in the constructor; Remote_Decode_Plate and the two flags tell which form asked for a plate decode.
+        public bool ADDPPT_Remote_Decode_Plate, Form_Main_Remote_Decode_Plate, Remote_Decode_Plate;
+        private Class_Mysql Mysql;
+        public bool ByPass_Warning;
+        private string st;
+        public Class_Vehicles Get_VehicleInfo, Save_VehicleInfo;
+        public int Vehicles_List_SelectedIndex;
+        public bool EditVehicle_FromVehicles_List;
+        public Class_Authentication Authentication;
+        public Class_Customers CustomerFound;
+        public bool BYPass_ExistingVIN;
+        private bool Decode_Vehicle;
+        private string Year_Selected, Make_ID_Selected, Model_ID_Selected, Engine_Selected, Prev_Year, Prev_VIN;
+        public bool v_update_button;
+        private string _year, tick1, tick2, tick3, tick4, tick5, tick6, car_name;
+        public string customer_state, get_tire, app_memo, app_time, _c_get_name_s;
+        private string Decoded_Method, VinNumber, SelectedState, PDI, LocationID, CarfaxResponse;
+        private bool AutoCloseWindow, Disable_QuickVIN;
+        public string VehicleType;
+        public bool Is_Google_Drive;
+        public string Google_Directory;
+        public bool Is_APPT_Web;
+        private bool BackSpaceKey_Pressed;
+        public Form_AppointmentRequest FM_AppointmentRequest;
+        private bool Get_Models;
+        public bool From_ADD_Vehicle_Form;
+        private double Scale_Form, AdjustFont;
+        private bool Is_Monitor_4k, Is_Monitor_2k, Scale_Font_Up, Scale_Font_Down;
+        private List<Class_Makes> List_Makes = new List<Class_Makes>();
+        private List<Class_Models> List_Models = new List<Class_Models>();
+        private List<string> List_Engines = new List<string>();
+
         public Form_AddEditVehicle()
         {
             Load += Form_Select_Vehicle_Load;

@@ -280,5 +280,595 @@ namespace VIP
         /// </summary>
         private double Scale_Form = 1.0, AdjustFont = 1.0;
         private bool Is_Monitor_4k = false, Is_Monitor_2k = false, Scale_Font_Up = false, Scale_Font_Down = false;
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_AddNewCustomer
+        {
+            get => _BackgroundWorker_AddNewCustomer;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_AddNewCustomer = value;
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_CheckIFCustomer_AlreadyExist
+        {
+            get => _BackgroundWorker_CheckIFCustomer_AlreadyExist;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_CheckIFCustomer_AlreadyExist = value;
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_CheckIfPhoneNumberExist
+        {
+            get => _BackgroundWorker_CheckIfPhoneNumberExist;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_CheckIfPhoneNumberExist = value;
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_DeleteCustomer
+        {
+            get => _BackgroundWorker_DeleteCustomer;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_DeleteCustomer = value;
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_DeleteReferral
+        {
+            get => _BackgroundWorker_DeleteReferral;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_DeleteReferral = value;
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_LoadReferrals
+        {
+            get => _BackgroundWorker_LoadReferrals;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_LoadReferrals = value;
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Referral
+        {
+            get => _BackgroundWorker_Referral;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_Referral = value;
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_SeleteCustomerFound_Instead
+        {
+            get => _BackgroundWorker_SeleteCustomerFound_Instead;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_SeleteCustomerFound_Instead = value;
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Validate
+        {
+            get => _BackgroundWorker_Validate;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_Validate = value;
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_WriteCustomerInformation
+        {
+            get => _BackgroundWorker_WriteCustomerInformation;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_WriteCustomerInformation = value;
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Cell_Label
+        {
+            get => _Button_Cell_Label;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Button_Cell_Label = value;
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Close_Done
+        {
+            get => _Button_Close_Done;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Button_Close_Done = value;
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Save
+        {
+            get => _Button_Save;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_Save != null)
+                {
+                    _Button_Save.Click -= Button_Save_Click_;
+                    _Button_Save.MouseEnter -= Button_Save_MouseEnter;
+                    _Button_Save.MouseLeave -= Button_Save_MouseLeave;
+                }
+
+                _Button_Save = value;
+                if (_Button_Save != null)
+                {
+                    _Button_Save.Click += Button_Save_Click_;
+                    _Button_Save.MouseEnter += Button_Save_MouseEnter;
+                    _Button_Save.MouseLeave += Button_Save_MouseLeave;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Search
+        {
+            get => _Button_Search;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Button_Search = value;
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Update_FromCustomersList
+        {
+            get => _Button_Update_FromCustomersList;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Button_Update_FromCustomersList = value;
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Work_Label
+        {
+            get => _Button_Work_Label;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Button_Work_Label = value;
+        }
+
+        internal virtual System.Windows.Forms.ComboBox ComboBox_TaxClass
+        {
+            get => _ComboBox_TaxClass;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ComboBox_TaxClass = value;
+        }
+
+        internal virtual System.Windows.Forms.ComboBox ComboBox_Type
+        {
+            get => _ComboBox_Type;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ComboBox_Type = value;
+        }
+
+        internal virtual System.Windows.Forms.ContextMenuStrip ContextMenuStrip_DeleteMenu
+        {
+            get => _ContextMenuStrip_DeleteMenu;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ContextMenuStrip_DeleteMenu = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Cell1
+        {
+            get => _CustomTextboxContainer_Cell1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_Cell1 = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Cell_CustomLabel
+        {
+            get => _CustomTextboxContainer_Cell_CustomLabel;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_Cell_CustomLabel = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_City1
+        {
+            get => _CustomTextboxContainer_City1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_City1 = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Email1
+        {
+            get => _CustomTextboxContainer_Email1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_Email1 = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Name1
+        {
+            get => _CustomTextboxContainer_Name1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_Name1 = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_NoteMemo1
+        {
+            get => _CustomTextboxContainer_NoteMemo1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_NoteMemo1 = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Search
+        {
+            get => _CustomTextboxContainer_Search;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_Search = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_State1
+        {
+            get => _CustomTextboxContainer_State1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_State1 = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Street1
+        {
+            get => _CustomTextboxContainer_Street1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_Street1 = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_TaxID
+        {
+            get => _CustomTextboxContainer_TaxID;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_TaxID = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Work1
+        {
+            get => _CustomTextboxContainer_Work1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_Work1 = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Work_CustomLabel
+        {
+            get => _CustomTextboxContainer_Work_CustomLabel;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_Work_CustomLabel = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Zip1
+        {
+            get => _CustomTextboxContainer_Zip1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_Zip1 = value;
+        }
+
+        internal virtual System.Windows.Forms.GroupBox GroupBox2
+        {
+            get => _GroupBox2;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _GroupBox2 = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Email_Notification
+        {
+            get => _Label_Email_Notification;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Email_Notification = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_ImportantNote
+        {
+            get => _Label_ImportantNote;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_ImportantNote = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Menu
+        {
+            get => _Label_Menu;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Menu = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Notification
+        {
+            get => _Label_Notification;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Notification = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_SubMenu
+        {
+            get => _Label_SubMenu;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_SubMenu = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_ZipStatus
+        {
+            get => _Label_ZipStatus;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_ZipStatus = value;
+        }
+
+        internal virtual System.Windows.Forms.LinkLabel LinkLabel_PrintEnvelopes
+        {
+            get => _LinkLabel_PrintEnvelopes;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _LinkLabel_PrintEnvelopes = value;
+        }
+
+        internal virtual System.Windows.Forms.LinkLabel LinkLabel_Step1
+        {
+            get => _LinkLabel_Step1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _LinkLabel_Step1 = value;
+        }
+
+        internal virtual System.Windows.Forms.Panel Panel_Search
+        {
+            get => _Panel_Search;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Panel_Search = value;
+        }
+
+        internal virtual System.Windows.Forms.PictureBox PictureBox_Customers
+        {
+            get => _PictureBox_Customers;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _PictureBox_Customers = value;
+        }
+
+        internal virtual System.Windows.Forms.PictureBox PictureBox_Rating
+        {
+            get => _PictureBox_Rating;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_PictureBox_Rating != null)
+                {
+                    _PictureBox_Rating.MouseClick -= PictureBox_Rating_Mouseclick;
+                    _PictureBox_Rating.Paint -= PictureBox_Rating_Paint;
+                }
+
+                _PictureBox_Rating = value;
+                if (_PictureBox_Rating != null)
+                {
+                    _PictureBox_Rating.MouseClick += PictureBox_Rating_Mouseclick;
+                    _PictureBox_Rating.Paint += PictureBox_Rating_Paint;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.PictureBox PictureBox_SiteLogo
+        {
+            get => _PictureBox_SiteLogo;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _PictureBox_SiteLogo = value;
+        }
+
+        internal virtual System.Windows.Forms.TextBox TextBox_Cell_CustomLabel
+        {
+            get => _TextBox_Cell_CustomLabel;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _TextBox_Cell_CustomLabel = value;
+        }
+
+        internal virtual System.Windows.Forms.TextBox TextBox_Name
+        {
+            get => _TextBox_Name;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_Name != null)
+                {
+                    _TextBox_Name.KeyDown -= TextBox_Name_KeyDown;
+                }
+
+                _TextBox_Name = value;
+                if (_TextBox_Name != null)
+                {
+                    _TextBox_Name.KeyDown += TextBox_Name_KeyDown;
+                }
+            }
+        }
+
+        internal virtual TextBoxWaterMark TextBox_Search_ScanDriverLicense
+        {
+            get => _TextBox_Search_ScanDriverLicense;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_Search_ScanDriverLicense != null)
+                {
+                    _TextBox_Search_ScanDriverLicense.GotFocus -= TextBox_Search_ScanDriverLicense_GotFocus;
+                    _TextBox_Search_ScanDriverLicense.LostFocus -= TextBox_Search_ScanDriverLicense_LostFocus;
+                }
+
+                _TextBox_Search_ScanDriverLicense = value;
+                if (_TextBox_Search_ScanDriverLicense != null)
+                {
+                    _TextBox_Search_ScanDriverLicense.GotFocus += TextBox_Search_ScanDriverLicense_GotFocus;
+                    _TextBox_Search_ScanDriverLicense.LostFocus += TextBox_Search_ScanDriverLicense_LostFocus;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.TextBox TextBox_TaxID
+        {
+            get => _TextBox_TaxID;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_TaxID != null)
+                {
+                    _TextBox_TaxID.LostFocus -= TextBox_TaxID_LostFocus;
+                }
+
+                _TextBox_TaxID = value;
+                if (_TextBox_TaxID != null)
+                {
+                    _TextBox_TaxID.LostFocus += TextBox_TaxID_LostFocus;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.TextBox TextBox_Work_CustomLabel
+        {
+            get => _TextBox_Work_CustomLabel;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _TextBox_Work_CustomLabel = value;
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer2
+        {
+            get => _Timer2;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer2 = value;
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer3
+        {
+            get => _Timer3;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer3 != null)
+                {
+                    _Timer3.Tick -= Timer3_Tick;
+                }
+
+                _Timer3 = value;
+                if (_Timer3 != null)
+                {
+                    _Timer3.Tick += Timer3_Tick;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_Clear
+        {
+            get => _Timer_Clear;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_Clear != null)
+                {
+                    _Timer_Clear.Tick -= Timer_Clear_Tick;
+                }
+
+                _Timer_Clear = value;
+                if (_Timer_Clear != null)
+                {
+                    _Timer_Clear.Tick += Timer_Clear_Tick;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_Close
+        {
+            get => _Timer_Close;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer_Close = value;
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_Email_Notification
+        {
+            get => _Timer_Email_Notification;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer_Email_Notification = value;
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_FocusMenu
+        {
+            get => _Timer_FocusMenu;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer_FocusMenu = value;
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_LoadExistingCustomer
+        {
+            get => _Timer_LoadExistingCustomer;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer_LoadExistingCustomer = value;
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_Monitor
+        {
+            get => _Timer_Monitor;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_Monitor != null)
+                {
+                    _Timer_Monitor.Tick -= Timer_Monitor_Tick;
+                }
+
+                _Timer_Monitor = value;
+                if (_Timer_Monitor != null)
+                {
+                    _Timer_Monitor.Tick += Timer_Monitor_Tick;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_Monitor2
+        {
+            get => _Timer_Monitor2;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_Monitor2 != null)
+                {
+                    _Timer_Monitor2.Tick -= Timer_Monitor2_Tick;
+                }
+
+                _Timer_Monitor2 = value;
+                if (_Timer_Monitor2 != null)
+                {
+                    _Timer_Monitor2.Tick += Timer_Monitor2_Tick;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_SpinImage__Button
+        {
+            get => _Timer_SpinImage__Button;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer_SpinImage__Button = value;
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_TypingSpeed
+        {
+            get => _Timer_TypingSpeed;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_TypingSpeed != null)
+                {
+                    _Timer_TypingSpeed.Tick -= Timer_TypingSpeed_Tick;
+                }
+
+                _Timer_TypingSpeed = value;
+                if (_Timer_TypingSpeed != null)
+                {
+                    _Timer_TypingSpeed.Tick += Timer_TypingSpeed_Tick;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_Wait
+        {
+            get => _Timer_Wait;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer_Wait = value;
+        }
+
+        internal virtual System.Windows.Forms.ToolStripButton ToolStripButton_Delete
+        {
+            get => _ToolStripButton_Delete;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ToolStripButton_Delete = value;
+        }
+
+        internal virtual System.Windows.Forms.ToolStripButton ToolStripButton_FM_Edit
+        {
+            get => _ToolStripButton_FM_Edit;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ToolStripButton_FM_Edit = value;
+        }
+
+        internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_Delete
+        {
+            get => _ToolStripMenuItem_Delete;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ToolStripMenuItem_Delete = value;
+        }
+
+        internal virtual System.Windows.Forms.ToolStrip ToolStrip_EditDelete_Menu
+        {
+            get => _ToolStrip_EditDelete_Menu;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ToolStrip_EditDelete_Menu = value;
+        }
     }
 }

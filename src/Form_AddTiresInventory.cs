@@ -12,6 +12,8 @@ namespace VIP
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_AddTiresInventory : Form
     {
+        private Label _Label1;
+
         internal virtual Label Label1
         {
             get
@@ -27,6 +29,8 @@ namespace VIP
                 _Label1 = value;
             }
         }
+        private TextBox _TextBox_Qty;
+
         internal virtual TextBox TextBox_Qty
         {
             get
@@ -40,6 +44,8 @@ namespace VIP
                 _TextBox_Qty = value;
             }
         }
+        private Timer _Timer_ClearNotification;
+
         internal virtual Timer Timer_ClearNotification
         {
             get
@@ -68,6 +74,8 @@ namespace VIP
                 }
             }
         }
+        private PictureBox _PictureBox_Laser;
+
         internal virtual PictureBox PictureBox_Laser
         {
             get
@@ -81,6 +89,8 @@ namespace VIP
                 _PictureBox_Laser = value;
             }
         }
+        private GroupBox _GroupBox3;
+
         internal virtual GroupBox GroupBox3
         {
             get
@@ -94,6 +104,8 @@ namespace VIP
                 _GroupBox3 = value;
             }
         }
+        private Button _Button_Dismiss;
+
         internal virtual Button Button_Dismiss
         {
             get
@@ -119,6 +131,8 @@ namespace VIP
                 }
             }
         }
+        private Button _Button_Delete;
+
         internal virtual Button Button_Delete
         {
             get
@@ -144,6 +158,8 @@ namespace VIP
                 }
             }
         }
+        private Button _Button_Update;
+
         internal virtual Button Button_Update
         {
             get
@@ -169,6 +185,8 @@ namespace VIP
                 }
             }
         }
+        private Button _Button_Cancel2;
+
         internal virtual Button Button_Cancel2
         {
             get
@@ -196,6 +214,8 @@ namespace VIP
                 }
             }
         }
+        private Button _Button_Add;
+
         internal virtual Button Button_Add
         {
             get
@@ -221,6 +241,8 @@ namespace VIP
                 }
             }
         }
+        private CustomTextboxContainer _CustomTextboxContainer_Barcode;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Barcode
         {
             get
@@ -234,6 +256,8 @@ namespace VIP
                 _CustomTextboxContainer_Barcode = value;
             }
         }
+        private CustomTextboxContainer _CustomTextboxContainer_PartNumber;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_PartNumber
         {
             get
@@ -247,6 +271,8 @@ namespace VIP
                 _CustomTextboxContainer_PartNumber = value;
             }
         }
+        private CustomTextboxContainer _CustomTextboxContainer_Brand;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Brand
         {
             get
@@ -260,6 +286,8 @@ namespace VIP
                 _CustomTextboxContainer_Brand = value;
             }
         }
+        private CustomTextboxContainer _CustomTextboxContainer_Size;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Size
         {
             get
@@ -273,6 +301,8 @@ namespace VIP
                 _CustomTextboxContainer_Size = value;
             }
         }
+        private CustomTextboxContainer _CustomTextboxContainer_Location;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Location
         {
             get
@@ -286,6 +316,8 @@ namespace VIP
                 _CustomTextboxContainer_Location = value;
             }
         }
+        private CustomTextboxContainer _CustomTextboxContainer_Cost;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Cost
         {
             get
@@ -299,6 +331,8 @@ namespace VIP
                 _CustomTextboxContainer_Cost = value;
             }
         }
+        private CustomTextboxContainer _CustomTextboxContainer_Sell;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Sell
         {
             get
@@ -312,6 +346,8 @@ namespace VIP
                 _CustomTextboxContainer_Sell = value;
             }
         }
+        private CustomTextboxContainer _CustomTextboxContainer_Warranty;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Warranty
         {
             get
@@ -325,6 +361,8 @@ namespace VIP
                 _CustomTextboxContainer_Warranty = value;
             }
         }
+        private GroupBox _GroupBox_Confirm;
+
         internal virtual GroupBox GroupBox_Confirm
         {
             get
@@ -338,6 +376,8 @@ namespace VIP
                 _GroupBox_Confirm = value;
             }
         }
+        private Button _Button_Cancel_Confirm;
+
         internal virtual Button Button_Cancel_Confirm
         {
             get
@@ -363,6 +403,8 @@ namespace VIP
                 }
             }
         }
+        private Button _Button_Confirm;
+
         internal virtual Button Button_Confirm
         {
             get
@@ -388,6 +430,8 @@ namespace VIP
                 }
             }
         }
+        private Label _Label_SmartMarkup;
+
         internal virtual Label Label_SmartMarkup
         {
             get
@@ -401,6 +445,8 @@ namespace VIP
                 _Label_SmartMarkup = value;
             }
         }
+        private LinkLabel _LinkLabel8;
+
         internal virtual LinkLabel LinkLabel8
         {
             get
@@ -414,6 +460,8 @@ namespace VIP
                 _LinkLabel8 = value;
             }
         }
+        private FlatCombo _FlatCombo_Vendor;
+
         internal virtual FlatCombo FlatCombo_Vendor
         {
             get
@@ -444,6 +492,8 @@ namespace VIP
                 }
             }
         }
+        private CustomTextboxContainer _CustomTextboxContainer_Vendor;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Vendor
         {
             get
@@ -457,6 +507,8 @@ namespace VIP
                 _CustomTextboxContainer_Vendor = value;
             }
         }
+        private GroupBox _GroupBox_PrinterType;
+
         internal virtual GroupBox GroupBox_PrinterType
         {
             get
@@ -470,6 +522,8 @@ namespace VIP
                 _GroupBox_PrinterType = value;
             }
         }
+        private LinkLabel _LinkLabel1_Cancel;
+
         internal virtual LinkLabel LinkLabel1_Cancel
         {
             get
@@ -495,6 +549,8 @@ namespace VIP
                 }
             }
         }
+        private Button _Button_Brother;
+
         internal virtual Button Button_Brother
         {
             get
@@ -520,6 +576,8 @@ namespace VIP
                 }
             }
         }
+        private Button _Button_MainPrinter;
+
         internal virtual Button Button_MainPrinter
         {
             get
@@ -545,6 +603,8 @@ namespace VIP
                 }
             }
         }
+        private Timer _Timer4;
+
         internal virtual Timer Timer4
         {
             get
@@ -558,6 +618,8 @@ namespace VIP
                 _Timer4 = value;
             }
         }
+        private Timer _Timer_Clear;
+
         internal virtual Timer Timer_Clear
         {
             get
@@ -571,6 +633,8 @@ namespace VIP
                 _Timer_Clear = value;
             }
         }
+        private Timer _Timer_AutoClose;
+
         internal virtual Timer Timer_AutoClose
         {
             get
@@ -596,6 +660,8 @@ namespace VIP
                 }
             }
         }
+        private BackgroundWorker _BackgroundWorker_Get_LifetimeSale;
+
         internal virtual BackgroundWorker BackgroundWorker_Get_LifetimeSale
         {
             get
@@ -627,6 +693,8 @@ namespace VIP
                 }
             }
         }
+        private LinkLabel _LinkLabel_LifetimeSale;
+
         internal virtual LinkLabel LinkLabel_LifetimeSale
         {
             get
@@ -652,6 +720,8 @@ namespace VIP
                 }
             }
         }
+        private Timer _Timer_Clear_Lifetime;
+
         internal virtual Timer Timer_Clear_Lifetime
         {
             get
@@ -677,6 +747,8 @@ namespace VIP
                 }
             }
         }
+        private LinkLabel _LinkLabel13;
+
         internal virtual LinkLabel LinkLabel13
         {
             get
@@ -690,6 +762,8 @@ namespace VIP
                 _LinkLabel13 = value;
             }
         }
+        private ComboBox _ComboBox_IsInventory;
+
         internal virtual ComboBox ComboBox_IsInventory
         {
             get
@@ -719,6 +793,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_AddMemo;
+
         internal virtual LinkLabel LinkLabel_AddMemo
         {
             get
@@ -744,6 +820,8 @@ namespace VIP
                 }
             }
         }
+        private TextBox _TextBox_Memo;
+
         internal virtual TextBox TextBox_Memo
         {
             get
@@ -757,6 +835,8 @@ namespace VIP
                 _TextBox_Memo = value;
             }
         }
+        private CustomTextboxContainer _CustomTextboxContainer_NoteMemo1;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_NoteMemo1
         {
             get
@@ -770,6 +850,8 @@ namespace VIP
                 _CustomTextboxContainer_NoteMemo1 = value;
             }
         }
+        private Timer _Timer_Clear_After_Add;
+
         internal virtual Timer Timer_Clear_After_Add
         {
             get
@@ -795,6 +877,8 @@ namespace VIP
                 }
             }
         }
+        private LinkLabel _LinkLabel_UseMatrix;
+
         internal virtual LinkLabel LinkLabel_UseMatrix
         {
             get

@@ -405,5 +405,355 @@ namespace VIP
         base.Dispose(disposing);
       }
     }
-  }
+
+        internal virtual BackgroundWorker BackgroundWorker_DecodePlateVin
+        {
+            get => _BackgroundWorker_DecodePlateVin;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_DecodePlateVin = value;
+        }
+
+        internal virtual Button Button_Cancel
+        {
+            get => _Button_Cancel;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Button_Cancel = value;
+        }
+
+        internal virtual Button Button_Cancel2
+        {
+            get => _Button_Cancel2;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Button_Cancel2 = value;
+        }
+
+        internal virtual Button Button_Save
+        {
+            get => _Button_Save;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Button_Save = value;
+        }
+
+        internal virtual Button Button_Search
+        {
+            get => _Button_Search;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Button_Search = value;
+        }
+
+        internal virtual CheckBox CheckBox_ReportToCarFax
+        {
+            get => _CheckBox_ReportToCarFax;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CheckBox_ReportToCarFax = value;
+        }
+
+        internal virtual FlatCombo ComboBox_Engine
+        {
+            get => _ComboBox_Engine;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ComboBox_Engine = value;
+        }
+
+        internal virtual FlatCombo ComboBox_Make
+        {
+            get => _ComboBox_Make;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ComboBox_Make = value;
+        }
+
+        internal virtual FlatCombo ComboBox_Model
+        {
+            get => _ComboBox_Model;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ComboBox_Model = value;
+        }
+
+        internal virtual FlatCombo ComboBox_Year
+        {
+            get => _ComboBox_Year;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ComboBox_Year = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Plate
+        {
+            get => _CustomTextboxContainer_Plate;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_Plate = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Search
+        {
+            get => _CustomTextboxContainer_Search;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_Search = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_State
+        {
+            get => _CustomTextboxContainer_State;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_State = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_VIN
+        {
+            get => _CustomTextboxContainer_VIN;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_VIN = value;
+        }
+
+        internal virtual GroupBox GroupBox2
+        {
+            get => _GroupBox2;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _GroupBox2 = value;
+        }
+
+        internal virtual GroupBox GroupBox_Carfax
+        {
+            get => _GroupBox_Carfax;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _GroupBox_Carfax = value;
+        }
+
+        internal virtual GroupBox GroupBox_Vehicle
+        {
+            get => _GroupBox_Vehicle;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _GroupBox_Vehicle = value;
+        }
+
+        internal virtual Label Label_Engine
+        {
+            get => _Label_Engine;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Engine = value;
+        }
+
+        internal virtual Label Label_MainTitle
+        {
+            get => _Label_MainTitle;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_MainTitle = value;
+        }
+
+        internal virtual Label Label_Make
+        {
+            get => _Label_Make;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Make = value;
+        }
+
+        internal virtual Label Label_Model
+        {
+            get => _Label_Model;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Model = value;
+        }
+
+        internal virtual Label Label_Notification
+        {
+            get => _Label_Notification;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Notification = value;
+        }
+
+        internal virtual Label Label_PlateNumber
+        {
+            get => _Label_PlateNumber;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_PlateNumber = value;
+        }
+
+        internal virtual Label Label_SubTitle
+        {
+            get => _Label_SubTitle;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_SubTitle = value;
+        }
+
+        internal virtual Label Label_TireSize
+        {
+            get => _Label_TireSize;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_TireSize = value;
+        }
+
+        internal virtual Label Label_Unit
+        {
+            get => _Label_Unit;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Unit = value;
+        }
+
+        internal virtual Label Label_VIN
+        {
+            get => _Label_VIN;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_VIN = value;
+        }
+
+        internal virtual Label Label_Year
+        {
+            get => _Label_Year;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Year = value;
+        }
+
+        internal virtual LinkLabel LinkLabel_AddMemo
+        {
+            get => _LinkLabel_AddMemo;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _LinkLabel_AddMemo = value;
+        }
+
+        internal virtual LinkLabel LinkLabel_ServiceHistory
+        {
+            get => _LinkLabel_ServiceHistory;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _LinkLabel_ServiceHistory = value;
+        }
+
+        internal virtual LinkLabel LinkLabel_Step3
+        {
+            get => _LinkLabel_Step3;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _LinkLabel_Step3 = value;
+        }
+
+        internal virtual PictureBox PictureBox_Carfox
+        {
+            get => _PictureBox_Carfox;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _PictureBox_Carfox = value;
+        }
+
+        internal virtual PictureBox PictureBox_SiteLogo
+        {
+            get => _PictureBox_SiteLogo;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _PictureBox_SiteLogo = value;
+        }
+
+        internal virtual PictureBox PictureBox_TALRONORInvoicing
+        {
+            get => _PictureBox_TALRONORInvoicing;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _PictureBox_TALRONORInvoicing = value;
+        }
+
+        internal virtual PictureBox PictureBox_Vehicles
+        {
+            get => _PictureBox_Vehicles;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _PictureBox_Vehicles = value;
+        }
+
+        internal virtual ProgressBar ProgressBar1
+        {
+            get => _ProgressBar1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ProgressBar1 = value;
+        }
+
+        internal virtual string ServerString_vip
+        {
+            get => _ServerString_vip;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ServerString_vip = value;
+        }
+
+        internal virtual TextBox TextBox_PlateNumber
+        {
+            get => _TextBox_PlateNumber;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _TextBox_PlateNumber = value;
+        }
+
+        internal virtual TextBox TextBox_State
+        {
+            get => _TextBox_State;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _TextBox_State = value;
+        }
+
+        internal virtual TextBox TextBox_TireSize
+        {
+            get => _TextBox_TireSize;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _TextBox_TireSize = value;
+        }
+
+        internal virtual TextBox TextBox_Unit
+        {
+            get => _TextBox_Unit;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _TextBox_Unit = value;
+        }
+
+        internal virtual TextBox TextBox_VIN
+        {
+            get => _TextBox_VIN;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _TextBox_VIN = value;
+        }
+
+        internal virtual Timer Timer3
+        {
+            get => _Timer3;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer3 = value;
+        }
+
+        internal virtual Timer Timer4
+        {
+            get => _Timer4;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer4 = value;
+        }
+
+        internal virtual Timer Timer5
+        {
+            get => _Timer5;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer5 = value;
+        }
+
+        internal virtual Timer Timer6
+        {
+            get => _Timer6;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer6 = value;
+        }
+
+        internal virtual Timer Timer_ClearNotification
+        {
+            get => _Timer_ClearNotification;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer_ClearNotification = value;
+        }
+
+        internal virtual Timer Timer_Close
+        {
+            get => _Timer_Close;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer_Close = value;
+        }
+
+        internal virtual string c_get_name_s
+        {
+            get => _c_get_name_s;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _c_get_name_s = value;
+        }
+
+        internal virtual string year
+        {
+            get => _year;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _year = value;
+        }
+    }
 }

@@ -601,4 +601,343 @@ public partial class Form_Checks : Form
             base.Dispose(disposing);
         }
     }
+
+        internal virtual TextBox TextBox_Amount
+        {
+            get { return _TextBox_Amount; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_Amount != null)
+                {
+                    _TextBox_Amount.TextChanged -= TextBox_Amount_TextChanged;
+                    _TextBox_Amount.LostFocus -= TextBox_Amount_LostFocus;
+                    _TextBox_Amount.MouseClick -= TextBox_Amount_MouseClick;
+                }
+                _TextBox_Amount = value;
+                if (_TextBox_Amount != null)
+                {
+                    _TextBox_Amount.TextChanged += TextBox_Amount_TextChanged;
+                    _TextBox_Amount.LostFocus += TextBox_Amount_LostFocus;
+                    _TextBox_Amount.MouseClick += TextBox_Amount_MouseClick;
+                }
+            }
+        }
+        internal virtual TextBox TextBox_AmountText
+        {
+            get { return _TextBox_AmountText; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_AmountText != null)
+                {
+                    _TextBox_AmountText.TextChanged -= TextBox_AmountText_TextChanged;
+                }
+                _TextBox_AmountText = value;
+                if (_TextBox_AmountText != null)
+                {
+                    _TextBox_AmountText.TextChanged += TextBox_AmountText_TextChanged;
+                }
+            }
+        }
+        internal virtual TextBox TextBox_Name
+        {
+            get { return _TextBox_Name; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_Name != null)
+                {
+                    _TextBox_Name.LostFocus -= TextBox_Name_LostFocus;
+                    _TextBox_Name.TextChanged -= TextBox_Name_TextChanged;
+                    _TextBox_Name.GotFocus -= TextBox_Name_GotFocus;
+                }
+                _TextBox_Name = value;
+                if (_TextBox_Name != null)
+                {
+                    _TextBox_Name.LostFocus += TextBox_Name_LostFocus;
+                    _TextBox_Name.TextChanged += TextBox_Name_TextChanged;
+                    _TextBox_Name.GotFocus += TextBox_Name_GotFocus;
+                }
+            }
+        }
+        internal virtual TextBox TextBox_Memo
+        {
+            get { return _TextBox_Memo; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_Memo != null)
+                {
+                    _TextBox_Memo.TextChanged -= TextBox_Memo_TextChanged;
+                    _TextBox_Memo.GotFocus -= TextBox_Memo_GotFocus;
+                }
+                _TextBox_Memo = value;
+                if (_TextBox_Memo != null)
+                {
+                    _TextBox_Memo.TextChanged += TextBox_Memo_TextChanged;
+                    _TextBox_Memo.GotFocus += TextBox_Memo_GotFocus;
+                }
+            }
+        }
+        internal virtual TextBox TextBox_Date
+        {
+            get { return _TextBox_Date; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_Date != null)
+                {
+                    _TextBox_Date.TextChanged -= TextBox_Date_TextChanged;
+                }
+                _TextBox_Date = value;
+                if (_TextBox_Date != null)
+                {
+                    _TextBox_Date.TextChanged += TextBox_Date_TextChanged;
+                }
+            }
+        }
+        internal virtual GroupBox GroupBox_Start
+        {
+            get { return _GroupBox_Start; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox_Start = value; }
+        }
+        internal virtual TextBox TextBox_StartingCheckNumber
+        {
+            get { return _TextBox_StartingCheckNumber; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_StartingCheckNumber != null)
+                {
+                    _TextBox_StartingCheckNumber.LostFocus -= TextBox_StartingCheckNumber_LostFocus;
+                    _TextBox_StartingCheckNumber.TextChanged -= TextBox_StartingCheckNumber_TextChanged;
+                    _TextBox_StartingCheckNumber.GotFocus -= TextBox_StartingCheckNumber_GotFocus;
+                }
+                _TextBox_StartingCheckNumber = value;
+                if (_TextBox_StartingCheckNumber != null)
+                {
+                    _TextBox_StartingCheckNumber.LostFocus += TextBox_StartingCheckNumber_LostFocus;
+                    _TextBox_StartingCheckNumber.TextChanged += TextBox_StartingCheckNumber_TextChanged;
+                    _TextBox_StartingCheckNumber.GotFocus += TextBox_StartingCheckNumber_GotFocus;
+                }
+            }
+        }
+        internal virtual TextBox TextBox_SelectedCheck
+        {
+            get { return _TextBox_SelectedCheck; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_SelectedCheck != null)
+                {
+                    _TextBox_SelectedCheck.TextChanged -= TextBox_SelectedCheck_TextChanged;
+                    _TextBox_SelectedCheck.GotFocus -= TextBox_SelectedCheck_GotFocus;
+                }
+                _TextBox_SelectedCheck = value;
+                if (_TextBox_SelectedCheck != null)
+                {
+                    _TextBox_SelectedCheck.TextChanged += TextBox_SelectedCheck_TextChanged;
+                    _TextBox_SelectedCheck.GotFocus += TextBox_SelectedCheck_GotFocus;
+                }
+            }
+        }
+        internal virtual Label Label_CheckNumber
+        {
+            get { return _Label_CheckNumber; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Label_CheckNumber != null)
+                {
+                    _Label_CheckNumber.Click -= Label_CheckNumber_Click;
+                }
+                _Label_CheckNumber = value;
+                if (_Label_CheckNumber != null)
+                {
+                    _Label_CheckNumber.Click += Label_CheckNumber_Click;
+                }
+            }
+        }
+        internal virtual Label Label_CheckNumber2
+        {
+            get { return _Label_CheckNumber2; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_CheckNumber2 = value; }
+        }
+        internal virtual Button Button_StartHere
+        {
+            get { return _Button_StartHere; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_StartHere != null)
+                {
+                    _Button_StartHere.Click -= Button_StartHere_Click;
+                }
+                _Button_StartHere = value;
+                if (_Button_StartHere != null)
+                {
+                    _Button_StartHere.Click += Button_StartHere_Click;
+                }
+            }
+        }
+        internal virtual CustomTextboxContainer Custom_Void
+        {
+            get { return _Custom_Void; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Custom_Void = value; }
+        }
+        internal virtual Button Button_Print
+        {
+            get { return _Button_Print; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_Print != null)
+                {
+                    _Button_Print.Click -= Button_Print_Click;
+                }
+                _Button_Print = value;
+                if (_Button_Print != null)
+                {
+                    _Button_Print.Click += Button_Print_Click;
+                }
+            }
+        }
+        internal virtual PrintDocument PrintDocument_Checks
+        {
+            get { return _PrintDocument_Checks; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_PrintDocument_Checks != null)
+                {
+                    _PrintDocument_Checks.PrintPage -= PrintDocument_Checks_PrintPage;
+                }
+                _PrintDocument_Checks = value;
+                if (_PrintDocument_Checks != null)
+                {
+                    _PrintDocument_Checks.PrintPage += PrintDocument_Checks_PrintPage;
+                }
+            }
+        }
+        internal virtual CustomTextboxContainer Custom_Check
+        {
+            get { return _Custom_Check; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Custom_Check = value; }
+        }
+        internal virtual Label Label_Name
+        {
+            get { return _Label_Name; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_Name = value; }
+        }
+        internal virtual Label Label_Phone
+        {
+            get { return _Label_Phone; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_Phone = value; }
+        }
+        internal virtual Label Label_Street
+        {
+            get { return _Label_Street; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_Street = value; }
+        }
+        internal virtual Label Label_CityStateZip
+        {
+            get { return _Label_CityStateZip; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_CityStateZip = value; }
+        }
+        internal virtual GroupBox GroupBox_Name
+        {
+            get { return _GroupBox_Name; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox_Name = value; }
+        }
+        internal virtual GroupBox GroupBox_Amount
+        {
+            get { return _GroupBox_Amount; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox_Amount = value; }
+        }
+        internal virtual GroupBox GroupBox_Amount_Written
+        {
+            get { return _GroupBox_Amount_Written; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox_Amount_Written = value; }
+        }
+        internal virtual GroupBox GroupBox_Date
+        {
+            get { return _GroupBox_Date; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox_Date = value; }
+        }
+        internal virtual GroupBox GroupBox_Signature
+        {
+            get { return _GroupBox_Signature; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox_Signature = value; }
+        }
+        internal virtual GroupBox GroupBox_Memo
+        {
+            get { return _GroupBox_Memo; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox_Memo = value; }
+        }
+        internal virtual Button Button_Prev
+        {
+            get { return _Button_Prev; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_Prev != null)
+                {
+                    _Button_Prev.Click -= Button_Prev_Click;
+                }
+                _Button_Prev = value;
+                if (_Button_Prev != null)
+                {
+                    _Button_Prev.Click += Button_Prev_Click;
+                }
+            }
+        }
+        internal virtual Button Button_Next
+        {
+            get { return _Button_Next; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_Next != null)
+                {
+                    _Button_Next.Click -= Button_Next_Click;
+                }
+                _Button_Next = value;
+                if (_Button_Next != null)
+                {
+                    _Button_Next.Click += Button_Next_Click;
+                }
+            }
+        }
+        internal virtual Button Button1
+        {
+            get { return _Button1; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button1 != null)
+                {
+                    _Button1.Click -= Button1_Click;
+                }
+                _Button1 = value;
+                if (_Button1 != null)
+                {
+                    _Button1.Click += Button1_Click;
+                }
+            }
+        }
 }

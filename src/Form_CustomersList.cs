@@ -259,5 +259,522 @@ namespace VIP
         Class_ShopSetup shopsetup;
         double Scale_Form, AdjustFont;
         bool Is_Monitor_4k, Is_Monitor_2k, Scale_Font_Up, Scale_Font_Down;
+
+        internal virtual ColumnHeader Alternative
+        {
+            get => _Alternative;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Alternative = value;
+        }
+
+        internal virtual BackgroundWorker BackgroundWorker_FindCustomer_ByName
+        {
+            get => _BackgroundWorker_FindCustomer_ByName;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_FindCustomer_ByName = value;
+        }
+
+        internal virtual BackgroundWorker BackgroundWorker_FindCustomer_ByPhone
+        {
+            get => _BackgroundWorker_FindCustomer_ByPhone;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_FindCustomer_ByPhone = value;
+        }
+
+        internal virtual BackgroundWorker BackgroundWorker_SearchBy_Vehicle
+        {
+            get => _BackgroundWorker_SearchBy_Vehicle;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_BackgroundWorker_SearchBy_Vehicle != null)
+                {
+                    _BackgroundWorker_SearchBy_Vehicle.DoWork -= BackgroundWorker_SearchBy_Vehicle_DoWork;
+                    _BackgroundWorker_SearchBy_Vehicle.RunWorkerCompleted -= BackgroundWorker_SearchBy_Vehicle_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_SearchBy_Vehicle = value;
+                if (_BackgroundWorker_SearchBy_Vehicle != null)
+                {
+                    _BackgroundWorker_SearchBy_Vehicle.DoWork += BackgroundWorker_SearchBy_Vehicle_DoWork;
+                    _BackgroundWorker_SearchBy_Vehicle.RunWorkerCompleted += BackgroundWorker_SearchBy_Vehicle_RunWorkerCompleted;
+                }
+            }
+        }
+
+        internal virtual Button Button_Close
+        {
+            get => _Button_Close;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_Close != null)
+                {
+                    _Button_Close.Click -= Button_Close_Click;
+                }
+
+                _Button_Close = value;
+                if (_Button_Close != null)
+                {
+                    _Button_Close.Click += Button_Close_Click;
+                }
+            }
+        }
+
+        internal virtual Button Button_NewCustomer
+        {
+            get => _Button_NewCustomer;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_NewCustomer != null)
+                {
+                    _Button_NewCustomer.Click -= Button_NewCustomer_Click;
+                }
+
+                _Button_NewCustomer = value;
+                if (_Button_NewCustomer != null)
+                {
+                    _Button_NewCustomer.Click += Button_NewCustomer_Click;
+                }
+            }
+        }
+
+        internal virtual Button Button_ShowAllCustomers
+        {
+            get => _Button_ShowAllCustomers;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Button_ShowAllCustomers = value;
+        }
+
+        internal virtual ColumnHeader CH_Name
+        {
+            get => _CH_Name;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH_Name = value;
+        }
+
+        internal virtual ColumnHeader CH_Type
+        {
+            get => _CH_Type;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH_Type = value;
+        }
+
+        internal virtual ColumnHeader City
+        {
+            get => _City;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _City = value;
+        }
+
+        internal virtual ColumnHeader ColumnHeader1
+        {
+            get => _ColumnHeader1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ColumnHeader1 = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Search
+        {
+            get => _CustomTextboxContainer_Search;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_Search = value;
+        }
+
+        internal virtual ColumnHeader CustomerID
+        {
+            get => _CustomerID;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomerID = value;
+        }
+
+        internal virtual ColumnHeader Email
+        {
+            get => _Email;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Email = value;
+        }
+
+        internal virtual GroupBox GroupBox1
+        {
+            get => _GroupBox1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _GroupBox1 = value;
+        }
+
+        internal virtual ColumnHeader IsFleet
+        {
+            get => _IsFleet;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _IsFleet = value;
+        }
+
+        internal virtual Label Label1
+        {
+            get => _Label1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label1 = value;
+        }
+
+        internal virtual Label Label_Loading
+        {
+            get => _Label_Loading;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Loading = value;
+        }
+
+        internal virtual Label Label_MainTitle
+        {
+            get => _Label_MainTitle;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Label_MainTitle != null)
+                {
+                    _Label_MainTitle.Click -= Label_MainTitle_Click;
+                }
+
+                _Label_MainTitle = value;
+                if (_Label_MainTitle != null)
+                {
+                    _Label_MainTitle.Click += Label_MainTitle_Click;
+                }
+            }
+        }
+
+        internal virtual Label Label_Notification
+        {
+            get => _Label_Notification;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Notification = value;
+        }
+
+        internal virtual Label Label_SubMenu
+        {
+            get => _Label_SubMenu;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_SubMenu = value;
+        }
+
+        internal virtual Label Label_SubTitle
+        {
+            get => _Label_SubTitle;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_SubTitle = value;
+        }
+
+        internal virtual LinkLabel LinkLabel_Export_ToExcel
+        {
+            get => _LinkLabel_Export_ToExcel;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _LinkLabel_Export_ToExcel = value;
+        }
+
+        internal virtual LinkLabel LinkLabel_MergeCustomers
+        {
+            get => _LinkLabel_MergeCustomers;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_LinkLabel_MergeCustomers != null)
+                {
+                    _LinkLabel_MergeCustomers.LinkClicked -= LinkLabel_MergeCustomers_LinkClicked;
+                }
+
+                _LinkLabel_MergeCustomers = value;
+                if (_LinkLabel_MergeCustomers != null)
+                {
+                    _LinkLabel_MergeCustomers.LinkClicked += LinkLabel_MergeCustomers_LinkClicked;
+                }
+            }
+        }
+
+        internal virtual LinkLabel LinkLabel_Step1
+        {
+            get => _LinkLabel_Step1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _LinkLabel_Step1 = value;
+        }
+
+        internal virtual listviewInPrEx ListView_CustomersList
+        {
+            get => _ListView_CustomersList;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_ListView_CustomersList != null)
+                {
+                    _ListView_CustomersList.MouseUp -= ListView_CustomersList_MouseUp;
+                }
+
+                _ListView_CustomersList = value;
+                if (_ListView_CustomersList != null)
+                {
+                    _ListView_CustomersList.MouseUp += ListView_CustomersList_MouseUp;
+                }
+            }
+        }
+
+        internal virtual MaskedTextBox MaskedTextBox_Phone
+        {
+            get => _MaskedTextBox_Phone;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_MaskedTextBox_Phone != null)
+                {
+                    _MaskedTextBox_Phone.KeyDown -= MaskedTextBox_phone_KeyDown;
+                    _MaskedTextBox_Phone.Click -= MaskedTextBox_Phone_Click;
+                    _MaskedTextBox_Phone.KeyPress -= MaskedTextBox_Phone_KeyPress;
+                }
+
+                _MaskedTextBox_Phone = value;
+                if (_MaskedTextBox_Phone != null)
+                {
+                    _MaskedTextBox_Phone.KeyDown += MaskedTextBox_phone_KeyDown;
+                    _MaskedTextBox_Phone.Click += MaskedTextBox_Phone_Click;
+                    _MaskedTextBox_Phone.KeyPress += MaskedTextBox_Phone_KeyPress;
+                }
+            }
+        }
+
+        internal virtual Panel Panel_Search
+        {
+            get => _Panel_Search;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Panel_Search != null)
+                {
+                    _Panel_Search.MouseClick -= Panel_Search_MouseClick;
+                }
+
+                _Panel_Search = value;
+                if (_Panel_Search != null)
+                {
+                    _Panel_Search.MouseClick += Panel_Search_MouseClick;
+                }
+            }
+        }
+
+        internal virtual ColumnHeader Phone
+        {
+            get => _Phone;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Phone = value;
+        }
+
+        internal virtual PictureBox PictureBox_Search
+        {
+            get => _PictureBox_Search;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_PictureBox_Search != null)
+                {
+                    _PictureBox_Search.Click -= PictureBox_Search_Click;
+                }
+
+                _PictureBox_Search = value;
+                if (_PictureBox_Search != null)
+                {
+                    _PictureBox_Search.Click += PictureBox_Search_Click;
+                }
+            }
+        }
+
+        internal virtual PictureBox PictureBox_SiteLogo
+        {
+            get => _PictureBox_SiteLogo;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _PictureBox_SiteLogo = value;
+        }
+
+        internal virtual PrintDocument PrintDocument1
+        {
+            get => _PrintDocument1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _PrintDocument1 = value;
+        }
+
+        internal virtual string ServerString_vip
+        {
+            get => _ServerString_vip;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ServerString_vip = value;
+        }
+
+        internal virtual ColumnHeader State
+        {
+            get => _State;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _State = value;
+        }
+
+        internal virtual ColumnHeader Street
+        {
+            get => _Street;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Street = value;
+        }
+
+        internal virtual ColumnHeader TaxExempt
+        {
+            get => _TaxExempt;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _TaxExempt = value;
+        }
+
+        internal virtual TextBoxWaterMark TextBox_Search
+        {
+            get => _TextBox_Search;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_Search != null)
+                {
+                    _TextBox_Search.KeyDown -= TextBox_Search_KeyDown;
+                    _TextBox_Search.KeyPress -= TextBox_Search_KeyPress;
+                }
+
+                _TextBox_Search = value;
+                if (_TextBox_Search != null)
+                {
+                    _TextBox_Search.KeyDown += TextBox_Search_KeyDown;
+                    _TextBox_Search.KeyPress += TextBox_Search_KeyPress;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer1
+        {
+            get => _Timer1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer1 = value;
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer2
+        {
+            get => _Timer2;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer2 = value;
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_ClearNotification
+        {
+            get => _Timer_ClearNotification;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer_ClearNotification = value;
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_Delay
+        {
+            get => _Timer_Delay;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_Delay != null)
+                {
+                    _Timer_Delay.Tick -= Timer_Delay_Tick;
+                }
+
+                _Timer_Delay = value;
+                if (_Timer_Delay != null)
+                {
+                    _Timer_Delay.Tick += Timer_Delay_Tick;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_Monitor
+        {
+            get => _Timer_Monitor;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_Monitor != null)
+                {
+                    _Timer_Monitor.Tick -= Timer_Monitor_Tick;
+                }
+
+                _Timer_Monitor = value;
+                if (_Timer_Monitor != null)
+                {
+                    _Timer_Monitor.Tick += Timer_Monitor_Tick;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_Start_Selection
+        {
+            get => _Timer_Start_Selection;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_Start_Selection != null)
+                {
+                    _Timer_Start_Selection.Tick -= Timer_Start_Selection_Tick;
+                }
+
+                _Timer_Start_Selection = value;
+                if (_Timer_Start_Selection != null)
+                {
+                    _Timer_Start_Selection.Tick += Timer_Start_Selection_Tick;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_TrackFinished
+        {
+            get => _Timer_TrackFinished;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_TrackFinished != null)
+                {
+                    _Timer_TrackFinished.Tick -= Timer_TrackFinished_Tick;
+                }
+
+                _Timer_TrackFinished = value;
+                if (_Timer_TrackFinished != null)
+                {
+                    _Timer_TrackFinished.Tick += Timer_TrackFinished_Tick;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_TrackMouseDown
+        {
+            get => _Timer_TrackMouseDown;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer_TrackMouseDown = value;
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_TypingFinished
+        {
+            get => _Timer_TypingFinished;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_TypingFinished != null)
+                {
+                    _Timer_TypingFinished.Tick -= Timer_TypingFinished_Tick;
+                }
+
+                _Timer_TypingFinished = value;
+                if (_Timer_TypingFinished != null)
+                {
+                    _Timer_TypingFinished.Tick += Timer_TypingFinished_Tick;
+                }
+            }
+        }
+
+        internal virtual ColumnHeader Zip
+        {
+            get => _Zip;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Zip = value;
+        }
     }
 }

@@ -9,6 +9,8 @@ namespace VIP
 {
     public partial class Form_DigitalVehicleInspection : Form
     {
+        private CustomTextboxContainer _CustomTextboxContainer_Label_Int_2;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_Int_2
         {
             get => _CustomTextboxContainer_Label_Int_2;
@@ -16,12 +18,16 @@ namespace VIP
             set => _CustomTextboxContainer_Label_Int_2 = value;
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_Int_1;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_Int_1
         {
             get => _CustomTextboxContainer_Label_Int_1;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _CustomTextboxContainer_Label_Int_1 = value;
         }
+
+        private Timer _Timer_Hide_ComboBox_Int_1;
 
         internal virtual Timer Timer_Hide_ComboBox_Int_1
         {
@@ -41,6 +47,8 @@ namespace VIP
             }
         }
 
+        private Timer _Timer_Hide_ComboBox_Int_2;
+
         internal virtual Timer Timer_Hide_ComboBox_Int_2
         {
             get => _Timer_Hide_ComboBox_Int_2;
@@ -58,6 +66,8 @@ namespace VIP
                 timerHide_ComboBox_Int.Tick += eventHandler;
             }
         }
+
+        private Timer _Timer_Hide_ComboBox_Int_3;
 
         internal virtual Timer Timer_Hide_ComboBox_Int_3
         {
@@ -77,6 +87,8 @@ namespace VIP
             }
         }
 
+        private Timer _Timer_Hide_ComboBox_Int_4;
+
         internal virtual Timer Timer_Hide_ComboBox_Int_4
         {
             get => _Timer_Hide_ComboBox_Int_4;
@@ -94,6 +106,8 @@ namespace VIP
                 timerHide_ComboBox_Int.Tick += eventHandler;
             }
         }
+
+        private Timer _Timer_Hide_ComboBox_Int_5;
 
         internal virtual Timer Timer_Hide_ComboBox_Int_5
         {
@@ -113,6 +127,8 @@ namespace VIP
             }
         }
 
+        private Timer _Timer_Hide_ComboBox_Int_6;
+
         internal virtual Timer Timer_Hide_ComboBox_Int_6
         {
             get => _Timer_Hide_ComboBox_Int_6;
@@ -130,6 +146,8 @@ namespace VIP
                 timerHide_ComboBox_Int.Tick += eventHandler;
             }
         }
+
+        private Button _Button_Decline_Ext;
 
         internal virtual Button Button_Decline_Ext
         {
@@ -149,6 +167,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_Reset_Ext;
+
         internal virtual Button Button_Reset_Ext
         {
             get => _Button_Reset_Ext;
@@ -166,6 +186,8 @@ namespace VIP
                 buttonReset_Ext.Click += eventHandler;
             }
         }
+
+        private Button _Button_Fail_All_Ext;
 
         internal virtual Button Button_Fail_All_Ext
         {
@@ -185,6 +207,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_PassAll_Ext;
+
         internal virtual Button Button_PassAll_Ext
         {
             get => _Button_PassAll_Ext;
@@ -202,6 +226,8 @@ namespace VIP
                 buttonPassAll_Ext.Click += eventHandler;
             }
         }
+
+        private Button _Button_Decline_UD;
 
         internal virtual Button Button_Decline_UD
         {
@@ -221,6 +247,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_Reset_UD;
+
         internal virtual Button Button_Reset_UD
         {
             get => _Button_Reset_UD;
@@ -238,6 +266,8 @@ namespace VIP
                 buttonReset_Ud.Click += eventHandler;
             }
         }
+
+        private Button _Button_Fail_All_UD;
 
         internal virtual Button Button_Fail_All_UD
         {
@@ -257,6 +287,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_PassAll_UD;
+
         internal virtual Button Button_PassAll_UD
         {
             get => _Button_PassAll_UD;
@@ -274,6 +306,8 @@ namespace VIP
                 buttonPassAll_Ud.Click += eventHandler;
             }
         }
+
+        private Button _Button_Decline_UH;
 
         internal virtual Button Button_Decline_UH
         {
@@ -293,6 +327,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_Reset_UH;
+
         internal virtual Button Button_Reset_UH
         {
             get => _Button_Reset_UH;
@@ -310,6 +346,8 @@ namespace VIP
                 buttonReset_Uh.Click += eventHandler;
             }
         }
+
+        private Button _Button_Fail_UH;
 
         internal virtual Button Button_Fail_UH
         {
@@ -329,6 +367,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_PassAll_UH;
+
         internal virtual Button Button_PassAll_UH
         {
             get => _Button_PassAll_UH;
@@ -346,6 +386,8 @@ namespace VIP
                 buttonPassAll_Uh.Click += eventHandler;
             }
         }
+
+        private Button _Button_Decline_Int;
 
         internal virtual Button Button_Decline_Int
         {
@@ -365,6 +407,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_Reset_Int;
+
         internal virtual Button Button_Reset_Int
         {
             get => _Button_Reset_Int;
@@ -382,6 +426,8 @@ namespace VIP
                 buttonReset_Int.Click += eventHandler;
             }
         }
+
+        private Button _Button_Fail_Int;
 
         internal virtual Button Button_Fail_Int
         {
@@ -401,6 +447,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_PassAll_Int;
+
         internal virtual Button Button_PassAll_Int
         {
             get => _Button_PassAll_Int;
@@ -419,6 +467,8 @@ namespace VIP
             }
         }
 
+        private Timer _Timer_Enable_CaptureButton;
+
         internal virtual Timer Timer_Enable_CaptureButton
         {
             get => _Timer_Enable_CaptureButton;
@@ -436,6 +486,8 @@ namespace VIP
                 timerEnable_CaptureButton.Tick += eventHandler;
             }
         }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_UpdateCheckList_Item;
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_UpdateCheckList_Item
         {
@@ -460,6 +512,8 @@ namespace VIP
             }
         }
 
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Write_CustomCheckList;
+
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Write_CustomCheckList
         {
             get => _BackgroundWorker_Write_CustomCheckList;
@@ -482,6 +536,8 @@ namespace VIP
                 worker.RunWorkerCompleted += eventHandler2;
             }
         }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Read_CustomCheckList;
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Read_CustomCheckList
         {
@@ -506,6 +562,8 @@ namespace VIP
             }
         }
 
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Create_Custom_Checklist_Database;
+
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Create_Custom_Checklist_Database
         {
             get => _BackgroundWorker_Create_Custom_Checklist_Database;
@@ -529,6 +587,8 @@ namespace VIP
             }
         }
 
+        private Timer _Timer_Clear_MainTitle;
+
         internal virtual Timer Timer_Clear_MainTitle
         {
             get => _Timer_Clear_MainTitle;
@@ -547,12 +607,16 @@ namespace VIP
             }
         }
 
+        private Label _Label_IMG_1;
+
         internal virtual Label Label_IMG_1
         {
             get => _Label_IMG_1;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _Label_IMG_1 = value;
         }
+
+        private Label _Label_IMG_2;
 
         internal virtual Label Label_IMG_2
         {
@@ -561,12 +625,16 @@ namespace VIP
             set => _Label_IMG_2 = value;
         }
 
+        private Label _Label_IMG_3;
+
         internal virtual Label Label_IMG_3
         {
             get => _Label_IMG_3;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _Label_IMG_3 = value;
         }
+
+        private Label _Label_IMG_4;
 
         internal virtual Label Label_IMG_4
         {
@@ -575,12 +643,16 @@ namespace VIP
             set => _Label_IMG_4 = value;
         }
 
+        private Label _Label_IMG_5;
+
         internal virtual Label Label_IMG_5
         {
             get => _Label_IMG_5;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _Label_IMG_5 = value;
         }
+
+        private LinkLabel _LinkLabel_PrintEmptyInspection;
 
         internal virtual LinkLabel LinkLabel_PrintEmptyInspection
         {
@@ -600,6 +672,8 @@ namespace VIP
             }
         }
 
+        private PrintDocument _PrintDocument_ClearedInspection;
+
         internal virtual PrintDocument PrintDocument_ClearedInspection
         {
             get => _PrintDocument_ClearedInspection;
@@ -617,6 +691,8 @@ namespace VIP
                 inspectionPrintDocument.PrintPage += eventHandler;
             }
         }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Insert_PartsLabor;
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Insert_PartsLabor
         {
@@ -641,6 +717,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_Summary_Clear;
+
         internal virtual Button Button_Summary_Clear
         {
             get => _Button_Summary_Clear;
@@ -658,6 +736,8 @@ namespace VIP
                 summaryClear.Click += eventHandler;
             }
         }
+
+        private Button _Button_Summary_AutoPopulate;
 
         internal virtual Button Button_Summary_AutoPopulate
         {

@@ -7,6 +7,8 @@ namespace VIP
 {
 	public partial class Form_DigitalVehicleInspection : Form
 	{
+		private Button _Button_Red_2;
+
 		internal virtual Button Button_Red_2
 		{
 			get { return _Button_Red_2; }
@@ -21,6 +23,8 @@ namespace VIP
 					_Button_Red_2.Click += handler;
 			}
 		}
+
+		private Button _Button_Yellow_2;
 
 		internal virtual Button Button_Yellow_2
 		{
@@ -37,6 +41,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Green_2;
+
 		internal virtual Button Button_Green_2
 		{
 			get { return _Button_Green_2; }
@@ -52,12 +58,16 @@ namespace VIP
 			}
 		}
 
+		private Label _Label5;
+
 		internal virtual Label Label5
 		{
 			get { return _Label5; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _Label5 = value; }
 		}
+
+		private Label _Label_UH_14;
 
 		internal virtual Label Label_UH_14
 		{
@@ -66,12 +76,16 @@ namespace VIP
 			set { _Label_UH_14 = value; }
 		}
 
+		private Label _Label31;
+
 		internal virtual Label Label31
 		{
 			get { return _Label31; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _Label31 = value; }
 		}
+
+		private Button _Button_Red_14;
 
 		internal virtual Button Button_Red_14
 		{
@@ -88,6 +102,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_14;
+
 		internal virtual Button Button_Yellow_14
 		{
 			get { return _Button_Yellow_14; }
@@ -102,6 +118,8 @@ namespace VIP
 					_Button_Yellow_14.Click += handler;
 			}
 		}
+
+		private Button _Button_Green_14;
 
 		internal virtual Button Button_Green_14
 		{
@@ -118,12 +136,16 @@ namespace VIP
 			}
 		}
 
+		private Label _Label32;
+
 		internal virtual Label Label32
 		{
 			get { return _Label32; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _Label32 = value; }
 		}
+
+		private Label _Label_UH_13;
 
 		internal virtual Label Label_UH_13
 		{
@@ -132,12 +154,16 @@ namespace VIP
 			set { _Label_UH_13 = value; }
 		}
 
+		private Label _Label34;
+
 		internal virtual Label Label34
 		{
 			get { return _Label34; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _Label34 = value; }
 		}
+
+		private Button _Button_Red_13;
 
 		internal virtual Button Button_Red_13
 		{
@@ -154,6 +180,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_13;
+
 		internal virtual Button Button_Yellow_13
 		{
 			get { return _Button_Yellow_13; }
@@ -168,6 +196,8 @@ namespace VIP
 					_Button_Yellow_13.Click += handler;
 			}
 		}
+
+		private Button _Button_Green_13;
 
 		internal virtual Button Button_Green_13
 		{
@@ -184,12 +214,16 @@ namespace VIP
 			}
 		}
 
+		private Label _Label35;
+
 		internal virtual Label Label35
 		{
 			get { return _Label35; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _Label35 = value; }
 		}
+
+		private Label _Label_UH_12;
 
 		internal virtual Label Label_UH_12
 		{
@@ -198,12 +232,16 @@ namespace VIP
 			set { _Label_UH_12 = value; }
 		}
 
+		private Label _Label6;
+
 		internal virtual Label Label6
 		{
 			get { return _Label6; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _Label6 = value; }
 		}
+
+		private Button _Button_Red_12;
 
 		internal virtual Button Button_Red_12
 		{
@@ -220,6 +258,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_12;
+
 		internal virtual Button Button_Yellow_12
 		{
 			get { return _Button_Yellow_12; }
@@ -234,6 +274,8 @@ namespace VIP
 					_Button_Yellow_12.Click += handler;
 			}
 		}
+
+		private Button _Button_Green_12;
 
 		internal virtual Button Button_Green_12
 		{
@@ -250,12 +292,16 @@ namespace VIP
 			}
 		}
 
+		private Label _Label8;
+
 		internal virtual Label Label8
 		{
 			get { return _Label8; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _Label8 = value; }
 		}
+
+		private Label _Label_UH_9;
 
 		internal virtual Label Label_UH_9
 		{
@@ -264,12 +310,16 @@ namespace VIP
 			set { _Label_UH_9 = value; }
 		}
 
+		private Label _Label10;
+
 		internal virtual Label Label10
 		{
 			get { return _Label10; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _Label10 = value; }
 		}
+
+		private Button _Button_Red_9;
 
 		internal virtual Button Button_Red_9
 		{
@@ -286,6 +336,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_9;
+
 		internal virtual Button Button_Yellow_9
 		{
 			get { return _Button_Yellow_9; }
@@ -300,6 +352,8 @@ namespace VIP
 					_Button_Yellow_9.Click += handler;
 			}
 		}
+
+		private Button _Button_Green_9;
 
 		internal virtual Button Button_Green_9
 		{
@@ -316,12 +370,16 @@ namespace VIP
 			}
 		}
 
+		private Label _Label11;
+
 		internal virtual Label Label11
 		{
 			get { return _Label11; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _Label11 = value; }
 		}
+
+		private Label _Label_UH_11;
 
 		internal virtual Label Label_UH_11
 		{
@@ -330,12 +388,16 @@ namespace VIP
 			set { _Label_UH_11 = value; }
 		}
 
+		private Label _Label37;
+
 		internal virtual Label Label37
 		{
 			get { return _Label37; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _Label37 = value; }
 		}
+
+		private Button _Button_Red_11;
 
 		internal virtual Button Button_Red_11
 		{
@@ -352,6 +414,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_11;
+
 		internal virtual Button Button_Yellow_11
 		{
 			get { return _Button_Yellow_11; }
@@ -366,6 +430,8 @@ namespace VIP
 					_Button_Yellow_11.Click += handler;
 			}
 		}
+
+		private Button _Button_Green_11;
 
 		internal virtual Button Button_Green_11
 		{
@@ -382,12 +448,16 @@ namespace VIP
 			}
 		}
 
+		private Label _Label38;
+
 		internal virtual Label Label38
 		{
 			get { return _Label38; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _Label38 = value; }
 		}
+
+		private Label _Label_UH_10;
 
 		internal virtual Label Label_UH_10
 		{
@@ -396,12 +466,16 @@ namespace VIP
 			set { _Label_UH_10 = value; }
 		}
 
+		private Label _Label40;
+
 		internal virtual Label Label40
 		{
 			get { return _Label40; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _Label40 = value; }
 		}
+
+		private Button _Button_Red_10;
 
 		internal virtual Button Button_Red_10
 		{
@@ -418,6 +492,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_10;
+
 		internal virtual Button Button_Yellow_10
 		{
 			get { return _Button_Yellow_10; }
@@ -432,6 +508,8 @@ namespace VIP
 					_Button_Yellow_10.Click += handler;
 			}
 		}
+
+		private Button _Button_Green_10;
 
 		internal virtual Button Button_Green_10
 		{
@@ -448,12 +526,16 @@ namespace VIP
 			}
 		}
 
+		private Label _Label41;
+
 		internal virtual Label Label41
 		{
 			get { return _Label41; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _Label41 = value; }
 		}
+
+		private Panel _InnerPanel_2;
 
 		internal virtual Panel InnerPanel_2
 		{
@@ -462,12 +544,16 @@ namespace VIP
 			set { _InnerPanel_2 = value; }
 		}
 
+		private Panel _InnerPanel_3;
+
 		internal virtual Panel InnerPanel_3
 		{
 			get { return _InnerPanel_3; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _InnerPanel_3 = value; }
 		}
+
+		private Panel _InnerPanel_4;
 
 		internal virtual Panel InnerPanel_4
 		{
@@ -476,6 +562,8 @@ namespace VIP
 			set { _InnerPanel_4 = value; }
 		}
 
+		private Label _Label_IN_5;
+
 		internal virtual Label Label_IN_5
 		{
 			get { return _Label_IN_5; }
@@ -483,12 +571,16 @@ namespace VIP
 			set { _Label_IN_5 = value; }
 		}
 
+		private Label _Label89;
+
 		internal virtual Label Label89
 		{
 			get { return _Label89; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _Label89 = value; }
 		}
+
+		private Button _Button_Red_Int_5;
 
 		internal virtual Button Button_Red_Int_5
 		{
@@ -505,6 +597,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_Int_5;
+
 		internal virtual Button Button_Yellow_Int_5
 		{
 			get { return _Button_Yellow_Int_5; }
@@ -519,6 +613,8 @@ namespace VIP
 					_Button_Yellow_Int_5.Click += handler;
 			}
 		}
+
+		private Button _Button_Green_Int_5;
 
 		internal virtual Button Button_Green_Int_5
 		{
@@ -535,12 +631,16 @@ namespace VIP
 			}
 		}
 
+		private Label _Label90;
+
 		internal virtual Label Label90
 		{
 			get { return _Label90; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _Label90 = value; }
 		}
+
+		private Label _Label_IN_4;
 
 		internal virtual Label Label_IN_4
 		{
@@ -549,12 +649,16 @@ namespace VIP
 			set { _Label_IN_4 = value; }
 		}
 
+		private Label _Label92;
+
 		internal virtual Label Label92
 		{
 			get { return _Label92; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _Label92 = value; }
 		}
+
+		private Button _Button_Red_Int_4;
 
 		internal virtual Button Button_Red_Int_4
 		{
@@ -571,6 +675,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_Int_4;
+
 		internal virtual Button Button_Yellow_Int_4
 		{
 			get { return _Button_Yellow_Int_4; }
@@ -585,6 +691,8 @@ namespace VIP
 					_Button_Yellow_Int_4.Click += handler;
 			}
 		}
+
+		private Button _Button_Green_Int_4;
 
 		internal virtual Button Button_Green_Int_4
 		{
@@ -601,6 +709,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label93;
+
 		internal virtual Label Label93
 		{
 			get { return _Label93; }
@@ -608,12 +718,16 @@ namespace VIP
 			set { _Label93 = value; }
 		}
 
+		private Label _Label_IN_3;
+
 		internal virtual Label Label_IN_3
 		{
 			get { return _Label_IN_3; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _Label_IN_3 = value; }
 		}
+
+		private Label _Label95;
 
 		internal virtual Label Label95
 		{

@@ -30,6 +30,8 @@ namespace VIP
         /// Replacing a control through the property therefore never leaves a handler on a control
         /// that is gone, and never attaches one twice.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _LinkLabel_Menu_Ub_11;
+
         internal virtual System.Windows.Forms.LinkLabel LinkLabel_Menu_Ub_11
         {
             get
@@ -82,6 +84,8 @@ namespace VIP
         /// property must name its own handler, because a copy-paste slip here would send clicks to
         /// the wrong section without any error.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _LinkLabel_Menu_Ub_10;
+
         internal virtual System.Windows.Forms.LinkLabel LinkLabel_Menu_Ub_10
         {
             get
@@ -110,6 +114,8 @@ namespace VIP
         /// Wired to LinkLabel_Menu_Ub_9_LinkClicked, following the same pattern as the other menu
         /// links.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _LinkLabel_Menu_Ub_9;
+
         internal virtual System.Windows.Forms.LinkLabel LinkLabel_Menu_Ub_9
         {
             get
@@ -137,6 +143,8 @@ namespace VIP
         /// <summary>
         /// Wired to LinkLabel_Menu_Ub_8_LinkClicked, following the same pattern.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _LinkLabel_Menu_Ub_8;
+
         internal virtual System.Windows.Forms.LinkLabel LinkLabel_Menu_Ub_8
         {
             get
@@ -164,6 +172,8 @@ namespace VIP
         /// <summary>
         /// Wired to LinkLabel_Menu_Ub_7_LinkClicked, following the same pattern.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _LinkLabel_Menu_Ub_7;
+
         internal virtual System.Windows.Forms.LinkLabel LinkLabel_Menu_Ub_7
         {
             get
@@ -191,6 +201,8 @@ namespace VIP
         /// <summary>
         /// Wired to LinkLabel_Menu_Ub_6_LinkClicked, following the same pattern.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _LinkLabel_Menu_Ub_6;
+
         internal virtual System.Windows.Forms.LinkLabel LinkLabel_Menu_Ub_6
         {
             get
@@ -218,6 +230,8 @@ namespace VIP
         /// <summary>
         /// Wired to LinkLabel_Menu_Ub_5_LinkClicked, following the same pattern.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _LinkLabel_Menu_Ub_5;
+
         internal virtual System.Windows.Forms.LinkLabel LinkLabel_Menu_Ub_5
         {
             get
@@ -245,6 +259,8 @@ namespace VIP
         /// <summary>
         /// Wired to LinkLabel_Menu_Ub_4_LinkClicked, following the same pattern.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _LinkLabel_Menu_Ub_4;
+
         internal virtual System.Windows.Forms.LinkLabel LinkLabel_Menu_Ub_4
         {
             get
@@ -272,6 +288,8 @@ namespace VIP
         /// <summary>
         /// Wired to LinkLabel_Menu_Ub_3_LinkClicked, following the same pattern.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _LinkLabel_Menu_Ub_3;
+
         internal virtual System.Windows.Forms.LinkLabel LinkLabel_Menu_Ub_3
         {
             get
@@ -300,6 +318,8 @@ namespace VIP
         /// Wired to LinkLabel_Menu_Ub_2_LinkClicked. No property for a first underbody link is
         /// declared alongside these, so that link, if it exists, is not rewired by this group.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _LinkLabel_Menu_Ub_2;
+
         internal virtual System.Windows.Forms.LinkLabel LinkLabel_Menu_Ub_2
         {
             get
@@ -328,6 +348,8 @@ namespace VIP
         /// The underbody drop-downs run from 14 down to 3. Each one is tied only to its own
         /// SelectedIndexChanged handler with the matching number.
         /// </summary>
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_UB_14;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_UB_14
         {
             get
@@ -365,6 +387,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_UB_13;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_UB_13
         {
             get
@@ -388,6 +412,8 @@ namespace VIP
                 }
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_UB_12;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_UB_12
         {
@@ -413,6 +439,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_UB_11;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_UB_11
         {
             get
@@ -436,6 +464,8 @@ namespace VIP
                 }
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_UB_10;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_UB_10
         {
@@ -461,6 +491,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_UB_9;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_UB_9
         {
             get
@@ -484,6 +516,8 @@ namespace VIP
                 }
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_UB_8;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_UB_8
         {
@@ -509,6 +543,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_UB_7;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_UB_7
         {
             get
@@ -532,6 +568,8 @@ namespace VIP
                 }
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_UB_6;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_UB_6
         {
@@ -557,6 +595,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_UB_5;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_UB_5
         {
             get
@@ -581,6 +621,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_UB_4;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_UB_4
         {
             get
@@ -604,6 +646,8 @@ namespace VIP
                 }
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_UB_3;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_UB_3
         {
@@ -633,6 +677,8 @@ namespace VIP
         /// The exterior drop-downs run from 7 down to 1, with the same rewiring rule as the
         /// underbody ones.
         /// </summary>
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_Ext_7;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_Ext_7
         {
             get
@@ -663,6 +709,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_Ext_6;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_Ext_6
         {
             get
@@ -686,6 +734,8 @@ namespace VIP
                 }
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_Ext_5;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_Ext_5
         {
@@ -711,6 +761,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_Ext_4;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_Ext_4
         {
             get
@@ -734,6 +786,8 @@ namespace VIP
                 }
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_Ext_3;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_Ext_3
         {
@@ -759,6 +813,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_Ext_2;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_Ext_2
         {
             get
@@ -782,6 +838,8 @@ namespace VIP
                 }
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_Ext_1;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_Ext_1
         {
@@ -810,6 +868,8 @@ namespace VIP
         /// <summary>
         /// Only links 7 and 6 of the exterior menu have wired properties in this group.
         /// </summary>
+        private LinkLabel _LinkLabel_Menu_Ext_7;
+
         internal virtual LinkLabel LinkLabel_Menu_Ext_7
         {
             get
@@ -838,6 +898,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _LinkLabel_Menu_Ext_6;
 
         internal virtual LinkLabel LinkLabel_Menu_Ext_6
         {

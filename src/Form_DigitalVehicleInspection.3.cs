@@ -15,6 +15,8 @@ namespace VIP
         /// Each wrapped control follows one rule: the setter moves this form's handler from the old
         /// control to the new one, so exactly one control at a time raises it into this form.
         /// </summary>
+        private Button _Button_Yellow_Ub_15;
+
         internal virtual Button Button_Yellow_Ub_15
         {
             get
@@ -53,6 +55,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_Green_Ub_15;
+
         internal virtual Button Button_Green_Ub_15
         {
             get
@@ -82,6 +86,8 @@ namespace VIP
             }
         }
 
+        private Label _Label134;
+
         internal virtual Label Label134
         {
             get
@@ -98,6 +104,8 @@ namespace VIP
             }
         }
 
+        private Label _Label135;
+
         internal virtual Label Label135
         {
             get
@@ -111,6 +119,8 @@ namespace VIP
                 _Label135 = value;
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_Ext_8;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_Ext_8
         {
@@ -143,6 +153,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_Ext_8;
+
         internal virtual LinkLabel LinkLabel_Menu_Ext_8
         {
             get
@@ -173,6 +185,8 @@ namespace VIP
             }
         }
 
+        private Label _Label_Ext_8;
+
         internal virtual Label Label_Ext_8
         {
             get
@@ -187,6 +201,8 @@ namespace VIP
             }
         }
 
+        private Label _Label137;
+
         internal virtual Label Label137
         {
             get
@@ -200,6 +216,8 @@ namespace VIP
                 _Label137 = value;
             }
         }
+
+        private Button _Button_Red_Ext_8;
 
         internal virtual Button Button_Red_Ext_8
         {
@@ -231,6 +249,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_Yellow_Ext_8;
+
         internal virtual Button Button_Yellow_Ext_8
         {
             get
@@ -257,6 +277,8 @@ namespace VIP
                 }
             }
         }
+
+        private Button _Button_Green_Ext_8;
 
         internal virtual Button Button_Green_Ext_8
         {
@@ -285,6 +307,8 @@ namespace VIP
             }
         }
 
+        private Label _Label138;
+
         internal virtual Label Label138
         {
             get
@@ -298,6 +322,8 @@ namespace VIP
                 _Label138 = value;
             }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer1;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer1
         {
@@ -315,6 +341,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_14;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_14
         {
             get
@@ -328,6 +356,8 @@ namespace VIP
                 _CustomTextboxContainer_Label_14 = value;
             }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_13;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_13
         {
@@ -343,6 +373,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_12;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_12
         {
             get
@@ -356,6 +388,8 @@ namespace VIP
                 _CustomTextboxContainer_Label_12 = value;
             }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_11;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_11
         {
@@ -371,6 +405,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_10;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_10
         {
             get
@@ -384,6 +420,8 @@ namespace VIP
                 _CustomTextboxContainer_Label_10 = value;
             }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_9;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_9
         {
@@ -399,6 +437,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_8;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_8
         {
             get
@@ -412,6 +452,8 @@ namespace VIP
                 _CustomTextboxContainer_Label_8 = value;
             }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_7;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_7
         {
@@ -427,6 +469,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_6;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_6
         {
             get
@@ -440,6 +484,8 @@ namespace VIP
                 _CustomTextboxContainer_Label_6 = value;
             }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_5;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_5
         {
@@ -455,6 +501,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_4;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_4
         {
             get
@@ -468,6 +516,8 @@ namespace VIP
                 _CustomTextboxContainer_Label_4 = value;
             }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_3;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_3
         {
@@ -483,6 +533,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_2;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_2
         {
             get
@@ -496,6 +548,8 @@ namespace VIP
                 _CustomTextboxContainer_Label_2 = value;
             }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_1;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_1
         {
@@ -515,6 +569,8 @@ namespace VIP
         /// Timer here resolves to the Windows Forms timer through the System.Windows.Forms import,
         /// so Tick fires on the UI thread and the handler can touch the drop-downs directly.
         /// </summary>
+        private Timer _Timer_Hide_ComboBox_9;
+
         internal virtual Timer Timer_Hide_ComboBox_9
         {
             get
@@ -545,6 +601,8 @@ namespace VIP
             }
         }
 
+        private Timer _Timer_Hide_ComboBox_3;
+
         internal virtual Timer Timer_Hide_ComboBox_3
         {
             get
@@ -571,6 +629,8 @@ namespace VIP
                 }
             }
         }
+
+        private Timer _Timer_Hide_ComboBox_5;
 
         internal virtual Timer Timer_Hide_ComboBox_5
         {
@@ -599,6 +659,8 @@ namespace VIP
             }
         }
 
+        private Timer _Timer_Hide_ComboBox_6;
+
         internal virtual Timer Timer_Hide_ComboBox_6
         {
             get
@@ -625,6 +687,8 @@ namespace VIP
                 }
             }
         }
+
+        private Timer _Timer_Hide_ComboBox_11;
 
         internal virtual Timer Timer_Hide_ComboBox_11
         {
@@ -653,6 +717,8 @@ namespace VIP
             }
         }
 
+        private Timer _Timer_Hide_ComboBox_7;
+
         internal virtual Timer Timer_Hide_ComboBox_7
         {
             get
@@ -680,6 +746,8 @@ namespace VIP
             }
         }
 
+        private Timer _Timer_Hide_ComboBox_8;
+
         internal virtual Timer Timer_Hide_ComboBox_8
         {
             get
@@ -706,6 +774,8 @@ namespace VIP
                 }
             }
         }
+
+        private Timer _Timer_Hide_ComboBox_1;
 
         internal virtual Timer Timer_Hide_ComboBox_1
         {
@@ -735,6 +805,8 @@ namespace VIP
             }
         }
 
+        private Timer _Timer_Hide_ComboBox_4;
+
         internal virtual Timer Timer_Hide_ComboBox_4
         {
             get
@@ -761,6 +833,8 @@ namespace VIP
                 }
             }
         }
+
+        private Timer _Timer_Hide_ComboBox_2;
 
         internal virtual Timer Timer_Hide_ComboBox_2
         {
@@ -789,6 +863,8 @@ namespace VIP
             }
         }
 
+        private Timer _Timer_Hide_ComboBox_10;
+
         internal virtual Timer Timer_Hide_ComboBox_10
         {
             get
@@ -815,6 +891,8 @@ namespace VIP
                 }
             }
         }
+
+        private Timer _Timer_Hide_ComboBox_12;
 
         internal virtual Timer Timer_Hide_ComboBox_12
         {
@@ -843,6 +921,8 @@ namespace VIP
             }
         }
 
+        private Timer _Timer_Hide_ComboBox_13;
+
         internal virtual Timer Timer_Hide_ComboBox_13
         {
             get
@@ -869,6 +949,8 @@ namespace VIP
                 }
             }
         }
+
+        private Timer _Timer_Hide_ComboBox_14;
 
         internal virtual Timer Timer_Hide_ComboBox_14
         {
@@ -897,6 +979,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_UB_17;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_UB_17
         {
             get
@@ -913,6 +997,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_UB_16;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_UB_16
         {
             get
@@ -926,6 +1012,8 @@ namespace VIP
                 _CustomTextboxContainer_Label_UB_16 = value;
             }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_UB_15;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_UB_15
         {
@@ -941,6 +1029,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_UB_14;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_UB_14
         {
             get
@@ -954,6 +1044,8 @@ namespace VIP
                 _CustomTextboxContainer_Label_UB_14 = value;
             }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_UB_13;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_UB_13
         {
@@ -969,6 +1061,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_UB_12;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_UB_12
         {
             get
@@ -982,6 +1076,8 @@ namespace VIP
                 _CustomTextboxContainer_Label_UB_12 = value;
             }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_UB_11;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_UB_11
         {
@@ -997,6 +1093,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_UB_10;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_UB_10
         {
             get
@@ -1011,6 +1109,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_UB_9;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_UB_9
         {
             get
@@ -1024,6 +1124,8 @@ namespace VIP
                 _CustomTextboxContainer_Label_UB_9 = value;
             }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_UB_8;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_UB_8
         {

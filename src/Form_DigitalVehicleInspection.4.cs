@@ -19,6 +19,8 @@ namespace VIP
 {
 	public partial class Form_DigitalVehicleInspection : System.Windows.Forms.Form
 	{
+		private Form_Camera_ViewImages _cameraForm;
+
 		private Form_Camera_ViewImages cameraForm
 		{
 			get

@@ -11,6 +11,8 @@ namespace VIP
 
     public partial class Form_DigitalVehicleInspection : Form
     {
+        private Button _Button_Red_Ub_6;
+
         internal virtual Button Button_Red_Ub_6
         {
             get
@@ -36,6 +38,8 @@ namespace VIP
                 }
             }
         }
+
+        private Button _Button_Yellow_Ub_6;
 
         internal virtual Button Button_Yellow_Ub_6
         {
@@ -63,6 +67,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_Green_Ub_6;
+
         internal virtual Button Button_Green_Ub_6
         {
             get
@@ -89,6 +95,8 @@ namespace VIP
             }
         }
 
+        private Label _Label68;
+
         internal virtual Label Label68
         {
             get
@@ -102,6 +110,8 @@ namespace VIP
                 _Label68 = value;
             }
         }
+
+        private Label _Label_UB_5;
 
         internal virtual Label Label_UB_5
         {
@@ -117,6 +127,8 @@ namespace VIP
             }
         }
 
+        private Label _Label70;
+
         internal virtual Label Label70
         {
             get
@@ -130,6 +142,8 @@ namespace VIP
                 _Label70 = value;
             }
         }
+
+        private Button _Button_Red_Ub_5;
 
         internal virtual Button Button_Red_Ub_5
         {
@@ -157,6 +171,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_Yellow_Ub_5;
+
         internal virtual Button Button_Yellow_Ub_5
         {
             get
@@ -182,6 +198,8 @@ namespace VIP
                 }
             }
         }
+
+        private Button _Button_Green_Ub_5;
 
         internal virtual Button Button_Green_Ub_5
         {
@@ -209,6 +227,8 @@ namespace VIP
             }
         }
 
+        private Label _Label71;
+
         internal virtual Label Label71
         {
             get
@@ -222,6 +242,8 @@ namespace VIP
                 _Label71 = value;
             }
         }
+
+        private Label _Label_UB_4;
 
         internal virtual Label Label_UB_4
         {
@@ -237,6 +259,8 @@ namespace VIP
             }
         }
 
+        private Label _Label73;
+
         internal virtual Label Label73
         {
             get
@@ -250,6 +274,8 @@ namespace VIP
                 _Label73 = value;
             }
         }
+
+        private Button _Button_Red_Ub_4;
 
         internal virtual Button Button_Red_Ub_4
         {
@@ -277,6 +303,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_Yellow_Ub_4;
+
         internal virtual Button Button_Yellow_Ub_4
         {
             get
@@ -302,6 +330,8 @@ namespace VIP
                 }
             }
         }
+
+        private Button _Button_Green_Ub_4;
 
         internal virtual Button Button_Green_Ub_4
         {
@@ -329,6 +359,8 @@ namespace VIP
             }
         }
 
+        private Label _Label74;
+
         internal virtual Label Label74
         {
             get
@@ -342,6 +374,8 @@ namespace VIP
                 _Label74 = value;
             }
         }
+
+        private Label _Label_UB_3;
 
         internal virtual Label Label_UB_3
         {
@@ -357,6 +391,8 @@ namespace VIP
             }
         }
 
+        private Label _Label76;
+
         internal virtual Label Label76
         {
             get
@@ -370,6 +406,8 @@ namespace VIP
                 _Label76 = value;
             }
         }
+
+        private Button _Button_Red_Ub_3;
 
         internal virtual Button Button_Red_Ub_3
         {
@@ -397,6 +435,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_Yellow_Ub_3;
+
         internal virtual Button Button_Yellow_Ub_3
         {
             get
@@ -422,6 +462,8 @@ namespace VIP
                 }
             }
         }
+
+        private Button _Button_Green_Ub_3;
 
         internal virtual Button Button_Green_Ub_3
         {
@@ -449,6 +491,8 @@ namespace VIP
             }
         }
 
+        private Label _Label77;
+
         internal virtual Label Label77
         {
             get
@@ -462,6 +506,8 @@ namespace VIP
                 _Label77 = value;
             }
         }
+
+        private Label _Label_UB_2;
 
         internal virtual Label Label_UB_2
         {
@@ -477,6 +523,8 @@ namespace VIP
             }
         }
 
+        private Label _Label79;
+
         internal virtual Label Label79
         {
             get
@@ -490,6 +538,8 @@ namespace VIP
                 _Label79 = value;
             }
         }
+
+        private Button _Button_Red_Ub_2;
 
         internal virtual Button Button_Red_Ub_2
         {
@@ -517,6 +567,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_Yellow_Ub_2;
+
         internal virtual Button Button_Yellow_Ub_2
         {
             get
@@ -542,6 +594,8 @@ namespace VIP
                 }
             }
         }
+
+        private Button _Button_Green_Ub_2;
 
         internal virtual Button Button_Green_Ub_2
         {
@@ -569,6 +623,8 @@ namespace VIP
             }
         }
 
+        private Label _Label80;
+
         internal virtual Label Label80
         {
             get
@@ -582,6 +638,8 @@ namespace VIP
                 _Label80 = value;
             }
         }
+
+        private Label _Label_UB_1;
 
         internal virtual Label Label_UB_1
         {
@@ -597,6 +655,8 @@ namespace VIP
             }
         }
 
+        private Label _Label82;
+
         internal virtual Label Label82
         {
             get
@@ -610,6 +670,8 @@ namespace VIP
                 _Label82 = value;
             }
         }
+
+        private Button _Button_Red_Ub_1;
 
         internal virtual Button Button_Red_Ub_1
         {
@@ -637,6 +699,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_Yellow_Ub_1;
+
         internal virtual Button Button_Yellow_Ub_1
         {
             get
@@ -662,6 +726,8 @@ namespace VIP
                 }
             }
         }
+
+        private Button _Button_Green_Ub_1;
 
         internal virtual Button Button_Green_Ub_1
         {
@@ -689,6 +755,8 @@ namespace VIP
             }
         }
 
+        private Label _Label83;
+
         internal virtual Label Label83
         {
             get
@@ -702,6 +770,8 @@ namespace VIP
                 _Label83 = value;
             }
         }
+
+        private TextBox _TextBox_Summary;
 
         internal virtual TextBox TextBox_Summary
         {
@@ -732,6 +802,8 @@ namespace VIP
             }
         }
 
+        private Label _Label48;
+
         internal virtual Label Label48
         {
             get
@@ -745,6 +817,8 @@ namespace VIP
                 _Label48 = value;
             }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Exterior;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Exterior
         {
@@ -760,6 +834,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Underhood;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Underhood
         {
             get
@@ -773,6 +849,8 @@ namespace VIP
                 _CustomTextboxContainer_Underhood = value;
             }
         }
+
+        private Label _Label_ListViewParts_Header;
 
         internal virtual Label Label_ListViewParts_Header
         {
@@ -788,6 +866,8 @@ namespace VIP
             }
         }
 
+        private RichTextBox _RichTextBox_header;
+
         internal virtual RichTextBox RichTextBox_header
         {
             get
@@ -802,6 +882,8 @@ namespace VIP
             }
         }
 
+        private Label _Label_barcode;
+
         internal virtual Label Label_barcode
         {
             get
@@ -815,6 +897,8 @@ namespace VIP
                 _Label_barcode = value;
             }
         }
+
+        private Timer _Timer_AutoType;
 
         internal virtual Timer Timer_AutoType
         {
@@ -842,6 +926,8 @@ namespace VIP
             }
         }
 
+        private Label _Label84;
+
         internal virtual Label Label84
         {
             get
@@ -855,6 +941,8 @@ namespace VIP
                 _Label84 = value;
             }
         }
+
+        private PrintDocument _PrintDocument_Inspection;
 
         internal virtual PrintDocument PrintDocument_Inspection
         {
@@ -882,6 +970,8 @@ namespace VIP
             }
         }
 
+        private ToolStrip _ToolStrip_FM_Menu;
+
         internal virtual ToolStrip ToolStrip_FM_Menu
         {
             get
@@ -895,6 +985,8 @@ namespace VIP
                 _ToolStrip_FM_Menu = value;
             }
         }
+
+        private ToolStripButton _ToolStripButton_FM_Print;
 
         internal virtual ToolStripButton ToolStripButton_FM_Print
         {
@@ -928,6 +1020,8 @@ namespace VIP
             }
         }
 
+        private ToolStripButton _ToolStripButton_FM_Email;
+
         internal virtual ToolStripButton ToolStripButton_FM_Email
         {
             get
@@ -960,6 +1054,8 @@ namespace VIP
             }
         }
 
+        private GroupBox _GroupBox_EmailPrintInspection;
+
         internal virtual GroupBox GroupBox_EmailPrintInspection
         {
             get
@@ -986,6 +1082,8 @@ namespace VIP
             }
         }
 
+        private Label _Label_IN_6;
+
         internal virtual Label Label_IN_6
         {
             get
@@ -1000,6 +1098,8 @@ namespace VIP
             }
         }
 
+        private Label _Label50;
+
         internal virtual Label Label50
         {
             get
@@ -1013,6 +1113,8 @@ namespace VIP
                 _Label50 = value;
             }
         }
+
+        private Button _Button_Red_Int_6;
 
         internal virtual Button Button_Red_Int_6
         {
@@ -1039,6 +1141,8 @@ namespace VIP
                 }
             }
         }
+
+        private Button _Button_Yellow_Int_6;
 
         internal virtual Button Button_Yellow_Int_6
         {

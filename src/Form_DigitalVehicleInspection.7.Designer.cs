@@ -6,6 +6,8 @@ namespace VIP
 {
     public partial class Form_DigitalVehicleInspection : Form
     {
+        private LinkLabel _LinkLabel_Menu_1;
+
         internal virtual LinkLabel LinkLabel_Menu_1
         {
             get { return _LinkLabel_Menu_1; }
@@ -18,6 +20,8 @@ namespace VIP
                 if (_LinkLabel_Menu_1 != null) _LinkLabel_Menu_1.LinkClicked += handler;
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_14;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_14
         {
@@ -32,6 +36,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_13;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_13
         {
             get { return _FlatCombo_NoScroll_MoreOptions_13; }
@@ -44,6 +50,8 @@ namespace VIP
                 if (_FlatCombo_NoScroll_MoreOptions_13 != null) _FlatCombo_NoScroll_MoreOptions_13.SelectedIndexChanged += handler;
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_12;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_12
         {
@@ -58,6 +66,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_11;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_11
         {
             get { return _FlatCombo_NoScroll_MoreOptions_11; }
@@ -70,6 +80,8 @@ namespace VIP
                 if (_FlatCombo_NoScroll_MoreOptions_11 != null) _FlatCombo_NoScroll_MoreOptions_11.SelectedIndexChanged += handler;
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_10;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_10
         {
@@ -84,6 +96,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_9;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_9
         {
             get { return _FlatCombo_NoScroll_MoreOptions_9; }
@@ -96,6 +110,8 @@ namespace VIP
                 if (_FlatCombo_NoScroll_MoreOptions_9 != null) _FlatCombo_NoScroll_MoreOptions_9.SelectedIndexChanged += handler;
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_8;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_8
         {
@@ -110,6 +126,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_7;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_7
         {
             get { return _FlatCombo_NoScroll_MoreOptions_7; }
@@ -122,6 +140,8 @@ namespace VIP
                 if (_FlatCombo_NoScroll_MoreOptions_7 != null) _FlatCombo_NoScroll_MoreOptions_7.SelectedIndexChanged += handler;
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_6;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_6
         {
@@ -136,6 +156,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_5;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_5
         {
             get { return _FlatCombo_NoScroll_MoreOptions_5; }
@@ -148,6 +170,8 @@ namespace VIP
                 if (_FlatCombo_NoScroll_MoreOptions_5 != null) _FlatCombo_NoScroll_MoreOptions_5.SelectedIndexChanged += handler;
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_4;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_4
         {
@@ -162,6 +186,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_3;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_3
         {
             get { return _FlatCombo_NoScroll_MoreOptions_3; }
@@ -174,6 +200,8 @@ namespace VIP
                 if (_FlatCombo_NoScroll_MoreOptions_3 != null) _FlatCombo_NoScroll_MoreOptions_3.SelectedIndexChanged += handler;
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_2;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_2
         {
@@ -188,6 +216,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_14;
+
         internal virtual LinkLabel LinkLabel_Menu_14
         {
             get { return _LinkLabel_Menu_14; }
@@ -200,6 +230,8 @@ namespace VIP
                 if (_LinkLabel_Menu_14 != null) _LinkLabel_Menu_14.LinkClicked += handler;
             }
         }
+
+        private LinkLabel _LinkLabel_Menu_13;
 
         internal virtual LinkLabel LinkLabel_Menu_13
         {
@@ -214,6 +246,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_12;
+
         internal virtual LinkLabel LinkLabel_Menu_12
         {
             get { return _LinkLabel_Menu_12; }
@@ -226,6 +260,8 @@ namespace VIP
                 if (_LinkLabel_Menu_12 != null) _LinkLabel_Menu_12.LinkClicked += handler;
             }
         }
+
+        private LinkLabel _LinkLabel_Menu_11;
 
         internal virtual LinkLabel LinkLabel_Menu_11
         {
@@ -240,6 +276,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_10;
+
         internal virtual LinkLabel LinkLabel_Menu_10
         {
             get { return _LinkLabel_Menu_10; }
@@ -252,6 +290,8 @@ namespace VIP
                 if (_LinkLabel_Menu_10 != null) _LinkLabel_Menu_10.LinkClicked += handler;
             }
         }
+
+        private LinkLabel _LinkLabel_Menu_9;
 
         internal virtual LinkLabel LinkLabel_Menu_9
         {
@@ -266,6 +306,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_8;
+
         internal virtual LinkLabel LinkLabel_Menu_8
         {
             get { return _LinkLabel_Menu_8; }
@@ -278,6 +320,8 @@ namespace VIP
                 if (_LinkLabel_Menu_8 != null) _LinkLabel_Menu_8.LinkClicked += handler;
             }
         }
+
+        private LinkLabel _LinkLabel_Menu_7;
 
         internal virtual LinkLabel LinkLabel_Menu_7
         {
@@ -292,6 +336,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_6;
+
         internal virtual LinkLabel LinkLabel_Menu_6
         {
             get { return _LinkLabel_Menu_6; }
@@ -304,6 +350,8 @@ namespace VIP
                 if (_LinkLabel_Menu_6 != null) _LinkLabel_Menu_6.LinkClicked += handler;
             }
         }
+
+        private LinkLabel _LinkLabel_Menu_5;
 
         internal virtual LinkLabel LinkLabel_Menu_5
         {
@@ -318,6 +366,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_4;
+
         internal virtual LinkLabel LinkLabel_Menu_4
         {
             get { return _LinkLabel_Menu_4; }
@@ -330,6 +380,8 @@ namespace VIP
                 if (_LinkLabel_Menu_4 != null) _LinkLabel_Menu_4.LinkClicked += handler;
             }
         }
+
+        private LinkLabel _LinkLabel_Menu_3;
 
         internal virtual LinkLabel LinkLabel_Menu_3
         {
@@ -344,6 +396,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_2;
+
         internal virtual LinkLabel LinkLabel_Menu_2
         {
             get { return _LinkLabel_Menu_2; }
@@ -356,6 +410,8 @@ namespace VIP
                 if (_LinkLabel_Menu_2 != null) _LinkLabel_Menu_2.LinkClicked += handler;
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_UB_1;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_UB_1
         {
@@ -370,6 +426,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_Ub_1;
+
         internal virtual LinkLabel LinkLabel_Menu_Ub_1
         {
             get { return _LinkLabel_Menu_Ub_1; }
@@ -382,6 +440,8 @@ namespace VIP
                 if (_LinkLabel_Menu_Ub_1 != null) _LinkLabel_Menu_Ub_1.LinkClicked += handler;
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_UB_2;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_UB_2
         {
@@ -396,6 +456,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_Ub_14;
+
         internal virtual LinkLabel LinkLabel_Menu_Ub_14
         {
             get { return _LinkLabel_Menu_Ub_14; }
@@ -409,6 +471,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_Ub_13;
+
         internal virtual LinkLabel LinkLabel_Menu_Ub_13
         {
             get { return _LinkLabel_Menu_Ub_13; }
@@ -421,6 +485,8 @@ namespace VIP
                 if (_LinkLabel_Menu_Ub_13 != null) _LinkLabel_Menu_Ub_13.LinkClicked += handler;
             }
         }
+
+        private LinkLabel _LinkLabel_Menu_Ub_12;
 
         internal virtual LinkLabel LinkLabel_Menu_Ub_12
         {

@@ -8,6 +8,8 @@ namespace VIP
 {
     public partial class Form_DigitalVehicleInspection : Form
     {
+        private LinkLabel _LinkLabel_Menu_Ext_5;
+
         internal virtual LinkLabel LinkLabel_Menu_Ext_5
         {
             get => _LinkLabel_Menu_Ext_5;
@@ -29,6 +31,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _LinkLabel_Menu_Ext_4;
 
         internal virtual LinkLabel LinkLabel_Menu_Ext_4
         {
@@ -52,6 +56,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_Ext_3;
+
         internal virtual LinkLabel LinkLabel_Menu_Ext_3
         {
             get => _LinkLabel_Menu_Ext_3;
@@ -73,6 +79,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _LinkLabel_Menu_Ext_2;
 
         internal virtual LinkLabel LinkLabel_Menu_Ext_2
         {
@@ -96,6 +104,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_Ext_1;
+
         internal virtual LinkLabel LinkLabel_Menu_Ext_1
         {
             get => _LinkLabel_Menu_Ext_1;
@@ -117,6 +127,8 @@ namespace VIP
                 }
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_Int_6;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_Int_6
         {
@@ -140,6 +152,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_Int_5;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_Int_5
         {
             get => _FlatCombo_NoScroll_MoreOptions_Int_5;
@@ -161,6 +175,8 @@ namespace VIP
                 }
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_Int_4;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_Int_4
         {
@@ -184,6 +200,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_Int_3;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_Int_3
         {
             get => _FlatCombo_NoScroll_MoreOptions_Int_3;
@@ -205,6 +223,8 @@ namespace VIP
                 }
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_Int_2;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_Int_2
         {
@@ -228,6 +248,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_Int_6;
+
         internal virtual LinkLabel LinkLabel_Menu_Int_6
         {
             get => _LinkLabel_Menu_Int_6;
@@ -249,6 +271,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _LinkLabel_Menu_Int_5;
 
         internal virtual LinkLabel LinkLabel_Menu_Int_5
         {
@@ -272,6 +296,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_Int_4;
+
         internal virtual LinkLabel LinkLabel_Menu_Int_4
         {
             get => _LinkLabel_Menu_Int_4;
@@ -293,6 +319,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _LinkLabel_Menu_Int_3;
 
         internal virtual LinkLabel LinkLabel_Menu_Int_3
         {
@@ -316,6 +344,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_Int_2;
+
         internal virtual LinkLabel LinkLabel_Menu_Int_2
         {
             get => _LinkLabel_Menu_Int_2;
@@ -337,6 +367,8 @@ namespace VIP
                 }
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_Int_1;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_Int_1
         {
@@ -360,6 +392,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_Int_1;
+
         internal virtual LinkLabel LinkLabel_Menu_Int_1
         {
             get => _LinkLabel_Menu_Int_1;
@@ -381,6 +415,8 @@ namespace VIP
                 }
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_UB_17;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_UB_17
         {
@@ -404,6 +440,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_UB_16;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_UB_16
         {
             get => _FlatCombo_NoScroll_MoreOptions_UB_16;
@@ -425,6 +463,8 @@ namespace VIP
                 }
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_UB_15;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_UB_15
         {
@@ -448,6 +488,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_Ub_17;
+
         internal virtual LinkLabel LinkLabel_Menu_Ub_17
         {
             get => _LinkLabel_Menu_Ub_17;
@@ -469,6 +511,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _LinkLabel_Menu_Ub_16;
 
         internal virtual LinkLabel LinkLabel_Menu_Ub_16
         {
@@ -492,6 +536,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_Ub_15;
+
         internal virtual LinkLabel LinkLabel_Menu_Ub_15
         {
             get => _LinkLabel_Menu_Ub_15;
@@ -514,6 +560,8 @@ namespace VIP
             }
         }
 
+        private Label _Label_UB_17;
+
         internal virtual Label Label_UB_17
         {
             get => _Label_UB_17;
@@ -521,12 +569,16 @@ namespace VIP
             set => _Label_UB_17 = value;
         }
 
+        private Label _Label127;
+
         internal virtual Label Label127
         {
             get => _Label127;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _Label127 = value;
         }
+
+        private Button _Button_Red_Ub_17;
 
         internal virtual Button Button_Red_Ub_17
         {
@@ -550,6 +602,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_Yellow_Ub_17;
+
         internal virtual Button Button_Yellow_Ub_17
         {
             get => _Button_Yellow_Ub_17;
@@ -571,6 +625,8 @@ namespace VIP
                 }
             }
         }
+
+        private Button _Button_Green_Ub_17;
 
         internal virtual Button Button_Green_Ub_17
         {
@@ -594,12 +650,16 @@ namespace VIP
             }
         }
 
+        private Label _Label128;
+
         internal virtual Label Label128
         {
             get => _Label128;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _Label128 = value;
         }
+
+        private Label _Label_UB_16;
 
         internal virtual Label Label_UB_16
         {
@@ -608,12 +668,16 @@ namespace VIP
             set => _Label_UB_16 = value;
         }
 
+        private Label _Label130;
+
         internal virtual Label Label130
         {
             get => _Label130;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _Label130 = value;
         }
+
+        private Button _Button_Red_Ub_16;
 
         internal virtual Button Button_Red_Ub_16
         {
@@ -637,6 +701,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_Yellow_Ub_16;
+
         internal virtual Button Button_Yellow_Ub_16
         {
             get => _Button_Yellow_Ub_16;
@@ -658,6 +724,8 @@ namespace VIP
                 }
             }
         }
+
+        private Button _Button_Green_Ub_16;
 
         internal virtual Button Button_Green_Ub_16
         {
@@ -681,12 +749,16 @@ namespace VIP
             }
         }
 
+        private Label _Label131;
+
         internal virtual Label Label131
         {
             get => _Label131;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _Label131 = value;
         }
+
+        private Label _Label_UB_15;
 
         internal virtual Label Label_UB_15
         {
@@ -695,12 +767,16 @@ namespace VIP
             set => _Label_UB_15 = value;
         }
 
+        private Label _Label133;
+
         internal virtual Label Label133
         {
             get => _Label133;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _Label133 = value;
         }
+
+        private Button _Button_Red_Ub_15;
 
         internal virtual Button Button_Red_Ub_15
         {

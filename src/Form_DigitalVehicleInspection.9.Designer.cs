@@ -21,6 +21,8 @@ namespace VIP
 
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Label_UB_1 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
 
+		private Timer _Timer_Hide_ComboBox_UB_1;
+
 		internal virtual Timer Timer_Hide_ComboBox_UB_1
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -45,6 +47,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Timer _Timer_Hide_ComboBox_UB_9;
 
 		internal virtual Timer Timer_Hide_ComboBox_UB_9
 		{
@@ -71,6 +75,8 @@ namespace VIP
 			}
 		}
 
+		private Timer _Timer_Hide_ComboBox_UB_2;
+
 		internal virtual Timer Timer_Hide_ComboBox_UB_2
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -95,6 +101,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Timer _Timer_Hide_ComboBox_UB_3;
 
 		internal virtual Timer Timer_Hide_ComboBox_UB_3
 		{
@@ -121,6 +129,8 @@ namespace VIP
 			}
 		}
 
+		private Timer _Timer_Hide_ComboBox_UB_10;
+
 		internal virtual Timer Timer_Hide_ComboBox_UB_10
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -145,6 +155,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Timer _Timer_Hide_ComboBox_UB_4;
 
 		internal virtual Timer Timer_Hide_ComboBox_UB_4
 		{
@@ -171,6 +183,8 @@ namespace VIP
 			}
 		}
 
+		private Timer _Timer_Hide_ComboBox_UB_11;
+
 		internal virtual Timer Timer_Hide_ComboBox_UB_11
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -195,6 +209,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Timer _Timer_Hide_ComboBox_UB_5;
 
 		internal virtual Timer Timer_Hide_ComboBox_UB_5
 		{
@@ -221,6 +237,8 @@ namespace VIP
 			}
 		}
 
+		private Timer _Timer_Hide_ComboBox_UB_12;
+
 		internal virtual Timer Timer_Hide_ComboBox_UB_12
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -245,6 +263,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Timer _Timer_Hide_ComboBox_UB_6;
 
 		internal virtual Timer Timer_Hide_ComboBox_UB_6
 		{
@@ -271,6 +291,8 @@ namespace VIP
 			}
 		}
 
+		private Timer _Timer_Hide_ComboBox_UB_7;
+
 		internal virtual Timer Timer_Hide_ComboBox_UB_7
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -295,6 +317,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Timer _Timer_Hide_ComboBox_UB_13;
 
 		internal virtual Timer Timer_Hide_ComboBox_UB_13
 		{
@@ -321,6 +345,8 @@ namespace VIP
 			}
 		}
 
+		private Timer _Timer_Hide_ComboBox_UB_8;
+
 		internal virtual Timer Timer_Hide_ComboBox_UB_8
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -345,6 +371,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Timer _Timer_Hide_ComboBox_UB_14;
 
 		internal virtual Timer Timer_Hide_ComboBox_UB_14
 		{
@@ -371,6 +399,8 @@ namespace VIP
 			}
 		}
 
+		private Timer _Timer_Hide_ComboBox_UB_15;
+
 		internal virtual Timer Timer_Hide_ComboBox_UB_15
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -396,6 +426,8 @@ namespace VIP
 			}
 		}
 
+		private Timer _Timer_Hide_ComboBox_UB_17;
+
 		internal virtual Timer Timer_Hide_ComboBox_UB_17
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -420,6 +452,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Timer _Timer_Hide_ComboBox_UB_16;
 
 		internal virtual Timer Timer_Hide_ComboBox_UB_16
 		{
@@ -462,6 +496,8 @@ namespace VIP
 
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Label_Ext_1 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
 
+		private Timer _Timer_Hide_ComboBox_Ext_1;
+
 		internal virtual Timer Timer_Hide_ComboBox_Ext_1
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -486,6 +522,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Timer _Timer_Hide_ComboBox_Ext_2;
 
 		internal virtual Timer Timer_Hide_ComboBox_Ext_2
 		{
@@ -512,6 +550,8 @@ namespace VIP
 			}
 		}
 
+		private Timer _Timer_Hide_ComboBox_Ext_3;
+
 		internal virtual Timer Timer_Hide_ComboBox_Ext_3
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -536,6 +576,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Timer _Timer_Hide_ComboBox_Ext_4;
 
 		internal virtual Timer Timer_Hide_ComboBox_Ext_4
 		{
@@ -562,6 +604,8 @@ namespace VIP
 			}
 		}
 
+		private Timer _Timer_Hide_ComboBox_Ext_5;
+
 		internal virtual Timer Timer_Hide_ComboBox_Ext_5
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -586,6 +630,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Timer _Timer_Hide_ComboBox_Ext_6;
 
 		internal virtual Timer Timer_Hide_ComboBox_Ext_6
 		{
@@ -612,6 +658,8 @@ namespace VIP
 			}
 		}
 
+		private Timer _Timer_Hide_ComboBox_Ext_7;
+
 		internal virtual Timer Timer_Hide_ComboBox_Ext_7
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -636,6 +684,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Timer _Timer_Hide_ComboBox_Ext_8;
 
 		internal virtual Timer Timer_Hide_ComboBox_Ext_8
 		{

@@ -1646,4 +1646,12 @@ public partial class Form_MainContainer : Form, IMessageFilter
     /// </summary>
     [DllImport("user32.dll", EntryPoint = "GetLastInputInfo")]
     public static extern bool GetLastInputInfo(ref LASTINPUTINFO plii);
+
+    /// <summary>
+    /// Lets every message through; idle time is read from GetLastInputInfo instead.
+    /// </summary>
+    public bool PreFilterMessage(ref Message m)
+    {
+        return false;
+    }
 }

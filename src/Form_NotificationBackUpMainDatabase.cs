@@ -27,7 +27,7 @@ namespace VIP
         private void Form_NotificationBackUpMainDatabase_Shown(object sender, EventArgs e)
         {
             if (AutoBackup_Cloud)
-                Button_Backup.PerformClick();
+                Button_Backup_Click(Button_Backup, EventArgs.Empty);
         }
 
         private void Button_Backup_Click(object sender, EventArgs e)
@@ -115,8 +115,9 @@ namespace VIP
                 return "'" + Date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
             if (Value is bool Flag)
                 return Flag ? "1" : "0";
-            if (Value is IFormattable Number && !(Value is TimeSpan))
-                return Number.ToString(null, CultureInfo.InvariantCulture);
+            TypeCode Code = Convert.GetTypeCode(Value);
+            if (Code >= TypeCode.SByte && Code <= TypeCode.Decimal)
+                return ((IFormattable)Value).ToString(null, CultureInfo.InvariantCulture);
             return "'" + MySqlHelper.EscapeString(Value.ToString()) + "'";
         }
 

@@ -215,5 +215,69 @@ namespace VIP
                 base.Dispose(disposing);
             }
         }
+
+        internal virtual PrintDocument PrintDocument_PayStub
+        {
+            get { return _PrintDocument_PayStub; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _PrintDocument_PayStub = value; }
+        }
+        internal virtual Button Button_Confirm
+        {
+            get { return _Button_Confirm; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_Confirm != null)
+                {
+                    _Button_Confirm.Click -= Button_Confirm_Click;
+                }
+                _Button_Confirm = value;
+                if (_Button_Confirm != null)
+                {
+                    _Button_Confirm.Click += Button_Confirm_Click;
+                }
+            }
+        }
+        internal virtual Button Button_Cancel
+        {
+            get { return _Button_Cancel; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_Cancel != null)
+                {
+                    _Button_Cancel.Click -= Button_Cancel_Click;
+                }
+                _Button_Cancel = value;
+                if (_Button_Cancel != null)
+                {
+                    _Button_Cancel.Click += Button_Cancel_Click;
+                }
+            }
+        }
+        internal virtual Timer Timer_ClearNotifications
+        {
+            get { return _Timer_ClearNotifications; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_ClearNotifications != null)
+                {
+                    _Timer_ClearNotifications.Tick -= Timer_ClearNotifications_Tick;
+                }
+                _Timer_ClearNotifications = value;
+                if (_Timer_ClearNotifications != null)
+                {
+                    _Timer_ClearNotifications.Tick += Timer_ClearNotifications_Tick;
+                }
+            }
+        }
+        internal virtual DateTimePicker DateTimePicker_PaymentDate
+        {
+            get { return _DateTimePicker_PaymentDate; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _DateTimePicker_PaymentDate = value; }
+        }
     }
 }

@@ -93,12 +93,12 @@ namespace VIP
                                 item.SubItems.Add(Conversions.ToString(reader.GetValue(reader.GetOrdinal("SMT_PaymentID"))));
                                 // The SMT_ID is run through Val before formatting, so a
                                 // non-numeric or empty value becomes "0" rather than throwing.
-                                item.SubItems.Add(My.MyProject.Forms.Form_main.FormatEstimateNumber(Conversions.ToString(Conversion.Val(reader.GetValue(reader.GetOrdinal("SMT_ID")).ToString()))));
+                                item.SubItems.Add(Conversions.ToString(My.MyProject.Forms.Form_main.FormatEstimateNumber(Conversions.ToString(Conversion.Val(reader.GetValue(reader.GetOrdinal("SMT_ID")).ToString())))));
                             }
                             else
                             {
                                 item.SubItems.Add(Conversions.ToString(reader.GetValue(reader.GetOrdinal("PaymentID"))));
-                                item.SubItems.Add(My.MyProject.Forms.Form_main.FormatEstimateNumber(Conversions.ToString(Conversion.Val(reader.GetValue(reader.GetOrdinal("InvoiceID")).ToString()))));
+                                item.SubItems.Add(Conversions.ToString(My.MyProject.Forms.Form_main.FormatEstimateNumber(Conversions.ToString(Conversion.Val(reader.GetValue(reader.GetOrdinal("InvoiceID")).ToString())))));
                             }
 
                             var Col_DatePaid = Conversions.ToDate(reader.GetValue(reader.GetOrdinal("DatePaid")));

@@ -18,6 +18,7 @@ using Microsoft.Web.WebView2.WinForms;
 using MySql.Data.MySqlClient;
 using MySqlX.XDevAPI.Relational;
 using Newtonsoft.Json;
+using System.ComponentModel;
 using RestSharp;
 using VIP.My;
 using VIP.My.Resources;
@@ -404,6 +405,340 @@ namespace VIP
                 TextBox_Refund_Amount.Enabled = false;
                 Refund_Using_Square();
             }
+        }
+
+        /// <summary>
+        /// Reads the clicked row into Payment (the columns filled by ReadLoadEstimatesTable) and
+        /// offers delete, refund for a Square payment, and a date change for an invoice payment.
+        /// </summary>
+        private void Listview_Payments_click(object sender = null, EventArgs e = null)
+        {
+            if (ListView_Payments.SelectedItems.Count == 0)
+                return;
+            ListViewItem itm = ListView_Payments.SelectedItems[0];
+            Payment.SelectedIndex = itm.Index;
+            Payment.PaymentID = itm.SubItems[1].Text;
+            Payment.SMT_PaymentID = itm.SubItems[12].Text;
+            Payment.DatePaid = itm.SubItems[3].Text;
+            Payment.TimePaid = itm.SubItems[4].Text;
+            string Method = itm.SubItems[5].Text;
+            Payment.PaymentMethod = Method.StartsWith("Card") | Operators.CompareString(Method, "EFT", false) == 0 ? "Card" : Method;
+            Payment.Card = Method.StartsWith("Card - ") ? Method.Substring(7) : (Operators.CompareString(Method, "EFT", false) == 0 ? "EFT" : "");
+            Payment.Amount = itm.SubItems[6].Text;
+            Payment.CashChange = itm.SubItems[7].Text;
+            Payment.CheckNumber = itm.SubItems[8].Text;
+            Payment.Last4Digits = itm.SubItems[9].Text;
+            Payment.AuthNumber = itm.SubItems[10].Text;
+            Payment.Memo = itm.SubItems[11].Text;
+            Payment.Merchant = itm.SubItems[13].Text;
+            Payment.EntryMethod = Payment.Merchant;
+            Payment.Merchant_PaymentID = itm.SubItems[14].Text;
+            if (Is_DailyReport)
+                return;
+            Label_Notification.Text = "";
+            Button_Print.Hide();
+            Button_Delete.Show();
+            Button_Cancel.Show();
+            Button_Confirm.Hide();
+            Button_Confirm.Text = "Confirm";
+            // A Square payment with its merchant id is refunded through Square; the more button
+            // switches the caption to a partial refund or a plain delete.
+            if (Operators.CompareString(Payment.Merchant, "Square", false) == 0 & Payment.Merchant_PaymentID.Length > 2 & Fleet_Payments == false & Operators.CompareString(Payment.PaymentMethod, "Requested", false) != 0)
+            {
+                Button_Delete.Text = "Issue Refund";
+                Button_Refund_More.Text = "▼";
+                Button_Refund_More.Show();
+                Label_MAX_PartialRefundAmount.Text = "---  Maximum " + ShopSetup.Currency + " " + Payment.Amount;
+            }
+            else
+            {
+                Button_Delete.Text = "Delete Payment";
+                Button_Refund_More.Hide();
+            }
+            if (Fleet_Payments)
+                LinkLabel_ChangePaymentDate.Hide();
+            else
+                LinkLabel_ChangePaymentDate.Show();
+        }
+
+        private void ListView_Payments_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (ListView_Payments.SelectedItems.Count == 0 & Button_Confirm.Visible == false)
+            {
+                Button_Delete.Hide();
+                Button_Cancel.Hide();
+                Button_Refund_More.Hide();
+                LinkLabel_ChangePaymentDate.Hide();
+                Button_Print.Show();
+            }
+        }
+
+        private void Button_Print_Click(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(Button_Print.Text, "Exit", false) == 0)
+            {
+                Close();
+                return;
+            }
+            Prepare_Printing_Payment_Data();
+        }
+
+        /// <summary>
+        /// First step of a delete or refund: asks for a confirmation with Button_Confirm, whose
+        /// click handler does the work; a partial refund opens its own panel instead.
+        /// </summary>
+        private void Button_Delete_Click(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(Button_Delete.Text, "Issue Partial Refund", false) == 0)
+            {
+                Button_Refund_More.Hide();
+                Panel_Square_Partial_Refund.Show();
+                Panel_Square_Partial_Refund.BringToFront();
+                TextBox_Refund_Amount.Focus();
+                return;
+            }
+            Label_Notification.ForeColor = Color.Orange;
+            Label_Notification.Text = (Operators.CompareString(Button_Delete.Text, "Issue Refund", false) == 0 ? "Refund " : "Delete ") + ShopSetup.Currency + " " + Payment.Amount + " ?";
+            Button_Delete.Hide();
+            Button_Cancel.Hide();
+            Button_Refund_More.Hide();
+            LinkLabel_ChangePaymentDate.Hide();
+            Button_Confirm.Text = "Confirm";
+            Button_Confirm.Show();
+            LinkLabel_Back_MainMenu.Show();
+        }
+
+        private void Button_Cancel_Click(object sender, EventArgs e)
+        {
+            ListView_Payments.SelectedItems.Clear();
+            Button_Delete.Hide();
+            Button_Cancel.Hide();
+            Button_Confirm.Hide();
+            Button_Refund_More.Hide();
+            Panel_Square_Partial_Refund.Hide();
+            LinkLabel_ChangePaymentDate.Hide();
+            LinkLabel_Back_MainMenu.Hide();
+            Button_Print.Show();
+            Label_Notification.Text = "";
+        }
+
+        private void LinkLabel_Back_MainMenu_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            Button_Confirm.Hide();
+            LinkLabel_Back_MainMenu.Hide();
+            Label_Notification.Text = "";
+            Listview_Payments_click();
+        }
+
+        private void Timer_ClearNotification_Tick(object sender, EventArgs e)
+        {
+            Timer_ClearNotification.Stop();
+            Label_Notification.Text = "";
+        }
+
+        private void LinkLabel_ChangePaymentDate_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            MonthCalendar1.SetDate(Conversions.ToDate(Payment.DatePaid));
+            GroupBox_ChangeDate.Show();
+            GroupBox_ChangeDate.BringToFront();
+            Button_Delete.Hide();
+            Button_Cancel.Hide();
+            Button_Refund_More.Hide();
+        }
+
+        private void Button_Cancel_DateChange_Click(object sender, EventArgs e)
+        {
+            GroupBox_ChangeDate.Hide();
+            Button_Cancel_Click(sender, e);
+        }
+
+        /// <summary>
+        /// Fills Fleet_Statement with the statement's totals less the deleted fleet payment; the
+        /// delete worker writes them.
+        /// </summary>
+        public void Prepare_Statement_FleetPayment_Delete()
+        {
+            if (Operators.CompareString(Payment.PaymentMethod, "Requested", false) != 0)
+            {
+                Fleet_Statement.Payments = Strings.Format(Conversion.Val(Fleet_Statement.Payments) - Conversion.Val(Payment.Amount), "0.00");
+                Fleet_Statement.Qty_Payments = Conversions.ToString(Math.Max(0d, Conversion.Val(Fleet_Statement.Qty_Payments) - 1d));
+            }
+            Fleet_Statement.BalanceDue = Strings.Format(Conversion.Val(Fleet_Statement.GrandTotal) - Conversion.Val(Fleet_Statement.Payments), "0.00");
+            Fleet_Statement.Is_FullyPaid = Conversion.Val(Fleet_Statement.BalanceDue) <= 0d ? "1" : "0";
+            My.MyProject.Forms.Form_main.Prepare_Activity("Fleet Payment OF " + ShopSetup.Currency + Payment.Amount + " was deleted");
+            Activity = My.MyProject.Forms.Form_main.Activity;
+        }
+
+        /// <summary>Reads the invoices that the fleet payment paid, with what it paid on each.</summary>
+        private void BackgroundWorker_Get_Paid_FleetInvoices_DoWork(object sender, DoWorkEventArgs e)
+        {
+            Paid_Fleet_Invoices_List.Clear();
+            using (var conn = new MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    conn.Open();
+                    var cmd = new MySqlCommand("SELECT invoice_payments.InvoiceID, invoice_payments.Amount, invoices_list.Payments, invoices_list.Total FROM invoice_payments LEFT JOIN invoices_list ON invoices_list.InvoiceID = invoice_payments.InvoiceID WHERE invoice_payments.SMT_PaymentID=@SMT_PaymentID", conn);
+                    cmd.Parameters.AddWithValue("@SMT_PaymentID", Conversion.Val(Payment.PaymentID));
+                    using (MySqlDataReader reader = cmd.ExecuteReader())
+                    {
+                        while (reader.Read())
+                        {
+                            double Paid = Conversion.Val(reader.GetValue(reader.GetOrdinal("Payments")).ToString()) - Conversion.Val(reader.GetValue(reader.GetOrdinal("Amount")).ToString());
+                            Paid_Fleet_Invoices_List.Add(new Paid_Fleet_Invoices
+                            {
+                                InvoiceID = reader.GetValue(reader.GetOrdinal("InvoiceID")).ToString(),
+                                PaymentAmount = reader.GetValue(reader.GetOrdinal("Amount")).ToString(),
+                                Payments = Strings.Format(Paid, "0.00"),
+                                BalanceDue = Strings.Format(Conversion.Val(reader.GetValue(reader.GetOrdinal("Total")).ToString()) - Paid, "0.00")
+                            });
+                        }
+                    }
+                    e.Result = 1;
+                }
+                catch (MySqlException ex)
+                {
+                    e.Result = ex.Message;
+                }
+            }
+        }
+
+        private void BackgroundWorker_Get_Paid_FleetInvoices_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) > 0)
+            {
+                if (!BackgroundWorker_Delete_FleetPayment.IsBusy)
+                    BackgroundWorker_Delete_FleetPayment.RunWorkerAsync();
+            }
+            else
+            {
+                Label_Notification.ForeColor = Color.Crimson;
+                Label_Notification.Text = Conversions.ToString(e.Result);
+                Button_Close.Enabled = true;
+                Button_Confirm.Enabled = true;
+            }
+        }
+
+        /// <summary>
+        /// Deletes the fleet payment and the invoice payments it made, gives those invoices back
+        /// their balance and writes the statement's new totals.
+        /// </summary>
+        private void BackgroundWorker_Delete_FleetPayment_DoWork(object sender, DoWorkEventArgs e)
+        {
+            using (var conn = new MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    conn.Open();
+                    var cmd = new MySqlCommand("DELETE FROM fleet_payments WHERE SMT_PaymentID=@SMT_PaymentID", conn);
+                    cmd.Parameters.AddWithValue("@SMT_PaymentID", Conversion.Val(Payment.PaymentID));
+                    cmd.ExecuteNonQuery();
+                    cmd.CommandText = "DELETE FROM invoice_payments WHERE SMT_PaymentID=@SMT_PaymentID";
+                    cmd.ExecuteNonQuery();
+                    foreach (Paid_Fleet_Invoices inv in Paid_Fleet_Invoices_List)
+                    {
+                        var cmd_Inv = new MySqlCommand("UPDATE invoices_list SET Payments=@Payments, BalanceDue=@BalanceDue, Is_FullyPaid=@Is_FullyPaid WHERE InvoiceID=@InvoiceID", conn);
+                        cmd_Inv.Parameters.AddWithValue("@Payments", inv.Payments);
+                        cmd_Inv.Parameters.AddWithValue("@BalanceDue", inv.BalanceDue);
+                        cmd_Inv.Parameters.AddWithValue("@Is_FullyPaid", Conversion.Val(inv.BalanceDue) <= 0d ? "1" : "0");
+                        cmd_Inv.Parameters.AddWithValue("@InvoiceID", inv.InvoiceID);
+                        cmd_Inv.ExecuteNonQuery();
+                    }
+                    var cmd_SMT = new MySqlCommand("UPDATE fleet_statements SET Payments=@Payments, Qty_Payments=@Qty_Payments, BalanceDue=@BalanceDue, Is_FullyPaid=@Is_FullyPaid WHERE SMT_ID=@SMT_ID", conn);
+                    cmd_SMT.Parameters.AddWithValue("@Payments", Fleet_Statement.Payments);
+                    cmd_SMT.Parameters.AddWithValue("@Qty_Payments", Fleet_Statement.Qty_Payments);
+                    cmd_SMT.Parameters.AddWithValue("@BalanceDue", Fleet_Statement.BalanceDue);
+                    cmd_SMT.Parameters.AddWithValue("@Is_FullyPaid", Fleet_Statement.Is_FullyPaid);
+                    cmd_SMT.Parameters.AddWithValue("@SMT_ID", Fleet_Statement.SMT_ID);
+                    cmd_SMT.ExecuteNonQuery();
+                    var cmd_Act = new MySqlCommand("INSERT INTO activity(EstimateID, SW_Name, Created, TimeCreated, Status) VALUES(@EstimateID,@SW_Name,@Created,@TimeCreated,@Status);", conn);
+                    AddActivityParameters(cmd_Act);
+                    cmd_Act.ExecuteNonQuery();
+                    e.Result = 1;
+                }
+                catch (MySqlException ex)
+                {
+                    e.Result = ex.Message;
+                }
+            }
+        }
+
+        private void BackgroundWorker_Delete_FleetPayment_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) > 0)
+            {
+                ListView_Payments.Items.RemoveAt(Payment.SelectedIndex);
+                Label_Notification.ForeColor = Color.MediumSpringGreen;
+                Label_Notification.Text = "Successfully Deleted !";
+                Button_Confirm.Enabled = true;
+                Button_Confirm.Hide();
+                Button_Delete.Hide();
+                Button_Cancel.Hide();
+                LinkLabel_Back_MainMenu.Hide();
+                Button_Print.Show();
+                Button_Print.Text = "Exit";
+                // Closing hands Correct_Fleet to the workflow board, which reloads the statement.
+                Timer_Load_FleetInvoices.Start();
+            }
+            else
+            {
+                Label_Notification.ForeColor = Color.Crimson;
+                Label_Notification.Text = Conversions.ToString(e.Result);
+            }
+            Button_Close.Enabled = true;
+            Timer_ClearNotification.Start();
+        }
+
+        private void Timer_Load_FleetInvoices_Tick(object sender, EventArgs e)
+        {
+            Timer_Load_FleetInvoices.Stop();
+            Close();
+        }
+
+        /// <summary>Writes the payments listed here as the invoice's paid total and balance.</summary>
+        private void BackgroundWorker_RepairInvoicePayments_DoWork(object sender, DoWorkEventArgs e)
+        {
+            using (var conn = new MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    conn.Open();
+                    var cmd = new MySqlCommand("UPDATE invoices_list SET Payments=@Payments, BalanceDue=@BalanceDue, Is_FullyPaid=@Is_FullyPaid WHERE InvoiceID=@InvoiceID", conn);
+                    cmd.Parameters.AddWithValue("@Payments", Invoice.Payments);
+                    cmd.Parameters.AddWithValue("@BalanceDue", Invoice.BalanceDue);
+                    cmd.Parameters.AddWithValue("@Is_FullyPaid", Invoice.Is_FullyPaid);
+                    cmd.Parameters.AddWithValue("@InvoiceID", Conversion.Val(Invoice.InvoiceID));
+                    cmd.ExecuteNonQuery();
+                    e.Result = 1;
+                }
+                catch (MySqlException ex)
+                {
+                    e.Result = ex.Message;
+                }
+            }
+        }
+
+        private void BackgroundWorker_RepairInvoicePayments_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) > 0)
+            {
+                My.MyProject.Forms.Form_main.Invoice.Payments = Invoice.Payments;
+                My.MyProject.Forms.Form_main.Invoice.BalanceDue = Invoice.BalanceDue;
+                My.MyProject.Forms.Form_main.Invoice.Is_FullyPaid = Invoice.Is_FullyPaid;
+                My.MyProject.Forms.Form_main.Update_Payments_BalanceDue();
+                Label_Notification.ForeColor = Color.MediumSpringGreen;
+                Label_Notification.Text = "Invoice Payments Repaired !";
+                Button_Confirm.Hide();
+                Button_Confirm.Text = "Confirm";
+            }
+            else
+            {
+                Label_Notification.ForeColor = Color.Crimson;
+                Label_Notification.Text = Conversions.ToString(e.Result);
+            }
+            Button_Confirm.Enabled = true;
+            Button_Close.Enabled = true;
+            Timer_ClearNotification.Start();
         }
     }
 }

@@ -2,6 +2,8 @@ namespace VIP
 {
     public partial class Form_PrintOilChangeSticker : global::System.Windows.Forms.Form
     {
+        private global::System.Windows.Forms.Label _Label_title;
+
         internal virtual global::System.Windows.Forms.Label Label_title
         {
             get
@@ -15,6 +17,8 @@ namespace VIP
                 _Label_title = value;
             }
         }
+
+        private global::System.Windows.Forms.GroupBox _GroupBox_RedLabel;
 
         internal virtual global::System.Windows.Forms.GroupBox GroupBox_RedLabel
         {
@@ -30,6 +34,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.GroupBox _GroupBox2;
+
         internal virtual global::System.Windows.Forms.GroupBox GroupBox2
         {
             get
@@ -43,6 +49,8 @@ namespace VIP
                 _GroupBox2 = value;
             }
         }
+
+        private global::System.Windows.Forms.Label _Label3;
 
         internal virtual global::System.Windows.Forms.Label Label3
         {
@@ -58,6 +66,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.Label _Label1;
+
         internal virtual global::System.Windows.Forms.Label Label1
         {
             get
@@ -71,6 +81,8 @@ namespace VIP
                 _Label1 = value;
             }
         }
+
+        private global::System.Windows.Forms.Label _Label_Oil_Information;
 
         internal virtual global::System.Windows.Forms.Label Label_Oil_Information
         {
@@ -97,6 +109,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.TextBox _TextBox_OilType;
+
         internal virtual global::System.Windows.Forms.TextBox TextBox_OilType
         {
             get
@@ -121,6 +135,8 @@ namespace VIP
                 }
             }
         }
+
+        private global::System.Windows.Forms.TextBox _TextBox_OilBrand_Weight;
 
         internal virtual global::System.Windows.Forms.TextBox TextBox_OilBrand_Weight
         {
@@ -147,6 +163,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.TextBox _TextBox_Mileage;
+
         internal virtual global::System.Windows.Forms.TextBox TextBox_Mileage
         {
             get
@@ -171,6 +189,8 @@ namespace VIP
                 }
             }
         }
+
+        private global::System.Windows.Forms.Button _Button_Cancel;
 
         internal virtual global::System.Windows.Forms.Button Button_Cancel
         {
@@ -197,6 +217,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.Button _Button_Print;
+
         internal virtual global::System.Windows.Forms.Button Button_Print
         {
             get
@@ -222,6 +244,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.ProgressBar _ProgressBar2;
+
         internal virtual global::System.Windows.Forms.ProgressBar ProgressBar2
         {
             get
@@ -235,6 +259,8 @@ namespace VIP
                 _ProgressBar2 = value;
             }
         }
+
+        private global::System.Windows.Forms.Label _Label_Notification;
 
         internal virtual global::System.Windows.Forms.Label Label_Notification
         {
@@ -250,6 +276,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.GroupBox _GroupBox_Oil_Specs_Entry;
+
         internal virtual global::System.Windows.Forms.GroupBox GroupBox_Oil_Specs_Entry
         {
             get
@@ -264,6 +292,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.TextBox _TextBox_Oil_Filter;
+
         internal virtual global::System.Windows.Forms.TextBox TextBox_Oil_Filter
         {
             get
@@ -277,6 +307,8 @@ namespace VIP
                 _TextBox_Oil_Filter = value;
             }
         }
+
+        private global::System.Windows.Forms.TextBox _TextBox_Oil_Capacity;
 
         internal virtual global::System.Windows.Forms.TextBox TextBox_Oil_Capacity
         {
@@ -303,6 +335,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.GroupBox _GroupBox_Oil_Information;
+
         internal virtual global::System.Windows.Forms.GroupBox GroupBox_Oil_Information
         {
             get
@@ -317,6 +351,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.Label _Label2;
+
         internal virtual global::System.Windows.Forms.Label Label2
         {
             get
@@ -330,6 +366,8 @@ namespace VIP
                 _Label2 = value;
             }
         }
+
+        private global::System.Windows.Forms.Label _Label_Container;
 
         internal virtual global::System.Windows.Forms.Label Label_Container
         {
@@ -356,6 +394,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.Timer _Timer_ClearNotifcation;
+
         internal virtual global::System.Windows.Forms.Timer Timer_ClearNotifcation
         {
             get
@@ -380,6 +420,8 @@ namespace VIP
                 }
             }
         }
+
+        private global::System.Windows.Forms.GroupBox _GroupBox_Specifications;
 
         internal virtual global::System.Windows.Forms.GroupBox GroupBox_Specifications
         {
@@ -406,6 +448,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.Label _Label_DoubleClick;
+
         internal virtual global::System.Windows.Forms.Label Label_DoubleClick
         {
             get
@@ -419,6 +463,8 @@ namespace VIP
                 _Label_DoubleClick = value;
             }
         }
+
+        private global::System.Windows.Forms.Label _Label_Oil_FilterNumber;
 
         internal virtual global::System.Windows.Forms.Label Label_Oil_FilterNumber
         {
@@ -444,6 +490,8 @@ namespace VIP
                 }
             }
         }
+
+        private global::System.Windows.Forms.Label _Label_OilCapacity;
 
         internal virtual global::System.Windows.Forms.Label Label_OilCapacity
         {
@@ -473,6 +521,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.Label _Label5;
+
         internal virtual global::System.Windows.Forms.Label Label5
         {
             get
@@ -486,6 +536,8 @@ namespace VIP
                 _Label5 = value;
             }
         }
+
+        private global::System.Windows.Forms.Label _Label4;
 
         internal virtual global::System.Windows.Forms.Label Label4
         {
@@ -501,6 +553,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.Label _Label6;
+
         internal virtual global::System.Windows.Forms.Label Label6
         {
             get
@@ -514,6 +568,8 @@ namespace VIP
                 _Label6 = value;
             }
         }
+
+        private global::System.Windows.Forms.Label _Label7;
 
         internal virtual global::System.Windows.Forms.Label Label7
         {
@@ -529,6 +585,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.GroupBox _GroupBox_BlackLabel;
+
         internal virtual global::System.Windows.Forms.GroupBox GroupBox_BlackLabel
         {
             get
@@ -542,6 +600,8 @@ namespace VIP
                 _GroupBox_BlackLabel = value;
             }
         }
+
+        private global::System.Windows.Forms.TextBox _TextBox_Mileage_Due;
 
         internal virtual global::System.Windows.Forms.TextBox TextBox_Mileage_Due
         {
@@ -571,6 +631,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.Label _Label10;
+
         internal virtual global::System.Windows.Forms.Label Label10
         {
             get
@@ -585,6 +647,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.Label _Label8;
+
         internal virtual global::System.Windows.Forms.Label Label8
         {
             get
@@ -598,6 +662,8 @@ namespace VIP
                 _Label8 = value;
             }
         }
+
+        private global::System.Windows.Forms.TextBox _TextBox_DueDate;
 
         internal virtual global::System.Windows.Forms.TextBox TextBox_DueDate
         {
@@ -627,6 +693,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.Label _Label11;
+
         internal virtual global::System.Windows.Forms.Label Label11
         {
             get
@@ -640,6 +708,8 @@ namespace VIP
                 _Label11 = value;
             }
         }
+
+        private global::System.Windows.Forms.Label _Label_Oil_Viscosity;
 
         internal virtual global::System.Windows.Forms.Label Label_Oil_Viscosity
         {
@@ -669,6 +739,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Viscosity;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Viscosity
         {
             get
@@ -683,6 +755,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.Label _Label12;
+
         internal virtual global::System.Windows.Forms.Label Label12
         {
             get
@@ -696,6 +770,8 @@ namespace VIP
                 _Label12 = value;
             }
         }
+
+        private global::System.Windows.Forms.LinkLabel _LinkLabel_PrintAppointment;
 
         internal virtual global::System.Windows.Forms.LinkLabel LinkLabel_PrintAppointment
         {

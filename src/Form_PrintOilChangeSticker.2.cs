@@ -23,6 +23,8 @@ namespace VIP
 		/// control therefore never leaves the handler attached twice or attached to a discarded
 		/// control.
 		/// </summary>
+		private System.Windows.Forms.MonthCalendar _MonthCalendar_Check;
+
 		internal virtual System.Windows.Forms.MonthCalendar MonthCalendar_Check
 		{
 			get
@@ -55,6 +57,8 @@ namespace VIP
 		/// Controls without handlers just store the reference. Swapping them needs no event
 		/// bookkeeping.
 		/// </summary>
+		private System.Windows.Forms.Label _Label13;
+
 		internal virtual System.Windows.Forms.Label Label13
 		{
 			get
@@ -67,6 +71,8 @@ namespace VIP
 				_Label13 = value;
 			}
 		}
+		private CustomTextboxContainer_Modern _Label_Sticker_3235;
+
 		internal virtual CustomTextboxContainer_Modern Label_Sticker_3235
 		{
 			get
@@ -79,6 +85,8 @@ namespace VIP
 				_Label_Sticker_3235 = value;
 			}
 		}
+		private System.Windows.Forms.PictureBox _PictureBox_QRCode;
+
 		internal virtual System.Windows.Forms.PictureBox PictureBox_QRCode
 		{
 			get
@@ -91,6 +99,8 @@ namespace VIP
 				_PictureBox_QRCode = value;
 			}
 		}
+		private System.Windows.Forms.Panel _Panel_DK3235;
+
 		internal virtual System.Windows.Forms.Panel Panel_DK3235
 		{
 			get
@@ -103,6 +113,8 @@ namespace VIP
 				_Panel_DK3235 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label15;
+
 		internal virtual System.Windows.Forms.Label Label15
 		{
 			get
@@ -115,6 +127,8 @@ namespace VIP
 				_Label15 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label14;
+
 		internal virtual System.Windows.Forms.Label Label14
 		{
 			get
@@ -127,6 +141,8 @@ namespace VIP
 				_Label14 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label_s;
+
 		internal virtual System.Windows.Forms.Label Label_s
 		{
 			get
@@ -139,6 +155,8 @@ namespace VIP
 				_Label_s = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label_Phone;
+
 		internal virtual System.Windows.Forms.Label Label_Phone
 		{
 			get
@@ -151,6 +169,8 @@ namespace VIP
 				_Label_Phone = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label_Company;
+
 		internal virtual System.Windows.Forms.Label Label_Company
 		{
 			get
@@ -163,6 +183,8 @@ namespace VIP
 				_Label_Company = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label_DueDate;
+
 		internal virtual System.Windows.Forms.Label Label_DueDate
 		{
 			get
@@ -175,6 +197,8 @@ namespace VIP
 				_Label_DueDate = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label18;
+
 		internal virtual System.Windows.Forms.Label Label18
 		{
 			get
@@ -187,6 +211,8 @@ namespace VIP
 				_Label18 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label_Mileage;
+
 		internal virtual System.Windows.Forms.Label Label_Mileage
 		{
 			get
@@ -199,6 +225,8 @@ namespace VIP
 				_Label_Mileage = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label16;
+
 		internal virtual System.Windows.Forms.Label Label16
 		{
 			get
@@ -211,6 +239,8 @@ namespace VIP
 				_Label16 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label_Sig_DK3235;
+
 		internal virtual System.Windows.Forms.Label Label_Sig_DK3235
 		{
 			get
@@ -223,6 +253,8 @@ namespace VIP
 				_Label_Sig_DK3235 = value;
 			}
 		}
+		private System.Windows.Forms.Panel _Panel_DK2211;
+
 		internal virtual System.Windows.Forms.Panel Panel_DK2211
 		{
 			get
@@ -235,6 +267,8 @@ namespace VIP
 				_Panel_DK2211 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label_Sig_DK2211;
+
 		internal virtual System.Windows.Forms.Label Label_Sig_DK2211
 		{
 			get
@@ -247,6 +281,8 @@ namespace VIP
 				_Label_Sig_DK2211 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label_DueDate_DK2211;
+
 		internal virtual System.Windows.Forms.Label Label_DueDate_DK2211
 		{
 			get
@@ -259,6 +295,8 @@ namespace VIP
 				_Label_DueDate_DK2211 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label21;
+
 		internal virtual System.Windows.Forms.Label Label21
 		{
 			get
@@ -271,6 +309,8 @@ namespace VIP
 				_Label21 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label_Milage_DK2211;
+
 		internal virtual System.Windows.Forms.Label Label_Milage_DK2211
 		{
 			get
@@ -283,6 +323,8 @@ namespace VIP
 				_Label_Milage_DK2211 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label23;
+
 		internal virtual System.Windows.Forms.Label Label23
 		{
 			get
@@ -295,6 +337,8 @@ namespace VIP
 				_Label23 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label_Phone_DK2211;
+
 		internal virtual System.Windows.Forms.Label Label_Phone_DK2211
 		{
 			get
@@ -307,6 +351,8 @@ namespace VIP
 				_Label_Phone_DK2211 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label_Company_DK2211;
+
 		internal virtual System.Windows.Forms.Label Label_Company_DK2211
 		{
 			get
@@ -319,6 +365,8 @@ namespace VIP
 				_Label_Company_DK2211 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label28;
+
 		internal virtual System.Windows.Forms.Label Label28
 		{
 			get
@@ -331,6 +379,8 @@ namespace VIP
 				_Label28 = value;
 			}
 		}
+		private System.Windows.Forms.PictureBox _PictureBox_DK2211;
+
 		internal virtual System.Windows.Forms.PictureBox PictureBox_DK2211
 		{
 			get
@@ -343,6 +393,8 @@ namespace VIP
 				_PictureBox_DK2211 = value;
 			}
 		}
+		private CustomTextboxContainer_Modern _CustomTextboxContainer_Modern1;
+
 		internal virtual CustomTextboxContainer_Modern CustomTextboxContainer_Modern1
 		{
 			get
@@ -355,6 +407,8 @@ namespace VIP
 				_CustomTextboxContainer_Modern1 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label_NextMileage;
+
 		internal virtual System.Windows.Forms.Label Label_NextMileage
 		{
 			get
@@ -367,6 +421,8 @@ namespace VIP
 				_Label_NextMileage = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label_Measure;
+
 		internal virtual System.Windows.Forms.Label Label_Measure
 		{
 			get
@@ -379,6 +435,8 @@ namespace VIP
 				_Label_Measure = value;
 			}
 		}
+		private System.Windows.Forms.GroupBox _GroupBox_Brand;
+
 		internal virtual System.Windows.Forms.GroupBox GroupBox_Brand
 		{
 			get
@@ -391,6 +449,8 @@ namespace VIP
 				_GroupBox_Brand = value;
 			}
 		}
+		private CustomTextboxContainer _CustomTextboxContainer_Brand;
+
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Brand
 		{
 			get
@@ -403,6 +463,8 @@ namespace VIP
 				_CustomTextboxContainer_Brand = value;
 			}
 		}
+		private CustomTextboxContainer _CustomTextboxContainer_Capacity;
+
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Capacity
 		{
 			get
@@ -415,6 +477,8 @@ namespace VIP
 				_CustomTextboxContainer_Capacity = value;
 			}
 		}
+		private CustomTextboxContainer _CustomTextboxContainer_Oil_Filter;
+
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Oil_Filter
 		{
 			get
@@ -427,6 +491,8 @@ namespace VIP
 				_CustomTextboxContainer_Oil_Filter = value;
 			}
 		}
+		private FlatCombo _FlatCombo_OilLife;
+
 		internal virtual FlatCombo FlatCombo_OilLife
 		{
 			get
@@ -448,6 +514,8 @@ namespace VIP
 				}
 			}
 		}
+		private CustomTextboxContainer _CustomTextboxContainer_Life;
+
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Life
 		{
 			get
@@ -464,6 +532,8 @@ namespace VIP
 		/// DoWork and RunWorkerCompleted are detached and attached as a pair, so a replaced worker
 		/// never keeps one handler without the other.
 		/// </summary>
+		private System.ComponentModel.BackgroundWorker _BackgroundWorker_Update_Database;
+
 		internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Update_Database
 		{
 			get
@@ -491,6 +561,8 @@ namespace VIP
 				}
 			}
 		}
+		private System.Windows.Forms.Label _Label_Oil_Life;
+
 		internal virtual System.Windows.Forms.Label Label_Oil_Life
 		{
 			get
@@ -514,6 +586,8 @@ namespace VIP
 				}
 			}
 		}
+		private System.Windows.Forms.Label _Label20;
+
 		internal virtual System.Windows.Forms.Label Label20
 		{
 			get
@@ -535,6 +609,8 @@ namespace VIP
 				}
 			}
 		}
+		private System.Windows.Forms.Label _Label_Oil_Brand;
+
 		internal virtual System.Windows.Forms.Label Label_Oil_Brand
 		{
 			get
@@ -556,6 +632,8 @@ namespace VIP
 				}
 			}
 		}
+		private System.Windows.Forms.Label _Label17;
+
 		internal virtual System.Windows.Forms.Label Label17
 		{
 			get
@@ -577,6 +655,8 @@ namespace VIP
 				}
 			}
 		}
+		private System.Windows.Forms.Label _Label_Oil_Viscosity_DK3235;
+
 		internal virtual System.Windows.Forms.Label Label_Oil_Viscosity_DK3235
 		{
 			get
@@ -589,6 +669,8 @@ namespace VIP
 				_Label_Oil_Viscosity_DK3235 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label_Oil_Brand_DK3235;
+
 		internal virtual System.Windows.Forms.Label Label_Oil_Brand_DK3235
 		{
 			get

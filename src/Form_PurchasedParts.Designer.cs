@@ -264,5 +264,381 @@ namespace VIP
         private System.Windows.Forms.Label _Label_CoreDate;
         [System.Runtime.CompilerServices.AccessedThroughProperty("Label15")]
         private System.Windows.Forms.Label _Label15;
+
+        internal virtual System.Windows.Forms.Button Button1
+        {
+            get { return _Button1; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button1 != null)
+                {
+                    _Button1.Click -= Button1_Click;
+                }
+                _Button1 = value;
+                if (_Button1 != null)
+                {
+                    _Button1.Click += Button1_Click;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_Cost
+        {
+            get { return _CH_Cost; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_Cost = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_InvoiceNumber
+        {
+            get { return _CH_InvoiceNumber; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_InvoiceNumber = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_Date
+        {
+            get { return _CH_Date; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_Date = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_Qty
+        {
+            get { return _CH_Qty; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_Qty = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_Vendor
+        {
+            get { return _CH_Vendor; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_Vendor = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_PartNumber
+        {
+            get { return _CH_PartNumber; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_PartNumber = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_TotalCost
+        {
+            get { return _CH_TotalCost; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_TotalCost = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_Description
+        {
+            get { return _CH_Description; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_Description = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_TotalSell
+        {
+            get { return _CH_TotalSell; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_TotalSell = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_ESTID
+        {
+            get { return _CH_ESTID; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_ESTID = value; }
+        }
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_LoadData
+        {
+            get { return _BackgroundWorker_LoadData; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _BackgroundWorker_LoadData = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label_loading
+        {
+            get { return _Label_loading; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_loading = value; }
+        }
+        internal virtual System.Windows.Forms.GroupBox GroupBox_CustomDate
+        {
+            get { return _GroupBox_CustomDate; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox_CustomDate = value; }
+        }
+        internal virtual System.Windows.Forms.Button Button_Search
+        {
+            get { return _Button_Search; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Button_Search = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label1
+        {
+            get { return _Label1; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label1 = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label_Monthly_Bk
+        {
+            get { return _Label_Monthly_Bk; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_Monthly_Bk = value; }
+        }
+        internal virtual FlatCombo FlatCombo_Vendors
+        {
+            get { return _FlatCombo_Vendors; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _FlatCombo_Vendors = value; }
+        }
+        internal virtual FlatCombo FlatCombo_DateMethod
+        {
+            get { return _FlatCombo_DateMethod; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _FlatCombo_DateMethod = value; }
+        }
+        internal virtual System.Windows.Forms.DateTimePicker DateTimePicker1
+        {
+            get { return _DateTimePicker1; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _DateTimePicker1 = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label20
+        {
+            get { return _Label20; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label20 = value; }
+        }
+        internal virtual System.Windows.Forms.Button Button_next
+        {
+            get { return _Button_next; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Button_next = value; }
+        }
+        internal virtual System.Windows.Forms.Button Button_prev
+        {
+            get { return _Button_prev; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Button_prev = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label_Profit
+        {
+            get { return _Label_Profit; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_Profit = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label2
+        {
+            get { return _Label2; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label2 = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label_date
+        {
+            get { return _Label_date; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_date = value; }
+        }
+        internal virtual System.Windows.Forms.Button Button_Print
+        {
+            get { return _Button_Print; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_Print != null)
+                {
+                    _Button_Print.Click -= Button_Print_Click;
+                }
+                _Button_Print = value;
+                if (_Button_Print != null)
+                {
+                    _Button_Print.Click += Button_Print_Click;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.Label Label_TotalSelling
+        {
+            get { return _Label_TotalSelling; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_TotalSelling = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label_TotalSellingLabel
+        {
+            get { return _Label_TotalSellingLabel; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_TotalSellingLabel = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label_TotalCostLabel
+        {
+            get { return _Label_TotalCostLabel; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_TotalCostLabel = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label_TotalCost
+        {
+            get { return _Label_TotalCost; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_TotalCost = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label3
+        {
+            get { return _Label3; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label3 = value; }
+        }
+        internal virtual System.Windows.Forms.TextBox TextBox_Search
+        {
+            get { return _TextBox_Search; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _TextBox_Search = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label_Title
+        {
+            get { return _Label_Title; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_Title = value; }
+        }
+        internal virtual listviewInPrEx ListView_Parts
+        {
+            get { return _ListView_Parts; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_ListView_Parts != null)
+                {
+                    _ListView_Parts.DrawColumnHeader -= ListView_Parts_DrawColumnHeader;
+                    _ListView_Parts.DrawItem -= ListView_Parts_DrawItem;
+                    _ListView_Parts.DrawSubItem -= ListView_Parts_DrawSubItem;
+                    _ListView_Parts.sort -= ListView_Parts_sort;
+                }
+                _ListView_Parts = value;
+                if (_ListView_Parts != null)
+                {
+                    _ListView_Parts.DrawColumnHeader += ListView_Parts_DrawColumnHeader;
+                    _ListView_Parts.DrawItem += ListView_Parts_DrawItem;
+                    _ListView_Parts.DrawSubItem += ListView_Parts_DrawSubItem;
+                    _ListView_Parts.sort += ListView_Parts_sort;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.Label Label_SubTitle
+        {
+            get { return _Label_SubTitle; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_SubTitle = value; }
+        }
+        internal virtual System.Drawing.Printing.PrintDocument PrintDocument_Summary
+        {
+            get { return _PrintDocument_Summary; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _PrintDocument_Summary = value; }
+        }
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_SearchParts
+        {
+            get { return _BackgroundWorker_SearchParts; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _BackgroundWorker_SearchParts = value; }
+        }
+        internal virtual System.Windows.Forms.Timer Timer_Search
+        {
+            get { return _Timer_Search; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Timer_Search = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader ColumnHeader1
+        {
+            get { return _ColumnHeader1; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _ColumnHeader1 = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader ColumnHeader_inv_id
+        {
+            get { return _ColumnHeader_inv_id; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _ColumnHeader_inv_id = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader ColumnHeaderDate
+        {
+            get { return _ColumnHeaderDate; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _ColumnHeaderDate = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader ColumnHeader_Vendorname
+        {
+            get { return _ColumnHeader_Vendorname; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _ColumnHeader_Vendorname = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader ColumnHeader_partnumber
+        {
+            get { return _ColumnHeader_partnumber; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _ColumnHeader_partnumber = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader ColumnHeadee_desc
+        {
+            get { return _ColumnHeadee_desc; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _ColumnHeadee_desc = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader ColumnHeader_cost
+        {
+            get { return _ColumnHeader_cost; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _ColumnHeader_cost = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader ColumnHeader_qty
+        {
+            get { return _ColumnHeader_qty; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _ColumnHeader_qty = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader ColumnHeader_totalcost
+        {
+            get { return _ColumnHeader_totalcost; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _ColumnHeader_totalcost = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader ColumnHeader_totalsell
+        {
+            get { return _ColumnHeader_totalsell; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _ColumnHeader_totalsell = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader ColumnHeaderEstID
+        {
+            get { return _ColumnHeaderEstID; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _ColumnHeaderEstID = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label5
+        {
+            get { return _Label5; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label5 = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label8
+        {
+            get { return _Label8; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label8 = value; }
+        }
+        internal virtual System.Windows.Forms.DateTimePicker DateTimePicker_EndDate
+        {
+            get { return _DateTimePicker_EndDate; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _DateTimePicker_EndDate = value; }
+        }
+        internal virtual System.Windows.Forms.DateTimePicker DateTimePicker_StartDate
+        {
+            get { return _DateTimePicker_StartDate; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _DateTimePicker_StartDate = value; }
+        }
+        internal virtual System.Windows.Forms.Timer Timer_Load_PurchaseOrders
+        {
+            get { return _Timer_Load_PurchaseOrders; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Timer_Load_PurchaseOrders = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader ColumnHeader2
+        {
+            get { return _ColumnHeader2; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _ColumnHeader2 = value; }
+        }
     }
 }

@@ -564,5 +564,358 @@ namespace VIP
         /// Starts at 0, so the form is not extended until a value is assigned.
         /// </summary>
         private int Extend_Form = 0;
+
+        internal virtual System.Windows.Forms.Label Label_SubMenu
+        {
+            get { return _Label_SubMenu; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_SubMenu = value; }
+        }
+        internal virtual listviewInPrEx ListView_Data
+        {
+            get { return _ListView_Data; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _ListView_Data = value; }
+        }
+        internal virtual System.Windows.Forms.TextBox TextBox_ChartYear
+        {
+            get { return _TextBox_ChartYear; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _TextBox_ChartYear = value; }
+        }
+        internal virtual CustomTextboxContainer CustomTextboxContainer_1
+        {
+            get { return _CustomTextboxContainer_1; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_1 = value; }
+        }
+        internal virtual System.Windows.Forms.Timer Timer_Load_Data
+        {
+            get { return _Timer_Load_Data; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_Load_Data != null)
+                {
+                    _Timer_Load_Data.Tick -= Timer_Load_Data_Tick;
+                }
+                _Timer_Load_Data = value;
+                if (_Timer_Load_Data != null)
+                {
+                    _Timer_Load_Data.Tick += Timer_Load_Data_Tick;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.Label Label_Loading
+        {
+            get { return _Label_Loading; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_Loading = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label_Cash
+        {
+            get { return _Label_Cash; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_Cash = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label_Card
+        {
+            get { return _Label_Card; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_Card = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label_Check
+        {
+            get { return _Label_Check; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_Check = value; }
+        }
+        internal virtual System.Windows.Forms.Button Button_ChartPrev
+        {
+            get { return _Button_ChartPrev; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_ChartPrev != null)
+                {
+                    _Button_ChartPrev.Click -= Button_ChartPrev_Click;
+                }
+                _Button_ChartPrev = value;
+                if (_Button_ChartPrev != null)
+                {
+                    _Button_ChartPrev.Click += Button_ChartPrev_Click;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.Button Button_ChartNext
+        {
+            get { return _Button_ChartNext; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_ChartNext != null)
+                {
+                    _Button_ChartNext.Click -= Button_ChartNext_Click;
+                }
+                _Button_ChartNext = value;
+                if (_Button_ChartNext != null)
+                {
+                    _Button_ChartNext.Click += Button_ChartNext_Click;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.Label Label_Title
+        {
+            get { return _Label_Title; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_Title = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label_Notification
+        {
+            get { return _Label_Notification; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_Notification = value; }
+        }
+        internal virtual System.Windows.Forms.Timer Timer_ClearNotification
+        {
+            get { return _Timer_ClearNotification; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Timer_ClearNotification = value; }
+        }
+        internal virtual System.Windows.Forms.Button Button_Q1
+        {
+            get { return _Button_Q1; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_Q1 != null)
+                {
+                    _Button_Q1.Click -= Button_Q1_Click;
+                }
+                _Button_Q1 = value;
+                if (_Button_Q1 != null)
+                {
+                    _Button_Q1.Click += Button_Q1_Click;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.Button Button_Q2
+        {
+            get { return _Button_Q2; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_Q2 != null)
+                {
+                    _Button_Q2.Click -= Button_Q2_Click;
+                }
+                _Button_Q2 = value;
+                if (_Button_Q2 != null)
+                {
+                    _Button_Q2.Click += Button_Q2_Click;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.Button Button_Q4
+        {
+            get { return _Button_Q4; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_Q4 != null)
+                {
+                    _Button_Q4.Click -= Button_Q4_Click;
+                }
+                _Button_Q4 = value;
+                if (_Button_Q4 != null)
+                {
+                    _Button_Q4.Click += Button_Q4_Click;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.Button Button_Q3
+        {
+            get { return _Button_Q3; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_Q3 != null)
+                {
+                    _Button_Q3.Click -= Button_Q3_Click;
+                }
+                _Button_Q3 = value;
+                if (_Button_Q3 != null)
+                {
+                    _Button_Q3.Click += Button_Q3_Click;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.Timer Timer_Load_Sublet
+        {
+            get { return _Timer_Load_Sublet; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Timer_Load_Sublet = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label32
+        {
+            get { return _Label32; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label32 = value; }
+        }
+        internal virtual System.Windows.Forms.Button Button_Close
+        {
+            get { return _Button_Close; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Button_Close = value; }
+        }
+        internal virtual System.Windows.Forms.Button Button_Print
+        {
+            get { return _Button_Print; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_Print != null)
+                {
+                    _Button_Print.Click -= Button_Print_Click;
+                }
+                _Button_Print = value;
+                if (_Button_Print != null)
+                {
+                    _Button_Print.Click += Button_Print_Click;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.Label Label45
+        {
+            get { return _Label45; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label45 = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label36
+        {
+            get { return _Label36; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label36 = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label6
+        {
+            get { return _Label6; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label6 = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label10
+        {
+            get { return _Label10; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label10 = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label12
+        {
+            get { return _Label12; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label12 = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label2
+        {
+            get { return _Label2; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label2 = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_Month
+        {
+            get { return _CH_Month; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_Month = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_TotalSales
+        {
+            get { return _CH_TotalSales; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_TotalSales = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_PartsCost
+        {
+            get { return _CH_PartsCost; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_PartsCost = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_PartsSell
+        {
+            get { return _CH_PartsSell; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_PartsSell = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_TiresCost
+        {
+            get { return _CH_TiresCost; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_TiresCost = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_TiresSell
+        {
+            get { return _CH_TiresSell; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_TiresSell = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_SubletCost
+        {
+            get { return _CH_SubletCost; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_SubletCost = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_SubletSell
+        {
+            get { return _CH_SubletSell; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_SubletSell = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_LaborCost
+        {
+            get { return _CH_LaborCost; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_LaborCost = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_LaborSell
+        {
+            get { return _CH_LaborSell; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_LaborSell = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_Fees
+        {
+            get { return _CH_Fees; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_Fees = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_EPA
+        {
+            get { return _CH_EPA; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_EPA = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_SS
+        {
+            get { return _CH_SS; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_SS = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_Discount
+        {
+            get { return _CH_Discount; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_Discount = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_Taxes
+        {
+            get { return _CH_Taxes; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_Taxes = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader Empty_
+        {
+            get { return _Empty_; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Empty_ = value; }
+        }
     }
 }

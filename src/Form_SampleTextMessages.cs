@@ -11,7 +11,7 @@ namespace VIP
     /// </summary>
     public partial class Form_SampleTextMessages : Form
     {
-        private static readonly string[] Template_Names = new string[] { Form_SampleTextMessagesS };
+        private static readonly string[] Template_Names = new string[] { "Ready For Pickup", "Estimate Is Ready", "Appointment Reminder", "Payment Reminder", "Thank You" };
         private static readonly string[] Template_Columns = new string[] { "TEMP_1", "TEMP_2", "TEMP_3", "TEMP_4", "TEMP_5" };
 
         private string[] Template_Texts;

@@ -11,7 +11,7 @@ namespace VIP
     /// </summary>
     public partial class Form_Sample_Reviews : Form
     {
-        private static readonly string[] Template_Names = new string[] { Form_Sample_ReviewsS };
+        private static readonly string[] Template_Names = new string[] { "Review Request", "Review Thank You" };
         private static readonly string[] Template_Columns = new string[] { "TEMP_9", "TEMP_10" };
 
         private string[] Template_Texts;

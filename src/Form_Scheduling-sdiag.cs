@@ -11,6 +11,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     /// Plain holder with no events. Assigning a new label does not move it onto the form or remove
     /// the old one.
     /// </summary>
+    private System.Windows.Forms.Label _Label_NoMatchFound;
+
     internal virtual System.Windows.Forms.Label Label_NoMatchFound
     {
         get
@@ -26,6 +28,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
             _Label_NoMatchFound = value;
         }
     }
+
+    private System.Windows.Forms.MaskedTextBox _MaskedTextBox_Cell;
 
     internal virtual System.Windows.Forms.MaskedTextBox MaskedTextBox_Cell
     {
@@ -77,6 +81,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     /// No events are wired here. Handlers for the search container, if any, must be attached
     /// elsewhere.
     /// </summary>
+    private CustomTextboxContainer _CustomTextboxContainer_Search;
+
     internal virtual CustomTextboxContainer CustomTextboxContainer_Search
     {
         get
@@ -96,6 +102,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     /// Timer_Search_OnlineAPPT_Tick can update controls directly. A long tick also blocks the
     /// screen while it runs.
     /// </summary>
+    private System.Windows.Forms.Timer _Timer_Search_OnlineAPPT;
+
     internal virtual System.Windows.Forms.Timer Timer_Search_OnlineAPPT
     {
         get
@@ -126,6 +134,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     /// Only Click is wired. Button_GoogleCalendar_Click runs on the UI thread, so blocking work
     /// there freezes the screen.
     /// </summary>
+    private System.Windows.Forms.Button _Button_GoogleCalendar;
+
     internal virtual System.Windows.Forms.Button Button_GoogleCalendar
     {
         get
@@ -156,6 +166,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     /// touch controls. RunWorkerCompleted is raised back on the thread that called RunWorkerAsync,
     /// normally the UI thread, which is where results can be shown.
     /// </summary>
+    private System.ComponentModel.BackgroundWorker _BackgroundWorker_Read_Notification;
+
     internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Read_Notification
     {
         get
@@ -188,6 +200,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     /// Tick runs Timer_ClearNotification_Tick on the UI thread. Ticks stop only when the timer is
     /// disabled or disposed, not when this property is replaced.
     /// </summary>
+    private System.Windows.Forms.Timer _Timer_ClearNotification;
+
     internal virtual System.Windows.Forms.Timer Timer_ClearNotification
     {
         get
@@ -212,6 +226,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
             }
         }
     }
+
+    private System.ComponentModel.BackgroundWorker _BackgroundWorker_SearchByPhone;
 
     internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_SearchByPhone
     {
@@ -252,6 +268,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     /// Timer_Refresh_Tick is attached only while a non-null timer is assigned. Setting null leaves
     /// any previous timer running but unwired.
     /// </summary>
+    private System.Windows.Forms.Timer _Timer_Refresh;
+
     internal virtual System.Windows.Forms.Timer Timer_Refresh
     {
         get
@@ -281,6 +299,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     /// Timer_MouseDown ticks into Timer2_Tick. The handler name and the property name differ, so
     /// search for both when tracing the mouse-down timing.
     /// </summary>
+    private System.Windows.Forms.Timer _Timer_MouseDown;
+
     internal virtual System.Windows.Forms.Timer Timer_MouseDown
     {
         get
@@ -309,6 +329,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     /// <summary>
     /// Timer_LoadData ticks into Timer1_Tick on the UI thread.
     /// </summary>
+    private System.Windows.Forms.Timer _Timer_LoadData;
+
     internal virtual System.Windows.Forms.Timer Timer_LoadData
     {
         get
@@ -337,6 +359,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     /// <summary>
     /// Plain property: the time label gets its text from elsewhere, not through this setter.
     /// </summary>
+    private System.Windows.Forms.Label _Label_CurrentTime;
+
     internal virtual System.Windows.Forms.Label Label_CurrentTime
     {
         get
@@ -349,6 +373,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
             _Label_CurrentTime = value;
         }
     }
+
+    private System.Windows.Forms.Label _Label2;
 
     internal virtual System.Windows.Forms.Label Label2
     {
@@ -367,6 +393,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     /// Button_CurrentWeek_Click is attached to whichever button is assigned and detached from the
     /// one it replaces.
     /// </summary>
+    private System.Windows.Forms.Button _Button_CurrentWeek;
+
     internal virtual System.Windows.Forms.Button Button_CurrentWeek
     {
         get
@@ -392,6 +420,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
         }
     }
 
+    private System.Windows.Forms.Label _Label_SelectedMonth;
+
     internal virtual System.Windows.Forms.Label Label_SelectedMonth
     {
         get
@@ -409,6 +439,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     /// Button_NextWeek_DragOver is subscribed to DragEnter, so it runs once when a drag enters the
     /// button, not on every mouse move over it.
     /// </summary>
+    private System.Windows.Forms.Button _Button_NextWeek;
+
     internal virtual System.Windows.Forms.Button Button_NextWeek
     {
         get
@@ -446,6 +478,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     /// Same three-event wiring as Button_NextWeek: click to move a week back, plus drag enter and
     /// leave.
     /// </summary>
+    private System.Windows.Forms.Button _Button_PrevWeek;
+
     internal virtual System.Windows.Forms.Button Button_PrevWeek
     {
         get
@@ -477,6 +511,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
         }
     }
 
+    private System.Windows.Forms.GroupBox _GroupBox3;
+
     internal virtual System.Windows.Forms.GroupBox GroupBox3
     {
         get
@@ -490,6 +526,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
         }
     }
 
+    private System.Windows.Forms.Label _Label_Container;
+
     internal virtual System.Windows.Forms.Label Label_Container
     {
         get
@@ -502,6 +540,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
             _Label_Container = value;
         }
     }
+
+    private System.ComponentModel.BackgroundWorker _BackgroundWorker_ReadData;
 
     internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_ReadData
     {
@@ -534,6 +574,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
         }
     }
 
+    private System.Windows.Forms.GroupBox _GroupBox6;
+
     internal virtual System.Windows.Forms.GroupBox GroupBox6
     {
         get
@@ -547,6 +589,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
             _GroupBox6 = value;
         }
     }
+
+    private System.Windows.Forms.SaveFileDialog _SaveFileDialog1;
 
     internal virtual System.Windows.Forms.SaveFileDialog SaveFileDialog1
     {
@@ -562,6 +606,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
         }
     }
 
+    private System.Windows.Forms.PictureBox _PictureBox1;
+
     internal virtual System.Windows.Forms.PictureBox PictureBox1
     {
         get
@@ -575,6 +621,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
             _PictureBox1 = value;
         }
     }
+
+    private System.Windows.Forms.Label _Label8;
 
     internal virtual System.Windows.Forms.Label Label8
     {
@@ -590,6 +638,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
         }
     }
 
+    private System.Windows.Forms.Label _Label4;
+
     internal virtual System.Windows.Forms.Label Label4
     {
         get
@@ -603,6 +653,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
             _Label4 = value;
         }
     }
+
+    private System.Windows.Forms.Label _Label_Holiday2;
 
     internal virtual System.Windows.Forms.Label Label_Holiday2
     {
@@ -618,6 +670,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
         }
     }
 
+    private System.Windows.Forms.Label _Label_Holiday1;
+
     internal virtual System.Windows.Forms.Label Label_Holiday1
     {
         get
@@ -631,6 +685,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
             _Label_Holiday1 = value;
         }
     }
+
+    private System.Windows.Forms.Label _Label_Holidays;
 
     internal virtual System.Windows.Forms.Label Label_Holidays
     {
@@ -646,6 +702,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
         }
     }
 
+    private System.Windows.Forms.GroupBox _GroupBox1;
+
     internal virtual System.Windows.Forms.GroupBox GroupBox1
     {
         get
@@ -659,6 +717,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
             _GroupBox1 = value;
         }
     }
+
+    private System.Windows.Forms.Label _Label_Saturday_Holiday;
 
     internal virtual System.Windows.Forms.Label Label_Saturday_Holiday
     {
@@ -678,6 +738,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     /// DateChanged fires on every change of selection, including changes made from code. Setting
     /// the selection inside MonthCalendar1_DateChanged can therefore re-enter it.
     /// </summary>
+    private System.Windows.Forms.MonthCalendar _MonthCalendar1;
+
     internal virtual System.Windows.Forms.MonthCalendar MonthCalendar1
     {
         get
@@ -703,6 +765,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
         }
     }
 
+    private System.Windows.Forms.Label _Label_Friday_Holiday;
+
     internal virtual System.Windows.Forms.Label Label_Friday_Holiday
     {
         get
@@ -721,6 +785,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     /// Each weekday header label carries the same trio: Click, MouseEnter and MouseLeave. A new day
     /// label needs all three to match the others.
     /// </summary>
+    private System.Windows.Forms.Label _Label_Thu_Day;
+
     internal virtual System.Windows.Forms.Label Label_Thu_Day
     {
         get
@@ -754,6 +820,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
         }
     }
 
+    private System.Windows.Forms.Label _Label_Thursday_Holiday;
+
     internal virtual System.Windows.Forms.Label Label_Thursday_Holiday
     {
         get
@@ -767,6 +835,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
             _Label_Thursday_Holiday = value;
         }
     }
+
+    private System.Windows.Forms.Label _Label_Wed_Day;
 
     internal virtual System.Windows.Forms.Label Label_Wed_Day
     {
@@ -799,6 +869,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
         }
     }
 
+    private System.Windows.Forms.Label _Label_Wednesday_Holiday;
+
     internal virtual System.Windows.Forms.Label Label_Wednesday_Holiday
     {
         get
@@ -812,6 +884,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
             _Label_Wednesday_Holiday = value;
         }
     }
+
+    private System.Windows.Forms.Label _Label_Tue_Day;
 
     internal virtual System.Windows.Forms.Label Label_Tue_Day
     {
@@ -843,6 +917,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
             }
         }
     }
+
+    private System.Windows.Forms.Label _Label_Sun_Day;
 
     internal virtual System.Windows.Forms.Label Label_Sun_Day
     {
@@ -879,6 +955,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     /// The property and its backing field start with a lower-case letter, unlike the other day
     /// labels. Code refers to label_Mon_Day by exactly this spelling.
     /// </summary>
+    private System.Windows.Forms.Label _label_Mon_Day;
+
     internal virtual System.Windows.Forms.Label label_Mon_Day
     {
         get
@@ -912,6 +990,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
         }
     }
 
+    private System.Windows.Forms.Label _Label_Tuesday_Holiday;
+
     internal virtual System.Windows.Forms.Label Label_Tuesday_Holiday
     {
         get
@@ -926,6 +1006,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
         }
     }
 
+    private System.Windows.Forms.Label _Label_Monday_Holiday;
+
     internal virtual System.Windows.Forms.Label Label_Monday_Holiday
     {
         get
@@ -939,6 +1021,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
             _Label_Monday_Holiday = value;
         }
     }
+
+    private System.Windows.Forms.Label _Label_Sunday_Holiday;
 
     internal virtual System.Windows.Forms.Label Label_Sunday_Holiday
     {
@@ -958,6 +1042,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     /// The hourly time labels are plain holders with no handlers, so clicks on them reach nothing
     /// from this file.
     /// </summary>
+    private System.Windows.Forms.Label _Label_Time_5PM;
+
     internal virtual System.Windows.Forms.Label Label_Time_5PM
     {
         get
@@ -971,6 +1057,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
             _Label_Time_5PM = value;
         }
     }
+
+    private System.Windows.Forms.Label _Label_Time_4PM;
 
     internal virtual System.Windows.Forms.Label Label_Time_4PM
     {
@@ -986,6 +1074,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
         }
     }
 
+    private System.Windows.Forms.Label _Label_Time_3PM;
+
     internal virtual System.Windows.Forms.Label Label_Time_3PM
     {
         get
@@ -999,6 +1089,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
             _Label_Time_3PM = value;
         }
     }
+
+    private System.Windows.Forms.Label _Label_Time_2PM;
 
     internal virtual System.Windows.Forms.Label Label_Time_2PM
     {
@@ -1014,6 +1106,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
         }
     }
 
+    private System.Windows.Forms.Label _Label_Time_1PM;
+
     internal virtual System.Windows.Forms.Label Label_Time_1PM
     {
         get
@@ -1028,6 +1122,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
         }
     }
 
+    private System.Windows.Forms.Label _Label_Time_12PM;
+
     internal virtual System.Windows.Forms.Label Label_Time_12PM
     {
         get
@@ -1041,6 +1137,8 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
             _Label_Time_12PM = value;
         }
     }
+
+    private System.Windows.Forms.Label _Label_Time_11AM;
 
     internal virtual System.Windows.Forms.Label Label_Time_11AM
     {

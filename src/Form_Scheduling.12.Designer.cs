@@ -5,6 +5,8 @@ namespace VIP;
 
 public partial class Form_Scheduling : Form
 {
+    private LinkLabel _Link_SUN_11AM_4;
+
     internal virtual LinkLabel Link_SUN_11AM_4
     {
         get => _Link_SUN_11AM_4;
@@ -33,6 +35,8 @@ public partial class Form_Scheduling : Form
         }
     }
 
+    private LinkLabel _Link_SUN_11AM_1;
+
     internal virtual LinkLabel Link_SUN_11AM_1
     {
         get => _Link_SUN_11AM_1;
@@ -52,6 +56,8 @@ public partial class Form_Scheduling : Form
             }
         }
     }
+
+    private LinkLabel _Link_SUN_11AM_2;
 
     internal virtual LinkLabel Link_SUN_11AM_2
     {
@@ -73,6 +79,8 @@ public partial class Form_Scheduling : Form
         }
     }
 
+    private LinkLabel _Link_SUN_11AM_3;
+
     internal virtual LinkLabel Link_SUN_11AM_3
     {
         get => _Link_SUN_11AM_3;
@@ -92,6 +100,8 @@ public partial class Form_Scheduling : Form
             }
         }
     }
+
+    private LinkLabel _Link_SUN_12PM_4;
 
     internal virtual LinkLabel Link_SUN_12PM_4
     {
@@ -121,6 +131,8 @@ public partial class Form_Scheduling : Form
         }
     }
 
+    private LinkLabel _Link_SUN_12PM_1;
+
     internal virtual LinkLabel Link_SUN_12PM_1
     {
         get => _Link_SUN_12PM_1;
@@ -140,6 +152,8 @@ public partial class Form_Scheduling : Form
             }
         }
     }
+
+    private LinkLabel _Link_SUN_12PM_2;
 
     internal virtual LinkLabel Link_SUN_12PM_2
     {
@@ -161,6 +175,8 @@ public partial class Form_Scheduling : Form
         }
     }
 
+    private LinkLabel _Link_SUN_12PM_3;
+
     internal virtual LinkLabel Link_SUN_12PM_3
     {
         get => _Link_SUN_12PM_3;
@@ -180,6 +196,8 @@ public partial class Form_Scheduling : Form
             }
         }
     }
+
+    private LinkLabel _Link_SUN_1PM_4;
 
     internal virtual LinkLabel Link_SUN_1PM_4
     {
@@ -209,6 +227,8 @@ public partial class Form_Scheduling : Form
         }
     }
 
+    private LinkLabel _Link_SUN_1PM_1;
+
     internal virtual LinkLabel Link_SUN_1PM_1
     {
         get => _Link_SUN_1PM_1;
@@ -228,6 +248,8 @@ public partial class Form_Scheduling : Form
             }
         }
     }
+
+    private LinkLabel _Link_SUN_1PM_2;
 
     internal virtual LinkLabel Link_SUN_1PM_2
     {
@@ -249,6 +271,8 @@ public partial class Form_Scheduling : Form
         }
     }
 
+    private LinkLabel _Link_SUN_1PM_3;
+
     internal virtual LinkLabel Link_SUN_1PM_3
     {
         get => _Link_SUN_1PM_3;
@@ -268,6 +292,8 @@ public partial class Form_Scheduling : Form
             }
         }
     }
+
+    private LinkLabel _Link_SUN_2PM_4;
 
     internal virtual LinkLabel Link_SUN_2PM_4
     {
@@ -297,6 +323,8 @@ public partial class Form_Scheduling : Form
         }
     }
 
+    private LinkLabel _Link_SUN_2PM_1;
+
     internal virtual LinkLabel Link_SUN_2PM_1
     {
         get => _Link_SUN_2PM_1;
@@ -316,6 +344,8 @@ public partial class Form_Scheduling : Form
             }
         }
     }
+
+    private LinkLabel _Link_SUN_2PM_2;
 
     internal virtual LinkLabel Link_SUN_2PM_2
     {
@@ -337,6 +367,8 @@ public partial class Form_Scheduling : Form
         }
     }
 
+    private LinkLabel _Link_SUN_2PM_3;
+
     internal virtual LinkLabel Link_SUN_2PM_3
     {
         get => _Link_SUN_2PM_3;
@@ -356,6 +388,8 @@ public partial class Form_Scheduling : Form
             }
         }
     }
+
+    private LinkLabel _Link_SUN_3PM_4;
 
     internal virtual LinkLabel Link_SUN_3PM_4
     {
@@ -385,6 +419,8 @@ public partial class Form_Scheduling : Form
         }
     }
 
+    private LinkLabel _Link_SUN_3PM_1;
+
     internal virtual LinkLabel Link_SUN_3PM_1
     {
         get => _Link_SUN_3PM_1;
@@ -404,6 +440,8 @@ public partial class Form_Scheduling : Form
             }
         }
     }
+
+    private LinkLabel _Link_SUN_3PM_2;
 
     internal virtual LinkLabel Link_SUN_3PM_2
     {
@@ -425,6 +463,8 @@ public partial class Form_Scheduling : Form
         }
     }
 
+    private LinkLabel _Link_SUN_3PM_3;
+
     internal virtual LinkLabel Link_SUN_3PM_3
     {
         get => _Link_SUN_3PM_3;
@@ -444,6 +484,8 @@ public partial class Form_Scheduling : Form
             }
         }
     }
+
+    private LinkLabel _Link_SUN_4PM_4;
 
     internal virtual LinkLabel Link_SUN_4PM_4
     {
@@ -473,6 +515,8 @@ public partial class Form_Scheduling : Form
         }
     }
 
+    private LinkLabel _Link_SUN_4PM_1;
+
     internal virtual LinkLabel Link_SUN_4PM_1
     {
         get => _Link_SUN_4PM_1;
@@ -493,6 +537,8 @@ public partial class Form_Scheduling : Form
         }
     }
 
+    private LinkLabel _Link_SUN_4PM_2;
+
     internal virtual LinkLabel Link_SUN_4PM_2
     {
         get => _Link_SUN_4PM_2;
@@ -512,6 +558,8 @@ public partial class Form_Scheduling : Form
             }
         }
     }
+
+    private LinkLabel _Link_SUN_4PM_3;
 
     internal virtual LinkLabel Link_SUN_4PM_3
     {

@@ -11,6 +11,8 @@ namespace VIP
 {
     public partial class Form_Scheduling : System.Windows.Forms.Form
     {
+        private GroupBox _GroupBox59;
+
         internal virtual GroupBox GroupBox59
         {
             get
@@ -23,6 +25,8 @@ namespace VIP
                 _GroupBox59 = value;
             }
         }
+
+        private GroupBox _GroupBox60;
 
         internal virtual GroupBox GroupBox60
         {
@@ -37,6 +41,8 @@ namespace VIP
             }
         }
 
+        private GroupBox _GroupBox61;
+
         internal virtual GroupBox GroupBox61
         {
             get
@@ -49,6 +55,8 @@ namespace VIP
                 _GroupBox61 = value;
             }
         }
+
+        private GroupBox _GroupBox69;
 
         internal virtual GroupBox GroupBox69
         {
@@ -63,6 +71,8 @@ namespace VIP
             }
         }
 
+        private GroupBox _GroupBox70;
+
         internal virtual GroupBox GroupBox70
         {
             get
@@ -75,6 +85,8 @@ namespace VIP
                 _GroupBox70 = value;
             }
         }
+
+        private GroupBox _GroupBox71;
 
         internal virtual GroupBox GroupBox71
         {
@@ -89,6 +101,8 @@ namespace VIP
             }
         }
 
+        private GroupBox _GroupBox72;
+
         internal virtual GroupBox GroupBox72
         {
             get
@@ -101,6 +115,8 @@ namespace VIP
                 _GroupBox72 = value;
             }
         }
+
+        private GroupBox _GroupBox73;
 
         internal virtual GroupBox GroupBox73
         {
@@ -115,6 +131,8 @@ namespace VIP
             }
         }
 
+        private GroupBox _GroupBox74;
+
         internal virtual GroupBox GroupBox74
         {
             get
@@ -127,6 +145,8 @@ namespace VIP
                 _GroupBox74 = value;
             }
         }
+
+        private GroupBox _GroupBox75;
 
         internal virtual GroupBox GroupBox75
         {
@@ -141,6 +161,8 @@ namespace VIP
             }
         }
 
+        private GroupBox _GroupBox76;
+
         internal virtual GroupBox GroupBox76
         {
             get
@@ -153,6 +175,8 @@ namespace VIP
                 _GroupBox76 = value;
             }
         }
+
+        private GroupBox _GroupBox62;
 
         internal virtual GroupBox GroupBox62
         {
@@ -167,6 +191,8 @@ namespace VIP
             }
         }
 
+        private GroupBox _GroupBox63;
+
         internal virtual GroupBox GroupBox63
         {
             get
@@ -179,6 +205,8 @@ namespace VIP
                 _GroupBox63 = value;
             }
         }
+
+        private GroupBox _GroupBox64;
 
         internal virtual GroupBox GroupBox64
         {
@@ -193,6 +221,8 @@ namespace VIP
             }
         }
 
+        private GroupBox _GroupBox65;
+
         internal virtual GroupBox GroupBox65
         {
             get
@@ -205,6 +235,8 @@ namespace VIP
                 _GroupBox65 = value;
             }
         }
+
+        private GroupBox _GroupBox66;
 
         internal virtual GroupBox GroupBox66
         {
@@ -219,6 +251,8 @@ namespace VIP
             }
         }
 
+        private GroupBox _GroupBox67;
+
         internal virtual GroupBox GroupBox67
         {
             get
@@ -231,6 +265,8 @@ namespace VIP
                 _GroupBox67 = value;
             }
         }
+
+        private GroupBox _GroupBox68;
 
         internal virtual GroupBox GroupBox68
         {
@@ -245,6 +281,8 @@ namespace VIP
             }
         }
 
+        private GroupBox _GroupBox77;
+
         internal virtual GroupBox GroupBox77
         {
             get
@@ -257,6 +295,8 @@ namespace VIP
                 _GroupBox77 = value;
             }
         }
+
+        private GroupBox _GroupBox78;
 
         internal virtual GroupBox GroupBox78
         {
@@ -271,6 +311,8 @@ namespace VIP
             }
         }
 
+        private GroupBox _GroupBox79;
+
         internal virtual GroupBox GroupBox79
         {
             get
@@ -283,6 +325,8 @@ namespace VIP
                 _GroupBox79 = value;
             }
         }
+
+        private GroupBox _GroupBox80;
 
         internal virtual GroupBox GroupBox80
         {
@@ -297,6 +341,8 @@ namespace VIP
             }
         }
 
+        private GroupBox _GroupBox81;
+
         internal virtual GroupBox GroupBox81
         {
             get
@@ -309,6 +355,8 @@ namespace VIP
                 _GroupBox81 = value;
             }
         }
+
+        private GroupBox _GroupBox82;
 
         internal virtual GroupBox GroupBox82
         {
@@ -323,6 +371,8 @@ namespace VIP
             }
         }
 
+        private GroupBox _GroupBox83;
+
         internal virtual GroupBox GroupBox83
         {
             get
@@ -335,6 +385,8 @@ namespace VIP
                 _GroupBox83 = value;
             }
         }
+
+        private GroupBox _GroupBox84;
 
         internal virtual GroupBox GroupBox84
         {
@@ -349,6 +401,8 @@ namespace VIP
             }
         }
 
+        private GroupBox _GroupBox85;
+
         internal virtual GroupBox GroupBox85
         {
             get
@@ -361,6 +415,8 @@ namespace VIP
                 _GroupBox85 = value;
             }
         }
+
+        private GroupBox _GroupBox86;
 
         internal virtual GroupBox GroupBox86
         {
@@ -375,6 +431,8 @@ namespace VIP
             }
         }
 
+        private GroupBox _GroupBox87;
+
         internal virtual GroupBox GroupBox87
         {
             get
@@ -387,6 +445,8 @@ namespace VIP
                 _GroupBox87 = value;
             }
         }
+
+        private GroupBox _GroupBox88;
 
         internal virtual GroupBox GroupBox88
         {
@@ -401,6 +461,8 @@ namespace VIP
             }
         }
 
+        private GroupBox _GroupBox89;
+
         internal virtual GroupBox GroupBox89
         {
             get
@@ -413,6 +475,8 @@ namespace VIP
                 _GroupBox89 = value;
             }
         }
+
+        private GroupBox _GroupBox90;
 
         internal virtual GroupBox GroupBox90
         {
@@ -427,6 +491,8 @@ namespace VIP
             }
         }
 
+        private GroupBox _GroupBox91;
+
         internal virtual GroupBox GroupBox91
         {
             get
@@ -440,6 +506,8 @@ namespace VIP
             }
         }
 
+        private GroupBox _GroupBox92;
+
         internal virtual GroupBox GroupBox92
         {
             get
@@ -452,6 +520,8 @@ namespace VIP
                 _GroupBox92 = value;
             }
         }
+
+        private LinkLabel _Link_MON_8AM_4;
 
         internal virtual LinkLabel Link_MON_8AM_4
         {
@@ -492,6 +562,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_MON_8AM_1;
+
         internal virtual LinkLabel Link_MON_8AM_1
         {
             get
@@ -518,6 +590,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_MON_8AM_2;
 
         internal virtual LinkLabel Link_MON_8AM_2
         {
@@ -546,6 +620,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_MON_8AM_3;
+
         internal virtual LinkLabel Link_MON_8AM_3
         {
             get
@@ -572,6 +648,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_MON_7AM_4;
 
         internal virtual LinkLabel Link_MON_7AM_4
         {
@@ -612,6 +690,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_MON_7AM_1;
+
         internal virtual LinkLabel Link_MON_7AM_1
         {
             get
@@ -638,6 +718,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_MON_7AM_2;
 
         internal virtual LinkLabel Link_MON_7AM_2
         {
@@ -666,6 +748,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_MON_7AM_3;
+
         internal virtual LinkLabel Link_MON_7AM_3
         {
             get
@@ -692,6 +776,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_MON_9AM_4;
 
         internal virtual LinkLabel Link_MON_9AM_4
         {
@@ -732,6 +818,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_MON_9AM_1;
+
         internal virtual LinkLabel Link_MON_9AM_1
         {
             get
@@ -758,6 +846,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_MON_9AM_2;
 
         internal virtual LinkLabel Link_MON_9AM_2
         {
@@ -786,6 +876,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_MON_9AM_3;
+
         internal virtual LinkLabel Link_MON_9AM_3
         {
             get
@@ -812,6 +904,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_MON_10AM_4;
 
         internal virtual LinkLabel Link_MON_10AM_4
         {

@@ -22,6 +22,8 @@ namespace VIP
         /// well as the mouse events, so bookings can be dropped here. WinForms raises these drag
         /// events only while the control's AllowDrop is true.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_9AM_4;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_9AM_4
         {
             get { return _Link_WED_9AM_4; }
@@ -74,6 +76,8 @@ namespace VIP
         /// First 9 AM entry. It handles only mouse presses and takes no drops. The setter keeps the
         /// same detach, assign, attach order as the drop targets.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_9AM_1;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_9AM_1
         {
             get { return _Link_WED_9AM_1; }
@@ -104,6 +108,8 @@ namespace VIP
         /// <summary>
         /// Second 9 AM entry, mouse presses only. It follows the same detach, assign, attach order.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_9AM_2;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_9AM_2
         {
             get { return _Link_WED_9AM_2; }
@@ -131,6 +137,8 @@ namespace VIP
         /// <summary>
         /// Third 9 AM entry, mouse presses only. It follows the same detach, assign, attach order.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_9AM_3;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_9AM_3
         {
             get { return _Link_WED_9AM_3; }
@@ -158,6 +166,8 @@ namespace VIP
         /// Drop target for the 10 AM hour. It wires the drag events plus the mouse events, in the
         /// same order as the 9 AM drop target.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_10AM_4;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_10AM_4
         {
             get { return _Link_WED_10AM_4; }
@@ -200,6 +210,8 @@ namespace VIP
         /// <summary>
         /// First 10 AM entry, mouse presses only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_10AM_1;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_10AM_1
         {
             get { return _Link_WED_10AM_1; }
@@ -226,6 +238,8 @@ namespace VIP
         /// <summary>
         /// Second 10 AM entry, mouse presses only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_10AM_2;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_10AM_2
         {
             get { return _Link_WED_10AM_2; }
@@ -252,6 +266,8 @@ namespace VIP
         /// <summary>
         /// Third 10 AM entry, mouse presses only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_10AM_3;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_10AM_3
         {
             get { return _Link_WED_10AM_3; }
@@ -279,6 +295,8 @@ namespace VIP
         /// Drop target for the 11 AM hour. It carries the four drag handlers in addition to the
         /// mouse handlers.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_11AM_4;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_11AM_4
         {
             get { return _Link_WED_11AM_4; }
@@ -319,6 +337,8 @@ namespace VIP
         /// <summary>
         /// First 11 AM entry, mouse presses only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_11AM_1;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_11AM_1
         {
             get { return _Link_WED_11AM_1; }
@@ -345,6 +365,8 @@ namespace VIP
         /// <summary>
         /// Second 11 AM entry, mouse presses only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_11AM_2;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_11AM_2
         {
             get { return _Link_WED_11AM_2; }
@@ -371,6 +393,8 @@ namespace VIP
         /// <summary>
         /// Third 11 AM entry, mouse presses only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_11AM_3;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_11AM_3
         {
             get { return _Link_WED_11AM_3; }
@@ -398,6 +422,8 @@ namespace VIP
         /// Drop target for the 12 PM hour. It wires drag and mouse events in the same pattern as
         /// the other drop targets.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_12PM_4;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_12PM_4
         {
             get { return _Link_WED_12PM_4; }
@@ -437,6 +463,8 @@ namespace VIP
         /// <summary>
         /// First 12 PM entry, mouse presses only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_12PM_1;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_12PM_1
         {
             get { return _Link_WED_12PM_1; }
@@ -463,6 +491,8 @@ namespace VIP
         /// <summary>
         /// Second 12 PM entry, mouse presses only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_12PM_2;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_12PM_2
         {
             get { return _Link_WED_12PM_2; }
@@ -489,6 +519,8 @@ namespace VIP
         /// <summary>
         /// Third 12 PM entry, mouse presses only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_12PM_3;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_12PM_3
         {
             get { return _Link_WED_12PM_3; }
@@ -516,6 +548,8 @@ namespace VIP
         /// Drop target for the 1 PM hour, with the same drag and mouse wiring as the other drop
         /// targets.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_1PM_4;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_1PM_4
         {
             get { return _Link_WED_1PM_4; }
@@ -555,6 +589,8 @@ namespace VIP
         /// <summary>
         /// First 1 PM entry, mouse presses only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_1PM_1;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_1PM_1
         {
             get { return _Link_WED_1PM_1; }
@@ -581,6 +617,8 @@ namespace VIP
         /// <summary>
         /// Second 1 PM entry, mouse presses only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_1PM_2;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_1PM_2
         {
             get { return _Link_WED_1PM_2; }
@@ -607,6 +645,8 @@ namespace VIP
         /// <summary>
         /// Third 1 PM entry, mouse presses only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_1PM_3;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_1PM_3
         {
             get { return _Link_WED_1PM_3; }
@@ -634,6 +674,8 @@ namespace VIP
         /// Drop target for the 2 PM hour, the last hour on this screen. It has the same drag and
         /// mouse wiring as the other drop targets.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_2PM_4;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_2PM_4
         {
             get { return _Link_WED_2PM_4; }
@@ -673,6 +715,8 @@ namespace VIP
         /// <summary>
         /// First 2 PM entry, mouse presses only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_2PM_1;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_2PM_1
         {
             get { return _Link_WED_2PM_1; }
@@ -699,6 +743,8 @@ namespace VIP
         /// <summary>
         /// Second 2 PM entry, mouse presses only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_2PM_2;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_2PM_2
         {
             get { return _Link_WED_2PM_2; }
@@ -725,6 +771,8 @@ namespace VIP
         /// <summary>
         /// Third 2 PM entry, mouse presses only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_WED_2PM_3;
+
         internal virtual System.Windows.Forms.LinkLabel Link_WED_2PM_3
         {
             get { return _Link_WED_2PM_3; }

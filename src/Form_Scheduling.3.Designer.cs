@@ -2,6 +2,8 @@ namespace VIP
 {
 public partial class Form_Scheduling : global::System.Windows.Forms.Form
 {
+	private global::System.Windows.Forms.LinkLabel _Link_MON_10AM_1;
+
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_10AM_1
 	{
 		get
@@ -28,6 +30,8 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 			}
 		}
 	}
+
+	private global::System.Windows.Forms.LinkLabel _Link_MON_10AM_2;
 
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_10AM_2
 	{
@@ -56,6 +60,8 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 		}
 	}
 
+	private global::System.Windows.Forms.LinkLabel _Link_MON_10AM_3;
+
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_10AM_3
 	{
 		get
@@ -82,6 +88,8 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 			}
 		}
 	}
+
+	private global::System.Windows.Forms.LinkLabel _Link_MON_11AM_4;
 
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_11AM_4
 	{
@@ -122,6 +130,8 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 		}
 	}
 
+	private global::System.Windows.Forms.LinkLabel _Link_MON_11AM_1;
+
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_11AM_1
 	{
 		get
@@ -148,6 +158,8 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 			}
 		}
 	}
+
+	private global::System.Windows.Forms.LinkLabel _Link_MON_11AM_2;
 
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_11AM_2
 	{
@@ -176,6 +188,8 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 		}
 	}
 
+	private global::System.Windows.Forms.LinkLabel _Link_MON_11AM_3;
+
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_11AM_3
 	{
 		get
@@ -202,6 +216,8 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 			}
 		}
 	}
+
+	private global::System.Windows.Forms.LinkLabel _Link_MON_12PM_4;
 
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_12PM_4
 	{
@@ -242,6 +258,8 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 		}
 	}
 
+	private global::System.Windows.Forms.LinkLabel _Link_MON_12PM_1;
+
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_12PM_1
 	{
 		get
@@ -268,6 +286,8 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 			}
 		}
 	}
+
+	private global::System.Windows.Forms.LinkLabel _Link_MON_12PM_2;
 
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_12PM_2
 	{
@@ -296,6 +316,8 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 		}
 	}
 
+	private global::System.Windows.Forms.LinkLabel _Link_MON_12PM_3;
+
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_12PM_3
 	{
 		get
@@ -322,6 +344,8 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 			}
 		}
 	}
+
+	private global::System.Windows.Forms.LinkLabel _Link_MON_1PM_4;
 
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_1PM_4
 	{
@@ -362,6 +386,8 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 		}
 	}
 
+	private global::System.Windows.Forms.LinkLabel _Link_MON_1PM_1;
+
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_1PM_1
 	{
 		get
@@ -389,6 +415,8 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 		}
 	}
 
+	private global::System.Windows.Forms.LinkLabel _Link_MON_1PM_2;
+
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_1PM_2
 	{
 		get
@@ -415,6 +443,8 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 			}
 		}
 	}
+
+	private global::System.Windows.Forms.LinkLabel _Link_MON_1PM_3;
 
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_1PM_3
 	{
@@ -482,6 +512,8 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 		}
 	}
 
+	private global::System.Windows.Forms.LinkLabel _Link_MON_2PM_1;
+
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_2PM_1
 	{
 		get
@@ -509,6 +541,8 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 		}
 	}
 
+	private global::System.Windows.Forms.LinkLabel _Link_MON_2PM_2;
+
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_2PM_2
 	{
 		get
@@ -535,6 +569,8 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 			}
 		}
 	}
+
+	private global::System.Windows.Forms.LinkLabel _Link_MON_2PM_3;
 
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_2PM_3
 	{
@@ -602,6 +638,8 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 		}
 	}
 
+	private global::System.Windows.Forms.LinkLabel _Link_MON_3PM_1;
+
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_3PM_1
 	{
 		get
@@ -629,6 +667,8 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 		}
 	}
 
+	private global::System.Windows.Forms.LinkLabel _Link_MON_3PM_2;
+
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_3PM_2
 	{
 		get
@@ -655,6 +695,8 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 			}
 		}
 	}
+
+	private global::System.Windows.Forms.LinkLabel _Link_MON_3PM_3;
 
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_3PM_3
 	{
@@ -721,6 +763,8 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 			}
 		}
 	}
+
+	private global::System.Windows.Forms.LinkLabel _Link_MON_4PM_1;
 
 	internal virtual global::System.Windows.Forms.LinkLabel Link_MON_4PM_1
 	{

@@ -14,6 +14,8 @@ namespace VIP
         /// to mouse presses only. If you add drag handling to another slot, add it to both the
         /// unhook and the hook block of that setter.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_8AM_4;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_8AM_4
         {
             get
@@ -72,6 +74,8 @@ namespace VIP
         /// Property for the first 8 AM Friday slot. It follows the same swap rule as the drag slot
         /// above but wires only the mouse handlers.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_8AM_1;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_8AM_1
         {
             get
@@ -106,6 +110,8 @@ namespace VIP
         /// Second 8 AM slot. It is mouse only, and its handlers are unhooked and rehooked on every
         /// assignment.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_8AM_2;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_8AM_2
         {
             get
@@ -135,6 +141,8 @@ namespace VIP
         /// <summary>
         /// Third 8 AM slot. It is mouse only, like slots 1 and 2.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_8AM_3;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_8AM_3
         {
             get
@@ -165,6 +173,8 @@ namespace VIP
         /// Property for the fourth 7 AM Friday slot. It is the drag-enabled slot for that hour and
         /// wires four drag handlers and two mouse handlers.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_7AM_4;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_7AM_4
         {
             get
@@ -207,6 +217,8 @@ namespace VIP
         /// <summary>
         /// Property for the first 7 AM Friday slot. It handles mouse events only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_7AM_1;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_7AM_1
         {
             get
@@ -236,6 +248,8 @@ namespace VIP
         /// <summary>
         /// Second 7 AM slot. It is mouse only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_7AM_2;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_7AM_2
         {
             get
@@ -265,6 +279,8 @@ namespace VIP
         /// <summary>
         /// Third 7 AM slot. It is mouse only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_7AM_3;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_7AM_3
         {
             get
@@ -295,6 +311,8 @@ namespace VIP
         /// Property for the fourth 9 AM Friday slot. It accepts dragged appointments as well as
         /// mouse presses.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_9AM_4;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_9AM_4
         {
             get
@@ -334,6 +352,8 @@ namespace VIP
         /// <summary>
         /// Property for the first 9 AM Friday slot. It handles mouse events only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_9AM_1;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_9AM_1
         {
             get
@@ -363,6 +383,8 @@ namespace VIP
         /// <summary>
         /// Second 9 AM slot. It is mouse only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_9AM_2;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_9AM_2
         {
             get
@@ -392,6 +414,8 @@ namespace VIP
         /// <summary>
         /// Third 9 AM slot. It is mouse only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_9AM_3;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_9AM_3
         {
             get
@@ -421,6 +445,8 @@ namespace VIP
         /// <summary>
         /// Property for the fourth 10 AM Friday slot. It is the drag target for that hour.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_10AM_4;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_10AM_4
         {
             get
@@ -461,6 +487,8 @@ namespace VIP
         /// <summary>
         /// Property for the first 10 AM Friday slot. It handles mouse events only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_10AM_1;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_10AM_1
         {
             get
@@ -490,6 +518,8 @@ namespace VIP
         /// <summary>
         /// Second 10 AM slot. It is mouse only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_10AM_2;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_10AM_2
         {
             get
@@ -519,6 +549,8 @@ namespace VIP
         /// <summary>
         /// Third 10 AM slot. It is mouse only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_10AM_3;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_10AM_3
         {
             get
@@ -548,6 +580,8 @@ namespace VIP
         /// <summary>
         /// Property for the fourth 11 AM Friday slot. It is the drag target for that hour.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_11AM_4;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_11AM_4
         {
             get
@@ -586,6 +620,8 @@ namespace VIP
         /// <summary>
         /// Property for the first 11 AM Friday slot. It handles mouse events only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_11AM_1;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_11AM_1
         {
             get
@@ -615,6 +651,8 @@ namespace VIP
         /// <summary>
         /// Second 11 AM slot. It is mouse only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_11AM_2;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_11AM_2
         {
             get
@@ -644,6 +682,8 @@ namespace VIP
         /// <summary>
         /// Third 11 AM slot. It is mouse only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_11AM_3;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_11AM_3
         {
             get
@@ -674,6 +714,8 @@ namespace VIP
         /// Property for the fourth 12 PM Friday slot, the last hour in this grid. It is the drag
         /// target for that hour.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_12PM_4;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_12PM_4
         {
             get
@@ -712,6 +754,8 @@ namespace VIP
         /// <summary>
         /// Property for the first 12 PM Friday slot. It handles mouse events only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_12PM_1;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_12PM_1
         {
             get
@@ -741,6 +785,8 @@ namespace VIP
         /// <summary>
         /// Second 12 PM slot. It is mouse only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_12PM_2;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_12PM_2
         {
             get
@@ -770,6 +816,8 @@ namespace VIP
         /// <summary>
         /// Third 12 PM slot. It is mouse only.
         /// </summary>
+        private System.Windows.Forms.LinkLabel _Link_FRI_12PM_3;
+
         internal virtual System.Windows.Forms.LinkLabel Link_FRI_12PM_3
         {
             get

@@ -2,6 +2,8 @@ namespace VIP
 {
     public partial class Form_Scheduling : System.Windows.Forms.Form
     {
+        private System.Windows.Forms.LinkLabel _Link_MON_4PM_2;
+
         internal virtual System.Windows.Forms.LinkLabel Link_MON_4PM_2
         {
             get
@@ -28,6 +30,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.LinkLabel _Link_MON_4PM_3;
 
         internal virtual System.Windows.Forms.LinkLabel Link_MON_4PM_3
         {
@@ -95,6 +99,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.LinkLabel _Link_MON_5PM_1;
+
         internal virtual System.Windows.Forms.LinkLabel Link_MON_5PM_1
         {
             get
@@ -122,6 +128,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.LinkLabel _Link_MON_5PM_2;
+
         internal virtual System.Windows.Forms.LinkLabel Link_MON_5PM_2
         {
             get
@@ -148,6 +156,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.LinkLabel _Link_MON_5PM_3;
 
         internal virtual System.Windows.Forms.LinkLabel Link_MON_5PM_3
         {
@@ -215,6 +225,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.LinkLabel _Link_MON_6PM_1;
+
         internal virtual System.Windows.Forms.LinkLabel Link_MON_6PM_1
         {
             get
@@ -241,6 +253,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.LinkLabel _Link_MON_6PM_2;
 
         internal virtual System.Windows.Forms.LinkLabel Link_MON_6PM_2
         {
@@ -269,6 +283,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.LinkLabel _Link_MON_6PM_3;
+
         internal virtual System.Windows.Forms.LinkLabel Link_MON_6PM_3
         {
             get
@@ -295,6 +311,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.LinkLabel _Link_MON_7PM_4;
 
         internal virtual System.Windows.Forms.LinkLabel Link_MON_7PM_4
         {
@@ -335,6 +353,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.LinkLabel _Link_MON_7PM_1;
+
         internal virtual System.Windows.Forms.LinkLabel Link_MON_7PM_1
         {
             get
@@ -361,6 +381,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.LinkLabel _Link_MON_7PM_2;
 
         internal virtual System.Windows.Forms.LinkLabel Link_MON_7PM_2
         {
@@ -389,6 +411,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.LinkLabel _Link_MON_7PM_3;
+
         internal virtual System.Windows.Forms.LinkLabel Link_MON_7PM_3
         {
             get
@@ -415,6 +439,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.LinkLabel _Link_TUE_8AM_4;
 
         internal virtual System.Windows.Forms.LinkLabel Link_TUE_8AM_4
         {
@@ -455,6 +481,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.LinkLabel _Link_TUE_8AM_1;
+
         internal virtual System.Windows.Forms.LinkLabel Link_TUE_8AM_1
         {
             get
@@ -481,6 +509,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.LinkLabel _Link_TUE_8AM_2;
 
         internal virtual System.Windows.Forms.LinkLabel Link_TUE_8AM_2
         {
@@ -509,6 +539,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.LinkLabel _Link_TUE_8AM_3;
+
         internal virtual System.Windows.Forms.LinkLabel Link_TUE_8AM_3
         {
             get
@@ -535,6 +567,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.LinkLabel _Link_TUE_7AM_4;
 
         internal virtual System.Windows.Forms.LinkLabel Link_TUE_7AM_4
         {
@@ -575,6 +609,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.LinkLabel _Link_TUE_7AM_1;
+
         internal virtual System.Windows.Forms.LinkLabel Link_TUE_7AM_1
         {
             get
@@ -601,6 +637,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.LinkLabel _Link_TUE_7AM_2;
 
         internal virtual System.Windows.Forms.LinkLabel Link_TUE_7AM_2
         {
@@ -629,6 +667,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.LinkLabel _Link_TUE_7AM_3;
+
         internal virtual System.Windows.Forms.LinkLabel Link_TUE_7AM_3
         {
             get
@@ -655,6 +695,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.LinkLabel _Link_TUE_9AM_4;
 
         internal virtual System.Windows.Forms.LinkLabel Link_TUE_9AM_4
         {
@@ -695,6 +737,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.LinkLabel _Link_TUE_9AM_1;
+
         internal virtual System.Windows.Forms.LinkLabel Link_TUE_9AM_1
         {
             get
@@ -721,6 +765,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.LinkLabel _Link_TUE_9AM_2;
 
         internal virtual System.Windows.Forms.LinkLabel Link_TUE_9AM_2
         {

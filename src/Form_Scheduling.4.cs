@@ -6,6 +6,8 @@ namespace VIP
 {
     public partial class Form_Scheduling : global::System.Windows.Forms.Form
     {
+        private LinkLabel _Link_FRI_1PM_4;
+
         internal virtual LinkLabel Link_FRI_1PM_4
         {
             get
@@ -47,6 +49,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_FRI_1PM_1;
+
         internal virtual LinkLabel Link_FRI_1PM_1
         {
             get
@@ -75,6 +79,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_FRI_1PM_2;
 
         internal virtual LinkLabel Link_FRI_1PM_2
         {
@@ -105,6 +111,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_FRI_1PM_3;
+
         internal virtual LinkLabel Link_FRI_1PM_3
         {
             get
@@ -133,6 +141,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_FRI_2PM_4;
 
         internal virtual LinkLabel Link_FRI_2PM_4
         {
@@ -175,6 +185,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_FRI_2PM_1;
+
         internal virtual LinkLabel Link_FRI_2PM_1
         {
             get
@@ -203,6 +215,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_FRI_2PM_2;
 
         internal virtual LinkLabel Link_FRI_2PM_2
         {
@@ -233,6 +247,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_FRI_2PM_3;
+
         internal virtual LinkLabel Link_FRI_2PM_3
         {
             get
@@ -261,6 +277,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_FRI_3PM_4;
 
         internal virtual LinkLabel Link_FRI_3PM_4
         {
@@ -303,6 +321,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_FRI_3PM_1;
+
         internal virtual LinkLabel Link_FRI_3PM_1
         {
             get
@@ -331,6 +351,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_FRI_3PM_2;
 
         internal virtual LinkLabel Link_FRI_3PM_2
         {
@@ -361,6 +383,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_FRI_3PM_3;
+
         internal virtual LinkLabel Link_FRI_3PM_3
         {
             get
@@ -389,6 +413,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_FRI_4PM_4;
 
         internal virtual LinkLabel Link_FRI_4PM_4
         {
@@ -431,6 +457,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_FRI_4PM_1;
+
         internal virtual LinkLabel Link_FRI_4PM_1
         {
             get
@@ -459,6 +487,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_FRI_4PM_2;
 
         internal virtual LinkLabel Link_FRI_4PM_2
         {
@@ -489,6 +519,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_FRI_4PM_3;
+
         internal virtual LinkLabel Link_FRI_4PM_3
         {
             get
@@ -517,6 +549,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_FRI_5PM_4;
 
         internal virtual LinkLabel Link_FRI_5PM_4
         {
@@ -559,6 +593,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_FRI_5PM_1;
+
         internal virtual LinkLabel Link_FRI_5PM_1
         {
             get
@@ -587,6 +623,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_FRI_5PM_2;
 
         internal virtual LinkLabel Link_FRI_5PM_2
         {
@@ -617,6 +655,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_FRI_5PM_3;
+
         internal virtual LinkLabel Link_FRI_5PM_3
         {
             get
@@ -645,6 +685,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_FRI_6PM_4;
 
         internal virtual LinkLabel Link_FRI_6PM_4
         {
@@ -687,6 +729,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_FRI_6PM_1;
+
         internal virtual LinkLabel Link_FRI_6PM_1
         {
             get
@@ -716,6 +760,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_FRI_6PM_2;
+
         internal virtual LinkLabel Link_FRI_6PM_2
         {
             get
@@ -744,6 +790,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_FRI_6PM_3;
 
         internal virtual LinkLabel Link_FRI_6PM_3
         {

@@ -3,6 +3,8 @@ namespace VIP
 	public partial class Form_Scheduling : System.Windows.Forms.Form
 	{
 
+		private System.Windows.Forms.Label _Label_Bell;
+
 		internal virtual System.Windows.Forms.Label Label_Bell
 		{
 			get
@@ -36,6 +38,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private listviewEx _ListviewEx_SearchCustomers;
 
 		internal virtual listviewEx ListviewEx_SearchCustomers
 		{
@@ -77,6 +81,8 @@ namespace VIP
 			}
 		}
 
+		private System.Windows.Forms.ColumnHeader _Column_Search_ID;
+
 		internal virtual System.Windows.Forms.ColumnHeader Column_Search_ID
 		{
 			get
@@ -90,6 +96,8 @@ namespace VIP
 				_Column_Search_ID = value;
 			}
 		}
+
+		private System.Windows.Forms.ColumnHeader _ColumnHeader_CustomerID;
 
 		internal virtual System.Windows.Forms.ColumnHeader ColumnHeader_CustomerID
 		{
@@ -105,6 +113,8 @@ namespace VIP
 			}
 		}
 
+		private System.Windows.Forms.ColumnHeader _CH_Name;
+
 		internal virtual System.Windows.Forms.ColumnHeader CH_Name
 		{
 			get
@@ -118,6 +128,8 @@ namespace VIP
 				_CH_Name = value;
 			}
 		}
+
+		private System.Windows.Forms.Label _Label_Notifications_Counter;
 
 		internal virtual System.Windows.Forms.Label Label_Notifications_Counter
 		{

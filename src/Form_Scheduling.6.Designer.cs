@@ -3,6 +3,8 @@ namespace VIP
     public partial class Form_Scheduling : global::System.Windows.Forms.Form
     {
 
+        private global::System.Windows.Forms.LinkLabel _Link_WED_3PM_4;
+
         internal virtual global::System.Windows.Forms.LinkLabel Link_WED_3PM_4
         {
             get
@@ -42,6 +44,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.LinkLabel _Link_WED_3PM_1;
+
         internal virtual global::System.Windows.Forms.LinkLabel Link_WED_3PM_1
         {
             get
@@ -68,6 +72,8 @@ namespace VIP
                 }
             }
         }
+
+        private global::System.Windows.Forms.LinkLabel _Link_WED_3PM_2;
 
         internal virtual global::System.Windows.Forms.LinkLabel Link_WED_3PM_2
         {
@@ -96,6 +102,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.LinkLabel _Link_WED_3PM_3;
+
         internal virtual global::System.Windows.Forms.LinkLabel Link_WED_3PM_3
         {
             get
@@ -122,6 +130,8 @@ namespace VIP
                 }
             }
         }
+
+        private global::System.Windows.Forms.LinkLabel _Link_WED_4PM_4;
 
         internal virtual global::System.Windows.Forms.LinkLabel Link_WED_4PM_4
         {
@@ -162,6 +172,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.LinkLabel _Link_WED_4PM_1;
+
         internal virtual global::System.Windows.Forms.LinkLabel Link_WED_4PM_1
         {
             get
@@ -188,6 +200,8 @@ namespace VIP
                 }
             }
         }
+
+        private global::System.Windows.Forms.LinkLabel _Link_WED_4PM_2;
 
         internal virtual global::System.Windows.Forms.LinkLabel Link_WED_4PM_2
         {
@@ -216,6 +230,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.LinkLabel _Link_WED_4PM_3;
+
         internal virtual global::System.Windows.Forms.LinkLabel Link_WED_4PM_3
         {
             get
@@ -242,6 +258,8 @@ namespace VIP
                 }
             }
         }
+
+        private global::System.Windows.Forms.LinkLabel _Link_WED_5PM_4;
 
         internal virtual global::System.Windows.Forms.LinkLabel Link_WED_5PM_4
         {
@@ -282,6 +300,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.LinkLabel _Link_WED_5PM_1;
+
         internal virtual global::System.Windows.Forms.LinkLabel Link_WED_5PM_1
         {
             get
@@ -308,6 +328,8 @@ namespace VIP
                 }
             }
         }
+
+        private global::System.Windows.Forms.LinkLabel _Link_WED_5PM_2;
 
         internal virtual global::System.Windows.Forms.LinkLabel Link_WED_5PM_2
         {
@@ -336,6 +358,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.LinkLabel _Link_WED_5PM_3;
+
         internal virtual global::System.Windows.Forms.LinkLabel Link_WED_5PM_3
         {
             get
@@ -362,6 +386,8 @@ namespace VIP
                 }
             }
         }
+
+        private global::System.Windows.Forms.LinkLabel _Link_WED_6PM_4;
 
         internal virtual global::System.Windows.Forms.LinkLabel Link_WED_6PM_4
         {
@@ -402,6 +428,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.LinkLabel _Link_WED_6PM_1;
+
         internal virtual global::System.Windows.Forms.LinkLabel Link_WED_6PM_1
         {
             get
@@ -428,6 +456,8 @@ namespace VIP
                 }
             }
         }
+
+        private global::System.Windows.Forms.LinkLabel _Link_WED_6PM_2;
 
         internal virtual global::System.Windows.Forms.LinkLabel Link_WED_6PM_2
         {
@@ -456,6 +486,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.LinkLabel _Link_WED_6PM_3;
+
         internal virtual global::System.Windows.Forms.LinkLabel Link_WED_6PM_3
         {
             get
@@ -482,6 +514,8 @@ namespace VIP
                 }
             }
         }
+
+        private global::System.Windows.Forms.LinkLabel _Link_WED_7PM_4;
 
         internal virtual global::System.Windows.Forms.LinkLabel Link_WED_7PM_4
         {
@@ -522,6 +556,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.LinkLabel _Link_WED_7PM_1;
+
         internal virtual global::System.Windows.Forms.LinkLabel Link_WED_7PM_1
         {
             get
@@ -548,6 +584,8 @@ namespace VIP
                 }
             }
         }
+
+        private global::System.Windows.Forms.LinkLabel _Link_WED_7PM_2;
 
         internal virtual global::System.Windows.Forms.LinkLabel Link_WED_7PM_2
         {
@@ -576,6 +614,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.LinkLabel _Link_WED_7PM_3;
+
         internal virtual global::System.Windows.Forms.LinkLabel Link_WED_7PM_3
         {
             get
@@ -602,6 +642,8 @@ namespace VIP
                 }
             }
         }
+
+        private global::System.Windows.Forms.LinkLabel _Link_THU_8AM_4;
 
         internal virtual global::System.Windows.Forms.LinkLabel Link_THU_8AM_4
         {
@@ -642,6 +684,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.LinkLabel _Link_THU_8AM_1;
+
         internal virtual global::System.Windows.Forms.LinkLabel Link_THU_8AM_1
         {
             get
@@ -669,6 +713,8 @@ namespace VIP
             }
         }
 
+        private global::System.Windows.Forms.LinkLabel _Link_THU_8AM_2;
+
         internal virtual global::System.Windows.Forms.LinkLabel Link_THU_8AM_2
         {
             get
@@ -695,6 +741,8 @@ namespace VIP
                 }
             }
         }
+
+        private global::System.Windows.Forms.LinkLabel _Link_THU_8AM_3;
 
         internal virtual global::System.Windows.Forms.LinkLabel Link_THU_8AM_3
         {

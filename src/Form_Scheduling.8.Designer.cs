@@ -9,6 +9,8 @@ namespace VIP
 {
     public partial class Form_Scheduling : System.Windows.Forms.Form
     {
+        private LinkLabel _Link_THU_2PM_4;
+
         internal virtual LinkLabel Link_THU_2PM_4
         {
             get
@@ -47,6 +49,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_THU_2PM_1;
+
         internal virtual LinkLabel Link_THU_2PM_1
         {
             get
@@ -72,6 +76,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_THU_2PM_2;
 
         internal virtual LinkLabel Link_THU_2PM_2
         {
@@ -99,6 +105,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_THU_2PM_3;
+
         internal virtual LinkLabel Link_THU_2PM_3
         {
             get
@@ -124,6 +132,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_THU_3PM_4;
 
         internal virtual LinkLabel Link_THU_3PM_4
         {
@@ -163,6 +173,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_THU_3PM_1;
+
         internal virtual LinkLabel Link_THU_3PM_1
         {
             get
@@ -188,6 +200,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_THU_3PM_2;
 
         internal virtual LinkLabel Link_THU_3PM_2
         {
@@ -215,6 +229,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_THU_3PM_3;
+
         internal virtual LinkLabel Link_THU_3PM_3
         {
             get
@@ -240,6 +256,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_THU_4PM_4;
 
         internal virtual LinkLabel Link_THU_4PM_4
         {
@@ -279,6 +297,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_THU_4PM_1;
+
         internal virtual LinkLabel Link_THU_4PM_1
         {
             get
@@ -304,6 +324,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_THU_4PM_2;
 
         internal virtual LinkLabel Link_THU_4PM_2
         {
@@ -331,6 +353,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_THU_4PM_3;
+
         internal virtual LinkLabel Link_THU_4PM_3
         {
             get
@@ -356,6 +380,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_THU_5PM_4;
 
         internal virtual LinkLabel Link_THU_5PM_4
         {
@@ -395,6 +421,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_THU_5PM_1;
+
         internal virtual LinkLabel Link_THU_5PM_1
         {
             get
@@ -420,6 +448,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_THU_5PM_2;
 
         internal virtual LinkLabel Link_THU_5PM_2
         {
@@ -447,6 +477,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_THU_5PM_3;
+
         internal virtual LinkLabel Link_THU_5PM_3
         {
             get
@@ -472,6 +504,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_THU_6PM_4;
 
         internal virtual LinkLabel Link_THU_6PM_4
         {
@@ -511,6 +545,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_THU_6PM_1;
+
         internal virtual LinkLabel Link_THU_6PM_1
         {
             get
@@ -536,6 +572,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_THU_6PM_2;
 
         internal virtual LinkLabel Link_THU_6PM_2
         {
@@ -563,6 +601,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_THU_6PM_3;
+
         internal virtual LinkLabel Link_THU_6PM_3
         {
             get
@@ -588,6 +628,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_THU_7PM_4;
 
         internal virtual LinkLabel Link_THU_7PM_4
         {
@@ -627,6 +669,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_THU_7PM_1;
+
         internal virtual LinkLabel Link_THU_7PM_1
         {
             get
@@ -653,6 +697,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _Link_THU_7PM_2;
+
         internal virtual LinkLabel Link_THU_7PM_2
         {
             get
@@ -678,6 +724,8 @@ namespace VIP
                 }
             }
         }
+
+        private LinkLabel _Link_THU_7PM_3;
 
         internal virtual LinkLabel Link_THU_7PM_3
         {

@@ -26,6 +26,8 @@ namespace VIP
 {
     public partial class Form_Scheduling : Form
     {
+        private Label _Label_Time_10AM;
+
         internal virtual Label Label_Time_10AM
         {
             get { return _Label_Time_10AM; }
@@ -36,6 +38,8 @@ namespace VIP
             set { _Label_Time_10AM = value; }
         }
 
+        private Label _Label_Time_9AM;
+
         internal virtual Label Label_Time_9AM
         {
             get { return _Label_Time_9AM; }
@@ -43,12 +47,16 @@ namespace VIP
             set { _Label_Time_9AM = value; }
         }
 
+        private Label _Label_Time_8AM;
+
         internal virtual Label Label_Time_8AM
         {
             get { return _Label_Time_8AM; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label_Time_8AM = value; }
         }
+
+        private Label _Label_Sat_Day;
 
         internal virtual Label Label_Sat_Day
         {
@@ -96,6 +104,8 @@ namespace VIP
             }
         }
 
+        private Label _Label_Fri_Day;
+
         internal virtual Label Label_Fri_Day
         {
             get
@@ -138,12 +148,16 @@ namespace VIP
         /// wiring them later would need the detach-then-attach pattern used for the Friday and
         /// Saturday date labels.
         /// </summary>
+        private Label _Label_Sunday;
+
         internal virtual Label Label_Sunday
         {
             get { return _Label_Sunday; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label_Sunday = value; }
         }
+
+        private Label _Label_Saturday;
 
         internal virtual Label Label_Saturday
         {
@@ -152,12 +166,16 @@ namespace VIP
             set { _Label_Saturday = value; }
         }
 
+        private Label _Label_Friday;
+
         internal virtual Label Label_Friday
         {
             get { return _Label_Friday; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label_Friday = value; }
         }
+
+        private Label _Label_Thursday;
 
         internal virtual Label Label_Thursday
         {
@@ -166,6 +184,8 @@ namespace VIP
             set { _Label_Thursday = value; }
         }
 
+        private Label _Label_Wednesday;
+
         internal virtual Label Label_Wednesday
         {
             get { return _Label_Wednesday; }
@@ -173,12 +193,16 @@ namespace VIP
             set { _Label_Wednesday = value; }
         }
 
+        private Label _Label_Tuesday;
+
         internal virtual Label Label_Tuesday
         {
             get { return _Label_Tuesday; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label_Tuesday = value; }
         }
+
+        private Label _Label_Monday;
 
         internal virtual Label Label_Monday
         {
@@ -191,12 +215,16 @@ namespace VIP
         /// The grid cells are plain group boxes with no handlers attached through these setters, so
         /// replacing one does not move any event subscriptions.
         /// </summary>
+        private GroupBox _GroupBox5;
+
         internal virtual GroupBox GroupBox5
         {
             get { return _GroupBox5; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox5 = value; }
         }
+
+        private Label _Label3;
 
         internal virtual Label Label3
         {
@@ -205,12 +233,16 @@ namespace VIP
             set { _Label3 = value; }
         }
 
+        private GroupBox _GroupBox2;
+
         internal virtual GroupBox GroupBox2
         {
             get { return _GroupBox2; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox2 = value; }
         }
+
+        private GroupBox _GroupBox4;
 
         internal virtual GroupBox GroupBox4
         {
@@ -223,12 +255,16 @@ namespace VIP
         /// The time-slot labels run from 7AM upward and on to 6PM and 7PM; like the weekday labels
         /// they are display only and are not wired to any events here.
         /// </summary>
+        private Label _Label_Time_7AM;
+
         internal virtual Label Label_Time_7AM
         {
             get { return _Label_Time_7AM; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label_Time_7AM = value; }
         }
+
+        private GroupBox _GroupBox7;
 
         internal virtual GroupBox GroupBox7
         {
@@ -237,12 +273,16 @@ namespace VIP
             set { _GroupBox7 = value; }
         }
 
+        private GroupBox _GroupBox8;
+
         internal virtual GroupBox GroupBox8
         {
             get { return _GroupBox8; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox8 = value; }
         }
+
+        private GroupBox _GroupBox9;
 
         internal virtual GroupBox GroupBox9
         {
@@ -251,12 +291,16 @@ namespace VIP
             set { _GroupBox9 = value; }
         }
 
+        private GroupBox _GroupBox10;
+
         internal virtual GroupBox GroupBox10
         {
             get { return _GroupBox10; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox10 = value; }
         }
+
+        private GroupBox _GroupBox11;
 
         internal virtual GroupBox GroupBox11
         {
@@ -265,12 +309,16 @@ namespace VIP
             set { _GroupBox11 = value; }
         }
 
+        private GroupBox _GroupBox12;
+
         internal virtual GroupBox GroupBox12
         {
             get { return _GroupBox12; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox12 = value; }
         }
+
+        private GroupBox _GroupBox13;
 
         internal virtual GroupBox GroupBox13
         {
@@ -279,12 +327,16 @@ namespace VIP
             set { _GroupBox13 = value; }
         }
 
+        private GroupBox _GroupBox14;
+
         internal virtual GroupBox GroupBox14
         {
             get { return _GroupBox14; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox14 = value; }
         }
+
+        private GroupBox _GroupBox15;
 
         internal virtual GroupBox GroupBox15
         {
@@ -293,12 +345,16 @@ namespace VIP
             set { _GroupBox15 = value; }
         }
 
+        private GroupBox _GroupBox16;
+
         internal virtual GroupBox GroupBox16
         {
             get { return _GroupBox16; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox16 = value; }
         }
+
+        private GroupBox _GroupBox17;
 
         internal virtual GroupBox GroupBox17
         {
@@ -307,12 +363,16 @@ namespace VIP
             set { _GroupBox17 = value; }
         }
 
+        private GroupBox _GroupBox18;
+
         internal virtual GroupBox GroupBox18
         {
             get { return _GroupBox18; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox18 = value; }
         }
+
+        private GroupBox _GroupBox19;
 
         internal virtual GroupBox GroupBox19
         {
@@ -321,12 +381,16 @@ namespace VIP
             set { _GroupBox19 = value; }
         }
 
+        private GroupBox _GroupBox20;
+
         internal virtual GroupBox GroupBox20
         {
             get { return _GroupBox20; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox20 = value; }
         }
+
+        private GroupBox _GroupBox21;
 
         internal virtual GroupBox GroupBox21
         {
@@ -335,12 +399,16 @@ namespace VIP
             set { _GroupBox21 = value; }
         }
 
+        private GroupBox _GroupBox22;
+
         internal virtual GroupBox GroupBox22
         {
             get { return _GroupBox22; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox22 = value; }
         }
+
+        private GroupBox _GroupBox23;
 
         internal virtual GroupBox GroupBox23
         {
@@ -349,12 +417,16 @@ namespace VIP
             set { _GroupBox23 = value; }
         }
 
+        private GroupBox _GroupBox24;
+
         internal virtual GroupBox GroupBox24
         {
             get { return _GroupBox24; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox24 = value; }
         }
+
+        private GroupBox _GroupBox25;
 
         internal virtual GroupBox GroupBox25
         {
@@ -363,12 +435,16 @@ namespace VIP
             set { _GroupBox25 = value; }
         }
 
+        private GroupBox _GroupBox26;
+
         internal virtual GroupBox GroupBox26
         {
             get { return _GroupBox26; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox26 = value; }
         }
+
+        private GroupBox _GroupBox27;
 
         internal virtual GroupBox GroupBox27
         {
@@ -377,12 +453,16 @@ namespace VIP
             set { _GroupBox27 = value; }
         }
 
+        private GroupBox _GroupBox28;
+
         internal virtual GroupBox GroupBox28
         {
             get { return _GroupBox28; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox28 = value; }
         }
+
+        private GroupBox _GroupBox29;
 
         internal virtual GroupBox GroupBox29
         {
@@ -391,12 +471,16 @@ namespace VIP
             set { _GroupBox29 = value; }
         }
 
+        private GroupBox _GroupBox30;
+
         internal virtual GroupBox GroupBox30
         {
             get { return _GroupBox30; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox30 = value; }
         }
+
+        private GroupBox _GroupBox31;
 
         internal virtual GroupBox GroupBox31
         {
@@ -405,12 +489,16 @@ namespace VIP
             set { _GroupBox31 = value; }
         }
 
+        private GroupBox _GroupBox32;
+
         internal virtual GroupBox GroupBox32
         {
             get { return _GroupBox32; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox32 = value; }
         }
+
+        private Label _Label_Time_6PM;
 
         internal virtual Label Label_Time_6PM
         {
@@ -419,12 +507,16 @@ namespace VIP
             set { _Label_Time_6PM = value; }
         }
 
+        private Label _Label_Time_7PM;
+
         internal virtual Label Label_Time_7PM
         {
             get { return _Label_Time_7PM; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label_Time_7PM = value; }
         }
+
+        private GroupBox _GroupBox33;
 
         internal virtual GroupBox GroupBox33
         {
@@ -433,12 +525,16 @@ namespace VIP
             set { _GroupBox33 = value; }
         }
 
+        private GroupBox _GroupBox34;
+
         internal virtual GroupBox GroupBox34
         {
             get { return _GroupBox34; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox34 = value; }
         }
+
+        private GroupBox _GroupBox35;
 
         internal virtual GroupBox GroupBox35
         {
@@ -447,12 +543,16 @@ namespace VIP
             set { _GroupBox35 = value; }
         }
 
+        private GroupBox _GroupBox36;
+
         internal virtual GroupBox GroupBox36
         {
             get { return _GroupBox36; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox36 = value; }
         }
+
+        private GroupBox _GroupBox37;
 
         internal virtual GroupBox GroupBox37
         {
@@ -461,12 +561,16 @@ namespace VIP
             set { _GroupBox37 = value; }
         }
 
+        private GroupBox _GroupBox38;
+
         internal virtual GroupBox GroupBox38
         {
             get { return _GroupBox38; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox38 = value; }
         }
+
+        private GroupBox _GroupBox39;
 
         internal virtual GroupBox GroupBox39
         {
@@ -475,12 +579,16 @@ namespace VIP
             set { _GroupBox39 = value; }
         }
 
+        private GroupBox _GroupBox40;
+
         internal virtual GroupBox GroupBox40
         {
             get { return _GroupBox40; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox40 = value; }
         }
+
+        private GroupBox _GroupBox41;
 
         internal virtual GroupBox GroupBox41
         {
@@ -489,12 +597,16 @@ namespace VIP
             set { _GroupBox41 = value; }
         }
 
+        private GroupBox _GroupBox42;
+
         internal virtual GroupBox GroupBox42
         {
             get { return _GroupBox42; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox42 = value; }
         }
+
+        private GroupBox _GroupBox43;
 
         internal virtual GroupBox GroupBox43
         {
@@ -503,12 +615,16 @@ namespace VIP
             set { _GroupBox43 = value; }
         }
 
+        private GroupBox _GroupBox44;
+
         internal virtual GroupBox GroupBox44
         {
             get { return _GroupBox44; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox44 = value; }
         }
+
+        private GroupBox _GroupBox45;
 
         internal virtual GroupBox GroupBox45
         {
@@ -517,12 +633,16 @@ namespace VIP
             set { _GroupBox45 = value; }
         }
 
+        private GroupBox _GroupBox46;
+
         internal virtual GroupBox GroupBox46
         {
             get { return _GroupBox46; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox46 = value; }
         }
+
+        private GroupBox _GroupBox47;
 
         internal virtual GroupBox GroupBox47
         {
@@ -531,12 +651,16 @@ namespace VIP
             set { _GroupBox47 = value; }
         }
 
+        private GroupBox _GroupBox48;
+
         internal virtual GroupBox GroupBox48
         {
             get { return _GroupBox48; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox48 = value; }
         }
+
+        private GroupBox _GroupBox49;
 
         internal virtual GroupBox GroupBox49
         {
@@ -545,12 +669,16 @@ namespace VIP
             set { _GroupBox49 = value; }
         }
 
+        private GroupBox _GroupBox50;
+
         internal virtual GroupBox GroupBox50
         {
             get { return _GroupBox50; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox50 = value; }
         }
+
+        private GroupBox _GroupBox51;
 
         internal virtual GroupBox GroupBox51
         {
@@ -559,12 +687,16 @@ namespace VIP
             set { _GroupBox51 = value; }
         }
 
+        private GroupBox _GroupBox52;
+
         internal virtual GroupBox GroupBox52
         {
             get { return _GroupBox52; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox52 = value; }
         }
+
+        private GroupBox _GroupBox53;
 
         internal virtual GroupBox GroupBox53
         {
@@ -573,12 +705,16 @@ namespace VIP
             set { _GroupBox53 = value; }
         }
 
+        private GroupBox _GroupBox54;
+
         internal virtual GroupBox GroupBox54
         {
             get { return _GroupBox54; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox54 = value; }
         }
+
+        private GroupBox _GroupBox55;
 
         internal virtual GroupBox GroupBox55
         {
@@ -587,6 +723,8 @@ namespace VIP
             set { _GroupBox55 = value; }
         }
 
+        private GroupBox _GroupBox56;
+
         internal virtual GroupBox GroupBox56
         {
             get { return _GroupBox56; }
@@ -594,12 +732,16 @@ namespace VIP
             set { _GroupBox56 = value; }
         }
 
+        private GroupBox _GroupBox57;
+
         internal virtual GroupBox GroupBox57
         {
             get { return _GroupBox57; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _GroupBox57 = value; }
         }
+
+        private GroupBox _GroupBox58;
 
         internal virtual GroupBox GroupBox58
         {

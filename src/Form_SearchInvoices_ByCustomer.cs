@@ -313,5 +313,789 @@ namespace VIP
 
         // Required by the Windows Form Designer
         private System.ComponentModel.IContainer components;
+
+        internal virtual BackgroundWorker BackgroundWorker_CloudFleet_ReadAndLoadCustomerVehicleInvoice
+        {
+            get => _BackgroundWorker_CloudFleet_ReadAndLoadCustomerVehicleInvoice;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_BackgroundWorker_CloudFleet_ReadAndLoadCustomerVehicleInvoice != null)
+                {
+                    _BackgroundWorker_CloudFleet_ReadAndLoadCustomerVehicleInvoice.DoWork -= BackgroundWorker_CloudFleet_ReadAndLoadCustomerVehicleInvoice_DoWork;
+                    _BackgroundWorker_CloudFleet_ReadAndLoadCustomerVehicleInvoice.RunWorkerCompleted -= BackgroundWorker_CloudFleet_ReadAndLoadCustomerVehicleInvoice_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_CloudFleet_ReadAndLoadCustomerVehicleInvoice = value;
+                if (_BackgroundWorker_CloudFleet_ReadAndLoadCustomerVehicleInvoice != null)
+                {
+                    _BackgroundWorker_CloudFleet_ReadAndLoadCustomerVehicleInvoice.DoWork += BackgroundWorker_CloudFleet_ReadAndLoadCustomerVehicleInvoice_DoWork;
+                    _BackgroundWorker_CloudFleet_ReadAndLoadCustomerVehicleInvoice.RunWorkerCompleted += BackgroundWorker_CloudFleet_ReadAndLoadCustomerVehicleInvoice_RunWorkerCompleted;
+                }
+            }
+        }
+
+        internal virtual BackgroundWorker BackgroundWorker_FindCustomer_ByPhone
+        {
+            get => _BackgroundWorker_FindCustomer_ByPhone;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_FindCustomer_ByPhone = value;
+        }
+
+        internal virtual BackgroundWorker BackgroundWorker_FindItem_ByDescription
+        {
+            get => _BackgroundWorker_FindItem_ByDescription;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_FindItem_ByDescription = value;
+        }
+
+        internal virtual BackgroundWorker BackgroundWorker_LoadInvoices
+        {
+            get => _BackgroundWorker_LoadInvoices;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_BackgroundWorker_LoadInvoices != null)
+                {
+                    _BackgroundWorker_LoadInvoices.RunWorkerCompleted -= BackgroundWorker_LoadInvoices_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_LoadInvoices = value;
+                if (_BackgroundWorker_LoadInvoices != null)
+                {
+                    _BackgroundWorker_LoadInvoices.RunWorkerCompleted += BackgroundWorker_LoadInvoices_RunWorkerCompleted;
+                }
+            }
+        }
+
+        internal virtual BackgroundWorker BackgroundWorker_LoadPartsLabor
+        {
+            get => _BackgroundWorker_LoadPartsLabor;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _BackgroundWorker_LoadPartsLabor = value;
+        }
+
+        internal virtual BackgroundWorker BackgroundWorker_ReadAndLoadCustomerVehicleInvoice
+        {
+            get => _BackgroundWorker_ReadAndLoadCustomerVehicleInvoice;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_BackgroundWorker_ReadAndLoadCustomerVehicleInvoice != null)
+                {
+                    _BackgroundWorker_ReadAndLoadCustomerVehicleInvoice.DoWork -= BackgroundWorker_ReadAndLoadCustomerVehicleInvoice_DoWork;
+                    _BackgroundWorker_ReadAndLoadCustomerVehicleInvoice.RunWorkerCompleted -= BackgroundWorker_ReadAndLoadCustomerVehicleInvoice_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_ReadAndLoadCustomerVehicleInvoice = value;
+                if (_BackgroundWorker_ReadAndLoadCustomerVehicleInvoice != null)
+                {
+                    _BackgroundWorker_ReadAndLoadCustomerVehicleInvoice.DoWork += BackgroundWorker_ReadAndLoadCustomerVehicleInvoice_DoWork;
+                    _BackgroundWorker_ReadAndLoadCustomerVehicleInvoice.RunWorkerCompleted += BackgroundWorker_ReadAndLoadCustomerVehicleInvoice_RunWorkerCompleted;
+                }
+            }
+        }
+
+        internal virtual BackgroundWorker BackgroundWorker_SearchAnything
+        {
+            get => _BackgroundWorker_SearchAnything;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_BackgroundWorker_SearchAnything != null)
+                {
+                    _BackgroundWorker_SearchAnything.DoWork -= BackgroundWorker_SearchAnything_DoWork;
+                    _BackgroundWorker_SearchAnything.RunWorkerCompleted -= BackgroundWorker_SearchAnything_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_SearchAnything = value;
+                if (_BackgroundWorker_SearchAnything != null)
+                {
+                    _BackgroundWorker_SearchAnything.DoWork += BackgroundWorker_SearchAnything_DoWork;
+                    _BackgroundWorker_SearchAnything.RunWorkerCompleted += BackgroundWorker_SearchAnything_RunWorkerCompleted;
+                }
+            }
+        }
+
+        internal virtual BackgroundWorker BackgroundWorker_SearchBy_Vehicle
+        {
+            get => _BackgroundWorker_SearchBy_Vehicle;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_BackgroundWorker_SearchBy_Vehicle != null)
+                {
+                    _BackgroundWorker_SearchBy_Vehicle.DoWork -= BackgroundWorker_SearchBy_Vehicle_DoWork;
+                    _BackgroundWorker_SearchBy_Vehicle.RunWorkerCompleted -= BackgroundWorker_SearchBy_Vehicle_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_SearchBy_Vehicle = value;
+                if (_BackgroundWorker_SearchBy_Vehicle != null)
+                {
+                    _BackgroundWorker_SearchBy_Vehicle.DoWork += BackgroundWorker_SearchBy_Vehicle_DoWork;
+                    _BackgroundWorker_SearchBy_Vehicle.RunWorkerCompleted += BackgroundWorker_SearchBy_Vehicle_RunWorkerCompleted;
+                }
+            }
+        }
+
+        internal virtual Button Button_AdvancedSearch
+        {
+            get => _Button_AdvancedSearch;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Button_AdvancedSearch = value;
+        }
+
+        internal virtual Button Button_Close
+        {
+            get => _Button_Close;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Button_Close = value;
+        }
+
+        internal virtual Button Button_ShowAllCustomers
+        {
+            get => _Button_ShowAllCustomers;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Button_ShowAllCustomers = value;
+        }
+
+        internal virtual ColumnHeader CH2_Cost
+        {
+            get => _CH2_Cost;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH2_Cost = value;
+        }
+
+        internal virtual ColumnHeader CH2_DateClosed
+        {
+            get => _CH2_DateClosed;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH2_DateClosed = value;
+        }
+
+        internal virtual ColumnHeader CH2_Description
+        {
+            get => _CH2_Description;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH2_Description = value;
+        }
+
+        internal virtual ColumnHeader CH2_InvoiceID
+        {
+            get => _CH2_InvoiceID;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH2_InvoiceID = value;
+        }
+
+        internal virtual ColumnHeader CH2_Mileage
+        {
+            get => _CH2_Mileage;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH2_Mileage = value;
+        }
+
+        internal virtual ColumnHeader CH2_QTY2
+        {
+            get => _CH2_QTY2;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH2_QTY2 = value;
+        }
+
+        internal virtual ColumnHeader CH2_Sell
+        {
+            get => _CH2_Sell;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH2_Sell = value;
+        }
+
+        internal virtual ColumnHeader CH2_Tech
+        {
+            get => _CH2_Tech;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH2_Tech = value;
+        }
+
+        internal virtual ColumnHeader CH2_TotalSell
+        {
+            get => _CH2_TotalSell;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH2_TotalSell = value;
+        }
+
+        internal virtual ColumnHeader CH2_Type
+        {
+            get => _CH2_Type;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH2_Type = value;
+        }
+
+        internal virtual ColumnHeader CH2_VIN
+        {
+            get => _CH2_VIN;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH2_VIN = value;
+        }
+
+        internal virtual ColumnHeader CH2_Vehicle
+        {
+            get => _CH2_Vehicle;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH2_Vehicle = value;
+        }
+
+        internal virtual ColumnHeader CH2_Vendor
+        {
+            get => _CH2_Vendor;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH2_Vendor = value;
+        }
+
+        internal virtual ColumnHeader CH_CustomerID
+        {
+            get => _CH_CustomerID;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH_CustomerID = value;
+        }
+
+        internal virtual ColumnHeader CH_DateClosed
+        {
+            get => _CH_DateClosed;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH_DateClosed = value;
+        }
+
+        internal virtual ColumnHeader CH_EstimateID
+        {
+            get => _CH_EstimateID;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH_EstimateID = value;
+        }
+
+        internal virtual ColumnHeader CH_InvoiceID
+        {
+            get => _CH_InvoiceID;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH_InvoiceID = value;
+        }
+
+        internal virtual ColumnHeader CH_Make
+        {
+            get => _CH_Make;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH_Make = value;
+        }
+
+        internal virtual ColumnHeader CH_MileageOut
+        {
+            get => _CH_MileageOut;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH_MileageOut = value;
+        }
+
+        internal virtual ColumnHeader CH_Model
+        {
+            get => _CH_Model;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH_Model = value;
+        }
+
+        internal virtual ColumnHeader CH_Plate
+        {
+            get => _CH_Plate;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH_Plate = value;
+        }
+
+        internal virtual ColumnHeader CH_Total
+        {
+            get => _CH_Total;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH_Total = value;
+        }
+
+        internal virtual ColumnHeader CH_Unit
+        {
+            get => _CH_Unit;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH_Unit = value;
+        }
+
+        internal virtual ColumnHeader CH_VIN
+        {
+            get => _CH_VIN;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH_VIN = value;
+        }
+
+        internal virtual ColumnHeader CH_VehcileID
+        {
+            get => _CH_VehcileID;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH_VehcileID = value;
+        }
+
+        internal virtual ColumnHeader CH_Year
+        {
+            get => _CH_Year;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CH_Year = value;
+        }
+
+        internal virtual ColumnHeader ColumnHeader1
+        {
+            get => _ColumnHeader1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ColumnHeader1 = value;
+        }
+
+        internal virtual ColumnHeader ColumnHeader2
+        {
+            get => _ColumnHeader2;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ColumnHeader2 = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Footer
+        {
+            get => _CustomTextboxContainer_Footer;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_Footer = value;
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Search
+        {
+            get => _CustomTextboxContainer_Search;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_Search = value;
+        }
+
+        internal virtual GroupBox GroupBox_EmailEstimateInvoice
+        {
+            get => _GroupBox_EmailEstimateInvoice;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _GroupBox_EmailEstimateInvoice = value;
+        }
+
+        internal virtual Label Label6
+        {
+            get => _Label6;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label6 = value;
+        }
+
+        internal virtual Label Label7
+        {
+            get => _Label7;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label7 = value;
+        }
+
+        internal virtual Label Label_FirstVisit
+        {
+            get => _Label_FirstVisit;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_FirstVisit = value;
+        }
+
+        internal virtual Label Label_FirstVisit_Date
+        {
+            get => _Label_FirstVisit_Date;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_FirstVisit_Date = value;
+        }
+
+        internal virtual Label Label_GT
+        {
+            get => _Label_GT;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_GT = value;
+        }
+
+        internal virtual Label Label_Inprogress
+        {
+            get => _Label_Inprogress;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Inprogress = value;
+        }
+
+        internal virtual Label Label_LastVisit
+        {
+            get => _Label_LastVisit;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_LastVisit = value;
+        }
+
+        internal virtual Label Label_LastVisit_Date
+        {
+            get => _Label_LastVisit_Date;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_LastVisit_Date = value;
+        }
+
+        internal virtual Label Label_LifeTimeSpend
+        {
+            get => _Label_LifeTimeSpend;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_LifeTimeSpend = value;
+        }
+
+        internal virtual Label Label_LifeTimeSpend_L
+        {
+            get => _Label_LifeTimeSpend_L;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_LifeTimeSpend_L = value;
+        }
+
+        internal virtual Label Label_Loading
+        {
+            get => _Label_Loading;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Loading = value;
+        }
+
+        internal virtual Label Label_MainTitle
+        {
+            get => _Label_MainTitle;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_MainTitle = value;
+        }
+
+        internal virtual Label Label_Notification
+        {
+            get => _Label_Notification;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Notification = value;
+        }
+
+        internal virtual Label Label_NumberOfVisits
+        {
+            get => _Label_NumberOfVisits;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_NumberOfVisits = value;
+        }
+
+        internal virtual Label Label_OrderName
+        {
+            get => _Label_OrderName;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_OrderName = value;
+        }
+
+        internal virtual Label Label_SubMenu
+        {
+            get => _Label_SubMenu;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_SubMenu = value;
+        }
+
+        internal virtual LinkLabel LinkLabel_AdvanceSearch
+        {
+            get => _LinkLabel_AdvanceSearch;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_LinkLabel_AdvanceSearch != null)
+                {
+                    _LinkLabel_AdvanceSearch.LinkClicked -= LinkLabel_AdvanceSearch_LinkClicked;
+                }
+
+                _LinkLabel_AdvanceSearch = value;
+                if (_LinkLabel_AdvanceSearch != null)
+                {
+                    _LinkLabel_AdvanceSearch.LinkClicked += LinkLabel_AdvanceSearch_LinkClicked;
+                }
+            }
+        }
+
+        internal virtual listviewInPrEx ListView_PartsLaborList
+        {
+            get => _ListView_PartsLaborList;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_ListView_PartsLaborList != null)
+                {
+                    _ListView_PartsLaborList.DrawSubItem -= ListView_PartsLaborList_DrawSubItem;
+                }
+
+                _ListView_PartsLaborList = value;
+                if (_ListView_PartsLaborList != null)
+                {
+                    _ListView_PartsLaborList.DrawSubItem += ListView_PartsLaborList_DrawSubItem;
+                }
+            }
+        }
+
+        internal virtual listviewInPrEx ListviewInPrEx_Invoices
+        {
+            get => _ListviewInPrEx_Invoices;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_ListviewInPrEx_Invoices != null)
+                {
+                    _ListviewInPrEx_Invoices.DrawColumnHeader -= ListviewInPrEx_Invoices_DrawColumnHeader;
+                    _ListviewInPrEx_Invoices.DrawItem -= ListviewInPrEx_Invoices_DrawItem;
+                    _ListviewInPrEx_Invoices.DrawSubItem -= ListviewInPrEx_Invoices_DrawSubItem;
+                    _ListviewInPrEx_Invoices.ColumnClick -= ListviewInPrEx_Invoices_ColumnClick;
+                }
+
+                _ListviewInPrEx_Invoices = value;
+                if (_ListviewInPrEx_Invoices != null)
+                {
+                    _ListviewInPrEx_Invoices.DrawColumnHeader += ListviewInPrEx_Invoices_DrawColumnHeader;
+                    _ListviewInPrEx_Invoices.DrawItem += ListviewInPrEx_Invoices_DrawItem;
+                    _ListviewInPrEx_Invoices.DrawSubItem += ListviewInPrEx_Invoices_DrawSubItem;
+                    _ListviewInPrEx_Invoices.ColumnClick += ListviewInPrEx_Invoices_ColumnClick;
+                }
+            }
+        }
+
+        internal virtual MaskedTextBox MaskedTextBox_phone
+        {
+            get => _MaskedTextBox_phone;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_MaskedTextBox_phone != null)
+                {
+                    _MaskedTextBox_phone.Click -= MaskedTextBox_phone_Click;
+                }
+
+                _MaskedTextBox_phone = value;
+                if (_MaskedTextBox_phone != null)
+                {
+                    _MaskedTextBox_phone.Click += MaskedTextBox_phone_Click;
+                }
+            }
+        }
+
+        internal virtual Panel Panel_Search
+        {
+            get => _Panel_Search;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Panel_Search != null)
+                {
+                    _Panel_Search.MouseClick -= Panel_Search_MouseClick;
+                }
+
+                _Panel_Search = value;
+                if (_Panel_Search != null)
+                {
+                    _Panel_Search.MouseClick += Panel_Search_MouseClick;
+                }
+            }
+        }
+
+        internal virtual PictureBox PictureBox_Search
+        {
+            get => _PictureBox_Search;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_PictureBox_Search != null)
+                {
+                    _PictureBox_Search.Click -= PictureBox_Search_Click;
+                }
+
+                _PictureBox_Search = value;
+                if (_PictureBox_Search != null)
+                {
+                    _PictureBox_Search.Click += PictureBox_Search_Click;
+                }
+            }
+        }
+
+        internal virtual PictureBox PictureBox_SiteLogo
+        {
+            get => _PictureBox_SiteLogo;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _PictureBox_SiteLogo = value;
+        }
+
+        internal virtual PrintDocument PrintDocument1
+        {
+            get => _PrintDocument1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _PrintDocument1 = value;
+        }
+
+        internal virtual PrintDocument PrintDocument_Summary
+        {
+            get => _PrintDocument_Summary;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _PrintDocument_Summary = value;
+        }
+
+        internal virtual string ServerString_vip
+        {
+            get => _ServerString_vip;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ServerString_vip = value;
+        }
+
+        internal virtual TextBox TextBox_Search_Invoices
+        {
+            get => _TextBox_Search_Invoices;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_TextBox_Search_Invoices != null)
+                {
+                    _TextBox_Search_Invoices.TextChanged -= TextBox_Search_Invoices_TextChanged;
+                    _TextBox_Search_Invoices.GotFocus -= TextBox_Search_Invoices_GotFocus;
+                    _TextBox_Search_Invoices.LostFocus -= TextBox_Search_Invoices_LostFocus;
+                    _TextBox_Search_Invoices.KeyDown -= TextBox_Search_Invoices_KeyDown;
+                }
+
+                _TextBox_Search_Invoices = value;
+                if (_TextBox_Search_Invoices != null)
+                {
+                    _TextBox_Search_Invoices.TextChanged += TextBox_Search_Invoices_TextChanged;
+                    _TextBox_Search_Invoices.GotFocus += TextBox_Search_Invoices_GotFocus;
+                    _TextBox_Search_Invoices.LostFocus += TextBox_Search_Invoices_LostFocus;
+                    _TextBox_Search_Invoices.KeyDown += TextBox_Search_Invoices_KeyDown;
+                }
+            }
+        }
+
+        internal virtual TextBoxWaterMark TextBox_Search_WF_Items
+        {
+            get => _TextBox_Search_WF_Items;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _TextBox_Search_WF_Items = value;
+        }
+
+        internal virtual Timer Timer1
+        {
+            get => _Timer1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer1 != null)
+                {
+                    _Timer1.Tick -= Timer1_Tick;
+                }
+
+                _Timer1 = value;
+                if (_Timer1 != null)
+                {
+                    _Timer1.Tick += Timer1_Tick;
+                }
+            }
+        }
+
+        internal virtual Timer Timer2
+        {
+            get => _Timer2;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer2 = value;
+        }
+
+        internal virtual Timer Timer_CheckListview
+        {
+            get => _Timer_CheckListview;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer_CheckListview = value;
+        }
+
+        internal virtual Timer Timer_ClearNotification
+        {
+            get => _Timer_ClearNotification;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer_ClearNotification = value;
+        }
+
+        internal virtual Timer Timer_Delay
+        {
+            get => _Timer_Delay;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_Delay != null)
+                {
+                    _Timer_Delay.Tick -= Timer_Delay_Tick_1;
+                }
+
+                _Timer_Delay = value;
+                if (_Timer_Delay != null)
+                {
+                    _Timer_Delay.Tick += Timer_Delay_Tick_1;
+                }
+            }
+        }
+
+        internal virtual Timer Timer_Load_CustomerHistory
+        {
+            get => _Timer_Load_CustomerHistory;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer_Load_CustomerHistory = value;
+        }
+
+        internal virtual Timer Timer_Monitor
+        {
+            get => _Timer_Monitor;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_Monitor != null)
+                {
+                    _Timer_Monitor.Tick -= Timer_Monitor_Tick;
+                }
+
+                _Timer_Monitor = value;
+                if (_Timer_Monitor != null)
+                {
+                    _Timer_Monitor.Tick += Timer_Monitor_Tick;
+                }
+            }
+        }
+
+        internal virtual Timer Timer_Show_ResetBackColor
+        {
+            get => _Timer_Show_ResetBackColor;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_Show_ResetBackColor != null)
+                {
+                    _Timer_Show_ResetBackColor.Tick -= Timer_Show_ResetBackColor_Tick;
+                }
+
+                _Timer_Show_ResetBackColor = value;
+                if (_Timer_Show_ResetBackColor != null)
+                {
+                    _Timer_Show_ResetBackColor.Tick += Timer_Show_ResetBackColor_Tick;
+                }
+            }
+        }
+
+        internal virtual ToolStripButton ToolStripButton_FM_Print
+        {
+            get => _ToolStripButton_FM_Print;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_ToolStripButton_FM_Print != null)
+                {
+                    _ToolStripButton_FM_Print.Click -= ToolStripButton_FM_Print_Click;
+                }
+
+                _ToolStripButton_FM_Print = value;
+                if (_ToolStripButton_FM_Print != null)
+                {
+                    _ToolStripButton_FM_Print.Click += ToolStripButton_FM_Print_Click;
+                }
+            }
+        }
+
+        internal virtual ToolStrip ToolStrip_FM_Menu
+        {
+            get => _ToolStrip_FM_Menu;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ToolStrip_FM_Menu = value;
+        }
     }
 }

@@ -305,5 +305,354 @@ namespace VIP
                 base.Dispose(disposing);
             }
         }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_GetEverything
+        {
+            get => _BackgroundWorker_GetEverything;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_BackgroundWorker_GetEverything != null)
+                {
+                    _BackgroundWorker_GetEverything.DoWork -= BackgroundWorker_GetEverything_DoWork;
+                    _BackgroundWorker_GetEverything.RunWorkerCompleted -= BackgroundWorker_GetEverything_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_GetEverything = value;
+                if (_BackgroundWorker_GetEverything != null)
+                {
+                    _BackgroundWorker_GetEverything.DoWork += BackgroundWorker_GetEverything_DoWork;
+                    _BackgroundWorker_GetEverything.RunWorkerCompleted += BackgroundWorker_GetEverything_RunWorkerCompleted;
+                }
+            }
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_LoadPartsLabor
+        {
+            get => _BackgroundWorker_LoadPartsLabor;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_BackgroundWorker_LoadPartsLabor != null)
+                {
+                    _BackgroundWorker_LoadPartsLabor.DoWork -= BackgroundWorker_LoadPartsLabor_DoWork;
+                    _BackgroundWorker_LoadPartsLabor.RunWorkerCompleted -= BackgroundWorker_LoadPartsLabor_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_LoadPartsLabor = value;
+                if (_BackgroundWorker_LoadPartsLabor != null)
+                {
+                    _BackgroundWorker_LoadPartsLabor.DoWork += BackgroundWorker_LoadPartsLabor_DoWork;
+                    _BackgroundWorker_LoadPartsLabor.RunWorkerCompleted += BackgroundWorker_LoadPartsLabor_RunWorkerCompleted;
+                }
+            }
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_RestoreDeletedVehicles
+        {
+            get => _BackgroundWorker_RestoreDeletedVehicles;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_BackgroundWorker_RestoreDeletedVehicles != null)
+                {
+                    _BackgroundWorker_RestoreDeletedVehicles.DoWork -= BackgroundWorker_RestoreDeletedVehicles_DoWork;
+                    _BackgroundWorker_RestoreDeletedVehicles.RunWorkerCompleted -= BackgroundWorker_RestoreDeletedVehicles_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_RestoreDeletedVehicles = value;
+                if (_BackgroundWorker_RestoreDeletedVehicles != null)
+                {
+                    _BackgroundWorker_RestoreDeletedVehicles.DoWork += BackgroundWorker_RestoreDeletedVehicles_DoWork;
+                    _BackgroundWorker_RestoreDeletedVehicles.RunWorkerCompleted += BackgroundWorker_RestoreDeletedVehicles_RunWorkerCompleted;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Cancel_Delete
+        {
+            get => _Button_Cancel_Delete;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Button_Cancel_Delete = value;
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Clear_Search
+        {
+            get => _Button_Clear_Search;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Button_Clear_Search = value;
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Delete
+        {
+            get => _Button_Delete;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Button_Delete = value;
+        }
+
+        internal virtual System.Windows.Forms.Button Button_Hide
+        {
+            get => _Button_Hide;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_Hide != null)
+                {
+                    _Button_Hide.Click -= Button_Hide_Click;
+                }
+
+                _Button_Hide = value;
+                if (_Button_Hide != null)
+                {
+                    _Button_Hide.Click += Button_Hide_Click;
+                }
+            }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_ServiceHistory
+        {
+            get => _CustomTextboxContainer_ServiceHistory;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _CustomTextboxContainer_ServiceHistory = value;
+        }
+
+        internal virtual System.Windows.Forms.GroupBox GroupBox_DeleteVehicle
+        {
+            get => _GroupBox_DeleteVehicle;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _GroupBox_DeleteVehicle = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_BalanceDue
+        {
+            get => _Label_BalanceDue;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_BalanceDue = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Dash1
+        {
+            get => _Label_Dash1;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Dash1 = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Dash2
+        {
+            get => _Label_Dash2;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Dash2 = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Dash3
+        {
+            get => _Label_Dash3;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Dash3 = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Dash4
+        {
+            get => _Label_Dash4;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Dash4 = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Dash5
+        {
+            get => _Label_Dash5;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Dash5 = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_INPROG
+        {
+            get => _Label_INPROG;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Label_INPROG != null)
+                {
+                    _Label_INPROG.Click -= Label_INPROG_Click;
+                    _Label_INPROG.MouseEnter -= Label_INPROG_MouseEnter;
+                    _Label_INPROG.MouseLeave -= Label_INPROG_MouseLeave;
+                }
+
+                _Label_INPROG = value;
+                if (_Label_INPROG != null)
+                {
+                    _Label_INPROG.Click += Label_INPROG_Click;
+                    _Label_INPROG.MouseEnter += Label_INPROG_MouseEnter;
+                    _Label_INPROG.MouseLeave += Label_INPROG_MouseLeave;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Label Label_LifeTimeProfit
+        {
+            get => _Label_LifeTimeProfit;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_LifeTimeProfit = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_LifeTimeSpend
+        {
+            get => _Label_LifeTimeSpend;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_LifeTimeSpend = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_LifeTimeVisits
+        {
+            get => _Label_LifeTimeVisits;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_LifeTimeVisits = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Line
+        {
+            get => _Label_Line;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Line = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Loading_Main
+        {
+            get => _Label_Loading_Main;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Loading_Main = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_PastDue
+        {
+            get => _Label_PastDue;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_PastDue = value;
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Title_Vehicle
+        {
+            get => _Label_Title_Vehicle;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Label_Title_Vehicle = value;
+        }
+
+        internal virtual System.Windows.Forms.LinkLabel LinkLabel_ServiceHistory
+        {
+            get => _LinkLabel_ServiceHistory;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_LinkLabel_ServiceHistory != null)
+                {
+                    _LinkLabel_ServiceHistory.LinkClicked -= LinkLabel_ServiceHistory_LinkClicked;
+                }
+
+                _LinkLabel_ServiceHistory = value;
+                if (_LinkLabel_ServiceHistory != null)
+                {
+                    _LinkLabel_ServiceHistory.LinkClicked += LinkLabel_ServiceHistory_LinkClicked;
+                }
+            }
+        }
+
+        internal virtual string ServerString_vip
+        {
+            get => _ServerString_vip;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _ServerString_vip = value;
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_Focus_TextBox_SearchVehicle
+        {
+            get => _Timer_Focus_TextBox_SearchVehicle;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_Focus_TextBox_SearchVehicle != null)
+                {
+                    _Timer_Focus_TextBox_SearchVehicle.Tick -= Timer_Focus_TextBox_SearchVehicle_Tick;
+                }
+
+                _Timer_Focus_TextBox_SearchVehicle = value;
+                if (_Timer_Focus_TextBox_SearchVehicle != null)
+                {
+                    _Timer_Focus_TextBox_SearchVehicle.Tick += Timer_Focus_TextBox_SearchVehicle_Tick;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_Hide_ClearButton
+        {
+            get => _Timer_Hide_ClearButton;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer_Hide_ClearButton = value;
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_Load_ExistingInvoice
+        {
+            get => _Timer_Load_ExistingInvoice;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer_Load_ExistingInvoice = value;
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_ReloadLastSearch
+        {
+            get => _Timer_ReloadLastSearch;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _Timer_ReloadLastSearch = value;
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_Select_FleetInvoice
+        {
+            get => _Timer_Select_FleetInvoice;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_Select_FleetInvoice != null)
+                {
+                    _Timer_Select_FleetInvoice.Tick -= Timer_Select_FleetInvoice_Tick;
+                }
+
+                _Timer_Select_FleetInvoice = value;
+                if (_Timer_Select_FleetInvoice != null)
+                {
+                    _Timer_Select_FleetInvoice.Tick += Timer_Select_FleetInvoice_Tick;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_ServiceHistory
+        {
+            get => _Timer_ServiceHistory;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_ServiceHistory != null)
+                {
+                    _Timer_ServiceHistory.Tick -= Timer_ServiceHistory_Tick;
+                }
+
+                _Timer_ServiceHistory = value;
+                if (_Timer_ServiceHistory != null)
+                {
+                    _Timer_ServiceHistory.Tick += Timer_ServiceHistory_Tick;
+                }
+            }
+        }
+
+        internal virtual string c_name_get
+        {
+            get => _c_name_get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _c_name_get = value;
+        }
+
+        internal virtual string selected_index
+        {
+            get => _selected_index;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set => _selected_index = value;
+        }
     }
 }

@@ -8,6 +8,8 @@ namespace VIP
 {
 	public partial class Form_ServiceCheckList : Form
 	{
+		private Label _Label_Description_10;
+
 		internal virtual Label Label_Description_10
 		{
 			get
@@ -32,6 +34,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label40;
+
 		internal virtual Label Label40
 		{
 			get
@@ -44,6 +48,8 @@ namespace VIP
 				_Label40 = value;
 			}
 		}
+
+		private Button _Button_Red_10;
 
 		internal virtual Button Button_Red_10
 		{
@@ -69,6 +75,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_10;
+
 		internal virtual Button Button_Yellow_10
 		{
 			get
@@ -92,6 +100,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Green_10;
 
 		internal virtual Button Button_Green_10
 		{
@@ -117,6 +127,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label41;
+
 		internal virtual Label Label41
 		{
 			get
@@ -129,6 +141,8 @@ namespace VIP
 				_Label41 = value;
 			}
 		}
+
+		private Label _Label_Description_14;
 
 		internal virtual Label Label_Description_14
 		{
@@ -154,6 +168,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label31;
+
 		internal virtual Label Label31
 		{
 			get
@@ -166,6 +182,8 @@ namespace VIP
 				_Label31 = value;
 			}
 		}
+
+		private Button _Button_Red_14;
 
 		internal virtual Button Button_Red_14
 		{
@@ -191,6 +209,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_14;
+
 		internal virtual Button Button_Yellow_14
 		{
 			get
@@ -214,6 +234,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Green_14;
 
 		internal virtual Button Button_Green_14
 		{
@@ -239,6 +261,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label32;
+
 		internal virtual Label Label32
 		{
 			get
@@ -251,6 +275,8 @@ namespace VIP
 				_Label32 = value;
 			}
 		}
+
+		private Label _Label_Description_13;
 
 		internal virtual Label Label_Description_13
 		{
@@ -276,6 +302,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label34;
+
 		internal virtual Label Label34
 		{
 			get
@@ -288,6 +316,8 @@ namespace VIP
 				_Label34 = value;
 			}
 		}
+
+		private Button _Button_Red_13;
 
 		internal virtual Button Button_Red_13
 		{
@@ -313,6 +343,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_13;
+
 		internal virtual Button Button_Yellow_13
 		{
 			get
@@ -336,6 +368,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Green_13;
 
 		internal virtual Button Button_Green_13
 		{
@@ -361,6 +395,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label35;
+
 		internal virtual Label Label35
 		{
 			get
@@ -373,6 +409,8 @@ namespace VIP
 				_Label35 = value;
 			}
 		}
+
+		private Label _Label_Description_12;
 
 		internal virtual Label Label_Description_12
 		{
@@ -398,6 +436,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label6;
+
 		internal virtual Label Label6
 		{
 			get
@@ -410,6 +450,8 @@ namespace VIP
 				_Label6 = value;
 			}
 		}
+
+		private Button _Button_Red_12;
 
 		internal virtual Button Button_Red_12
 		{
@@ -435,6 +477,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_12;
+
 		internal virtual Button Button_Yellow_12
 		{
 			get
@@ -458,6 +502,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Green_12;
 
 		internal virtual Button Button_Green_12
 		{
@@ -483,6 +529,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label8;
+
 		internal virtual Label Label8
 		{
 			get
@@ -495,6 +543,8 @@ namespace VIP
 				_Label8 = value;
 			}
 		}
+
+		private Label _Label_Description_11;
 
 		internal virtual Label Label_Description_11
 		{
@@ -520,6 +570,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label10;
+
 		internal virtual Label Label10
 		{
 			get
@@ -532,6 +584,8 @@ namespace VIP
 				_Label10 = value;
 			}
 		}
+
+		private Button _Button_Red_9;
 
 		internal virtual Button Button_Red_9
 		{
@@ -557,6 +611,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_9;
+
 		internal virtual Button Button_Yellow_9
 		{
 			get
@@ -580,6 +636,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Green_9;
 
 		internal virtual Button Button_Green_9
 		{
@@ -605,6 +663,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label11;
+
 		internal virtual Label Label11
 		{
 			get
@@ -617,6 +677,8 @@ namespace VIP
 				_Label11 = value;
 			}
 		}
+
+		private Label _Label_Description_9;
 
 		internal virtual Label Label_Description_9
 		{
@@ -642,6 +704,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label20;
+
 		internal virtual Label Label20
 		{
 			get
@@ -654,6 +718,8 @@ namespace VIP
 				_Label20 = value;
 			}
 		}
+
+		private Button _Button_Red_8;
 
 		internal virtual Button Button_Red_8
 		{
@@ -679,6 +745,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_8;
+
 		internal virtual Button Button_Yellow_8
 		{
 			get
@@ -702,6 +770,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Green_8;
 
 		internal virtual Button Button_Green_8
 		{
@@ -727,6 +797,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label21;
+
 		internal virtual Label Label21
 		{
 			get
@@ -739,6 +811,8 @@ namespace VIP
 				_Label21 = value;
 			}
 		}
+
+		private Label _Label_Description_7;
 
 		internal virtual Label Label_Description_7
 		{
@@ -764,6 +838,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label23;
+
 		internal virtual Label Label23
 		{
 			get
@@ -776,6 +852,8 @@ namespace VIP
 				_Label23 = value;
 			}
 		}
+
+		private Button _Button_Red_7;
 
 		internal virtual Button Button_Red_7
 		{
@@ -801,6 +879,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_7;
+
 		internal virtual Button Button_Yellow_7
 		{
 			get
@@ -824,6 +904,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Green_7;
 
 		internal virtual Button Button_Green_7
 		{
@@ -849,6 +931,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label24;
+
 		internal virtual Label Label24
 		{
 			get
@@ -861,6 +945,8 @@ namespace VIP
 				_Label24 = value;
 			}
 		}
+
+		private Label _Label_Description_4;
 
 		internal virtual Label Label_Description_4
 		{
@@ -886,6 +972,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label26;
+
 		internal virtual Label Label26
 		{
 			get
@@ -898,6 +986,8 @@ namespace VIP
 				_Label26 = value;
 			}
 		}
+
+		private Button _Button_Red_6;
 
 		internal virtual Button Button_Red_6
 		{
@@ -923,6 +1013,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_6;
+
 		internal virtual Button Button_Yellow_6
 		{
 			get
@@ -946,6 +1038,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Green_6;
 
 		internal virtual Button Button_Green_6
 		{
@@ -971,6 +1065,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label27;
+
 		internal virtual Label Label27
 		{
 			get
@@ -983,6 +1079,8 @@ namespace VIP
 				_Label27 = value;
 			}
 		}
+
+		private Label _Label_Description_5;
 
 		internal virtual Label Label_Description_5
 		{
@@ -1008,6 +1106,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label29;
+
 		internal virtual Label Label29
 		{
 			get
@@ -1020,6 +1120,8 @@ namespace VIP
 				_Label29 = value;
 			}
 		}
+
+		private Button _Button_Red_5;
 
 		internal virtual Button Button_Red_5
 		{
@@ -1044,6 +1146,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Yellow_5;
 
 		internal virtual Button Button_Yellow_5
 		{

@@ -11,6 +11,8 @@ namespace VIP
         /// Plain accessor with no event wiring. Swapping the container instance never attaches or
         /// detaches handlers here.
         /// </summary>
+        private CustomTextboxContainer _CustomTextboxContainer_Label_5;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_5
         {
             get
@@ -27,6 +29,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_4;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_4
         {
             get
@@ -41,6 +45,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_3;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_3
         {
             get
@@ -54,6 +60,8 @@ namespace VIP
                 _CustomTextboxContainer_Label_3 = value;
             }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_2;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_2
         {
@@ -73,6 +81,8 @@ namespace VIP
         /// Each Timer_Hide_ComboBox_N property binds its own Tick handler, which has the matching
         /// number. This one binds Timer_Hide_ComboBox_Tick, the handler without a number.
         /// </summary>
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_1;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_1
         {
             get
@@ -113,6 +123,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_2;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_2
         {
             get
@@ -140,6 +152,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_9;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_9
         {
@@ -170,6 +184,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_3;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_3
         {
             get
@@ -195,6 +211,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_4;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_4
         {
@@ -222,6 +240,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_5;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_5
         {
             get
@@ -247,6 +267,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_6;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_6
         {
@@ -274,6 +296,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_11;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_11
         {
             get
@@ -299,6 +323,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_7;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_7
         {
@@ -326,6 +352,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_8;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_8
         {
             get
@@ -351,6 +379,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_10;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_10
         {
@@ -378,6 +408,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_12;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_12
         {
             get
@@ -403,6 +435,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_13;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_13
         {
@@ -430,6 +464,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_14;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_14
         {
             get
@@ -455,6 +491,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_18;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_18
         {
@@ -482,6 +520,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_15;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_15
         {
             get
@@ -507,6 +547,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_19;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_19
         {
@@ -534,6 +576,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_16;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_16
         {
             get
@@ -560,6 +604,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_20;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_20
         {
             get
@@ -585,6 +631,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_17;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_17
         {
@@ -616,6 +664,8 @@ namespace VIP
         /// Button properties rewire Click the same way the timers rewire Tick. The old button is
         /// released from the handler before the new one is bound.
         /// </summary>
+        private Button _Button_PassAll;
+
         internal virtual Button Button_PassAll
         {
             get
@@ -646,6 +696,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_Fail_All;
+
         internal virtual Button Button_Fail_All
         {
             get
@@ -671,6 +723,8 @@ namespace VIP
                 }
             }
         }
+
+        private Button _Button_Reset;
 
         internal virtual Button Button_Reset
         {
@@ -698,6 +752,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_PerformService;
+
         internal virtual Button Button_PerformService
         {
             get
@@ -723,6 +779,8 @@ namespace VIP
                 }
             }
         }
+
+        private Button _Button_Decline;
 
         internal virtual Button Button_Decline
         {
@@ -753,6 +811,8 @@ namespace VIP
         /// <summary>
         /// Assigning this panel wires no events.
         /// </summary>
+        private System.Windows.Forms.Panel _Panel_Menu;
+
         internal virtual System.Windows.Forms.Panel Panel_Menu
         {
             get
@@ -766,6 +826,8 @@ namespace VIP
                 _Panel_Menu = value;
             }
         }
+
+        private Button _Button_Attach;
 
         internal virtual Button Button_Attach
         {
@@ -798,6 +860,8 @@ namespace VIP
         /// differs from the property name, so look up the handler by the name used here, not by the
         /// property.
         /// </summary>
+        private Button _Button_Close_Detach;
+
         internal virtual Button Button_Close_Detach
         {
             get
@@ -825,6 +889,8 @@ namespace VIP
                 }
             }
         }
+
+        private Button _Button_Hide;
 
         internal virtual Button Button_Hide
         {
@@ -855,6 +921,8 @@ namespace VIP
         /// <summary>
         /// Label setters only store the reference and subscribe to nothing.
         /// </summary>
+        private System.Windows.Forms.Label _Label2;
+
         internal virtual System.Windows.Forms.Label Label2
         {
             get
@@ -868,6 +936,8 @@ namespace VIP
                 _Label2 = value;
             }
         }
+
+        private System.Windows.Forms.Label _Label_Title;
 
         internal virtual System.Windows.Forms.Label Label_Title
         {
@@ -887,6 +957,8 @@ namespace VIP
         /// Each worker has two handlers, DoWork and RunWorkerCompleted. The setter moves both
         /// together, so a replaced worker never keeps one handler while losing the other.
         /// </summary>
+        private BackgroundWorker _BackgroundWorker_Create_Custom_Checklist_Database;
+
         internal virtual BackgroundWorker BackgroundWorker_Create_Custom_Checklist_Database
         {
             get
@@ -928,6 +1000,8 @@ namespace VIP
         /// <summary>
         /// Same two-handler rewiring as the create worker, here bound to the read handlers.
         /// </summary>
+        private BackgroundWorker _BackgroundWorker_Read_CustomCheckList;
+
         internal virtual BackgroundWorker BackgroundWorker_Read_CustomCheckList
         {
             get
@@ -960,6 +1034,8 @@ namespace VIP
         /// <summary>
         /// Same two-handler rewiring, here bound to the write handlers.
         /// </summary>
+        private BackgroundWorker _BackgroundWorker_Write_CustomCheckList;
+
         internal virtual BackgroundWorker BackgroundWorker_Write_CustomCheckList
         {
             get
@@ -993,6 +1069,8 @@ namespace VIP
         /// Rewires Click to Button_Cancel_1_Click on each assignment, using the same
         /// remove-then-add order as the other buttons.
         /// </summary>
+        private System.Windows.Forms.Button _Button_Cancel_1;
+
         internal virtual System.Windows.Forms.Button Button_Cancel_1
         {
             get
@@ -1023,6 +1101,8 @@ namespace VIP
         /// Rewires Click to Button_Save_1_Click. Reassigning the same button keeps a single
         /// subscription, so a click runs the save handler once.
         /// </summary>
+        private System.Windows.Forms.Button _Button_Save_1;
+
         internal virtual System.Windows.Forms.Button Button_Save_1
         {
             get
@@ -1052,6 +1132,8 @@ namespace VIP
         /// <summary>
         /// Only the reference is stored, so nothing reacts when this text box's text changes.
         /// </summary>
+        private System.Windows.Forms.TextBox _TextBox_Description_1;
+
         internal virtual System.Windows.Forms.TextBox TextBox_Description_1
         {
             get
@@ -1070,6 +1152,8 @@ namespace VIP
         /// Bound to Button_Cancel_20_Click. The numbered cancel buttons each use their own handler
         /// rather than a shared one.
         /// </summary>
+        private System.Windows.Forms.Button _Button_Cancel_20;
+
         internal virtual System.Windows.Forms.Button Button_Cancel_20
         {
             get

@@ -8,6 +8,8 @@ namespace VIP
     public partial class Form_ServiceCheckList : Form
     {
 
+        private System.Windows.Forms.Label _Label_Description_16;
+
         internal virtual System.Windows.Forms.Label Label_Description_16
         {
             get { return _Label_Description_16; }
@@ -23,12 +25,16 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Label _Label46;
+
         internal virtual System.Windows.Forms.Label Label46
         {
             get { return _Label46; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label46 = value; }
         }
+
+        private System.Windows.Forms.Button _Button_Red_16;
 
         internal virtual System.Windows.Forms.Button Button_Red_16
         {
@@ -45,6 +51,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Button _Button_Yellow_16;
+
         internal virtual System.Windows.Forms.Button Button_Yellow_16
         {
             get { return _Button_Yellow_16; }
@@ -59,6 +67,8 @@ namespace VIP
                     _Button_Yellow_16.Click += handler;
             }
         }
+
+        private System.Windows.Forms.Button _Button_Green_16;
 
         internal virtual System.Windows.Forms.Button Button_Green_16
         {
@@ -75,12 +85,16 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Label _Label47;
+
         internal virtual System.Windows.Forms.Label Label47
         {
             get { return _Label47; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label47 = value; }
         }
+
+        private System.Windows.Forms.Label _Label_Description_20;
 
         internal virtual System.Windows.Forms.Label Label_Description_20
         {
@@ -97,12 +111,16 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Label _Label49;
+
         internal virtual System.Windows.Forms.Label Label49
         {
             get { return _Label49; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label49 = value; }
         }
+
+        private System.Windows.Forms.Button _Button_Red_20;
 
         internal virtual System.Windows.Forms.Button Button_Red_20
         {
@@ -119,6 +137,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Button _Button_Yellow_20;
+
         internal virtual System.Windows.Forms.Button Button_Yellow_20
         {
             get { return _Button_Yellow_20; }
@@ -133,6 +153,8 @@ namespace VIP
                     _Button_Yellow_20.Click += handler;
             }
         }
+
+        private System.Windows.Forms.Button _Button_Green_20;
 
         internal virtual System.Windows.Forms.Button Button_Green_20
         {
@@ -149,12 +171,16 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Label _Label50;
+
         internal virtual System.Windows.Forms.Label Label50
         {
             get { return _Label50; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label50 = value; }
         }
+
+        private System.Windows.Forms.Label _Label_Description_19;
 
         internal virtual System.Windows.Forms.Label Label_Description_19
         {
@@ -171,12 +197,16 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Label _Label52;
+
         internal virtual System.Windows.Forms.Label Label52
         {
             get { return _Label52; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label52 = value; }
         }
+
+        private System.Windows.Forms.Button _Button_Red_19;
 
         internal virtual System.Windows.Forms.Button Button_Red_19
         {
@@ -193,6 +223,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Button _Button_Yellow_19;
+
         internal virtual System.Windows.Forms.Button Button_Yellow_19
         {
             get { return _Button_Yellow_19; }
@@ -207,6 +239,8 @@ namespace VIP
                     _Button_Yellow_19.Click += handler;
             }
         }
+
+        private System.Windows.Forms.Button _Button_Green_19;
 
         internal virtual System.Windows.Forms.Button Button_Green_19
         {
@@ -223,12 +257,16 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Label _Label53;
+
         internal virtual System.Windows.Forms.Label Label53
         {
             get { return _Label53; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label53 = value; }
         }
+
+        private System.Windows.Forms.Label _Label_Description_18;
 
         internal virtual System.Windows.Forms.Label Label_Description_18
         {
@@ -245,12 +283,16 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Label _Label55;
+
         internal virtual System.Windows.Forms.Label Label55
         {
             get { return _Label55; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label55 = value; }
         }
+
+        private System.Windows.Forms.Button _Button_Red_18;
 
         internal virtual System.Windows.Forms.Button Button_Red_18
         {
@@ -267,6 +309,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Button _Button_Yellow_18;
+
         internal virtual System.Windows.Forms.Button Button_Yellow_18
         {
             get { return _Button_Yellow_18; }
@@ -281,6 +325,8 @@ namespace VIP
                     _Button_Yellow_18.Click += handler;
             }
         }
+
+        private System.Windows.Forms.Button _Button_Green_18;
 
         internal virtual System.Windows.Forms.Button Button_Green_18
         {
@@ -297,12 +343,16 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Label _Label56;
+
         internal virtual System.Windows.Forms.Label Label56
         {
             get { return _Label56; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label56 = value; }
         }
+
+        private System.Windows.Forms.Label _Label_Description_15;
 
         internal virtual System.Windows.Forms.Label Label_Description_15
         {
@@ -319,12 +369,16 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Label _Label58;
+
         internal virtual System.Windows.Forms.Label Label58
         {
             get { return _Label58; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label58 = value; }
         }
+
+        private System.Windows.Forms.Button _Button_Red_15;
 
         internal virtual System.Windows.Forms.Button Button_Red_15
         {
@@ -341,6 +395,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Button _Button_Yellow_15;
+
         internal virtual System.Windows.Forms.Button Button_Yellow_15
         {
             get { return _Button_Yellow_15; }
@@ -355,6 +411,8 @@ namespace VIP
                     _Button_Yellow_15.Click += handler;
             }
         }
+
+        private System.Windows.Forms.Button _Button_Green_15;
 
         internal virtual System.Windows.Forms.Button Button_Green_15
         {
@@ -371,12 +429,16 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Label _Label59;
+
         internal virtual System.Windows.Forms.Label Label59
         {
             get { return _Label59; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label59 = value; }
         }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_ReadData;
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_ReadData
         {
@@ -400,6 +462,8 @@ namespace VIP
             }
         }
 
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_UpdateData;
+
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_UpdateData
         {
             get { return _BackgroundWorker_UpdateData; }
@@ -422,6 +486,8 @@ namespace VIP
             }
         }
 
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker1;
+
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker1
         {
             get { return _BackgroundWorker1; }
@@ -429,12 +495,16 @@ namespace VIP
             set { _BackgroundWorker1 = value; }
         }
 
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_Reset_Vehicle_Inspection;
+
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Reset_Vehicle_Inspection
         {
             get { return _BackgroundWorker_Reset_Vehicle_Inspection; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _BackgroundWorker_Reset_Vehicle_Inspection = value; }
         }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_InsertData;
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_InsertData
         {
@@ -458,6 +528,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Timer _Timer_LoadData;
+
         internal virtual System.Windows.Forms.Timer Timer_LoadData
         {
             get { return _Timer_LoadData; }
@@ -473,12 +545,16 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_1;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_1
         {
             get { return _CustomTextboxContainer_Label_1; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _CustomTextboxContainer_Label_1 = value; }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_20;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_20
         {
@@ -487,12 +563,16 @@ namespace VIP
             set { _CustomTextboxContainer_Label_20 = value; }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_19;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_19
         {
             get { return _CustomTextboxContainer_Label_19; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _CustomTextboxContainer_Label_19 = value; }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_18;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_18
         {
@@ -501,12 +581,16 @@ namespace VIP
             set { _CustomTextboxContainer_Label_18 = value; }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_17;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_17
         {
             get { return _CustomTextboxContainer_Label_17; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _CustomTextboxContainer_Label_17 = value; }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_16;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_16
         {
@@ -515,12 +599,16 @@ namespace VIP
             set { _CustomTextboxContainer_Label_16 = value; }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_15;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_15
         {
             get { return _CustomTextboxContainer_Label_15; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _CustomTextboxContainer_Label_15 = value; }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_14;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_14
         {
@@ -537,12 +625,16 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_13;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_13
         {
             get { return _CustomTextboxContainer_Label_13; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _CustomTextboxContainer_Label_13 = value; }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_12;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_12
         {
@@ -551,12 +643,16 @@ namespace VIP
             set { _CustomTextboxContainer_Label_12 = value; }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_11;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_11
         {
             get { return _CustomTextboxContainer_Label_11; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _CustomTextboxContainer_Label_11 = value; }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_10;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_10
         {
@@ -565,12 +661,16 @@ namespace VIP
             set { _CustomTextboxContainer_Label_10 = value; }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_9;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_9
         {
             get { return _CustomTextboxContainer_Label_9; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _CustomTextboxContainer_Label_9 = value; }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_8;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_8
         {
@@ -579,12 +679,16 @@ namespace VIP
             set { _CustomTextboxContainer_Label_8 = value; }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_7;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_7
         {
             get { return _CustomTextboxContainer_Label_7; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _CustomTextboxContainer_Label_7 = value; }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_6;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_6
         {

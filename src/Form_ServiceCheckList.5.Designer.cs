@@ -6,6 +6,8 @@ namespace VIP;
 
 public partial class Form_ServiceCheckList : Form
 {
+	private Button _Button_Save_6;
+
 	internal virtual Button Button_Save_6
 	{
 		get
@@ -30,6 +32,8 @@ public partial class Form_ServiceCheckList : Form
 			}
 		}
 	}
+
+	private Button _Button_Cancel_6;
 
 	internal virtual Button Button_Cancel_6
 	{
@@ -56,6 +60,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private TextBox _TextBox_Description_6;
+
 	internal virtual TextBox TextBox_Description_6
 	{
 		get
@@ -68,6 +74,8 @@ public partial class Form_ServiceCheckList : Form
 			_TextBox_Description_6 = value;
 		}
 	}
+
+	private Button _Button_Save_7;
 
 	internal virtual Button Button_Save_7
 	{
@@ -93,6 +101,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private Button _Button_Cancel_7;
+
 	internal virtual Button Button_Cancel_7
 	{
 		get
@@ -117,6 +127,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private TextBox _TextBox_Description_7;
+
 	internal virtual TextBox TextBox_Description_7
 	{
 		get
@@ -129,6 +141,8 @@ public partial class Form_ServiceCheckList : Form
 			_TextBox_Description_7 = value;
 		}
 	}
+
+	private Button _Button_Save_2;
 
 	internal virtual Button Button_Save_2
 	{
@@ -154,6 +168,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private Button _Button_Cancel_2;
+
 	internal virtual Button Button_Cancel_2
 	{
 		get
@@ -178,6 +194,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private TextBox _TextBox_Description_2;
+
 	internal virtual TextBox TextBox_Description_2
 	{
 		get
@@ -190,6 +208,8 @@ public partial class Form_ServiceCheckList : Form
 			_TextBox_Description_2 = value;
 		}
 	}
+
+	private Button _Button_Save_3;
 
 	internal virtual Button Button_Save_3
 	{
@@ -215,6 +235,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private Button _Button_Cancel_3;
+
 	internal virtual Button Button_Cancel_3
 	{
 		get
@@ -239,6 +261,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private TextBox _TextBox_Description_3;
+
 	internal virtual TextBox TextBox_Description_3
 	{
 		get
@@ -251,6 +275,8 @@ public partial class Form_ServiceCheckList : Form
 			_TextBox_Description_3 = value;
 		}
 	}
+
+	private Button _Button_Save_8;
 
 	internal virtual Button Button_Save_8
 	{
@@ -276,6 +302,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private Button _Button_Cancel_8;
+
 	internal virtual Button Button_Cancel_8
 	{
 		get
@@ -300,6 +328,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private TextBox _TextBox_Description_8;
+
 	internal virtual TextBox TextBox_Description_8
 	{
 		get
@@ -312,6 +342,8 @@ public partial class Form_ServiceCheckList : Form
 			_TextBox_Description_8 = value;
 		}
 	}
+
+	private Button _Button_Save_9;
 
 	internal virtual Button Button_Save_9
 	{
@@ -337,6 +369,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private Button _Button_Cancel_9;
+
 	internal virtual Button Button_Cancel_9
 	{
 		get
@@ -361,6 +395,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private TextBox _TextBox_Description_9;
+
 	internal virtual TextBox TextBox_Description_9
 	{
 		get
@@ -373,6 +409,8 @@ public partial class Form_ServiceCheckList : Form
 			_TextBox_Description_9 = value;
 		}
 	}
+
+	private Button _Button_Save_10;
 
 	internal virtual Button Button_Save_10
 	{
@@ -398,6 +436,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private Button _Button_Cancel_10;
+
 	internal virtual Button Button_Cancel_10
 	{
 		get
@@ -422,6 +462,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private TextBox _TextBox_Description_10;
+
 	internal virtual TextBox TextBox_Description_10
 	{
 		get
@@ -434,6 +476,8 @@ public partial class Form_ServiceCheckList : Form
 			_TextBox_Description_10 = value;
 		}
 	}
+
+	private Button _Button_Save_11;
 
 	internal virtual Button Button_Save_11
 	{
@@ -459,6 +503,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private Button _Button_Cancel_11;
+
 	internal virtual Button Button_Cancel_11
 	{
 		get
@@ -483,6 +529,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private TextBox _TextBox_Description_11;
+
 	internal virtual TextBox TextBox_Description_11
 	{
 		get
@@ -495,6 +543,8 @@ public partial class Form_ServiceCheckList : Form
 			_TextBox_Description_11 = value;
 		}
 	}
+
+	private Button _Button_Save_12;
 
 	internal virtual Button Button_Save_12
 	{
@@ -520,6 +570,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private Button _Button_Cancel_12;
+
 	internal virtual Button Button_Cancel_12
 	{
 		get
@@ -544,6 +596,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private TextBox _TextBox_Description_12;
+
 	internal virtual TextBox TextBox_Description_12
 	{
 		get
@@ -556,6 +610,8 @@ public partial class Form_ServiceCheckList : Form
 			_TextBox_Description_12 = value;
 		}
 	}
+
+	private Button _Button_Save_13;
 
 	internal virtual Button Button_Save_13
 	{
@@ -581,6 +637,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private Button _Button_Cancel_13;
+
 	internal virtual Button Button_Cancel_13
 	{
 		get
@@ -605,6 +663,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private TextBox _TextBox_Description_13;
+
 	internal virtual TextBox TextBox_Description_13
 	{
 		get
@@ -617,6 +677,8 @@ public partial class Form_ServiceCheckList : Form
 			_TextBox_Description_13 = value;
 		}
 	}
+
+	private Button _Button_Save_14;
 
 	internal virtual Button Button_Save_14
 	{
@@ -642,6 +704,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private Button _Button_Cancel_14;
+
 	internal virtual Button Button_Cancel_14
 	{
 		get
@@ -666,6 +730,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private TextBox _TextBox_Description_14;
+
 	internal virtual TextBox TextBox_Description_14
 	{
 		get
@@ -678,6 +744,8 @@ public partial class Form_ServiceCheckList : Form
 			_TextBox_Description_14 = value;
 		}
 	}
+
+	private Button _Button_Save_15;
 
 	internal virtual Button Button_Save_15
 	{
@@ -703,6 +771,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private Button _Button_Cancel_15;
+
 	internal virtual Button Button_Cancel_15
 	{
 		get
@@ -727,6 +797,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private TextBox _TextBox_Description_15;
+
 	internal virtual TextBox TextBox_Description_15
 	{
 		get
@@ -739,6 +811,8 @@ public partial class Form_ServiceCheckList : Form
 			_TextBox_Description_15 = value;
 		}
 	}
+
+	private Button _Button_Save_16;
 
 	internal virtual Button Button_Save_16
 	{
@@ -764,6 +838,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private Button _Button_Cancel_16;
+
 	internal virtual Button Button_Cancel_16
 	{
 		get
@@ -788,6 +864,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private TextBox _TextBox_Description_16;
+
 	internal virtual TextBox TextBox_Description_16
 	{
 		get
@@ -800,6 +878,8 @@ public partial class Form_ServiceCheckList : Form
 			_TextBox_Description_16 = value;
 		}
 	}
+
+	private Button _Button_Save_17;
 
 	internal virtual Button Button_Save_17
 	{
@@ -825,6 +905,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private Button _Button_Cancel_17;
+
 	internal virtual Button Button_Cancel_17
 	{
 		get
@@ -849,6 +931,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private TextBox _TextBox_Description_17;
+
 	internal virtual TextBox TextBox_Description_17
 	{
 		get
@@ -861,6 +945,8 @@ public partial class Form_ServiceCheckList : Form
 			_TextBox_Description_17 = value;
 		}
 	}
+
+	private Button _Button_Save_18;
 
 	internal virtual Button Button_Save_18
 	{
@@ -886,6 +972,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private Button _Button_Cancel_18;
+
 	internal virtual Button Button_Cancel_18
 	{
 		get
@@ -910,6 +998,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private TextBox _TextBox_Description_18;
+
 	internal virtual TextBox TextBox_Description_18
 	{
 		get
@@ -922,6 +1012,8 @@ public partial class Form_ServiceCheckList : Form
 			_TextBox_Description_18 = value;
 		}
 	}
+
+	private Button _Button_Save_19;
 
 	internal virtual Button Button_Save_19
 	{
@@ -947,6 +1039,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private Button _Button_Cancel_19;
+
 	internal virtual Button Button_Cancel_19
 	{
 		get
@@ -971,6 +1065,8 @@ public partial class Form_ServiceCheckList : Form
 		}
 	}
 
+	private TextBox _TextBox_Description_19;
+
 	internal virtual TextBox TextBox_Description_19
 	{
 		get
@@ -983,6 +1079,8 @@ public partial class Form_ServiceCheckList : Form
 			_TextBox_Description_19 = value;
 		}
 	}
+
+	private Button _Button_Save_20;
 
 	internal virtual Button Button_Save_20
 	{
@@ -1007,6 +1105,8 @@ public partial class Form_ServiceCheckList : Form
 			}
 		}
 	}
+
+	private TextBox _TextBox_Description_20;
 
 	internal virtual TextBox TextBox_Description_20
 	{

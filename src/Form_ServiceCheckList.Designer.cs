@@ -7,6 +7,8 @@ namespace VIP
 {
     public partial class Form_ServiceCheckList : Form
     {
+        private PictureBox _PictureBox_SiteLogo;
+
         internal virtual PictureBox PictureBox_SiteLogo
         {
             get
@@ -20,6 +22,8 @@ namespace VIP
                 _PictureBox_SiteLogo = value;
             }
         }
+
+        private Label _Label_MainTitle;
 
         internal virtual Label Label_MainTitle
         {
@@ -35,6 +39,8 @@ namespace VIP
             }
         }
 
+        private Label _Label_Main_Title2;
+
         internal virtual Label Label_Main_Title2
         {
             get
@@ -49,6 +55,8 @@ namespace VIP
             }
         }
 
+        private Panel _InnerPanel_1;
+
         internal virtual Panel InnerPanel_1
         {
             get
@@ -62,6 +70,8 @@ namespace VIP
                 _InnerPanel_1 = value;
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_14;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_14
         {
@@ -82,6 +92,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_13;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_13
         {
             get
@@ -100,6 +112,8 @@ namespace VIP
                     _FlatCombo_NoScroll_MoreOptions_13.SelectedIndexChanged += value2;
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_12;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_12
         {
@@ -120,6 +134,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_11;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_11
         {
             get
@@ -138,6 +154,8 @@ namespace VIP
                     _FlatCombo_NoScroll_MoreOptions_11.SelectedIndexChanged += value2;
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_10;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_10
         {
@@ -158,6 +176,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_9;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_9
         {
             get
@@ -176,6 +196,8 @@ namespace VIP
                     _FlatCombo_NoScroll_MoreOptions_9.SelectedIndexChanged += value2;
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_8;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_8
         {
@@ -196,6 +218,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_7;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_7
         {
             get
@@ -214,6 +238,8 @@ namespace VIP
                     _FlatCombo_NoScroll_MoreOptions_7.SelectedIndexChanged += value2;
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_6;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_6
         {
@@ -234,6 +260,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_5;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_5
         {
             get
@@ -252,6 +280,8 @@ namespace VIP
                     _FlatCombo_NoScroll_MoreOptions_5.SelectedIndexChanged += value2;
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_4;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_4
         {
@@ -272,6 +302,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_3;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_3
         {
             get
@@ -290,6 +322,8 @@ namespace VIP
                     _FlatCombo_NoScroll_MoreOptions_3.SelectedIndexChanged += value2;
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_2;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_2
         {
@@ -310,6 +344,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_14;
+
         internal virtual LinkLabel LinkLabel_Menu_14
         {
             get
@@ -328,6 +364,8 @@ namespace VIP
                     _LinkLabel_Menu_14.LinkClicked += value2;
             }
         }
+
+        private LinkLabel _LinkLabel_Menu_13;
 
         internal virtual LinkLabel LinkLabel_Menu_13
         {
@@ -348,6 +386,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_12;
+
         internal virtual LinkLabel LinkLabel_Menu_12
         {
             get
@@ -366,6 +406,8 @@ namespace VIP
                     _LinkLabel_Menu_12.LinkClicked += value2;
             }
         }
+
+        private LinkLabel _LinkLabel_Menu_11;
 
         internal virtual LinkLabel LinkLabel_Menu_11
         {
@@ -386,6 +428,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_10;
+
         internal virtual LinkLabel LinkLabel_Menu_10
         {
             get
@@ -404,6 +448,8 @@ namespace VIP
                     _LinkLabel_Menu_10.LinkClicked += value2;
             }
         }
+
+        private LinkLabel _LinkLabel_Menu_9;
 
         internal virtual LinkLabel LinkLabel_Menu_9
         {
@@ -424,6 +470,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_8;
+
         internal virtual LinkLabel LinkLabel_Menu_8
         {
             get
@@ -442,6 +490,8 @@ namespace VIP
                     _LinkLabel_Menu_8.LinkClicked += value2;
             }
         }
+
+        private LinkLabel _LinkLabel_Menu_7;
 
         internal virtual LinkLabel LinkLabel_Menu_7
         {
@@ -462,6 +512,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_6;
+
         internal virtual LinkLabel LinkLabel_Menu_6
         {
             get
@@ -480,6 +532,8 @@ namespace VIP
                     _LinkLabel_Menu_6.LinkClicked += value2;
             }
         }
+
+        private LinkLabel _LinkLabel_Menu_5;
 
         internal virtual LinkLabel LinkLabel_Menu_5
         {
@@ -500,6 +554,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_4;
+
         internal virtual LinkLabel LinkLabel_Menu_4
         {
             get
@@ -518,6 +574,8 @@ namespace VIP
                     _LinkLabel_Menu_4.LinkClicked += value2;
             }
         }
+
+        private LinkLabel _LinkLabel_Menu_3;
 
         internal virtual LinkLabel LinkLabel_Menu_3
         {
@@ -538,6 +596,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_2;
+
         internal virtual LinkLabel LinkLabel_Menu_2
         {
             get
@@ -556,6 +616,8 @@ namespace VIP
                     _LinkLabel_Menu_2.LinkClicked += value2;
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_1;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_1
         {
@@ -576,6 +638,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_1;
+
         internal virtual LinkLabel LinkLabel_Menu_1
         {
             get
@@ -594,6 +658,8 @@ namespace VIP
                     _LinkLabel_Menu_1.LinkClicked += value2;
             }
         }
+
+        private Label _Label_Description_8;
 
         internal virtual Label Label_Description_8
         {
@@ -614,6 +680,8 @@ namespace VIP
             }
         }
 
+        private Label _Label37;
+
         internal virtual Label Label37
         {
             get
@@ -627,6 +695,8 @@ namespace VIP
                 _Label37 = value;
             }
         }
+
+        private Button _Button_Red_11;
 
         internal virtual Button Button_Red_11
         {
@@ -647,6 +717,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_Yellow_11;
+
         internal virtual Button Button_Yellow_11
         {
             get
@@ -666,6 +738,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_Green_11;
+
         internal virtual Button Button_Green_11
         {
             get
@@ -684,6 +758,8 @@ namespace VIP
                     _Button_Green_11.Click += value2;
             }
         }
+
+        private Label _Label38;
 
         internal virtual Label Label38
         {

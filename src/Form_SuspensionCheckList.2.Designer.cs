@@ -8,6 +8,8 @@ namespace VIP
 {
 	public partial class Form_SuspensionCheckList : Form
 	{
+		private Button _Button_Yellow_4;
+
 		internal virtual Button Button_Yellow_4
 		{
 			get
@@ -31,6 +33,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Green_4;
 
 		internal virtual Button Button_Green_4
 		{
@@ -56,6 +60,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label15;
+
 		internal virtual Label Label15
 		{
 			get
@@ -68,6 +74,8 @@ namespace VIP
 				_Label15 = value;
 			}
 		}
+
+		private Label _Label_Description_2;
 
 		internal virtual Label Label_Description_2
 		{
@@ -82,6 +90,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label17;
+
 		internal virtual Label Label17
 		{
 			get
@@ -94,6 +104,8 @@ namespace VIP
 				_Label17 = value;
 			}
 		}
+
+		private Button _Button_Red_3;
 
 		internal virtual Button Button_Red_3
 		{
@@ -119,6 +131,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_3;
+
 		internal virtual Button Button_Yellow_3
 		{
 			get
@@ -142,6 +156,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Green_3;
 
 		internal virtual Button Button_Green_3
 		{
@@ -167,6 +183,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label18;
+
 		internal virtual Label Label18
 		{
 			get
@@ -179,6 +197,8 @@ namespace VIP
 				_Label18 = value;
 			}
 		}
+
+		private Label _Label_Description_3;
 
 		internal virtual Label Label_Description_3
 		{
@@ -193,6 +213,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label3;
+
 		internal virtual Label Label3
 		{
 			get
@@ -205,6 +227,8 @@ namespace VIP
 				_Label3 = value;
 			}
 		}
+
+		private Button _Button_Red_2;
 
 		internal virtual Button Button_Red_2
 		{
@@ -230,6 +254,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_2;
+
 		internal virtual Button Button_Yellow_2
 		{
 			get
@@ -253,6 +279,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Green_2;
 
 		internal virtual Button Button_Green_2
 		{
@@ -278,6 +306,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label5;
+
 		internal virtual Label Label5
 		{
 			get
@@ -290,6 +320,8 @@ namespace VIP
 				_Label5 = value;
 			}
 		}
+
+		private Label _Label_Description_1;
 
 		internal virtual Label Label_Description_1
 		{
@@ -304,6 +336,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label13;
+
 		internal virtual Label Label13
 		{
 			get
@@ -316,6 +350,8 @@ namespace VIP
 				_Label13 = value;
 			}
 		}
+
+		private Button _Button_Red_1;
 
 		internal virtual Button Button_Red_1
 		{
@@ -341,6 +377,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_1;
+
 		internal virtual Button Button_Yellow_1
 		{
 			get
@@ -364,6 +402,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Green_1;
 
 		internal virtual Button Button_Green_1
 		{
@@ -389,6 +429,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label1;
+
 		internal virtual Label Label1
 		{
 			get
@@ -401,6 +443,8 @@ namespace VIP
 				_Label1 = value;
 			}
 		}
+
+		private Button _Button_Close;
 
 		internal virtual Button Button_Close
 		{
@@ -426,6 +470,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label60;
+
 		internal virtual Label Label60
 		{
 			get
@@ -438,6 +484,8 @@ namespace VIP
 				_Label60 = value;
 			}
 		}
+
+		private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_15;
 
 		internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_15
 		{
@@ -463,6 +511,8 @@ namespace VIP
 			}
 		}
 
+		private LinkLabel _LinkLabel_Menu_15;
+
 		internal virtual LinkLabel LinkLabel_Menu_15
 		{
 			get
@@ -487,6 +537,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label_Description_15;
+
 		internal virtual Label Label_Description_15
 		{
 			get
@@ -500,6 +552,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label58;
+
 		internal virtual Label Label58
 		{
 			get
@@ -512,6 +566,8 @@ namespace VIP
 				_Label58 = value;
 			}
 		}
+
+		private Button _Button_Red_15;
 
 		internal virtual Button Button_Red_15
 		{
@@ -537,6 +593,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_15;
+
 		internal virtual Button Button_Yellow_15
 		{
 			get
@@ -560,6 +618,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Green_15;
 
 		internal virtual Button Button_Green_15
 		{
@@ -585,6 +645,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label59;
+
 		internal virtual Label Label59
 		{
 			get
@@ -597,6 +659,8 @@ namespace VIP
 				_Label59 = value;
 			}
 		}
+
+		private BackgroundWorker _BackgroundWorker_ReadData;
 
 		internal virtual BackgroundWorker BackgroundWorker_ReadData
 		{
@@ -625,6 +689,8 @@ namespace VIP
 			}
 		}
 
+		private BackgroundWorker _BackgroundWorker_UpdateData;
+
 		internal virtual BackgroundWorker BackgroundWorker_UpdateData
 		{
 			get
@@ -652,6 +718,8 @@ namespace VIP
 			}
 		}
 
+		private BackgroundWorker _BackgroundWorker1;
+
 		internal virtual BackgroundWorker BackgroundWorker1
 		{
 			get
@@ -665,6 +733,8 @@ namespace VIP
 			}
 		}
 
+		private BackgroundWorker _BackgroundWorker_Reset_Vehicle_Inspection;
+
 		internal virtual BackgroundWorker BackgroundWorker_Reset_Vehicle_Inspection
 		{
 			get
@@ -677,6 +747,8 @@ namespace VIP
 				_BackgroundWorker_Reset_Vehicle_Inspection = value;
 			}
 		}
+
+		private BackgroundWorker _BackgroundWorker_InsertData;
 
 		internal virtual BackgroundWorker BackgroundWorker_InsertData
 		{
@@ -705,6 +777,8 @@ namespace VIP
 			}
 		}
 
+		private System.Windows.Forms.Timer _Timer_LoadData;
+
 		internal virtual System.Windows.Forms.Timer Timer_LoadData
 		{
 			get
@@ -729,6 +803,8 @@ namespace VIP
 			}
 		}
 
+		private CustomTextboxContainer _CustomTextboxContainer_Label_1;
+
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Label_1
 		{
 			get
@@ -741,6 +817,8 @@ namespace VIP
 				_CustomTextboxContainer_Label_1 = value;
 			}
 		}
+
+		private CustomTextboxContainer _CustomTextboxContainer_Label_15;
 
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Label_15
 		{
@@ -755,6 +833,8 @@ namespace VIP
 			}
 		}
 
+		private CustomTextboxContainer _CustomTextboxContainer_Label_14;
+
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Label_14
 		{
 			get
@@ -767,6 +847,8 @@ namespace VIP
 				_CustomTextboxContainer_Label_14 = value;
 			}
 		}
+
+		private CustomTextboxContainer _CustomTextboxContainer_Label_13;
 
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Label_13
 		{
@@ -781,6 +863,8 @@ namespace VIP
 			}
 		}
 
+		private CustomTextboxContainer _CustomTextboxContainer_Label_12;
+
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Label_12
 		{
 			get
@@ -793,6 +877,8 @@ namespace VIP
 				_CustomTextboxContainer_Label_12 = value;
 			}
 		}
+
+		private CustomTextboxContainer _CustomTextboxContainer_Label_11;
 
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Label_11
 		{
@@ -807,6 +893,8 @@ namespace VIP
 			}
 		}
 
+		private CustomTextboxContainer _CustomTextboxContainer_Label_10;
+
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Label_10
 		{
 			get
@@ -819,6 +907,8 @@ namespace VIP
 				_CustomTextboxContainer_Label_10 = value;
 			}
 		}
+
+		private CustomTextboxContainer _CustomTextboxContainer_Label_9;
 
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Label_9
 		{
@@ -833,6 +923,8 @@ namespace VIP
 			}
 		}
 
+		private CustomTextboxContainer _CustomTextboxContainer_Label_8;
+
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Label_8
 		{
 			get
@@ -845,6 +937,8 @@ namespace VIP
 				_CustomTextboxContainer_Label_8 = value;
 			}
 		}
+
+		private CustomTextboxContainer _CustomTextboxContainer_Label_7;
 
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Label_7
 		{
@@ -859,6 +953,8 @@ namespace VIP
 			}
 		}
 
+		private CustomTextboxContainer _CustomTextboxContainer_Label_6;
+
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Label_6
 		{
 			get
@@ -871,6 +967,8 @@ namespace VIP
 				_CustomTextboxContainer_Label_6 = value;
 			}
 		}
+
+		private CustomTextboxContainer _CustomTextboxContainer_Label_5;
 
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Label_5
 		{
@@ -885,6 +983,8 @@ namespace VIP
 			}
 		}
 
+		private CustomTextboxContainer _CustomTextboxContainer_Label_4;
+
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Label_4
 		{
 			get
@@ -897,6 +997,8 @@ namespace VIP
 				_CustomTextboxContainer_Label_4 = value;
 			}
 		}
+
+		private CustomTextboxContainer _CustomTextboxContainer_Label_3;
 
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Label_3
 		{
@@ -911,6 +1013,8 @@ namespace VIP
 			}
 		}
 
+		private CustomTextboxContainer _CustomTextboxContainer_Label_2;
+
 		internal virtual CustomTextboxContainer CustomTextboxContainer_Label_2
 		{
 			get
@@ -923,6 +1027,8 @@ namespace VIP
 				_CustomTextboxContainer_Label_2 = value;
 			}
 		}
+
+		private System.Windows.Forms.Timer _Timer_Hide_ComboBox_1;
 
 		internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_1
 		{

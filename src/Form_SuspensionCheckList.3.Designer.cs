@@ -4,6 +4,8 @@ namespace VIP
 {
     public partial class Form_SuspensionCheckList : System.Windows.Forms.Form
     {
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_2;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_2
         {
             get
@@ -26,6 +28,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_9;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_9
         {
@@ -50,6 +54,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_3;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_3
         {
             get
@@ -72,6 +78,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_4;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_4
         {
@@ -96,6 +104,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_5;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_5
         {
             get
@@ -118,6 +128,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_6;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_6
         {
@@ -142,6 +154,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_11;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_11
         {
             get
@@ -164,6 +178,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_7;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_7
         {
@@ -188,6 +204,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_8;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_8
         {
             get
@@ -210,6 +228,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_10;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_10
         {
@@ -234,6 +254,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_12;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_12
         {
             get
@@ -256,6 +278,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_13;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_13
         {
@@ -280,6 +304,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_14;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_14
         {
             get
@@ -303,6 +329,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_18;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_18
         {
             get
@@ -316,6 +344,8 @@ namespace VIP
                 _Timer_Hide_ComboBox_18 = value;
             }
         }
+
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_15;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_15
         {
@@ -340,6 +370,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_19;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_19
         {
             get
@@ -353,6 +385,8 @@ namespace VIP
                 _Timer_Hide_ComboBox_19 = value;
             }
         }
+
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_16;
 
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_16
         {
@@ -368,6 +402,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_20;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_20
         {
             get
@@ -382,6 +418,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Timer _Timer_Hide_ComboBox_17;
+
         internal virtual System.Windows.Forms.Timer Timer_Hide_ComboBox_17
         {
             get
@@ -395,6 +433,8 @@ namespace VIP
                 _Timer_Hide_ComboBox_17 = value;
             }
         }
+
+        private System.Windows.Forms.Button _Button_PassAll;
 
         internal virtual System.Windows.Forms.Button Button_PassAll
         {
@@ -419,6 +459,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Button _Button_Fail_All;
+
         internal virtual System.Windows.Forms.Button Button_Fail_All
         {
             get
@@ -441,6 +483,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Button _Button_Reset;
 
         internal virtual System.Windows.Forms.Button Button_Reset
         {
@@ -465,6 +509,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Button _Button_Decline;
+
         internal virtual System.Windows.Forms.Button Button_Decline
         {
             get
@@ -488,6 +534,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Panel _Panel_Menu;
+
         internal virtual System.Windows.Forms.Panel Panel_Menu
         {
             get
@@ -501,6 +549,8 @@ namespace VIP
                 _Panel_Menu = value;
             }
         }
+
+        private System.Windows.Forms.Button _Button_Attach;
 
         internal virtual System.Windows.Forms.Button Button_Attach
         {
@@ -525,6 +575,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Button _Button_Close_Detach;
+
         internal virtual System.Windows.Forms.Button Button_Close_Detach
         {
             get
@@ -547,6 +599,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Button _Button_Hide;
 
         internal virtual System.Windows.Forms.Button Button_Hide
         {
@@ -571,6 +625,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Label _Label2;
+
         internal virtual System.Windows.Forms.Label Label2
         {
             get
@@ -584,6 +640,8 @@ namespace VIP
                 _Label2 = value;
             }
         }
+
+        private System.Windows.Forms.Label _Label_Title;
 
         internal virtual System.Windows.Forms.Label Label_Title
         {
@@ -599,6 +657,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Panel _Panel_Diagram;
+
         internal virtual System.Windows.Forms.Panel Panel_Diagram
         {
             get
@@ -613,6 +673,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.PictureBox _PictureBox_Diagram;
+
         internal virtual System.Windows.Forms.PictureBox PictureBox_Diagram
         {
             get
@@ -626,6 +688,8 @@ namespace VIP
                 _PictureBox_Diagram = value;
             }
         }
+
+        private System.Windows.Forms.Button _Button_RR;
 
         internal virtual System.Windows.Forms.Button Button_RR
         {
@@ -650,6 +714,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Button _Button_LR;
+
         internal virtual System.Windows.Forms.Button Button_LR
         {
             get
@@ -672,6 +738,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Button _Button_RF;
 
         internal virtual System.Windows.Forms.Button Button_RF
         {
@@ -696,6 +764,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Button _Button_LF;
+
         internal virtual System.Windows.Forms.Button Button_LF
         {
             get
@@ -718,6 +788,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Button _Button_Drive;
 
         internal virtual System.Windows.Forms.Button Button_Drive
         {
@@ -742,6 +814,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Button _Button_Print;
+
         internal virtual System.Windows.Forms.Button Button_Print
         {
             get
@@ -764,6 +838,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Button _Button_RF_PSI;
 
         internal virtual System.Windows.Forms.Button Button_RF_PSI
         {
@@ -788,6 +864,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Button _Button_RR_PSI;
+
         internal virtual System.Windows.Forms.Button Button_RR_PSI
         {
             get
@@ -810,6 +888,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Button _Button_LR_PSI;
 
         internal virtual System.Windows.Forms.Button Button_LR_PSI
         {
@@ -834,6 +914,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Button _Button_LF_PSI;
+
         internal virtual System.Windows.Forms.Button Button_LF_PSI
         {
             get
@@ -857,6 +939,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.GroupBox _GroupBox_TPMS;
+
         internal virtual System.Windows.Forms.GroupBox GroupBox_TPMS
         {
             get
@@ -870,6 +954,8 @@ namespace VIP
                 _GroupBox_TPMS = value;
             }
         }
+
+        private System.Windows.Forms.Button _Button_TPMS_Done;
 
         internal virtual System.Windows.Forms.Button Button_TPMS_Done
         {
@@ -894,6 +980,8 @@ namespace VIP
             }
         }
 
+        private System.Windows.Forms.Label _Label9;
+
         internal virtual System.Windows.Forms.Label Label9
         {
             get
@@ -907,6 +995,8 @@ namespace VIP
                 _Label9 = value;
             }
         }
+
+        private System.Windows.Forms.MaskedTextBox _MaskedTextBox_PSI_RR;
 
         internal virtual System.Windows.Forms.MaskedTextBox MaskedTextBox_PSI_RR
         {
@@ -934,6 +1024,8 @@ namespace VIP
                 }
             }
         }
+
+        private System.Windows.Forms.Label _Label4;
 
         internal virtual System.Windows.Forms.Label Label4
         {

@@ -9,6 +9,8 @@ namespace VIP
 {
     public partial class Form_SuspensionCheckList : Form
     {
+        private MaskedTextBox _MaskedTextBox_PSI_LR;
+
         internal virtual MaskedTextBox MaskedTextBox_PSI_LR
         {
             get
@@ -43,6 +45,8 @@ namespace VIP
             }
         }
 
+        private Label _Label7;
+
         internal virtual Label Label7
         {
             get
@@ -56,6 +60,8 @@ namespace VIP
                 _Label7 = value;
             }
         }
+
+        private MaskedTextBox _MaskedTextBox_PSI_RF;
 
         internal virtual MaskedTextBox MaskedTextBox_PSI_RF
         {
@@ -91,6 +97,8 @@ namespace VIP
             }
         }
 
+        private Label _Label12;
+
         internal virtual Label Label12
         {
             get
@@ -104,6 +112,8 @@ namespace VIP
                 _Label12 = value;
             }
         }
+
+        private MaskedTextBox _MaskedTextBox_PSI_LF;
 
         internal virtual MaskedTextBox MaskedTextBox_PSI_LF
         {
@@ -142,6 +152,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_PSI;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_PSI
         {
             get
@@ -155,6 +167,8 @@ namespace VIP
                 _CustomTextboxContainer_PSI = value;
             }
         }
+
+        private BackgroundWorker _BackgroundWorker_UpdateDatabase_Table_vi_underbody;
 
         internal virtual BackgroundWorker BackgroundWorker_UpdateDatabase_Table_vi_underbody
         {
@@ -187,6 +201,8 @@ namespace VIP
             }
         }
 
+        private BackgroundWorker _BackgroundWorker_Delete_VI;
+
         internal virtual BackgroundWorker BackgroundWorker_Delete_VI
         {
             get
@@ -218,6 +234,8 @@ namespace VIP
             }
         }
 
+        private Panel _Panel_REAR;
+
         internal virtual Panel Panel_REAR
         {
             get
@@ -231,6 +249,8 @@ namespace VIP
                 _Panel_REAR = value;
             }
         }
+
+        private Button _Button_Decline_Rear;
 
         internal virtual Button Button_Decline_Rear
         {
@@ -260,6 +280,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_Reset_Rear;
+
         internal virtual Button Button_Reset_Rear
         {
             get
@@ -287,6 +309,8 @@ namespace VIP
                 }
             }
         }
+
+        private Button _Button_Fail_All_Rear;
 
         internal virtual Button Button_Fail_All_Rear
         {
@@ -316,6 +340,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_PassAll_Rear;
+
         internal virtual Button Button_PassAll_Rear
         {
             get
@@ -344,6 +370,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_LR_15;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_LR_15
         {
             get
@@ -357,6 +385,8 @@ namespace VIP
                 _CustomTextboxContainer_Label_LR_15 = value;
             }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_LR_14;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_LR_14
         {
@@ -372,6 +402,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_LR_13;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_LR_13
         {
             get
@@ -385,6 +417,8 @@ namespace VIP
                 _CustomTextboxContainer_Label_LR_13 = value;
             }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_LR_12;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_LR_12
         {
@@ -400,6 +434,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_LR_11;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_LR_11
         {
             get
@@ -413,6 +449,8 @@ namespace VIP
                 _CustomTextboxContainer_Label_LR_11 = value;
             }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_LR_10;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_LR_10
         {
@@ -428,6 +466,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_LR_9;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_LR_9
         {
             get
@@ -441,6 +481,8 @@ namespace VIP
                 _CustomTextboxContainer_Label_LR_9 = value;
             }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_LR_8;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_LR_8
         {
@@ -456,6 +498,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_LR_7;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_LR_7
         {
             get
@@ -469,6 +513,8 @@ namespace VIP
                 _CustomTextboxContainer_Label_LR_7 = value;
             }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_LR_6;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_LR_6
         {
@@ -484,6 +530,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_LR_5;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_LR_5
         {
             get
@@ -497,6 +545,8 @@ namespace VIP
                 _CustomTextboxContainer_Label_LR_5 = value;
             }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_LR_4;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_LR_4
         {
@@ -512,6 +562,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_LR_3;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_LR_3
         {
             get
@@ -525,6 +577,8 @@ namespace VIP
                 _CustomTextboxContainer_Label_LR_3 = value;
             }
         }
+
+        private CustomTextboxContainer _CustomTextboxContainer_Label_LR_2;
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_LR_2
         {
@@ -540,6 +594,8 @@ namespace VIP
             }
         }
 
+        private CustomTextboxContainer _CustomTextboxContainer_Label_LR_1;
+
         internal virtual CustomTextboxContainer CustomTextboxContainer_Label_LR_1
         {
             get
@@ -554,6 +610,8 @@ namespace VIP
             }
         }
 
+        private Label _Label16;
+
         internal virtual Label Label16
         {
             get
@@ -567,6 +625,8 @@ namespace VIP
                 _Label16 = value;
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_LR_15;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_LR_15
         {
@@ -596,6 +656,8 @@ namespace VIP
             }
         }
 
+        private LinkLabel _LinkLabel_Menu_LR_15;
+
         internal virtual LinkLabel LinkLabel_Menu_LR_15
         {
             get
@@ -624,6 +686,8 @@ namespace VIP
             }
         }
 
+        private Label _Label_Description_LR_15;
+
         internal virtual Label Label_Description_LR_15
         {
             get
@@ -638,6 +702,8 @@ namespace VIP
             }
         }
 
+        private Label _Label64;
+
         internal virtual Label Label64
         {
             get
@@ -651,6 +717,8 @@ namespace VIP
                 _Label64 = value;
             }
         }
+
+        private Button _Button_Red_LR_15;
 
         internal virtual Button Button_Red_LR_15
         {
@@ -680,6 +748,8 @@ namespace VIP
             }
         }
 
+        private Button _Button_Yellow_LR_15;
+
         internal virtual Button Button_Yellow_LR_15
         {
             get
@@ -707,6 +777,8 @@ namespace VIP
                 }
             }
         }
+
+        private Button _Button_Green_LR_15;
 
         internal virtual Button Button_Green_LR_15
         {
@@ -736,6 +808,8 @@ namespace VIP
             }
         }
 
+        private Label _Label65;
+
         internal virtual Label Label65
         {
             get
@@ -749,6 +823,8 @@ namespace VIP
                 _Label65 = value;
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_LR_14;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_LR_14
         {
@@ -778,6 +854,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_LR_13;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_LR_13
         {
             get
@@ -805,6 +883,8 @@ namespace VIP
                 }
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_LR_12;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_LR_12
         {
@@ -834,6 +914,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_LR_11;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_LR_11
         {
             get
@@ -861,6 +943,8 @@ namespace VIP
                 }
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_LR_10;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_LR_10
         {
@@ -890,6 +974,8 @@ namespace VIP
             }
         }
 
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_LR_9;
+
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_LR_9
         {
             get
@@ -917,6 +1003,8 @@ namespace VIP
                 }
             }
         }
+
+        private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_LR_8;
 
         internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_LR_8
         {

@@ -9,6 +9,8 @@ namespace VIP
 {
 	public partial class Form_SuspensionCheckList : Form
 	{
+		private Button _Button_Red_LR_13;
+
 		internal virtual Button Button_Red_LR_13
 		{
 			get
@@ -32,6 +34,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Yellow_LR_13;
 
 		internal virtual Button Button_Yellow_LR_13
 		{
@@ -57,6 +61,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Green_LR_13;
+
 		internal virtual Button Button_Green_LR_13
 		{
 			get
@@ -81,6 +87,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label76;
+
 		internal virtual Label Label76
 		{
 			get
@@ -93,6 +101,8 @@ namespace VIP
 				_Label76 = value;
 			}
 		}
+
+		private Label _Label_Description_LR_12;
 
 		internal virtual Label Label_Description_LR_12
 		{
@@ -107,6 +117,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label78;
+
 		internal virtual Label Label78
 		{
 			get
@@ -119,6 +131,8 @@ namespace VIP
 				_Label78 = value;
 			}
 		}
+
+		private Button _Button_Red_LR_12;
 
 		internal virtual Button Button_Red_LR_12
 		{
@@ -144,6 +158,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_LR_12;
+
 		internal virtual Button Button_Yellow_LR_12
 		{
 			get
@@ -167,6 +183,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Green_LR_12;
 
 		internal virtual Button Button_Green_LR_12
 		{
@@ -192,6 +210,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label79;
+
 		internal virtual Label Label79
 		{
 			get
@@ -204,6 +224,8 @@ namespace VIP
 				_Label79 = value;
 			}
 		}
+
+		private Label _Label_Description_LR_11;
 
 		internal virtual Label Label_Description_LR_11
 		{
@@ -218,6 +240,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label81;
+
 		internal virtual Label Label81
 		{
 			get
@@ -230,6 +254,8 @@ namespace VIP
 				_Label81 = value;
 			}
 		}
+
+		private Button _Button_Red_LR_9;
 
 		internal virtual Button Button_Red_LR_9
 		{
@@ -255,6 +281,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_LR_9;
+
 		internal virtual Button Button_Yellow_LR_9
 		{
 			get
@@ -278,6 +306,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Green_LR_9;
 
 		internal virtual Button Button_Green_LR_9
 		{
@@ -303,6 +333,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label_Description_LR_9;
+
 		internal virtual Label Label_Description_LR_9
 		{
 			get
@@ -316,6 +348,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label83;
+
 		internal virtual Label Label83
 		{
 			get
@@ -328,6 +362,8 @@ namespace VIP
 				_Label83 = value;
 			}
 		}
+
+		private Button _Button_Red_LR_8;
 
 		internal virtual Button Button_Red_LR_8
 		{
@@ -353,6 +389,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_LR_8;
+
 		internal virtual Button Button_Yellow_LR_8
 		{
 			get
@@ -376,6 +414,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Green_LR_8;
 
 		internal virtual Button Button_Green_LR_8
 		{
@@ -401,6 +441,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label84;
+
 		internal virtual Label Label84
 		{
 			get
@@ -413,6 +455,8 @@ namespace VIP
 				_Label84 = value;
 			}
 		}
+
+		private Label _Label_Description_LR_7;
 
 		internal virtual Label Label_Description_LR_7
 		{
@@ -427,6 +471,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label86;
+
 		internal virtual Label Label86
 		{
 			get
@@ -439,6 +485,8 @@ namespace VIP
 				_Label86 = value;
 			}
 		}
+
+		private Button _Button_Red_LR_7;
 
 		internal virtual Button Button_Red_LR_7
 		{
@@ -464,6 +512,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_LR_7;
+
 		internal virtual Button Button_Yellow_LR_7
 		{
 			get
@@ -487,6 +537,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Green_LR_7;
 
 		internal virtual Button Button_Green_LR_7
 		{
@@ -512,6 +564,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label87;
+
 		internal virtual Label Label87
 		{
 			get
@@ -524,6 +578,8 @@ namespace VIP
 				_Label87 = value;
 			}
 		}
+
+		private Label _Label_Description_LR_4;
 
 		internal virtual Label Label_Description_LR_4
 		{
@@ -538,6 +594,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label89;
+
 		internal virtual Label Label89
 		{
 			get
@@ -550,6 +608,8 @@ namespace VIP
 				_Label89 = value;
 			}
 		}
+
+		private Button _Button_Red_LR_6;
 
 		internal virtual Button Button_Red_LR_6
 		{
@@ -575,6 +635,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_LR_6;
+
 		internal virtual Button Button_Yellow_LR_6
 		{
 			get
@@ -598,6 +660,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Green_LR_6;
 
 		internal virtual Button Button_Green_LR_6
 		{
@@ -623,6 +687,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label_Description_LR_5;
+
 		internal virtual Label Label_Description_LR_5
 		{
 			get
@@ -636,6 +702,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label91;
+
 		internal virtual Label Label91
 		{
 			get
@@ -648,6 +716,8 @@ namespace VIP
 				_Label91 = value;
 			}
 		}
+
+		private Button _Button_Red_LR_5;
 
 		internal virtual Button Button_Red_LR_5
 		{
@@ -673,6 +743,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_LR_5;
+
 		internal virtual Button Button_Yellow_LR_5
 		{
 			get
@@ -696,6 +768,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Green_LR_5;
 
 		internal virtual Button Button_Green_LR_5
 		{
@@ -721,6 +795,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label92;
+
 		internal virtual Label Label92
 		{
 			get
@@ -733,6 +809,8 @@ namespace VIP
 				_Label92 = value;
 			}
 		}
+
+		private Label _Label_Description_LR_6;
 
 		internal virtual Label Label_Description_LR_6
 		{
@@ -747,6 +825,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label94;
+
 		internal virtual Label Label94
 		{
 			get
@@ -759,6 +839,8 @@ namespace VIP
 				_Label94 = value;
 			}
 		}
+
+		private Button _Button_Red_LR_4;
 
 		internal virtual Button Button_Red_LR_4
 		{
@@ -784,6 +866,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_LR_4;
+
 		internal virtual Button Button_Yellow_LR_4
 		{
 			get
@@ -807,6 +891,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Green_LR_4;
 
 		internal virtual Button Button_Green_LR_4
 		{
@@ -832,6 +918,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label95;
+
 		internal virtual Label Label95
 		{
 			get
@@ -844,6 +932,8 @@ namespace VIP
 				_Label95 = value;
 			}
 		}
+
+		private Label _Label_Description_LR_2;
 
 		internal virtual Label Label_Description_LR_2
 		{
@@ -858,6 +948,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label97;
+
 		internal virtual Label Label97
 		{
 			get
@@ -870,6 +962,8 @@ namespace VIP
 				_Label97 = value;
 			}
 		}
+
+		private Button _Button_Red_LR_3;
 
 		internal virtual Button Button_Red_LR_3
 		{
@@ -895,6 +989,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_LR_3;
+
 		internal virtual Button Button_Yellow_LR_3
 		{
 			get
@@ -918,6 +1014,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Button _Button_Green_LR_3;
 
 		internal virtual Button Button_Green_LR_3
 		{
@@ -943,6 +1041,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label_Description_LR_3;
+
 		internal virtual Label Label_Description_LR_3
 		{
 			get
@@ -956,6 +1056,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label99;
+
 		internal virtual Label Label99
 		{
 			get
@@ -968,6 +1070,8 @@ namespace VIP
 				_Label99 = value;
 			}
 		}
+
+		private Button _Button_Red_LR_2;
 
 		internal virtual Button Button_Red_LR_2
 		{

@@ -6,6 +6,8 @@ namespace VIP
 {
 	public partial class Form_SuspensionCheckList : Form
 	{
+		private PictureBox _PictureBox_SiteLogo;
+
 		internal virtual PictureBox PictureBox_SiteLogo
 		{
 			get
@@ -18,6 +20,8 @@ namespace VIP
 				_PictureBox_SiteLogo = value;
 			}
 		}
+
+		private Label _Label_MainTitle;
 
 		internal virtual Label Label_MainTitle
 		{
@@ -32,6 +36,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label_Main_Title2;
+
 		internal virtual Label Label_Main_Title2
 		{
 			get
@@ -45,6 +51,8 @@ namespace VIP
 			}
 		}
 
+		private Panel _Panel_FRONT;
+
 		internal virtual Panel Panel_FRONT
 		{
 			get
@@ -57,6 +65,8 @@ namespace VIP
 				_Panel_FRONT = value;
 			}
 		}
+
+		private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_14;
 
 		internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_14
 		{
@@ -81,6 +91,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_13;
 
 		internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_13
 		{
@@ -109,6 +121,8 @@ namespace VIP
 			}
 		}
 
+		private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_12;
+
 		internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_12
 		{
 			get
@@ -132,6 +146,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_11;
 
 		internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_11
 		{
@@ -157,6 +173,8 @@ namespace VIP
 			}
 		}
 
+		private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_10;
+
 		internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_10
 		{
 			get
@@ -180,6 +198,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_9;
 
 		internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_9
 		{
@@ -205,6 +225,8 @@ namespace VIP
 			}
 		}
 
+		private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_8;
+
 		internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_8
 		{
 			get
@@ -228,6 +250,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_7;
 
 		internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_7
 		{
@@ -253,6 +277,8 @@ namespace VIP
 			}
 		}
 
+		private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_6;
+
 		internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_6
 		{
 			get
@@ -276,6 +302,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_5;
 
 		internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_5
 		{
@@ -301,6 +329,8 @@ namespace VIP
 			}
 		}
 
+		private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_4;
+
 		internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_4
 		{
 			get
@@ -324,6 +354,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_3;
 
 		internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_3
 		{
@@ -349,6 +381,8 @@ namespace VIP
 			}
 		}
 
+		private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_2;
+
 		internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_2
 		{
 			get
@@ -372,6 +406,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private LinkLabel _LinkLabel_Menu_14;
 
 		internal virtual LinkLabel LinkLabel_Menu_14
 		{
@@ -397,6 +433,8 @@ namespace VIP
 			}
 		}
 
+		private LinkLabel _LinkLabel_Menu_13;
+
 		internal virtual LinkLabel LinkLabel_Menu_13
 		{
 			get
@@ -420,6 +458,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private LinkLabel _LinkLabel_Menu_12;
 
 		internal virtual LinkLabel LinkLabel_Menu_12
 		{
@@ -445,6 +485,8 @@ namespace VIP
 			}
 		}
 
+		private LinkLabel _LinkLabel_Menu_11;
+
 		internal virtual LinkLabel LinkLabel_Menu_11
 		{
 			get
@@ -468,6 +510,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private LinkLabel _LinkLabel_Menu_10;
 
 		internal virtual LinkLabel LinkLabel_Menu_10
 		{
@@ -493,6 +537,8 @@ namespace VIP
 			}
 		}
 
+		private LinkLabel _LinkLabel_Menu_9;
+
 		internal virtual LinkLabel LinkLabel_Menu_9
 		{
 			get
@@ -516,6 +562,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private LinkLabel _LinkLabel_Menu_8;
 
 		internal virtual LinkLabel LinkLabel_Menu_8
 		{
@@ -541,6 +589,8 @@ namespace VIP
 			}
 		}
 
+		private LinkLabel _LinkLabel_Menu_7;
+
 		internal virtual LinkLabel LinkLabel_Menu_7
 		{
 			get
@@ -564,6 +614,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private LinkLabel _LinkLabel_Menu_6;
 
 		internal virtual LinkLabel LinkLabel_Menu_6
 		{
@@ -589,6 +641,8 @@ namespace VIP
 			}
 		}
 
+		private LinkLabel _LinkLabel_Menu_5;
+
 		internal virtual LinkLabel LinkLabel_Menu_5
 		{
 			get
@@ -612,6 +666,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private LinkLabel _LinkLabel_Menu_4;
 
 		internal virtual LinkLabel LinkLabel_Menu_4
 		{
@@ -637,6 +693,8 @@ namespace VIP
 			}
 		}
 
+		private LinkLabel _LinkLabel_Menu_3;
+
 		internal virtual LinkLabel LinkLabel_Menu_3
 		{
 			get
@@ -660,6 +718,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private LinkLabel _LinkLabel_Menu_2;
 
 		internal virtual LinkLabel LinkLabel_Menu_2
 		{
@@ -685,6 +745,8 @@ namespace VIP
 			}
 		}
 
+		private FlatCombo_NoScroll _FlatCombo_NoScroll_MoreOptions_1;
+
 		internal virtual FlatCombo_NoScroll FlatCombo_NoScroll_MoreOptions_1
 		{
 			get
@@ -708,6 +770,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private LinkLabel _LinkLabel_Menu_1;
 
 		internal virtual LinkLabel LinkLabel_Menu_1
 		{
@@ -733,6 +797,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label_Description_8;
+
 		internal virtual Label Label_Description_8
 		{
 			get
@@ -746,6 +812,8 @@ namespace VIP
 			}
 		}
 
+		private Label _Label37;
+
 		internal virtual Label Label37
 		{
 			get
@@ -758,6 +826,8 @@ namespace VIP
 				_Label37 = value;
 			}
 		}
+
+		private Button _Button_Red_11;
 
 		internal virtual Button Button_Red_11
 		{
@@ -783,6 +853,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Yellow_11;
+
 		internal virtual Button Button_Yellow_11
 		{
 			get
@@ -807,6 +879,8 @@ namespace VIP
 			}
 		}
 
+		private Button _Button_Green_11;
+
 		internal virtual Button Button_Green_11
 		{
 			get
@@ -830,6 +904,8 @@ namespace VIP
 				}
 			}
 		}
+
+		private Label _Label38;
 
 		internal virtual Label Label38
 		{

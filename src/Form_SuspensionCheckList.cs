@@ -12,6 +12,8 @@ namespace VIP
         /// This is a plain field wrapper. Labels carry no event wiring, so setting one never adds
         /// or removes handlers.
         /// </summary>
+        private Label _Label_Description_10;
+
         internal virtual Label Label_Description_10
         {
             get
@@ -27,6 +29,8 @@ namespace VIP
                 _Label_Description_10 = value;
             }
         }
+
+        private Label _Label40;
 
         internal virtual Label Label40
         {
@@ -46,6 +50,8 @@ namespace VIP
         /// Red rating button for item 10. The setter keeps Button_Red_10_Click subscribed to
         /// whichever button the property currently holds, and to no other.
         /// </summary>
+        private Button _Button_Red_10;
+
         internal virtual Button Button_Red_10
         {
             get
@@ -88,6 +94,8 @@ namespace VIP
         /// Yellow rating button for item 10. It is wired the same way as the red button, with its
         /// own handler.
         /// </summary>
+        private Button _Button_Yellow_10;
+
         internal virtual Button Button_Yellow_10
         {
             get
@@ -118,6 +126,8 @@ namespace VIP
         /// Green rating button for item 10. It is wired the same way as the red button, with its
         /// own handler.
         /// </summary>
+        private Button _Button_Green_10;
+
         internal virtual Button Button_Green_10
         {
             get
@@ -146,6 +156,8 @@ namespace VIP
             }
         }
 
+        private Label _Label41;
+
         internal virtual Label Label41
         {
             get
@@ -164,6 +176,8 @@ namespace VIP
         /// This holds the description text for item 14. Like the other labels, it only stores the
         /// reference.
         /// </summary>
+        private Label _Label_Description_14;
+
         internal virtual Label Label_Description_14
         {
             get
@@ -177,6 +191,8 @@ namespace VIP
                 _Label_Description_14 = value;
             }
         }
+
+        private Label _Label31;
 
         internal virtual Label Label31
         {
@@ -196,6 +212,8 @@ namespace VIP
         /// Red rating button for item 14. The old button is detached before the new one is
         /// attached.
         /// </summary>
+        private Button _Button_Red_14;
+
         internal virtual Button Button_Red_14
         {
             get
@@ -227,6 +245,8 @@ namespace VIP
         /// <summary>
         /// Yellow rating button for item 14, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Yellow_14;
+
         internal virtual Button Button_Yellow_14
         {
             get
@@ -256,6 +276,8 @@ namespace VIP
         /// <summary>
         /// Green rating button for item 14, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Green_14;
+
         internal virtual Button Button_Green_14
         {
             get
@@ -282,6 +304,8 @@ namespace VIP
             }
         }
 
+        private Label _Label32;
+
         internal virtual Label Label32
         {
             get
@@ -299,6 +323,8 @@ namespace VIP
         /// <summary>
         /// This holds the description text for item 13. Setting it has no side effects.
         /// </summary>
+        private Label _Label_Description_13;
+
         internal virtual Label Label_Description_13
         {
             get
@@ -312,6 +338,8 @@ namespace VIP
                 _Label_Description_13 = value;
             }
         }
+
+        private Label _Label34;
 
         internal virtual Label Label34
         {
@@ -330,6 +358,8 @@ namespace VIP
         /// <summary>
         /// Red rating button for item 13, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Red_13;
+
         internal virtual Button Button_Red_13
         {
             get
@@ -359,6 +389,8 @@ namespace VIP
         /// <summary>
         /// Yellow rating button for item 13, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Yellow_13;
+
         internal virtual Button Button_Yellow_13
         {
             get
@@ -388,6 +420,8 @@ namespace VIP
         /// <summary>
         /// Green rating button for item 13, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Green_13;
+
         internal virtual Button Button_Green_13
         {
             get
@@ -414,6 +448,8 @@ namespace VIP
             }
         }
 
+        private Label _Label35;
+
         internal virtual Label Label35
         {
             get
@@ -431,6 +467,8 @@ namespace VIP
         /// <summary>
         /// This holds the description text for item 12. Setting it has no side effects.
         /// </summary>
+        private Label _Label_Description_12;
+
         internal virtual Label Label_Description_12
         {
             get
@@ -444,6 +482,8 @@ namespace VIP
                 _Label_Description_12 = value;
             }
         }
+
+        private Label _Label6;
 
         internal virtual Label Label6
         {
@@ -462,6 +502,8 @@ namespace VIP
         /// <summary>
         /// Red rating button for item 12, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Red_12;
+
         internal virtual Button Button_Red_12
         {
             get
@@ -491,6 +533,8 @@ namespace VIP
         /// <summary>
         /// Yellow rating button for item 12, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Yellow_12;
+
         internal virtual Button Button_Yellow_12
         {
             get
@@ -520,6 +564,8 @@ namespace VIP
         /// <summary>
         /// Green rating button for item 12, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Green_12;
+
         internal virtual Button Button_Green_12
         {
             get
@@ -546,6 +592,8 @@ namespace VIP
             }
         }
 
+        private Label _Label8;
+
         internal virtual Label Label8
         {
             get
@@ -564,6 +612,8 @@ namespace VIP
         /// This holds the description text for item 11. No rating buttons for item 11 are declared
         /// among these members.
         /// </summary>
+        private Label _Label_Description_11;
+
         internal virtual Label Label_Description_11
         {
             get
@@ -577,6 +627,8 @@ namespace VIP
                 _Label_Description_11 = value;
             }
         }
+
+        private Label _Label10;
 
         internal virtual Label Label10
         {
@@ -595,6 +647,8 @@ namespace VIP
         /// <summary>
         /// Red rating button for item 9, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Red_9;
+
         internal virtual Button Button_Red_9
         {
             get
@@ -624,6 +678,8 @@ namespace VIP
         /// <summary>
         /// Yellow rating button for item 9, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Yellow_9;
+
         internal virtual Button Button_Yellow_9
         {
             get
@@ -653,6 +709,8 @@ namespace VIP
         /// <summary>
         /// Green rating button for item 9, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Green_9;
+
         internal virtual Button Button_Green_9
         {
             get
@@ -679,6 +737,8 @@ namespace VIP
             }
         }
 
+        private Label _Label11;
+
         internal virtual Label Label11
         {
             get
@@ -696,6 +756,8 @@ namespace VIP
         /// <summary>
         /// This holds the description text for item 9. Setting it has no side effects.
         /// </summary>
+        private Label _Label_Description_9;
+
         internal virtual Label Label_Description_9
         {
             get
@@ -709,6 +771,8 @@ namespace VIP
                 _Label_Description_9 = value;
             }
         }
+
+        private Label _Label20;
 
         internal virtual Label Label20
         {
@@ -727,6 +791,8 @@ namespace VIP
         /// <summary>
         /// Red rating button for item 8, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Red_8;
+
         internal virtual Button Button_Red_8
         {
             get
@@ -756,6 +822,8 @@ namespace VIP
         /// <summary>
         /// Yellow rating button for item 8, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Yellow_8;
+
         internal virtual Button Button_Yellow_8
         {
             get
@@ -785,6 +853,8 @@ namespace VIP
         /// <summary>
         /// Green rating button for item 8, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Green_8;
+
         internal virtual Button Button_Green_8
         {
             get
@@ -811,6 +881,8 @@ namespace VIP
             }
         }
 
+        private Label _Label21;
+
         internal virtual Label Label21
         {
             get
@@ -828,6 +900,8 @@ namespace VIP
         /// <summary>
         /// This holds the description text for item 7. Setting it has no side effects.
         /// </summary>
+        private Label _Label_Description_7;
+
         internal virtual Label Label_Description_7
         {
             get
@@ -841,6 +915,8 @@ namespace VIP
                 _Label_Description_7 = value;
             }
         }
+
+        private Label _Label23;
 
         internal virtual Label Label23
         {
@@ -859,6 +935,8 @@ namespace VIP
         /// <summary>
         /// Red rating button for item 7, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Red_7;
+
         internal virtual Button Button_Red_7
         {
             get
@@ -888,6 +966,8 @@ namespace VIP
         /// <summary>
         /// Yellow rating button for item 7, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Yellow_7;
+
         internal virtual Button Button_Yellow_7
         {
             get
@@ -917,6 +997,8 @@ namespace VIP
         /// <summary>
         /// Green rating button for item 7, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Green_7;
+
         internal virtual Button Button_Green_7
         {
             get
@@ -943,6 +1025,8 @@ namespace VIP
             }
         }
 
+        private Label _Label24;
+
         internal virtual Label Label24
         {
             get
@@ -960,6 +1044,8 @@ namespace VIP
         /// <summary>
         /// This holds the description text for item 4. Setting it has no side effects.
         /// </summary>
+        private Label _Label_Description_4;
+
         internal virtual Label Label_Description_4
         {
             get
@@ -973,6 +1059,8 @@ namespace VIP
                 _Label_Description_4 = value;
             }
         }
+
+        private Label _Label26;
 
         internal virtual Label Label26
         {
@@ -991,6 +1079,8 @@ namespace VIP
         /// <summary>
         /// Red rating button for item 6, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Red_6;
+
         internal virtual Button Button_Red_6
         {
             get
@@ -1020,6 +1110,8 @@ namespace VIP
         /// <summary>
         /// Yellow rating button for item 6, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Yellow_6;
+
         internal virtual Button Button_Yellow_6
         {
             get
@@ -1049,6 +1141,8 @@ namespace VIP
         /// <summary>
         /// Green rating button for item 6, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Green_6;
+
         internal virtual Button Button_Green_6
         {
             get
@@ -1075,6 +1169,8 @@ namespace VIP
             }
         }
 
+        private Label _Label27;
+
         internal virtual Label Label27
         {
             get
@@ -1092,6 +1188,8 @@ namespace VIP
         /// <summary>
         /// This holds the description text for item 5. Setting it has no side effects.
         /// </summary>
+        private Label _Label_Description_5;
+
         internal virtual Label Label_Description_5
         {
             get
@@ -1105,6 +1203,8 @@ namespace VIP
                 _Label_Description_5 = value;
             }
         }
+
+        private Label _Label29;
 
         internal virtual Label Label29
         {
@@ -1123,6 +1223,8 @@ namespace VIP
         /// <summary>
         /// Red rating button for item 5, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Red_5;
+
         internal virtual Button Button_Red_5
         {
             get
@@ -1152,6 +1254,8 @@ namespace VIP
         /// <summary>
         /// Yellow rating button for item 5, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Yellow_5;
+
         internal virtual Button Button_Yellow_5
         {
             get
@@ -1181,6 +1285,8 @@ namespace VIP
         /// <summary>
         /// Green rating button for item 5, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Green_5;
+
         internal virtual Button Button_Green_5
         {
             get
@@ -1207,6 +1313,8 @@ namespace VIP
             }
         }
 
+        private Label _Label30;
+
         internal virtual Label Label30
         {
             get
@@ -1224,6 +1332,8 @@ namespace VIP
         /// <summary>
         /// This holds the description text for item 6. Setting it has no side effects.
         /// </summary>
+        private Label _Label_Description_6;
+
         internal virtual Label Label_Description_6
         {
             get
@@ -1237,6 +1347,8 @@ namespace VIP
                 _Label_Description_6 = value;
             }
         }
+
+        private Label _Label14;
 
         internal virtual Label Label14
         {
@@ -1255,6 +1367,8 @@ namespace VIP
         /// <summary>
         /// Red rating button for item 4, using the same detach-then-attach wiring.
         /// </summary>
+        private Button _Button_Red_4;
+
         internal virtual Button Button_Red_4
         {
             get

@@ -9,6 +9,9 @@ using MySql.Data.MySqlClient;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using QRCoder;
+using static VIP.Algorithms;
+using static VIP.MySqlApps;
+using static VIP.MySqlProcedures;
 
 namespace VIP
 {

@@ -23,7 +23,7 @@ namespace VIP
         {
             Label_Database.Text = "Database: " + My.MySettingsProperty.Settings.MainDatabase;
             if (ForceDatabase_Update)
-                Button_activate.PerformClick();
+                Button_activate_Click(Button_activate, EventArgs.Empty);
         }
 
         private void Button_activate_Click(object sender, EventArgs e)

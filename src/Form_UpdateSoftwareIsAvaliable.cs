@@ -22,7 +22,7 @@ namespace VIP
         private void Form_UpdateSoftwareIsAvaliable_Shown(object sender, EventArgs e)
         {
             if (_auto_update)
-                Button_Update.PerformClick();
+                Button_Update_Click(Button_Update, EventArgs.Empty);
         }
 
         private void Button_Update_Click(object sender, EventArgs e)

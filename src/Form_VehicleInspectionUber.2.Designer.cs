@@ -5,6 +5,8 @@ namespace VIP;
 
 public partial class Form_VehicleInspectionUber : Form
 {
+    private Label _Label232;
+
     internal virtual Label Label232
     {
         get
@@ -14,6 +16,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label232 = value;
     }
+
+    private Label _Label233;
 
     internal virtual Label Label233
     {
@@ -25,6 +29,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label233 = value;
     }
 
+    private Label _Label234;
+
     internal virtual Label Label234
     {
         get
@@ -34,6 +40,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label234 = value;
     }
+
+    private CheckBox _CheckBox113;
 
     internal virtual CheckBox CheckBox113
     {
@@ -45,6 +53,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _CheckBox113 = value;
     }
 
+    private CheckBox _CheckBox114;
+
     internal virtual CheckBox CheckBox114
     {
         get
@@ -54,6 +64,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _CheckBox114 = value;
     }
+
+    private Label _Label235;
 
     internal virtual Label Label235
     {
@@ -65,6 +77,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label235 = value;
     }
 
+    private Label _Label236;
+
     internal virtual Label Label236
     {
         get
@@ -74,6 +88,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label236 = value;
     }
+
+    private Label _Label237;
 
     internal virtual Label Label237
     {
@@ -85,6 +101,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label237 = value;
     }
 
+    private CheckBox _CheckBox115;
+
     internal virtual CheckBox CheckBox115
     {
         get
@@ -94,6 +112,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _CheckBox115 = value;
     }
+
+    private CheckBox _CheckBox116;
 
     internal virtual CheckBox CheckBox116
     {
@@ -105,6 +125,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _CheckBox116 = value;
     }
 
+    private Label _Label238;
+
     internal virtual Label Label238
     {
         get
@@ -114,6 +136,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label238 = value;
     }
+
+    private Label _Label239;
 
     internal virtual Label Label239
     {
@@ -125,6 +149,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label239 = value;
     }
 
+    private Label _Label240;
+
     internal virtual Label Label240
     {
         get
@@ -134,6 +160,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label240 = value;
     }
+
+    private CheckBox _CheckBox81;
 
     internal virtual CheckBox CheckBox81
     {
@@ -145,6 +173,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _CheckBox81 = value;
     }
 
+    private CheckBox _CheckBox82;
+
     internal virtual CheckBox CheckBox82
     {
         get
@@ -154,6 +184,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _CheckBox82 = value;
     }
+
+    private Label _Label194;
 
     internal virtual Label Label194
     {
@@ -165,6 +197,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label194 = value;
     }
 
+    private Label _Label195;
+
     internal virtual Label Label195
     {
         get
@@ -174,6 +208,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label195 = value;
     }
+
+    private Label _Label198;
 
     internal virtual Label Label198
     {
@@ -185,6 +221,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label198 = value;
     }
 
+    private CheckBox _CheckBox79;
+
     internal virtual CheckBox CheckBox79
     {
         get
@@ -194,6 +232,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _CheckBox79 = value;
     }
+
+    private CheckBox _CheckBox80;
 
     internal virtual CheckBox CheckBox80
     {
@@ -205,6 +245,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _CheckBox80 = value;
     }
 
+    private Label _Label191;
+
     internal virtual Label Label191
     {
         get
@@ -214,6 +256,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label191 = value;
     }
+
+    private Label _Label192;
 
     internal virtual Label Label192
     {
@@ -225,6 +269,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label192 = value;
     }
 
+    private Label _Label193;
+
     internal virtual Label Label193
     {
         get
@@ -234,6 +280,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label193 = value;
     }
+
+    private CheckBox _CheckBox77;
 
     internal virtual CheckBox CheckBox77
     {
@@ -245,6 +293,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _CheckBox77 = value;
     }
 
+    private CheckBox _CheckBox78;
+
     internal virtual CheckBox CheckBox78
     {
         get
@@ -254,6 +304,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _CheckBox78 = value;
     }
+
+    private Label _Label182;
 
     internal virtual Label Label182
     {
@@ -265,6 +317,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label182 = value;
     }
 
+    private Label _Label186;
+
     internal virtual Label Label186
     {
         get
@@ -274,6 +328,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label186 = value;
     }
+
+    private Label _Label190;
 
     internal virtual Label Label190
     {
@@ -285,6 +341,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label190 = value;
     }
 
+    private CheckBox _CheckBox75;
+
     internal virtual CheckBox CheckBox75
     {
         get
@@ -294,6 +352,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _CheckBox75 = value;
     }
+
+    private CheckBox _CheckBox76;
 
     internal virtual CheckBox CheckBox76
     {
@@ -305,6 +365,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _CheckBox76 = value;
     }
 
+    private Label _Label89;
+
     internal virtual Label Label89
     {
         get
@@ -314,6 +376,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label89 = value;
     }
+
+    private Label _Label173;
 
     internal virtual Label Label173
     {
@@ -325,6 +389,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label173 = value;
     }
 
+    private Label _Label178;
+
     internal virtual Label Label178
     {
         get
@@ -334,6 +400,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label178 = value;
     }
+
+    private CheckBox _CheckBox73;
 
     internal virtual CheckBox CheckBox73
     {
@@ -345,6 +413,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _CheckBox73 = value;
     }
 
+    private CheckBox _CheckBox74;
+
     internal virtual CheckBox CheckBox74
     {
         get
@@ -354,6 +424,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _CheckBox74 = value;
     }
+
+    private Label _Label187;
 
     internal virtual Label Label187
     {
@@ -365,6 +437,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label187 = value;
     }
 
+    private Label _Label188;
+
     internal virtual Label Label188
     {
         get
@@ -374,6 +448,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label188 = value;
     }
+
+    private Label _Label189;
 
     internal virtual Label Label189
     {
@@ -385,6 +461,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label189 = value;
     }
 
+    private CheckBox _CheckBox71;
+
     internal virtual CheckBox CheckBox71
     {
         get
@@ -394,6 +472,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _CheckBox71 = value;
     }
+
+    private CheckBox _CheckBox72;
 
     internal virtual CheckBox CheckBox72
     {
@@ -405,6 +485,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _CheckBox72 = value;
     }
 
+    private Label _Label183;
+
     internal virtual Label Label183
     {
         get
@@ -414,6 +496,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label183 = value;
     }
+
+    private Label _Label184;
 
     internal virtual Label Label184
     {
@@ -425,6 +509,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label184 = value;
     }
 
+    private Label _Label185;
+
     internal virtual Label Label185
     {
         get
@@ -434,6 +520,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label185 = value;
     }
+
+    private CheckBox _CheckBox69;
 
     internal virtual CheckBox CheckBox69
     {
@@ -445,6 +533,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _CheckBox69 = value;
     }
 
+    private CheckBox _CheckBox70;
+
     internal virtual CheckBox CheckBox70
     {
         get
@@ -454,6 +544,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _CheckBox70 = value;
     }
+
+    private Label _Label179;
 
     internal virtual Label Label179
     {
@@ -465,6 +557,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label179 = value;
     }
 
+    private Label _Label180;
+
     internal virtual Label Label180
     {
         get
@@ -474,6 +568,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label180 = value;
     }
+
+    private Label _Label181;
 
     internal virtual Label Label181
     {
@@ -485,6 +581,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label181 = value;
     }
 
+    private CheckBox _CheckBox59;
+
     internal virtual CheckBox CheckBox59
     {
         get
@@ -494,6 +592,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _CheckBox59 = value;
     }
+
+    private CheckBox _CheckBox60;
 
     internal virtual CheckBox CheckBox60
     {
@@ -505,6 +605,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _CheckBox60 = value;
     }
 
+    private Label _Label175;
+
     internal virtual Label Label175
     {
         get
@@ -514,6 +616,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label175 = value;
     }
+
+    private Label _Label176;
 
     internal virtual Label Label176
     {
@@ -525,6 +629,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label176 = value;
     }
 
+    private Label _Label177;
+
     internal virtual Label Label177
     {
         get
@@ -534,6 +640,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label177 = value;
     }
+
+    private Panel _GroupBox10;
 
     internal virtual Panel GroupBox10
     {
@@ -545,6 +653,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _GroupBox10 = value;
     }
 
+    private Label _Label94;
+
     internal virtual Label Label94
     {
         get
@@ -554,6 +664,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label94 = value;
     }
+
+    private Label _Label96;
 
     internal virtual Label Label96
     {
@@ -565,6 +677,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label96 = value;
     }
 
+    private Panel _GroupBox3;
+
     internal virtual Panel GroupBox3
     {
         get
@@ -574,6 +688,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _GroupBox3 = value;
     }
+
+    private Label _Label97;
 
     internal virtual Label Label97
     {
@@ -585,6 +701,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label97 = value;
     }
 
+    private Label _Label86;
+
     internal virtual Label Label86
     {
         get
@@ -594,6 +712,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label86 = value;
     }
+
+    private Label _Label87;
 
     internal virtual Label Label87
     {
@@ -605,6 +725,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label87 = value;
     }
 
+    private Label _Label88;
+
     internal virtual Label Label88
     {
         get
@@ -614,6 +736,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label88 = value;
     }
+
+    private Label _Label90;
 
     internal virtual Label Label90
     {
@@ -625,6 +749,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label90 = value;
     }
 
+    private Panel _GroupBox7;
+
     internal virtual Panel GroupBox7
     {
         get
@@ -634,6 +760,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _GroupBox7 = value;
     }
+
+    private Label _Label98;
 
     internal virtual Label Label98
     {
@@ -645,6 +773,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label98 = value;
     }
 
+    private Panel _GroupBox8;
+
     internal virtual Panel GroupBox8
     {
         get
@@ -654,6 +784,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _GroupBox8 = value;
     }
+
+    private Label _Label168;
 
     internal virtual Label Label168
     {
@@ -665,6 +797,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label168 = value;
     }
 
+    private Label _Label169;
+
     internal virtual Label Label169
     {
         get
@@ -674,6 +808,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label169 = value;
     }
+
+    private Label _Label170;
 
     internal virtual Label Label170
     {
@@ -685,6 +821,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label170 = value;
     }
 
+    private Label _Label171;
+
     internal virtual Label Label171
     {
         get
@@ -694,6 +832,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label171 = value;
     }
+
+    private Label _Label172;
 
     internal virtual Label Label172
     {
@@ -705,6 +845,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label172 = value;
     }
 
+    private Label _Label199;
+
     internal virtual Label Label199
     {
         get
@@ -714,6 +856,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label199 = value;
     }
+
+    private Label _Label166;
 
     internal virtual Label Label166
     {
@@ -725,6 +869,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label166 = value;
     }
 
+    private Label _Label167;
+
     internal virtual Label Label167
     {
         get
@@ -734,6 +880,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label167 = value;
     }
+
+    private Label _Label163;
 
     internal virtual Label Label163
     {
@@ -745,6 +893,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label163 = value;
     }
 
+    private Label _Label165;
+
     internal virtual Label Label165
     {
         get
@@ -754,6 +904,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label165 = value;
     }
+
+    private Label _Label99;
 
     internal virtual Label Label99
     {
@@ -765,6 +917,8 @@ public partial class Form_VehicleInspectionUber : Form
         set => _Label99 = value;
     }
 
+    private Label _Label100;
+
     internal virtual Label Label100
     {
         get
@@ -774,6 +928,8 @@ public partial class Form_VehicleInspectionUber : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set => _Label100 = value;
     }
+
+    private Label _Label101;
 
     internal virtual Label Label101
     {

@@ -14,6 +14,8 @@ namespace VIP
         /// calling the handler, and the new one never gets it twice. The Synchronized attribute
         /// locks on the form instance for the swap.
         /// </summary>
+        private Timer _Timer_SelectFleetInvoice;
+
         internal virtual Timer Timer_SelectFleetInvoice
         {
             get
@@ -39,6 +41,8 @@ namespace VIP
             }
         }
 
+        private Timer _Timer_OpenFleetInvoice;
+
         internal virtual Timer Timer_OpenFleetInvoice
         {
             get
@@ -63,6 +67,8 @@ namespace VIP
             }
         }
 
+        private Timer _Timer_Highlight_InProg_Invoice;
+
         internal virtual Timer Timer_Highlight_InProg_Invoice
         {
             get
@@ -86,6 +92,8 @@ namespace VIP
                 }
             }
         }
+
+        private Timer _Timer_Highlight_ArchivedEstimate;
 
         internal virtual Timer Timer_Highlight_ArchivedEstimate
         {
@@ -114,6 +122,8 @@ namespace VIP
         /// <summary>
         /// This column header has no event to rewire, so the setter only stores the value.
         /// </summary>
+        private ColumnHeader _EST_PastDue;
+
         internal virtual ColumnHeader EST_PastDue
         {
             get
@@ -131,6 +141,8 @@ namespace VIP
         /// <summary>
         /// Same unhook-then-hook rule, applied to the Click handler of the clear-search button.
         /// </summary>
+        private Button _Button_Clear_Search;
+
         internal virtual Button Button_Clear_Search
         {
             get
@@ -154,6 +166,8 @@ namespace VIP
                 }
             }
         }
+
+        private Timer _Timer_Hide_ClearButton;
 
         public virtual Timer Timer_Hide_ClearButton
         {

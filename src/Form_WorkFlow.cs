@@ -220,12 +220,16 @@ namespace VIP
         /// Column headers are plain stored references with no events. Their display order is
         /// decided where the columns are added to the list view, not by this property.
         /// </summary>
+        private ColumnHeader _CH_Nothing;
+
         internal virtual ColumnHeader CH_Nothing
         {
             get => _CH_Nothing;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _CH_Nothing = value;
         }
+
+        private ColumnHeader _EstimateID;
 
         internal virtual ColumnHeader EstimateID
         {
@@ -234,12 +238,16 @@ namespace VIP
             set => _EstimateID = value;
         }
 
+        private ColumnHeader _CustomerID;
+
         internal virtual ColumnHeader CustomerID
         {
             get => _CustomerID;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _CustomerID = value;
         }
+
+        private ColumnHeader _VehicleID;
 
         internal virtual ColumnHeader VehicleID
         {
@@ -248,12 +256,16 @@ namespace VIP
             set => _VehicleID = value;
         }
 
+        private ColumnHeader _IsBusy;
+
         internal virtual ColumnHeader IsBusy
         {
             get => _IsBusy;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _IsBusy = value;
         }
+
+        private ColumnHeader _Created;
 
         internal virtual ColumnHeader Created
         {
@@ -262,12 +274,16 @@ namespace VIP
             set => _Created = value;
         }
 
+        private ColumnHeader _CustomerName;
+
         internal virtual ColumnHeader CustomerName
         {
             get => _CustomerName;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _CustomerName = value;
         }
+
+        private ColumnHeader _Year;
 
         internal virtual ColumnHeader Year
         {
@@ -276,12 +292,16 @@ namespace VIP
             set => _Year = value;
         }
 
+        private ColumnHeader _Make;
+
         internal virtual ColumnHeader Make
         {
             get => _Make;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _Make = value;
         }
+
+        private ColumnHeader _Model;
 
         internal virtual ColumnHeader Model
         {
@@ -290,12 +310,16 @@ namespace VIP
             set => _Model = value;
         }
 
+        private ColumnHeader _VinNumber;
+
         internal virtual ColumnHeader VinNumber
         {
             get => _VinNumber;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _VinNumber = value;
         }
+
+        private ColumnHeader _PlateNumber;
 
         internal virtual ColumnHeader PlateNumber
         {
@@ -304,12 +328,16 @@ namespace VIP
             set => _PlateNumber = value;
         }
 
+        private ColumnHeader _Unit;
+
         internal virtual ColumnHeader Unit
         {
             get => _Unit;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _Unit = value;
         }
+
+        private ColumnHeader _Tech;
 
         internal virtual ColumnHeader Tech
         {
@@ -318,6 +346,8 @@ namespace VIP
             set => _Tech = value;
         }
 
+        private ColumnHeader _KeyTag;
+
         internal virtual ColumnHeader KeyTag
         {
             get => _KeyTag;
@@ -325,12 +355,16 @@ namespace VIP
             set => _KeyTag = value;
         }
 
+        private ColumnHeader _DueDate;
+
         internal virtual ColumnHeader DueDate
         {
             get => _DueDate;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _DueDate = value;
         }
+
+        private ColumnHeader _EstimateStatus;
 
         internal virtual ColumnHeader EstimateStatus
         {
@@ -374,6 +408,8 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _Label_Notification = value;
         }
+
+        private ColumnHeader _Total;
 
         internal virtual ColumnHeader Total
         {
@@ -476,12 +512,16 @@ namespace VIP
             }
         }
 
+        private ColumnHeader _InvoiceID;
+
         internal virtual ColumnHeader InvoiceID
         {
             get => _InvoiceID;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _InvoiceID = value;
         }
+
+        private ColumnHeader _BalanceDue;
 
         internal virtual ColumnHeader BalanceDue
         {
@@ -565,12 +605,16 @@ namespace VIP
             }
         }
 
+        private ColumnHeader _ColumnHeader1;
+
         internal virtual ColumnHeader ColumnHeader1
         {
             get => _ColumnHeader1;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _ColumnHeader1 = value;
         }
+
+        private ColumnHeader _SMT_ID;
 
         internal virtual ColumnHeader SMT_ID
         {
@@ -579,6 +623,8 @@ namespace VIP
             set => _SMT_ID = value;
         }
 
+        private ColumnHeader _Created_S;
+
         internal virtual ColumnHeader Created_S
         {
             get => _Created_S;
@@ -586,12 +632,16 @@ namespace VIP
             set => _Created_S = value;
         }
 
+        private ColumnHeader _Company;
+
         internal virtual ColumnHeader Company
         {
             get => _Company;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _Company = value;
         }
+
+        private ColumnHeader _Qty_Invoices;
 
         internal virtual ColumnHeader Qty_Invoices
         {

@@ -89,7 +89,7 @@ namespace VIP
                 {
                     while (reader.Read())
                     {
-                        if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("Closed"))).ToString(), "none", false) == 0)
+                        if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("Closed"))).ToString(), "none", false) == 0)
                             Repair_InvoiceDate = true;
 
                         if (SelectedDate_Invoices_list.Count == 0)
@@ -127,15 +127,15 @@ namespace VIP
 
                             SelectedDate_Invoices_list.Add(temp_invoice);
 
-                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                 SelectedDate_Invoices_list[0].Cash = ((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString();
-                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                 SelectedDate_Invoices_list[0].Credit = ((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString();
-                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                 SelectedDate_Invoices_list[0].Check = ((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString();
 
 
-                            if (ObjectType.StrCmp(DateMethod, "Yearly Report", false) == 0 && Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectEqual(((object)reader.GetValue(reader.GetOrdinal("Is_Voided"))), "0", false), Operators.CompareObjectEqual(((object)reader.GetValue(reader.GetOrdinal("Is_Refunded"))), "0", false))))
+                            if (Operators.CompareString(DateMethod, "Yearly Report", false) == 0 && Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectEqual(((object)reader.GetValue(reader.GetOrdinal("Is_Voided"))), "0", false), Operators.CompareObjectEqual(((object)reader.GetValue(reader.GetOrdinal("Is_Refunded"))), "0", false))))
                             {
                                 DateTime tempDate = Conversions.ToDate(((object)reader.GetValue(reader.GetOrdinal("Closed"))));
                                 if (Information.IsDate(tempDate))
@@ -157,11 +157,11 @@ namespace VIP
                                         Jan_Taxes = Jan_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                         Jan_Total = Jan_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                        if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                        if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                             Jan_Cash = Jan_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                             Jan_Card = Jan_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                             Jan_Check = Jan_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                     }
 
@@ -182,11 +182,11 @@ namespace VIP
                                         Feb_Taxes = Feb_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                         Feb_Total = Feb_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                        if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                        if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                             Feb_Cash = Feb_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                             Feb_Card = Feb_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                             Feb_Check = Feb_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                     }
 
@@ -207,11 +207,11 @@ namespace VIP
                                         Mar_Taxes = Mar_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                         Mar_Total = Mar_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                        if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                        if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                             Mar_Cash = Mar_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                             Mar_Card = Mar_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                             Mar_Check = Mar_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                     }
 
@@ -232,11 +232,11 @@ namespace VIP
                                         Apr_Taxes = Apr_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                         Apr_Total = Apr_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                        if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                        if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                             Apr_Cash = Apr_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                             Apr_Card = Apr_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                             Apr_Check = Apr_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                     }
 
@@ -257,11 +257,11 @@ namespace VIP
                                         May_Taxes = May_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                         May_Total = May_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                        if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                        if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                             May_Cash = May_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                             May_Card = May_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                             May_Check = May_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                     }
 
@@ -282,11 +282,11 @@ namespace VIP
                                         June_Taxes = June_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                         June_Total = June_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                        if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                        if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                             June_Cash = June_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                             June_Card = June_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                             June_Check = June_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                     }
 
@@ -307,11 +307,11 @@ namespace VIP
                                         July_Taxes = July_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                         July_Total = July_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                        if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                        if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                             July_Cash = July_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                             July_Card = July_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                             July_Check = July_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                     }
 
@@ -332,11 +332,11 @@ namespace VIP
                                         Aug_Taxes = Aug_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                         Aug_Total = Aug_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                        if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                        if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                             Aug_Cash = Aug_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                             Aug_Card = Aug_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                             Aug_Check = Aug_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                     }
 
@@ -357,11 +357,11 @@ namespace VIP
                                         Sep_Taxes = Sep_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                         Sep_Total = Sep_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                        if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                        if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                             Sep_Cash = Sep_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                             Sep_Card = Sep_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                             Sep_Check = Sep_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                     }
 
@@ -382,11 +382,11 @@ namespace VIP
                                         Oct_Taxes = Oct_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                         Oct_Total = Oct_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                        if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                        if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                             Oct_Cash = Oct_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                             Oct_Card = Oct_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                             Oct_Check = Oct_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                     }
 
@@ -407,11 +407,11 @@ namespace VIP
                                         Nov_Taxes = Nov_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                         Nov_Total = Nov_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                        if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                        if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                             Nov_Cash = Nov_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                             Nov_Card = Nov_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                             Nov_Check = Nov_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                     }
 
@@ -432,11 +432,11 @@ namespace VIP
                                         Dec_Taxes = Dec_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                         Dec_Total = Dec_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                        if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                        if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                             Dec_Cash = Dec_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                             Dec_Card = Dec_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                        else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                        else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                             Dec_Check = Dec_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                     }
                                 }
@@ -446,139 +446,139 @@ namespace VIP
                         }
                         else
                         {
-                            if (ObjectType.StrCmp(SelectedDate_Invoices_list[i - 1].InvoiceID, ((object)reader.GetValue(reader.GetOrdinal("InvoiceID"))).ToString(), false) == 0)
+                            if (Operators.CompareString(SelectedDate_Invoices_list[i - 1].InvoiceID, ((object)reader.GetValue(reader.GetOrdinal("InvoiceID"))).ToString(), false) == 0)
                             {
-                                if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                     SelectedDate_Invoices_list[i - 1].Cash = Conversions.ToString(Conversion.Val(SelectedDate_Invoices_list[i - 1].Cash) + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString()));
 
-                                else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                     SelectedDate_Invoices_list[i - 1].Credit = Conversions.ToString(Conversion.Val(SelectedDate_Invoices_list[i - 1].Credit) + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString()));
 
-                                else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                     SelectedDate_Invoices_list[i - 1].Check = Conversions.ToString(Conversion.Val(SelectedDate_Invoices_list[i - 1].Check) + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString()));
 
-                                if (ObjectType.StrCmp(DateMethod, "Yearly Report", false) == 0 && Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectEqual(((object)reader.GetValue(reader.GetOrdinal("Is_Voided"))), "0", false), Operators.CompareObjectEqual(((object)reader.GetValue(reader.GetOrdinal("Is_Refunded"))), "0", false))))
+                                if (Operators.CompareString(DateMethod, "Yearly Report", false) == 0 && Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectEqual(((object)reader.GetValue(reader.GetOrdinal("Is_Voided"))), "0", false), Operators.CompareObjectEqual(((object)reader.GetValue(reader.GetOrdinal("Is_Refunded"))), "0", false))))
                                 {
                                     DateTime tempDate = Conversions.ToDate(((object)reader.GetValue(reader.GetOrdinal("Closed"))));
                                     if (Information.IsDate(tempDate))
                                     {
                                         if (tempDate.Month == 1)
                                         {
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 Jan_Cash = Jan_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 Jan_Card = Jan_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 Jan_Check = Jan_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
                                         else if (tempDate.Month == 2)
                                         {
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 Feb_Cash = Feb_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 Feb_Card = Feb_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 Feb_Check = Feb_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
                                         else if (tempDate.Month == 3)
                                         {
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 Mar_Cash = Mar_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 Mar_Card = Mar_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 Mar_Check = Mar_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
                                         else if (tempDate.Month == 4)
                                         {
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 Apr_Cash = Apr_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 Apr_Card = Apr_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 Apr_Check = Apr_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
                                         else if (tempDate.Month == 5)
                                         {
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 May_Cash = May_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 May_Card = May_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 May_Check = May_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
                                         else if (tempDate.Month == 6)
                                         {
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 June_Cash = June_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 June_Card = June_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 June_Check = June_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
                                         else if (tempDate.Month == 7)
                                         {
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 July_Cash = July_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 July_Card = July_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 July_Check = July_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
                                         else if (tempDate.Month == 8)
                                         {
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 Aug_Cash = Aug_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 Aug_Card = Aug_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 Aug_Check = Aug_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
                                         else if (tempDate.Month == 9)
                                         {
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 Sep_Cash = Sep_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 Sep_Card = Sep_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 Sep_Check = Sep_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
                                         else if (tempDate.Month == 10)
                                         {
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 Oct_Cash = Oct_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 Oct_Card = Oct_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 Oct_Check = Oct_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
                                         else if (tempDate.Month == 11)
                                         {
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 Nov_Cash = Nov_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 Nov_Card = Nov_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 Nov_Check = Nov_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
                                         else if (tempDate.Month == 12)
                                         {
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 Dec_Cash = Dec_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 Dec_Card = Dec_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 Dec_Check = Dec_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
                                     }
@@ -620,15 +620,15 @@ namespace VIP
 
                                 SelectedDate_Invoices_list.Add(temp_invoice);
 
-                                if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                     SelectedDate_Invoices_list[i].Cash = ((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString();
-                                else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                     SelectedDate_Invoices_list[i].Credit = ((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString();
-                                else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                     SelectedDate_Invoices_list[i].Check = ((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString();
 
 
-                                if (ObjectType.StrCmp(DateMethod, "Yearly Report", false) == 0 && Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectEqual(((object)reader.GetValue(reader.GetOrdinal("Is_Voided"))), "0", false), Operators.CompareObjectEqual(((object)reader.GetValue(reader.GetOrdinal("Is_Refunded"))), "0", false))))
+                                if (Operators.CompareString(DateMethod, "Yearly Report", false) == 0 && Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectEqual(((object)reader.GetValue(reader.GetOrdinal("Is_Voided"))), "0", false), Operators.CompareObjectEqual(((object)reader.GetValue(reader.GetOrdinal("Is_Refunded"))), "0", false))))
                                 {
                                     DateTime tempDate = Conversions.ToDate(((object)reader.GetValue(reader.GetOrdinal("Closed"))));
                                     if (Information.IsDate(tempDate))
@@ -650,11 +650,11 @@ namespace VIP
                                             Jan_Taxes = Jan_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                             Jan_Total = Jan_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 Jan_Cash = Jan_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 Jan_Card = Jan_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 Jan_Check = Jan_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
@@ -675,11 +675,11 @@ namespace VIP
                                             Feb_Taxes = Feb_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                             Feb_Total = Feb_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 Feb_Cash = Feb_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 Feb_Card = Feb_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 Feb_Check = Feb_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
@@ -700,11 +700,11 @@ namespace VIP
                                             Mar_Taxes = Mar_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                             Mar_Total = Mar_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 Mar_Cash = Mar_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 Mar_Card = Mar_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 Mar_Check = Mar_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
@@ -725,11 +725,11 @@ namespace VIP
                                             Apr_Taxes = Apr_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                             Apr_Total = Apr_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 Apr_Cash = Apr_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 Apr_Card = Apr_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 Apr_Check = Apr_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
@@ -750,11 +750,11 @@ namespace VIP
                                             May_Taxes = May_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                             May_Total = May_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 May_Cash = May_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 May_Card = May_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 May_Check = May_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
@@ -775,11 +775,11 @@ namespace VIP
                                             June_Taxes = June_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                             June_Total = June_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 June_Cash = June_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 June_Card = June_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 June_Check = June_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
@@ -800,11 +800,11 @@ namespace VIP
                                             July_Taxes = July_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                             July_Total = July_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 July_Cash = July_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 July_Card = July_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 July_Check = July_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
@@ -825,11 +825,11 @@ namespace VIP
                                             Aug_Taxes = Aug_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                             Aug_Total = Aug_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 Aug_Cash = Aug_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 Aug_Card = Aug_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 Aug_Check = Aug_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
@@ -850,11 +850,11 @@ namespace VIP
                                             Sep_Taxes = Sep_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                             Sep_Total = Sep_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 Sep_Cash = Sep_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 Sep_Card = Sep_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 Sep_Check = Sep_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
@@ -875,11 +875,11 @@ namespace VIP
                                             Oct_Taxes = Oct_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                             Oct_Total = Oct_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 Oct_Cash = Oct_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 Oct_Card = Oct_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 Oct_Check = Oct_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
@@ -900,11 +900,11 @@ namespace VIP
                                             Nov_Taxes = Nov_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                             Nov_Total = Nov_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 Nov_Cash = Nov_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 Nov_Card = Nov_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 Nov_Check = Nov_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
 
@@ -925,11 +925,11 @@ namespace VIP
                                             Dec_Taxes = Dec_Taxes + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Taxes"))).ToString());
                                             Dec_Total = Dec_Total + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Total"))).ToString());
 
-                                            if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                                            if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                                                 Dec_Cash = Dec_Cash + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                                                 Dec_Card = Dec_Card + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
-                                            else if (ObjectType.StrCmp(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                                            else if (Operators.CompareString(((object)reader.GetValue(reader.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                                                 Dec_Check = Dec_Check + Conversion.Val(((object)reader.GetValue(reader.GetOrdinal("Amount"))).ToString());
                                         }
                                     }
@@ -959,20 +959,20 @@ namespace VIP
                 {
                     while (reader2.Read())
                     {
-                        if (ObjectType.StrCmp(((object)reader2.GetValue(reader2.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
+                        if (Operators.CompareString(((object)reader2.GetValue(reader2.GetOrdinal("PaymentMethod"))).ToString(), "Cash", false) == 0)
                             DailyReport_PartialPayments.Cash = Conversions.ToString(Conversion.Val(DailyReport_PartialPayments.Cash) + Conversion.Val(((object)reader2.GetValue(reader2.GetOrdinal("Amount"))).ToString()));
 
-                        else if (ObjectType.StrCmp(((object)reader2.GetValue(reader2.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
+                        else if (Operators.CompareString(((object)reader2.GetValue(reader2.GetOrdinal("PaymentMethod"))).ToString(), "Card", false) == 0)
                             DailyReport_PartialPayments.CreditCard = Conversions.ToString(Conversion.Val(DailyReport_PartialPayments.CreditCard) + Conversion.Val(((object)reader2.GetValue(reader2.GetOrdinal("Amount"))).ToString()));
 
-                        else if (ObjectType.StrCmp(((object)reader2.GetValue(reader2.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
+                        else if (Operators.CompareString(((object)reader2.GetValue(reader2.GetOrdinal("PaymentMethod"))).ToString(), "Check", false) == 0)
                             DailyReport_PartialPayments.Check = Conversions.ToString(Conversion.Val(DailyReport_PartialPayments.Check) + Conversion.Val(((object)reader2.GetValue(reader2.GetOrdinal("Amount"))).ToString()));
                     }
 
                     e.Result = 1;
                 }
                 Expenses.Amount = Conversions.ToString(0);
-                if (ObjectType.StrCmp(DateMethod, "Monthly ReportNOT", false) == 0)
+                if (Operators.CompareString(DateMethod, "Monthly ReportNOT", false) == 0)
                 {
                     command.CommandText = "SELECT * from monthly_expenses WHERE YEAR(Created)='" + Conversions.ToString(thisDate.Year) + "' AND MONTH(Created) = '" + Conversions.ToString(thisDate.Month) + "'";
 
@@ -985,7 +985,7 @@ namespace VIP
                     }
                 }
 
-                else if (ObjectType.StrCmp(DateMethod, "Daily Report", false) == 0)
+                else if (Operators.CompareString(DateMethod, "Daily Report", false) == 0)
                 {
                     command.CommandText = "SELECT * from monthly_expenses WHERE TYPE = 'Daily' AND Created = @StartDate";
 

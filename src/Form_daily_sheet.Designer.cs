@@ -184,5 +184,322 @@ namespace VIP
         private global::System.Windows.Forms.ColumnHeader _ColumnHeader_Search_Name;
         private global::System.Windows.Forms.ColumnHeader _ColumnHeader_Search_Phone;
         private global::System.ComponentModel.BackgroundWorker _BackgroundWorker_FindCustomer_LoadSearch;
+
+        internal virtual System.Windows.Forms.Timer Timer_LoadInvoices
+        {
+            get { return _Timer_LoadInvoices; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Timer_LoadInvoices = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label1
+        {
+            get { return _Label1; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label1 = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label3
+        {
+            get { return _Label3; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label3 = value; }
+        }
+        internal virtual System.Windows.Forms.GroupBox GroupBox10
+        {
+            get { return _GroupBox10; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox10 = value; }
+        }
+        internal virtual System.Windows.Forms.DataVisualization.Charting.Chart Chart1
+        {
+            get { return _Chart1; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Chart1 = value; }
+        }
+        internal virtual System.Windows.Forms.Button Button_ViewParts
+        {
+            get { return _Button_ViewParts; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Button_ViewParts = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label_NetSales
+        {
+            get { return _Label_NetSales; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_NetSales = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label_NetSalesBackGround
+        {
+            get { return _Label_NetSalesBackGround; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_NetSalesBackGround = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label10
+        {
+            get { return _Label10; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label10 = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label12
+        {
+            get { return _Label12; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label12 = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label2
+        {
+            get { return _Label2; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label2 = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label9
+        {
+            get { return _Label9; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label9 = value; }
+        }
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_WeeklyTotal
+        {
+            get { return _BackgroundWorker_WeeklyTotal; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _BackgroundWorker_WeeklyTotal = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label19
+        {
+            get { return _Label19; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label19 = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label20
+        {
+            get { return _Label20; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label20 = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label21
+        {
+            get { return _Label21; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label21 = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label22
+        {
+            get { return _Label22; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label22 = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label_SubTitle
+        {
+            get { return _Label_SubTitle; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_SubTitle = value; }
+        }
+        internal virtual System.Drawing.Printing.PrintDocument PrintDocument_Reports
+        {
+            get { return _PrintDocument_Reports; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _PrintDocument_Reports = value; }
+        }
+        internal virtual System.Windows.Forms.GroupBox GroupBox_EmailEstimateInvoice
+        {
+            get { return _GroupBox_EmailEstimateInvoice; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox_EmailEstimateInvoice = value; }
+        }
+        internal virtual System.Windows.Forms.ToolStrip ToolStrip_FM_Menu
+        {
+            get { return _ToolStrip_FM_Menu; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _ToolStrip_FM_Menu = value; }
+        }
+        internal virtual System.Windows.Forms.ToolStripButton ToolStripButton_FM_Print
+        {
+            get { return _ToolStripButton_FM_Print; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_ToolStripButton_FM_Print != null)
+                {
+                    _ToolStripButton_FM_Print.Click -= ToolStripButton_FM_Print_Click;
+                    _ToolStripButton_FM_Print.MouseEnter -= ToolStripButton_FM_Print_MouseEnter;
+                    _ToolStripButton_FM_Print.MouseLeave -= ToolStripButton_FM_Print_MouseLeave;
+                }
+                _ToolStripButton_FM_Print = value;
+                if (_ToolStripButton_FM_Print != null)
+                {
+                    _ToolStripButton_FM_Print.Click += ToolStripButton_FM_Print_Click;
+                    _ToolStripButton_FM_Print.MouseEnter += ToolStripButton_FM_Print_MouseEnter;
+                    _ToolStripButton_FM_Print.MouseLeave += ToolStripButton_FM_Print_MouseLeave;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.ToolStripButton ToolStripButton_CC_Transactions
+        {
+            get { return _ToolStripButton_CC_Transactions; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_ToolStripButton_CC_Transactions != null)
+                {
+                    _ToolStripButton_CC_Transactions.Click -= ToolStripButton_CC_Transactions_Click;
+                }
+                _ToolStripButton_CC_Transactions = value;
+                if (_ToolStripButton_CC_Transactions != null)
+                {
+                    _ToolStripButton_CC_Transactions.Click += ToolStripButton_CC_Transactions_Click;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.ToolStripButton ToolStripButton_Technician_Hours
+        {
+            get { return _ToolStripButton_Technician_Hours; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_ToolStripButton_Technician_Hours != null)
+                {
+                    _ToolStripButton_Technician_Hours.Click -= ToolStripButton_Technician_Hours_Click;
+                }
+                _ToolStripButton_Technician_Hours = value;
+                if (_ToolStripButton_Technician_Hours != null)
+                {
+                    _ToolStripButton_Technician_Hours.Click += ToolStripButton_Technician_Hours_Click;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader C_Empty
+        {
+            get { return _C_Empty; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _C_Empty = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader Time
+        {
+            get { return _Time; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Time = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CustomerName
+        {
+            get { return _CustomerName; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CustomerName = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader ServiceWriter
+        {
+            get { return _ServiceWriter; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _ServiceWriter = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader C_Cash
+        {
+            get { return _C_Cash; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _C_Cash = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader C_Credit
+        {
+            get { return _C_Credit; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _C_Credit = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader C_Check
+        {
+            get { return _C_Check; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _C_Check = value; }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader CH_Total
+        {
+            get { return _CH_Total; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CH_Total = value; }
+        }
+        internal virtual System.Windows.Forms.BindingSource EstimateBindingSource
+        {
+            get { return _EstimateBindingSource; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _EstimateBindingSource = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label11
+        {
+            get { return _Label11; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label11 = value; }
+        }
+        internal virtual System.Windows.Forms.GroupBox GroupBox7
+        {
+            get { return _GroupBox7; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox7 = value; }
+        }
+        internal virtual System.Windows.Forms.Button Button1
+        {
+            get { return _Button1; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button1 != null)
+                {
+                    _Button1.Click -= Button1_Click;
+                }
+                _Button1 = value;
+                if (_Button1 != null)
+                {
+                    _Button1.Click += Button1_Click;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.Button Button_next
+        {
+            get { return _Button_next; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_next != null)
+                {
+                    _Button_next.Click -= Button_next_Click;
+                }
+                _Button_next = value;
+                if (_Button_next != null)
+                {
+                    _Button_next.Click += Button_next_Click;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.Button Button_prev
+        {
+            get { return _Button_prev; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_prev != null)
+                {
+                    _Button_prev.Click -= Button_prev_Click;
+                }
+                _Button_prev = value;
+                if (_Button_prev != null)
+                {
+                    _Button_prev.Click += Button_prev_Click;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.Timer Timer1
+        {
+            get { return _Timer1; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Timer1 = value; }
+        }
+        internal virtual System.Windows.Forms.Timer Timer2
+        {
+            get { return _Timer2; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Timer2 = value; }
+        }
+        internal virtual System.Windows.Forms.Label Label16
+        {
+            get { return _Label16; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label16 = value; }
+        }
     }
 }
