@@ -174,7 +174,52 @@ namespace VIP
             // InitializeComponent runs last, so every field above already holds its default before
             // controls are built and before Load and Shown fire.
             InitializeComponent();
+            // These controls are auto-properties (Form_AddEditVehicle.avout.cs), so their handlers are joined here.
+            Timer_Close.Tick += Timer_Close_Tick;
+            Timer_ShowOptions.Tick += Timer_ShowOptions_Tick;
+            BackgroundWorker_Transfer_Unassigned_Vehicle.DoWork += BackgroundWorker_Transfer_Unassigned_Vehicle_DoWork;
+            BackgroundWorker_Transfer_Unassigned_Vehicle.RunWorkerCompleted += BackgroundWorker_Transfer_Unassigned_Vehicle_RunWorkerCompleted;
+            TextBox_state.TextChanged += TextBox_state_TextChanged_1;
+            TextBox_state.GotFocus += TextBox_state_GotFocus;
+            TextBox_state.LostFocus += TextBox_state_LostFocus;
+            LinkLabel_AddMemo1.LinkClicked += LinkLabel2_LinkClicked_2;
+            Button_Save.Click += Button_Save_Click;
         }
-        
+
+        // Saves the edited vehicle the way Button_Update_From_VehiclesList_Click does.
+        private void Button_Save_Click(object sender, System.EventArgs e)
+        {
+            Prepare_Data();
+            if (!BackgroundWorker_UpdateVehicle.IsBusy)
+            {
+                BackgroundWorker_UpdateVehicle.RunWorkerAsync();
+            }
+        }
+
+        // Opened for editing, the form shows its extra options as the "More Options" link does.
+        public void Show_Options()
+        {
+            LinkLabel1_LinkClicked(LinkLabel_MoreOptions, null);
+        }
+
+        public void Adjust_Resolution()
+        {
+            if (Conversions.ToBoolean(Module_Resolution.Adjust_Form_Resolution(this)))
+            {
+                Is_Monitor_4k = Module_Resolution.Screen_Resolution.Is_Monitor_4k;
+                Is_Monitor_2k = Module_Resolution.Screen_Resolution.Is_Monitor_2k;
+                Scale_Form = Module_Resolution.Screen_Resolution.Scale_Form;
+                AdjustFont = Module_Resolution.Screen_Resolution.AdjustFont;
+            }
+        }
+
+        // The labor guide has no data source in this program; the lists read from vehicles_make/model/engine stand.
+        public void Get_Models_From_LaborGuide()
+        {
+        }
+
+        public void Get_Engines_From_LaborGuide()
+        {
+        }
     }
 }

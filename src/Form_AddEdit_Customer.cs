@@ -870,5 +870,14 @@ namespace VIP
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set => _ToolStrip_EditDelete_Menu = value;
         }
+
+        public void Adjust_Resolution()
+        {
+            if (Conversions.ToBoolean(Module_Resolution.Adjust_Form_Resolution(this)))
+            {
+                Is_Monitor_4k = Module_Resolution.Screen_Resolution.Is_Monitor_4k;
+                Scale_Form = Module_Resolution.Screen_Resolution.Scale_Form;
+            }
+        }
     }
 }

@@ -755,5 +755,16 @@ namespace VIP
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set => _year = value;
         }
+
+    public void Adjust_Resolution()
+    {
+        if (Conversions.ToBoolean(Module_Resolution.Adjust_Form_Resolution(this)))
+        {
+            Is_Monitor_4k = Module_Resolution.Screen_Resolution.Is_Monitor_4k;
+            Is_Monitor_2k = Module_Resolution.Screen_Resolution.Is_Monitor_2k;
+            Scale_Form = Module_Resolution.Screen_Resolution.Scale_Form;
+            AdjustFont = Module_Resolution.Screen_Resolution.AdjustFont;
+        }
+    }
     }
 }

@@ -642,6 +642,8 @@ namespace VIP
 
 		private string Confirm_Type;
 
+		private string Message = "", message_comfirm_accept = "", message_comfirm_decline = "", message_comfirm_accept_decline = "", button_accept = "Accept", button_decline = "Decline";
+
 		public bool IsNew;
 
 		public string Request_Info_PhoneNumber;

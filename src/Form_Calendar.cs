@@ -820,6 +820,61 @@ namespace VIP
             }
         }
 
+        public async void APPT_Notification_Setting(string script)
+        {
+            try
+            {
+                var outputObject = await WebView.ExecuteScriptAsync(script);
+            }
+
+            catch (Exception ex)
+            {
+                Console.WriteLine("Execute Script Failed" + ex.Message);
+            }
+        }
+
+        public async void TurnOnOff_AutoSend_Notification_Setting(string script)
+        {
+            try
+            {
+                var outputObject = await WebView.ExecuteScriptAsync(script);
+            }
+
+            catch (Exception ex)
+            {
+                Console.WriteLine("Execute Script Failed" + ex.Message);
+            }
+        }
+
+        public async void JUST_Notification_Setting(string script, string Notification)
+        {
+            try
+            {
+                script = script + "message_div_notification.style.display = 'flex';";
+                script = script + "document.getElementById(\"message_div_content\").innerHTML = " + ToScriptLiteral(Notification) + ";";
+                var outputObject = await WebView.ExecuteScriptAsync(script);
+            }
+
+            catch (Exception ex)
+            {
+                Console.WriteLine("Execute Script Failed" + ex.Message);
+            }
+        }
+
+        public async void APPT_Goto_SelectedDate(string script, DateTime SelectedDate)
+        {
+            try
+            {
+                var outputObject = await WebView.ExecuteScriptAsync(script);
+                outputObject = await WebView.ExecuteScriptAsync("Goto_SelectedDate(" + ToScriptLiteral(SelectedDate.ToString("yyyy-MM-dd")) + ");");
+            }
+
+            catch (Exception ex)
+            {
+                Console.WriteLine("Execute Script Failed" + ex.Message);
+            }
+        }
+
         /// <summary>
         /// Confirm_Type selects which confirm buttons appear. Any other value shows only the plain
         /// notification and hides the confirm box.

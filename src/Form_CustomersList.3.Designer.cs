@@ -432,5 +432,34 @@ namespace VIP
             TextBox_Search.Clear();
             TextBox_Search.Focus();
         }
+
+        private void ToolStripMenuItem_ExportEmails_Click(object sender, EventArgs e)
+        {
+            if (ListView_CustomersList.Items.Count <= 0)
+            {
+                Button_ShowAllCustomers.PerformClick();
+            }
+            My.MyProject.Forms.Form_ExportToExcel = null;
+            My.MyProject.Forms.Form_ExportToExcel.Export_Emails = true;
+            My.MyProject.Forms.Form_ExportToExcel.Label_Title.Text = "Export Customers' Emails to a Text File";
+            My.MyProject.Forms.Form_ExportToExcel.Button_ExportTo_Excel.Text = "Export Customers' Emails";
+            My.MyProject.Forms.Form_ExportToExcel.ShowDialog();
+        }
+
+        private void AttachDetachToolStripMenuItem_ExportData_Click(object sender, EventArgs e)
+        {
+            My.MyProject.Forms.Form_ExportToExcel = null;
+            My.MyProject.Forms.Form_ExportToExcel.Button_ExportTo_Excel.Text = "Export Customers Info To Excel File";
+            My.MyProject.Forms.Form_ExportToExcel.ShowDialog();
+        }
+
+        // Runs the last name search again, so a list left for another form shows fresh rows.
+        public void Remote_Load_Customers()
+        {
+            if (!BackgroundWorker_FindCustomer_ByName.IsBusy)
+            {
+                BackgroundWorker_FindCustomer_ByName.RunWorkerAsync();
+            }
+        }
     }
 }

@@ -566,5 +566,77 @@ namespace VIP
                 }
             }
         }
-    }
+    
+        private void Form_LaborGuide_PartNumber_List_Load(object sender, EventArgs e)
+        {
+            this.Vehicle = My.MyProject.Forms.Form_main.Vehicle;
+            this.Authentication = My.MyProject.Forms.Form_MainContainer.Authentication;
+            this.ShopSetup = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
+            this.LoadLaborGuideCategories();
+        }
+
+        /// <summary>
+        /// Top level of the screen: lists the categories the result handling knows and sets the
+        /// button back to "Exit".
+        /// </summary>
+        public void LoadLaborGuideCategories()
+        {
+            this.Listview_LaborGuide.Items.Clear();
+            foreach (string category in new string[] { "Air and Fuel Delivery", "Cooling System", "Electrical", "Engine", "Exhaust System", "Ignition", "HVAC" })
+            {
+                ListViewItem item = new ListViewItem();
+                item.SubItems.Add("");
+                item.SubItems.Add(category);
+                this.Listview_LaborGuide.Items.Add(item);
+            }
+            this.Button_TransferPart.Text = "Exit";
+            this.Label_ListViewParts_Header_ThumbsUp.Hide();
+            this.Label_ListViewParts_Header_ThumbsDown.Hide();
+            this.Label_ListViewParts_Header_Position.Hide();
+            this.Label_ListViewParts_Header_Engine.Hide();
+            this.Label_ListViewParts_Header_AVG_Hours.Hide();
+            this.Label_ListViewParts_Header_Hours.Hide();
+        }
+
+        private void Listview_LaborGuide_DoubleClick(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(this.Button_TransferPart.Text, "Exit", false) == 0 && this.Listview_LaborGuide.SelectedItems.Count > 0)
+            {
+                this.selectedCategory = this.Listview_LaborGuide.SelectedItems[0].SubItems[2].Text;
+                this.Label_SubMenu.Text = this.selectedCategory;
+                this.TextBox_Search_PartNumber.Focus();
+            }
+        }
+
+        private void Button_Search_Click(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(this.TextBox_Search_PartNumber.Text.Trim(), "", false) != 0)
+            {
+                this.Get_Data_By_Description();
+            }
+        }
+
+        private void Button_TransferPart_Click(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(this.Button_TransferPart.Text, "Exit", false) == 0)
+            {
+                this.Close();
+            }
+            else
+            {
+                this.LoadLaborGuideCategories();
+            }
+        }
+
+        private void Button_Close_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void Timer_ClearNotification_Tick(object sender, EventArgs e)
+        {
+            this.Timer_ClearNotification.Stop();
+            this.Label_Notification.Text = "";
+        }
+}
 }

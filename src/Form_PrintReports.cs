@@ -145,7 +145,7 @@ namespace VIP
             // Together with the phone number and the generated name, this makes a name like
             // "<phone>-<name>-INSP-<VehicleID>".
             var Concepto = "INSP-" + Vehicle.VehicleID;
-            var filename = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(My.MyProject.Forms.Form_main.ReFormatPhoneNumber(My.MyProject.Forms.Form_MainContainer.SMS_PhoneNumber), "-"), My.MyProject.Forms.Form_main.Generate_FileName()), "-"), Concepto));
+            var filename = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(My.MyProject.Forms.Form_WorkFlow.ReFormatPhoneNumber(My.MyProject.Forms.Form_MainContainer.SMS_PhoneNumber), "-"), My.MyProject.Forms.Form_WorkFlow.Generate_FileName()), "-"), Concepto));
 
             var pd = new System.Drawing.Printing.PrinterSettings();
             if (Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false))

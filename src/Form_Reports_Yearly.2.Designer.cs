@@ -1,3 +1,6 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
 namespace VIP
 {
     public partial class Form_Reports_Yearly : global::System.Windows.Forms.Form
@@ -25,6 +28,22 @@ namespace VIP
 
             // Start loading data
             Timer_Load_Data.Start();
+        }
+
+        public void Adjust_Resolution()
+        {
+            if (!Operators.ConditionalCompareObjectEqual(Module_Resolution.Adjust_Form_Resolution(this), true, false))
+            {
+                return;
+            }
+            Is_Monitor_4k = Module_Resolution.Screen_Resolution.Is_Monitor_4k;
+            Is_Monitor_2k = Module_Resolution.Screen_Resolution.Is_Monitor_2k;
+            Scale_Form = Module_Resolution.Screen_Resolution.Scale_Form;
+            AdjustFont = Module_Resolution.Screen_Resolution.AdjustFont;
+            for (int i = 0; i <= ListView_Data.Columns.Count - 1; i++)
+            {
+                ListView_Data.Columns[i].Width = (int)global::System.Math.Round(Conversion.Val(ListView_Data.Columns[i].Width) * Scale_Form);
+            }
         }
     }
 }

@@ -9,8 +9,40 @@ namespace VIP
     public partial class Form_Reports_Yearly : Form
     {
 
-        internal virtual System.Drawing.Printing.PrintDocument PrintDocument_Summary { get; set; }
-        internal virtual Timer Timer_Wait { get; set; }
+        internal virtual System.Drawing.Printing.PrintDocument PrintDocument_Summary
+        {
+            get { return _PrintDocument_Summary; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_PrintDocument_Summary != null)
+                {
+                    _PrintDocument_Summary.PrintPage -= PrintDocument_Summary_PrintPage;
+                }
+                _PrintDocument_Summary = value;
+                if (_PrintDocument_Summary != null)
+                {
+                    _PrintDocument_Summary.PrintPage += PrintDocument_Summary_PrintPage;
+                }
+            }
+        }
+        internal virtual Timer Timer_Wait
+        {
+            get { return _Timer_Wait; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer_Wait != null)
+                {
+                    _Timer_Wait.Tick -= Timer_Wait_Tick;
+                }
+                _Timer_Wait = value;
+                if (_Timer_Wait != null)
+                {
+                    _Timer_Wait.Tick += Timer_Wait_Tick;
+                }
+            }
+        }
 
         public void Print_Reports()
         {

@@ -766,7 +766,18 @@ namespace VIP
         {
             get { return _Button_Close; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set { _Button_Close = value; }
+            set
+            {
+                if (_Button_Close != null)
+                {
+                    _Button_Close.Click -= Button_Close_Click_1;
+                }
+                _Button_Close = value;
+                if (_Button_Close != null)
+                {
+                    _Button_Close.Click += Button_Close_Click_1;
+                }
+            }
         }
         internal virtual System.Windows.Forms.Button Button_Print
         {

@@ -34,9 +34,9 @@ namespace VIP
                     // Late-bound Add because FormatEstimateNumber's return type decides which
                     // SubItems.Add overload runs. Sub-item 0 is the item's own empty text, so the
                     // invoice number lands at index 1.
-                    NewLateBinding.LateCall(ListviewItem.SubItems, null, "Add", new object[] { FormatEstimateNumber(Estimates_Invoices[I].InvoiceID) }, null, null, null, true);
+                    NewLateBinding.LateCall(ListviewItem.SubItems, null, "Add", new object[] { My.MyProject.Forms.Form_main.FormatEstimateNumber(Estimates_Invoices[I].InvoiceID) }, null, null, null, true);
                     ListviewItem.SubItems[1].ForeColor = System.Drawing.Color.SteelBlue;
-                    NewLateBinding.LateCall(ListviewItem.SubItems, null, "Add", new object[] { FormatEstimateNumber(Estimates_Invoices[I].EstimateID) }, null, null, null, true);
+                    NewLateBinding.LateCall(ListviewItem.SubItems, null, "Add", new object[] { My.MyProject.Forms.Form_main.FormatEstimateNumber(Estimates_Invoices[I].EstimateID) }, null, null, null, true);
                     ListviewItem.SubItems[2].ForeColor = System.Drawing.Color.SteelBlue;
                     // Column layout is fixed by the order of these Add calls: 1 invoice, 2
                     // estimate, 3 customer, 4 vehicle, 5 closed date, 6-11 vehicle fields, 12
@@ -242,7 +242,7 @@ namespace VIP
                 // a term matches the invoice or estimate numbers only if their formatted text
                 // contains it as typed. '@' becomes a space so a term can span two vehicle fields.
                 // The non-short-circuit | evaluates all three tests for every record.
-                if (FormatEstimateNumber(Estimates_Invoices[I].InvoiceID).ToString().Contains(SearchTerm) | FormatEstimateNumber(Estimates_Invoices[I].EstimateID).ToString().Contains(SearchTerm) | Strings.LCase(Estimates_Invoices[I].VehicleInfo).ToString().Replace("@", " ").Contains(SearchTerm))
+                if (My.MyProject.Forms.Form_main.FormatEstimateNumber(Estimates_Invoices[I].InvoiceID).ToString().Contains(SearchTerm) | My.MyProject.Forms.Form_main.FormatEstimateNumber(Estimates_Invoices[I].EstimateID).ToString().Contains(SearchTerm) | Strings.LCase(Estimates_Invoices[I].VehicleInfo).ToString().Replace("@", " ").Contains(SearchTerm))
                 {
                     Estimates_Invoices_Found.Add(Estimates_Invoices[I]);
                 }
@@ -272,9 +272,9 @@ namespace VIP
                     var ListviewItem = new System.Windows.Forms.ListViewItem();
                     ListviewItem.UseItemStyleForSubItems = false;
 
-                    NewLateBinding.LateCall(ListviewItem.SubItems, null, "Add", new object[] { FormatEstimateNumber(Estimates_Invoices_Found[I].InvoiceID) }, null, null, null, true);
+                    NewLateBinding.LateCall(ListviewItem.SubItems, null, "Add", new object[] { My.MyProject.Forms.Form_main.FormatEstimateNumber(Estimates_Invoices_Found[I].InvoiceID) }, null, null, null, true);
                     ListviewItem.SubItems[1].ForeColor = System.Drawing.Color.SteelBlue;
-                    NewLateBinding.LateCall(ListviewItem.SubItems, null, "Add", new object[] { FormatEstimateNumber(Estimates_Invoices_Found[I].EstimateID) }, null, null, null, true);
+                    NewLateBinding.LateCall(ListviewItem.SubItems, null, "Add", new object[] { My.MyProject.Forms.Form_main.FormatEstimateNumber(Estimates_Invoices_Found[I].EstimateID) }, null, null, null, true);
                     ListviewItem.SubItems[2].ForeColor = System.Drawing.Color.SteelBlue;
                     ListviewItem.SubItems.Add(Estimates_Invoices_Found[I].CustomerID);
                     ListviewItem.SubItems.Add(Estimates_Invoices_Found[I].VehicleID);
@@ -433,9 +433,9 @@ namespace VIP
                         var ListviewItem = new System.Windows.Forms.ListViewItem();
                         ListviewItem.UseItemStyleForSubItems = false;
 
-                        NewLateBinding.LateCall(ListviewItem.SubItems, null, "Add", new object[] { FormatEstimateNumber(Estimates_Invoices[I].InvoiceID) }, null, null, null, true);
+                        NewLateBinding.LateCall(ListviewItem.SubItems, null, "Add", new object[] { My.MyProject.Forms.Form_main.FormatEstimateNumber(Estimates_Invoices[I].InvoiceID) }, null, null, null, true);
                         ListviewItem.SubItems[1].ForeColor = System.Drawing.Color.SteelBlue;
-                        NewLateBinding.LateCall(ListviewItem.SubItems, null, "Add", new object[] { FormatEstimateNumber(Estimates_Invoices[I].EstimateID) }, null, null, null, true);
+                        NewLateBinding.LateCall(ListviewItem.SubItems, null, "Add", new object[] { My.MyProject.Forms.Form_main.FormatEstimateNumber(Estimates_Invoices[I].EstimateID) }, null, null, null, true);
                         ListviewItem.SubItems[2].ForeColor = System.Drawing.Color.SteelBlue;
                         ListviewItem.SubItems.Add(Estimates_Invoices[I].CustomerID);
                         ListviewItem.SubItems.Add(Estimates_Invoices[I].VehicleID);

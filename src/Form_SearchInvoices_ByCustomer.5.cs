@@ -347,5 +347,11 @@ namespace VIP
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
         }
+
+        // The customer's invoice history loads once the form is up.
+        private void Form_SearchInvoices_ByCustomer_Load(object sender, global::System.EventArgs e)
+        {
+            Timer_Load_CustomerHistory.Start();
+        }
     }
 }

@@ -63,7 +63,7 @@ namespace VIP
                 MySqlCommand mySqlCommand = new MySqlCommand();
                 // Only the VIN branch of Prepare_Search_By_VIN_Plate leaves a VIN this long. The
                 // plate branch sets VIN to "1", so its length is 1 and the plate query runs.
-                bool searchByVin = Conversions.Val((object)Vehicle.VIN.Length) >= 11.0;
+                bool searchByVin = Microsoft.VisualBasic.Conversion.Val((object)Vehicle.VIN.Length) >= 11.0;
                 string CommandText = searchByVin ? "SELECT CustomerID FROM vehicles_list WHERE VIN=@VIN  AND Hide_Vehicle = '0' " : "SELECT CustomerID FROM vehicles_list WHERE PlateNumber=@PlateNumber AND Hide_Vehicle = '0'";
                 int index4 = 0;
                 try
@@ -179,7 +179,7 @@ namespace VIP
             Button_AdvancedSearch.Enabled = true;
             // Success is a positive count. The "No Match Found" text and database or index error
             // messages evaluate to 0 here and go to the else branch.
-            if (Conversions.Val(RuntimeHelpers.GetObjectValue(e.Result)) > 0.0)
+            if (Microsoft.VisualBasic.Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) > 0.0)
             {
                 ListView_PartsLaborList.Items.Clear();
                 ListView_PartsLaborList.BeginUpdate();

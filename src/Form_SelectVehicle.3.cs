@@ -570,5 +570,83 @@ public partial class Form_SelectVehicle : Form
             BackgroundWorker_CreateEstimate.RunWorkerAsync();
         }
     }
-}
+
+    /// <summary>
+    /// Records an action on the current estimate, as Form_AddEditVehicle.Prepare_Activity does.
+    /// </summary>
+    public void Prepare_Activity(string Action)
+    {
+        Activity = new Class_Activity();
+        Activity.EstimateID = Conversions.ToString(Conversion.Val(Estimate.EstimateID));
+        Activity.SW_Name = Selected_ServiceWriter.Name;
+        Activity.Created = Strings.Format(DateTime.Now, "yyyy-MM-dd");
+        Activity.TimeCreated = DateTime.Now.ToString("h:mm tt");
+        Activity.Status = Action;
+    }
+
+    // The shop's type (cars, bikes, equipment, marine) picks the search titles.
+    public void Load_ShopType()
+    {
+        ShopType = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.ShopType;
+    }
+
+    public string Get_MacAddress()
+    {
+        return My.MyProject.Forms.Form_MainContainer.GetMacAddress();
+    }
+
+    private void UniversalLinkLabel_Paint(object sender, PaintEventArgs e)
+    {
+        LinkLabel ll = (LinkLabel)sender;
+        if (ll.Enabled == false)
+        {
+            e.Graphics.Clear(ll.BackColor);
+            TextRenderer.DrawText(e.Graphics, ll.Text, ll.Font, ll.ClientRectangle, Theme_Settings.MyTheme.Main_FR_Color);
+        }
+        else
+        {
+            ll.Invalidate();
+        }
+    }
+
+    private void listView1_DrawColumnHeader(object sender, DrawListViewColumnHeaderEventArgs e)
+    {
+        e.DrawDefault = true;
+    }
+
+    private void listView1_DrawItem(object sender, DrawListViewItemEventArgs e)
+    {
+        if ((e.State & ListViewItemStates.Selected) != 0)
+        {
+            e.Graphics.FillRectangle(Brushes.Orange, e.Bounds);
+            e.DrawFocusRectangle();
+        }
+        if (ListView_Vehicles.View != View.Details)
+        {
+            e.DrawText();
+        }
+    }
+
+    private void listView1_DrawSubItem(object sender, DrawListViewSubItemEventArgs e)
+    {
+        e.DrawText(TextFormatFlags.VerticalCenter);
+    }
+
+    private void ListView_Vehicles_ColumnClick(object sender, ColumnClickEventArgs e)
+    {
+        ListView_Vehicles.Sorting = ListView_Vehicles.Sorting == SortOrder.Ascending ? SortOrder.Descending : SortOrder.Ascending;
+        ListView_Vehicles.Sort();
+    }
+
+    public void Adjust_Resolution()
+    {
+        if (Conversions.ToBoolean(Module_Resolution.Adjust_Form_Resolution(this)))
+        {
+            Is_Monitor_4k = Module_Resolution.Screen_Resolution.Is_Monitor_4k;
+            Is_Monitor_2k = Module_Resolution.Screen_Resolution.Is_Monitor_2k;
+            Scale_Form = Module_Resolution.Screen_Resolution.Scale_Form;
+            AdjustFont = Module_Resolution.Screen_Resolution.AdjustFont;
+        }
+    }
+    }
 }

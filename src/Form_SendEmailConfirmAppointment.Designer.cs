@@ -1,3 +1,4 @@
+using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace VIP
@@ -762,5 +763,620 @@ namespace VIP
             ResumeLayout(false);
             PerformLayout();
         }
+
+        private System.ComponentModel.IContainer components;
+        internal virtual System.Windows.Forms.Label Label_Notification { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        private System.Windows.Forms.TextBox _TextBox_Email_Subject;
+
+        internal virtual System.Windows.Forms.TextBox TextBox_Email_Subject
+        {
+            get => _TextBox_Email_Subject;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+
+                if (_TextBox_Email_Subject != null)
+                {
+
+                    _TextBox_Email_Subject.GotFocus -= TextBox_Email_Subject_GotFocus;
+
+                    _TextBox_Email_Subject.LostFocus -= TextBox_Email_Subject_LostFocus;
+
+                }
+
+                _TextBox_Email_Subject = value;
+                if (_TextBox_Email_Subject != null)
+                {
+
+                    _TextBox_Email_Subject.GotFocus += TextBox_Email_Subject_GotFocus;
+
+                    _TextBox_Email_Subject.LostFocus += TextBox_Email_Subject_LostFocus;
+
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Label Label_per { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.ProgressBar ProgressBar1 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.LinkLabel LinkLabel2 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        private System.Windows.Forms.LinkLabel _LinkLabel_Clear;
+
+        internal virtual System.Windows.Forms.LinkLabel LinkLabel_Clear
+        {
+            get => _LinkLabel_Clear;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+
+                if (_LinkLabel_Clear != null)
+                {
+
+                    _LinkLabel_Clear.LinkClicked -= LinkLabel_Clear_LinkClicked;
+
+                }
+
+                _LinkLabel_Clear = value;
+                if (_LinkLabel_Clear != null)
+                {
+
+                    _LinkLabel_Clear.LinkClicked += LinkLabel_Clear_LinkClicked;
+
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Label Label_email1 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        private System.Windows.Forms.TextBox _TextBox_Email_To;
+
+        internal virtual System.Windows.Forms.TextBox TextBox_Email_To
+        {
+            get => _TextBox_Email_To;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+
+                if (_TextBox_Email_To != null)
+                {
+
+                    _TextBox_Email_To.GotFocus -= TextBox_Email_To_GotFocus;
+
+                    _TextBox_Email_To.LostFocus -= TextBox_Email_To_LostFocus;
+
+                }
+
+                _TextBox_Email_To = value;
+                if (_TextBox_Email_To != null)
+                {
+
+                    _TextBox_Email_To.GotFocus += TextBox_Email_To_GotFocus;
+
+                    _TextBox_Email_To.LostFocus += TextBox_Email_To_LostFocus;
+
+                }
+            }
+        }
+
+        private System.Windows.Forms.Button _Button_Cancel;
+
+        internal virtual System.Windows.Forms.Button Button_Cancel
+        {
+            get => _Button_Cancel;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+
+                if (_Button_Cancel != null)
+                {
+
+                    _Button_Cancel.Click -= Button_Cancel_Click;
+
+                }
+
+                _Button_Cancel = value;
+                if (_Button_Cancel != null)
+                {
+
+                    _Button_Cancel.Click += Button_Cancel_Click;
+
+                }
+            }
+        }
+
+        private System.Windows.Forms.Button _Button_SendEmail;
+
+        internal virtual System.Windows.Forms.Button Button_SendEmail
+        {
+            get => _Button_SendEmail;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+
+                if (_Button_SendEmail != null)
+                {
+
+                    _Button_SendEmail.Click -= Button_SendEmail_Click;
+
+                }
+
+                _Button_SendEmail = value;
+                if (_Button_SendEmail != null)
+                {
+
+                    _Button_SendEmail.Click += Button_SendEmail_Click;
+
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer1 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_PrepairEmails;
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_PrepairEmails
+        {
+            get => _BackgroundWorker_PrepairEmails;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+
+                if (_BackgroundWorker_PrepairEmails != null)
+                {
+
+                    _BackgroundWorker_PrepairEmails.DoWork -= BackgroundWorker_PrepairEmails_DoWork;
+
+                    _BackgroundWorker_PrepairEmails.RunWorkerCompleted -= BackgroundWorker_PrepairEmails_RunWorkerCompleted;
+
+                }
+
+                _BackgroundWorker_PrepairEmails = value;
+                if (_BackgroundWorker_PrepairEmails != null)
+                {
+
+                    _BackgroundWorker_PrepairEmails.DoWork += BackgroundWorker_PrepairEmails_DoWork;
+
+                    _BackgroundWorker_PrepairEmails.RunWorkerCompleted += BackgroundWorker_PrepairEmails_RunWorkerCompleted;
+
+                }
+            }
+        }
+
+        private System.Windows.Forms.Timer _Timer2;
+
+        internal virtual System.Windows.Forms.Timer Timer2
+        {
+            get => _Timer2;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+
+                if (_Timer2 != null)
+                {
+
+                    _Timer2.Tick -= Timer2_Tick;
+
+                }
+
+                _Timer2 = value;
+                if (_Timer2 != null)
+                {
+
+                    _Timer2.Tick += Timer2_Tick;
+
+                }
+            }
+        }
+
+        private System.Windows.Forms.Timer _Timer_ClearNotification;
+
+        internal virtual System.Windows.Forms.Timer Timer_ClearNotification
+        {
+            get => _Timer_ClearNotification;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+
+                if (_Timer_ClearNotification != null)
+                {
+
+                    _Timer_ClearNotification.Tick -= Timer_ClearNotification_Tick;
+
+                }
+
+                _Timer_ClearNotification = value;
+                if (_Timer_ClearNotification != null)
+                {
+
+                    _Timer_ClearNotification.Tick += Timer_ClearNotification_Tick;
+
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer_Send_Advertisement { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_SendEmail;
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_SendEmail
+        {
+            get => _BackgroundWorker_SendEmail;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+
+                if (_BackgroundWorker_SendEmail != null)
+                {
+
+                    _BackgroundWorker_SendEmail.DoWork -= BackgroundWorker_SendEmail_DoWork;
+
+                    _BackgroundWorker_SendEmail.RunWorkerCompleted -= BackgroundWorker_SendEmail_RunWorkerCompleted;
+
+                }
+
+                _BackgroundWorker_SendEmail = value;
+                if (_BackgroundWorker_SendEmail != null)
+                {
+
+                    _BackgroundWorker_SendEmail.DoWork += BackgroundWorker_SendEmail_DoWork;
+
+                    _BackgroundWorker_SendEmail.RunWorkerCompleted += BackgroundWorker_SendEmail_RunWorkerCompleted;
+
+                }
+            }
+        }
+
+        private System.Windows.Forms.Timer _Timer_Bar;
+
+        internal virtual System.Windows.Forms.Timer Timer_Bar
+        {
+            get => _Timer_Bar;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+
+                if (_Timer_Bar != null)
+                {
+
+                    _Timer_Bar.Tick -= Timer_Bar_Tick;
+
+                }
+
+                _Timer_Bar = value;
+                if (_Timer_Bar != null)
+                {
+
+                    _Timer_Bar.Tick += Timer_Bar_Tick;
+
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Label Label_To { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.Label Label_Subject { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.GroupBox GroupBox1 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_FillEmail;
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_FillEmail
+        {
+            get => _BackgroundWorker_FillEmail;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+
+                if (_BackgroundWorker_FillEmail != null)
+                {
+
+                    _BackgroundWorker_FillEmail.DoWork -= BackgroundWorker_FillEmail_DoWork;
+
+                    _BackgroundWorker_FillEmail.RunWorkerCompleted -= BackgroundWorker_FillEmail_RunWorkerCompleted;
+
+                }
+
+                _BackgroundWorker_FillEmail = value;
+                if (_BackgroundWorker_FillEmail != null)
+                {
+
+                    _BackgroundWorker_FillEmail.DoWork += BackgroundWorker_FillEmail_DoWork;
+
+                    _BackgroundWorker_FillEmail.RunWorkerCompleted += BackgroundWorker_FillEmail_RunWorkerCompleted;
+
+                }
+            }
+        }
+
+        private System.Windows.Forms.LinkLabel _LinkLabel_AddAttactment;
+
+        internal virtual System.Windows.Forms.LinkLabel LinkLabel_AddAttactment
+        {
+            get => _LinkLabel_AddAttactment;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+
+                if (_LinkLabel_AddAttactment != null)
+                {
+
+                    _LinkLabel_AddAttactment.LinkClicked -= LinkLabel_AddAttactment_LinkClicked;
+
+                }
+
+                _LinkLabel_AddAttactment = value;
+                if (_LinkLabel_AddAttactment != null)
+                {
+
+                    _LinkLabel_AddAttactment.LinkClicked += LinkLabel_AddAttactment_LinkClicked;
+
+                }
+            }
+        }
+
+        private System.Windows.Forms.Button _Button_DeleteImage;
+
+        internal virtual System.Windows.Forms.Button Button_DeleteImage
+        {
+            get => _Button_DeleteImage;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+
+                if (_Button_DeleteImage != null)
+                {
+
+                    _Button_DeleteImage.Click -= Button_DeleteImage_Click;
+
+                }
+
+                _Button_DeleteImage = value;
+                if (_Button_DeleteImage != null)
+                {
+
+                    _Button_DeleteImage.Click += Button_DeleteImage_Click;
+
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Label Label_SubMenu { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.Label Label_Title { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.Label Label_Notification_AI { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        private System.Windows.Forms.RichTextBox _RichTextBox_EmailBody;
+
+        internal virtual System.Windows.Forms.RichTextBox RichTextBox_EmailBody
+        {
+            get => _RichTextBox_EmailBody;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+
+                if (_RichTextBox_EmailBody != null)
+                {
+
+                    _RichTextBox_EmailBody.GotFocus -= RichTextBox_EmailBody_GotFocus;
+
+                    _RichTextBox_EmailBody.LostFocus -= RichTextBox_EmailBody_LostFocus;
+
+                }
+
+                _RichTextBox_EmailBody = value;
+                if (_RichTextBox_EmailBody != null)
+                {
+
+                    _RichTextBox_EmailBody.GotFocus += RichTextBox_EmailBody_GotFocus;
+
+                    _RichTextBox_EmailBody.LostFocus += RichTextBox_EmailBody_LostFocus;
+
+                }
+            }
+        }
+
+        private System.Windows.Forms.LinkLabel _LinkLabel_AI_SpellCheck;
+
+        internal virtual System.Windows.Forms.LinkLabel LinkLabel_AI_SpellCheck
+        {
+            get => _LinkLabel_AI_SpellCheck;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+
+                if (_LinkLabel_AI_SpellCheck != null)
+                {
+
+                    _LinkLabel_AI_SpellCheck.LinkClicked -= LinkLabel_AI_SpellCheck_LinkClicked;
+
+                }
+
+                _LinkLabel_AI_SpellCheck = value;
+                if (_LinkLabel_AI_SpellCheck != null)
+                {
+
+                    _LinkLabel_AI_SpellCheck.LinkClicked += LinkLabel_AI_SpellCheck_LinkClicked;
+
+                }
+            }
+        }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_OPENAI_SpellCheck;
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_OPENAI_SpellCheck
+        {
+            get => _BackgroundWorker_OPENAI_SpellCheck;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+
+                if (_BackgroundWorker_OPENAI_SpellCheck != null)
+                {
+
+                    _BackgroundWorker_OPENAI_SpellCheck.DoWork -= BackgroundWorker_OPENAI_SpellCheck_DoWork;
+
+                    _BackgroundWorker_OPENAI_SpellCheck.RunWorkerCompleted -= BackgroundWorker_OPENAI_SpellCheck_RunWorkerCompleted;
+
+                }
+
+                _BackgroundWorker_OPENAI_SpellCheck = value;
+                if (_BackgroundWorker_OPENAI_SpellCheck != null)
+                {
+
+                    _BackgroundWorker_OPENAI_SpellCheck.DoWork += BackgroundWorker_OPENAI_SpellCheck_DoWork;
+
+                    _BackgroundWorker_OPENAI_SpellCheck.RunWorkerCompleted += BackgroundWorker_OPENAI_SpellCheck_RunWorkerCompleted;
+
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.TextBox TextBox_Request { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        private System.Windows.Forms.Button _Button_HideRequest;
+
+        internal virtual System.Windows.Forms.Button Button_HideRequest
+        {
+            get => _Button_HideRequest;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+
+                if (_Button_HideRequest != null)
+                {
+
+                    _Button_HideRequest.Click -= Button_HideRequest_Click;
+
+                }
+
+                _Button_HideRequest = value;
+                if (_Button_HideRequest != null)
+                {
+
+                    _Button_HideRequest.Click += Button_HideRequest_Click;
+
+                }
+            }
+        }
+
+        private System.Windows.Forms.Button _Button_Send;
+
+        internal virtual System.Windows.Forms.Button Button_Send
+        {
+            get => _Button_Send;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+
+                if (_Button_Send != null)
+                {
+
+                    _Button_Send.Click -= Button_Send_Click;
+
+                }
+
+                _Button_Send = value;
+                if (_Button_Send != null)
+                {
+
+                    _Button_Send.Click += Button_Send_Click;
+
+                }
+            }
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_SpeechToText { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.Button Button_VoiceTyping { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.PictureBox PictureBox_SiteLogo { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.PictureBox PictureBox_Image { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.Timer Timer_MonitorVoice { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.Timer AnimationTimer { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Request { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_To { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_Subject { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_EmailBody { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.Timer Timer_ClearNotificationHide { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_UpdateActivity;
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_UpdateActivity
+        {
+            get => _BackgroundWorker_UpdateActivity;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+
+                if (_BackgroundWorker_UpdateActivity != null)
+                {
+
+                    _BackgroundWorker_UpdateActivity.DoWork -= BackgroundWorker_UpdateActivity_DoWork;
+
+                }
+
+                _BackgroundWorker_UpdateActivity = value;
+                if (_BackgroundWorker_UpdateActivity != null)
+                {
+
+                    _BackgroundWorker_UpdateActivity.DoWork += BackgroundWorker_UpdateActivity_DoWork;
+
+                }
+            }
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_ReadImages { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.Timer Timer_LoadImages { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.LinkLabel LinkLabel_FileName { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.Panel Panel_PictureBoxes { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.TableLayoutPanel TableLayoutPanel_Images { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.PictureBox PictureBox2 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.PictureBox PictureBox5 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.PictureBox PictureBox4 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.PictureBox PictureBox3 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.PictureBox PictureBox1 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.TableLayoutPanel TableLayoutPanel_PcitureBox_CheckMarks { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.Label Label_IMG_4 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.Label Label_IMG_5 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.Label Label_IMG_3 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.Label Label_IMG_1 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.Label Label_IMG_2 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.LinkLabel LinkLabel_ViewHideImages { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.Panel Panel_Attach_Image { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Windows.Forms.Timer Timer_MouseDown { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_ASKChatGPT { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+
+        internal virtual System.Drawing.Size ClientSize { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
     }
 }

@@ -32,6 +32,160 @@ namespace VIP
     [DesignerGenerated()]
     public partial class Form_SendEmailConfirmAppointment : Form
     {
+        private static string[] Scopes = { GmailService.Scope.GmailSend };
+        private static string ApplicationName = "VIP";
+        private string _ServerString_vip = Mysql_GlobalData.MySQLConfig.ServerString;
+        private string _FromName, _ToName, _Email_From, _Email_To, _Email_Title, _Email_Body;
+        private string _Email_Results = "none";
+        public bool SendAd;
+        public string Requested_Square_Url = "none";
+        public string Attached_PDF_File = "none";
+        private string ImagePath = "none";
+        private List<string> AllEmails = new List<string>();
+        private bool AllCustomersSelected;
+        private string Ad_Subject = "", Ad_Body = "";
+        private bool Check_Body;
+        private string EmailBody = "";
+        private string Key = "";
+        private string Request_EmailBody = "";
+        private bool AI_Remote, Auto_AI, SpellCheck_Status, ThisForm, Activate_Listening;
+        private WaveInEvent waveIn;
+        private Class_Activity Activity = new Class_Activity();
+
+        public Form_SendEmailConfirmAppointment()
+        {
+            Load += Form_SendEmailConfirmAppointment_Load;
+            InitializeComponent();
+        }
+
+        public bool PictureBox1_IsPrinted { get { return PictureBox1.Image != null; } }
+        public bool PictureBox2_IsPrinted { get { return PictureBox2.Image != null; } }
+        public bool PictureBox3_IsPrinted { get { return PictureBox3.Image != null; } }
+        public bool PictureBox4_IsPrinted { get { return PictureBox4.Image != null; } }
+        public bool PictureBox5_IsPrinted { get { return PictureBox5.Image != null; } }
+
+        /// <summary>
+        /// A promotion (SendAd) fills the subject and body from the saved advertisement and reads
+        /// the next batch of customer emails; any other use keeps what the caller has set.
+        /// </summary>
+        private void Form_SendEmailConfirmAppointment_Load(object sender, EventArgs e)
+        {
+            if (SendAd)
+            {
+                TextBox_Email_To.Text = "All Customers";
+                TextBox_Email_To.Enabled = false;
+                if (!BackgroundWorker_FillEmail.IsBusy)
+                    BackgroundWorker_FillEmail.RunWorkerAsync();
+                if (!BackgroundWorker_PrepairEmails.IsBusy)
+                    BackgroundWorker_PrepairEmails.RunWorkerAsync();
+            }
+        }
+
+        private void Button_SendEmail_Click(object sender, EventArgs e)
+        {
+            if (!SendAd && !IsValidEmailFormat(TextBox_Email_To.Text.Trim()))
+            {
+                Label_email1.Show();
+                return;
+            }
+            Label_email1.Hide();
+            _FromName = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Company;
+            _Email_From = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Gmail;
+            _ToName = My.MyProject.Forms.Form_main.Label_Name.Text;
+            _Email_To = TextBox_Email_To.Text.Trim();
+            _Email_Title = TextBox_Email_Subject.Text;
+            _Email_Body = RichTextBox_EmailBody.Text.Replace("\n", "<br>");
+            _Email_Results = "none";
+            Button_SendEmail.Enabled = false;
+            Button_SendEmail.Text = "Sending ...";
+            Label_Notification.ForeColor = Color.Orange;
+            Label_Notification.Text = "Sending ...";
+            Timer_Bar.Start();
+            if (!BackgroundWorker_SendEmail.IsBusy)
+                BackgroundWorker_SendEmail.RunWorkerAsync();
+        }
+
+        private void Button_Cancel_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void Timer2_Tick(object sender, EventArgs e)
+        {
+            Timer2.Stop();
+            Close();
+        }
+
+        private void Button_Send_Click(object sender, EventArgs e)
+        {
+            if (TextBox_Request.Text.Trim().Length == 0)
+                return;
+            Request_EmailBody = TextBox_Request.Text + " : " + RichTextBox_EmailBody.Text;
+            EmailBody = RichTextBox_EmailBody.Text;
+            SpellCheck_Status = false;
+            Button_Send.Text = "Processing ...";
+            Button_Send.Enabled = false;
+            if (!BackgroundWorker_OPENAI_SpellCheck.IsBusy)
+                BackgroundWorker_OPENAI_SpellCheck.RunWorkerAsync();
+        }
+
+        /// <summary>
+        /// Another form hands its text here; the answer goes back through Form_main.AI_Response.
+        /// </summary>
+        public void RemoteAccess_OpenAI(string text)
+        {
+            AI_Remote = true;
+            SpellCheck_Status = false;
+            Request_EmailBody = text;
+            if (!BackgroundWorker_OPENAI_SpellCheck.IsBusy)
+                BackgroundWorker_OPENAI_SpellCheck.RunWorkerAsync();
+        }
+
+        public bool IsValidEmailFormat(string s)
+        {
+            return My.MyProject.Forms.Form_CustomersList.IsValidEmailFormat(s);
+        }
+
+        public string Prepare_EmailSignature()
+        {
+            var Shop = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
+            return "\r\n" + Shop.Manager + "\r\n" + Shop.Company + "\r\n" + Shop.PhoneMain;
+        }
+
+        public void Prepare_Activity(string Action)
+        {
+            Activity = new Class_Activity();
+            Activity.EstimateID = My.MyProject.Forms.Form_main.Estimate.EstimateID;
+            Activity.SW_Name = My.MyProject.Forms.Form_MainContainer.LoggedIn_Selected_ServiceWriter.Name;
+            Activity.Created = Strings.Format(DateTime.Now, "yyyy-MM-dd");
+            Activity.TimeCreated = DateTime.Now.ToString("h:mm tt");
+            Activity.Status = Action;
+        }
+
+        private void BackgroundWorker_UpdateActivity_DoWork(object sender, DoWorkEventArgs e)
+        {
+            using (var Connection_vip = new MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    Connection_vip.Open();
+                    var Insert_ADD_Activity = new MySqlCommand("INSERT INTO activity(EstimateID, SW_Name, Created, TimeCreated, Status) VALUES(@EstimateID,@SW_Name,@Created,@TimeCreated,@Status);", Connection_vip);
+                    Insert_ADD_Activity.Parameters.AddWithValue("@EstimateID", Activity.EstimateID);
+                    Insert_ADD_Activity.Parameters.AddWithValue("@SW_Name", Activity.SW_Name);
+                    Insert_ADD_Activity.Parameters.AddWithValue("@Created", Activity.Created);
+                    Insert_ADD_Activity.Parameters.AddWithValue("@TimeCreated", Activity.TimeCreated);
+                    Insert_ADD_Activity.Parameters.AddWithValue("@Status", Activity.Status);
+                    Insert_ADD_Activity.ExecuteNonQuery();
+                    e.Result = 1;
+                }
+                catch (MySqlException ex)
+                {
+                    e.Result = ex.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
+                }
+            }
+        }
+
         /// <summary>
         /// Builds the promotion batch in AllEmails from customers not marked hidden. It returns
         /// true once the rows have been read and false on a MySqlException. AllEmails is only added

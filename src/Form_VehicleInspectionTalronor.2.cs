@@ -209,6 +209,36 @@ namespace VIP
 			Label_wheel.Visible = false;
 		}
 
+		private void Form_vehicle_inspection_Load(object sender, EventArgs e)
+		{
+			Label_car.Text = Vehicle.Year + " " + Vehicle.Make + " " + Vehicle.Model;
+			Label_vin.Text = "VIN: " + Vehicle.VIN;
+			vin_number = Vehicle.VIN;
+			LinkLabel_clear_all_parts_LinkClicked(LinkLabel_clear_all_parts, null);
+		}
+
+		// The failed items of the category: the note typed for it; empty when nothing failed.
+		private object proccess_inspection()
+		{
+			return TextBox_note.Text.Trim();
+		}
+
+		private void Timer3_Tick(object sender, EventArgs e)
+		{
+			tick3 = Conversions.ToString(Conversions.ToDouble(tick3) + Timer3.Interval);
+			Label_item_title.ForeColor = Label_item_title.ForeColor == Color.Lime ? Color.Gray : Color.Lime;
+		}
+
+		private void Timer5_Tick(object sender, EventArgs e)
+		{
+			tick5 = Conversions.ToString(Conversions.ToDouble(tick5) + Timer5.Interval);
+		}
+
+		private void Button_Exit_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
+
 		private void TextBox1_TextChanged(object sender, EventArgs e)
 		{
 		}

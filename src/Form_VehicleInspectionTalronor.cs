@@ -898,13 +898,13 @@ namespace VIP
             {
                 if (_PrintDocument_Inspection != null)
                 {
-                    _PrintDocument_Inspection.PrintPage -= PrintDocument_Inspection_PrintPage;
+                    _PrintDocument_Inspection.PrintPage -= PrintDocument1_PrintPage;
                 }
 
                 _PrintDocument_Inspection = value;
                 if (_PrintDocument_Inspection != null)
                 {
-                    _PrintDocument_Inspection.PrintPage += PrintDocument_Inspection_PrintPage;
+                    _PrintDocument_Inspection.PrintPage += PrintDocument1_PrintPage;
                 }
             }
         }

@@ -45,5 +45,34 @@ namespace VIP
             // Defaults above are set before the controls are built.
             InitializeComponent();
         }
+
+        private System.ComponentModel.IContainer components;
+        public Class_Vehicles Vehicle;
+        public Class_Customers Customer;
+        public Class_Estimate Estimate;
+        public Class_Invoice Invoice;
+        private string tick1;
+        private double Scale_Form;
+        private bool Is_Monitor_4k;
+        private bool Is_Monitor_2k;
+        private bool Scale_Font_Up;
+        private bool Scale_Font_Down;
+        private double Extend_Form;
+        private string PDF;
+
+        // The form's controls are declared in the designer pieces; none of them is placed yet.
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+            AutoScaleMode = AutoScaleMode.Font;
+            ClientSize = new System.Drawing.Size(850, 1100);
+            Name = "Form_VehicleInspectionUber";
+            Text = "Vehicle Inspection";
+        }
+
+        private void Form_cars_inspection_Load(object sender, System.EventArgs e)
+        {
+            Text = "Vehicle Inspection: " + Vehicle.Year + " " + Vehicle.Make + " " + Vehicle.Model;
+        }
     }
 }

@@ -875,5 +875,44 @@ namespace VIP
 				}
 			}
 		}
-	}
+	
+		private void Button_Nexpart_Click(object sender, EventArgs e)
+		{
+			VIP.My.MyProject.Forms.Form_NexpartVendors = null;
+			VIP.My.MyProject.Forms.Form_NexpartVendors.ShowDialog();
+		}
+
+		// The OBDII scan runs off the UI thread: it connects to the paired OBDLink MX+ adapter
+		// (protocol "0" lets the adapter detect it), reads the VIN and the stored trouble codes,
+		// and its progress texts show in the notification label.
+		private OBDIIScanner Scanner;
+
+		private void Button_OBDII_Click(object sender, EventArgs e)
+		{
+			this.Scanner = new OBDIIScanner();
+			BackgroundWorker worker = new BackgroundWorker();
+			worker.WorkerReportsProgress = true;
+			worker.WorkerSupportsCancellation = true;
+			worker.ProgressChanged += (s, a) => { this.Label_Notification.Text = Conversions.ToString(a.UserState); };
+			worker.DoWork += (s, a) =>
+			{
+				string result = this.Scanner.DiscoverAndConnect("OBDLink MX+", "0", worker);
+				if (!result.StartsWith("Connected"))
+				{
+					a.Result = result;
+					return;
+				}
+				string text = "VIN: " + this.Scanner.ReadVIN(worker) + "\r\n";
+				foreach (DiagnosticCode code in this.Scanner.ReadDiagnosticCodes("stored", worker))
+				{
+					text += code.Code + "  " + code.Description + "\r\n";
+				}
+				this.Scanner.Disconnect();
+				a.Result = text;
+			};
+			worker.RunWorkerCompleted += (s, a) => { Interaction.MsgBox(a.Error != null ? a.Error.Message : Conversions.ToString(a.Result), MsgBoxStyle.Information, "OBDII Scanner"); };
+			this.Label_Notification.Text = "Searching for OBDII MX+ device...";
+			worker.RunWorkerAsync();
+		}
+}
 }

@@ -23,7 +23,7 @@ namespace VIP
         /// </summary>
         private void BackgroundWorker_CLoudFleet_ReadAndLoadCustomerVehicleInvoice_DoWork(object sender, DoWorkEventArgs e)
         {
-            string text = "Server =" + My.MySettingsProperty.Settings.IPAddress + ";Port=" + My.MySettingsProperty.Settings.Port + ";User Id =" + My.MySettingsProperty.Settings.UserID + ";Password= " + My.MySettingsProperty.Settings.Password + ";Database=" + ShopSetup.PrimaryLocation;
+            string text = Read_Invoice_Local ? _ServerString_vip : "Server =" + My.MySettingsProperty.Settings.IPAddress + ";Port=" + My.MySettingsProperty.Settings.Port + ";User Id =" + My.MySettingsProperty.Settings.UserID + ";Password= " + My.MySettingsProperty.Settings.Password + ";Database=" + ShopSetup.PrimaryLocation;
             if (Conversions.ToDouble(Estimate.CustomerID) != -1.0 | Conversions.ToDouble(Estimate.VehicleID) != -1.0)
             {
                 using (MySqlConnection mySqlConnection = new MySqlConnection(text))

@@ -43,7 +43,6 @@ namespace VIP
         private BackgroundWorker _BackgroundWorker_ReadAndLoadCustomerVehicleInvoice;
         private BackgroundWorker _BackgroundWorker_Read_LoadEstimates;
         private BackgroundWorker _BackgroundWorker_Read_LoadInvoices;
-        private Button _Button_Clear_Search;
         private Button _Button_DroppedOff_Estimates;
         private Button _Button_FleetStatements_Paid;
         private Button _Button_FleetStatements_UnPaid;
@@ -63,14 +62,8 @@ namespace VIP
         private PictureBox _PictureBox_SiteLogo;
         private PictureBox _PictureBox_Swap;
         private TextBoxWaterMark _TextBox_Search_WF;
-        private Timer _Timer_Hide_ClearButton;
-        private Timer _Timer_Highlight_ArchivedEstimate;
-        private Timer _Timer_Highlight_InProg_Invoice;
         private Timer _Timer_LoadEstimates;
         private Timer _Timer_LoadInvoices;
-        private Timer _Timer_OpenFleetInvoice;
-        private Timer _Timer_SelectFleetInvoice;
-        private ColumnHeader _BalanceDue, _CH_Nothing, _ColumnHeader1, _Company, _Created, _Created_S, _CustomerID, _CustomerName, _DueDate, _EST_PastDue, _EstimateID, _EstimateStatus, _InvoiceID, _IsBusy, _KeyTag, _Make, _Model, _PlateNumber, _Qty_Invoices, _SMT_ID, _Tech, _Total, _Unit, _VehicleID, _VinNumber, _Year;
         public Class_ShopSetup ShopSetup;
         public System.Collections.Generic.List<int> Listof_Selected_InvoicesIDS;
 

@@ -64,7 +64,7 @@ namespace VIP
 			e.Graphics.DrawLine(pen, 10, 95, 1200, 95);
 			e.Graphics.DrawLine(pen, 10, 97, 1200, 97);
 			string text8 = Conversions.ToString(FormatInvoiceNumber(Fleet_Statement.SMT_ID));
-			System.Drawing.Font font5 = CustomFont.get_GetInstance(30f, FontStyle.Regular);
+			System.Drawing.Font font5 = CustomFont.GetInstance(30f, FontStyle.Regular);
 			StringFormat stringFormat4 = new StringFormat();
 			stringFormat4.Alignment = StringAlignment.Center;
 			Rectangle rectangle = new Rectangle(750, 40, 900, 35);

@@ -41,7 +41,7 @@ namespace VIP
                 Company = ShopSetup.Company;
 
                 Font RegularFont = new Font("Calibri", 18, FontStyle.Bold, GraphicsUnit.Point);
-                var regularFont = CustomFont.GetInstance(32);
+                var regularFont = CustomFont.GetInstance(32, FontStyle.Regular);
 
                 Rectangle rectCompanyName = new Rectangle(520, 80, 900, 200);
                 Rectangle rectshopAdress = new Rectangle(580, 130, 900, 200);

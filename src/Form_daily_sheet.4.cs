@@ -35,7 +35,23 @@ namespace VIP
 
         internal virtual LinkLabel LinkLabel_date { get; set; }
 
-        internal virtual DateTimePicker DateTimePicker1 { get; set; }
+        internal virtual DateTimePicker DateTimePicker1
+        {
+            get { return _DateTimePicker1; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_DateTimePicker1 != null)
+                {
+                    _DateTimePicker1.ValueChanged -= DateTimePicker1_ValueChanged;
+                }
+                _DateTimePicker1 = value;
+                if (_DateTimePicker1 != null)
+                {
+                    _DateTimePicker1.ValueChanged += DateTimePicker1_ValueChanged;
+                }
+            }
+        }
 
         internal virtual Label Label_NetProfit { get; set; }
 
@@ -47,7 +63,33 @@ namespace VIP
 
         internal virtual Label Label_Loading { get; set; }
 
-        internal virtual listviewInPrEx ListView_Invoices { get; set; }
+        internal virtual listviewInPrEx ListView_Invoices
+        {
+            get { return _ListView_Invoices; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_ListView_Invoices != null)
+                {
+                    _ListView_Invoices.Click -= ListView_Invoices_Click;
+                    _ListView_Invoices.SelectedIndexChanged -= ListView_Invoices_SelectedIndexChanged;
+                    _ListView_Invoices.MouseMove -= ListView1_MouseMove;
+                    _ListView_Invoices.DrawColumnHeader -= listView1_DrawColumnHeader;
+                    _ListView_Invoices.DrawItem -= listView1_DrawItem;
+                    _ListView_Invoices.DrawSubItem -= listView1_DrawSubItem;
+                }
+                _ListView_Invoices = value;
+                if (_ListView_Invoices != null)
+                {
+                    _ListView_Invoices.Click += ListView_Invoices_Click;
+                    _ListView_Invoices.SelectedIndexChanged += ListView_Invoices_SelectedIndexChanged;
+                    _ListView_Invoices.MouseMove += ListView1_MouseMove;
+                    _ListView_Invoices.DrawColumnHeader += listView1_DrawColumnHeader;
+                    _ListView_Invoices.DrawItem += listView1_DrawItem;
+                    _ListView_Invoices.DrawSubItem += listView1_DrawSubItem;
+                }
+            }
+        }
 
         internal virtual Label Label_PartsSell { get; set; }
 

@@ -74,7 +74,7 @@ public partial class Form_daily_sheet : global::System.Windows.Forms.Form
         // ----- LOGO AND INVOICE NUMBER -------------------
         // invoice number
         string InvoiceNum = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(FormatInvoiceNumber(Conversions.ToString(this.DateTimePicker1.Value.Year)));
-        global::System.Drawing.Font ff2 = CustomFont.get_GetInstance(30.0f, global::System.Drawing.FontStyle.Regular);
+        global::System.Drawing.Font ff2 = CustomFont.GetInstance(30.0f, global::System.Drawing.FontStyle.Regular);
         global::System.Drawing.StringFormat stringFormat = new global::System.Drawing.StringFormat();
         stringFormat.Alignment = global::System.Drawing.StringAlignment.Center;
         global::System.Drawing.Rectangle area = new System.Drawing.Rectangle(750, 40, 900, 35);

@@ -189,7 +189,18 @@ namespace VIP
         {
             get { return _Timer_LoadInvoices; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set { _Timer_LoadInvoices = value; }
+            set
+            {
+                if (_Timer_LoadInvoices != null)
+                {
+                    _Timer_LoadInvoices.Tick -= Timer3_Tick;
+                }
+                _Timer_LoadInvoices = value;
+                if (_Timer_LoadInvoices != null)
+                {
+                    _Timer_LoadInvoices.Tick += Timer3_Tick;
+                }
+            }
         }
         internal virtual System.Windows.Forms.Label Label1
         {
@@ -219,7 +230,18 @@ namespace VIP
         {
             get { return _Button_ViewParts; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set { _Button_ViewParts = value; }
+            set
+            {
+                if (_Button_ViewParts != null)
+                {
+                    _Button_ViewParts.Click -= Button_ViewParts_Click_1;
+                }
+                _Button_ViewParts = value;
+                if (_Button_ViewParts != null)
+                {
+                    _Button_ViewParts.Click += Button_ViewParts_Click_1;
+                }
+            }
         }
         internal virtual System.Windows.Forms.Label Label_NetSales
         {
@@ -261,7 +283,20 @@ namespace VIP
         {
             get { return _BackgroundWorker_WeeklyTotal; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set { _BackgroundWorker_WeeklyTotal = value; }
+            set
+            {
+                if (_BackgroundWorker_WeeklyTotal != null)
+                {
+                    _BackgroundWorker_WeeklyTotal.DoWork -= BackgroundWorker2_DoWork;
+                    _BackgroundWorker_WeeklyTotal.RunWorkerCompleted -= backgroundWorker2_RunWorkerCompleted;
+                }
+                _BackgroundWorker_WeeklyTotal = value;
+                if (_BackgroundWorker_WeeklyTotal != null)
+                {
+                    _BackgroundWorker_WeeklyTotal.DoWork += BackgroundWorker2_DoWork;
+                    _BackgroundWorker_WeeklyTotal.RunWorkerCompleted += backgroundWorker2_RunWorkerCompleted;
+                }
+            }
         }
         internal virtual System.Windows.Forms.Label Label19
         {
@@ -297,7 +332,18 @@ namespace VIP
         {
             get { return _PrintDocument_Reports; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set { _PrintDocument_Reports = value; }
+            set
+            {
+                if (_PrintDocument_Reports != null)
+                {
+                    _PrintDocument_Reports.PrintPage -= PrintDocument2_PrintPage;
+                }
+                _PrintDocument_Reports = value;
+                if (_PrintDocument_Reports != null)
+                {
+                    _PrintDocument_Reports.PrintPage += PrintDocument2_PrintPage;
+                }
+            }
         }
         internal virtual System.Windows.Forms.GroupBox GroupBox_EmailEstimateInvoice
         {

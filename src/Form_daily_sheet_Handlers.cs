@@ -62,7 +62,7 @@ namespace VIP
             e.Graphics.DrawLine(blackPen, 10, 95, 1200, 95);
             e.Graphics.DrawLine(blackPen, 10, 97, 1200, 97);
             string ID_fmt = Conversions.ToString(FormatInvoiceNumber(Conversions.ToString(DateTimePicker1.Value.Year)));
-            var font14 = CustomFont.GetInstance(30);
+            var font14 = CustomFont.GetInstance(30, FontStyle.Regular);
             var drawFormat4 = new StringFormat();
             drawFormat4.Alignment = StringAlignment.Center;
             var rectangle2 = new Rectangle(750, 40, 900, 35);
@@ -353,6 +353,266 @@ namespace VIP
         private void ToolStripButton_FM_Save_MouseLeave(object sender, EventArgs e)
         {
             ToolStrip_FM_Menu.Cursor = Cursors.Default;
+        }
+
+        // Handlers that the controls hook and that had no body: they fill the sheet from the list that
+        // BackgroundWorker_Load_Invoices_List_DoWork reads, and run the date, custom-date and search choices.
+        private void BackgroundWorker_Load_Invoices_List_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            ListView_Invoices.Items.Clear();
+            foreach (DailyReport_Invoices inv in SelectedDate_Invoices_list)
+            {
+                var item = new ListViewItem(new string[] { "", inv.EstimateID, inv.CustomerID, inv.VehicleID, inv.Time, inv.InvoiceID, inv.CustomerName, inv.SW, Strings.Format(Conversion.Val(inv.Cash), "0.00"), Strings.Format(Conversion.Val(inv.Credit), "0.00"), Strings.Format(Conversion.Val(inv.Check), "0.00"), Strings.Format(Conversion.Val(inv.Total), "0.00"), inv.Is_Voided == "1" ? "Voided" : (inv.Is_Refunded == "1" ? "Refunded" : "") });
+                ListView_Invoices.Items.Add(item);
+                if (inv.Is_Voided == "1" || inv.Is_Refunded == "1")
+                {
+                    continue;
+                }
+                PartsCost += Conversion.Val(inv.PartsCost); PartsSell += Conversion.Val(inv.PartsSell);
+                TiresCost += Conversion.Val(inv.TiresCost); TiresSell += Conversion.Val(inv.TiresSell);
+                SubletCost += Conversion.Val(inv.SubletCost); SubletSell += Conversion.Val(inv.SubletSell);
+                LaborCost += Conversion.Val(inv.LaborCost); LaborSell += Conversion.Val(inv.LaborSell);
+                Fees += Conversion.Val(inv.Fees); EPA += Conversion.Val(inv.Epa); ShopSupplies += Conversion.Val(inv.ShopSupplies);
+                Discount += Conversion.Val(inv.Discount); Taxes += Conversion.Val(inv.Taxes); Total += Conversion.Val(inv.Total);
+                TotalCash += Conversion.Val(inv.Cash); TotalCard += Conversion.Val(inv.Credit); TotalCheck += Conversion.Val(inv.Check);
+            }
+            PartsProfit = PartsSell - PartsCost; TiresProfit = TiresSell - TiresCost; SubletProfit = SubletSell - SubletCost; LaborProfit = LaborSell - LaborCost;
+            Label_PartsCost.Text = Strings.Format(PartsCost, "0.00"); Label_PartsSell.Text = Strings.Format(PartsSell, "0.00"); Label_Profit_Parts.Text = Strings.Format(PartsProfit, "0.00");
+            Label_TiresCost.Text = Strings.Format(TiresCost, "0.00"); Label_TiresSell.Text = Strings.Format(TiresSell, "0.00"); Label_Profit_Tires.Text = Strings.Format(TiresProfit, "0.00");
+            Label_SubletCost.Text = Strings.Format(SubletCost, "0.00"); Label_SubletSell.Text = Strings.Format(SubletSell, "0.00"); Label_Profit_Sublet.Text = Strings.Format(SubletProfit, "0.00");
+            Label_LaborCost.Text = Strings.Format(LaborCost, "0.00"); Label_LaborSell.Text = Strings.Format(LaborSell, "0.00"); Label_Profit_Labor.Text = Strings.Format(LaborProfit, "0.00");
+            Label_Fees.Text = Strings.Format(Fees, "0.00"); Label_EPA.Text = Strings.Format(EPA, "0.00"); Label_ShopSupplies.Text = Strings.Format(ShopSupplies, "0.00");
+            Label_Discount.Text = Strings.Format(Discount, "0.00"); Label_Taxes.Text = Strings.Format(Taxes, "0.00");
+            Label_ShopExpenses.Text = Strings.Format(Conversion.Val(Expenses.Amount), "0.00");
+            Label_Cash.Text = Strings.Format(TotalCash, "0.00"); Label_Card.Text = Strings.Format(TotalCard, "0.00"); Label_Check.Text = Strings.Format(TotalCheck, "0.00");
+            Label_Cash_Partially.Text = Strings.Format(Conversion.Val(DailyReport_PartialPayments.Cash), "0.00");
+            Label_Card_Partially.Text = Strings.Format(Conversion.Val(DailyReport_PartialPayments.CreditCard), "0.00");
+            Label_Check_Partially.Text = Strings.Format(Conversion.Val(DailyReport_PartialPayments.Check), "0.00");
+            Label_Total_NetSales.Text = CurrencySign + " " + Strings.Format(Total - Taxes, "0.00");
+            Label_NetProfit.Text = CurrencySign + " " + Strings.Format(PartsProfit + TiresProfit + SubletProfit + LaborProfit + Fees + EPA + ShopSupplies - Discount - Conversion.Val(Expenses.Amount), "0.00");
+            Label_Customer_Number.Text = Conversions.ToString(ListView_Invoices.Items.Count);
+            Label_Loading.Hide();
+            Button_next.Enabled = true;
+            Button_prev.Enabled = true;
+            SearchBy = false;
+        }
+
+        private void Reset_Variables()
+        {
+            PartsCost = PartsSell = PartsProfit = TiresCost = TiresSell = TiresProfit = 0;
+            SubletCost = SubletSell = SubletProfit = LaborCost = LaborSell = LaborProfit = 0;
+            Fees = EPA = ShopSupplies = Discount = Taxes = Total = 0;
+            TotalCash = TotalCard = TotalCheck = 0;
+        }
+
+        private object GetSelectedMonth(DateTime _date)
+        {
+            return DateAndTime.MonthName(_date.Month) + " " + Conversions.ToString(_date.Year);
+        }
+
+        private void FlatCombo_Method_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            DateMethod = FlatCombo_DateMethod.Text;
+            Is_CustomDate = false;
+            GroupBox_CustomDate.Visible = DateMethod.Contains("Custom");
+            Label_Selected_Month.Visible = DateMethod == "Monthly Report" || DateMethod == "Yearly Report";
+            if (DateMethod == "Monthly Report")
+            {
+                Label_Selected_Month.Text = Conversions.ToString(GetSelectedMonth(DateTimePicker1.Value));
+            }
+            else if (DateMethod == "Yearly Report")
+            {
+                Label_Selected_Month.Text = Conversions.ToString(DateTimePicker1.Value.Year);
+            }
+            if (!DateMethod.Contains("Custom"))
+            {
+                Execute_DateChange();
+            }
+        }
+
+        private void Button2_Click_1(object sender, EventArgs e)
+        {
+            if (TextBox_SearchInvoices.Text.Trim().Length == 0)
+            {
+                return;
+            }
+            SearchBy = true;
+            SearchValue = TextBox_SearchInvoices.Text.Trim();
+            SearchMethod = FlatCombo_Search.Text;
+            if (SearchMethod == "Customer")
+            {
+                return;
+            }
+            Label_Loading.Show();
+            Timer_LoadInvoices.Start();
+        }
+
+        private void TextBox_SearchCustomer_GotFocus(object sender, EventArgs e)
+        {
+            TextBox_SearchInvoices.SelectAll();
+        }
+
+        private void TextBox_SearchCustomer_LostFocus(object sender, EventArgs e)
+        {
+            if (!ListviewEx_SearchCustomers.Focused)
+            {
+                ListviewEx_SearchCustomers.Hide();
+            }
+        }
+
+        private void TextBox_SearchInvoices_TextChanged(object sender, EventArgs e)
+        {
+            if (FlatCombo_Search.Text != "Customer" || TextBox_SearchInvoices.Text.Trim().Length < 2)
+            {
+                ListviewEx_SearchCustomers.Hide();
+                return;
+            }
+            CustomerName_From_Search = TextBox_SearchInvoices.Text.Trim();
+            if (BackgroundWorker_FindCustomer_LoadSearch.IsBusy)
+            {
+                CustomerName_From_Search_WhenWorkerBusy = CustomerName_From_Search;
+            }
+            else
+            {
+                BackgroundWorker_FindCustomer_LoadSearch.RunWorkerAsync();
+            }
+        }
+
+        private void TextBox_SearchInvoices_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)Keys.Enter)
+            {
+                e.Handled = true;
+                Button2_Click_1(sender, e);
+            }
+        }
+
+        private void BackgroundWorker_FindCustomer_LoadSearch_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            var found = new System.Collections.Generic.List<Search_Customer_Class>();
+            using (var conn = new MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                var command = new MySql.Data.MySqlClient.MySqlCommand("SELECT CustomerID, Name, CellPhone, WorkPhone FROM customers_list WHERE Name LIKE @Name ORDER BY Name LIMIT 50", conn);
+                command.Parameters.AddWithValue("@Name", "%" + CustomerName_From_Search + "%");
+                using (var reader = command.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        found.Add(new Search_Customer_Class() { CustomerID = reader["CustomerID"].ToString(), Name = reader["Name"].ToString(), Cell = reader["CellPhone"].ToString(), MainPhone = reader["WorkPhone"].ToString() });
+                    }
+                }
+            }
+            e.Result = found;
+        }
+
+        private void BackgroundWorker_FindCustomer_LoadSearch_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            ListviewEx_SearchCustomers.Items.Clear();
+            if (e.Error == null)
+            {
+                ListCustomersNameAutoComplete = (System.Collections.Generic.List<Search_Customer_Class>)e.Result;
+                foreach (Search_Customer_Class c in ListCustomersNameAutoComplete)
+                {
+                    ListviewEx_SearchCustomers.Items.Add(new ListViewItem(new string[] { "", c.CustomerID, c.Name, c.Cell.Length > 0 ? c.Cell : c.MainPhone }));
+                }
+                ListviewEx_SearchCustomers.Visible = ListviewEx_SearchCustomers.Items.Count > 0;
+                ListviewEx_SearchCustomers.BringToFront();
+            }
+            if (CustomerName_From_Search_WhenWorkerBusy != "none")
+            {
+                CustomerName_From_Search = CustomerName_From_Search_WhenWorkerBusy;
+                CustomerName_From_Search_WhenWorkerBusy = "none";
+                BackgroundWorker_FindCustomer_LoadSearch.RunWorkerAsync();
+            }
+        }
+
+        private void ListviewEx_SearchCustomers_Click(object sender, EventArgs e)
+        {
+            if (ListviewEx_SearchCustomers.FocusedItem == null)
+            {
+                return;
+            }
+            SearchBy = true;
+            SearchMethod = "Customer";
+            SearchValue = ListviewEx_SearchCustomers.FocusedItem.SubItems[1].Text;
+            ListviewEx_SearchCustomers.Hide();
+            Label_Loading.Show();
+            Timer_LoadInvoices.Start();
+        }
+
+        private void DateTimePicker_StartDate_ValueChanged(object sender, EventArgs e)
+        {
+            Button_Submit.Show();
+        }
+
+        private void DateTimePicker_EndDate_ValueChanged(object sender, EventArgs e)
+        {
+            Button_Submit.Show();
+        }
+
+        private void DateTimePicker_EndDate_MouseClick(object sender, MouseEventArgs e)
+        {
+            Button_Submit.Show();
+        }
+
+        private void Timer_LoadCustom_DateSearch_Tick(object sender, EventArgs e)
+        {
+            Timer_LoadCustom_DateSearch.Stop();
+            Is_CustomDate = true;
+            StartDate = Strings.Format(DateTimePicker_StartDate.Value, "yyyy-MM-dd");
+            EndDate = Strings.Format(DateTimePicker_EndDate.Value, "yyyy-MM-dd");
+            Reset_Variables();
+            SelectedDate_Invoices_list.Clear();
+            if (!BackgroundWorker_Load_Invoices_List.IsBusy)
+            {
+                Label_Loading.Show();
+                BackgroundWorker_Load_Invoices_List.RunWorkerAsync();
+            }
+            Timer_Reset_Submit.Start();
+        }
+
+        private void BackgroundWorker_Load_Data_ToListView_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Load_Data_ToListView_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Load_Data_ToListView_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void LinkLabel_Export_ToExcel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            MyProject.Forms.Form_ExportToExcel = null;
+            MyProject.Forms.Form_ExportToExcel.Export_Invoices = true;
+            MyProject.Forms.Form_ExportToExcel.ShowDialog();
+        }
+
+        private void Timer_UpdateFrom_FomMain_Tick(object sender, EventArgs e)
+        {
+            Timer_UpdateFrom_FomMain.Stop();
+            Execute_DateChange();
+        }
+
+        private void Timer_Reload_Invoices_Tick(object sender, EventArgs e)
+        {
+            Timer_Reload_Invoices.Stop();
+            Execute_DateChange();
+        }
+
+        private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            MyProject.Forms.Form_Expenses = null;
+            MyProject.Forms.Form_Expenses.ShowDialog();
+        }
+
+        private void Timer_ClearNotification_Tick(object sender, EventArgs e)
+        {
+            Timer_ClearNotification.Stop();
+            Label_Notification.Text = "";
         }
     }
 }

@@ -224,7 +224,7 @@ namespace VIP
                 Label_InvoiceBarcode.Text = Conversions.ToString(FormatEstimateNumber(Estimate.EstimateID));
                 // Font size scales from 35 by AdjustFont. A blank or non-numeric AdjustFont gives
                 // Val 0 and a zero size.
-                Label_InvoiceBarcode.Font = CustomFont.get_GetInstance((float)(35d * Conversion.Val(AdjustFont)), FontStyle.Regular);
+                Label_InvoiceBarcode.Font = CustomFont.GetInstance((float)(35d * Conversion.Val(AdjustFont)), FontStyle.Regular);
 
                 Show_Selected_Job();
             }
@@ -232,7 +232,7 @@ namespace VIP
             {
                 Button_Authorize.Enabled = true;
                 Label_InvoiceBarcode.Text = "000000TALRONOR";
-                Label_InvoiceBarcode.Font = CustomFont.get_GetInstance((float)(35d * Conversion.Val(AdjustFont)), FontStyle.Regular);
+                Label_InvoiceBarcode.Font = CustomFont.GetInstance((float)(35d * Conversion.Val(AdjustFont)), FontStyle.Regular);
                 Button_Status.Text = "      Click Here To Start ... + ...";
             }
 

@@ -9,7 +9,7 @@ namespace VIP
     public partial class Form_main : Form
     {
 
-        internal enum File_Elements : int
+        public enum File_Elements : int
         {
             Upper = 7,
             Lower = 7,

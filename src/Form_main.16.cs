@@ -245,13 +245,13 @@ namespace VIP
                         e.Graphics.DrawString("Unit #", FontArimo, Brushes.Black, 15f, 200f);
                         e.Graphics.DrawString(":   " + Vehicle.UnitNumber.ToString().Replace("none", "____"), FontArimo, Brushes.Black, 70f, 200f);
 
-                        e.Graphics.DrawString(Form_MainContainer.ShopSetup_Class.VIN_Label.Replace(":", "").Trim(), FontArimo, Brushes.Black, 15f, 215f);
+                        e.Graphics.DrawString(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.VIN_Label.Replace(":", "").Trim(), FontArimo, Brushes.Black, 15f, 215f);
                         e.Graphics.DrawString(":   " + Vehicle.VIN.Replace("_", "").ToString().Replace("none", "____"), FontArimo, Brushes.Black, 70f, 215f);
 
                         e.Graphics.DrawString(ColorLabel, FontArimo, Brushes.Black, 280f, 170f);
                         e.Graphics.DrawString(":   " + Vehicle.Color.ToString().Replace("none", "____"), FontArimo, Brushes.Black, 380f, 170f);
 
-                        e.Graphics.DrawString(Conversions.ToString(FormatLicensePlate(Form_MainContainer.ShopSetup_Class.ShopType)), FontArimo, Brushes.Black, 280f, 185f);
+                        e.Graphics.DrawString(Conversions.ToString(FormatLicensePlate(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.ShopType)), FontArimo, Brushes.Black, 280f, 185f);
 
                         string Plate = Vehicle.PlateNumber;
                         if (Vehicle.PlateNumber != null && Vehicle.PlateNumber.Contains("~"))
@@ -260,10 +260,10 @@ namespace VIP
                         }
                         e.Graphics.DrawString(":   " + Plate.Replace("none", "____"), FontArimo, Brushes.Black, 380f, 185f);
 
-                        e.Graphics.DrawString(Form_MainContainer.ShopSetup_Class.Mileage_Label + " In", FontArimo, Brushes.Black, 280f, 200f);
+                        e.Graphics.DrawString(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Mileage_Label + " In", FontArimo, Brushes.Black, 280f, 200f);
                         e.Graphics.DrawString(":   " + Invoice.Mileage_In.ToString().Replace("none", "____"), FontArimo, Brushes.Black, 380f, 200f);
 
-                        e.Graphics.DrawString(Form_MainContainer.ShopSetup_Class.Mileage_Label + " Out", FontArimo, Brushes.Black, 280f, 215f);
+                        e.Graphics.DrawString(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Mileage_Label + " Out", FontArimo, Brushes.Black, 280f, 215f);
                         e.Graphics.DrawString(":   " + Invoice.Mileage_Out.ToString().Replace("none", "____"), FontArimo, Brushes.Black, 380f, 215f);
 
                         var base145Rect = new Rectangle(520, 180, 900, 35);
@@ -297,10 +297,10 @@ namespace VIP
                     else
                     {
 
-                        e.Graphics.DrawString(Form_MainContainer.ShopSetup_Class.VIN_Label.Replace(":", "").Trim(), FontArimo, Brushes.Black, 15f, 200f);
+                        e.Graphics.DrawString(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.VIN_Label.Replace(":", "").Trim(), FontArimo, Brushes.Black, 15f, 200f);
                         e.Graphics.DrawString(":   " + Vehicle.VIN.Replace("_", "").ToString().Replace("none", "____"), FontArimo, Brushes.Black, 70f, 200f);
 
-                        e.Graphics.DrawString(Conversions.ToString(FormatLicensePlate(Form_MainContainer.ShopSetup_Class.ShopType)), FontArimo, Brushes.Black, 280f, 170f);
+                        e.Graphics.DrawString(Conversions.ToString(FormatLicensePlate(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.ShopType)), FontArimo, Brushes.Black, 280f, 170f);
                         string Plate = Vehicle.PlateNumber;
                         if (Vehicle.PlateNumber != null && Vehicle.PlateNumber.Contains("~"))
                         {
@@ -308,10 +308,10 @@ namespace VIP
                         }
                         e.Graphics.DrawString(":   " + Plate.Replace("none", "____"), FontArimo, Brushes.Black, 380f, 170f);
 
-                        e.Graphics.DrawString(Form_MainContainer.ShopSetup_Class.Mileage_Label + " In", FontArimo, Brushes.Black, 280f, 185f);
+                        e.Graphics.DrawString(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Mileage_Label + " In", FontArimo, Brushes.Black, 280f, 185f);
                         e.Graphics.DrawString(":   " + Invoice.Mileage_In.ToString().Replace("none", "____"), FontArimo, Brushes.Black, 380f, 185f);
 
-                        e.Graphics.DrawString(Form_MainContainer.ShopSetup_Class.Mileage_Label + " Out", FontArimo, Brushes.Black, 280f, 200f);
+                        e.Graphics.DrawString(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Mileage_Label + " Out", FontArimo, Brushes.Black, 280f, 200f);
                         e.Graphics.DrawString(":   " + Invoice.Mileage_Out.ToString().Replace("none", "____"), FontArimo, Brushes.Black, 380f, 200f);
 
 
@@ -414,13 +414,13 @@ namespace VIP
                         e.Graphics.DrawString("Unit #", FontArimo, Brushes.Black, 15f, 200f);
                         e.Graphics.DrawString(":   " + Vehicle.UnitNumber.ToString().Replace("none", "____"), FontArimo, Brushes.Black, 70f, 200f);
 
-                        e.Graphics.DrawString(Form_MainContainer.ShopSetup_Class.VIN_Label.Replace(":", "").Trim(), FontArimo, Brushes.Black, 15f, 215f);
+                        e.Graphics.DrawString(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.VIN_Label.Replace(":", "").Trim(), FontArimo, Brushes.Black, 15f, 215f);
                         e.Graphics.DrawString(":   " + Vehicle.VIN.Replace("_", "").ToString().Replace("none", "____"), FontArimo, Brushes.Black, 70f, 215f);
 
                         e.Graphics.DrawString(ColorLabel, FontArimo, Brushes.Black, 280f, 170f);
                         e.Graphics.DrawString(":   " + Vehicle.Color.ToString().Replace("none", "____"), FontArimo, Brushes.Black, 380f, 170f);
 
-                        e.Graphics.DrawString(Conversions.ToString(FormatLicensePlate(Form_MainContainer.ShopSetup_Class.ShopType)), FontArimo, Brushes.Black, 280f, 185f);
+                        e.Graphics.DrawString(Conversions.ToString(FormatLicensePlate(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.ShopType)), FontArimo, Brushes.Black, 280f, 185f);
 
                         string Plate = Vehicle.PlateNumber;
                         if (Vehicle.PlateNumber != null && Vehicle.PlateNumber.Contains("~"))
@@ -429,10 +429,10 @@ namespace VIP
                         }
                         e.Graphics.DrawString(":   " + Plate.Replace("none", "____"), FontArimo, Brushes.Black, 380f, 185f);
 
-                        e.Graphics.DrawString(Form_MainContainer.ShopSetup_Class.Mileage_Label + " In", FontArimo, Brushes.Black, 280f, 200f);
+                        e.Graphics.DrawString(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Mileage_Label + " In", FontArimo, Brushes.Black, 280f, 200f);
                         e.Graphics.DrawString(":   " + Estimate.Mileage_In.ToString().Replace("none", "____"), FontArimo, Brushes.Black, 380f, 200f);
 
-                        e.Graphics.DrawString(Form_MainContainer.ShopSetup_Class.Mileage_Label + " Out", FontArimo, Brushes.Black, 280f, 215f);
+                        e.Graphics.DrawString(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Mileage_Label + " Out", FontArimo, Brushes.Black, 280f, 215f);
                         e.Graphics.DrawString(":   " + Estimate.Mileage_Out.ToString().Replace("none", "____"), FontArimo, Brushes.Black, 380f, 215f);
 
                         var base245Rect = new Rectangle(520, 180, 900, 35);
@@ -462,10 +462,10 @@ namespace VIP
                     else
                     {
 
-                        e.Graphics.DrawString(Form_MainContainer.ShopSetup_Class.VIN_Label.Replace(":", "").Trim(), FontArimo, Brushes.Black, 15f, 200f);
+                        e.Graphics.DrawString(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.VIN_Label.Replace(":", "").Trim(), FontArimo, Brushes.Black, 15f, 200f);
                         e.Graphics.DrawString(":   " + Vehicle.VIN.Replace("_", "").ToString().Replace("none", "____"), FontArimo, Brushes.Black, 70f, 200f);
 
-                        e.Graphics.DrawString(Conversions.ToString(FormatLicensePlate(Form_MainContainer.ShopSetup_Class.ShopType)), FontArimo, Brushes.Black, 280f, 170f);
+                        e.Graphics.DrawString(Conversions.ToString(FormatLicensePlate(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.ShopType)), FontArimo, Brushes.Black, 280f, 170f);
                         string Plate = Vehicle.PlateNumber;
                         if (Vehicle.PlateNumber != null && Vehicle.PlateNumber.Contains("~"))
                         {
@@ -473,10 +473,10 @@ namespace VIP
                         }
                         e.Graphics.DrawString(":   " + Plate.Replace("none", "____"), FontArimo, Brushes.Black, 380f, 170f);
 
-                        e.Graphics.DrawString(Form_MainContainer.ShopSetup_Class.Mileage_Label + " In", FontArimo, Brushes.Black, 280f, 185f);
+                        e.Graphics.DrawString(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Mileage_Label + " In", FontArimo, Brushes.Black, 280f, 185f);
                         e.Graphics.DrawString(":   " + Estimate.Mileage_In.ToString().Replace("none", "____"), FontArimo, Brushes.Black, 380f, 185f);
 
-                        e.Graphics.DrawString(Form_MainContainer.ShopSetup_Class.Mileage_Label + " Out", FontArimo, Brushes.Black, 280f, 200f);
+                        e.Graphics.DrawString(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Mileage_Label + " Out", FontArimo, Brushes.Black, 280f, 200f);
                         e.Graphics.DrawString(":   " + Estimate.Mileage_Out.ToString().Replace("none", "____"), FontArimo, Brushes.Black, 380f, 200f);
 
                         e.Graphics.DrawString("Unit #", FontArimo, Brushes.Black, 545f, 170f);

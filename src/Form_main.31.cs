@@ -165,7 +165,7 @@ namespace VIP
             // ************************
             // Barcode Print Settings
             // ************************
-            dynamic barcodefont = CustomFont.get_GetInstance(30, FontStyle.Regular);
+            dynamic barcodefont = CustomFont.GetInstance(30, FontStyle.Regular);
 
             var barcodeformat = new System.Drawing.StringFormat();
             barcodeformat.Alignment = StringAlignment.Center;

@@ -731,5 +731,30 @@ namespace VIP
 				Button_GroupBox_Notification_Close.PerformClick();
 			}
 		}
+
+		internal virtual ProgressBar ProgressBar1
+		{
+			get
+			{
+				return _ProgressBar1;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_ProgressBar1 = value;
+			}
+		}
+
+		/// <summary>
+		/// Takes the text Form_SendEmailConfirmAppointment got back for RemoteAccess_OpenAI into
+		/// the note being edited; "UnDo" puts AI_PrevText back.
+		/// </summary>
+		public void AI_Response(string Response)
+		{
+			TextBox_FrontNote.Text = Response.Trim();
+			Label_Notification.ForeColor = Color.LimeGreen;
+			Label_Notification.Text = "Success";
+			Timer_ClearNotification.Start();
+		}
 	}
 }

@@ -170,7 +170,7 @@ public partial class Form_main : System.Windows.Forms.Form
 			{
 				Label_Cell_Label.Show();
 				Label_Work_Label.Show();
-				Label_InvoiceEstimateNumber.Text = "ESTIMATE: " + Estimate.EstimateNumber;
+				Label_InvoiceEstimateNumber.Text = "ESTIMATE: " + FormatEstimateNumber(Estimate.EstimateID);
 			}
 		}
 		catch (Exception ex)

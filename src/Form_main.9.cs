@@ -16,11 +16,11 @@ namespace VIP
         {
             // S2 needs both the PC and SMS licence flags, S1 needs either one, and S0 means
             // neither is valid.
-            if (Form_MainContainer.LT_PC_Valid && Form_MainContainer.LT_SMS_Valid)
+            if (My.MyProject.Forms.Form_MainContainer.LT_PC_Valid && My.MyProject.Forms.Form_MainContainer.LT_SMS_Valid)
                 {
                 LinkLabel_Generation.Text = "VIP: Pro - S2";
                 }
-            else if (Form_MainContainer.LT_PC_Valid || Form_MainContainer.LT_SMS_Valid)
+            else if (My.MyProject.Forms.Form_MainContainer.LT_PC_Valid || My.MyProject.Forms.Form_MainContainer.LT_SMS_Valid)
                 {
                 LinkLabel_Generation.Text = "VIP: Pro - S1";
                 }
@@ -37,11 +37,11 @@ namespace VIP
        public void Adjust_Resolution()
             {
 
-            ShopSetup = Form_MainContainer.ShopSetup_Class;
+            ShopSetup = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
             ImageList ImageList_ListView = new ImageList();
             ImageList ImageList_1k = new ImageList();
 
-            if (Module_Resolution.Adjust_Form_Resolution(this) == true)
+            if (Conversions.ToBoolean(Module_Resolution.Adjust_Form_Resolution(this)))
                 {
                 Is_Monitor_4k = Module_Resolution.Screen_Resolution.Is_Monitor_4k;
                 Is_Monitor_2k = Module_Resolution.Screen_Resolution.Is_Monitor_2k;
@@ -50,7 +50,7 @@ namespace VIP
 
                     // Surface Pro tablets get taller image lists (45/50 instead of 25/29 at scale
                     // 1), which makes list rows taller for touch.
-                    if (Module_Keyboard_Status.Is_Device_Tablet_SurFacePro_7_8_9() == true)
+                    if (Conversions.ToBoolean(Module_Keyboard_Status.Is_Device_Tablet_SurFacePro_7_8_9()))
                     {
                     // The image list sizes set the row height of the list views. At Scale_Form 1.5
                     // this gives 24 x 68.
@@ -432,8 +432,8 @@ namespace VIP
                 {
                 if (Daily_FormIsOpen)
                     {
-                    Estimate.SW_Rates = Form_MainContainer.LoggedIn_Selected_ServiceWriter.Rates;
-                    Activity.SW_Name = Form_MainContainer.LoggedIn_Selected_ServiceWriter.Name;
+                    Estimate.SW_Rates = My.MyProject.Forms.Form_MainContainer.LoggedIn_Selected_ServiceWriter.Rates;
+                    Activity.SW_Name = My.MyProject.Forms.Form_MainContainer.LoggedIn_Selected_ServiceWriter.Name;
                     }
                 else
                     {

@@ -27,7 +27,7 @@ namespace VIP
                     {
                         if (Conversion.Val(Estimate.EstimateID) != 0.0)
                         {
-                            Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1L, -1L);
+                            Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1);
                             // If a write is already running, this tick is skipped rather than
                             // queued. Encode_MISC is called only when a write will actually start.
                             if (BackgroundWorker_WriteEstimate.IsBusy != true)
@@ -42,7 +42,7 @@ namespace VIP
                         // The currency symbol is stripped so the total is stored as plain text.
                         // With the symbol "$", " $125.40 " becomes "125.40".
                         Invoice.Total = Strings.Trim(TextBox_Total.Text.Replace(ShopSetup.Currency, "").Trim());
-                        Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1L, -1L);
+                        Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1);
                         if (BackgroundWorker_WriteInvoice.IsBusy != true)
                         {
                             Encode_MISC();
@@ -79,7 +79,7 @@ namespace VIP
             // The discount is normalized to two decimals. Text "12.5" becomes "12.50", and
             // non-numeric text becomes "0.00".
             Estimate.Discount = Strings.Format(Conversion.Val(TextBox_Discount.Text), "0.00");
-            Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1L, -1L);
+            Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1);
 
             // An orange parts header means the quote list is being shown. In that case quotes are
             // prepared instead of saving.
@@ -105,7 +105,7 @@ namespace VIP
                 // the same value.
                 Invoice.Discount = Estimate.Discount;
                 Invoice.Total = Strings.Trim(TextBox_Total.Text.Replace(ShopSetup.Currency, "").Trim());
-                Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1L, -1L);
+                Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1);
                 if (BackgroundWorker_WriteInvoice.IsBusy != true)
                 {
                     Encode_MISC();
@@ -118,7 +118,7 @@ namespace VIP
             }
             else if (Conversion.Val(Estimate.EstimateID) != 0.0)
             {
-                Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1L, -1L);
+                Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1);
                 Label_Notification.ForeColor = Color.White;
                 Label_Notification.Show();
                 Label_Notification.Text = "Saving Data ....";

@@ -1,0 +1,142 @@
+namespace VIP
+{
+    public partial class Form_LaborGuide_PartNumber_List
+    {
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+            Label_MainTitle = new System.Windows.Forms.Label();
+            Label_SubMenu = new System.Windows.Forms.Label();
+            Label_Notification = new System.Windows.Forms.Label();
+            Button_Close = new System.Windows.Forms.Button();
+            Button_Search = new System.Windows.Forms.Button();
+            Button_TransferPart = new System.Windows.Forms.Button();
+            Button_Thumbs_Up = new System.Windows.Forms.Button();
+            Button_Thumbs_Down = new System.Windows.Forms.Button();
+            TextBox_Search_PartNumber = new TextBoxWaterMark();
+            Listview_LaborGuide = new listviewInPrEx();
+            Label_ListViewParts_Header_Position = new System.Windows.Forms.Label();
+            Label_ListViewParts_Header_AVG_Hours = new System.Windows.Forms.Label();
+            Label_ListViewParts_Header_Hours = new System.Windows.Forms.Label();
+            Label_ListViewParts_Header_ThumbsUp = new System.Windows.Forms.Label();
+            Label_ListViewParts_Header_ThumbsDown = new System.Windows.Forms.Label();
+            Label_ListViewParts_Header_Engine = new System.Windows.Forms.Label();
+            Timer_ClearNotification = new System.Windows.Forms.Timer(components);
+            BackgroundWorker_Get_LaborGuide_Data = new System.ComponentModel.BackgroundWorker();
+            BackgroundWorker_Update_LaborGuide_Data = new System.ComponentModel.BackgroundWorker();
+            BackgroundWorker_Update_EngineSpecs = new System.ComponentModel.BackgroundWorker();
+            SuspendLayout();
+            Label_MainTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 18f, System.Drawing.FontStyle.Bold);
+            Label_MainTitle.ForeColor = System.Drawing.Color.White;
+            Label_MainTitle.Location = new System.Drawing.Point(12, 8);
+            Label_MainTitle.Size = new System.Drawing.Size(600, 36);
+            Label_MainTitle.Text = "Labor Guide";
+            Label_SubMenu.ForeColor = System.Drawing.Color.Silver;
+            Label_SubMenu.Location = new System.Drawing.Point(14, 44);
+            Label_SubMenu.Size = new System.Drawing.Size(600, 20);
+            Label_SubMenu.Text = "Type a part or operation and press Search";
+            Button_Close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            Button_Close.ForeColor = System.Drawing.Color.Red;
+            Button_Close.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25f, System.Drawing.FontStyle.Bold);
+            Button_Close.Location = new System.Drawing.Point(944, 8);
+            Button_Close.Size = new System.Drawing.Size(40, 34);
+            Button_Close.Text = "X";
+            Button_Close.Click += Button_Close_Click;
+            TextBox_Search_PartNumber.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f);
+            TextBox_Search_PartNumber.Location = new System.Drawing.Point(16, 72);
+            TextBox_Search_PartNumber.Size = new System.Drawing.Size(500, 26);
+            Button_Search.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            Button_Search.ForeColor = System.Drawing.Color.White;
+            Button_Search.Location = new System.Drawing.Point(524, 70);
+            Button_Search.Size = new System.Drawing.Size(110, 30);
+            Button_Search.Text = "Search";
+            Button_Search.Click += Button_Search_Click;
+            Button_TransferPart.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            Button_TransferPart.ForeColor = System.Drawing.Color.White;
+            Button_TransferPart.Location = new System.Drawing.Point(642, 70);
+            Button_TransferPart.Size = new System.Drawing.Size(110, 30);
+            Button_TransferPart.Text = "Exit";
+            Button_TransferPart.Click += Button_TransferPart_Click;
+            Button_Thumbs_Up.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            Button_Thumbs_Up.ForeColor = System.Drawing.Color.MediumSeaGreen;
+            Button_Thumbs_Up.Location = new System.Drawing.Point(760, 70);
+            Button_Thumbs_Up.Size = new System.Drawing.Size(100, 30);
+            Button_Thumbs_Up.Text = "👍 0";
+            Button_Thumbs_Up.Click += Button_Thumbs_Up_Click;
+            Button_Thumbs_Down.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            Button_Thumbs_Down.ForeColor = System.Drawing.Color.PaleVioletRed;
+            Button_Thumbs_Down.Location = new System.Drawing.Point(866, 70);
+            Button_Thumbs_Down.Size = new System.Drawing.Size(100, 30);
+            Button_Thumbs_Down.Text = "👎 0";
+            Button_Thumbs_Down.Click += Button_Thumbs_Down_Click;
+            Label_ListViewParts_Header_Position.Text = "Position";
+            Label_ListViewParts_Header_AVG_Hours.Text = "AVG Hours";
+            Label_ListViewParts_Header_Hours.Text = "Hours";
+            Label_ListViewParts_Header_ThumbsUp.Text = "👍";
+            Label_ListViewParts_Header_ThumbsDown.Text = "👎";
+            Label_ListViewParts_Header_Engine.Text = "Engine";
+            Label_ListViewParts_Header_Position.Location = new System.Drawing.Point(16, 106);
+            Label_ListViewParts_Header_AVG_Hours.Location = new System.Drawing.Point(136, 106);
+            Label_ListViewParts_Header_Hours.Location = new System.Drawing.Point(256, 106);
+            Label_ListViewParts_Header_ThumbsUp.Location = new System.Drawing.Point(376, 106);
+            Label_ListViewParts_Header_ThumbsDown.Location = new System.Drawing.Point(496, 106);
+            Label_ListViewParts_Header_Engine.Location = new System.Drawing.Point(616, 106);
+            foreach (System.Windows.Forms.Label header in new[] { Label_ListViewParts_Header_Position, Label_ListViewParts_Header_AVG_Hours, Label_ListViewParts_Header_Hours, Label_ListViewParts_Header_ThumbsUp, Label_ListViewParts_Header_ThumbsDown, Label_ListViewParts_Header_Engine })
+            {
+                header.ForeColor = System.Drawing.Color.White;
+                header.Size = new System.Drawing.Size(110, 20);
+                header.Visible = false;
+                Controls.Add(header);
+            }
+            Listview_LaborGuide.Columns.Add("", 0);
+            Listview_LaborGuide.Columns.Add("ID", 0);
+            Listview_LaborGuide.Columns.Add("Description", 260);
+            Listview_LaborGuide.Columns.Add("Position", 80);
+            Listview_LaborGuide.Columns.Add("AVG Hours", 90);
+            Listview_LaborGuide.Columns.Add("Hours", 70);
+            Listview_LaborGuide.Columns.Add("👍", 50);
+            Listview_LaborGuide.Columns.Add("👎", 50);
+            Listview_LaborGuide.Columns.Add("Vehicle", 230);
+            Listview_LaborGuide.Columns.Add("Engine", 80);
+            Listview_LaborGuide.Font = new System.Drawing.Font("Microsoft Sans Serif", 11f);
+            Listview_LaborGuide.FullRowSelect = true;
+            Listview_LaborGuide.GridLines = true;
+            Listview_LaborGuide.HideSelection = false;
+            Listview_LaborGuide.Location = new System.Drawing.Point(16, 130);
+            Listview_LaborGuide.MultiSelect = false;
+            Listview_LaborGuide.Size = new System.Drawing.Size(968, 420);
+            Listview_LaborGuide.View = System.Windows.Forms.View.Details;
+            Listview_LaborGuide.DoubleClick += Listview_LaborGuide_DoubleClick;
+            Label_Notification.Dock = System.Windows.Forms.DockStyle.Bottom;
+            Label_Notification.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f, System.Drawing.FontStyle.Bold);
+            Label_Notification.ForeColor = System.Drawing.Color.Orange;
+            Label_Notification.Size = new System.Drawing.Size(1000, 36);
+            Label_Notification.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            Timer_ClearNotification.Interval = 4000;
+            Timer_ClearNotification.Tick += Timer_ClearNotification_Tick;
+            BackgroundWorker_Get_LaborGuide_Data.DoWork += BackgroundWorker_Get_LaborGuide_Data_DoWork;
+            BackgroundWorker_Get_LaborGuide_Data.RunWorkerCompleted += BackgroundWorker_Get_LaborGuide_Data_RunWorkerCompleted;
+            BackgroundWorker_Update_LaborGuide_Data.DoWork += BackgroundWorker_Update_LaborGuide_Data_DoWork;
+            BackgroundWorker_Update_LaborGuide_Data.RunWorkerCompleted += BackgroundWorker_Update_LaborGuide_Data_RunWorkerCompleted;
+            AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            ClientSize = new System.Drawing.Size(1000, 600);
+            Controls.Add(Label_MainTitle);
+            Controls.Add(Label_SubMenu);
+            Controls.Add(Button_Close);
+            Controls.Add(TextBox_Search_PartNumber);
+            Controls.Add(Button_Search);
+            Controls.Add(Button_TransferPart);
+            Controls.Add(Button_Thumbs_Up);
+            Controls.Add(Button_Thumbs_Down);
+            Controls.Add(Listview_LaborGuide);
+            Controls.Add(Label_Notification);
+            FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            Name = "Form_LaborGuide_PartNumber_List";
+            StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            Text = "Labor Guide";
+            ResumeLayout(false);
+        }
+    }
+}

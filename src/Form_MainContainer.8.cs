@@ -1,0 +1,779 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace VIP
+{
+    /// <summary>
+    /// Handlers wired in the designer whose work belongs to the maker's online services (text
+    /// messaging, web appointments, cloud backup and sign-in, Carfax, SiriusXM and usage
+    /// reporting, Square, vendor sign-ups, tutorial links) or to forms that do not exist. They
+    /// do nothing.
+    /// </summary>
+    public partial class Form_MainContainer : Form, IMessageFilter
+    {
+        private void ActivateTextToPayToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void AddTerminalToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void AutoZoneToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void BackgroundWorker12_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker12_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker6_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker8_DailyAutoBackup_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker8_DailyAutoBackup_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Always_Running_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Always_Running_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Auth_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Auth_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Backup_To_FlashDrive_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Backup_To_FlashDrive_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Backup_Update_Cloud_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Backup_Update_Cloud_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Backup_Update_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Backup_Update_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_CheckSubscriptionStatus_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_CheckSubscriptionStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_ClientCheckForSms_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_ClientCheckForSms_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Copy_TALRONOR_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Copy_TALRONOR_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Copy_Web_Data_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Copy_Web_Data_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_DisableVIP_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_DisableVIP_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_GetMessages_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_GetMessages_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_GetPhoneNumber_Notification_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_GetPhoneNumber_Notification_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Get_Appts_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Get_CRM_Customers_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Get_CRM_Customers_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Get_LaborGuide_Data_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Get_SMS_PhoneNumber_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Get_SMS_PhoneNumber_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Get_SUBID_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Get_SUBID_Remotely_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Get_SUBID_Remotely_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Get_SUBID_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Get_listenerData_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Get_listenerData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Hunt_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Hunt_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Message_From_SMS_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Message_From_SMS_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Migerate_VIP_Data_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Migerate_VIP_Data_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Prepair_SLP_Carfax_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Prepair_SLP_Carfax_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_PrepareCarfax_Data_For_LaborGuide_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_PrepareCarfax_Data_For_LaborGuide_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_PrepareMT_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_PrepareMT_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_PrepareXM_Data_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_PrepareXM_Data_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_ReadData_ContactName_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Read_MatrixOnly_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Read_MatrixOnly_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Read_Notifications_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Read_Notifications_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Read_Vendors_Only_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Read_Vendors_Only_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Read_XM_Data_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_ReportToCarfax_LaborGuide_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_ReportToCarfax_LaborGuide_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_ReportToXM_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_ReportToXM_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Report_SLP_To_Carfax_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Report_SLP_To_Carfax_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Report_XM_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Report_XM_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Restore_Web_Data_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_SendMessage_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_SendMessage_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_SiriusXM_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_SiriusXM_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_UpdateSettings_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_UpdateTheme_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_UpdateTheme_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Update_CRM_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Update_CRM_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_UploadImages_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_UploadImages_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Upload_DocumentForApporval_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Upload_Signed_Document_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Validate_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Validate_Subscription_CLD_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Validate_Subscription_CLD_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Validate_Subscription_LD_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_Validate_Subscription_LD_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_WakeupCloud_DoWork(object sender, DoWorkEventArgs e)
+        {
+        }
+
+        private void BackgroundWorker_WakeupCloud_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void BumperToBumperToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Button_cancel_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void BuySquareTerminalToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void CancelRefundToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void CarfaxShopLoyaltyProgramUploadDataManuallyToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void CashDrawerHKSystemOnlyWithUSBToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void CheckAutoFillNamesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        public void Check_LastDate_Reported_To_TALRONOR()
+        {
+        }
+
+        private void ChooseCalendarTypeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void DarkModeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void DarkestToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void DeleteAllHistoryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void DespositToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void DisconnectSquareTerminalToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void DiscountToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void FederatedAutoPartsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void FirewallToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void HowToChangeServiceWriterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void HowToConnectSquareToTerminalToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void HowToCreateAnInvoiceToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void HowToUseCreditAccountsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void HowToUsePartsCatalogToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void HowToUseTextMessagingToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ImportGeneralInventoryFromExcelFileToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ImportTiresInventoryFromExcelFileToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+        }
+
+        private void InactivityTimer_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Label_WhiteBackColor_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ManageSquareTerminalsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void NexpartBuyerHubSignUpToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void NexpartToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void OrignalToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PaymentsCancelPaymentRequestedToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PhotosVideosLocationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        public void PrepareHunt()
+        {
+        }
+
+        private void RaffleToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void RegisterNewTabletToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void RequestURLForAppointmentsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void SetupAutoRemindersListToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void SetupAutoZoneToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void SetupPartsTechToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void SetupVIPShopManagementProToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void SignUpRepairLinkOemPartsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void SmartCRMToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void StartASquareAccountToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void StickerPrinterBrotherQL810W800InstallationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TabletToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer2_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer4_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_APPT_Subscribe_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_AuthenticationRequired_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_CheckforUpdate_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_Cloud_Inactivity_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_Delay_PDF_File_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_FetchTextMessages_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_Fetch_Appts_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_ForceExit_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_GET_SUBID_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_GetNotifications_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_Get_LastDate_Reported_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_GoTo_Workflow_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_InActivity_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_OpenCloudLogin_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_OpenForm_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_Open_Form_Main_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_ResetProgressBar_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_SLP_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_Save_ConfigFile_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_SendTextMessage_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_SendVersion_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_TrackMouseDown_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_TryAgain_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void TireHubToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripButton_GeneralSettings_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripButton_GeneralSettings_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripButton_GoogleVoice_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripButton_GoogleVoice_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripButton_Messenger_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripButton_Messenger_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripButton_Reports_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripButton_Reports_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripMenuItem1_Click_1(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripMenuItem3_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripMenuItem5_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripMenuItem_SiriusXM_Upload_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripMenuItem_Theme_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TroubleshootSquareTerminalToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TroubleshootSquareTerminalToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void UpdateCreditCardToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void UpdateSettings_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void UploadDataToCarfaxManuallyToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void VideoHowToConnectSquareTerminalToVIPToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void VipShopManagementToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void XMSatliteToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void backgroundWorker6_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        public void review_us()
+        {
+        }
+    }
+}
