@@ -614,6 +614,8 @@ namespace VIP
 
         private void Timer_ForceExit_Tick(object sender, EventArgs e)
         {
+            Timer_ForceExit.Stop();
+            Exit_Application();
         }
 
         private void Timer_GET_SUBID_Tick(object sender, EventArgs e)
@@ -630,6 +632,8 @@ namespace VIP
 
         private void Timer_GoTo_Workflow_Tick(object sender, EventArgs e)
         {
+            Timer_GoTo_Workflow.Stop();
+            Open_WorkFlow();
         }
 
         private void Timer_InActivity_Tick(object sender, EventArgs e)
@@ -646,6 +650,8 @@ namespace VIP
 
         private void Timer_Open_Form_Main_Tick(object sender, EventArgs e)
         {
+            Timer_Open_Form_Main.Stop();
+            New_Estimate_Click();
         }
 
         private void Timer_ResetProgressBar_Tick(object sender, EventArgs e)
