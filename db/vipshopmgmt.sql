@@ -619,8 +619,8 @@ CREATE TABLE IF NOT EXISTS checkbook_settings (
   ID INT NOT NULL AUTO_INCREMENT,
   xPosition INT DEFAULT 0,
   yPosition INT DEFAULT 0,
-  Printer_Name VARCHAR(10) DEFAULT '0',
-  Printer_Tray VARCHAR(10) DEFAULT '0',
+  Printer_Name VARCHAR(255) DEFAULT '0',
+  Printer_Tray VARCHAR(255) DEFAULT '0',
   PRIMARY KEY (ID)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -820,6 +820,7 @@ CREATE TABLE IF NOT EXISTS shop_information (
   id INT NOT NULL AUTO_INCREMENT,
   FontName VARCHAR(255) DEFAULT '',
   Type_Default VARCHAR(255) DEFAULT '',
+  ShopType VARCHAR(255) DEFAULT '',
   Tax1 DECIMAL(10,3) DEFAULT 0,
   Tax2 DECIMAL(10,3) DEFAULT 0,
   Tax3 DECIMAL(10,3) DEFAULT 0,
@@ -1036,7 +1037,7 @@ INSERT IGNORE INTO shop_information (id) VALUES (1);
 INSERT IGNORE INTO shop_settings (id) VALUES (1);
 INSERT IGNORE INTO shop_markups (id) VALUES (1);
 INSERT IGNORE INTO shop_terms (id) VALUES (1);
-INSERT IGNORE INTO checkbook_settings (ID) VALUES (1);
+INSERT IGNORE INTO checkbook_settings (ID, yPosition, Printer_Name, Printer_Tray) VALUES (1, 69, 'Default', '0');
 INSERT IGNORE INTO templates (ID) VALUES (1);
 INSERT IGNORE INTO messages (id) VALUES (1);
 INSERT IGNORE INTO sms_subscription (id) VALUES (1);

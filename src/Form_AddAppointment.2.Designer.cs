@@ -192,8 +192,8 @@ public partial class Form_AddAppointment : Form
 
 	private void LinkLabel_Request_Info_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 	{
-		My.MyProject.Forms.Form_Scheduling.Request_Info_PhoneNumber = MaskedTextBox_Cell.Text;
-		My.MyProject.Forms.Form_Scheduling.Request_Info();
+		My.MyProject.Forms.Form_Calendar.Request_Info_PhoneNumber = MaskedTextBox_Cell.Text;
+		My.MyProject.Forms.Form_Calendar.request_information();
 	}
 
 	private void TextBox_Name_TextChanged(object sender, System.EventArgs e)

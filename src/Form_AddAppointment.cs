@@ -731,7 +731,7 @@ namespace VIP
                     // If the date cannot be parsed, the exception is swallowed and Label_Date
                     // keeps its designer text.
                     var dt = Convert.ToDateTime(datee);
-                    Label_Date.Text = "ON: " + dt.ToString("dddd") + " " + Strings.MonthName(dt.Month) + " " + Conversions.ToString(dt.Day) + ", " + Conversions.ToString(dt.Year);
+                    Label_Date.Text = "ON: " + dt.ToString("dddd") + " " + DateAndTime.MonthName(dt.Month) + " " + Conversions.ToString(dt.Day) + ", " + Conversions.ToString(dt.Year);
                 }
                 catch (Exception ex)
                 {
@@ -840,6 +840,185 @@ namespace VIP
 
             functionReturnValue = ResultInt;
             return functionReturnValue;
+        }
+
+        private void Form_AddAppointment_Shown(object sender, EventArgs e)
+        {
+            // An appointment opened from the grid (Button_Update shown) fills the form from
+            // Selected_Appointment; a new one starts at the customer name.
+            if (Button_Update.Visible)
+            {
+                APP_ID = (int)Math.Round(Conversion.Val(Selected_Appointment.ID));
+                APPT_Type = Selected_Appointment.Type;
+                LinkLabelName = Selected_Appointment.LinkLabelName;
+                TextBox_CustomerName.Text = Selected_Appointment.Name;
+                MaskedTextBox_Cell.Text = Selected_Appointment.Cell;
+                TextBox_Title.Text = Selected_Appointment.Title;
+                TextBox_Vehicle.Text = Selected_Appointment.Vehicle;
+                TextBox_Memo.Text = Selected_Appointment.Memo.Replace("none", "");
+                Customer.CustomerID = Selected_Appointment.CustomerID;
+                Vehicle.VehicleID = Selected_Appointment.VehicleID;
+                DateTimePicker_StartDate.Value = DateTime.Parse(Selected_Appointment.APP_Date, CultureInfo.InvariantCulture);
+                ComboBox_TimeStart.Items.Clear();
+                ComboBox_TimeStart.Items.Add(Selected_Appointment.Time_In);
+                ComboBox_TimeStart.SelectedIndex = 0;
+                ComboBox_Duration.Text = Selected_Appointment.Time_Out;
+                ComboBox_Techs.Text = Selected_Appointment.Tech_Assigned;
+                Button_Add.Hide();
+            }
+            TextBox_CustomerName.Focus();
+        }
+
+        /// <summary>
+        /// Copies the form into Selected_Appointment, the record the add, update and reminder
+        /// paths save or send.
+        /// </summary>
+        public void Prepare_Appointment_Reminder()
+        {
+            Selected_Appointment.LinkLabelName = LinkLabelName;
+            Selected_Appointment.Type = APPT_Type;
+            Selected_Appointment.Name = TextBox_CustomerName.Text.Trim();
+            Selected_Appointment.Cell = MaskedTextBox_Cell.Text;
+            Selected_Appointment.Title = TextBox_Title.Text.Trim();
+            Selected_Appointment.Vehicle = TextBox_Vehicle.Text.Trim();
+            Selected_Appointment.Memo = TextBox_Memo.Text.Trim();
+            Selected_Appointment.CustomerID = Conversions.ToString(Conversion.Val(Customer.CustomerID));
+            Selected_Appointment.VehicleID = Conversions.ToString(Conversion.Val(Vehicle.VehicleID));
+            Selected_Appointment.Tech_Assigned = ComboBox_Techs.Text.Trim().Length > 0 ? ComboBox_Techs.Text : "none";
+            Selected_Appointment.APP_Date = DateTimePicker_StartDate.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+            Selected_Appointment.Time_In = ComboBox_TimeStart.Text;
+            Selected_Appointment.Time_Out = ComboBox_Duration.Text;
+            var Start = DateTimePicker_StartDate.Value.Date.Add(DateTime.ParseExact(ComboBox_TimeStart.Text, "h:mm tt", CultureInfo.InvariantCulture).TimeOfDay);
+            Selected_Appointment.APP_Time = Start.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            Selected_Appointment.Ends = (Start + Duration_Of(ComboBox_Duration.Text)).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+        }
+
+        private static TimeSpan Duration_Of(string Duration)
+        {
+            switch (Duration)
+            {
+                case "15 Minutes": return TimeSpan.FromMinutes(15);
+                case "30 Minutes": return TimeSpan.FromMinutes(30);
+                case "45 Minutes": return TimeSpan.FromMinutes(45);
+                case "All Day": return TimeSpan.FromDays(1);
+                default: return TimeSpan.FromHours(Conversion.Val(Duration));
+            }
+        }
+
+        private void BackgroundWorker_Add_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = InsertAppointment(Selected_Appointment.APP_Time, Selected_Appointment.Ends, Selected_Appointment.Name, Selected_Appointment.Cell, Selected_Appointment.Title, Selected_Appointment.Time_In, Selected_Appointment.Time_Out, Selected_Appointment.Vehicle, Selected_Appointment.Type, Selected_Appointment.CustomerID, Selected_Appointment.VehicleID, Selected_Appointment.Memo, Selected_Appointment.Is_Confirmed, Selected_Appointment.Tech_Assigned);
+        }
+
+        private void BackgroundWorker_Update_DoWork(object sender, DoWorkEventArgs e)
+        {
+            using (var Connection = new MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    Connection.Open();
+                    var Cmd = new MySqlCommand("UPDATE appointments_web SET Type=@Type, Title=@Title, Start=@Start, Ends=@Ends, CustomerID=@CustomerID, VehicleID=@VehicleID, CustomerName=@CustomerName, CellPhone=@CellPhone, Vehicle=@Vehicle, Memo=@Memo, Tech_Assigned=@Tech_Assigned WHERE APP_ID=@APP_ID", Connection);
+                    Cmd.Parameters.AddWithValue("@Type", Selected_Appointment.Type);
+                    Cmd.Parameters.AddWithValue("@Title", Selected_Appointment.Title.Length > 0 ? Selected_Appointment.Title : "none");
+                    Cmd.Parameters.AddWithValue("@Start", Selected_Appointment.APP_Time);
+                    Cmd.Parameters.AddWithValue("@Ends", Selected_Appointment.Ends);
+                    Cmd.Parameters.AddWithValue("@CustomerID", Selected_Appointment.CustomerID);
+                    Cmd.Parameters.AddWithValue("@VehicleID", Selected_Appointment.VehicleID);
+                    Cmd.Parameters.AddWithValue("@CustomerName", Selected_Appointment.Name.Length > 0 ? Selected_Appointment.Name : "none");
+                    Cmd.Parameters.AddWithValue("@CellPhone", Selected_Appointment.Cell);
+                    Cmd.Parameters.AddWithValue("@Vehicle", Selected_Appointment.Vehicle);
+                    Cmd.Parameters.AddWithValue("@Memo", Selected_Appointment.Memo.Length > 0 ? Selected_Appointment.Memo : "none");
+                    Cmd.Parameters.AddWithValue("@Tech_Assigned", Selected_Appointment.Tech_Assigned);
+                    Cmd.Parameters.AddWithValue("@APP_ID", APP_ID);
+                    Cmd.ExecuteNonQuery();
+                    e.Result = 1;
+                }
+                catch (MySqlException ex)
+                {
+                    e.Result = ex.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
+                }
+            }
+        }
+
+        private void BackgroundWorker_Add_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            Saved_Appointment(e.Result, Button_Add, "Add");
+        }
+
+        private void BackgroundWorker_Update_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            Saved_Appointment(e.Result, Button_Update, "Update");
+        }
+
+        /// <summary>
+        /// A positive result reloads the week in the grid and closes; anything else is shown and
+        /// the button is given back.
+        /// </summary>
+        private void Saved_Appointment(object Result, Button Button_Save, string Caption)
+        {
+            if (Conversion.Val(Result) > 0d)
+            {
+                MyProject.Forms.Form_Scheduling.UpdateCalender_From(DateTimePicker_StartDate.Value);
+                Close();
+            }
+            else
+            {
+                Label_Notification.ForeColor = Color.Crimson;
+                Label_Notification.Text = "Error: " + Conversions.ToString(Result);
+                Button_Save.Text = Caption;
+                Button_Save.Enabled = true;
+            }
+        }
+
+        private void Timer_Delay_Tick(object sender, EventArgs e)
+        {
+            // The new customer (and vehicle) are saved; the appointment follows.
+            Timer_Delay.Stop();
+            if (Button_Update.Visible)
+                Update_Appointment();
+            else
+                AddAppointment();
+        }
+
+        /// <summary>
+        /// A new customer typed in by name and cell is saved with the vehicle decoded from a plate
+        /// or VIN, if any, before the appointment.
+        /// </summary>
+        public void Prepare_Customer_Vehicle()
+        {
+            Customer.Name = TextBox_CustomerName.Text.Trim();
+            Customer.CellPhone = MaskedTextBox_Cell.Text;
+            if (DecrptedVehicle.Year == null)
+                DecrptedVehicle.Year = "error";
+            if (!BackgroundWorker_AddCustomerVehicle.IsBusy)
+                BackgroundWorker_AddCustomerVehicle.RunWorkerAsync();
+        }
+
+        /// <summary>
+        /// True when a decoded vehicle waits to be added to an existing customer.
+        /// </summary>
+        public bool ADD_Vehicle_If_Needed()
+        {
+            return DecrptedVehicle.Year != null && Operators.CompareString(DecrptedVehicle.Year, "error", false) != 0 && Conversion.Val(DecrptedVehicle.Year) > 0d;
+        }
+
+        /// <summary>
+        /// Texts the customer the appointment's date and time through the message form.
+        /// </summary>
+        public void Prepare_Reminders(DateTime APPT_Date, string Time_In)
+        {
+            Selected_SMS_Reminders = new SMS_Reminders();
+            Selected_SMS_Reminders.APP_ID = Selected_Appointment.ID;
+            Selected_SMS_Reminders.Name = Selected_Appointment.Name;
+            Selected_SMS_Reminders.Cell = Selected_Appointment.Cell;
+            Selected_SMS_Reminders.APPT_DateTime = APPT_Date.ToString("dddd MMMM d") + " At " + Time_In;
+            Selected_SMS_Reminders.Appt_Message = MyProject.Forms.Form_MainContainer.ShopSetup_Class.Company + ": " + Selected_SMS_Reminders.Appt_Message.Replace("[Name]", Strings.UCase(Selected_SMS_Reminders.Name)).Replace("[Date]", Selected_SMS_Reminders.APPT_DateTime);
+            MyProject.Forms.Form_NewMessage = null;
+            MyProject.Forms.Form_NewMessage.GetMessage = Selected_SMS_Reminders.Appt_Message;
+            MyProject.Forms.Form_NewMessage.SelectedPhoneNumber = Selected_SMS_Reminders.Cell;
+            MyProject.Forms.Form_NewMessage.AutoClose = true;
+            MyProject.Forms.Form_NewMessage.ShowDialog();
         }
     }
 }

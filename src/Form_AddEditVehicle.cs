@@ -1,4 +1,9 @@
+using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using Microsoft.VisualBasic;
+using MySql.Data.MySqlClient;
 using System.Diagnostics;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
@@ -220,6 +225,309 @@ namespace VIP
 
         public void Get_Engines_From_LaborGuide()
         {
+        }
+
+        // Opened with a vehicle to edit, the boxes show its saved values; the year list and the makes are loaded.
+        private void Form_Select_Vehicle_Load(object sender, EventArgs e)
+        {
+            for (int year = DateTime.Now.Year + 1; year >= 1950; year--)
+                ComboBox_Year.Items.Add(Conversions.ToString(year));
+            if ((Editing_Vehicle | EditVehicle_FromVehicles_List) && Vehicle != null)
+            {
+                ComboBox_Year.Text = NoneToBlank(Vehicle.Year);
+                ComboBox_Make.Text = NoneToBlank(Vehicle.Make);
+                ComboBox_Model.Text = NoneToBlank(Vehicle.Model);
+                ComboBox_Engine.Text = NoneToBlank(Vehicle.Engine);
+                TextBox_VIN.Text = NoneToBlank(Vehicle.VIN);
+                string[] PlateState = (Vehicle.PlateNumber ?? "").Split('~');
+                TextBox_PlateNumber.Text = NoneToBlank(PlateState[0]);
+                TextBox_state.Text = PlateState.Length > 1 ? PlateState[1] : "";
+                TextBox_Memo.Text = NoneToBlank(Vehicle.Vehicle_Memo);
+                TextBox_Unit.Text = NoneToBlank(Vehicle.UnitNumber);
+                TextBox_TireSize.Text = NoneToBlank(Vehicle.TireSize);
+                TextBox_ProductionDate.Text = NoneToBlank(Vehicle.ProdDate);
+                ComboBox_DriveTrain.Text = NoneToBlank(Vehicle.Drive);
+                ComboBox_Transmission.Text = NoneToBlank(Vehicle.Trans);
+                ComboBox_Color.Text = NoneToBlank(Vehicle.Color);
+                CheckBox_ReportToCarFax.Checked = Operators.CompareString(Vehicle.ReportToCarfax, "1", false) == 0;
+                Year_Selected = ComboBox_Year.Text;
+            }
+            if (!BackgroundWorker_Load_Make.IsBusy)
+            {
+                BackgroundWorker_Load_Make.RunWorkerAsync();
+            }
+        }
+
+        // Stand-in: plate decoding is done by an outside vehicle-history service that this program cannot reach,
+        // so the request from the estimate screen is answered as not decoded ("Couldn't Decode Plate" there).
+        public void External_Prepare_Carfax_Data(string Plate)
+        {
+            if (Form_Main_Remote_Decode_Plate)
+            {
+                Form_Main_Remote_Decode_Plate = false;
+                VIP.My.MyProject.Forms.Form_main.Decode_Plate_Results(new Class_Vehicles() { Year = "error" });
+            }
+        }
+
+        private static string NoneToBlank(string Value)
+        {
+            return Value == null || Operators.CompareString(Value, "none", false) == 0 ? "" : Value;
+        }
+
+        private void Form_AddEditVehicle_Closing(object sender, CancelEventArgs e)
+        {
+            Timer_SpinImage__Button.Stop();
+            Timer_ClearNotification.Stop();
+        }
+
+        private void TextBox_lic_plate_onenter(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)Keys.Return)
+            {
+                e.Handled = true;
+                TextBox_VIN.Focus();
+            }
+        }
+
+        private void TextBox_vin_Textenter(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)Keys.Return)
+            {
+                e.Handled = true;
+                ComboBox_Year.Focus();
+            }
+        }
+
+        private void Label_PlateNumber_Click(object sender, EventArgs e)
+        {
+            TextBox_PlateNumber.Focus();
+        }
+
+        private void Label1_Click(object sender, EventArgs e)
+        {
+            ComboBox_Year.Focus();
+        }
+
+        private void Label_Make_Click(object sender, EventArgs e)
+        {
+            ComboBox_Make.Focus();
+        }
+
+        private void Label_Engine_Click(object sender, EventArgs e)
+        {
+            ComboBox_Engine.Focus();
+        }
+
+        // The year box takes digits only.
+        private void TeSelectedIndexChanged_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
+            {
+                e.Handled = true;
+            }
+        }
+
+        // A new year reloads the models of the selected make.
+        private void ComboBox_year_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Year_Selected = ComboBox_Year.Text;
+            if (Operators.CompareString(Year_Selected, Prev_Year, false) != 0 && Operators.CompareString(Make_ID_Selected, "", false) != 0)
+            {
+                Load_Models();
+            }
+            Prev_Year = Year_Selected;
+        }
+
+        private void ComboBox_make_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Make_ID_Selected = "";
+            foreach (Class_Makes Make in List_Makes)
+            {
+                if (Operators.CompareString(Make.Make, ComboBox_Make.Text, false) == 0)
+                {
+                    Make_ID_Selected = Make.ID;
+                }
+            }
+            Load_Models();
+            Load_LuxuryCars(ComboBox_Make.Text);
+        }
+
+        public void Load_Models()
+        {
+            ComboBox_Model.Items.Clear();
+            ComboBox_Engine.Items.Clear();
+            List_Models.Clear();
+            List_Engines.Clear();
+            if (!BackgroundWorker_Load_Models.IsBusy)
+            {
+                BackgroundWorker_Load_Models.RunWorkerAsync();
+            }
+        }
+
+        private void ComboBox_model_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Model_ID_Selected = "";
+            foreach (Class_Models Model in List_Models)
+            {
+                if (Operators.CompareString(Model.Model, ComboBox_Model.Text, false) == 0)
+                {
+                    Model_ID_Selected = Model.ID;
+                }
+            }
+            ComboBox_Engine.Items.Clear();
+            List_Engines.Clear();
+            if (!BackgroundWorker_Load_Engines.IsBusy)
+            {
+                BackgroundWorker_Load_Engines.RunWorkerAsync();
+            }
+        }
+
+        private void ComboBox_Model_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)Keys.Return)
+            {
+                e.Handled = true;
+                ComboBox_Engine.Focus();
+            }
+        }
+
+        private void ComboBox_engine_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Engine_Selected = ComboBox_Engine.Text;
+        }
+
+        // A prompt left in a box (" Select Make", " Type Model" ...) is not a value: it is cleared.
+        private void ComboBox_make_lost(object sender, EventArgs e)
+        {
+            Clear_Prompt(ComboBox_Make);
+        }
+
+        private void ComboBox_model_lost(object sender, EventArgs e)
+        {
+            Clear_Prompt(ComboBox_Model);
+        }
+
+        private void ComboBox_engine_lost(object sender, EventArgs e)
+        {
+            Clear_Prompt(ComboBox_Engine);
+        }
+
+        private static void Clear_Prompt(ComboBox Box)
+        {
+            if (Box.Text.StartsWith(" Select") | Box.Text.StartsWith(" Type"))
+            {
+                Box.Text = "";
+            }
+        }
+
+        private void Timer_ClearNotification_Tick(object sender, EventArgs e)
+        {
+            Timer_ClearNotification.Stop();
+            Label_Notification.Text = "";
+        }
+
+        private void TextBox_Search_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return && TextBox_Decode_PlateVIN.Text.Trim().Length > 0)
+            {
+                Button_Search.PerformClick();
+            }
+        }
+
+        private void PictureBox_CarImage_Click(object sender, EventArgs e)
+        {
+            CheckBox_ReportToCarFax.Checked = !CheckBox_ReportToCarFax.Checked;
+        }
+
+        private void PictureBox_CarImage_MouseEnter(object sender, EventArgs e)
+        {
+            PictureBox_CarImage.Cursor = Cursors.Hand;
+        }
+
+        private void PictureBox_CarImage_MouseLeave(object sender, EventArgs e)
+        {
+            PictureBox_CarImage.Cursor = Cursors.Default;
+        }
+
+        // e.Result is the VehicleID of another vehicle that already has this VIN, or 0.
+        private void BackgroundWorker_CheckIF_VIN_AlreadyExist_DoWork(object sender, DoWorkEventArgs e)
+        {
+            using (var Connection_vip = new MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    Connection_vip.Open();
+                    var Command_vip = new MySqlCommand("SELECT VehicleID FROM vehicles_list WHERE VIN=@VIN AND VehicleID<>@VehicleID LIMIT 1", Connection_vip);
+                    Command_vip.Parameters.AddWithValue("@VIN", Vehicle.VIN);
+                    Command_vip.Parameters.AddWithValue("@VehicleID", Vehicle.VehicleID);
+                    e.Result = Conversion.Val(Command_vip.ExecuteScalar());
+                }
+                catch (MySqlException ex)
+                {
+                    Console.WriteLine("Error: " + ex.ToString());
+                    e.Result = 0;
+                }
+            }
+        }
+
+        private void BackgroundWorker_CheckIF_VIN_AlreadyExist_AlreadyExist_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (Conversion.Val(e.Result) > 0d && !BYPass_ExistingVIN)
+            {
+                Label_Notification.Show();
+                Label_Notification.ForeColor = Color.Crimson;
+                Label_Notification.Text = "This VIN already exists on another vehicle.";
+                Timer_ClearNotification.Start();
+            }
+        }
+
+        // Joins the customer's vehicle to the open estimate (or invoice).
+        private void BackgroundWorker_Add_Customer_Vehicle_UpdateEstimate_DoWork(object sender, DoWorkEventArgs e)
+        {
+            using (var Connection_vip = new MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    Connection_vip.Open();
+                    bool Is_Invoice = Conversion.Val(Invoice.InvoiceID) > 0d;
+                    var Command_vip = new MySqlCommand(Is_Invoice
+                        ? "UPDATE invoices_list SET CustomerID=@CustomerID, VehicleID=@VehicleID, VehicleInfo=@VehicleInfo WHERE InvoiceID=@ID"
+                        : "UPDATE estimates_list SET CustomerID=@CustomerID, VehicleID=@VehicleID, VehicleInfo=@VehicleInfo WHERE EstimateID=@ID", Connection_vip);
+                    Command_vip.Parameters.AddWithValue("@CustomerID", Vehicle.CustomerID);
+                    Command_vip.Parameters.AddWithValue("@VehicleID", Vehicle.VehicleID);
+                    Command_vip.Parameters.AddWithValue("@VehicleInfo", Estimate.VehicleInfo);
+                    Command_vip.Parameters.AddWithValue("@ID", Is_Invoice ? Invoice.InvoiceID : Estimate.EstimateID);
+                    Command_vip.ExecuteNonQuery();
+                    e.Result = 1;
+                }
+                catch (MySqlException ex)
+                {
+                    Console.WriteLine("Error: " + ex.ToString());
+                    e.Result = ex.Message;
+                }
+            }
+        }
+
+        private void BackgroundWorker_CreateEstimate_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (Conversion.Val(e.Result) == 1d)
+            {
+                Timer_Close_FromSelectedCustomer.Start();
+            }
+            else
+            {
+                Label_Notification.Show();
+                Label_Notification.ForeColor = Color.Crimson;
+                Label_Notification.Text = Conversions.ToString(e.Result);
+            }
+        }
+
+        private void Timer_Close_FromSelectedCustomer_Tick(object sender, EventArgs e)
+        {
+            Timer_Close_FromSelectedCustomer.Stop();
+            VIP.My.MyProject.Forms.Form_main.Vehicle = Vehicle;
+            VIP.My.MyProject.Forms.Form_main.Load_Vehicle_Information();
+            Close();
         }
     }
 }

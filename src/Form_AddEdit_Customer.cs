@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
+using System.Drawing;
 using System.Management;
 using System.Runtime.CompilerServices;
 using System.Threading;
@@ -877,6 +879,487 @@ namespace VIP
             {
                 Is_Monitor_4k = Module_Resolution.Screen_Resolution.Is_Monitor_4k;
                 Scale_Form = Module_Resolution.Screen_Resolution.Scale_Form;
+            }
+        }
+
+        private void LinkLabel_Add_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            LinkLabel_Add.Hide();
+        }
+
+        private void TextBox_Referral_TextChanged(object sender, EventArgs e)
+        {
+            if (TextBox_Referral.Text.Length > 0)
+            {
+                LinkLabel_Add.Show();
+            }
+            else
+            {
+                LinkLabel_Add.Hide();
+            }
+        }
+
+        private void TextBox_Referral_LostFocus(object sender, EventArgs e)
+        {
+            if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(TextBox_Referral.Text.Trim(), "", false) == 0)
+            {
+                TextBox_Referral.Hide();
+                CustomTextboxContainer_Referral1.Hide();
+                ComboBox_Referral.SelectedIndex = -1;
+                TextBox_Referral.Clear();
+                ToolStrip_EditDelete_Menu.Hide();
+            }
+            else
+            {
+                // The typed source becomes the customer's referral, which Prepare_Data saves.
+                LinkLabel_Add.Hide();
+                ComboBox_Referral.Text = System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(TextBox_Referral.Text.Trim());
+                TextBox_Referral.Hide();
+                CustomTextboxContainer_Referral1.Hide();
+            }
+        }
+
+        private void ComboBox_Referral_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (ComboBox_Referral.SelectedIndex == 0)
+                {
+                    LinkLabel_Add.Show();
+                    TextBox_Referral.Show();
+                    TextBox_Referral.Focus();
+                    CustomTextboxContainer_Referral1.Show();
+                    ToolStrip_EditDelete_Menu.Hide();
+                }
+                else
+                {
+                    PrevReferralSource = Conversions.ToString(ComboBox_Referral.SelectedItem);
+                    ToolStrip_EditDelete_Menu.Show();
+                    LinkLabel_Add.Hide();
+                }
+            }
+            catch (Exception ex)
+            {
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
+            }
+        }
+
+    private void TextBox_LaborRate_Markup_TextChanged(object sender, EventArgs e)
+    {
+        TextBox_LaborRate_Markup.Text = global::System.Text.RegularExpressions.Regex.Replace(TextBox_LaborRate_Markup.Text, "[a-zA-Z]", "");
+    }
+
+    private void TextBox_PartsMarkup_TextChanged(object sender, EventArgs e)
+    {
+        // Only letters are removed; digits, signs and other symbols pass through. Setting Text
+        // fires this handler again, and the second pass makes no change.
+        TextBox_PartsMarkup.Text = global::System.Text.RegularExpressions.Regex.Replace(TextBox_PartsMarkup.Text, "[a-zA-Z]", "");
+    }
+
+    private void Toggle_LaborDiscount_Load(object sender, EventArgs e)
+    {
+        // When the toggle is checked, the markup is cleared as well as hidden, so an old value is
+        // not saved.
+        if (Toggle_LaborDiscount1.Checked)
+        {
+            TextBox_LaborRate_Markup.Hide();
+            CustomTextboxContainer_LaborRate1.Hide();
+            TextBox_LaborRate_Markup.Text = "";
+            return;
+        }
+        TextBox_LaborRate_Markup.Show();
+        CustomTextboxContainer_LaborRate1.Show();
+        CustomTextboxContainer_LaborRate1.border_color = ColorTranslator.FromHtml("#bcbcbc");
+        TextBox_LaborRate_Markup.Focus();
+        TextBox_LaborRate_Markup.SelectAll();
+    }
+
+    private void MaskedTextBox_work_LostFocus(object sender, EventArgs e)
+    {
+        if ((Conversion.Val(VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0.0))
+        {
+            this.CustomTextboxContainer_Work1.border_color = Theme_Settings.MyTheme.Panels_BorderColor_Theme;
+        }
+        else
+        {
+            this.CustomTextboxContainer_Work1.border_color = ColorTranslator.FromHtml("#bcbcbc");
+            this.MaskedTextBox_work.ForeColor = Color.DarkSlateGray;
+        }
+
+        this.CustomTextboxContainer_Work1.borderWidth = 1.0;
+
+        this.CustomTextboxContainer_Work1.Invalidate();
+
+        if (VIP.My.MyProject.Forms.Form_NumKeyboard.Visible == true)
+            VIP.My.MyProject.Forms.Form_NumKeyboard.Close();
+
+
+    }
+
+    private void MaskedTextBox_Cell_LostFocus(object sender, EventArgs e)
+    {
+        this.Label_Searching.Hide();
+
+        if ((Conversion.Val(VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0.0))
+        {
+            this.CustomTextboxContainer_Cell1.border_color = Theme_Settings.MyTheme.Panels_BorderColor_Theme;
+        }
+        else
+        {
+            this.CustomTextboxContainer_Cell1.border_color = ColorTranslator.FromHtml("#bcbcbc");
+            this.MaskedTextBox_Cell.ForeColor = Color.DarkSlateGray;
+        }
+
+        this.CustomTextboxContainer_Cell1.borderWidth = 1.0;
+
+        this.CustomTextboxContainer_Cell1.Invalidate();
+        if (VIP.My.MyProject.Forms.Form_NumKeyboard.Visible == true)
+            VIP.My.MyProject.Forms.Form_NumKeyboard.Close();
+
+
+
+    }
+
+    private void Toggle_PartsDiscount_Load(object sender, EventArgs e)
+    {
+        if (Toggle_PartsDiscount1.Checked)
+        {
+            TextBox_PartsMarkup.Hide();
+            CustomTextboxContainer_PartsMarkup1.Hide();
+            Label_PartsPercent.Hide();
+            TextBox_PartsMarkup.Text = "";
+            return;
+        }
+        TextBox_PartsMarkup.Show();
+        CustomTextboxContainer_PartsMarkup1.Show();
+        CustomTextboxContainer_PartsMarkup1.border_color = ColorTranslator.FromHtml("#bcbcbc");
+        TextBox_PartsMarkup.Focus();
+        TextBox_PartsMarkup.SelectAll();
+        Label_PartsPercent.Show();
+    }
+
+    private void TextBox_zip_TextChanged(object sender, EventArgs e)
+    {
+        Label_ZipStatus.Hide();
+
+        if (Operators.CompareString(VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Country, "canada", false) == 0)
+            TextBox_Zip.Text = Strings.UCase(TextBox_Zip.Text);
+
+        if ((Conversion.Val(VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0.0))
+        {
+            this.CustomTextboxContainer_Zip1.border_color = Theme_Settings.MyTheme.Panels_BorderColor_Theme;
+        }
+        else
+        {
+            this.CustomTextboxContainer_Zip1.border_color = ColorTranslator.FromHtml("#bcbcbc");
+        }
+
+        this.CustomTextboxContainer_Zip1.borderWidth = 1.0;
+        this.CustomTextboxContainer_Zip1.Invalidate();
+
+        if (VIP.My.MyProject.Forms.Form_NumKeyboard.Visible == true)
+            VIP.My.MyProject.Forms.Form_NumKeyboard.Close();
+    }
+
+    private void TextBox_State_TextChanged(object sender, EventArgs e)
+    {
+        this.TextBox_State.Text = Strings.UCase(this.TextBox_State.Text);
+        this.Label_ZipStatus.Hide();
+
+        if ((Conversion.Val(VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0.0))
+        {
+            this.CustomTextboxContainer_State1.border_color = Theme_Settings.MyTheme.Panels_BorderColor_Theme;
+        }
+        else
+        {
+            this.CustomTextboxContainer_State1.border_color = ColorTranslator.FromHtml("#bcbcbc");
+        }
+
+        this.CustomTextboxContainer_State1.borderWidth = 1.0;
+
+        this.CustomTextboxContainer_State1.Invalidate();
+    }
+
+    private void TextBox_City_LosTFocus(object sender, EventArgs e)
+    {
+        if ((Conversion.Val(VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0.0))
+        {
+            this.CustomTextboxContainer_City1.border_color = Theme_Settings.MyTheme.Panels_BorderColor_Theme;
+        }
+        else
+        {
+            this.CustomTextboxContainer_City1.border_color = ColorTranslator.FromHtml("#bcbcbc");
+        }
+
+        this.CustomTextboxContainer_City1.borderWidth = 1.0;
+
+        this.CustomTextboxContainer_City1.Invalidate();
+    }
+
+    private void Toggle_IsTaxExempt1_CheckedChanged(object sender, EventArgs e)
+    {
+        if (Toggle_IsTaxExempt1.Checked)
+        {
+            ComboBox_TaxClass.Show();
+            // The default "Sales Tax" is swapped for "Tax Exempt" only when it is still the
+            // default, so a class chosen earlier is kept.
+            if (Operators.CompareString(NewCustomer.TaxClass, "Sales Tax", TextCompare: false) == 0)
+            {
+                NewCustomer.TaxClass = "Tax Exempt";
+            }
+            ComboBox_TaxClass.Text = NewCustomer.TaxClass;
+            TextBox_TaxID.Show();
+            CustomTextboxContainer_TaxID.Show();
+        }
+        else
+        {
+            ComboBox_TaxClass.Hide();
+            // Turning exemption off always reverts to "Sales Tax"; the tax ID text itself is kept.
+            NewCustomer.TaxClass = "Sales Tax";
+            TextBox_TaxID.Hide();
+            CustomTextboxContainer_TaxID.Hide();
+        }
+    }
+
+    private void Toggle_IsFleet1_CheckedChanged(object sender, EventArgs e)
+    {
+        if (Toggle_IsFleet1.Checked)
+        {
+            ComboBox_Type.Show();
+            // Both branches show NewCustomer.CustomerType, so turning fleet off hides the type but
+            // does not reset it.
+            ComboBox_Type.Text = NewCustomer.CustomerType;
+        }
+        else
+        {
+            ComboBox_Type.Hide();
+            ComboBox_Type.Text = NewCustomer.CustomerType;
+        }
+    }
+
+        /// <summary>
+        /// Reads the shop's regional settings from the main container form, so that form and its
+        /// ShopSetup_Class must be loaded before this runs.
+        /// </summary>
+        public void Load_Country()
+        {
+
+           Label_State.Text = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.State_Label;
+           Label_ZipCode.Text = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Zip_Label;
+           // Both phone boxes get the same mask, so cell and work numbers always follow one
+           // regional format.
+           MaskedTextBox_Cell.Mask = Conversions.ToString(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.PhoneMask);
+           MaskedTextBox_work.Mask = Conversions.ToString(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.PhoneMask);
+
+            // With the zip decoder on, City and State get tab positions 14 and 15. These numbers
+            // must fit the TabIndex values set in the designer for the other fields.
+            if (My.MyProject.Forms.Form_MainContainer.Allow_ZipCodeDecoder == true)
+            {
+                TextBox_City.TabIndex = 14;
+                TextBox_State.TabIndex = 15;
+            }
+        }
+
+        private void TextBox_LaborRate_Markup_GotFocus(object sender, EventArgs e)
+        {
+            CustomTextboxContainer_LaborRate1.border_color = Color.LightSkyBlue;
+            CustomTextboxContainer_LaborRate1.borderWidth = 2d;
+            CustomTextboxContainer_LaborRate1.Invalidate();
+        }
+
+        private void TextBox_PartsMarkup_GotFocus(object sender, EventArgs e)
+        {
+            CustomTextboxContainer_PartsMarkup1.border_color = Color.LightSkyBlue;
+            CustomTextboxContainer_PartsMarkup1.borderWidth = 2d;
+            CustomTextboxContainer_PartsMarkup1.Invalidate();
+        }
+
+        private void TextBox_Memo_GotFocus(object sender, EventArgs e)
+        {
+            CustomTextboxContainer_NoteMemo1.border_color = Color.LightSkyBlue;
+            CustomTextboxContainer_NoteMemo1.borderWidth = 2d;
+            CustomTextboxContainer_NoteMemo1.Invalidate();
+        }
+
+        private void TextBox_Email_GotFocus(object sender, EventArgs e)
+        {
+            CustomTextboxContainer_Email1.border_color = Color.LightSkyBlue;
+            CustomTextboxContainer_Email1.borderWidth = 2d;
+            CustomTextboxContainer_Email1.Invalidate();
+        }
+
+        private void TextBox_Zip_GotFocus(object sender, EventArgs e)
+        {
+            CustomTextboxContainer_Zip1.border_color = Color.LightSkyBlue;
+            CustomTextboxContainer_Zip1.borderWidth = 2d;
+            CustomTextboxContainer_Zip1.Invalidate();
+        }
+
+        private void TextBox_State_GotFocus(object sender, EventArgs e)
+        {
+            CustomTextboxContainer_State1.border_color = Color.LightSkyBlue;
+            CustomTextboxContainer_State1.borderWidth = 2d;
+            CustomTextboxContainer_State1.Invalidate();
+        }
+
+        private void TextBox_City_GotFocus(object sender, EventArgs e)
+        {
+            CustomTextboxContainer_City1.border_color = Color.LightSkyBlue;
+            CustomTextboxContainer_City1.borderWidth = 2d;
+            CustomTextboxContainer_City1.Invalidate();
+        }
+
+        private void TextBox_Street_GotFocus(object sender, EventArgs e)
+        {
+            CustomTextboxContainer_Street1.border_color = Color.LightSkyBlue;
+            CustomTextboxContainer_Street1.borderWidth = 2d;
+            CustomTextboxContainer_Street1.Invalidate();
+        }
+
+        private void TextBox_Street_LosTFocus(object sender, EventArgs e)
+        {
+            if (Conversion.Val(VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0d)
+            {
+                CustomTextboxContainer_Street1.border_color = Theme_Settings.MyTheme.Panels_BorderColor_Theme;
+            }
+            else
+            {
+                CustomTextboxContainer_Street1.border_color = ColorTranslator.FromHtml("#bcbcbc");
+            }
+
+            CustomTextboxContainer_Street1.borderWidth = 1d;
+            CustomTextboxContainer_Street1.Invalidate();
+        }
+
+        // "Custom" opens the box for the customer's own label, as Load_Data does for a saved custom label.
+        private void ComboBox_Cell_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(ComboBox_Cell.Text, "Custom", false) == 0)
+            {
+                CustomTextboxContainer_Cell_CustomLabel.Show();
+                TextBox_Cell_CustomLabel.Show();
+                TextBox_Cell_CustomLabel.BringToFront();
+                Button_Cell_Label.Show();
+                Button_Cell_Label.BringToFront();
+                TextBox_Cell_CustomLabel.Focus();
+            }
+            else
+            {
+                MaskedTextBox_Cell.Focus();
+            }
+        }
+
+        private void ComboBox_Work_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(ComboBox_Work.Text, "Custom", false) == 0)
+            {
+                CustomTextboxContainer_Work_CustomLabel.Show();
+                TextBox_Work_CustomLabel.Show();
+                TextBox_Work_CustomLabel.BringToFront();
+                Button_Work_Label.Show();
+                Button_Work_Label.BringToFront();
+                TextBox_Work_CustomLabel.Focus();
+            }
+            else
+            {
+                MaskedTextBox_work.Focus();
+            }
+        }
+
+        private void ComboBox_Email_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            TextBox_Email.Focus();
+        }
+
+        private void MaskedTextBox_work_TextChanged(object sender, EventArgs e)
+        {
+            MaskedTextBox_work.SelectionStart = MaskedTextBox_work.Text.Length;
+        }
+
+        // A rejected key is ignored; the mask keeps the number well formed.
+        private void MaskedTextBox_work_MaskInputRejected(object sender, EventArgs e)
+        {
+        }
+
+        private void MaskedTextBox_cell_MaskInputRejected(object sender, EventArgs e)
+        {
+        }
+
+        private void TextBox_Email_TextChanged(object sender, EventArgs e)
+        {
+            TextBox_Email.Text = TextBox_Email.Text.Replace(" ", "");
+        }
+
+        private void TextBox_Zip_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                SelectNextControl(TextBox_Zip, true, true, true, true);
+            }
+        }
+
+        private void TextBox_Zip_MouseClick(object sender, MouseEventArgs e)
+        {
+            TextBox_Zip.SelectAll();
+        }
+
+        private void TextBox_State_TextChanged_1(object sender, EventArgs e)
+        {
+            if (TextBox_State.Focused && Operators.CompareString(TextBox_State.Text, TextBox_State.Text.ToUpper(), false) != 0)
+            {
+                TextBox_State.Text = TextBox_State.Text.ToUpper();
+                TextBox_State.SelectionStart = TextBox_State.Text.Length;
+            }
+        }
+
+        // A customer with a parts or labor discount shows its box when loaded.
+        public void Show_Hide_PartsDiscount()
+        {
+            TextBox_PartsMarkup.Show();
+            CustomTextboxContainer_PartsMarkup1.Show();
+        }
+
+        public void Show_Hide_LaborRate()
+        {
+            TextBox_LaborRate_Markup.Show();
+            CustomTextboxContainer_LaborRate1.Show();
+        }
+
+        // Fills the activity entry that Button_Save's worker writes, as Form_AddEditVehicle.Prepare_Activity does.
+        public void Prepare_Activity(string Action)
+        {
+            Activity = new Class_Activity();
+            Activity.EstimateID = Conversions.ToString(Conversion.Val(Estimate.EstimateID));
+            Activity.SW_Name = Selected_ServiceWriter.Name;
+            Activity.Created = Strings.Format(DateTime.Now, "yyyy-MM-dd");
+            Activity.TimeCreated = DateTime.Now.ToString("h:mm tt");
+            Activity.Status = Action;
+        }
+
+        private void Form_AddEdit_Customer_Shown(object sender, EventArgs e)
+        {
+            TextBox_Name.Focus();
+            TextBox_Name.SelectionStart = TextBox_Name.Text.Length;
+        }
+
+        private void Form_AddEdit_Customer_Closing(object sender, CancelEventArgs e)
+        {
+            Timer_Monitor.Stop();
+            Timer_Monitor2.Stop();
+        }
+
+        // Draws a disabled link in the theme's text colour, as Form_AddCustomer does.
+        private void UniversalLinkLabel_Paint(object sender, PaintEventArgs e)
+        {
+            LinkLabel ll = (LinkLabel)sender;
+            if (ll.Enabled == false)
+            {
+                e.Graphics.Clear(ll.BackColor);
+                TextRenderer.DrawText(e.Graphics, ll.Text, ll.Font, ll.ClientRectangle, Theme_Settings.MyTheme.Main_FR_Color);
+            }
+            else
+            {
+                ll.Invalidate();
             }
         }
     }

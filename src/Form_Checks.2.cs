@@ -889,4 +889,388 @@ public partial class Form_Checks : Form
             }
         }
     }
+
+    // Handlers that the controls hook and that had no body. A check is a row of checkbook
+    // (CheckNumber, Created as yyyy-MM-dd, Name, Amount, Memo, Status "Issued" or "Void").
+    private Checkbook Check_From_Form()
+    {
+        var check = new Checkbook();
+        check.CheckNumber = (int)Math.Round(Conversion.Val(TextBox_SelectedCheck.Text));
+        check.Created = Information.IsDate(TextBox_Date.Text) ? Strings.Format(Conversions.ToDate(TextBox_Date.Text), "yyyy-MM-dd") : Strings.Format(DateTime.Now, "yyyy-MM-dd");
+        check.Name = TextBox_Name.Text.Trim();
+        check.Amount = Strings.Format(Conversion.Val(TextBox_Amount.Text), "0.00");
+        check.Memo = TextBox_Memo.Text.Trim();
+        check.Status = "Issued";
+        return check;
+    }
+
+    private void Button_IssueCheck_Click(object sender, EventArgs e)
+    {
+        Module_Keyboard_Status.Hide_VIP_Keyboard();
+        if (Operators.CompareString(Button_IssueCheck.Text, "Issue Check", false) != 0)
+        {
+            // "Void Check" voids the shown check, "UnVoid Check" gives it back its issued status.
+            Void_Status = Operators.CompareString(Button_IssueCheck.Text, "Void Check", false) == 0 ? "Void" : "Issued";
+            CheckNumber = Conversions.ToString(Conversion.Val(TextBox_SelectedCheck.Text));
+            if (!BackgroundWorker_Void.IsBusy)
+            {
+                BackgroundWorker_Void.RunWorkerAsync();
+            }
+            return;
+        }
+        if (TextBox_Name.Text.Trim().Length == 0 || Conversion.Val(TextBox_Amount.Text) <= 0d)
+        {
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = "Enter the payee name and an amount";
+            Label_Notification.Show();
+            Timer_ClearNotification.Start();
+            return;
+        }
+        Selected_Check = Check_From_Form();
+        Button_IssueCheck.Enabled = false;
+        if (!BackgroundWorker_IssueCheck.IsBusy)
+        {
+            BackgroundWorker_IssueCheck.RunWorkerAsync();
+        }
+    }
+
+    private void BackgroundWorker_IssueCheck_DoWork(object sender, DoWorkEventArgs e)
+    {
+        using (var conn = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("INSERT INTO checkbook(CheckNumber,Created,Name,Amount,Memo,Status) VALUES(@CheckNumber,@Created,@Name,@Amount,@Memo,@Status); SELECT LAST_INSERT_ID()", conn);
+                cmd.Parameters.AddWithValue("@CheckNumber", Selected_Check.CheckNumber);
+                cmd.Parameters.AddWithValue("@Created", Selected_Check.Created);
+                cmd.Parameters.AddWithValue("@Name", Selected_Check.Name);
+                cmd.Parameters.AddWithValue("@Amount", Selected_Check.Amount);
+                cmd.Parameters.AddWithValue("@Memo", Selected_Check.Memo);
+                cmd.Parameters.AddWithValue("@Status", Selected_Check.Status);
+                e.Result = Conversions.ToInteger(cmd.ExecuteScalar());
+            }
+            catch (MySqlException ex)
+            {
+                e.Result = ex.Message;
+            }
+        }
+    }
+
+    private void BackgroundWorker3_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+    {
+        Button_IssueCheck.Enabled = true;
+        if (Conversion.Val(e.Result) > 0d)
+        {
+            Last_Check = Selected_Check;
+            Label_Notification.ForeColor = Color.MediumSeaGreen;
+            Label_Notification.Text = "Check #" + Conversions.ToString(Selected_Check.CheckNumber) + " Issued";
+            Button_IssueCheck.Text = "Void Check";
+            Button_IssueCheck.ForeColor = Color.Crimson;
+            LinkLabel_ClearAll.Enabled = false;
+            Button_Print.Show();
+            Label_Notification2.Text = "Post this check as an expense?";
+            GroupBox_PostCheck_As_Expense.Show();
+            GroupBox_PostCheck_As_Expense.BringToFront();
+        }
+        else
+        {
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+        }
+        Label_Notification.Show();
+        Timer_ClearNotification.Start();
+    }
+
+    private void BackgroundWorker_Void_UnVoid_DoWork(object sender, DoWorkEventArgs e)
+    {
+        using (var conn = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("UPDATE checkbook SET Status = @Status WHERE CheckNumber = @CheckNumber", conn);
+                cmd.Parameters.AddWithValue("@Status", Void_Status);
+                cmd.Parameters.AddWithValue("@CheckNumber", CheckNumber);
+                e.Result = cmd.ExecuteNonQuery();
+            }
+            catch (MySqlException ex)
+            {
+                e.Result = ex.Message;
+            }
+        }
+    }
+
+    private void BackgroundWorker_Void_UnVoid_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+    {
+        if (Conversion.Val(e.Result) > 0d)
+        {
+            bool voided = Operators.CompareString(Void_Status, "Void", false) == 0;
+            Custom_Void.Visible = voided;
+            Button_IssueCheck.Text = voided ? "UnVoid Check" : "Void Check";
+            Button_IssueCheck.ForeColor = voided ? Color.OrangeRed : Color.Crimson;
+            Label_Notification.ForeColor = Color.MediumSeaGreen;
+            Label_Notification.Text = voided ? "Check Voided" : "Check UnVoided";
+        }
+        else
+        {
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+        }
+        Label_Notification.Show();
+        Timer_ClearNotification.Start();
+    }
+
+    private void BackgroundWorker_ReIssue_Check_DoWork(object sender, DoWorkEventArgs e)
+    {
+        using (var conn = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("UPDATE checkbook SET Created = @Created, Name = @Name, Amount = @Amount, Memo = @Memo, Status = @Status WHERE CheckNumber = @CheckNumber", conn);
+                cmd.Parameters.AddWithValue("@Created", Selected_Check.Created);
+                cmd.Parameters.AddWithValue("@Name", Selected_Check.Name);
+                cmd.Parameters.AddWithValue("@Amount", Selected_Check.Amount);
+                cmd.Parameters.AddWithValue("@Memo", Selected_Check.Memo);
+                cmd.Parameters.AddWithValue("@Status", Selected_Check.Status);
+                cmd.Parameters.AddWithValue("@CheckNumber", Selected_Check.CheckNumber);
+                e.Result = cmd.ExecuteNonQuery();
+            }
+            catch (MySqlException ex)
+            {
+                e.Result = ex.Message;
+            }
+        }
+    }
+
+    private void BackgroundWorker_ReIssue_Check_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+    {
+        BackgroundWorker_Void_UnVoid_RunWorkerCompleted(sender, e);
+    }
+
+    private void LinkLabel_ClearAllParts_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    {
+        Clear_Check();
+    }
+
+    private void Button_Up_Click(object sender, EventArgs e)
+    {
+        YPosition -= 1;
+        Save_TextPosition();
+    }
+
+    private void Button_Down_Click(object sender, EventArgs e)
+    {
+        YPosition += 1;
+        Save_TextPosition();
+    }
+
+    /// <summary>Shows and stores the vertical print offset of the check text.</summary>
+    private void Save_TextPosition()
+    {
+        CustomTextboxContainer_Yposition.Text = Conversions.ToString(YPosition);
+        Checkbook_Settings.yPosition = Conversions.ToString(YPosition);
+        if (!BackgroundWorker_Update_TextPosition.IsBusy)
+        {
+            BackgroundWorker_Update_TextPosition.RunWorkerAsync(YPosition);
+        }
+    }
+
+    private void BackgroundWorker_Update_TextPosition_DoWork(object sender, DoWorkEventArgs e)
+    {
+        using (var conn = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("UPDATE checkbook_settings SET yPosition = @yPosition", conn);
+                cmd.Parameters.AddWithValue("@yPosition", e.Argument);
+                cmd.ExecuteNonQuery();
+                e.Result = e.Argument;
+            }
+            catch (MySqlException ex)
+            {
+                e.Result = ex.Message;
+            }
+        }
+    }
+
+    private void BackgroundWorker_Update_TextPosition_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+    {
+        // A click made while the worker ran is saved by a second run.
+        if (e.Result is int saved && saved != YPosition && !BackgroundWorker_Update_TextPosition.IsBusy)
+        {
+            BackgroundWorker_Update_TextPosition.RunWorkerAsync(YPosition);
+        }
+    }
+
+    private void Timer_ClearNotification_Tick(object sender, EventArgs e)
+    {
+        Timer_ClearNotification.Stop();
+        Label_Notification.Text = "";
+        Label_Notification.ForeColor = Color.MediumSeaGreen;
+    }
+
+    private void Timer_BuyNow_Tick(object sender, EventArgs e)
+    {
+        Timer_BuyNow.Stop();
+        Button_BuyNow2_Click(sender, e);
+    }
+
+    private void LinkLabel_Checkbook_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    {
+        Module_Keyboard_Status.Hide_VIP_Keyboard();
+        MyProject.Forms.Form_Checkbook = null;
+        MyProject.Forms.Form_Checkbook.ShowDialog();
+    }
+
+    private void LinkLabel_PrintEnvelopes_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    {
+        Timer_ShowEnvelopes.Start();
+    }
+
+    private void Timer_ShowEnvelopes_Tick(object sender, EventArgs e)
+    {
+        Timer_ShowEnvelopes.Stop();
+        MyProject.Forms.Form_Envelopes = null;
+        MyProject.Forms.Form_Envelopes.ShowDialog();
+    }
+
+    private void MonthCalendar_Check_DateChanged(object sender, DateRangeEventArgs e)
+    {
+        TextBox_Date.Text = e.Start.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+        MonthCalendar_Check.Hide();
+    }
+
+    private void Button_Post_Click(object sender, EventArgs e)
+    {
+        Expenses = new Expenses();
+        Expenses.Created = Information.IsDate(TextBox_Date.Text) ? Strings.Format(Conversions.ToDate(TextBox_Date.Text), "yyyy-MM-dd") : Strings.Format(DateTime.Now, "yyyy-MM-dd");
+        Expenses.Description = TextBox_Name.Text.Trim();
+        Expenses.Code = Conversions.ToString(MyProject.Forms.Form_Expenses.GetCode(ComboBox_Category.Text));
+        Expenses.Amount = Strings.Format(Conversion.Val(TextBox_Amount.Text), "0.00");
+        Expenses.PaymentType = "Check";
+        Button_Post.Enabled = false;
+        if (!BackgroundWorker_InsertExpense.IsBusy)
+        {
+            BackgroundWorker_InsertExpense.RunWorkerAsync();
+        }
+    }
+
+    private void BackgroundWorker_InsertExpense_DoWork(object sender, DoWorkEventArgs e)
+    {
+        using (var conn = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("INSERT INTO monthly_expenses(Created, Description, Code, Amount, PaymentType) VALUES(@Created, @Description, @Code, @Amount, @PaymentType); SELECT LAST_INSERT_ID()", conn);
+                cmd.Parameters.AddWithValue("@Created", Expenses.Created);
+                cmd.Parameters.AddWithValue("@Description", Expenses.Description);
+                cmd.Parameters.AddWithValue("@Code", Expenses.Code);
+                cmd.Parameters.AddWithValue("@Amount", Expenses.Amount);
+                cmd.Parameters.AddWithValue("@PaymentType", Expenses.PaymentType);
+                e.Result = Conversions.ToInteger(cmd.ExecuteScalar());
+            }
+            catch (MySqlException ex)
+            {
+                e.Result = ex.Message;
+            }
+        }
+    }
+
+    private void BackgroundWorker_InsertExpense_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+    {
+        Button_Post.Enabled = true;
+        Label_Notification2.Text = Conversion.Val(e.Result) > 0d ? "Posted as an expense" : Conversions.ToString(e.Result);
+        Timer_Hide_Notification2.Start();
+    }
+
+    private void Button_Back_Click(object sender, EventArgs e)
+    {
+        GroupBox_PostCheck_As_Expense.Hide();
+    }
+
+    private void Timer_Hide_Notification2_Tick(object sender, EventArgs e)
+    {
+        Timer_Hide_Notification2.Stop();
+        GroupBox_PostCheck_As_Expense.Hide();
+    }
+
+    private void BackgroundWorker_Create_Checkbook_DoWork(object sender, DoWorkEventArgs e)
+    {
+        using (var conn = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("CREATE TABLE IF NOT EXISTS checkbook (ID INT NOT NULL AUTO_INCREMENT, CheckNumber INT DEFAULT 0, Created VARCHAR(30) DEFAULT '', Name VARCHAR(255) DEFAULT '', Amount DECIMAL(12,2) DEFAULT 0, Memo TEXT DEFAULT '', Status VARCHAR(255) DEFAULT '', PRIMARY KEY (ID)); " +
+                    "CREATE TABLE IF NOT EXISTS checkbook_settings (ID INT NOT NULL AUTO_INCREMENT, xPosition INT DEFAULT 0, yPosition INT DEFAULT 0, Printer_Name VARCHAR(255) DEFAULT '0', Printer_Tray VARCHAR(255) DEFAULT '0', PRIMARY KEY (ID)); " +
+                    "INSERT INTO checkbook_settings(xPosition, yPosition, Printer_Name, Printer_Tray) SELECT 0, 69, 'Default', '0' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM checkbook_settings)", conn);
+                e.Result = cmd.ExecuteNonQuery();
+            }
+            catch (MySqlException ex)
+            {
+                e.Result = ex.Message;
+            }
+        }
+    }
+
+    private void BackgroundWorker_Create_Checkbook_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+    {
+        if (!(e.Result is string) && !BackgroundWorker_ReadData.IsBusy)
+        {
+            BackgroundWorker_ReadData.RunWorkerAsync();
+        }
+    }
+
+    /// <summary>Fills the amount and memo last used for this payee, when the check has none yet.</summary>
+    private void AutoFill_Info(string Name)
+    {
+        if (Checks_AutoFill_Names_List == null)
+        {
+            return;
+        }
+        foreach (Checks_AutoFill_Names payee in Checks_AutoFill_Names_List)
+        {
+            if (string.Compare(payee.Customer_Name, Name.Trim(), true) == 0)
+            {
+                Is_AutoFill = true;
+                if (Conversion.Val(TextBox_Amount.Text) == 0d)
+                {
+                    TextBox_Amount.Text = payee.Customer_Check_Amount;
+                }
+                if (TextBox_Memo.Text.Trim().Length == 0)
+                {
+                    TextBox_Memo.Text = payee.Customer_Memo;
+                }
+                Is_AutoFill = false;
+                return;
+            }
+        }
+    }
+
+    /// <summary>Reads every payee of the checkbook with the amount and memo of the latest check to them.</summary>
+    private void Load_Checks_AutoFill_Names()
+    {
+        var names = new System.Collections.Generic.List<Checks_AutoFill_Names>();
+        using (var conn = new MySqlConnection(_ServerString_vip))
+        {
+            conn.Open();
+            var cmd = new MySqlCommand("SELECT Name, Amount, Memo FROM checkbook WHERE Status <> 'Void' ORDER BY CheckNumber DESC", conn);
+            using (var reader = cmd.ExecuteReader())
+            {
+                while (reader.Read())
+                {
+                    string name = reader["Name"].ToString();
+                    if (name.Length > 0 && !names.Exists(n => string.Compare(n.Customer_Name, name, true) == 0))
+                    {
+                        names.Add(new Checks_AutoFill_Names() { Customer_Name = name, Customer_Check_Amount = Strings.Format(Conversion.Val(reader["Amount"].ToString()), "0.00"), Customer_Memo = reader["Memo"].ToString() });
+                    }
+                }
+            }
+        }
+        Checks_AutoFill_Names_List = names;
+    }
 }

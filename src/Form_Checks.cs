@@ -940,4 +940,202 @@ public partial class Form_Checks : Form
                 }
             }
         }
+
+        internal virtual GroupBox GroupBox3
+        {
+            get { return _GroupBox3; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox3 = value; }
+        }
+        internal virtual GroupBox GroupBox6
+        {
+            get { return _GroupBox6; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox6 = value; }
+        }
+        internal virtual GroupBox GroupBox25
+        {
+            get { return _GroupBox25; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox25 = value; }
+        }
+        internal virtual Label Label13
+        {
+            get { return _Label13; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label13 = value; }
+        }
+        internal virtual Label Label12
+        {
+            get { return _Label12; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label12 = value; }
+        }
+        internal virtual Label Label11
+        {
+            get { return _Label11; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label11 = value; }
+        }
+        internal virtual Label Label10
+        {
+            get { return _Label10; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label10 = value; }
+        }
+        internal virtual Label Label9
+        {
+            get { return _Label9; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label9 = value; }
+        }
+        internal virtual Label Label8
+        {
+            get { return _Label8; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label8 = value; }
+        }
+        internal virtual GroupBox GroupBox10
+        {
+            get { return _GroupBox10; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox10 = value; }
+        }
+        internal virtual Label Label7
+        {
+            get { return _Label7; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label7 = value; }
+        }
+        internal virtual Label Label6
+        {
+            get { return _Label6; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label6 = value; }
+        }
+        internal virtual Label Label4
+        {
+            get { return _Label4; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label4 = value; }
+        }
+        internal virtual GroupBox GroupBox14
+        {
+            get { return _GroupBox14; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox14 = value; }
+        }
+        internal virtual GroupBox GroupBox18
+        {
+            get { return _GroupBox18; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox18 = value; }
+        }
+        internal virtual GroupBox GroupBox22
+        {
+            get { return _GroupBox22; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox22 = value; }
+        }
+        internal virtual GroupBox GroupBox28
+        {
+            get { return _GroupBox28; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox28 = value; }
+        }
+        internal virtual GroupBox GroupBox2
+        {
+            get { return _GroupBox2; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox2 = value; }
+        }
+        internal virtual GroupBox GroupBox4
+        {
+            get { return _GroupBox4; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox4 = value; }
+        }
+        internal virtual GroupBox GroupBox8
+        {
+            get { return _GroupBox8; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox8 = value; }
+        }
+        internal virtual GroupBox GroupBox7
+        {
+            get { return _GroupBox7; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox7 = value; }
+        }
+        internal virtual GroupBox GroupBox12
+        {
+            get { return _GroupBox12; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox12 = value; }
+        }
+        internal virtual GroupBox GroupBox11
+        {
+            get { return _GroupBox11; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox11 = value; }
+        }
+        internal virtual GroupBox GroupBox16
+        {
+            get { return _GroupBox16; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox16 = value; }
+        }
+        internal virtual GroupBox GroupBox15
+        {
+            get { return _GroupBox15; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox15 = value; }
+        }
+        internal virtual GroupBox GroupBox20
+        {
+            get { return _GroupBox20; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox20 = value; }
+        }
+        internal virtual GroupBox GroupBox19
+        {
+            get { return _GroupBox19; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox19 = value; }
+        }
+        internal virtual GroupBox GroupBox24
+        {
+            get { return _GroupBox24; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox24 = value; }
+        }
+        internal virtual GroupBox GroupBox23
+        {
+            get { return _GroupBox23; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _GroupBox23 = value; }
+        }
+        internal virtual LinkLabel LinkLabel_TodaysTransactions
+        {
+            get { return _LinkLabel_TodaysTransactions; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _LinkLabel_TodaysTransactions = value; }
+        }
+        internal virtual Button Button_BuyNow
+        {
+            get { return _Button_BuyNow; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_BuyNow != null)
+                {
+                    _Button_BuyNow.Click -= Button_BuyNow_Click;
+                }
+                _Button_BuyNow = value;
+                if (_Button_BuyNow != null)
+                {
+                    _Button_BuyNow.Click += Button_BuyNow_Click;
+                }
+            }
+        }
 }

@@ -11,6 +11,86 @@ namespace VIP
 {
     public partial class Form_DigitalVehicleInspection
     {
+        private System.ComponentModel.IContainer components;
+        private string _ServerString_vip;
+        public Class_Notification Notification;
+        public Class_Insert_AddRow Insert_AddRow;
+        private int milliseconds;
+        public listviewEx Parts_Listview;
+        private int Parts_Position;
+        private int Labor_Position;
+        public bool Is_Quote;
+        private int Image_Counter;
+        private Custom_Service_CheckList_Class checkList_SelectedItem;
+        public List<Service_CheckList_Class> Service_Checklist_List;
+        private List<Custom_Service_CheckList_Class> checkListItems;
+        private int originalExStyle;
+        private bool enableFormLevelDoubleBuffering;
+        public Class_Customers Inprogress_Customer;
+        public Class_Vehicles Inprogress_Vehicle;
+        public Class_Estimate Inprogress_Estimate;
+        public Class_Invoice Inprogress_Invoice;
+        public Estimate_Notes Inprogress_Notes;
+        public Estimate_Authorization Inprogress_Estimate_Authorization;
+        public List<Class_PartsLabor> Inprogress_PartsLabor_list;
+        private string Drive;
+        private int NUM_Page;
+        public string PhoneNumber;
+        private string Google_Directory;
+        private string SelectedFile;
+        public bool Insert_Rows_Only;
+        private bool Save_Ink;
+        private string PictureBox_Selected;
+        private string DriverName;
+        private string File_Location;
+        public Class_Customers Customer;
+        public Class_Estimate Estimate;
+        public Class_Invoice Invoice;
+        public Class_UnderHood UnderHood;
+        public Class_UnderBody UnderBody;
+        public Class_Exterior Exterior;
+        public Class_Interior Interior;
+        public List<Estimate_Images> Estimate_Images_List;
+        public Class_ShopSetup ShopSetup;
+        public Class_Parts_Labor_Markup Local_PartsLaborMarkup;
+        public Class_Terms Local_Terms;
+        public Class_InvoiceSettings Local_InvoiceSettings;
+        private List<string> Files_Names;
+        private bool DontSaveWhilePrinting;
+        private bool ForceUsePrintTALRONOR2;
+        private bool PrintTermsAndTotals;
+        private int PrintedYaxis;
+        private List<string> InspectionPoints_List;
+        private List<string> MultiplePayments;
+        private int PrintCounter;
+        private int PrintCounter_Payments;
+        private int NoOfLinesPerPage;
+        private int NumberOfPages;
+        private int TotalNumberOfPages;
+        public string Mileage_In;
+        public string Mileage_Out;
+        public Class_VehicleInspectoin VehicleInspection;
+        private bool UnderBody_Clicked;
+        private bool Exterior_Clicked;
+        private bool Interior_Clicked;
+        private Point _mouseStartPoint;
+        private Point _yourScrollablePanelStartPoint;
+        private bool Print_Images;
+        private Estimate_Images ImageFile;
+        private double Scale_Form;
+        private double AdjustFont;
+        private bool Is_Monitor_4k;
+        private bool Is_Monitor_2k;
+        private bool Scale_Font_Up;
+        private bool Scale_Font_Down;
+        private double Extend_Form;
+        private string PictureBox1_Image, PictureBox2_Image, PictureBox3_Image, PictureBox4_Image, PictureBox5_Image;
+        private bool PictureBox1_HasImage, PictureBox2_HasImage, PictureBox3_HasImage, PictureBox4_HasImage, PictureBox5_HasImage;
+        private bool Restart_Inspection;
+        private string DVIPath;
+        private string ImageName;
+        private bool Daily_FormIsOpen;
+
         public Form_DigitalVehicleInspection()
         {
             // Shown gets two handlers; they run in the order attached,

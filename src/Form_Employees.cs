@@ -899,13 +899,13 @@ namespace VIP
                 {
                     // Toggle for technician mode, raised through the Toggle control's
                     // OnCheckChanged.
-                    _Toggle_TechMode.OnCheckChanged -= Toggle_TechMode_OnCheckChanged;
+                    _Toggle_TechMode.CheckedChanged -= Toggle_TechMode_OnCheckChanged;
                 }
 
                 _Toggle_TechMode = value;
                 if (_Toggle_TechMode is object)
                 {
-                    _Toggle_TechMode.OnCheckChanged += Toggle_TechMode_OnCheckChanged;
+                    _Toggle_TechMode.CheckedChanged += Toggle_TechMode_OnCheckChanged;
                 }
             }
         }

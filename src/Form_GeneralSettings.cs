@@ -770,7 +770,7 @@ namespace VIP
         Class_SalesTax LocalSalesTax;
         Class_Parts_Labor_Markup LocalPartsMarkup;
         Class_Terms LocalTerms;
-        Class_InvoiceSettings LocalInvoiceSettings;
+        static Class_InvoiceSettings LocalInvoiceSettings;
         /// <summary>
         /// Holds the rows read for the shop matrix. An empty list means no matrix rows were loaded.
         /// </summary>

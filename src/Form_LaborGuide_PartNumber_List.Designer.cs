@@ -26,6 +26,7 @@ namespace VIP
             BackgroundWorker_Get_LaborGuide_Data = new System.ComponentModel.BackgroundWorker();
             BackgroundWorker_Update_LaborGuide_Data = new System.ComponentModel.BackgroundWorker();
             BackgroundWorker_Update_EngineSpecs = new System.ComponentModel.BackgroundWorker();
+            BackgroundWorker_Get_Engine_Specs = new System.ComponentModel.BackgroundWorker();
             SuspendLayout();
             Label_MainTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 18f, System.Drawing.FontStyle.Bold);
             Label_MainTitle.ForeColor = System.Drawing.Color.White;
@@ -119,6 +120,10 @@ namespace VIP
             BackgroundWorker_Get_LaborGuide_Data.RunWorkerCompleted += BackgroundWorker_Get_LaborGuide_Data_RunWorkerCompleted;
             BackgroundWorker_Update_LaborGuide_Data.DoWork += BackgroundWorker_Update_LaborGuide_Data_DoWork;
             BackgroundWorker_Update_LaborGuide_Data.RunWorkerCompleted += BackgroundWorker_Update_LaborGuide_Data_RunWorkerCompleted;
+            BackgroundWorker_Update_EngineSpecs.DoWork += BackgroundWorker_Update_EngineSpecs_DoWork;
+            BackgroundWorker_Update_EngineSpecs.RunWorkerCompleted += BackgroundWorker_Update_Specs_RunWorkerCompleted;
+            BackgroundWorker_Get_Engine_Specs.DoWork += BackgroundWorker_Get_Engine_Specs_DoWork;
+            BackgroundWorker_Get_Engine_Specs.RunWorkerCompleted += BackgroundWorker_Get_Engine_Specs_RunWorkerCompleted;
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
             ClientSize = new System.Drawing.Size(1000, 600);

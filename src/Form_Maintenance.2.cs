@@ -51,6 +51,69 @@ namespace VIP
             return valuestr + "; SELECT LAST_INSERT_ID()";
         }
 
+        public object Get_InsertString()
+        {
+            // Same row layout as Get_Quote_InsertString, in the column order of the
+            // estimate_partslabor INSERT: EstimateID, JobID ... ProductID, CartID, Tech, TechID, Tech_Rate.
+            string valuestr = "none";
+            for (int i = 0; i < PartsLabor_List.Count; i++)
+            {
+                var p = PartsLabor_List[i];
+                string row = "('" + EscapeSql(Estimate.EstimateID) + "','" + EscapeSql(p.JobID) + "','" + EscapeSql(p.Type) + "','" + EscapeSql(p.Code) + "','" + EscapeSql(p.Line) + "','" + EscapeSql(p.Vendor) + "','" + EscapeSql(p.PartNumber) + "','" + EscapeSql(p.Description) + "','" + EscapeSql(p.Core) + "','" + EscapeSql(p.Cost) + "','" + EscapeSql(p.Sell) + "','" + EscapeSql(p.Qty) + "', ' " + EscapeSql(p.Disc) + "','" + EscapeSql(p.TaxRate) + "','" + EscapeSql(p.Total_Cost) + "','" + EscapeSql(p.Total_Sell) + "','" + EscapeSql(p.ProductID) + "','" + EscapeSql(p.CartID) + "','" + EscapeSql(p.Tech) + "','" + EscapeSql(p.TechID) + "','" + EscapeSql(p.Tech_Rate) + "')";
+                valuestr = i == 0 ? row : valuestr + "," + row;
+            }
+            return valuestr + "; SELECT LAST_INSERT_ID()";
+        }
+
+        private void Form_Maintenance_Load(object sender, EventArgs e)
+        {
+            // The schedule is for the vehicle of the estimate open in Form_main.
+            Customer = My.MyProject.Forms.Form_main.Customer;
+            Vehicle = My.MyProject.Forms.Form_main.Vehicle;
+            Estimate = My.MyProject.Forms.Form_main.Estimate;
+            Is_Quote = My.MyProject.Forms.Form_main.Is_Quote_Mode;
+            Shop_SalesTax = My.MyProject.Forms.Form_MainContainer.SalesTax_Class;
+            Local_PartsLaborMarkup = My.MyProject.Forms.Form_MainContainer.PartsLaborMarkup_Class;
+            CurrentMileage = Conversion.Val(Estimate.Mileage_In);
+            Label_Mileage.Text = "Current Mileage: " + Strings.Format(CurrentMileage, "#,##0");
+            Timer_LoadData.Start();
+        }
+
+        private void Button_close_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        // A green button marks its service for Prepare_Items; a second click clears it.
+        private void Toggle_Green(object sender)
+        {
+            var button = (Button)sender;
+            bool selected = button.BackColor == System.Drawing.Color.MediumSeaGreen;
+            button.BackColor = selected ? System.Drawing.Color.White : System.Drawing.Color.MediumSeaGreen;
+            button.ForeColor = selected ? System.Drawing.Color.MediumSeaGreen : System.Drawing.Color.White;
+        }
+
+        private void Button_Green_1_Click(object sender, EventArgs e) => Toggle_Green(sender);
+        private void Button_Green_2_Click(object sender, EventArgs e) => Toggle_Green(sender);
+        private void Button_Green_3_Click(object sender, EventArgs e) => Toggle_Green(sender);
+        private void Button_Green_4_Click(object sender, EventArgs e) => Toggle_Green(sender);
+        private void Button_Green_5_Click(object sender, EventArgs e) => Toggle_Green(sender);
+        private void Button_Green_6_Click(object sender, EventArgs e) => Toggle_Green(sender);
+        private void Button_Green_7_Click(object sender, EventArgs e) => Toggle_Green(sender);
+        private void Button_Green_8_Click(object sender, EventArgs e) => Toggle_Green(sender);
+        private void Button_Green_9_Click(object sender, EventArgs e) => Toggle_Green(sender);
+        private void Button_Green_10_Click(object sender, EventArgs e) => Toggle_Green(sender);
+        private void Button_Green_11_Click(object sender, EventArgs e) => Toggle_Green(sender);
+        private void Button_Green_12_Click(object sender, EventArgs e) => Toggle_Green(sender);
+        private void Button_Green_13_Click(object sender, EventArgs e) => Toggle_Green(sender);
+        private void Button_Green_14_Click(object sender, EventArgs e) => Toggle_Green(sender);
+        private void Button_Green_15_Click(object sender, EventArgs e) => Toggle_Green(sender);
+        private void Button_Green_16_Click(object sender, EventArgs e) => Toggle_Green(sender);
+        private void Button_Green_17_Click(object sender, EventArgs e) => Toggle_Green(sender);
+        private void Button_Green_18_Click(object sender, EventArgs e) => Toggle_Green(sender);
+        private void Button_Green_19_Click(object sender, EventArgs e) => Toggle_Green(sender);
+        private void Button_Green_20_Click(object sender, EventArgs e) => Toggle_Green(sender);
+
         /// <summary>
         /// Runs on the background worker thread, so it touches no controls and reports only through
         /// e.Result.

@@ -710,5 +710,197 @@ namespace VIP
                 }
             }
         }
+            internal virtual System.Windows.Forms.LinkLabel LinkLabel3
+        {
+            get { return _LinkLabel3; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.Windows.Forms.LinkLabelLinkClickedEventHandler eventDelegate = new System.Windows.Forms.LinkLabelLinkClickedEventHandler(LinkLabel3_LinkClicked);
+                if (_LinkLabel3 != null)
+                {
+                    _LinkLabel3.LinkClicked -= eventDelegate;
+                }
+
+                _LinkLabel3 = value;
+                if (_LinkLabel3 != null)
+                {
+                    _LinkLabel3.LinkClicked += eventDelegate;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.LinkLabel LinkLabel2
+        {
+            get { return _LinkLabel2; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.Windows.Forms.LinkLabelLinkClickedEventHandler eventDelegate = new System.Windows.Forms.LinkLabelLinkClickedEventHandler(LinkLabel2_LinkClicked);
+                if (_LinkLabel2 != null)
+                {
+                    _LinkLabel2.LinkClicked -= eventDelegate;
+                }
+
+                _LinkLabel2 = value;
+                if (_LinkLabel2 != null)
+                {
+                    _LinkLabel2.LinkClicked += eventDelegate;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.LinkLabel LinkLabel1
+        {
+            get { return _LinkLabel1; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.Windows.Forms.LinkLabelLinkClickedEventHandler eventDelegate = new System.Windows.Forms.LinkLabelLinkClickedEventHandler(LinkLabel1_LinkClicked);
+                if (_LinkLabel1 != null)
+                {
+                    _LinkLabel1.LinkClicked -= eventDelegate;
+                }
+
+                _LinkLabel1 = value;
+                if (_LinkLabel1 != null)
+                {
+                    _LinkLabel1.LinkClicked += eventDelegate;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Label Label_Mileage
+        {
+            get { return _Label_Mileage; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _Label_Mileage = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_1
+        {
+            get { return _CustomTextboxContainer_1; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_1 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_2
+        {
+            get { return _CustomTextboxContainer_2; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_2 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_3
+        {
+            get { return _CustomTextboxContainer_3; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_3 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_4
+        {
+            get { return _CustomTextboxContainer_4; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_4 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_5
+        {
+            get { return _CustomTextboxContainer_5; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_5 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_6
+        {
+            get { return _CustomTextboxContainer_6; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_6 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_7
+        {
+            get { return _CustomTextboxContainer_7; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_7 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_8
+        {
+            get { return _CustomTextboxContainer_8; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_8 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_9
+        {
+            get { return _CustomTextboxContainer_9; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_9 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_10
+        {
+            get { return _CustomTextboxContainer_10; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_10 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_11
+        {
+            get { return _CustomTextboxContainer_11; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_11 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_12
+        {
+            get { return _CustomTextboxContainer_12; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_12 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_13
+        {
+            get { return _CustomTextboxContainer_13; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_13 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_14
+        {
+            get { return _CustomTextboxContainer_14; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_14 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_15
+        {
+            get { return _CustomTextboxContainer_15; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_15 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_16
+        {
+            get { return _CustomTextboxContainer_16; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_16 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_17
+        {
+            get { return _CustomTextboxContainer_17; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_17 = value; }
+        }
+
+        internal virtual CustomTextboxContainer CustomTextboxContainer_18
+        {
+            get { return _CustomTextboxContainer_18; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set { _CustomTextboxContainer_18 = value; }
+        }
     }
 }

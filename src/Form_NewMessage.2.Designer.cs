@@ -943,7 +943,7 @@ namespace VIP
         private System.ComponentModel.BackgroundWorker BackgroundWorker_SendMessage;
         private System.ComponentModel.BackgroundWorker BackgroundWorker_GetMessages;
         private System.Windows.Forms.Timer Timer_Fetch;
-        private System.Windows.Forms.Label Label_Notification;
+        internal System.Windows.Forms.Label Label_Notification;
         private System.Windows.Forms.LinkLabel LinkLabel_ClearChat;
         private System.Windows.Forms.Label Label2;
         private System.ComponentModel.BackgroundWorker BackgroundWorker_CheckSubscriptionStatus;

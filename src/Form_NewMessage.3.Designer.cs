@@ -2,6 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using Microsoft.VisualBasic;
+using MySql.Data.MySqlClient;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace VIP;
@@ -748,5 +753,378 @@ public partial class Form_NewMessage : Form
 
     private void richTextBox1_LinkClicked(object sender, LinkClickedEventArgs e)
     {
+    }
+
+    private void Form_NewMessage_Load(object sender, EventArgs e)
+    {
+        Authentication = My.MyProject.Forms.Form_MainContainer.Authentication;
+        ShopSetup = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
+        if (Operators.CompareString(SelectedPhoneNumber.Trim(), "", false) != 0)
+        {
+            MaskedTextBox_Cell.Text = SelectedPhoneNumber;
+            Label_Container_SelectedNumber.Text = SelectedPhoneNumber;
+        }
+        else
+        {
+            ChangeNumber();
+        }
+        RichTextBox_NewMessage.Text = GetMessage;
+        if (RequestPayment | RequestPayment_Fleet)
+        {
+            RichTextBox_NewMessage.AppendText((RichTextBox_NewMessage.Text.Length > 0 ? " " : "") + RequestPayment_URL);
+        }
+        if (!BackgroundWorker_ReadData.IsBusy)
+        {
+            BackgroundWorker_ReadData.RunWorkerAsync();
+        }
+    }
+
+    private void Form_NewMessage_Shown(object sender, EventArgs e)
+    {
+        Label_Notification_Loading.Hide();
+        if (Is_Inspection | Is_Sus_Inspection)
+        {
+            Timer_LoadImages.Start();
+        }
+        if (RequestPayment_Fleet)
+        {
+            Timer_AttachStatement_Auto.Start();
+        }
+        else if (RequestPayment | TextInvoice)
+        {
+            Timer_AttachInvoice_Auto.Start();
+        }
+        RichTextBox_NewMessage.Focus();
+    }
+
+    private void Form_NewMessage_FormClosing(object sender, FormClosingEventArgs e)
+    {
+        Timer_MouseDown.Stop();
+        Timer_AutoClose.Stop();
+        Timer_AutoClose2.Stop();
+    }
+
+    private void Form_NewMessage_FormClosed(object sender, FormClosedEventArgs e)
+    {
+        AutoClose = false;
+        RequestPayment = false;
+        RequestPayment_Fleet = false;
+    }
+
+    /// <summary>Brings the form forward with the message box focused; used when another form fills it.</summary>
+    public void RemoteFocus()
+    {
+        Activate();
+        RichTextBox_NewMessage.Focus();
+        RichTextBox_NewMessage.SelectionStart = RichTextBox_NewMessage.TextLength;
+    }
+
+    /// <summary>Shows the cell box so another number can be typed.</summary>
+    public void ChangeNumber()
+    {
+        MaskedTextBox_Cell.Show();
+        MaskedTextBox_Cell.BringToFront();
+        Timer_Focus_Mask.Start();
+    }
+
+    private void LinkLabel_ChangeNumber_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    {
+        ChangeNumber();
+    }
+
+    private void MaskedTextBox_Cell_MouseClick(object sender, MouseEventArgs e)
+    {
+        MaskedTextBox_Cell.SelectionStart = 0;
+    }
+
+    private void MaskedTextBox_Cell_TextChanged(object sender, EventArgs e)
+    {
+        if (MaskedTextBox_Cell.MaskCompleted)
+        {
+            SelectedPhoneNumber = MaskedTextBox_Cell.Text;
+            Label_Container_SelectedNumber.Text = SelectedPhoneNumber;
+        }
+    }
+
+    private void Timer_Focus_Mask_Tick(object sender, EventArgs e)
+    {
+        Timer_Focus_Mask.Stop();
+        MaskedTextBox_Cell.Focus();
+    }
+
+    // The emoji labels add their own text to the message.
+    private void Label_Em_Click(object sender, EventArgs e)
+    {
+        RichTextBox_NewMessage.SelectedText = ((Label)sender).Text;
+        RichTextBox_NewMessage.Focus();
+    }
+
+    private void Label_Em_MouseEnter(object sender, EventArgs e)
+    {
+        ((Label)sender).BackColor = System.Drawing.Color.DimGray;
+    }
+
+    private void Label_Em_MouseLeave(object sender, EventArgs e)
+    {
+        ((Label)sender).BackColor = System.Drawing.Color.Transparent;
+    }
+
+    private void Label_Em1_Click(object sender, EventArgs e) => Label_Em_Click(sender, e);
+    private void Label_Em2_Click(object sender, EventArgs e) => Label_Em_Click(sender, e);
+    private void Label_Em3_Click(object sender, EventArgs e) => Label_Em_Click(sender, e);
+    private void Label_Em7_Click(object sender, EventArgs e) => Label_Em_Click(sender, e);
+    private void Label_Em9_Click(object sender, EventArgs e) => Label_Em_Click(sender, e);
+    private void Label_Em1_MouseEnter(object sender, EventArgs e) => Label_Em_MouseEnter(sender, e);
+    private void Label_Em2_MouseEnter(object sender, EventArgs e) => Label_Em_MouseEnter(sender, e);
+    private void Label_Em3_MouseEnter(object sender, EventArgs e) => Label_Em_MouseEnter(sender, e);
+    private void Label_Em7_MouseEnter(object sender, EventArgs e) => Label_Em_MouseEnter(sender, e);
+    private void Label_Em9_MouseEnter(object sender, EventArgs e) => Label_Em_MouseEnter(sender, e);
+    private void Label_Em1_MouseLeave(object sender, EventArgs e) => Label_Em_MouseLeave(sender, e);
+    private void Label_Em2_MouseLeave(object sender, EventArgs e) => Label_Em_MouseLeave(sender, e);
+    private void Label_Em3_MouseLeave(object sender, EventArgs e) => Label_Em_MouseLeave(sender, e);
+    private void Label_Em7_MouseLeave(object sender, EventArgs e) => Label_Em_MouseLeave(sender, e);
+    private void Label_Em9_MouseLeave(object sender, EventArgs e) => Label_Em_MouseLeave(sender, e);
+
+    // Attach adds the estimate's number (or the fleet statement's) to the message.
+    private void LinkLabel_Attach_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    {
+        string EstimateID = My.MyProject.Forms.Form_main.Estimate.EstimateID;
+        if (Conversion.Val(EstimateID) > 0.0)
+        {
+            RichTextBox_NewMessage.AppendText((RichTextBox_NewMessage.TextLength > 0 ? " " : "") + "Estimate #" + EstimateID);
+            Label_Notification.Text = "Estimate attached";
+        }
+        else
+        {
+            Label_Notification.Text = "No estimate is open";
+        }
+        if (AutoClose)
+        {
+            Timer_AutoClose2.Start();
+        }
+    }
+
+    private void Timer_AttachInvoice_Auto_Tick(object sender, EventArgs e)
+    {
+        Timer_AttachInvoice_Auto.Stop();
+        LinkLabel_Attach_LinkClicked(sender, null);
+    }
+
+    private void Timer_AttachStatement_Auto_Tick(object sender, EventArgs e)
+    {
+        Timer_AttachStatement_Auto.Stop();
+        RichTextBox_NewMessage.AppendText((RichTextBox_NewMessage.TextLength > 0 ? " " : "") + "Statement #" + Fleet_SMT_ID);
+        Label_Notification.Text = "Statement attached";
+    }
+
+    private void Timer_AutoClose_Tick(object sender, EventArgs e)
+    {
+        Timer_AutoClose.Stop();
+        Close();
+    }
+
+    private void Timer_AutoClose2_Tick(object sender, EventArgs e)
+    {
+        Timer_AutoClose2.Stop();
+        Close();
+    }
+
+    private void Timer_Load_VIP_Keyboard_Tick(object sender, EventArgs e)
+    {
+        Timer_Load_VIP_Keyboard.Stop();
+        RichTextBox_NewMessage.Focus();
+    }
+
+    private void Timer_MouseDown_Tick(object sender, EventArgs e)
+    {
+        milliseconds += Timer_MouseDown.Interval;
+    }
+
+    private void Timer_LoadImages_Tick(object sender, EventArgs e)
+    {
+        Timer_LoadImages.Stop();
+        if (!BackgroundWorker_ReadImages.IsBusy)
+        {
+            BackgroundWorker_ReadImages.RunWorkerAsync(My.MyProject.Forms.Form_main.Estimate.EstimateID);
+        }
+    }
+
+    private void LinkLabel_ViewHideImages_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    {
+        Panel_PictureBoxes.Visible = !Panel_PictureBoxes.Visible;
+        if (Panel_PictureBoxes.Visible && !(PictureBox1_HasImage | PictureBox2_HasImage | PictureBox3_HasImage | PictureBox4_HasImage | PictureBox5_HasImage))
+        {
+            Timer_LoadImages.Start();
+        }
+    }
+
+    // Reads the name of the customer whose cell phone is the selected number.
+    private void BackgroundWorker_ReadData_DoWork(object sender, DoWorkEventArgs e)
+    {
+        try
+        {
+            using (MySqlConnection conn = new MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                MySqlCommand cmd = new MySqlCommand("SELECT Name FROM customers_list WHERE CellPhone=@Cell LIMIT 1", conn);
+                cmd.Parameters.AddWithValue("@Cell", SelectedPhoneNumber);
+                e.Result = Conversions.ToString(cmd.ExecuteScalar());
+            }
+        }
+        catch (Exception ex)
+        {
+            ProjectData.SetProjectError(ex);
+            e.Result = "";
+            ProjectData.ClearProjectError();
+        }
+    }
+
+    private void BackgroundWorker_ReadData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+    {
+        FirstName = Conversions.ToString(e.Result);
+        if (Operators.CompareString(FirstName, "", false) != 0)
+        {
+            Label_Container_SelectedNumber.Text = FirstName + "  " + SelectedPhoneNumber;
+        }
+    }
+
+    // Loads up to five images saved for the estimate (files table) into the picture boxes.
+    private void BackgroundWorker_ReadImages_DoWork(object sender, DoWorkEventArgs e)
+    {
+        List<string> names = new List<string>();
+        try
+        {
+            using (MySqlConnection conn = new MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                MySqlCommand cmd = new MySqlCommand("SELECT FileName FROM files WHERE EstimateID=@EstimateID ORDER BY FileID LIMIT 5", conn);
+                cmd.Parameters.AddWithValue("@EstimateID", Conversion.Val(e.Argument));
+                using (MySqlDataReader reader = cmd.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        names.Add(reader.GetValue(0).ToString());
+                    }
+                }
+            }
+        }
+        catch (Exception ex)
+        {
+            ProjectData.SetProjectError(ex);
+            ProjectData.ClearProjectError();
+        }
+        e.Result = names;
+    }
+
+    private void BackgroundWorker_ReadImages_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+    {
+        string location = ShopSetup.Images_Location;
+        string folder = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + (Operators.CompareString(location, "OneDrive", false) == 0 || Operators.CompareString(location, "My Drive", false) == 0 ? Drive : "") + "\\TALRONOR_Images\\Images";
+        PictureBox[] boxes = new PictureBox[] { PictureBox1, PictureBox2, PictureBox3, PictureBox4, PictureBox5 };
+        List<string> names = (List<string>)e.Result;
+        for (int i = 0; i < boxes.Length; i++)
+        {
+            string file = i < names.Count ? Path.Combine(folder, names[i]) : "";
+            boxes[i].Image = File.Exists(file) ? new Bitmap(new MemoryStream(File.ReadAllBytes(file))) : null;
+        }
+        PictureBox1_HasImage = PictureBox1.Image != null;
+        PictureBox2_HasImage = PictureBox2.Image != null;
+        PictureBox3_HasImage = PictureBox3.Image != null;
+        PictureBox4_HasImage = PictureBox4.Image != null;
+        PictureBox5_HasImage = PictureBox5.Image != null;
+        Panel_PictureBoxes.Show();
+    }
+
+    // Custom messages are the shop's canned notes; the chosen one is put in the message box.
+    private void LinkLabel_Custom_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    {
+        if (!BackgroundWorker_Load_Custom_SMS.IsBusy)
+        {
+            BackgroundWorker_Load_Custom_SMS.RunWorkerAsync();
+        }
+    }
+
+    private void BackgroundWorker_Load_Custom_SMS_DoWork(object sender, DoWorkEventArgs e)
+    {
+        List<string> notes = new List<string>();
+        try
+        {
+            using (MySqlConnection conn = new MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                MySqlCommand cmd = new MySqlCommand("SELECT Description FROM canned_notes ORDER BY ID", conn);
+                using (MySqlDataReader reader = cmd.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        notes.Add(reader.GetValue(0).ToString());
+                    }
+                }
+            }
+        }
+        catch (Exception ex)
+        {
+            ProjectData.SetProjectError(ex);
+            ProjectData.ClearProjectError();
+        }
+        e.Result = notes;
+    }
+
+    private void BackgroundWorker_Load_Custom_SMS_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+    {
+        ContextMenuStrip menu = new ContextMenuStrip();
+        foreach (string note in (List<string>)e.Result)
+        {
+            menu.Items.Add(note, null, (s, a) => RichTextBox_NewMessage.Text = ((ToolStripItem)s).Text);
+        }
+        if (menu.Items.Count == 0)
+        {
+            Label_Notification.Text = "No custom messages";
+            return;
+        }
+        menu.Show(LinkLabel_Custom, new System.Drawing.Point(0, LinkLabel_Custom.Height));
+    }
+
+    // The approval workers talk to the program maker's approval web service, which is not part
+    // of this build: each reports that and changes nothing.
+    private void BackgroundWorker_Validate_RequestApproval_DoWork(object sender, DoWorkEventArgs e)
+    {
+        e.Result = "Approval service not available";
+    }
+
+    private void BackgroundWorker_Validate_RequestApproval_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+    {
+        Label_Notification.Text = Conversions.ToString(e.Result);
+    }
+
+    private void BackgroundWorker_Delete_RequestApproval_DoWork(object sender, DoWorkEventArgs e)
+    {
+        BackgroundWorker_Validate_RequestApproval_DoWork(sender, e);
+    }
+
+    private void BackgroundWorker_Delete_RequestApproval_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+    {
+        BackgroundWorker_Validate_RequestApproval_RunWorkerCompleted(sender, e);
+    }
+
+    private void BackgroundWorker_RequestApproval_CheckStatus_DoWork(object sender, DoWorkEventArgs e)
+    {
+        BackgroundWorker_Validate_RequestApproval_DoWork(sender, e);
+    }
+
+    private void BackgroundWorker_RequestApproval_CheckStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+    {
+        BackgroundWorker_Validate_RequestApproval_RunWorkerCompleted(sender, e);
+    }
+
+    // Received messages are kept by the SMS gateway, which is not part of this build.
+    private void BackgroundWorker_Read_NewMessages_DoWork(object sender, DoWorkEventArgs e)
+    {
+        e.Result = 0;
+    }
+
+    private void BackgroundWorker_Read_NewMessages_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+    {
+        MessageCount = Conversions.ToInteger(e.Result);
     }
 }

@@ -13,11 +13,11 @@ namespace VIP
     {
         public void Prepare_Payment()
         {
-            if (Conversion.Val(Form_main.Default.Invoice.InvoiceID) != Conversion.Val(Invoice.InvoiceID))
+            if (Conversion.Val(My.MyProject.Forms.Form_main.Invoice.InvoiceID) != Conversion.Val(Invoice.InvoiceID))
             {
-                Invoice.InvoiceID = Conversions.ToString(Conversion.Val(Form_main.Default.Invoice.InvoiceID));
+                Invoice.InvoiceID = Conversions.ToString(Conversion.Val(My.MyProject.Forms.Form_main.Invoice.InvoiceID));
                 Console.WriteLine("InvoiceID: " + Invoice.InvoiceID);
-                Console.WriteLine("Form_main.Invoice.InvoiceID: " + Form_main.Default.Invoice.InvoiceID);
+                Console.WriteLine("Form_main.Invoice.InvoiceID: " + My.MyProject.Forms.Form_main.Invoice.InvoiceID);
             }
 
             if (Operators.CompareString(Payment.PaymentMethod, "Cash", false) == 0)
@@ -112,8 +112,8 @@ namespace VIP
                 Invoice.Status = "Refunded";
             }
 
-            Form_main.Default.Prepare_Activity(Payment.PaymentMethod + " Payment Of " + ShopSetup.Currency + Payment.Amount + " was posted");
-            Activity = Form_main.Default.Activity;
+            My.MyProject.Forms.Form_main.Prepare_Activity(Payment.PaymentMethod + " Payment Of " + ShopSetup.Currency + Payment.Amount + " was posted");
+            Activity = My.MyProject.Forms.Form_main.Activity;
         }
 
         public void Prepare_SquarePayment(string Merchant_PaymentID, string SourceType, string Card, string Last4Digts, string AuthNumber, string EntryMethod, string FingerPrint, string AID, string Amount, string Status)
@@ -163,8 +163,8 @@ namespace VIP
             }
             Invoice.SMT_ID = Conversions.ToString(0);
 
-            Form_main.Default.Prepare_Activity(Payment.PaymentMethod + " Payment Of " + ShopSetup.Currency + Payment.Amount + " was posted");
-            Activity = Form_main.Default.Activity;
+            My.MyProject.Forms.Form_main.Prepare_Activity(Payment.PaymentMethod + " Payment Of " + ShopSetup.Currency + Payment.Amount + " was posted");
+            Activity = My.MyProject.Forms.Form_main.Activity;
 
             if (!BackgroundWorker_WritePayment.IsBusy)
             {
@@ -177,7 +177,7 @@ namespace VIP
         /// </summary>
         public void Prepare_Text_To_Pay_SquarePayment(string InvoiceID, string Merchant_PaymentID, string SourceType, string Card, string Last4Digts, string AuthNumber, string EntryMethod, string FingerPrint, string AID, string Amount, string Status, int Tip)
         {
-            ShopSetup = Form_MainContainer.Default.ShopSetup_Class;
+            ShopSetup = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
             TTP_Payment.Merchant_PaymentID = Merchant_PaymentID;
             TTP_Payment.InvoiceID = Conversions.ToString(Conversion.Val(InvoiceID));
             TTP_Payment.Merchant = "Square";
@@ -310,8 +310,8 @@ namespace VIP
             Label_Notification.ForeColor = Color.Orange;
             Label_Notification.Text = "Processing ... ";
 
-            Form_main.Default.Prepare_Activity(Payment.PaymentMethod + " Payment Of " + ShopSetup.Currency + Payment.Amount + " was posted");
-            Activity = Form_main.Default.Activity;
+            My.MyProject.Forms.Form_main.Prepare_Activity(Payment.PaymentMethod + " Payment Of " + ShopSetup.Currency + Payment.Amount + " was posted");
+            Activity = My.MyProject.Forms.Form_main.Activity;
 
             if (!BackgroundWorker_Pay_Fleet_Invoices.IsBusy)
             {
@@ -490,19 +490,19 @@ namespace VIP
                     Status = Payment.Status.ToString(),
                     SMT_PaymentID = "0"
                 };
-                Form_main.Default.Payments_List.Add(pay);
+                My.MyProject.Forms.Form_main.Payments_List.Add(pay);
                 Update_Data();
 
                 // CHECK IF WE NEED TO UPDATE THE INVOICE FEE PRODUCT ID TO THE NEW PAYMENT ID
                 if ((Conversion.Val(PartsLabor.PartsLabor_ID) > 0d) & (Operators.CompareString(PartsLabor.Code, "Fee003", false) == 0))
                 {
                     int x;
-                    var loopTo = checked(Form_main.Default.ListView_Parts.Items.Count - 1);
+                    var loopTo = checked(My.MyProject.Forms.Form_main.ListView_Parts.Items.Count - 1);
                     for (x = 0; x <= loopTo; x++)
                     {
-                        if ((Conversion.Val(PartsLabor.PartsLabor_ID) > 0d) & (Conversion.Val(PartsLabor.PartsLabor_ID) == Conversion.Val(Form_main.Default.ListView_Parts.Items[x].SubItems[1].Text)))
+                        if ((Conversion.Val(PartsLabor.PartsLabor_ID) > 0d) & (Conversion.Val(PartsLabor.PartsLabor_ID) == Conversion.Val(My.MyProject.Forms.Form_main.ListView_Parts.Items[x].SubItems[1].Text)))
                         {
-                            Form_main.Default.ListView_Parts.Items[x].SubItems[16].Text = Conversions.ToString(Conversion.Val(e.Result));
+                            My.MyProject.Forms.Form_main.ListView_Parts.Items[x].SubItems[16].Text = Conversions.ToString(Conversion.Val(e.Result));
                             return;
                         }
                     }

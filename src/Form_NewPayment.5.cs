@@ -58,7 +58,7 @@ namespace VIP
 					// Setting the default form instance to null makes the next access build a
 					// fresh form, so no text or attachments from an earlier e-mail carry over.
 					My.MyProject.Forms.Form_SendEmailConfirmAppointment = null; // Needed to load documents again
-					My.MyProject.Forms.Form_SendEmailConfirmAppointment.RichTextBox_EmailBody.Text = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Company + ":  Hi " + Customer.Name + ", Please Review and Pay your Invoice " + My.MyProject.Forms.Form_main.FormatEstimateNumber(Invoice.InvoiceID) + "\r\n" + ". Feel free to contact us if you have any questions." + "\r\n" + "\r\n" + "Thank you for your business!" + "\r\n" + "\r\n" + Prepare_EmailSignature();
+					My.MyProject.Forms.Form_SendEmailConfirmAppointment.RichTextBox_EmailBody.Text = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Company + ":  Hi " + Customer.Name + ", Please Review and Pay your Invoice " + My.MyProject.Forms.Form_main.FormatEstimateNumber(Invoice.InvoiceID) + "\r\n" + ". Feel free to contact us if you have any questions." + "\r\n" + "\r\n" + "Thank you for your business!" + "\r\n" + "\r\n" + My.MyProject.Forms.Form_SendEmailConfirmAppointment.Prepare_EmailSignature();
 					My.MyProject.Forms.Form_SendEmailConfirmAppointment.TextBox_Email_Subject.Text = "Invoice " + My.MyProject.Forms.Form_main.FormatEstimateNumber(Invoice.InvoiceID) + " from " + My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Company;
 					My.MyProject.Forms.Form_SendEmailConfirmAppointment.TextBox_Email_To.Text = My.MyProject.Forms.Form_main.Label_Email.Text;
 					My.MyProject.Forms.Form_SendEmailConfirmAppointment.Label_Title.Text = "Email To Pay Thru Square";

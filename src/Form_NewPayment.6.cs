@@ -39,7 +39,7 @@ namespace VIP
                         foreach (var cc in withBlock.errors)
                         {
                             ERR = "error";
-                            Prepare_Text_To_Pay_SquarePayment(InvoiceID, "", "", "Card", "____", "", "Card", "__", "", "", "Success");
+                            Prepare_Text_To_Pay_SquarePayment(InvoiceID, "", "", "Card", "____", "", "Card", "__", "", "", "Success", 0);
                             break;
                         }
                     }

@@ -605,5 +605,568 @@ namespace VIP
             Label_Notification.ForeColor = Color.Orange;
             Label_Notification.Text = "Processing ... ";
         }
+            private void Form_NewPayment_Load(object sender, EventArgs e)
+        {
+            ShopSetup = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
+            Authentication = My.MyProject.Forms.Form_MainContainer.Authentication;
+            ShopFees_CCFees = My.MyProject.Forms.Form_MainContainer.ShopFees_CCFees;
+            ShopFees_CCFees_Online = My.MyProject.Forms.Form_MainContainer.ShopFees_CCFees_Online;
+            Daily_FormIsOpen = My.MyProject.Forms.Form_main.Daily_FormIsOpen;
+            if (!Is_Fleet)
+            {
+                Invoice = My.MyProject.Forms.Form_main.Invoice;
+                Estimate = My.MyProject.Forms.Form_main.Estimate;
+                Customer = My.MyProject.Forms.Form_main.Customer;
+                Vehicle = My.MyProject.Forms.Form_main.Vehicle;
+                Selected_ServiceWriter = My.MyProject.Forms.Form_main.Selected_ServiceWriter;
+                TextBox_Total.Text = Strings.Format(Conversion.Val(Invoice.Total), "0.00");
+                TextBox_Payments.Text = Strings.Format(Conversion.Val(Invoice.Payments), "0.00");
+                TextBox_BalanceDue.Text = Strings.Format(Conversion.Val(Invoice.BalanceDue), "0.00");
+                // A fleet customer's invoice not yet on a statement starts on the fleet menu
+                // (post to the account, or pay now).
+                if ((Customer.IsFleet ?? "") == "1" & Conversion.Val(Invoice.SMT_ID) == 0.0)
+                {
+                    GroupBox_Fleet.Show();
+                    Button_Confirm.Hide();
+                    LinkLabel_MainMenu_Fleet.Hide();
+                }
+            }
+            else
+            {
+                TextBox_Total.Text = Strings.Format(Conversion.Val(Fleet_Statement.GrandTotal), "0.00");
+                TextBox_Payments.Text = Strings.Format(Conversion.Val(Fleet_Statement.Payments), "0.00");
+                TextBox_BalanceDue.Text = Strings.Format(Conversion.Val(Fleet_Statement.BalanceDue), "0.00");
+            }
+            TextBox_Amount.Text = TextBox_BalanceDue.Text;
+            Label_MainTitle.Text = "New Payment";
+        }
+
+        private void Form_NewPayment_Closed(object sender, EventArgs e)
+        {
+            Module_Keyboard_Status.Hide_VIP_Keyboard();
+            Timer_Checkout_Status.Stop();
+        }
+
+        private void Button_Close_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void Button_CreditCard_Click(object sender, EventArgs e)
+        {
+            Module_Keyboard_Status.Hide_VIP_Keyboard();
+            LinkLabel_BackToMainMenu.Hide();
+            // With a paired Square Terminal the amount goes to the terminal; otherwise the card
+            // payment is only documented.
+            if (My.MyProject.Forms.Form_MainContainer.SquareTerminal is object && Operators.CompareString(My.MyProject.Forms.Form_MainContainer.SquareTerminal_Settings.DeviceID, "none", false) != 0 & Operators.CompareString(My.MyProject.Forms.Form_MainContainer.SquareTerminal_Settings.DeviceID, "TTP", false) != 0)
+            {
+                Payment.PaymentMethod = "Card";
+                if (!Is_Fleet)
+                {
+                    if (!BackgroundWorker_SquareCheckout.IsBusy)
+                        BackgroundWorker_SquareCheckout.RunWorkerAsync();
+                }
+                else
+                {
+                    Is_FleetPayment_Thru_Square = true;
+                    if (Pay_Selected_FleetInvoices)
+                        Process_Selected_Unpaid_Fleet_Invoices();
+                    else if (!BackgroundWorker_Get_UnPaid_FleetInvoices.IsBusy)
+                        BackgroundWorker_Get_UnPaid_FleetInvoices.RunWorkerAsync();
+                }
+                return;
+            }
+            if (Conversion.Val(TextBox_Amount.Text) <= Conversion.Val(TextBox_BalanceDue.Text))
+            {
+                GroupBox_CreditCards.Show();
+                Timer_OpenComboBox.Start();
+                Payment.PaymentMethod = "Card";
+                GroupBox_BalanceDue.Top -= 15;
+                Label_NewPayment.Text = "New Payment:    " + TextBox_Amount.Text;
+            }
+            else
+            {
+                Label_Notification.Text = "You can't enter a Payment Amount greater than Balance Due !";
+                Timer_ClearNotification.Start();
+            }
+        }
+
+        private void Button_Card_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+            Label_Notification.ForeColor = Color.Violet;
+            Label_Notification.Text = "Card: record a card payment, or send the amount to the Square Terminal.";
+        }
+
+        private void Button_PayCredicardOption_Click(object sender, EventArgs e)
+        {
+            Module_Keyboard_Status.Hide_VIP_Keyboard();
+            Button_PayCredicard.Enabled = false;
+            if (!Is_Fleet)
+            {
+                Prepare_Payment();
+                if (!BackgroundWorker_WritePayment.IsBusy)
+                    BackgroundWorker_WritePayment.RunWorkerAsync();
+            }
+            else if (Pay_Selected_FleetInvoices)
+            {
+                Process_Selected_Unpaid_Fleet_Invoices();
+            }
+            else if (!BackgroundWorker_Get_UnPaid_FleetInvoices.IsBusy)
+            {
+                BackgroundWorker_Get_UnPaid_FleetInvoices.RunWorkerAsync();
+            }
+        }
+
+        private void TextBox_AuthNumber_GotFocus(object sender, EventArgs e) { TextBox_AuthNumber.SelectAll(); }
+
+        private void TextBox_Memo_CC_GotFocus(object sender, EventArgs e) { TextBox_Memo_CC.SelectAll(); }
+
+        private void TextBox_Memo_Cash_GotFocus(object sender, EventArgs e) { TextBox_Memo_Cash.SelectAll(); }
+
+        private void ComboBox_Cards_MouseClick(object sender, MouseEventArgs e) { ComboBox_Cards.DroppedDown = true; }
+
+        private void TextBox_Last4Digits_MouseClick(object sender, MouseEventArgs e) { TextBox_Last4Digits.SelectAll(); }
+
+        private void TextBox_Amount_MouseClick(object sender, MouseEventArgs e) { TextBox_Amount.SelectAll(); }
+
+        private void TextBox_CashRecieved_MouseClick(object sender, MouseEventArgs e) { TextBox_CashRecieved.SelectAll(); }
+
+        private void TextBox_Copies_GotFocus(object sender, EventArgs e) { TextBox_Copies.SelectAll(); }
+
+        private void TextBox_Copies_LostFocus(object sender, EventArgs e)
+        {
+            if (Conversion.Val(TextBox_Copies.Text) < 1d)
+                TextBox_Copies.Text = "1";
+        }
+
+        private void TextBox_Copies_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (!char.IsDigit(e.KeyChar) & !char.IsControl(e.KeyChar))
+                e.Handled = true;
+        }
+
+        private void Label_Copies_DoubleClick(object sender, EventArgs e) { TextBox_Copies.Focus(); }
+
+        private void Label_Copies_MouseEnter(object sender, EventArgs e) { Label_Copies.ForeColor = Color.DodgerBlue; }
+
+        private void Label_Copies_MouseLeave(object sender, EventArgs e) { Label_Copies.ForeColor = Color.LightGray; }
+
+        /// <summary>Keeps the pending card fee (Fee003) on PartsLabor until the insert worker writes it.</summary>
+        public void Prepare_Fee(double Fee)
+        {
+            PartsLabor.EstimateID = Invoice.EstimateID;
+            PartsLabor.Type = "Fee";
+            PartsLabor.Code = "Fee003";
+            PartsLabor.ProductID = "-1";
+            PartsLabor.Qty = "1";
+            PartsLabor.Sell = Strings.Format(Fee, "0.00");
+            PartsLabor.Total_Sell = PartsLabor.Sell;
+            PartsLabor.CCFee = PartsLabor.Sell;
+        }
+
+        private void Button_Confirm_CC_Fee_Click(object sender, EventArgs e)
+        {
+            Button_ChargeFee_Click(sender, e);
+        }
+
+        private void Button_Continue_Click(object sender, EventArgs e)
+        {
+            Charge_CCFee = false;
+            GroupBox_CCFees.Hide();
+            GroupBox_MorePaymentsOptions.Show();
+        }
+
+        private void BackgroundWorker_Insert_CC_Fee_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = 0;
+            using (MySqlConnection cnn = new MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    cnn.Open();
+                    MySqlCommand Command = new MySqlCommand("INSERT INTO estimate_partslabor(EstimateID,Type,Code,Description,Sell,Qty,Total_Sell,ProductID) VALUES(@EstimateID,@Type,@Code,@Description,@Sell,@Qty,@Total_Sell,@ProductID); SELECT LAST_INSERT_ID()", cnn);
+                    Command.Parameters.AddWithValue("@EstimateID", Conversion.Val(PartsLabor.EstimateID));
+                    Command.Parameters.AddWithValue("@Type", PartsLabor.Type);
+                    Command.Parameters.AddWithValue("@Code", PartsLabor.Code);
+                    Command.Parameters.AddWithValue("@Description", PartsLabor.Description);
+                    Command.Parameters.AddWithValue("@Sell", PartsLabor.Sell);
+                    Command.Parameters.AddWithValue("@Qty", PartsLabor.Qty);
+                    Command.Parameters.AddWithValue("@Total_Sell", PartsLabor.Total_Sell);
+                    Command.Parameters.AddWithValue("@ProductID", PartsLabor.ProductID);
+                    e.Result = Command.ExecuteScalar();
+                }
+                catch (Exception ex)
+                {
+                    e.Result = "Error: " + ex.Message;
+                }
+            }
+        }
+
+        private void BackgroundWorker_Insert_CC_Fee_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (Conversion.Val(e.Result) > 0d)
+            {
+                PartsLabor.PartsLabor_ID = Conversions.ToString(Conversion.Val(e.Result));
+                // The fee and its tax are added to the amount, the invoice total and the balance.
+                double Added = Conversion.Val(TextBox_NewBalance.Text) - Conversion.Val(TextBox_BalanceDue.Text);
+                TextBox_Amount.Text = Strings.Format(Conversion.Val(TextBox_Amount.Text) + Added, "0.00");
+                Invoice.Total = Strings.Format(Conversion.Val(Invoice.Total) + Added, "0.00");
+                TextBox_Total.Text = Invoice.Total;
+                TextBox_BalanceDue.Text = TextBox_NewBalance.Text;
+                Invoice.BalanceDue = TextBox_NewBalance.Text;
+                GroupBox_CCFees.Hide();
+                GroupBox_MorePaymentsOptions.Show();
+            }
+            else
+            {
+                Label_Notification.ForeColor = Color.Crimson;
+                Label_Notification.Text = Conversions.ToString(e.Result);
+            }
+        }
+
+        /// <summary>Takes back the card fee line written by BackgroundWorker_Insert_CC_Fee.</summary>
+        public void Remove_Fee()
+        {
+            using (MySqlConnection cnn = new MySqlConnection(_ServerString_vip))
+            {
+                cnn.Open();
+                MySqlCommand Command = new MySqlCommand("DELETE FROM estimate_partslabor WHERE PartsLabor_ID=@PartsLabor_ID", cnn);
+                Command.Parameters.AddWithValue("@PartsLabor_ID", Conversion.Val(PartsLabor.PartsLabor_ID));
+                Command.ExecuteNonQuery();
+            }
+            double Removed = Conversion.Val(PartsLabor.Sell);
+            if (Operators.CompareString(My.MyProject.Forms.Form_MainContainer.SalesTax_Class.FeesTax, "R1", false) == 0)
+            {
+                Removed += Conversion.Val(PartsLabor.Sell) * Conversion.Val(My.MyProject.Forms.Form_MainContainer.SalesTax_Class.TaxRate1) / 100d;
+            }
+            TextBox_Amount.Text = Strings.Format(Conversion.Val(TextBox_Amount.Text) - Removed, "0.00");
+            TextBox_BalanceDue.Text = Strings.Format(Conversion.Val(TextBox_BalanceDue.Text) - Removed, "0.00");
+            Invoice.Total = Strings.Format(Conversion.Val(Invoice.Total) - Removed, "0.00");
+            TextBox_Total.Text = Invoice.Total;
+            Invoice.BalanceDue = TextBox_BalanceDue.Text;
+            PartsLabor = new Class_PartsLabor();
+        }
+
+        private void Renew_Token()
+        {
+            Label_Notification.ForeColor = Color.Red;
+            Label_Notification.Text = "Square authorization expired - reconnect the Square Terminal in settings.";
+            Timer_ForceClose.Start();
+        }
+
+        private void Timer_ForceClose_Tick(object sender, EventArgs e)
+        {
+            Timer_ForceClose.Stop();
+            Close();
+        }
+
+        private void Timer_LoadData_Tick(object sender, EventArgs e)
+        {
+            Timer_LoadData.Stop();
+            TextBox_Total.Text = Strings.Format(Conversion.Val(Invoice.Total), "0.00");
+            TextBox_Payments.Text = Strings.Format(Conversion.Val(Invoice.Payments), "0.00");
+            TextBox_BalanceDue.Text = Strings.Format(Conversion.Val(Invoice.BalanceDue), "0.00");
+        }
+
+        private void Timer_ClickOnCard_Tick(object sender, EventArgs e)
+        {
+            Timer_ClickOnCard.Stop();
+            Button_Card.PerformClick();
+        }
+
+        private void Timer_DoubleClick_Tick(object sender, EventArgs e)
+        {
+            Timer_DoubleClick.Stop();
+        }
+
+        private void Timer_EmailInvoice_Tick(object sender, EventArgs e)
+        {
+            Timer_EmailInvoice.Stop();
+            Button_EmailInvoice.Enabled = true;
+        }
+
+        private void Button_EmailInvoice_Click(object sender, EventArgs e)
+        {
+            Button_EmailInvoice.Enabled = false;
+            My.MyProject.Forms.Form_main.Email_Estimate_Invoice_Ready(sender, e);
+            Timer_EmailInvoice.Start();
+        }
+
+        private void LinkLabel_PrintPreview_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            My.MyProject.Forms.Form_main.Print_Invoice(sender, e);
+        }
+
+        private void BackgroundWorker_OpenCashDrawer_DoWork(object sender, DoWorkEventArgs e)
+        {
+            // ESC p 0 25 250: the drawer kick pulse, sent raw to the receipt printer.
+            mdlprint.RawPrinter.PrintRaw(new System.Drawing.Printing.PrinterSettings().PrinterName, "\u001Bp\u0000\u0019\u00FA");
+        }
+
+        private void Button_ManualEntrySquare_Click(object sender, EventArgs e)
+        {
+            Payment.IsSquareManualEntry = true;
+            GroupBox_MorePaymentsOptions.Hide();
+            Payment.PaymentMethod = "Card";
+            if (!BackgroundWorker_SquareCheckout.IsBusy)
+                BackgroundWorker_SquareCheckout.RunWorkerAsync();
+        }
+
+        private void BackgroundWorker_SquareCheckout_DoWork(object sender, DoWorkEventArgs e)
+        {
+            var Terminal = My.MyProject.Forms.Form_Square_Terminal_Add;
+            Terminal.ShopSetup_Class = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
+            Terminal.APP_Authentication = Authentication;
+            int Cents = Conversions.ToInteger(Math.Round(Conversion.Val(TextBox_Amount.Text) * 100d));
+            var Settings = My.MyProject.Forms.Form_MainContainer.SquareTerminal_Settings;
+            string Token = My.MyProject.Forms.Form_MainContainer.SquareTerminal.AccessToken;
+            object Reply = Payment.IsSquareManualEntry ? Terminal.CreateCheckout_Fleet_ManualEntry(Token, Invoice.InvoiceID, Cents, Settings.DeviceID, Settings.Currency) : Terminal.CreateCheckout_Fleet(Token, Invoice.InvoiceID, Cents, Settings.DeviceID, Settings.Currency);
+            e.Result = Terminal.ProcessResponse_Create_Checkout_Fleet(Conversions.ToString(Reply));
+        }
+
+        private void BackgroundWorker_SquareCheckout_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            CheckOutID = Conversions.ToString(e.Result);
+            if (Strings.LCase(CheckOutID).Contains("unauthorized"))
+            {
+                Renew_Token();
+            }
+            else if (Strings.LCase(CheckOutID).Contains("error") | CheckOutID.Trim() == "")
+            {
+                Label_Notification.ForeColor = Color.Red;
+                Label_Notification.Text = CheckOutID.Trim() == "" ? "Error: empty" : CheckOutID;
+            }
+            else
+            {
+                Button_Card.Enabled = false;
+                Button_Card.Text = "Square Terminal";
+                Button_Cash.Hide();
+                Button_Check.Hide();
+                Label_Notification.ForeColor = Color.Orange;
+                Timer_Checkout_Status.Start();
+                Timer_GetPaymentID.Start();
+            }
+        }
+
+        private void Timer_GetPaymentID_Tick(object sender, EventArgs e)
+        {
+            if (Label_Notification.Text.Contains("COMPLETED") && !BackgroundWorker_GetSquare_PaymentID.IsBusy)
+            {
+                Timer_GetPaymentID.Stop();
+                BackgroundWorker_GetSquare_PaymentID.RunWorkerAsync();
+            }
+            else if (!Timer_Checkout_Status.Enabled)
+            {
+                Timer_GetPaymentID.Stop();
+            }
+        }
+
+        private void BackgroundWorker_GetSquare_PaymentID_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = My.MyProject.Forms.Form_Square_Terminal_Add.Get_Checkout_Status(My.MyProject.Forms.Form_MainContainer.SquareTerminal.AccessToken, CheckOutID);
+        }
+
+        private void BackgroundWorker_GetSquare_PaymentID_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            var Reply = Newtonsoft.Json.Linq.JObject.Parse(Conversions.ToString(e.Result));
+            string PaymentID = Conversions.ToString(Reply.SelectToken("checkout.payment_ids[0]"));
+            Prepare_SquarePayment(PaymentID, "CARD", "Square", "-", "-", "Square Terminal", "-", "-", TextBox_Amount.Text, "Success");
+        }
+
+        private void Timer_Checkout_Status_Fleet_Tick(object sender, EventArgs e)
+        {
+            string Status = Conversions.ToString(My.MyProject.Forms.Form_Square_Terminal_Add.ProcessResponse_Checkout_Status(Conversions.ToString(My.MyProject.Forms.Form_Square_Terminal_Add.Get_Checkout_Status(My.MyProject.Forms.Form_MainContainer.SquareTerminal.AccessToken, CheckOutID))));
+            Label_Notification.Text = " Status: " + Status.Replace("IN_PROGRESS", "Awaiting customer to complete checkout ... Please Wait ...");
+            if (Status.Contains("COMPLETED"))
+            {
+                Timer_Checkout_Status_Fleet.Stop();
+                Is_FleetPayment_Thru_Square = false;
+                Prepare_Statement_FleetPayment();
+                if (!BackgroundWorker_Pay_Fleet_Invoices.IsBusy)
+                    BackgroundWorker_Pay_Fleet_Invoices.RunWorkerAsync();
+            }
+            else if (Status.Contains("CANCELED") | Status.Contains("Error"))
+            {
+                Timer_Checkout_Status_Fleet.Stop();
+                Label_Notification.ForeColor = Color.Red;
+            }
+        }
+
+        private void Button_Refund_Square_Click(object sender, EventArgs e)
+        {
+            GroupBox_Refund_Square.Show();
+            GroupBox_Refund_Square.BringToFront();
+            TextBox_Refund_Amount.Text = Strings.Format(Conversion.Val(Payment.Amount), "0.00");
+        }
+
+        private void LinkLabel_Back_Refund_Square_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            GroupBox_Refund_Square.Hide();
+        }
+
+        private void Button_Cancel_Refund_Square_Click(object sender, EventArgs e)
+        {
+            GroupBox_Refund_Square.Hide();
+        }
+
+        private void Button_Confirm_Refund_Square_Click(object sender, EventArgs e)
+        {
+            Button_Confirm_Refund_Square.Enabled = false;
+            var Terminal = My.MyProject.Forms.Form_Square_Terminal_Add;
+            Terminal.ShopSetup_Class = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
+            Terminal.APP_Authentication = Authentication;
+            Terminal.ProcessRefundResponse_Details_From_Payments(Conversions.ToString(Terminal.IssueSquareRefund_From_Payments(My.MyProject.Forms.Form_MainContainer.SquareTerminal.AccessToken, Payment.Merchant_PaymentID, Conversions.ToInteger(Math.Round(Conversion.Val(TextBox_Refund_Amount.Text) * 100d)), My.MyProject.Forms.Form_MainContainer.SquareTerminal_Settings.Currency)));
+            GroupBox_Refund_Square.Hide();
+        }
+
+        private void Button_TextToPay_Square_Click(object sender, EventArgs e)
+        {
+            Is_Email_To_Pay = false;
+            Button_TextToPay_Square.Enabled = false;
+            Label_Notification.ForeColor = Color.Orange;
+            Label_Notification.Text = "Requesting payment link ... Please Wait ...";
+            if (!BackgroundWorker_Square_ReqestURL.IsBusy)
+                BackgroundWorker_Square_ReqestURL.RunWorkerAsync();
+        }
+
+        /// <summary>
+        /// Asks Square for a one-time payment link (quick pay) for the amount shown; the link's
+        /// order id becomes the pending payment's Merchant_PaymentID, which the text-to-pay
+        /// checks later look up.
+        /// </summary>
+        private void BackgroundWorker_Square_ReqestURL_DoWork(object sender, DoWorkEventArgs e)
+        {
+            var Body = new Square_QuickCheckout()
+            {
+                idempotency_key = Guid.NewGuid().ToString(),
+                quick_pay = new quick_pay()
+                {
+                    name = Is_Fleet ? "Statement # " + Fleet_Statement.SMT_ID : "Invoice # " + Invoice.InvoiceID,
+                    price_money = new price_money() { amount = Conversions.ToInteger(Math.Round(Conversion.Val(TextBox_Amount.Text) * 100d)), currency = My.MyProject.Forms.Form_MainContainer.SquareTerminal_Settings.Currency },
+                    location_id = ShopSetup.LocationID
+                },
+                pre_populated_data = new pre_populated_data() { buyer_email = Customer.Email, buyer_phone_number = Customer.CellPhone },
+                checkout_options = new checkout_options() { allow_tipping = Operators.CompareString(My.MyProject.Forms.Form_MainContainer.SquareTerminal_Settings.AllowTipping, "yes", false) == 0, merchant_support_email = ShopSetup.Email, accepted_payment_methods = new accepted_payment_methods() }
+            };
+            System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
+            var Client = new RestClient("https://connect.squareup.com/v2/online-checkout/payment-links");
+            var Request = new RestRequest(Method.POST);
+            Request.AddHeader("Square-Version", "2023-10-18");
+            Request.AddHeader("Authorization", "Bearer " + My.MyProject.Forms.Form_MainContainer.SquareTerminal.AccessToken);
+            Request.AddHeader("Content-Type", "application/json");
+            Request.AddParameter("application/json", JsonConvert.SerializeObject(Body), ParameterType.RequestBody);
+            e.Result = Client.Execute(Request).Content ?? "";
+        }
+
+        private void BackgroundWorker_Square_ReqestURL_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            Button_TextToPay_Square.Enabled = true;
+            Newtonsoft.Json.Linq.JObject Reply;
+            try
+            {
+                Reply = Newtonsoft.Json.Linq.JObject.Parse(Conversions.ToString(e.Result));
+            }
+            catch (JsonException)
+            {
+                Reply = new Newtonsoft.Json.Linq.JObject();
+            }
+            OneTimeLink.url = Conversions.ToString(Reply.SelectToken("payment_link.url"));
+            if (string.IsNullOrEmpty(OneTimeLink.url))
+            {
+                Label_Notification.ForeColor = Color.Red;
+                Label_Notification.Text = "Error: " + Conversions.ToString(Reply.SelectToken("errors[0].detail") ?? e.Result);
+                return;
+            }
+            Payment.Merchant_PaymentID = Conversions.ToString(Reply.SelectToken("payment_link.order_id"));
+            Payment.Merchant = "Square";
+            Payment.PaymentMethod = "Card";
+            Payment.EntryMethod = "Text To Pay";
+            Payment.Amount = TextBox_Amount.Text;
+            Payment.DatePaid = Strings.Format(DateTime.Now, "yyyy-MM-dd");
+            Payment.TimePaid = DateTime.Now.ToString("h:mm tt");
+            Payment.Status = "Pending";
+            if (Is_Fleet)
+            {
+                if (!BackgroundWorker_WritePayment_Pending_TTP_Fleet.IsBusy)
+                    BackgroundWorker_WritePayment_Pending_TTP_Fleet.RunWorkerAsync();
+            }
+            else if (!BackgroundWorker_WritePayment_Pending_TTP.IsBusy)
+            {
+                BackgroundWorker_WritePayment_Pending_TTP.RunWorkerAsync();
+            }
+        }
+
+        /// <summary>Writes the requested (pending) text-to-pay payment; e.Result is the new PaymentID or the error.</summary>
+        private void BackgroundWorker_WritePayment_Pending_TTP_DoWork(object sender, DoWorkEventArgs e)
+        {
+            using (MySqlConnection cn = new MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    cn.Open();
+                    var Command = new MySqlCommand("INSERT INTO invoice_payments(InvoiceID,Merchant_PaymentID,Merchant,PaymentMethod,Amount,CashChange,CheckNumber,Card,EntryMethod,Last4Digits,AuthNumber,FingerPrint,AID,Memo,DatePaid,TimePaid,Status) VALUES(@InvoiceID,@Merchant_PaymentID,@Merchant,@PaymentMethod,@Amount,@CashChange,@CheckNumber,@Card,@EntryMethod,@Last4Digits,@AuthNumber,@FingerPrint,@AID,@Memo,@DatePaid,@TimePaid,@Status); SELECT LAST_INSERT_ID()", cn);
+                    Command.Parameters.AddWithValue("@InvoiceID", Invoice.InvoiceID);
+                    Command.Parameters.AddWithValue("@Merchant_PaymentID", Payment.Merchant_PaymentID);
+                    Command.Parameters.AddWithValue("@Merchant", Payment.Merchant);
+                    Command.Parameters.AddWithValue("@PaymentMethod", Payment.PaymentMethod);
+                    Command.Parameters.AddWithValue("@Amount", Payment.Amount);
+                    Command.Parameters.AddWithValue("@CashChange", Payment.CashChange);
+                    Command.Parameters.AddWithValue("@CheckNumber", Payment.CheckNumber);
+                    Command.Parameters.AddWithValue("@Card", Payment.Card);
+                    Command.Parameters.AddWithValue("@EntryMethod", Payment.EntryMethod);
+                    Command.Parameters.AddWithValue("@Last4Digits", Payment.Last4Digits);
+                    Command.Parameters.AddWithValue("@AuthNumber", Payment.AuthNumber);
+                    Command.Parameters.AddWithValue("@FingerPrint", Payment.FingerPrint);
+                    Command.Parameters.AddWithValue("@AID", Payment.AID);
+                    Command.Parameters.AddWithValue("@Memo", Payment.Memo);
+                    Command.Parameters.AddWithValue("@DatePaid", Payment.DatePaid);
+                    Command.Parameters.AddWithValue("@TimePaid", Payment.TimePaid);
+                    Command.Parameters.AddWithValue("@Status", Payment.Status);
+                    e.Result = Conversions.ToInteger(Command.ExecuteScalar());
+                }
+                catch (MySqlException ex)
+                {
+                    e.Result = ex.Message;
+                }
+            }
+        }
+
+        private void BackgroundWorker_Get_UnPaid_FleetInvoices_TTP_DoWork(object sender, DoWorkEventArgs e)
+        {
+            UnPaid_Fleet_Invoices_List_TTP.Clear();
+            using (MySqlConnection cnn = new MySqlConnection(_ServerString_vip))
+            {
+                cnn.Open();
+                MySqlCommand Command = new MySqlCommand("SELECT InvoiceID,Total,Payments,BalanceDue FROM invoices_list Where SMT_ID=@SMT_ID AND Is_FullyPaid = 0 ", cnn);
+                Command.Parameters.AddWithValue("@SMT_ID", TTP_Statement.SMT_ID);
+                using (MySqlDataReader Reader = Command.ExecuteReader())
+                {
+                    while (Reader.Read())
+                    {
+                        UnPaid_Fleet_Invoices_List_TTP.Add(new UnPaid_Fleet_Invoices() { InvoiceID = Conversions.ToString(Reader["InvoiceID"]), Total = Conversions.ToString(Reader["Total"]), Payments = Conversions.ToString(Reader["Payments"]), BalanceDue = Conversions.ToString(Reader["BalanceDue"]) });
+                    }
+                }
+            }
+            e.Result = UnPaid_Fleet_Invoices_List_TTP.Count;
+        }
+
+        private void BackgroundWorker_Get_UnPaid_FleetInvoices_TTP_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (Conversion.Val(e.Result) > 0d && !BackgroundWorker_Text_To_Pay_Pay_FleetInvoices.IsBusy)
+            {
+                Prepare_Text_To_Pay_Statement_FleetPayment();
+                BackgroundWorker_Text_To_Pay_Pay_FleetInvoices.RunWorkerAsync();
+            }
+        }
+
+        public void Prepare_RemotePayment_Notification_Fleet(string SMT_ID, string StatementID, string Amount)
+        {
+            Notification = new Class_Notification();
+            Notification.EstimateID = "0";
+            Notification.Created = Strings.Format(DateAndTime.Today, "yyyy-MM-dd");
+            Notification.TimeCreated = DateAndTime.TimeOfDay.ToString("h:mm tt");
+            Notification.Type = "Remote Payment";
+            Notification.Status = "Remote Payment of $" + Amount + " has been paid for Statement # " + StatementID;
+        }
     }
 }

@@ -38,7 +38,7 @@ namespace VIP
             set
             {
                 global::System.ComponentModel.DoWorkEventHandler value2 = new global::System.ComponentModel.DoWorkEventHandler(this.BackgroundWorker_Export_DoWork);
-                global::System.ComponentModel.RunWorkerCompletedEventHandler value3 = new global::System.ComponentModel.RunWorkerCompletedEventHandler(this._RunWorkerCompleted);
+                global::System.ComponentModel.RunWorkerCompletedEventHandler value3 = new global::System.ComponentModel.RunWorkerCompletedEventHandler(this.BackgroundWorker_Export_RunWorkerCompleted);
                 global::System.ComponentModel.BackgroundWorker backgroundWorkerExport = this._BackgroundWorker_Export;
                 if (backgroundWorkerExport != null)
                 {

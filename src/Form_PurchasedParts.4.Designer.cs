@@ -21,7 +21,7 @@ namespace VIP
 		{
 			BackgroundWorker worker = (BackgroundWorker)sender;
 			Console.WriteLine("once");
-			loadTable_ImprovedSearch(worker, e);
+			loadTable_SearchPartNumber(worker, e);
 		}
 
 		private void BackgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
@@ -395,6 +395,278 @@ namespace VIP
 			}
 
 			return result;
+		}
+
+		// Handlers that the controls hook and that had no body. The parts list is read by
+		// loadTable_SearchPartNumber on BackgroundWorker_LoadData, the commissions on BackgroundWorker_LoadData_SW.
+		public void LoadParts()
+		{
+			if (BackgroundWorker_LoadData.IsBusy)
+			{
+				return;
+			}
+			if (!SearchPartNumber)
+			{
+				// The day view lists every part of the day: a description search with no text.
+				Search_Type = "Description #";
+				SearchByPartNumber = false;
+				Contact_From_Search = "";
+			}
+			Label_loading.Visible = true;
+			ListView_Parts.Items.Clear();
+			ListView_Parts.BeginUpdate();
+			BackgroundWorker_LoadData.RunWorkerAsync();
+		}
+
+		private void Timer_Search_Tick(object sender, EventArgs e)
+		{
+			Timer_Search.Stop();
+			Contact_From_Search = TextBox_Search.Text.Trim();
+			LoadParts();
+		}
+
+		private void Button_Search_Click(object sender, EventArgs e)
+		{
+			SearchPartNumber = true;
+			Label_loading.Visible = true;
+			Timer_Search.Start();
+		}
+
+		private void DateTimePicker1_ValueChanged(object sender, EventArgs e)
+		{
+			DateSet = DateTimePicker1.Value.Date;
+			Label_date.Text = "On " + DateSet.ToString("dddd") + ",  " + DateSet.ToShortDateString();
+			if (!JustLoaded && !SearchPartNumber && !Is_SW_Commission)
+			{
+				Timer_Wait_LoadParts.Stop();
+				Timer_Wait_LoadParts.Start();
+			}
+		}
+
+		private void Button_next_Click(object sender, EventArgs e)
+		{
+			DateTimePicker1.Value = DateTimePicker1.Value.AddDays(1.0);
+		}
+
+		private void Button_prev_Click(object sender, EventArgs e)
+		{
+			DateTimePicker1.Value = DateTimePicker1.Value.AddDays(-1.0);
+		}
+
+		private void Form_PurchasedParts_Closed(object sender, EventArgs e)
+		{
+			if (!Is_SW_Commission && !SearchPartNumber && My.MyProject.Forms.Form_daily_sheet.Button_ViewParts != null)
+			{
+				My.MyProject.Forms.Form_daily_sheet.Button_ViewParts.Text = "More Details";
+			}
+		}
+
+		private void Button2_Click_1(object sender, EventArgs e)
+		{
+			// Submit of the custom date range.
+			Is_CustomDate = true;
+			StartDate = Strings.Format(DateTimePicker_StartDate.Value, "yyyy-MM-dd");
+			EndDate = Strings.Format(DateTimePicker_EndDate.Value, "yyyy-MM-dd");
+			Button_Submit.Enabled = false;
+			Button_Submit.Text = "---";
+			if (Is_SW_Commission)
+			{
+				Timer_Load_SWs.Start();
+			}
+			else
+			{
+				LoadParts();
+			}
+		}
+
+		private void Timer_Reset_Submit_Tick(object sender, EventArgs e)
+		{
+			Timer_Reset_Submit.Stop();
+			Button_Submit.Enabled = true;
+			Button_Submit.BackColor = Color.DodgerBlue;
+			Button_Submit.Text = "Submit";
+		}
+
+		private void Timer_Reset_Search_Tick(object sender, EventArgs e)
+		{
+			Timer_Reset_Search.Stop();
+			Button_Search.Enabled = true;
+			Button_Search.Text = "Search";
+		}
+
+		private void FlatCombo_Search_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			Search_Type = FlatCombo_Search.Text;
+			SearchByPartNumber = Operators.CompareString(FlatCombo_Search.Text, "Part Number #", false) == 0;
+		}
+
+		private void ComboBox_Type_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			ViewType = ComboBox_Type.Text;
+			Load_FlatCombo_Search();
+			if (!Is_SW_Commission && (!SearchPartNumber || TextBox_Search.Text.Trim().Length > 0))
+			{
+				Contact_From_Search = TextBox_Search.Text.Trim();
+				LoadParts();
+			}
+		}
+
+		private void Timer_Wait_Tick(object sender, EventArgs e)
+		{
+			Timer_Wait_LoadParts.Stop();
+			LoadParts();
+		}
+
+		private void Timer_ClearNotifcation_Tick(object sender, EventArgs e)
+		{
+			Timer_ClearNotifcation.Stop();
+			Label_Notification.Text = "";
+		}
+
+		private void Button_Cancel_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
+
+		private void LinkLabel_Export_ToExcel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			if (!BackgroundWorker_Export.IsBusy)
+			{
+				Label_Notification.Text = "Exporting ...";
+				BackgroundWorker_Export.RunWorkerAsync(ListView_Parts.Items.Cast<ListViewItem>().Select(row => string.Join(",", row.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Take(10).Select(c => "\"" + c.Text.Replace("\"", "\"\"") + "\""))).ToList());
+			}
+		}
+
+		/// <summary>Writes the shown parts to Documents\VIP\Purchased_Parts as a CSV file.</summary>
+		private void BackgroundWorker_Export_DoWork(object sender, DoWorkEventArgs e)
+		{
+			try
+			{
+				string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "VIP", "Purchased_Parts");
+				Directory.CreateDirectory(folder);
+				var lines = new List<string> { "Invoice #,Date,Vendor,Part Number,Description,Core,Cost,Qty,Total Cost,Total Sell" };
+				lines.AddRange((List<string>)e.Argument);
+				File.WriteAllLines(Path.Combine(folder, "Purchased_Parts_" + DateTime.Now.ToString("yyyy-MM-dd_HHmmss") + ".csv"), lines);
+				Export_Results = "success";
+			}
+			catch (Exception ex)
+			{
+				Export_Results = ex.Message;
+			}
+		}
+
+		private void BackgroundWorker_Export_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			Label_Notification.Text = Export_Results == "success" ? "Successfully Exported ... File Location: \\Documents\\VIP\\Purchased_Parts" : Export_Results;
+			Timer_ClearNotifcation.Start();
+		}
+
+		private void BackgroundWorker_ReadCoreStatus_DoWork(object sender, DoWorkEventArgs e)
+		{
+		}
+
+		private void BackgroundWorker_ReadCoreStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+		}
+
+		/// <summary>Opens the commission view of one service writer for a date range (from Form_PayTech).</summary>
+		public void Load_Selected_ServiceWriter_Com(DateTime Start, DateTime End, int UserID, string Name)
+		{
+			Is_SW_Commission = true;
+			StartDate = Strings.Format(Start, "yyyy-MM-dd");
+			EndDate = Strings.Format(End, "yyyy-MM-dd");
+			SW_ID = UserID;
+			SWName = Name;
+			Listview_SW.Visible = true;
+			Listview_SW.BringToFront();
+			Panel_SW.Visible = true;
+			Timer_Load_SWs.Start();
+		}
+
+		private void LinkLabel_SW_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			SW_ID = 0;
+			SWName = "";
+			Is_SW_Commission = true;
+			if (!Is_CustomDate)
+			{
+				StartDate = EndDate = Strings.Format(DateSet, "yyyy-MM-dd");
+			}
+			Listview_SW.Visible = true;
+			Listview_SW.BringToFront();
+			Panel_SW.Visible = true;
+			Timer_Load_SWs.Start();
+		}
+
+		private void FlatCombo_SW_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			SWName = FlatCombo_SW.SelectedIndex > 0 ? FlatCombo_SW.Text : "";
+			SW_ID = 0;
+			if (Is_SW_Commission && !JustLoaded)
+			{
+				Timer_Load_SWs.Start();
+			}
+		}
+
+		private void Timer_Load_SWs_Tick(object sender, EventArgs e)
+		{
+			Timer_Load_SWs.Stop();
+			if (!BackgroundWorker_LoadData_SW.IsBusy)
+			{
+				Label_loading.Visible = true;
+				Listview_SW.Items.Clear();
+				Listview_SW.BeginUpdate();
+				BackgroundWorker_LoadData_SW.RunWorkerAsync();
+			}
+		}
+
+		/// <summary>
+		/// Reads the paid invoices of the range (of one service writer when SW_ID or SWName is set).
+		/// SW_Rates holds the writer's parts|tires|labor commission percents and hourly rate; each
+		/// commission is that percent of the invoice's profit on parts, tires and labor.
+		/// </summary>
+		private void BackgroundWorker_LoadData_SW_DoWork(object sender, DoWorkEventArgs e)
+		{
+			var worker = (BackgroundWorker)sender;
+			using (var connection = new MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip))
+			{
+				connection.Open();
+				var command = new MySql.Data.MySqlClient.MySqlCommand("SELECT * FROM invoices_list WHERE DATE(Closed) BETWEEN @StartDate AND @EndDate AND Is_FullyPaid = '1' AND Is_Voided <> '1' AND Is_Refunded <> '1' AND (@SW_ID = 0 OR SW_ID = @SW_ID) AND (@SW_Name = '' OR SW_Name = @SW_Name) ORDER BY InvoiceID", connection);
+				command.Parameters.AddWithValue("@StartDate", StartDate);
+				command.Parameters.AddWithValue("@EndDate", EndDate);
+				command.Parameters.AddWithValue("@SW_ID", SW_ID);
+				command.Parameters.AddWithValue("@SW_Name", SWName);
+				using (var reader = command.ExecuteReader())
+				{
+					while (reader.Read())
+					{
+						string[] rates = (reader["SW_Rates"].ToString() + "|0|0|0").Split('|');
+						double parts = Conversion.Val(rates[0]) / 100d * (Conversion.Val(reader["PartsSell"].ToString()) - Conversion.Val(reader["PartsCost"].ToString()));
+						double tires = Conversion.Val(rates[1]) / 100d * (Conversion.Val(reader["TiresSell"].ToString()) - Conversion.Val(reader["TiresCost"].ToString()));
+						double labor = Conversion.Val(rates[2]) / 100d * (Conversion.Val(reader["LaborSell"].ToString()) - Conversion.Val(reader["LaborCost"].ToString()));
+						string closed = Information.IsDate(reader["Closed"].ToString()) ? Strings.Format(Conversions.ToDate(reader["Closed"].ToString()), "MM/dd/yyyy") : reader["Closed"].ToString();
+						var row = new ListViewItem(new string[] { "", Conversions.ToString(FormatInvoiceNumber(reader["InvoiceID"].ToString())), closed, reader["SW_Name"].ToString(), reader["TechAssigned"].ToString(), reader["VehicleInfo"].ToString(), Strings.Format(Conversion.Val(reader["Total"].ToString()), "0.00"), Strings.Format(parts, "0.00"), Strings.Format(tires, "0.00"), Strings.Format(labor, "0.00"), Strings.Format(parts + tires + labor, "0.00") });
+						worker.ReportProgress(0, row);
+					}
+				}
+			}
+		}
+
+		private void BackgroundWorker_LoadData_SW_ProgressChanged(object sender, ProgressChangedEventArgs e)
+		{
+			Listview_SW.Items.Add((ListViewItem)e.UserState);
+		}
+
+		private void Button_Close_Sw_Click(object sender, EventArgs e)
+		{
+			if (Is_SW_Commission && SW_ID > 0)
+			{
+				Close();
+				return;
+			}
+			Is_SW_Commission = false;
+			Panel_SW.Visible = false;
+			Listview_SW.Visible = false;
 		}
 	}
 }

@@ -346,7 +346,22 @@ namespace VIP
         {
             get { return _BackgroundWorker_LoadData; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set { _BackgroundWorker_LoadData = value; }
+            set
+            {
+                if (_BackgroundWorker_LoadData != null)
+                {
+                    _BackgroundWorker_LoadData.DoWork -= BackgroundWorker1_DoWork;
+                    _BackgroundWorker_LoadData.ProgressChanged -= BackgroundWorker1_ProgressChanged;
+                    _BackgroundWorker_LoadData.RunWorkerCompleted -= BackgroundWorker1_RunWorkerCompleted;
+                }
+                _BackgroundWorker_LoadData = value;
+                if (_BackgroundWorker_LoadData != null)
+                {
+                    _BackgroundWorker_LoadData.DoWork += BackgroundWorker1_DoWork;
+                    _BackgroundWorker_LoadData.ProgressChanged += BackgroundWorker1_ProgressChanged;
+                    _BackgroundWorker_LoadData.RunWorkerCompleted += BackgroundWorker1_RunWorkerCompleted;
+                }
+            }
         }
         internal virtual System.Windows.Forms.Label Label_loading
         {
@@ -364,7 +379,18 @@ namespace VIP
         {
             get { return _Button_Search; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set { _Button_Search = value; }
+            set
+            {
+                if (_Button_Search != null)
+                {
+                    _Button_Search.Click -= Button_Search_Click;
+                }
+                _Button_Search = value;
+                if (_Button_Search != null)
+                {
+                    _Button_Search.Click += Button_Search_Click;
+                }
+            }
         }
         internal virtual System.Windows.Forms.Label Label1
         {
@@ -394,7 +420,18 @@ namespace VIP
         {
             get { return _DateTimePicker1; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set { _DateTimePicker1 = value; }
+            set
+            {
+                if (_DateTimePicker1 != null)
+                {
+                    _DateTimePicker1.ValueChanged -= DateTimePicker1_ValueChanged;
+                }
+                _DateTimePicker1 = value;
+                if (_DateTimePicker1 != null)
+                {
+                    _DateTimePicker1.ValueChanged += DateTimePicker1_ValueChanged;
+                }
+            }
         }
         internal virtual System.Windows.Forms.Label Label20
         {
@@ -406,13 +443,35 @@ namespace VIP
         {
             get { return _Button_next; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set { _Button_next = value; }
+            set
+            {
+                if (_Button_next != null)
+                {
+                    _Button_next.Click -= Button_next_Click;
+                }
+                _Button_next = value;
+                if (_Button_next != null)
+                {
+                    _Button_next.Click += Button_next_Click;
+                }
+            }
         }
         internal virtual System.Windows.Forms.Button Button_prev
         {
             get { return _Button_prev; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set { _Button_prev = value; }
+            set
+            {
+                if (_Button_prev != null)
+                {
+                    _Button_prev.Click -= Button_prev_Click;
+                }
+                _Button_prev = value;
+                if (_Button_prev != null)
+                {
+                    _Button_prev.Click += Button_prev_Click;
+                }
+            }
         }
         internal virtual System.Windows.Forms.Label Label_Profit
         {
@@ -502,7 +561,7 @@ namespace VIP
                     _ListView_Parts.DrawColumnHeader -= ListView_Parts_DrawColumnHeader;
                     _ListView_Parts.DrawItem -= ListView_Parts_DrawItem;
                     _ListView_Parts.DrawSubItem -= ListView_Parts_DrawSubItem;
-                    _ListView_Parts.sort -= ListView_Parts_sort;
+                    _ListView_Parts.ColumnClick -= ListView_Estimates_ColumnClick;
                 }
                 _ListView_Parts = value;
                 if (_ListView_Parts != null)
@@ -510,7 +569,7 @@ namespace VIP
                     _ListView_Parts.DrawColumnHeader += ListView_Parts_DrawColumnHeader;
                     _ListView_Parts.DrawItem += ListView_Parts_DrawItem;
                     _ListView_Parts.DrawSubItem += ListView_Parts_DrawSubItem;
-                    _ListView_Parts.sort += ListView_Parts_sort;
+                    _ListView_Parts.ColumnClick += ListView_Estimates_ColumnClick;
                 }
             }
         }
@@ -536,7 +595,18 @@ namespace VIP
         {
             get { return _Timer_Search; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set { _Timer_Search = value; }
+            set
+            {
+                if (_Timer_Search != null)
+                {
+                    _Timer_Search.Tick -= Timer_Search_Tick;
+                }
+                _Timer_Search = value;
+                if (_Timer_Search != null)
+                {
+                    _Timer_Search.Tick += Timer_Search_Tick;
+                }
+            }
         }
         internal virtual System.Windows.Forms.ColumnHeader ColumnHeader1
         {

@@ -436,5 +436,140 @@ namespace VIP
 
             }
         }
+
+        // Handlers that the controls hook and that had no body.
+        private void Form_Reports_Monthly_Load(object sender, EventArgs e)
+        {
+            SelectedYear = Conversions.ToString(DateTime.Now.Year);
+            TextBox_ChartYear.Text = SelectedYear;
+            Label_Loading.Show();
+            Timer_LoadData.Start();
+        }
+
+        private void Timer_LoadData_Tick(object sender, EventArgs e)
+        {
+            Timer_LoadData.Stop();
+            Load_Year();
+        }
+
+        private void Timer_Wait_Tick(object sender, EventArgs e)
+        {
+            Timer_Wait.Stop();
+            Load_Year();
+        }
+
+        /// <summary>Zeroes the year's totals (the worker adds into them) and reads SelectedYear again.</summary>
+        private void Load_Year()
+        {
+            if (BackgroundWorker_Load_Invoices_List.IsBusy)
+            {
+                return;
+            }
+            Jan_PartsCost = Feb_PartsCost = Mar_PartsCost = Apr_PartsCost = May_PartsCost = June_PartsCost = July_PartsCost = Aug_PartsCost = Sep_PartsCost = Oct_PartsCost = Nov_PartsCost = Dec_PartsCost = 0;
+            Jan_PartsSell = Feb_PartsSell = Mar_PartsSell = Apr_PartsSell = May_PartsSell = June_PartsSell = July_PartsSell = Aug_PartsSell = Sep_PartsSell = Oct_PartsSell = Nov_PartsSell = Dec_PartsSell = 0;
+            Jan_TiresCost = Feb_TiresCost = Mar_TiresCost = Apr_TiresCost = May_TiresCost = June_TiresCost = July_TiresCost = Aug_TiresCost = Sep_TiresCost = Oct_TiresCost = Nov_TiresCost = Dec_TiresCost = 0;
+            Jan_TiresSell = Feb_TiresSell = Mar_TiresSell = Apr_TiresSell = May_TiresSell = June_TiresSell = July_TiresSell = Aug_TiresSell = Sep_TiresSell = Oct_TiresSell = Nov_TiresSell = Dec_TiresSell = 0;
+            Jan_SubletCost = Feb_SubletCost = Mar_SubletCost = Apr_SubletCost = May_SubletCost = June_SubletCost = July_SubletCost = Aug_SubletCost = Sep_SubletCost = Oct_SubletCost = Nov_SubletCost = Dec_SubletCost = 0;
+            Jan_SubletSell = Feb_SubletSell = Mar_SubletSell = Apr_SubletSell = May_SubletSell = June_SubletSell = July_SubletSell = Aug_SubletSell = Sep_SubletSell = Oct_SubletSell = Nov_SubletSell = Dec_SubletSell = 0;
+            Jan_LaborCost = Feb_LaborCost = Mar_LaborCost = Apr_LaborCost = May_LaborCost = June_LaborCost = July_LaborCost = Aug_LaborCost = Sep_LaborCost = Oct_LaborCost = Nov_LaborCost = Dec_LaborCost = 0;
+            Jan_LaborSell = Feb_LaborSell = Mar_LaborSell = Apr_LaborSell = May_LaborSell = June_LaborSell = July_LaborSell = Aug_LaborSell = Sep_LaborSell = Oct_LaborSell = Nov_LaborSell = Dec_LaborSell = 0;
+            Jan_Fees = Feb_Fees = Mar_Fees = Apr_Fees = May_Fees = June_Fees = July_Fees = Aug_Fees = Sep_Fees = Oct_Fees = Nov_Fees = Dec_Fees = 0;
+            Jan_EPA = Feb_EPA = Mar_EPA = Apr_EPA = May_EPA = June_EPA = July_EPA = Aug_EPA = Sep_EPA = Oct_EPA = Nov_EPA = Dec_EPA = 0;
+            Jan_ShopSupplies = Feb_ShopSupplies = Mar_ShopSupplies = Apr_ShopSupplies = May_ShopSupplies = June_ShopSupplies = July_ShopSupplies = Aug_ShopSupplies = Sep_ShopSupplies = Oct_ShopSupplies = Nov_ShopSupplies = Dec_ShopSupplies = 0;
+            Jan_Taxes = Feb_Taxes = Mar_Taxes = Apr_Taxes = May_Taxes = June_Taxes = July_Taxes = Aug_Taxes = Sep_Taxes = Oct_Taxes = Nov_Taxes = Dec_Taxes = 0;
+            Jan_Total = Feb_Total = Mar_Total = Apr_Total = May_Total = June_Total = July_Total = Aug_Total = Sep_Total = Oct_Total = Nov_Total = Dec_Total = 0;
+            Jan_Cash = Feb_Cash = Mar_Cash = Apr_Cash = May_Cash = June_Cash = July_Cash = Aug_Cash = Sep_Cash = Oct_Cash = Nov_Cash = Dec_Cash = 0;
+            Jan_Card = Feb_Card = Mar_Card = Apr_Card = May_Card = June_Card = July_Card = Aug_Card = Sep_Card = Oct_Card = Nov_Card = Dec_Card = 0;
+            Jan_Check = Feb_Check = Mar_Check = Apr_Check = May_Check = June_Check = July_Check = Aug_Check = Sep_Check = Oct_Check = Nov_Check = Dec_Check = 0;
+            Label_Loading.Show();
+            Button_YearlyReport.Enabled = false;
+            Button_ChartPrev.Enabled = false;
+            Button_ChartNext.Enabled = false;
+            BackgroundWorker_Load_Invoices_List.RunWorkerAsync();
+        }
+
+        private void BackgroundWorker_Load_Invoices_List_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            Label_Loading.Hide();
+            LoadChartData();
+            double cash = Jan_Cash + Feb_Cash + Mar_Cash + Apr_Cash + May_Cash + June_Cash + July_Cash + Aug_Cash + Sep_Cash + Oct_Cash + Nov_Cash + Dec_Cash;
+            double card = Jan_Card + Feb_Card + Mar_Card + Apr_Card + May_Card + June_Card + July_Card + Aug_Card + Sep_Card + Oct_Card + Nov_Card + Dec_Card;
+            double check = Jan_Check + Feb_Check + Mar_Check + Apr_Check + May_Check + June_Check + July_Check + Aug_Check + Sep_Check + Oct_Check + Nov_Check + Dec_Check;
+            Label_CashValue.Text = Strings.Format(cash, "0.00");
+            Label_CreditValue.Text = Strings.Format(card, "0.00");
+            Label_CheckValue.Text = Strings.Format(check, "0.00");
+            Button_YearlyReport.Enabled = true;
+            Button_ChartPrev.Enabled = true;
+            Button_ChartNext.Enabled = true;
+        }
+
+        private void Button_ChartNext_Click(object sender, EventArgs e)
+        {
+            Reset_Prev_Year_Chart();
+            SelectedYear = Conversions.ToString(Conversions.ToDouble(SelectedYear) + 1d);
+            TextBox_ChartYear.Text = SelectedYear;
+            Timer_Wait.Start();
+        }
+
+        private void Button_ChartPrev_Click(object sender, EventArgs e)
+        {
+            Reset_Prev_Year_Chart();
+            SelectedYear = Conversions.ToString(Conversions.ToDouble(SelectedYear) - 1d);
+            TextBox_ChartYear.Text = SelectedYear;
+            Timer_Wait.Start();
+        }
+
+        private void Button3_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void Set_ChartType(SeriesChartType chartType)
+        {
+            foreach (Series s in Chart_Revenue.Series)
+            {
+                s.ChartType = chartType;
+            }
+        }
+
+        private void Button_Area_Click(object sender, EventArgs e)
+        {
+            Set_ChartType(SeriesChartType.Area);
+        }
+
+        private void Button_Line_Click(object sender, EventArgs e)
+        {
+            Set_ChartType(SeriesChartType.Line);
+        }
+
+        private void Button_Column_Click(object sender, EventArgs e)
+        {
+            Set_ChartType(SeriesChartType.Column);
+        }
+
+        private void GroupBox_Chart_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void Button_YearlyReport_Click(object sender, EventArgs e)
+        {
+            VIP.My.MyProject.Forms.Form_Reports_Yearly = null;
+            VIP.My.MyProject.Forms.Form_Reports_Yearly.ShowDialog();
+        }
+
+        /// <summary>Zero-based index of the current month, the chart's point for it.</summary>
+        private object Get_Month()
+        {
+            return DateTime.Now.Month - 1;
+        }
+
+        private void RemoveGrid()
+        {
+            foreach (ChartArea area in Chart_Revenue.ChartAreas)
+            {
+                area.AxisX.MajorGrid.Enabled = false;
+                area.AxisY.MajorGrid.Enabled = false;
+            }
+        }
     }
 }

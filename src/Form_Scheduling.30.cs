@@ -1,5 +1,8 @@
 using System;
 using System.Collections;
+using MySql.Data.MySqlClient;
+using System.ComponentModel;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
@@ -126,6 +129,447 @@ namespace VIP
                 Link_SAT_7AM_1, Link_SAT_8AM_1, Link_SAT_9AM_1, Link_SAT_10AM_1, Link_SAT_11AM_1, Link_SAT_12PM_1, Link_SAT_1PM_1, Link_SAT_2PM_1, Link_SAT_3PM_1, Link_SAT_4PM_1, Link_SAT_5PM_1, Link_SAT_6PM_1, Link_SAT_7PM_1,
                 Link_SUN_7AM_1, Link_SUN_8AM_1, Link_SUN_9AM_1, Link_SUN_10AM_1, Link_SUN_11AM_1, Link_SUN_12PM_1, Link_SUN_1PM_1, Link_SUN_2PM_1, Link_SUN_3PM_1, Link_SUN_4PM_1, Link_SUN_5PM_1, Link_SUN_6PM_1, Link_SUN_7PM_1
             };
+        }
+
+        private static readonly string[] Slot_Days = { "MON", "TUE", "WED", "THU", "FRI", "SAT", "SUN" };
+        private static readonly string[] Slot_Hours = { "7AM", "8AM", "9AM", "10AM", "11AM", "12PM", "1PM", "2PM", "3PM", "4PM", "5PM", "6PM", "7PM" };
+
+        /// <summary>
+        /// The hour list behind a slot name such as "Link_TUE_4PM_1"; the slot number is the index
+        /// in it plus one.
+        /// </summary>
+        private List<AppointmentsInfo> Slot_List(string LinkLabelName)
+        {
+            string[] Parts = LinkLabelName.Split('_');
+            return (List<AppointmentsInfo>)AllSlotLists()[Array.IndexOf(Slot_Days, Parts[1]) * 13 + Array.IndexOf(Slot_Hours, Parts[2])];
+        }
+
+        private static string Slot_Text(AppointmentsInfo Appointment)
+        {
+            return Appointment.Time_In + " " + Appointment.Name + " - " + Appointment.Title + (Appointment.Vehicle.Length > 0 ? " (" + Appointment.Vehicle + ")" : "");
+        }
+
+        /// <summary>
+        /// Puts an appointment into a slot: its hour list and the slot's text.
+        /// </summary>
+        public void AddInfoToLinkLabel(string LinkLabelName, string ID, string APP_Date, string APP_Time, string Name, string Cell, string Title, string Time_In, string Time_Out, string Vehicle, string Type, string CustomerID, string VehicleID, string Memo, string Is_Confirmed, string Tech_Assigned)
+        {
+            var Appointment = new AppointmentsInfo() { LinkLabelName = LinkLabelName, ID = ID, APP_Date = APP_Date, APP_Time = APP_Time, Name = Name, Cell = Cell, Title = Title, Time_In = Time_In, Time_Out = Time_Out, Vehicle = Vehicle, Type = Type, CustomerID = CustomerID, VehicleID = VehicleID, Memo = Memo, Is_Confirmed = Is_Confirmed, Tech_Assigned = Tech_Assigned };
+            var List = Slot_List(LinkLabelName);
+            int Index = (int)Math.Round(Conversion.Val(LinkLabelName.Substring(LinkLabelName.Length - 1))) - 1;
+            while (List.Count <= Index)
+                List.Add(new AppointmentsInfo());
+            List[Index] = Appointment;
+            var Found = Controls.Find(LinkLabelName, true);
+            if (Found.Length > 0)
+                Found[0].Text = Slot_Text(Appointment);
+        }
+
+        /// <summary>
+        /// Empties a slot ("+"); its place in the hour list stays so the other slots keep their
+        /// index.
+        /// </summary>
+        public void RemoveLinkLabelInfo(string LinkLabelName)
+        {
+            var Found = Controls.Find(LinkLabelName, true);
+            if (Found.Length > 0)
+            {
+                Found[0].Text = "+";
+                Found[0].BackColor = Color.White;
+            }
+        }
+
+        private void Timer1_Tick(object sender, EventArgs e)
+        {
+            Timer_LoadData.Stop();
+            if (!BackgroundWorker_ReadData.IsBusy)
+                BackgroundWorker_ReadData.RunWorkerAsync();
+        }
+
+        /// <summary>
+        /// Load_Appointments filled the hour lists; each slot shows its appointment or "+".
+        /// </summary>
+        private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            ICollection[] Lists = AllSlotLists();
+            for (int k = 0; k < Lists.Length; k++)
+            {
+                var List = (List<AppointmentsInfo>)Lists[k];
+                for (int i = 1; i <= 4; i++)
+                {
+                    var Found = Controls.Find("Link_" + Slot_Days[k / 13] + "_" + Slot_Hours[k % 13] + "_" + i, true);
+                    if (Found.Length == 0)
+                        continue;
+                    Found[0].BackColor = Color.White;
+                    Found[0].Text = List.Count >= i && List[i - 1].ID != null ? Slot_Text(List[i - 1]) : "+";
+                }
+            }
+            CustomTextboxContainer_Loading.Hide();
+            Label_Notification.Text = Conversion.Val(e.Result) > 0d || e.Result is bool ? "" : Conversions.ToString(e.Result);
+            Highlight_Todays_Appointment();
+            Highlight_Reminders();
+        }
+
+        /// <summary>
+        /// Timer_MouseDown counts how long a filled slot is held; after a second the appointment is
+        /// dragged, its fields joined by "|" in the order the drop handlers read them.
+        /// </summary>
+        private void Timer2_Tick(object sender, EventArgs e)
+        {
+            milliseconds += Timer_MouseDown.Interval;
+            if (milliseconds < 1000 || Operators.CompareString(DragedLinkLabelName, "none", false) == 0)
+                return;
+            Timer_MouseDown.Stop();
+            var Found = Controls.Find(DragedLinkLabelName, true);
+            var List = Slot_List(DragedLinkLabelName);
+            int Index = (int)Math.Round(Conversion.Val(DragedLinkLabelName.Substring(DragedLinkLabelName.Length - 1))) - 1;
+            if (Found.Length == 0 || List.Count <= Index)
+                return;
+            var A = List[Index];
+            string Data = string.Join("|", DragedLinkLabelName, A.ID, A.Name, A.Cell, A.Title, A.Time_In, A.Time_Out, A.Vehicle, A.CustomerID, A.VehicleID, A.Is_Confirmed, A.APP_Date, A.Memo, A.Tech_Assigned, A.Type);
+            Found[0].DoDragDrop(Data, DragDropEffects.Copy);
+        }
+
+        private void BackgroundWorker_Update_DragDrop_DoWork(object sender, DoWorkEventArgs e)
+        {
+            var Args = (DragDropArgs)e.Argument;
+            using (var Connection = new MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    Connection.Open();
+                    var Cmd = new MySqlCommand("UPDATE appointments_web SET Start=@Start, Ends=@Ends WHERE APP_ID=@APP_ID", Connection);
+                    Cmd.Parameters.AddWithValue("@Start", Args.Start);
+                    Cmd.Parameters.AddWithValue("@Ends", Args.Ends);
+                    Cmd.Parameters.AddWithValue("@APP_ID", Args.ID);
+                    e.Result = Cmd.ExecuteNonQuery();
+                }
+                catch (MySqlException ex)
+                {
+                    e.Result = ex.Message;
+                }
+            }
+        }
+
+        private void BackgroundWorker_Update_DragDrop_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (!(Conversion.Val(e.Result) > 0d))
+            {
+                Label_Notification.ForeColor = Color.Crimson;
+                Label_Notification.Text = "Error: " + Conversions.ToString(e.Result);
+                Timer_ClearNotification.Start();
+            }
+            if (!BackgroundWorker_ReadData.IsBusy)
+                BackgroundWorker_ReadData.RunWorkerAsync();
+        }
+
+        private void Button_Reload_Click(object sender, EventArgs e)
+        {
+            UpdateCalender_From(SelectedDate);
+        }
+
+        private void Timer_ClearNotification_Tick(object sender, EventArgs e)
+        {
+            Timer_ClearNotification.Stop();
+            Label_Notification.Text = "";
+        }
+
+        private void Timer_ClearMainNotification_Tick(object sender, EventArgs e)
+        {
+            Timer_ClearMainNotification.Stop();
+            Label_MainNotification.Text = "";
+        }
+
+        private void Timer_ClearMainNotificationShort_Tick(object sender, EventArgs e)
+        {
+            Timer_ClearMainNotificationShort.Stop();
+            Label_MainNotification.Text = "";
+        }
+
+        private void Timer_Highlight_Tick(object sender, EventArgs e)
+        {
+            Timer_Highlight.Stop();
+            Highlight_Todays_Appointment();
+        }
+
+        private void Timer_TurnOffDoubleBufferred_Tick(object sender, EventArgs e)
+        {
+            Timer_TurnOffDoubleBufferred.Stop();
+            TurnOffFormLevelDoubleBuffering();
+        }
+
+        private void Timer_Search_OnlineAPPT_Tick(object sender, EventArgs e)
+        {
+            Timer_Search_OnlineAPPT.Stop();
+        }
+
+        private void Form_Scheduling_Shown(object sender, EventArgs e)
+        {
+            Timer_TurnOffDoubleBufferred.Start();
+        }
+
+        private void Form_Scheduling_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            Timer_Refresh.Stop();
+        }
+
+        private void label_Mon_Day_Click(object sender, EventArgs e) { Open_Day(0); }
+        private void Label_Tue_Day_Click(object sender, EventArgs e) { Open_Day(1); }
+        private void Label_Wed_Day_Click(object sender, EventArgs e) { Open_Day(2); }
+        private void Label_Thu_Day_Click(object sender, EventArgs e) { Open_Day(3); }
+        private void Label_Fri_Day_Click(object sender, EventArgs e) { Open_Day(4); }
+        private void Label_Sat_Day_Click(object sender, EventArgs e) { Open_Day(5); }
+        private void Label_Sun_Day_Click(object sender, EventArgs e) { Open_Day(6); }
+
+        private void label_Mon_Day_MouseEnter(object sender, EventArgs e) { Day_Hover((Label)sender, true); }
+        private void label_Mon_Day_MouseLeave(object sender, EventArgs e) { Day_Hover((Label)sender, false); }
+        private void label_Tue_Day_MouseEnter(object sender, EventArgs e) { Day_Hover((Label)sender, true); }
+        private void label_Tue_Day_MouseLeave(object sender, EventArgs e) { Day_Hover((Label)sender, false); }
+        private void label_Wed_Day_MouseEnter(object sender, EventArgs e) { Day_Hover((Label)sender, true); }
+        private void label_Wed_Day_MouseLeave(object sender, EventArgs e) { Day_Hover((Label)sender, false); }
+        private void label_Thu_Day_MouseEnter(object sender, EventArgs e) { Day_Hover((Label)sender, true); }
+        private void label_Thu_Day_MouseLeave(object sender, EventArgs e) { Day_Hover((Label)sender, false); }
+        private void label_Fri_Day_MouseEnter(object sender, EventArgs e) { Day_Hover((Label)sender, true); }
+        private void label_Fri_Day_MouseLeave(object sender, EventArgs e) { Day_Hover((Label)sender, false); }
+        private void label_Sat_Day_MouseEnter(object sender, EventArgs e) { Day_Hover((Label)sender, true); }
+        private void label_Sat_Day_MouseLeave(object sender, EventArgs e) { Day_Hover((Label)sender, false); }
+        private void label_Sun_Day_MouseEnter(object sender, EventArgs e) { Day_Hover((Label)sender, true); }
+        private void label_Sun_Day_MouseLeave(object sender, EventArgs e) { Day_Hover((Label)sender, false); }
+
+        private void Day_Hover(Label Day, bool Entered)
+        {
+            MouseEntered = !Entered;
+            Day.Cursor = Cursors.Hand;
+            Day.BackColor = Entered ? Color.LightSteelBlue : Color.Transparent;
+            if (!Entered)
+                highlight_Day(true);
+        }
+
+        /// <summary>
+        /// Lists one day of the shown week (0 is Monday) in Form_TodaysAppointment, in the columns
+        /// that form reads.
+        /// </summary>
+        public void Open_Day(int Day)
+        {
+            var Form = My.MyProject.Forms.Form_TodaysAppointment;
+            Form.ListView_Appointments.Items.Clear();
+            ICollection[] Lists = AllSlotLists();
+            for (int k = Day * 13; k < Day * 13 + 13; k++)
+            {
+                foreach (AppointmentsInfo A in (List<AppointmentsInfo>)Lists[k])
+                {
+                    if (A.ID == null)
+                        continue;
+                    var vLi = new ListViewItem();
+                    foreach (string Column in new[] { A.ID, A.Type, A.Name, A.Cell, A.Title, A.Vehicle, A.Time_In, A.Time_Out, A.Tech_Assigned, Operators.CompareString(A.Is_Confirmed, "1", false) == 0 ? "YES" : "NO", A.CustomerID, A.VehicleID })
+                        vLi.SubItems.Add(Column);
+                    Form.ListView_Appointments.Items.Add(vLi);
+                }
+            }
+            DateTime Date = MondaySelectedDate.AddDays(Day);
+            Form.Label_Sub_MainTitle.Text = Date.ToLongDateString();
+            Form.SelectedDate = Date;
+            Form.TodaysDate = DateTime.Compare(Date.Date, DateTime.Now.Date) == 0;
+            Form.Is_Web = false;
+            Form.ShowDialog();
+        }
+
+        /// <summary>
+        /// Today is Sunday: Monday to Saturday are past and their filled slots turn green.
+        /// </summary>
+        public void Reset_TO_Green_MON_SAT()
+        {
+            ICollection[] Lists = AllSlotLists();
+            Control[] Links = AllSlotLinks();
+            for (int k = 0; k < 6 * 13; k++)
+            {
+                if (Lists[k].Count > 0)
+                    Links[k].BackColor = Color.LightSeaGreen;
+            }
+        }
+
+        private int Today_Column()
+        {
+            return ((int)DateTime.Now.DayOfWeek + 6) % 7;
+        }
+
+        private void Button_ConfirmAll_Click(object sender, EventArgs e)
+        {
+            ClickConfirmAll = true;
+            Open_Day(Today_Column());
+        }
+
+        private void Button_SendReminders_Click(object sender, EventArgs e)
+        {
+            ConfirmReminders = true;
+            Open_Day(Today_Column());
+        }
+
+        private void Label_Bell_Click(object sender, EventArgs e)
+        {
+            Open_Day(Today_Column());
+        }
+
+        private void Label_Bell_MouseEnter(object sender, EventArgs e)
+        {
+            Label_Bell.Cursor = Cursors.Hand;
+        }
+
+        private void Label_Bell_MouseLeave(object sender, EventArgs e)
+        {
+            Label_Bell.Cursor = Cursors.Default;
+        }
+
+        private void Button_GoogleCalendar_Click(object sender, EventArgs e)
+        {
+            // The web calendar keeps the Google Calendar sync.
+            My.MyProject.Forms.Form_MainContainer.Load_Calendar();
+        }
+
+        private void LinkLabel_QuickRequest_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            My.MyProject.Forms.Form_Calendar.Request_Info_PhoneNumber = "none";
+            My.MyProject.Forms.Form_Calendar.request_information();
+        }
+
+        private void Button_AutoSendReminders_Click(object sender, EventArgs e)
+        {
+            if (Conversion.Val(CalendarSettings.AutoSendReminders) == 0d)
+            {
+                CalendarSettings.AutoSendReminders = Conversions.ToString(1);
+                CalendarSettings.AutoSendReminders_Type = MAC;
+            }
+            else
+            {
+                CalendarSettings.AutoSendReminders = Conversions.ToString(0);
+                CalendarSettings.AutoSendReminders_Type = "none";
+            }
+            if (!BackgroundWorker_Turn_AutoSendReminders_OnOff.IsBusy)
+                BackgroundWorker_Turn_AutoSendReminders_OnOff.RunWorkerAsync();
+        }
+
+        private void BackgroundWorker_Turn_AutoSendReminders_OnOff_DoWork(object sender, DoWorkEventArgs e)
+        {
+            using (var conn = new MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    conn.Open();
+                    var cmd = new MySqlCommand("Update calendar_settings Set AutoSendReminders= @AutoSendReminders,AutoSendReminders_Type= @AutoSendReminders_Type WHERE ID= @ID", conn);
+                    cmd.Parameters.AddWithValue("@AutoSendReminders", CalendarSettings.AutoSendReminders ?? "");
+                    cmd.Parameters.AddWithValue("@AutoSendReminders_Type", CalendarSettings.AutoSendReminders_Type ?? "");
+                    cmd.Parameters.AddWithValue("@ID", Conversions.ToString(CalendarSettings.ID));
+                    cmd.ExecuteNonQuery();
+                    e.Result = "1";
+                }
+                catch (MySqlException ex)
+                {
+                    e.Result = ex.Message;
+                }
+            }
+        }
+
+        private void BackgroundWorker_Turn_AutoSendReminders_OnOff_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            Label_MainNotification.Text = Operators.ConditionalCompareObjectEqual(e.Result, "1", false) ? "Auto Send Reminders: " + (Conversion.Val(CalendarSettings.AutoSendReminders) > 0d ? "ON" : "OFF") : Conversions.ToString(e.Result);
+            Timer_ClearMainNotification.Start();
+        }
+
+        // The web calendar (Form_Calendar) runs these reads; nothing in this form starts them.
+        private void BackgroundWorker_Read_Today_Appointments_DoWork(object sender, DoWorkEventArgs e) { }
+        private void BackgroundWorker_Read_Today_Appointments_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) { }
+        private void BackgroundWorker_Update_Calendar_Table_DoWork(object sender, DoWorkEventArgs e) { }
+        private void BackgroundWorker_Update_Calendar_Table_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) { }
+        private void BackgroundWorker_Read_Notification_DoWork(object sender, DoWorkEventArgs e) { }
+        private void BackgroundWorker_Read_Notification_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) { }
+
+        /// <summary>
+        /// BackgroundWorker_SearchByPhone: the customers whose cell is PhoneNumber.
+        /// </summary>
+        private void BackgroundWorker_GetAdditional_Data_DoWork(object sender, DoWorkEventArgs e)
+        {
+            var Found = new List<string[]>();
+            using (var conn = new MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    conn.Open();
+                    var cmd = new MySqlCommand("SELECT CustomerID, Name FROM customers_list WHERE CellPhone = @CellPhone ORDER BY CustomerID DESC", conn);
+                    cmd.Parameters.AddWithValue("@CellPhone", PhoneNumber);
+                    using (var reader = cmd.ExecuteReader())
+                    {
+                        while (reader.Read())
+                            Found.Add(new[] { reader.GetValue(0).ToString(), reader.GetValue(1).ToString() });
+                    }
+                    e.Result = Found;
+                }
+                catch (MySqlException ex)
+                {
+                    e.Result = ex.Message;
+                }
+            }
+        }
+
+        private void BackgroundWorker_GetAdditional_Data_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            ListviewEx_SearchCustomers.Items.Clear();
+            var Found = e.Result as List<string[]>;
+            if (Found == null || Found.Count == 0)
+            {
+                Label_NoMatchFound.Text = Found == null ? Conversions.ToString(e.Result) : "No Match Found";
+                Label_NoMatchFound.Show();
+                return;
+            }
+            Label_NoMatchFound.Hide();
+            for (int i = 0; i < Found.Count; i++)
+            {
+                var vLi = new ListViewItem(Conversions.ToString(i + 1));
+                vLi.SubItems.Add(Found[i][0]);
+                vLi.SubItems.Add(Found[i][1]);
+                ListviewEx_SearchCustomers.Items.Add(vLi);
+            }
+        }
+
+        private void MaskedTextBox_Phone_text(object sender, EventArgs e)
+        {
+            // A full "(ddd) ddd-dddd" number looks the customer up.
+            if (MaskedTextBox_Cell.Text.Trim().Length == 14 && !BackgroundWorker_SearchByPhone.IsBusy)
+            {
+                PhoneNumber = MaskedTextBox_Cell.Text;
+                BackgroundWorker_SearchByPhone.RunWorkerAsync();
+            }
+        }
+
+        private void MaskedTextBox_cell_gotfocus(object sender, MouseEventArgs e)
+        {
+            MaskedTextBox_Cell.SelectionStart = 0;
+        }
+
+        private void MaskedTextBox_cell_MaskInputRejected(object sender, EventArgs e)
+        {
+            MaskedTextBox_Cell.SelectionStart = 0;
+        }
+
+        private void ListviewEx_SearchCustomers_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// A customer picked from the search opens a new appointment for them at the next free
+        /// hour of today.
+        /// </summary>
+        private void ListviewEx_SearchCustomers_Click(object sender, EventArgs e)
+        {
+            if (ListviewEx_SearchCustomers.SelectedItems.Count == 0)
+                return;
+            var Item = ListviewEx_SearchCustomers.SelectedItems[0];
+            My.MyProject.Forms.Form_AddAppointment = null;
+            My.MyProject.Forms.Form_AddAppointment.Customer.CustomerID = Item.SubItems[1].Text;
+            My.MyProject.Forms.Form_AddAppointment.TextBox_CustomerName.Text = Item.SubItems[Item.SubItems.Count - 1].Text;
+            My.MyProject.Forms.Form_AddAppointment.MaskedTextBox_Cell.Text = PhoneNumber;
+            My.MyProject.Forms.Form_AddAppointment.timee = Slot_Hours[Math.Max(0, Math.Min(12, DateTime.Now.Hour - 6))];
+            My.MyProject.Forms.Form_AddAppointment.datee = DateTime.Now.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
+            My.MyProject.Forms.Form_AddAppointment.ShowDialog();
         }
     }
 }

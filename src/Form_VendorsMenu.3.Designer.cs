@@ -4,6 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using System.Diagnostics;
+using MySql.Data.MySqlClient;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -913,6 +915,589 @@ namespace VIP
 			worker.RunWorkerCompleted += (s, a) => { Interaction.MsgBox(a.Error != null ? a.Error.Message : Conversions.ToString(a.Result), MsgBoxStyle.Information, "OBDII Scanner"); };
 			this.Label_Notification.Text = "Searching for OBDII MX+ device...";
 			worker.RunWorkerAsync();
+		}
+
+		private void Form_vendors_menu_Load(object sender, EventArgs e)
+		{
+			this.GroupBox_TireSearch.Hide();
+			this.GroupBox_VendorsMenu.Hide();
+			if (this.ShopSetup == null)
+			{
+				this.ShopSetup = VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
+			}
+			this.ShopSetup_Class = this.ShopSetup;
+			if (!this.BackgroundWorker_ReadVendors.IsBusy)
+			{
+				this.BackgroundWorker_ReadVendors.RunWorkerAsync();
+			}
+		}
+
+		private void Form_VendorsMenu_Shown(object sender, EventArgs e)
+		{
+			this.Timer_Hide_Health.Start();
+		}
+
+		private void Form_VendorsMenu_Closed(object sender, EventArgs e)
+		{
+			this.Timer_ClearNotification.Stop();
+			this.Timer_Hide_Health.Stop();
+		}
+
+		// Reads the vendors set up for direct ordering (vendors_direct) into VendorsDirect_List.
+		private void BackgroundWorker_ReadVendors_DoWork(object sender, DoWorkEventArgs e)
+		{
+			this.VendorsDirect_List = new List<Class_Vendors_Direct>();
+			try
+			{
+				using (MySqlConnection conn = new MySqlConnection(this._ServerString_vip))
+				{
+					conn.Open();
+					MySqlCommand cmd = new MySqlCommand("SELECT * FROM vendors_direct", conn);
+					using (MySqlDataReader reader = cmd.ExecuteReader())
+					{
+						while (reader.Read())
+						{
+							this.VendorsDirect_List.Add(new Class_Vendors_Direct() { ID = reader["ID"].ToString(), Name = reader["Name"].ToString(), Username = reader["Username"].ToString(), Password = reader["Password"].ToString(), Email = reader["Email"].ToString(), VendorLocation = reader["VendorLocation"].ToString(), IntegerationType = reader["IntegerationType"].ToString(), AccountID = reader["AccountID"].ToString(), LocationID = reader["LocationID"].ToString() });
+						}
+					}
+				}
+				e.Result = 1;
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				e.Result = ex.Message;
+				ProjectData.ClearProjectError();
+			}
+		}
+
+		private void BackgroundWorker_ReadVendors_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			if (Conversion.Val(e.Result) != 1.0)
+			{
+				this.Label_Notification.ForeColor = Color.Red;
+				this.Label_Notification.Text = "Error: " + Conversions.ToString(e.Result);
+				this.Timer_ClearNotification.Start();
+				return;
+			}
+			this.Label_Notification.Text = "";
+			foreach (Label health in new Label[] { this.Label_AutoZone_Health, this.Label_FirstCall_Health, this.Label_Fisher_Health, this.Label_TireHub_Health, this.Label_SpeedDial_Health, this.Label_AutoValue_Health, this.Label_PartsTech_Health, this.Label_RepairLink_Health, this.Label_Nexpart_Health })
+			{
+				string name = health.Name.Replace("Label_", "").Replace("_Health", "");
+				health.Visible = this.VendorsDirect_List.Exists(v => v.Name.Replace(" ", "").StartsWith(name, StringComparison.OrdinalIgnoreCase));
+			}
+		}
+
+		// Opens the catalogue of a vendor reached through the Nexpart browser, the way
+		// Button_fisher_Click does for Fisher; a vendor not set up yet offers its setup.
+		private void Open_Vendor_Catalog(string VendorName)
+		{
+			if (Operators.CompareString(this.status, "active", false) != 0)
+			{
+				this.Label_Notification.BringToFront();
+				this.Label_Notification.Text = "Authentication Error";
+				this.Label_Notification.Show();
+				this.Timer_ClearNotification.Start();
+				return;
+			}
+			Class_Vendors_Direct found = this.VendorsDirect_List.Find(v => Operators.CompareString(v.Name, VendorName, false) == 0 && v.Username != null && Operators.CompareString(v.Username, "none", false) != 0);
+			if (found == null)
+			{
+				this.Label_Notification.BringToFront();
+				this.Label_Notification.ForeColor = Color.Red;
+				this.Label_Notification.Text = VendorName + " Vendor has not been setup yet !";
+				this.Button_AddVendors.Text = "Setup " + VendorName + " Vendor";
+				this.GroupBox_VendorsMenu.Show();
+				return;
+			}
+			VIP.My.MyProject.Forms.Form_NexPartWebView2 = null;
+			VIP.My.MyProject.Forms.Form_NexPartWebView2.Transfer_PartsAndLabor = this.Transfer_PartsAndLabor;
+			VIP.My.MyProject.Forms.Form_NexPartWebView2.Vendor.Name = found.Name;
+			VIP.My.MyProject.Forms.Form_NexPartWebView2.Vendor.Username = found.Username;
+			VIP.My.MyProject.Forms.Form_NexPartWebView2.Vendor.AccountID = found.AccountID;
+			VIP.My.MyProject.Forms.Form_NexPartWebView2.Vendor.Password = found.Password;
+			VIP.My.MyProject.Forms.Form_NexPartWebView2.Vendor.Email = found.Email;
+			VIP.My.MyProject.Forms.Form_NexPartWebView2.Label_Vendor_Title.Text = found.Name;
+			VIP.My.MyProject.Forms.Form_NexPartWebView2.Vendor_Name = found.Name;
+			VIP.My.MyProject.Forms.Form_NexPartWebView2.VendorUsername = found.Username;
+			VIP.My.MyProject.Forms.Form_NexPartWebView2.VendorPassword = found.Password;
+			VIP.My.MyProject.Forms.Form_NexPartWebView2.VendorEmail = found.Email;
+			VIP.My.MyProject.Forms.Form_NexPartWebView2.VendorAccountID = found.AccountID;
+			string VIN = VIP.My.MyProject.Forms.Form_main.Vehicle?.VIN ?? "";
+			VIP.My.MyProject.Forms.Form_NexPartWebView2.VIN = VIN.Trim().Length == 0 ? "00000000000000000" : VIN;
+			this.Close();
+			VIP.My.MyProject.Forms.Form_NexPartWebView2.InitializeBrowser("about: blank");
+			VIP.My.MyProject.Forms.Form_NexPartWebView2.ShowDialog();
+		}
+
+		private void Button_autozone_Click(object sender, EventArgs e)
+		{
+			this.Open_Vendor_Catalog("AutoZone");
+		}
+
+		private void Button_tirehub_Click(object sender, EventArgs e)
+		{
+			this.GroupBox_MainMenu.Hide();
+			this.GroupBox_TireSearch.Show();
+			this.GroupBox_TireSearch.BringToFront();
+			this.MaskedTextBox_TireSize.Focus();
+		}
+
+		private void Button_BumperToBumper_Click(object sender, EventArgs e)
+		{
+			this.Open_Vendor_Catalog("BumperToBumper");
+		}
+
+		private void Button_FirstCall_Click(object sender, EventArgs e)
+		{
+			this.Open_Vendor_Catalog("FirstCall");
+		}
+
+		private void Button_SpeedDIAL_Click(object sender, EventArgs e)
+		{
+			this.Open_Vendor_Catalog("SpeedDIAL");
+		}
+
+		private void Button_RepairLink_Click(object sender, EventArgs e)
+		{
+			this.Open_Vendor_Catalog("RepairLink");
+		}
+
+		private void Button_PartsTech_Click(object sender, EventArgs e)
+		{
+			this.Open_Vendor_Catalog("PartsTech");
+		}
+
+		private void Button_FirstCall_MouseEnter(object sender, EventArgs e)
+		{
+			this.Button_FirstCall.ForeColor = Color.Orange;
+		}
+
+		private void Button_FirstCall_MouseLeave(object sender, EventArgs e)
+		{
+			this.Button_FirstCall.ForeColor = Color.White;
+		}
+
+		// The setup button carries the vendor's name in its text ("Setup Fisher Vendor").
+		private void Button_AddVendors_Click(object sender, EventArgs e)
+		{
+			this.Setup_Vendor(this.Button_AddVendors.Text.Replace("Setup ", "").Replace(" Vendor", "").Trim());
+		}
+
+		private void Setup_Vendor(string VendorName)
+		{
+			this.Vendor = new Class_Vendors_Direct();
+			this.Vendor.Name = VendorName;
+			this.Vendor.Username = Interaction.InputBox("Username:", "Setup " + VendorName + " Vendor");
+			if (Operators.CompareString(this.Vendor.Username.Trim(), "", false) == 0)
+			{
+				return;
+			}
+			this.Vendor.Password = Interaction.InputBox("Password:", "Setup " + VendorName + " Vendor");
+			this.Vendor.AccountID = Interaction.InputBox("Account ID:", "Setup " + VendorName + " Vendor");
+			this.Vendor.Email = Interaction.InputBox("Email:", "Setup " + VendorName + " Vendor");
+			this.Vendor.IntegerationType = VendorName;
+			if (!this.BackgroundWorker_Insert.IsBusy)
+			{
+				this.BackgroundWorker_Insert.RunWorkerAsync();
+			}
+		}
+
+		private void BackgroundWorker_Insert_DoWork(object sender, DoWorkEventArgs e)
+		{
+			try
+			{
+				using (MySqlConnection conn = new MySqlConnection(this._ServerString_vip))
+				{
+					conn.Open();
+					MySqlCommand cmd = new MySqlCommand("INSERT INTO vendors_direct (Name, Username, Password, Email, VendorLocation, IntegerationType, AccountID, LocationID) VALUES (@Name, @Username, @Password, @Email, @VendorLocation, @IntegerationType, @AccountID, @LocationID)", conn);
+					cmd.Parameters.AddWithValue("@Name", this.Vendor.Name);
+					cmd.Parameters.AddWithValue("@Username", this.Vendor.Username);
+					cmd.Parameters.AddWithValue("@Password", this.Vendor.Password);
+					cmd.Parameters.AddWithValue("@Email", this.Vendor.Email);
+					cmd.Parameters.AddWithValue("@VendorLocation", this.Vendor.VendorLocation ?? "");
+					cmd.Parameters.AddWithValue("@IntegerationType", this.Vendor.IntegerationType);
+					cmd.Parameters.AddWithValue("@AccountID", this.Vendor.AccountID);
+					cmd.Parameters.AddWithValue("@LocationID", this.Vendor.LocationID ?? "");
+					this.BackgroundWorker_Insert.ReportProgress(50, "Saving " + this.Vendor.Name + " ...");
+					cmd.ExecuteNonQuery();
+				}
+				e.Result = 1;
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				e.Result = ex.Message;
+				ProjectData.ClearProjectError();
+			}
+		}
+
+		private void BackgroundWorker_Insert_ProgressChanged(object sender, ProgressChangedEventArgs e)
+		{
+			this.Label_Notification.Text = Conversions.ToString(e.UserState);
+		}
+
+		private void BackgroundWorker_Insert_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			if (Conversion.Val(e.Result) == 1.0)
+			{
+				this.Label_Notification.ForeColor = Color.LimeGreen;
+				this.Label_Notification.Text = this.Vendor.Name + " Vendor has been setup !";
+				this.GroupBox_VendorsMenu.Hide();
+				this.BackgroundWorker_ReadVendors.RunWorkerAsync();
+			}
+			else
+			{
+				this.Label_Notification.ForeColor = Color.Red;
+				this.Label_Notification.Text = "Error: " + Conversions.ToString(e.Result);
+			}
+			this.Timer_ClearNotification.Start();
+		}
+
+		private void Timer_FisherSetup_Tick(object sender, EventArgs e)
+		{
+			this.Timer_FisherSetup.Stop();
+			this.Setup_Vendor("Fisher Auto Parts");
+		}
+
+		private void Timer_AutoZoneSetup_Tick(object sender, EventArgs e)
+		{
+			this.Timer_AutoZoneSetup.Stop();
+			this.Setup_Vendor("AutoZone");
+		}
+
+		private void Timer_BumperToBumperSetup_Tick(object sender, EventArgs e)
+		{
+			this.Timer_BumperToBumperSetup.Stop();
+			this.Setup_Vendor("BumperToBumper");
+		}
+
+		private void Timer_TireHubSetup_Tick(object sender, EventArgs e)
+		{
+			this.Timer_TireHubSetup.Stop();
+			this.Setup_Vendor("TireHub");
+		}
+
+		private void Timer_SetupFirstCall_Tick(object sender, EventArgs e)
+		{
+			this.Timer_SetupFirstCall.Stop();
+			this.Setup_Vendor("FirstCall");
+		}
+
+		private void Timer_PartsTech_Signup_Tick(object sender, EventArgs e)
+		{
+			this.Timer_PartsTech_Signup.Stop();
+			this.Setup_Vendor("PartsTech");
+		}
+
+		private void Timer_AuthorizeRepairLinK_Tick(object sender, EventArgs e)
+		{
+			this.Timer_AuthorizeRepairLinK.Stop();
+			this.Setup_Vendor("RepairLink");
+		}
+
+		private void Button_PrintInvoice_Click(object sender, EventArgs e)
+		{
+			this.Close();
+			VIP.My.MyProject.Forms.Form_CreateCannedJobs = null;
+			VIP.My.MyProject.Forms.Form_CreateCannedJobs.ShowDialog();
+		}
+
+		private void Button_LaborGuide_Click(object sender, EventArgs e)
+		{
+			this.Close();
+			VIP.My.MyProject.Forms.Form_LaborGuide_PartNumber_List = null;
+			VIP.My.MyProject.Forms.Form_LaborGuide_PartNumber_List.ShowDialog();
+		}
+
+		private void Button_MaintenanceSchedule_Click(object sender, EventArgs e)
+		{
+			this.Close();
+			VIP.My.MyProject.Forms.Form_Maintenance = null;
+			VIP.My.MyProject.Forms.Form_Maintenance.ShowDialog();
+		}
+
+		private void Button_TiresInventory_Click(object sender, EventArgs e)
+		{
+			this.Close();
+			VIP.My.MyProject.Forms.Form_TiresInventory = null;
+			VIP.My.MyProject.Forms.Form_TiresInventory.ShowDialog();
+		}
+
+		private void Button_GeneralIventory_Click(object sender, EventArgs e)
+		{
+			this.Close();
+			VIP.My.MyProject.Forms.Form_GeneralInventory = null;
+			VIP.My.MyProject.Forms.Form_GeneralInventory.ShowDialog();
+		}
+
+		private void Button_PartsHub_Click(object sender, EventArgs e)
+		{
+			this.GroupBox_MainMenu.Hide();
+		}
+
+		private void Button_close_Click(object sender, EventArgs e)
+		{
+			this.Close();
+		}
+
+		private void LinkLabel_Back_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			this.GroupBox_TireSearch.Hide();
+			this.GroupBox_VendorsMenu.Hide();
+			this.GroupBox_MainMenu.Show();
+		}
+
+		private void LinkLabel_Back_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void Label_Notification_Click(object sender, EventArgs e)
+		{
+			this.Label_Notification.Text = "";
+		}
+
+		// Tire search by size: the size is typed as digits (2256016 = 225/60R16).
+		private void Button_Search_Click(object sender, EventArgs e)
+		{
+			string size = this.MaskedTextBox_TireSize.Text.Replace("/", "").Replace("R", "").Replace(" ", "").Replace("_", "");
+			if (size.Length < 7)
+			{
+				this.Label_Notification.ForeColor = Color.Red;
+				this.Label_Notification.Text = "Enter a full tire size";
+				this.Timer_ClearNotification.Start();
+				return;
+			}
+			this.Open_Vendor_Catalog("TireHub");
+		}
+
+		private void Timer_AutoSearch_Tick(object sender, EventArgs e)
+		{
+			this.Timer_AutoSearch.Stop();
+			this.Button_Search.PerformClick();
+		}
+
+		private void MaskedTextBox_TireSize_TextChanged(object sender, EventArgs e)
+		{
+			this.Timer_AutoSearch.Stop();
+			if (this.MaskedTextBox_TireSize.MaskCompleted)
+			{
+				this.Timer_AutoSearch.Start();
+			}
+		}
+
+		private void MaskedTextBox_TireSize_MouseClick(object sender, MouseEventArgs e)
+		{
+			this.MaskedTextBox_TireSize.SelectAll();
+		}
+
+		private void CheckBox_Mask_CheckedChanged(object sender, EventArgs e)
+		{
+			this.MaskedTextBox_TireSize.Mask = this.CheckBox_Mask.Checked ? "000/00R00" : "";
+		}
+
+		private void CheckBox_InStock_CheckedChanged(object sender, EventArgs e)
+		{
+			this.TH_InStock = this.CheckBox_InStock.Checked ? 1 : 0;
+		}
+
+		private void Timer1_Tick(object sender, EventArgs e)
+		{
+			this.Timer_ClearNotification.Stop();
+			this.Label_Notification.Text = "";
+		}
+
+		private void Timer_ClearNotification_Tick(object sender, EventArgs e)
+		{
+			this.Timer1_Tick(sender, e);
+		}
+
+		private void Timer2_Tick(object sender, EventArgs e)
+		{
+			this.Timer2.Stop();
+		}
+
+		private void Timer_Hide_Health_Tick(object sender, EventArgs e)
+		{
+			this.Timer_Hide_Health.Stop();
+		}
+
+		private void Timer_AutoClose_Tick(object sender, EventArgs e)
+		{
+			this.Timer_AutoClose.Stop();
+			this.Close();
+		}
+
+		private void Timer_CloseME_Tick(object sender, EventArgs e)
+		{
+			this.Timer_CloseME.Stop();
+			this.Close();
+		}
+
+		private void Timer_Close_Tick(object sender, EventArgs e)
+		{
+			this.Timer_Close.Stop();
+			this.Close();
+		}
+
+		private void Timer_Close_OpenNexpart_Tick(object sender, EventArgs e)
+		{
+			this.Timer_Close_OpenNexpart.Stop();
+			this.Button_Nexpart_Click(sender, e);
+		}
+
+		private void Timer_Expired_Tick(object sender, EventArgs e)
+		{
+			this.Timer_Expired.Stop();
+			this.Label_Notification.ForeColor = Color.Red;
+			this.Label_Notification.Text = "Authentication Error";
+		}
+
+		// SpeedDIAL runs through the Nexpart catalogue here, so its connect/retry/send timers
+		// only stop themselves.
+		private void Timer_Connect_To_SpeedDial_Tick(object sender, EventArgs e)
+		{
+			this.Timer_Connect_To_SpeedDial.Stop();
+		}
+
+		private void Timer_Retry_Connect_ToSpeedDial_Tick(object sender, EventArgs e)
+		{
+			this.Timer_Retry_Connect_ToSpeedDial.Stop();
+		}
+
+		private void Timer_Send_Dial_Prop_Tick(object sender, EventArgs e)
+		{
+			this.Timer_Send_Dial_Prop.Stop();
+		}
+
+		private void Timer_SendVIN_Tick(object sender, EventArgs e)
+		{
+			this.Timer_SendVIN.Stop();
+		}
+
+		private void Timer_CallBack_Tick(object sender, EventArgs e)
+		{
+			this.Timer_CallBack.Stop();
+		}
+
+		private void Timer_Monitor_ProdemandClick_Tick(object sender, EventArgs e)
+		{
+			this.Timer_Monitor_ProdemandClick.Stop();
+		}
+
+		// The repair-information links open the provider's site in the default browser.
+		private void LinkLabel_Motor_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			Process.Start("https://my.alldata.com");
+		}
+
+		private void LinkLabel_Motor_LinkClicked_1(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			Process.Start("https://www.motor.com");
+		}
+
+		private void LinkLabel_ProDemand_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			Process.Start("https://www.prodemand.com");
+		}
+
+		private void LinkLabel_Identifix_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			Process.Start("https://www.identifix.com");
+		}
+
+		private void LinkLabel_RepairLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			Process.Start("https://mail.google.com");
+		}
+
+		private void LinkLabel_ProDemand_MouseDown(object sender, MouseEventArgs e)
+		{
+			this.Timer_Monitor_ProdemandClick.Start();
+		}
+
+		private void LinkLabel_ProDemand_MouseUp(object sender, MouseEventArgs e)
+		{
+			this.Timer_Monitor_ProdemandClick.Stop();
+		}
+
+		// The workers below belong to account services of the program's maker (labor-guide
+		// activation, ProDemand shop key, account validation), which are not part of this build;
+		// each reports that and changes nothing.
+		private void BackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+		{
+			e.Result = "Service not available";
+		}
+
+		private void BackgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
+		{
+			this.Label_Notification.Text = Conversions.ToString(e.UserState);
+		}
+
+		private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			this.Label_Notification.Text = Conversions.ToString(e.Result);
+			this.Timer_ClearNotification.Start();
+		}
+
+		private void BackgroundWorker_Validate_DoWork(object sender, DoWorkEventArgs e)
+		{
+			this.BackgroundWorker1_DoWork(sender, e);
+		}
+
+		private void BackgroundWorker_Validate_ProgressChanged(object sender, ProgressChangedEventArgs e)
+		{
+			this.BackgroundWorker1_ProgressChanged(sender, e);
+		}
+
+		private void BackgroundWorker_Validate_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			this.backgroundWorker1_RunWorkerCompleted(sender, e);
+		}
+
+		private void BackgroundWorker_Validate_LaborGuide_DoWork(object sender, DoWorkEventArgs e)
+		{
+			this.BackgroundWorker1_DoWork(sender, e);
+		}
+
+		private void BackgroundWorker_Validate_LaborGuide_ProgressChanged(object sender, ProgressChangedEventArgs e)
+		{
+			this.BackgroundWorker1_ProgressChanged(sender, e);
+		}
+
+		private void BackgroundWorker_Validate_LaborGuide_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			this.backgroundWorker1_RunWorkerCompleted(sender, e);
+		}
+
+		private void BackgroundWorker_Activate_LaborGuide_DoWork(object sender, DoWorkEventArgs e)
+		{
+			this.BackgroundWorker1_DoWork(sender, e);
+		}
+
+		private void BackgroundWorker_Activate_LaborGuide_ProgressChanged(object sender, ProgressChangedEventArgs e)
+		{
+			this.BackgroundWorker1_ProgressChanged(sender, e);
+		}
+
+		private void BackgroundWorker_Activate_LaborGuide_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			this.backgroundWorker1_RunWorkerCompleted(sender, e);
+		}
+
+		private void BackgroundWorker_Insert_Update_ShopKey_DoWork(object sender, DoWorkEventArgs e)
+		{
+			this.BackgroundWorker1_DoWork(sender, e);
+		}
+
+		private void BackgroundWorker_Insert_Update_ShopKey_ProgressChanged(object sender, ProgressChangedEventArgs e)
+		{
+			this.BackgroundWorker1_ProgressChanged(sender, e);
+		}
+
+		private void BackgroundWorker_Insert_Update_ShopKey_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			this.backgroundWorker1_RunWorkerCompleted(sender, e);
 		}
 }
 }

@@ -12,10 +12,8 @@ namespace VIP
             this.Label_Notification = new global::System.Windows.Forms.Label();
             this.Button_close = new global::System.Windows.Forms.Button();
             this.Timer_ClearNotification = new global::System.Windows.Forms.Timer(this.components);
-            this.Timer_ClearNotification.Tick += new global::System.EventHandler(Timer_ClearNotification_Tick);
             this.BackgroundWorker1 = new global::System.ComponentModel.BackgroundWorker();
             this.BackgroundWorker1.ProgressChanged += new global::System.ComponentModel.ProgressChangedEventHandler(BackgroundWorker1_ProgressChanged);
-            this.BackgroundWorker1.RunWorkerCompleted += new global::System.ComponentModel.RunWorkerCompletedEventHandler(BackgroundWorker1_RunWorkerCompleted);
             this.Timer2 = new global::System.Windows.Forms.Timer(this.components);
             this.Timer2.Tick += new global::System.EventHandler(Timer2_Tick);
             this.BackgroundWorker_ReadVendors = new global::System.ComponentModel.BackgroundWorker();
@@ -52,7 +50,6 @@ namespace VIP
             this.Timer_Expired = new global::System.Windows.Forms.Timer(this.components);
             this.Label3 = new global::System.Windows.Forms.Label();
             this.LinkLabel_Gmail = new global::System.Windows.Forms.LinkLabel();
-            this.LinkLabel_Gmail.LinkClicked += new global::System.Windows.Forms.LinkLabelLinkClickedEventHandler(LinkLabel_Gmail_LinkClicked);
             this.Timer_Close_OpenNexpart = new global::System.Windows.Forms.Timer(this.components);
             this.BackgroundWorker_Insert = new global::System.ComponentModel.BackgroundWorker();
             this.BackgroundWorker_Insert.ProgressChanged += new global::System.ComponentModel.ProgressChangedEventHandler(BackgroundWorker_Insert_ProgressChanged);
@@ -76,7 +73,6 @@ namespace VIP
             this.Label_Nexpart_Health = new global::System.Windows.Forms.Label();
             this.Timer_Hide_Health = new global::System.Windows.Forms.Timer(this.components);
             this.LinkLabel_ALLDATA = new global::System.Windows.Forms.LinkLabel();
-            this.LinkLabel_ALLDATA.LinkClicked += new global::System.Windows.Forms.LinkLabelLinkClickedEventHandler(LinkLabel_ALLDATA_LinkClicked);
             this.Label4 = new global::System.Windows.Forms.Label();
             this.LinkLabel_ProDemand = new global::System.Windows.Forms.LinkLabel();
             this.LinkLabel_Identifix = new global::System.Windows.Forms.LinkLabel();
@@ -85,7 +81,6 @@ namespace VIP
             this.Timer_Monitor_ProdemandClick = new global::System.Windows.Forms.Timer(this.components);
             this.Label5 = new global::System.Windows.Forms.Label();
             this.LinkLabel_Motor = new global::System.Windows.Forms.LinkLabel();
-            this.LinkLabel_Motor.LinkClicked += new global::System.Windows.Forms.LinkLabelLinkClickedEventHandler(LinkLabel_Motor_LinkClicked);
             this.Label6 = new global::System.Windows.Forms.Label();
             this.GroupBox_MainMenu = new global::System.Windows.Forms.GroupBox();
             this.Button_OBDII = new global::System.Windows.Forms.Button();
@@ -95,20 +90,16 @@ namespace VIP
             this.Button_GeneralIventory = new global::System.Windows.Forms.Button();
             this.Button_PartsHub = new global::System.Windows.Forms.Button();
             this.Button_CannedJobs = new global::System.Windows.Forms.Button();
-            this.Button_CannedJobs.Click += new global::System.EventHandler(Button_CannedJobs_Click);
             this.Timer_AutoClose = new global::System.Windows.Forms.Timer(this.components);
             this.Button_SpeedDIAL = new global::System.Windows.Forms.Button();
             this.Button_Nexpart = new global::System.Windows.Forms.Button();
             this.Button_BumperToBumper = new global::System.Windows.Forms.Button();
             this.Button_AutoZone = new global::System.Windows.Forms.Button();
-            this.Button_AutoZone.Click += new global::System.EventHandler(Button_AutoZone_Click);
             this.Button_TireHub = new global::System.Windows.Forms.Button();
-            this.Button_TireHub.Click += new global::System.EventHandler(Button_TireHub_Click);
             this.Button_RepairLink = new global::System.Windows.Forms.Button();
             this.Button_PartsTech = new global::System.Windows.Forms.Button();
             this.Button_FirstCall = new global::System.Windows.Forms.Button();
             this.Button_Fisher = new global::System.Windows.Forms.Button();
-            this.Button_Fisher.Click += new global::System.EventHandler(Button_Fisher_Click);
             this.BackgroundWorker_Activate_LaborGuide = new global::System.ComponentModel.BackgroundWorker();
             this.BackgroundWorker_Activate_LaborGuide.ProgressChanged += new global::System.ComponentModel.ProgressChangedEventHandler(BackgroundWorker_Activate_LaborGuide_ProgressChanged);
             this.GroupBox_AddVendor.SuspendLayout();

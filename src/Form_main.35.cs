@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using MySql.Data.MySqlClient;
 
 namespace VIP;
 
@@ -475,6 +476,11 @@ public partial class Form_main
 
     private void ArchiveEstimateToolStripMenuItem_Click(object sender, EventArgs e)
     {
+        Hide_Mic();
+        Module_Keyboard_Status.Hide_VIP_Keyboard();
+        My.MyProject.Forms.Form_Confirm = null;
+        My.MyProject.Forms.Form_Confirm.Label_SubTitle.Text = "Archive Selected Estimate?";
+        My.MyProject.Forms.Form_Confirm.ShowDialog();
     }
 
     private void BackgroundWorker9_DoWork(object sender, DoWorkEventArgs e)
@@ -499,10 +505,38 @@ public partial class Form_main
 
     private void BackgroundWorker_Auto_InsertFee_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The fee rows queued in PartsLabor_list go in as one multi-row insert; the column list
+        // follows the order Get_InsertString_AutoApply builds each row in.
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("INSERT INTO estimate_partslabor(EstimateID,JobID,Type,Code,Line,Vendor,PartNumber,Description,Core,Cost,Sell,Qty,Disc,TaxRate,Total_Cost,Total_Sell,Tech,TechID) VALUES " + Conversions.ToString(Get_InsertString_AutoApply()), connection);
+                e.Result = command.ExecuteScalar();
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_Auto_InsertFee_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        Auto_InsertFee = false;
+        if (Conversion.Val(e.Result) > 0d)
+        {
+            Load_PartsLabor(false, 0);
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_Auto_Populate_LaborGuide_DoWork(object sender, DoWorkEventArgs e)
@@ -531,26 +565,194 @@ public partial class Form_main
 
     private void BackgroundWorker_CloseInvoice_DoWork(object sender, DoWorkEventArgs e)
     {
+        // With no invoice yet, the invoice is made from the authorized estimate: its
+        // estimates_list row is copied into invoices_list as an in-progress invoice (Is_Invoiced 1)
+        // and the estimate leaves the estimates list. Otherwise the paid invoice is closed.
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                MySqlCommand command;
+                if (Conversion.Val(Invoice.InvoiceID) == 0d)
+                {
+                    command = new MySqlCommand("INSERT INTO invoices_list(EstimateID,CustomerID,VehicleID,SW_ID,SW_Name,SW_Rates,Created,TimeCreated,Closed,PromiseDate,PoNumber,CustomerName,VehicleInfo,PartsCost,PartsSell,TiresCost,TiresSell,LaborCost,LaborSell,SubletCost,SubletSell,SubTotal,Fees,Epa,ShopSupplies,Discount,Taxes,Total,Payments,BalanceDue,Mileage_In,Mileage_Out,TechAssigned,Status,KeyTag,Override_Epa,Override_SS,Is_Invoiced,Is_Busy,MISC) SELECT EstimateID,CustomerID,VehicleID,SW_ID,SW_Name,SW_Rates,@Created,@TimeCreated,'none',PromiseDate,PoNumber,CustomerName,VehicleInfo,PartsCost,PartsSell,TiresCost,TiresSell,LaborCost,LaborSell,SubletCost,SubletSell,SubTotal,Fees,Epa,ShopSupplies,Discount,Taxes,Total,0,Total,Mileage_In,Mileage_Out,TechAssigned,Status,KeyTag,Override_Epa,Override_SS,'1',Is_Busy,MISC FROM estimates_list WHERE EstimateID=@EstimateID; SELECT LAST_INSERT_ID()", connection);
+                    command.Parameters.AddWithValue("@Created", Strings.Format(DateTime.Now, "yyyy-MM-dd"));
+                    command.Parameters.AddWithValue("@TimeCreated", DateTime.Now.ToString("h:mm tt"));
+                    command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                    int NewID = Conversions.ToInteger(command.ExecuteScalar());
+                    var marks = new MySqlCommand("UPDATE estimates_list SET Is_Estimate='0', Is_Authorized='1' WHERE EstimateID=@EstimateID; INSERT IGNORE INTO estimate_auth(EstimateID) VALUES(@EstimateID)", connection);
+                    marks.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                    marks.ExecuteNonQuery();
+                    e.Result = NewID;
+                }
+                else
+                {
+                    command = new MySqlCommand("UPDATE invoices_list SET Closed=@Closed, TimeClosed=@TimeClosed, Is_Invoiced='2', Is_FullyPaid='1', Is_Busy='none' WHERE InvoiceID=@InvoiceID", connection);
+                    command.Parameters.AddWithValue("@Closed", Strings.Format(DateTime.Now, "yyyy-MM-dd"));
+                    command.Parameters.AddWithValue("@TimeClosed", DateTime.Now.ToString("h:mm tt"));
+                    command.Parameters.AddWithValue("@InvoiceID", Invoice.InvoiceID);
+                    command.ExecuteNonQuery();
+                    e.Result = Conversions.ToInteger(Conversion.Val(Invoice.InvoiceID));
+                }
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_CloseInvoice_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) <= 0d)
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+            return;
+        }
+        if (Conversion.Val(Invoice.InvoiceID) == 0d)
+        {
+            Invoice.InvoiceID = Conversions.ToString(e.Result);
+            Invoice.EstimateID = Estimate.EstimateID;
+            Label_Menu.ContextMenuStrip = ContextMenuStrip_UnPaidInvoices;
+            Label_InvoiceEstimateNumber.Text = Conversions.ToString(Operators.ConcatenateObject("INV # ", FormatEstimateNumber(Invoice.InvoiceID)));
+            Prepare_Activity("Estimate was Invoiced");
+            if (!BackgroundWorker_LoadInvoiceData.IsBusy)
+                BackgroundWorker_LoadInvoiceData.RunWorkerAsync();
+        }
+        else
+        {
+            Invoice.Is_FullyPaid = "1";
+            Invoice.Is_Invoiced = "2";
+            Invoice.Closed = Strings.Format(DateTime.Now, "yyyy-MM-dd");
+            Close_Invoice();
+        }
     }
 
     private void BackgroundWorker_ConvertInvoice_ToEstimate_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("DELETE FROM invoices_list WHERE InvoiceID=@InvoiceID; UPDATE estimates_list SET Is_Estimate='1', Is_Authorized='0' WHERE EstimateID=@EstimateID", connection);
+                command.Parameters.AddWithValue("@InvoiceID", Invoice.InvoiceID);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_ConvertInvoice_ToEstimate_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Invoice = new Class_Invoice();
+            Estimate.Is_Authorized = "0";
+            Go_Back_to_WorkFlow();
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_CreateQuickEstimate_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The estimate row and its tax, notes and activity rows are written as
+        // Form_SelectVehicle.BackgroundWorker_CreateEstimate_DoWork writes them. A duplicate also
+        // copies the lines of the estimate it was made from (its id comes in e.Argument).
+        string SourceID = Conversions.ToString(e.Argument);
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("INSERT INTO estimates_list(CustomerID,VehicleID,SW_ID,SW_Name,SW_Rates,Created,TimeCreated,CustomerName,VehicleInfo,Status,Is_Busy,Is_Estimate) VALUES(@CustomerID,@VehicleID,@SW_ID,@SW_Name,@SW_Rates,@Created,@TimeCreated,@CustomerName,@VehicleInfo,@Status,@Is_Busy,@Is_Estimate); SELECT LAST_INSERT_ID()", connection);
+                command.Parameters.AddWithValue("@CustomerID", Estimate.CustomerID);
+                command.Parameters.AddWithValue("@VehicleID", Estimate.VehicleID);
+                command.Parameters.AddWithValue("@SW_ID", Estimate.SW_ID);
+                command.Parameters.AddWithValue("@SW_Name", Estimate.SW_Name);
+                command.Parameters.AddWithValue("@SW_Rates", Estimate.SW_Rates);
+                command.Parameters.AddWithValue("@Created", Estimate.Created);
+                command.Parameters.AddWithValue("@TimeCreated", Estimate.TimeCreated);
+                command.Parameters.AddWithValue("@CustomerName", Estimate.CustomerName);
+                command.Parameters.AddWithValue("@VehicleInfo", Estimate.VehicleInfo);
+                command.Parameters.AddWithValue("@Status", Estimate.Status);
+                command.Parameters.AddWithValue("@Is_Busy", Estimate.Is_Busy);
+                command.Parameters.AddWithValue("@Is_Estimate", Estimate.IsEstimate);
+                int NewID = Conversions.ToInteger(command.ExecuteScalar());
+                e.Result = NewID;
+                if (NewID != 0)
+                {
+                    var rows = new MySqlCommand("INSERT INTO estimate_salestax(EstimateID) VALUES(@EstimateID); INSERT INTO estimate_notes(EstimateID,Complaint,Warranty) VALUES(@EstimateID,@Complaint,@Warranty); INSERT INTO activity(EstimateID,SW_Name,Created,TimeCreated,Status) VALUES(@EstimateID,@SW_Name,@Created,@TimeCreated,@Status)", connection);
+                    rows.Parameters.AddWithValue("@EstimateID", NewID);
+                    rows.Parameters.AddWithValue("@Complaint", Notes.Complaint);
+                    rows.Parameters.AddWithValue("@Warranty", Notes.Warranty);
+                    rows.Parameters.AddWithValue("@SW_Name", Activity.SW_Name);
+                    rows.Parameters.AddWithValue("@Created", Activity.Created);
+                    rows.Parameters.AddWithValue("@TimeCreated", Activity.TimeCreated);
+                    rows.Parameters.AddWithValue("@Status", Activity.Status);
+                    rows.ExecuteNonQuery();
+                    if (Conversion.Val(SourceID) > 0d)
+                    {
+                        var copy = new MySqlCommand("INSERT INTO estimate_partslabor(EstimateID,JobID,Line,Type,Code,Vendor,PartNumber,Description,Core,Cost,Sell,Qty,Disc,TaxRate,Total_Cost,Total_Sell,ProductID,Tech,TechID,Tech_Rate) SELECT @EstimateID,JobID,Line,Type,Code,Vendor,PartNumber,Description,Core,Cost,Sell,Qty,Disc,TaxRate,Total_Cost,Total_Sell,ProductID,Tech,TechID,Tech_Rate FROM estimate_partslabor WHERE EstimateID=@SourceID", connection);
+                        copy.Parameters.AddWithValue("@EstimateID", NewID);
+                        copy.Parameters.AddWithValue("@SourceID", SourceID);
+                        copy.ExecuteNonQuery();
+                    }
+                }
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_CreateQuickEstimate_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) > 0d)
+        {
+            Estimate.EstimateID = Conversions.ToString(e.Result);
+            Notes.EstimateID = Estimate.EstimateID;
+            Activity.EstimateID = Estimate.EstimateID;
+            DuplicateEstimate = false;
+            DuplicateEstimate_FromInvoice = false;
+            Label_Menu.ContextMenuStrip = ContextMenuStrip_DeleteMenu;
+            Label_CreatedLabel.Text = "Created:";
+            Label_Created.Text = Estimate.Created;
+            Load_Estimate();
+            Label_InvoiceEstimateNumber.Text = Conversions.ToString(Operators.ConcatenateObject("EST # ", FormatEstimateNumber(Estimate.EstimateID)));
+            Label_InvoiceBarcode.Text = Conversions.ToString(FormatEstimateNumber(Estimate.EstimateID));
+            GroupBox_Quick_Estimate.Hide();
+            Panel_FrontMenu.Hide();
+            Load_PartsLabor(false, 0);
+            Load_Notes(sender, e, TextBox_FrontNote);
+            TextBox_Description_Parts.Focus();
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_DeclineTransferJob_To_Quote_DoWork(object sender, DoWorkEventArgs e)
@@ -563,34 +765,143 @@ public partial class Form_main
 
     private void BackgroundWorker_DeleteAllParts_Tires_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("DELETE FROM estimate_partslabor WHERE EstimateID=@EstimateID", connection);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_DeleteAllParts_Tires_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Load_PartsLabor(false, 0);
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_DeleteAll_Labor_Fees_Sublet_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("DELETE FROM estimate_partslabor WHERE EstimateID=@EstimateID AND Type='Labor'", connection);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_DeleteAll_Labor_Fees_Sublet_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Load_PartsLabor(false, 0);
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_DeleteEstimate_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("DELETE FROM estimate_partslabor WHERE EstimateID=@EstimateID; DELETE FROM estimate_salestax WHERE EstimateID=@EstimateID; DELETE FROM estimate_notes WHERE EstimateID=@EstimateID; DELETE FROM estimate_auth WHERE EstimateID=@EstimateID; DELETE FROM estimates_list WHERE EstimateID=@EstimateID", connection);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_DeleteEstimate_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Go_Back_to_WorkFlow();
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_DeleteInvoice_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("DELETE FROM invoices_list WHERE InvoiceID=@InvoiceID; DELETE FROM estimate_partslabor WHERE EstimateID=@EstimateID; DELETE FROM estimate_salestax WHERE EstimateID=@EstimateID; DELETE FROM estimate_notes WHERE EstimateID=@EstimateID; DELETE FROM estimate_auth WHERE EstimateID=@EstimateID; DELETE FROM estimates_list WHERE EstimateID=@EstimateID", connection);
+                command.Parameters.AddWithValue("@InvoiceID", Invoice.InvoiceID);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_DeleteInvoice_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Go_Back_to_WorkFlow();
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_DeleteQuote_DoWork(object sender, DoWorkEventArgs e)
@@ -603,26 +914,111 @@ public partial class Form_main
 
     private void BackgroundWorker_DeleteRow_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("DELETE FROM estimate_partslabor WHERE PartsLabor_ID=@PartsLabor_ID", connection);
+                command.Parameters.AddWithValue("@PartsLabor_ID", Conversions.ToString(e.Argument));
+                e.Result = command.ExecuteNonQuery();
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_DeleteRow_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) > 0d)
+        {
+            Load_PartsLabor(false, 0);
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_Delete_Job_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("DELETE FROM estimate_partslabor WHERE EstimateID=@EstimateID AND JobID=@JobID", connection);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.Parameters.AddWithValue("@JobID", Conversions.ToString(e.Argument));
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_Delete_Job_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Load_PartsLabor(false, 0);
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_Disconnect_CustomerVehicle_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("UPDATE estimates_list SET CustomerID='-1', VehicleID='-1', CustomerName='none', VehicleInfo='none' WHERE EstimateID=@EstimateID", connection);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_Disconnect_CustomerVehicle_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Estimate.CustomerID = "-1";
+            Estimate.VehicleID = "-1";
+            Customer = new Class_Customers();
+            Vehicle = new Class_Vehicles();
+            Label_Name.Text = "";
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_Duplicate_Estimate_DoWork(object sender, DoWorkEventArgs e)
@@ -705,6 +1101,15 @@ public partial class Form_main
     {
     }
 
+    // Form_AddEdit_Customer hands on the customer's Vehicles_List and asks for the vehicles to be loaded.
+    public void Remotely_LoadVehicles()
+    {
+        if (!BackgroundWorker_LoadVehicles.IsBusy)
+        {
+            BackgroundWorker_LoadVehicles.RunWorkerAsync();
+        }
+    }
+
     private void BackgroundWorker_LoadVehicles_DoWork(object sender, DoWorkEventArgs e)
     {
     }
@@ -763,10 +1168,85 @@ public partial class Form_main
 
     private void BackgroundWorker_ReadLoad_PartsLabor_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The lines of the estimate, or of the invoice made from it (both keep the EstimateID),
+        // in job and line order, as Load_ListView_PartsOnly shows them.
+        var Rows = new System.Collections.Generic.List<Class_PartsLabor>();
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("SELECT * FROM estimate_partslabor WHERE EstimateID=@EstimateID ORDER BY JobID, Line, PartsLabor_ID", connection);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                using (var rdr = command.ExecuteReader())
+                {
+                    while (rdr.Read())
+                    {
+                        var Row = new Class_PartsLabor();
+                        Row.PartsLabor_ID = Convert.ToString(rdr["PartsLabor_ID"]);
+                        Row.EstimateID = Convert.ToString(rdr["EstimateID"]);
+                        Row.JobID = Convert.ToString(rdr["JobID"]);
+                        Row.Line = Convert.ToString(rdr["Line"]);
+                        Row.Type = Convert.ToString(rdr["Type"]);
+                        Row.Code = Convert.ToString(rdr["Code"]);
+                        Row.Vendor = Convert.ToString(rdr["Vendor"]);
+                        Row.PartNumber = Convert.ToString(rdr["PartNumber"]);
+                        Row.Description = Convert.ToString(rdr["Description"]);
+                        Row.DescriptionOnly = Row.Description;
+                        Row.Core = Convert.ToString(rdr["Core"]);
+                        Row.Cost = Convert.ToString(rdr["Cost"]);
+                        Row.Sell = Convert.ToString(rdr["Sell"]);
+                        Row.Qty = Convert.ToString(rdr["Qty"]);
+                        Row.Disc = Convert.ToString(rdr["Disc"]).Trim();
+                        Row.TaxRate = Convert.ToString(rdr["TaxRate"]);
+                        Row.Total_Cost = Convert.ToString(rdr["Total_Cost"]);
+                        Row.Total_Sell = Convert.ToString(rdr["Total_Sell"]);
+                        Row.ProductID = Convert.ToString(rdr["ProductID"]);
+                        Row.CartID = Convert.ToString(rdr["CartID"]);
+                        Row.Tech = Convert.ToString(rdr["Tech"]);
+                        Row.TechID = Convert.ToString(rdr["TechID"]);
+                        Row.Tech_Rate = Convert.ToString(rdr["Tech_Rate"]);
+                        Row.Is_Authorized = Convert.ToString(rdr["Is_Authorized"]);
+                        Rows.Add(Row);
+                    }
+                }
+                e.Result = Rows;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_ReadLoad_PartsLabor_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (e.Result is System.Collections.Generic.List<Class_PartsLabor> Rows)
+        {
+            var Current = PartsLabor;
+            bool Insert_Row = Insert_AddRow.Insert_Row;
+            Insert_AddRow.Insert_Row = false;
+            ListView_Parts.BeginUpdate();
+            ListView_Parts.Items.Clear();
+            foreach (var Row in Rows)
+            {
+                PartsLabor = Row;
+                Load_ListView_PartsOnly();
+            }
+            ListView_Parts.EndUpdate();
+            PartsLabor_list = Rows;
+            PartsLabor = Current;
+            Insert_AddRow.Insert_Row = Insert_Row;
+            Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1);
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_ReadPayments_DoWork(object sender, DoWorkEventArgs e)
@@ -811,10 +1291,42 @@ public partial class Form_main
 
     private void BackgroundWorker_RefundInvoice_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("UPDATE invoices_list SET Is_Refunded='1', Is_Busy='none' WHERE InvoiceID=@InvoiceID", connection);
+                command.Parameters.AddWithValue("@InvoiceID", Invoice.InvoiceID);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_RefundInvoice_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Invoice.Is_Refunded = "1";
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Orange;
+            Label_Notification.Text = "Invoice was Refunded";
+            Timer_ClearNotification.Start();
+            Update_Main_Header();
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_RemoveCar_DoWork(object sender, DoWorkEventArgs e)
@@ -979,18 +1491,67 @@ public partial class Form_main
 
     private void BackgroundWorker_VoidInvoice_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("UPDATE invoices_list SET Is_Voided='1', Is_Busy='none' WHERE InvoiceID=@InvoiceID", connection);
+                command.Parameters.AddWithValue("@InvoiceID", Invoice.InvoiceID);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_VoidInvoice_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Invoice.Is_Voided = "1";
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Orange;
+            Label_Notification.Text = "Invoice was Voided";
+            Timer_ClearNotification.Start();
+            Update_Main_Header();
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_WriteEstimate_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The estimate is saved the way the authorize path saves it before its dialog opens.
+        BackgroundWorker_AuthorizeEstimate_DoWork(sender, e);
     }
 
     private void BackgroundWorker_WriteEstimate_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 2d)
+        {
+            Estimate.Is_Busy = "altered";
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = "Estimate has just opened by another Computer";
+            Timer_ClearNotification.Start();
+        }
+        else if (Conversion.Val(e.Result) != 1d)
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_WriteInvoice_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -999,10 +1560,39 @@ public partial class Form_main
 
     private void BackgroundWorker_WriteNotes_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("UPDATE estimate_notes SET Complaint=@Complaint, Diagnosis=@Diagnosis, Recommendation=@Recommendation, Warranty=@Warranty, Note=@Note, InternalNote=@InternalNote WHERE EstimateID=@EstimateID", connection);
+                command.Parameters.AddWithValue("@Complaint", Notes.Complaint);
+                command.Parameters.AddWithValue("@Diagnosis", Notes.Diagnosis);
+                command.Parameters.AddWithValue("@Recommendation", Notes.Recommendation);
+                command.Parameters.AddWithValue("@Warranty", Notes.Warranty);
+                command.Parameters.AddWithValue("@Note", Notes.Note);
+                command.Parameters.AddWithValue("@InternalNote", Notes.InternalNote);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_WriteNotes_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) != 1d)
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void Button_AddParts_Click(object sender, EventArgs e)
@@ -1015,6 +1605,26 @@ public partial class Form_main
 
     private void Button_Authorize_Click(object sender, EventArgs e)
     {
+        // The estimate is saved first; BackgroundWorker_AuthorizeEstimate then opens Form_Authorize.
+        // Once authorized, the estimate becomes an invoice.
+        Hide_Mic();
+        if (Conversion.Val(Estimate.EstimateID) == 0d)
+        {
+            Show_Home_Menu();
+            return;
+        }
+        if (Conversion.Val(Invoice.InvoiceID) == 0d & Operators.CompareString(Estimate.Is_Authorized, "1", false) == 0)
+        {
+            if (!BackgroundWorker_CloseInvoice.IsBusy)
+                BackgroundWorker_CloseInvoice.RunWorkerAsync();
+            return;
+        }
+        Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1);
+        if (!BackgroundWorker_AuthorizeEstimate.IsBusy)
+        {
+            Encode_MISC();
+            BackgroundWorker_AuthorizeEstimate.RunWorkerAsync();
+        }
     }
 
     private void Button_Collapse_Click(object sender, EventArgs e)
@@ -1027,6 +1637,26 @@ public partial class Form_main
 
     private void Button_CustomerRequest_Click(object sender, EventArgs e)
     {
+        Highlight_Note_Buttons();
+        Hide_Mic();
+        if (!ShopSetup.Tech_Mode)
+        {
+            TextBox_FrontNote.MaxLength = 990;
+            Label_Arrow.Hide();
+            Label_Arrow_Rear.Show();
+            Button_CustomerRequest.BackColor = Color.LightSteelBlue;
+            Button_Recommendation.BackColor = Color.LightSteelBlue;
+            Button_Diagnosis.BackColor = Color.LightSteelBlue;
+            Button_InternalNote.BackColor = Color.LightSteelBlue;
+            Button_Note.BackColor = Color.LightSteelBlue;
+            Button_Warranty.BackColor = Color.LightSteelBlue;
+            Button_CustomerRequest.BackColor = Estimate_Invoice_Quote_Color;
+            Label_Arrow_Rear.Location = new Point(Label_Arrow_Rear.Location.X, Button_CustomerRequest.Location.Y);
+            TextBox_FrontNote.Text = Operators.CompareString(Notes.Complaint, "-", false) != 0 ? Conversions.ToString(Notes.Complaint).Trim().Replace("none", "").Replace("’", "'") : "";
+            TextBox_FrontNote.Focus();
+            TextBox_FrontNote.SelectionStart = TextBox_FrontNote.TextLength;
+            Allow_Write_Notes = false;
+        }
     }
 
     private void Button_Decline_Click(object sender, EventArgs e)
@@ -1039,6 +1669,26 @@ public partial class Form_main
 
     private void Button_Diagnosis_Click(object sender, EventArgs e)
     {
+        Highlight_Note_Buttons();
+        Hide_Mic();
+        if (!ShopSetup.Tech_Mode)
+        {
+            TextBox_FrontNote.MaxLength = 990;
+            Label_Arrow.Hide();
+            Label_Arrow_Rear.Show();
+            Button_CustomerRequest.BackColor = Color.LightSteelBlue;
+            Button_Recommendation.BackColor = Color.LightSteelBlue;
+            Button_Diagnosis.BackColor = Color.LightSteelBlue;
+            Button_InternalNote.BackColor = Color.LightSteelBlue;
+            Button_Note.BackColor = Color.LightSteelBlue;
+            Button_Warranty.BackColor = Color.LightSteelBlue;
+            Button_Diagnosis.BackColor = Estimate_Invoice_Quote_Color;
+            Label_Arrow_Rear.Location = new Point(Label_Arrow_Rear.Location.X, Button_Diagnosis.Location.Y);
+            TextBox_FrontNote.Text = Operators.CompareString(Notes.Diagnosis, "-", false) != 0 ? Conversions.ToString(Notes.Diagnosis).Trim().Replace("none", "").Replace("’", "'") : "";
+            TextBox_FrontNote.Focus();
+            TextBox_FrontNote.SelectionStart = TextBox_FrontNote.TextLength;
+            Allow_Write_Notes = false;
+        }
     }
 
     private void Button_Dismiss_SelectedJob_Click(object sender, EventArgs e)
@@ -1055,10 +1705,31 @@ public partial class Form_main
 
     private void Button_InternalNote_Click(object sender, EventArgs e)
     {
+        Highlight_Note_Buttons();
+        Hide_Mic();
+        if (!ShopSetup.Tech_Mode)
+        {
+            TextBox_FrontNote.MaxLength = 990;
+            Label_Arrow.Hide();
+            Label_Arrow_Rear.Show();
+            Button_CustomerRequest.BackColor = Color.LightSteelBlue;
+            Button_Recommendation.BackColor = Color.LightSteelBlue;
+            Button_Diagnosis.BackColor = Color.LightSteelBlue;
+            Button_InternalNote.BackColor = Color.LightSteelBlue;
+            Button_Note.BackColor = Color.LightSteelBlue;
+            Button_Warranty.BackColor = Color.LightSteelBlue;
+            Button_Recommendation.BackColor = Estimate_Invoice_Quote_Color;
+            Label_Arrow_Rear.Location = new Point(Label_Arrow_Rear.Location.X, Button_Recommendation.Location.Y);
+            TextBox_FrontNote.Text = Operators.CompareString(Notes.Recommendation, "-", false) != 0 ? Conversions.ToString(Notes.Recommendation).Trim().Replace("none", "").Replace("’", "'") : "";
+            TextBox_FrontNote.Focus();
+            TextBox_FrontNote.SelectionStart = TextBox_FrontNote.TextLength;
+            Allow_Write_Notes = false;
+        }
     }
 
     private void Button_JobsMenu_Click(object sender, EventArgs e)
     {
+        Open_Jobs_Menu();
     }
 
     private void Button_MenuJobs_Click(object sender, EventArgs e)
@@ -1075,6 +1746,35 @@ public partial class Form_main
 
     private void Button_PayInvoice_Click(object sender, EventArgs e)
     {
+        // The button's text says which step is next (set in Form_main.26.cs).
+        Hide_Mic();
+        if (Operators.CompareString(Button_PayInvoice.Text, "Close Invoice", false) == 0)
+        {
+            if (!BackgroundWorker_CloseInvoice.IsBusy)
+                BackgroundWorker_CloseInvoice.RunWorkerAsync();
+            return;
+        }
+        if (Button_PayInvoice.Text.Contains("Additional Cost"))
+        {
+            Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1);
+            if (!BackgroundWorker_AuthorizeEstimate.IsBusy)
+            {
+                Encode_MISC();
+                BackgroundWorker_AuthorizeEstimate.RunWorkerAsync();
+            }
+            return;
+        }
+        Remote_Save_Estimate_Invoice();
+        My.MyProject.Forms.Form_NewPayment = null;
+        My.MyProject.Forms.Form_NewPayment.Customer = Customer;
+        My.MyProject.Forms.Form_NewPayment.Invoice = Invoice;
+        My.MyProject.Forms.Form_NewPayment.Estimate = Estimate;
+        My.MyProject.Forms.Form_Shadow = null;
+        My.MyProject.Forms.Form_Shadow.FM = My.MyProject.Forms.Form_NewPayment;
+        var theScreen = Screen.FromControl(this);
+        My.MyProject.Forms.Form_Shadow.Height = theScreen.Bounds.Height;
+        My.MyProject.Forms.Form_Shadow.Width = theScreen.Bounds.Width;
+        My.MyProject.Forms.Form_Shadow.ShowDialog();
     }
 
     private void Button_PlaceOrder_Click_1(object sender, EventArgs e)
@@ -1127,6 +1827,11 @@ public partial class Form_main
 
     private void ClearPartsAndLaborToolStripMenuItem_Click(object sender, EventArgs e)
     {
+        Hide_Mic();
+        Module_Keyboard_Status.Hide_VIP_Keyboard();
+        My.MyProject.Forms.Form_Confirm = null;
+        My.MyProject.Forms.Form_Confirm.Label_SubTitle.Text = "Delete All Parts AND Labor ?";
+        My.MyProject.Forms.Form_Confirm.ShowDialog();
     }
 
     private void ComboBox_Techs_MeasureItem(object sender, MeasureItemEventArgs e)
@@ -1135,6 +1840,10 @@ public partial class Form_main
 
     private void ComboBox_Techs_SelectedIndexChanged_1(object sender, EventArgs e)
     {
+        // Load_Techs lists Tech_List in order, then "UnAssign".
+        int i = ComboBox_Techs.SelectedIndex;
+        if (i >= 0 && i < Tech_List.Count)
+            Selected_Tech = new Selected_Tech() { Name = Tech_List[i].Name, User_ID = Tech_List[i].User_ID, HourlyRate = Tech_List[i].HourlyRate };
     }
 
     private void ComboBox_Type_Parts_MouseClick(object sender, MouseEventArgs e)
@@ -1159,6 +1868,11 @@ public partial class Form_main
 
     private void ConvertBackToOriginalEstimateToolStripMenuItem_Click(object sender, EventArgs e)
     {
+        Hide_Mic();
+        Module_Keyboard_Status.Hide_VIP_Keyboard();
+        My.MyProject.Forms.Form_Confirm = null;
+        My.MyProject.Forms.Form_Confirm.Label_SubTitle.Text = "Convert Selected Invoice To Original Estimate ?";
+        My.MyProject.Forms.Form_Confirm.ShowDialog();
     }
 
     private void CustomTextboxContainer11_Click(object sender, EventArgs e)
@@ -1223,14 +1937,29 @@ public partial class Form_main
 
     private void DeleteInvoiceToolStripMenuItem_Delete_Click(object sender, EventArgs e)
     {
+        Hide_Mic();
+        Module_Keyboard_Status.Hide_VIP_Keyboard();
+        My.MyProject.Forms.Form_Confirm = null;
+        My.MyProject.Forms.Form_Confirm.Label_SubTitle.Text = "Delete Selected Invoice ?";
+        My.MyProject.Forms.Form_Confirm.ShowDialog();
     }
 
     private void DisconnectCustomerAndVehicleToolStripMenuItem_Click(object sender, EventArgs e)
     {
+        Hide_Mic();
+        Module_Keyboard_Status.Hide_VIP_Keyboard();
+        My.MyProject.Forms.Form_Confirm = null;
+        My.MyProject.Forms.Form_Confirm.Label_SubTitle.Text = "Disconnect Customer AND Vehicle From Selected Estimate?";
+        My.MyProject.Forms.Form_Confirm.ShowDialog();
     }
 
     private void DuplicateEstimateToolStripMenuItem_Click(object sender, EventArgs e)
     {
+        Hide_Mic();
+        Module_Keyboard_Status.Hide_VIP_Keyboard();
+        My.MyProject.Forms.Form_Confirm = null;
+        My.MyProject.Forms.Form_Confirm.Label_SubTitle.Text = "Duplicate Estimate?";
+        My.MyProject.Forms.Form_Confirm.ShowDialog();
     }
 
     private void FlatCombo_Disc_Parts_SelectedIndexChanged(object sender, EventArgs e)
@@ -1559,6 +2288,11 @@ public partial class Form_main
 
     private void LinkLabel_DeletePartsRow_MouseUp(object sender, MouseEventArgs e)
     {
+        if (ListView_Parts.SelectedItems.Count == 0 || Strings.Trim(ListView_Parts.SelectedItems[0].SubItems[2].Text) == "")
+            return;
+        PartsLabor.PartsLabor_ID = ListView_Parts.SelectedItems[0].SubItems[1].Text;
+        if (!BackgroundWorker_DeleteRow.IsBusy)
+            BackgroundWorker_DeleteRow.RunWorkerAsync(PartsLabor.PartsLabor_ID);
     }
 
     private void LinkLabel_Discount_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -1583,6 +2317,11 @@ public partial class Form_main
 
     private void LinkLabel_clear_all_parts_LinkClicked_1(object sender, LinkLabelLinkClickedEventArgs e)
     {
+        Hide_Mic();
+        Module_Keyboard_Status.Hide_VIP_Keyboard();
+        My.MyProject.Forms.Form_Confirm = null;
+        My.MyProject.Forms.Form_Confirm.Label_SubTitle.Text = "Delete All Parts AND Labor ?";
+        My.MyProject.Forms.Form_Confirm.ShowDialog();
     }
 
     private void ListView2_DragDrop(object sender, DragEventArgs e)
@@ -1763,6 +2502,20 @@ public partial class Form_main
 
     private void TextBox_FrontNote_LostFocus(object sender, EventArgs e)
     {
+        // The note shown in the box is the one whose button the rear arrow points at.
+        if (TextBox_FrontNote.ReadOnly | Conversion.Val(Estimate.EstimateID) == 0d | Label_ListViewParts_Header.BackColor == Color.Orange)
+            return;
+        string Text = TextBox_FrontNote.Text.Trim().Replace("'", "’");
+        int Y = Label_Arrow_Rear.Location.Y;
+        if (Y == Button_CustomerRequest.Location.Y) Notes.Complaint = Text;
+        else if (Y == Button_Diagnosis.Location.Y) Notes.Diagnosis = Text;
+        else if (Y == Button_Recommendation.Location.Y) Notes.Recommendation = Text;
+        else if (Y == Button_Warranty.Location.Y) Notes.Warranty = Text;
+        else if (Y == Button_InternalNote.Location.Y) Notes.InternalNote = Text;
+        else if (Y == Button_Note.Location.Y) Notes.Note = Text;
+        else return;
+        if (!BackgroundWorker_WriteNotes.IsBusy)
+            BackgroundWorker_WriteNotes.RunWorkerAsync();
     }
 
     private void TextBox_FrontNote_MouseClick(object sender, MouseEventArgs e)
@@ -2123,14 +2876,29 @@ public partial class Form_main
 
     private void ToolStripMenuItem_INV_RefundInvoice_Click(object sender, EventArgs e)
     {
+        Hide_Mic();
+        Module_Keyboard_Status.Hide_VIP_Keyboard();
+        My.MyProject.Forms.Form_Confirm = null;
+        My.MyProject.Forms.Form_Confirm.Label_SubTitle.Text = "Refund Selected Invoice?";
+        My.MyProject.Forms.Form_Confirm.ShowDialog();
     }
 
     private void ToolStripMenuItem_VoidInvoice_Click(object sender, EventArgs e)
     {
+        Hide_Mic();
+        Module_Keyboard_Status.Hide_VIP_Keyboard();
+        My.MyProject.Forms.Form_Confirm = null;
+        My.MyProject.Forms.Form_Confirm.Label_SubTitle.Text = "Void Selected Invoice?";
+        My.MyProject.Forms.Form_Confirm.ShowDialog();
     }
 
     private void ToolStripMenuItem_VoidInvoice_Paid_Click(object sender, EventArgs e)
     {
+        Hide_Mic();
+        Module_Keyboard_Status.Hide_VIP_Keyboard();
+        My.MyProject.Forms.Form_Confirm = null;
+        My.MyProject.Forms.Form_Confirm.Label_SubTitle.Text = "Void Selected Invoice?";
+        My.MyProject.Forms.Form_Confirm.ShowDialog();
     }
 
     private void label_inspection_mouse_hober(object sender, EventArgs e)
@@ -2142,22 +2910,87 @@ public partial class Form_main
     }
     private void AssignTechToolStripMenuItem_Click(object sender, EventArgs e)
     {
+        if (Selected_Tech == null || Selected_Job <= 0)
+            return;
+        if (!BackgroundWorker_AssignTech_ToSelectedJob.IsBusy)
+            BackgroundWorker_AssignTech_ToSelectedJob.RunWorkerAsync(Selected_Job);
     }
 
     private void BackgroundWorker_AssignTech_ToSelectedJob_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("UPDATE estimate_partslabor SET Tech=@Tech, TechID=@TechID, Tech_Rate=@Tech_Rate WHERE EstimateID=@EstimateID AND JobID=@JobID AND Type='Labor'", connection);
+                command.Parameters.AddWithValue("@Tech", Selected_Tech.Name);
+                command.Parameters.AddWithValue("@TechID", Selected_Tech.User_ID);
+                command.Parameters.AddWithValue("@Tech_Rate", Selected_Tech.HourlyRate);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.Parameters.AddWithValue("@JobID", Conversions.ToString(e.Argument));
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_AssignTech_ToSelectedJob_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Load_PartsLabor(false, 0);
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_AssignTech_To_AllJobs_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("UPDATE estimate_partslabor SET Tech=@Tech, TechID=@TechID, Tech_Rate=@Tech_Rate WHERE EstimateID=@EstimateID AND Type='Labor'", connection);
+                command.Parameters.AddWithValue("@Tech", Selected_Tech.Name);
+                command.Parameters.AddWithValue("@TechID", Selected_Tech.User_ID);
+                command.Parameters.AddWithValue("@Tech_Rate", Selected_Tech.HourlyRate);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_AssignTech_To_AllJobs_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Load_PartsLabor(false, 0);
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_Find_CannedJob_LoadSearch_DoWork(object sender, DoWorkEventArgs e)
@@ -2170,18 +3003,73 @@ public partial class Form_main
 
     private void BackgroundWorker_MarkAllJobsAsCompleted_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("UPDATE estimate_partslabor SET ProductID='Completed' WHERE EstimateID=@EstimateID AND Type='Labor'", connection);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_MarkAllJobsAsCompleted_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Load_PartsLabor(false, 0);
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_MarkJobAsCompleted_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("UPDATE estimate_partslabor SET ProductID='Completed' WHERE EstimateID=@EstimateID AND JobID=@JobID AND Type='Labor'", connection);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.Parameters.AddWithValue("@JobID", Conversions.ToString(e.Argument));
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_MarkJobAsCompleted_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Load_PartsLabor(false, 0);
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_MarkPartsAsReceived_DoWork(object sender, DoWorkEventArgs e)
@@ -2202,10 +3090,14 @@ public partial class Form_main
 
     private void Button_Fee_Click(object sender, EventArgs e)
     {
+        ComboBox_Type_Parts.Text = "Fee:";
+        TextBox_Description_Parts.Focus();
     }
 
     private void Button_Labor_Click(object sender, EventArgs e)
     {
+        ComboBox_Type_Parts.Text = "Labor:";
+        TextBox_Description_Parts.Focus();
     }
 
     private void Button_Note_Type_Click(object sender, EventArgs e)
@@ -2214,14 +3106,20 @@ public partial class Form_main
 
     private void Button_Part_Click(object sender, EventArgs e)
     {
+        ComboBox_Type_Parts.Text = "Part:";
+        TextBox_Description_Parts.Focus();
     }
 
     private void Button_Sublet_Click(object sender, EventArgs e)
     {
+        ComboBox_Type_Parts.Text = "Sublet:";
+        TextBox_Description_Parts.Focus();
     }
 
     private void Button_Tire_Click(object sender, EventArgs e)
     {
+        ComboBox_Type_Parts.Text = "Tire:";
+        TextBox_Description_Parts.Focus();
     }
 
     private void ComboBox_TaxRate_Parts_MouseClick(object sender, MouseEventArgs e)
@@ -2282,6 +3180,8 @@ public partial class Form_main
 
     private void MarkAsCompletedToolStripMenuItem_Click(object sender, EventArgs e)
     {
+        if (Selected_Job > 0 && !BackgroundWorker_MarkJobAsCompleted.IsBusy)
+            BackgroundWorker_MarkJobAsCompleted.RunWorkerAsync(Selected_Job);
     }
 
     private void Timer_ClearNotification_Short_Tick(object sender, EventArgs e)
@@ -2335,10 +3235,48 @@ public partial class Form_main
         TextBox_Search_FrontMenu.Focus();
     }
 
-    private void Create_QuickEstimate()
+    public void Create_QuickEstimate()
     {
-        if (!BackgroundWorker_CreateQuickEstimate.IsBusy)
-            BackgroundWorker_CreateQuickEstimate.RunWorkerAsync();
+        if (BackgroundWorker_CreateQuickEstimate.IsBusy)
+            return;
+        // The estimate is prepared as Form_SelectVehicle.PrepareEstimateData prepares one. A
+        // duplicate keeps the customer and vehicle of the open estimate or invoice and its lines;
+        // a quick estimate has neither customer nor vehicle yet (-1, as the loading queries read it).
+        bool Duplicate = DuplicateEstimate | DuplicateEstimate_FromInvoice;
+        string SourceID = Duplicate ? Estimate.EstimateID : "0";
+        Estimate = new Class_Estimate();
+        Estimate.CustomerID = Duplicate ? Customer.CustomerID : "-1";
+        Estimate.VehicleID = Duplicate ? Vehicle.VehicleID : "-1";
+        Selected_ServiceWriter = My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter;
+        Estimate.SW_ID = Selected_ServiceWriter.User_ID;
+        Estimate.SW_Name = Selected_ServiceWriter.Name;
+        Estimate.SW_Rates = Selected_ServiceWriter.Rates;
+        Estimate.Created = Strings.Format(DateTime.Now, "yyyy-MM-dd");
+        Estimate.TimeCreated = DateTime.Now.ToString("h:mm tt");
+        Estimate.Closed = "none";
+        Estimate.PromiseDate = "none";
+        Estimate.PoNumber = "none";
+        Estimate.CustomerName = Duplicate ? Customer.Name : "none";
+        Estimate.VehicleInfo = Duplicate ? Vehicle.Year.Replace("@", "") + "@" + Vehicle.Make.Replace("@", "") + "@" + Vehicle.Model.Replace("@", "") + "@" + Vehicle.VIN.Replace("@", "") + "@" + Vehicle.PlateNumber.Replace("@", "") + "@" + Vehicle.UnitNumber.Replace("@", "") : "none";
+        Estimate.Mileage_In = "none";
+        Estimate.Mileage_Out = "none";
+        Estimate.TechAssigned = "";
+        Estimate.Status = "Awaiting Start";
+        Estimate.KeyTag = "____";
+        Estimate.Override_Epa = "0";
+        Estimate.Override_SS = "0";
+        Estimate.Esignature = "no";
+        Estimate.IsEstimate = "1";
+        Estimate.Is_Authorized = "0";
+        Estimate.Is_Busy = Conversions.ToString(Get_MacAddress());
+        Invoice = new Class_Invoice();
+        if (!Duplicate)
+            Notes = new Estimate_Notes() { Complaint = "", Diagnosis = "", Recommendation = "", Warranty = "", Warranty_Details = "", Note = "", InternalNote = "" };
+        if (Operators.CompareString(My.MyProject.Forms.Form_MainContainer.InvoiceSettings_Class.Add_Warranty, "1", false) == 0)
+            Notes.Warranty = My.MyProject.Forms.Form_MainContainer.Terms_Class.Warranty.ToString().Trim().Replace("'", "’").Replace("|", "-").Replace("~", "-");
+        Prepare_Activity(Duplicate ? "Estimate was Duplicated" : "Estimate was Created");
+        ListView_Parts.Items.Clear();
+        BackgroundWorker_CreateQuickEstimate.RunWorkerAsync(SourceID);
     }
 
     public void Load_PartsLabor(bool Keep_Position, int Position)
@@ -2440,7 +3378,26 @@ public partial class Form_main
     public void Update_SubTotal_New(int JobID) { Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1); }
     public void Add_SubTotal_New(int JobID) { Update_SubTotal_New(JobID); }
     public void Load_CustomerInformation() { Label_Name.Text = Customer.Name; }
-    public void Estimate_Data_OR_Invoice_Data() { }
+    public void Estimate_Data_OR_Invoice_Data()
+    {
+        // An invoice shows its number, its menu and the pay button; an estimate its number and
+        // the authorize button. A paid invoice is shown closed.
+        if (Conversion.Val(Invoice.InvoiceID) > 0d)
+        {
+            Label_InvoiceEstimateNumber.Text = Conversions.ToString(Operators.ConcatenateObject("INV # ", FormatEstimateNumber(Invoice.InvoiceID)));
+            Label_Menu.ContextMenuStrip = Conversion.Val(Invoice.Is_FullyPaid) == 1d ? ContextMenuStrip_PaidInvoices : ContextMenuStrip_UnPaidInvoices;
+            Button_Authorize.Hide();
+            Button_PayInvoice.Show();
+            if (Conversion.Val(Invoice.Is_FullyPaid) == 1d)
+                Close_Invoice();
+        }
+        else if (Conversion.Val(Estimate.EstimateID) > 0d)
+        {
+            Label_InvoiceEstimateNumber.Text = Conversions.ToString(Operators.ConcatenateObject("EST # ", FormatEstimateNumber(Estimate.EstimateID)));
+            Button_PayInvoice.Hide();
+            Button_Authorize.Show();
+        }
+    }
     private void Start_Emailing_All_Invoices(object sender, EventArgs e) { }
     private void Create_PDF_File_Add_To_List(object sender, EventArgs e) { }
     public void Search_Fee_Description() { }
@@ -2450,7 +3407,151 @@ public partial class Form_main
     public void Prepare_PauseJob() { }
     public void Prepare_Creating_CannedJob(int JobID) { }
     public void Load_Vendors_Parts_Sublet() { }
-    public void Load_Techs() { }
+    public void Load_Techs()
+    {
+        ComboBox_Techs.Items.Clear();
+        foreach (var Tech in Tech_List)
+            ComboBox_Techs.Items.Add(Tech.Name);
+        ComboBox_Techs.Items.Add("UnAssign");
+    }
+
+    // Called by Form_Confirm once the user has confirmed the action.
+    public void Disconnect_Customer_VehicleFromEstimate()
+    {
+        if (!BackgroundWorker_Disconnect_CustomerVehicle.IsBusy)
+            BackgroundWorker_Disconnect_CustomerVehicle.RunWorkerAsync();
+    }
+
+    public void ArchiveEstimate()
+    {
+        // Archived estimates have Is_Estimate 3, as Form_WorkFlow archives them.
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("UPDATE estimates_list SET Is_Estimate='3', Is_Busy='none' WHERE EstimateID=@EstimateID", connection);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.ExecuteNonQuery();
+                Go_Back_to_WorkFlow();
+            }
+            catch (MySqlException ex)
+            {
+                Label_Notification.Show();
+                Label_Notification.ForeColor = Color.Crimson;
+                Label_Notification.Text = ex.Message;
+                Timer_ClearNotification.Start();
+            }
+        }
+    }
+
+    public void Prepare_Void()
+    {
+        if (!BackgroundWorker_VoidInvoice.IsBusy)
+            BackgroundWorker_VoidInvoice.RunWorkerAsync();
+    }
+
+    public void Prepare_Refund()
+    {
+        if (!BackgroundWorker_RefundInvoice.IsBusy)
+            BackgroundWorker_RefundInvoice.RunWorkerAsync();
+    }
+
+    public void Clear_Parts()
+    {
+        if (!BackgroundWorker_DeleteAllParts_Tires.IsBusy)
+            BackgroundWorker_DeleteAllParts_Tires.RunWorkerAsync();
+    }
+
+    public void Clear_Labor()
+    {
+        if (!BackgroundWorker_DeleteAll_Labor_Fees_Sublet.IsBusy)
+            BackgroundWorker_DeleteAll_Labor_Fees_Sublet.RunWorkerAsync();
+    }
+
+    public void Delete_Selected_Job(int JobID)
+    {
+        if (!BackgroundWorker_Delete_Job.IsBusy)
+            BackgroundWorker_Delete_Job.RunWorkerAsync(JobID);
+    }
+
+    // Form_Maintenance reloads the lines after it has written new ones.
+    public void Clear_ReLoad_PartsLabor()
+    {
+        ListView_Parts.Items.Clear();
+        Load_PartsLabor(false, 0);
+    }
+
+    // Form_Payments has already deleted the card fee line from the database; the row found at
+    // Row.SelectedIndex leaves the list and the totals are worked out again.
+    public void Delete_CC_FEE_Row_New(Class_PartsLabor Row)
+    {
+        ListView_Parts.Items.RemoveAt(Row.SelectedIndex);
+        Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1);
+    }
+
+    public void ClearSelectedRowsListView2()
+    {
+        ListView_Parts.SelectedItems.Clear();
+    }
+
+    public void Prepare_TransferJob(int JobID) { }
+    public void Prepare_Creating_WarrantyJob() { }
+
+    public void Convert_Invoice_To_Estimate()
+    {
+        if (!BackgroundWorker_ConvertInvoice_ToEstimate.IsBusy)
+            BackgroundWorker_ConvertInvoice_ToEstimate.RunWorkerAsync();
+    }
+
+    public void Convert_FleetInvoice_To_InProgressInvoice()
+    {
+        // The invoice leaves its fleet statement and goes back to the in-progress invoices.
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("UPDATE invoices_list SET SMT_ID='0', Is_Invoiced='1' WHERE InvoiceID=@InvoiceID", connection);
+                command.Parameters.AddWithValue("@InvoiceID", Invoice.InvoiceID);
+                command.ExecuteNonQuery();
+                DeleteRosFromSMTInvocies(Estimate.EstimateID);
+                Invoice.SMT_ID = "0";
+                Invoice.Is_Invoiced = "1";
+                Update_Main_Header();
+            }
+            catch (MySqlException ex)
+            {
+                Label_Notification.Show();
+                Label_Notification.ForeColor = Color.Crimson;
+                Label_Notification.Text = ex.Message;
+                Timer_ClearNotification.Start();
+            }
+        }
+    }
+
+    public void DeleteEstimate()
+    {
+        if (!BackgroundWorker_DeleteEstimate.IsBusy)
+            BackgroundWorker_DeleteEstimate.RunWorkerAsync();
+    }
+
+    public void DeleteInvoice()
+    {
+        if (!BackgroundWorker_DeleteInvoice.IsBusy)
+            BackgroundWorker_DeleteInvoice.RunWorkerAsync();
+    }
+
+    // Form_NewPayment calls this when an invoice is paid: all labor is marked completed, and with
+    // AssignAll the given tech is set on every labor line.
+    public void Remote_Mark_All_Jobs_As_Compteled(Selected_Tech Tech, bool AssignAll)
+    {
+        Selected_Tech = Tech;
+        if (AssignAll && !BackgroundWorker_AssignTech_To_AllJobs.IsBusy)
+            BackgroundWorker_AssignTech_To_AllJobs.RunWorkerAsync();
+        if (!BackgroundWorker_MarkAllJobsAsCompleted.IsBusy)
+            BackgroundWorker_MarkAllJobsAsCompleted.RunWorkerAsync();
+    }
     public void Load_Profile_ImageFromFile() { }
     public void Load_Country_ShopType() { }
     public void Go_to_SVC_History() { LinkLabel_SVC_History_Click(LinkLabel_SVC_History, EventArgs.Empty); }

@@ -329,6 +329,9 @@ namespace VIP
                 My.MyProject.Forms.Form_Shadow.Height = theScreen.Bounds.Height;
                 My.MyProject.Forms.Form_Shadow.Width = theScreen.Bounds.Width;
                 My.MyProject.Forms.Form_Shadow.ShowDialog();
+                // An estimate authorized in the dialog becomes an invoice.
+                if (Operators.CompareString(Estimate.Is_Authorized, "1", false) == 0 & Conversion.Val(Invoice.InvoiceID) == 0.0 & !BackgroundWorker_CloseInvoice.IsBusy)
+                    BackgroundWorker_CloseInvoice.RunWorkerAsync();
             }
             else if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) == 2.0)
             {

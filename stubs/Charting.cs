@@ -18,7 +18,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public enum SeriesChartType
     {
         Column,
-        Pie
+        Pie,
+        Line,
+        Area
     }
 
     public enum ChartColorPalette
@@ -34,6 +36,19 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class ChartArea : ChartNamedElement
     {
+        public Axis AxisX { get; } = new Axis();
+        public Axis AxisY { get; } = new Axis();
+    }
+
+    /// <summary>An axis: only its grid switch; the chart here draws no grid lines.</summary>
+    public class Axis
+    {
+        public Grid MajorGrid { get; } = new Grid();
+    }
+
+    public class Grid
+    {
+        public bool Enabled { get; set; } = true;
     }
 
     public class Legend : ChartNamedElement
