@@ -1,5 +1,6 @@
--- Main database of VIP (default name vipshopmgmt): every table that the SQL of the program uses, except the four
--- it creates itself (appointments_web, calendar_settings, estimatequotes_list, custom_checklist).
+-- Main database of VIP (default name vipshopmgmt): every table that the SQL of the program uses, except the three
+-- it creates itself (calendar_settings, estimatequotes_list, custom_checklist). appointments_web is here because the
+-- in-app scheduling grid reads and writes it before the web calendar would create it.
 -- Run it against an existing database (.ci/run and Form_CreateMainDatabase do so), again on an update.
 -- Dates and times are kept as the text the program writes (yyyy-MM-dd, h:mm tt), flags as the text 0 or 1.
 -- The rows at the end are the single settings rows that the program reads and updates but never inserts.
@@ -579,7 +580,7 @@ CREATE TABLE IF NOT EXISTS monthly_expenses (
   Code VARCHAR(255) DEFAULT '',
   Amount DECIMAL(12,2) DEFAULT 0,
   PaymentType VARCHAR(255) DEFAULT '',
-  TransactionID INT DEFAULT 0,
+  TransactionID VARCHAR(255) DEFAULT 'none',
   TransferID INT DEFAULT 0,
   Type VARCHAR(255) DEFAULT '',
   PRIMARY KEY (ME_ID)
@@ -742,6 +743,13 @@ CREATE TABLE IF NOT EXISTS shop_fees (
   Sell VARCHAR(30) DEFAULT '',
   Qty VARCHAR(30) DEFAULT '',
   TaxRate VARCHAR(30) DEFAULT '',
+  Code VARCHAR(30) DEFAULT '',
+  Method VARCHAR(30) DEFAULT '',
+  CalculateOn VARCHAR(30) DEFAULT '',
+  Amount VARCHAR(30) DEFAULT '0',
+  Min_Value VARCHAR(30) DEFAULT '0',
+  Max_Value VARCHAR(30) DEFAULT '0',
+  AutoApply VARCHAR(10) DEFAULT '0',
   PRIMARY KEY (FeeID)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -833,6 +841,22 @@ CREATE TABLE IF NOT EXISTS shop_information (
   TaxOnShopSupplies VARCHAR(10) DEFAULT '0',
   TaxOnDiscount VARCHAR(10) DEFAULT '0',
   ApplyTaxAfterDiscount VARCHAR(10) DEFAULT '0',
+  Enforce_Password VARCHAR(10) DEFAULT '0',
+  Company VARCHAR(255) DEFAULT '',
+  Street VARCHAR(255) DEFAULT '',
+  City VARCHAR(255) DEFAULT '',
+  State VARCHAR(255) DEFAULT '',
+  Zip VARCHAR(255) DEFAULT '',
+  PhoneMain VARCHAR(255) DEFAULT '',
+  PhoneL2 VARCHAR(255) DEFAULT '',
+  Fax VARCHAR(255) DEFAULT '',
+  Email VARCHAR(255) DEFAULT '',
+  Web VARCHAR(255) DEFAULT '',
+  Manager VARCHAR(255) DEFAULT '',
+  Cert1 VARCHAR(255) DEFAULT '',
+  Cert2 VARCHAR(255) DEFAULT '',
+  Use_Matrix VARCHAR(10) DEFAULT '0',
+  Logo LONGBLOB,
   PRIMARY KEY (id)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -882,6 +906,16 @@ CREATE TABLE IF NOT EXISTS shop_markups (
   HourlyRate4 DECIMAL(12,2) DEFAULT 0,
   HourlyRate5 DECIMAL(12,2) DEFAULT 0,
   HourlyRate6 DECIMAL(12,2) DEFAULT 0,
+  PRIMARY KEY (id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS shop_matrix (
+  id INT NOT NULL AUTO_INCREMENT,
+  Type VARCHAR(30) DEFAULT '',
+  StartCost VARCHAR(30) DEFAULT '0',
+  EndCost VARCHAR(30) DEFAULT '0',
+  Markup VARCHAR(30) DEFAULT '0',
+  Is_Percentage VARCHAR(10) DEFAULT '1',
   PRIMARY KEY (id)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -1031,6 +1065,26 @@ CREATE TABLE IF NOT EXISTS cart_items (
   part_id INT DEFAULT 0,
   partno VARCHAR(255) DEFAULT '',
   PRIMARY KEY (id)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS appointments_web (
+  APP_ID INT NOT NULL AUTO_INCREMENT,
+  Type VARCHAR(50) DEFAULT 'APPT',
+  Title VARCHAR(255) DEFAULT 'none',
+  Start VARCHAR(50) DEFAULT 'none',
+  Ends VARCHAR(50) DEFAULT 'none',
+  Is_AllDay TINYINT(1) NOT NULL DEFAULT 0,
+  Memo VARCHAR(255) DEFAULT 'none',
+  Url VARCHAR(255) DEFAULT 'none',
+  CustomerID INT DEFAULT NULL,
+  VehicleID INT DEFAULT NULL,
+  CustomerName VARCHAR(100) DEFAULT 'none',
+  CellPhone VARCHAR(25) DEFAULT 'none',
+  Email VARCHAR(100) DEFAULT 'none',
+  Vehicle VARCHAR(100) DEFAULT 'none',
+  Tech_Assigned VARCHAR(50) DEFAULT 'none',
+  Is_Confirmed VARCHAR(1) NOT NULL DEFAULT '0',
+  PRIMARY KEY (APP_ID)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 INSERT IGNORE INTO shop_information (id) VALUES (1);

@@ -652,8 +652,9 @@ namespace VIP
 
             ListviewEx_SearchVehicles.GridLines = false;
 
-            // IF NEW APPOINTMENT
-            if (Button_Update.Visible == false)
+            // IF NEW APPOINTMENT (Visible reads false for every control until the form shows, so an
+            // appointment opened for update, whose datee stays "none", is told apart by its date)
+            if (Button_Update.Visible == false && Information.IsDate(datee))
             {
                 // The date is parsed with the invariant culture here, but Label_Date below is
                 // built with Convert.ToDateTime, which uses the current culture.
@@ -889,9 +890,12 @@ namespace VIP
             Selected_Appointment.Time_In = ComboBox_TimeStart.Text;
             Selected_Appointment.Time_Out = ComboBox_Duration.Text;
             var Start = DateTimePicker_StartDate.Value.Date.Add(DateTime.ParseExact(ComboBox_TimeStart.Text, "h:mm tt", CultureInfo.InvariantCulture).TimeOfDay);
-            Selected_Appointment.APP_Time = Start.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            Selected_Appointment.APP_Time = Start.ToString("htt", CultureInfo.InvariantCulture);
+            APPT_Start = Start.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             Selected_Appointment.Ends = (Start + Duration_Of(ComboBox_Duration.Text)).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
         }
+
+        private string APPT_Start;
 
         private static TimeSpan Duration_Of(string Duration)
         {
@@ -907,7 +911,7 @@ namespace VIP
 
         private void BackgroundWorker_Add_DoWork(object sender, DoWorkEventArgs e)
         {
-            e.Result = InsertAppointment(Selected_Appointment.APP_Time, Selected_Appointment.Ends, Selected_Appointment.Name, Selected_Appointment.Cell, Selected_Appointment.Title, Selected_Appointment.Time_In, Selected_Appointment.Time_Out, Selected_Appointment.Vehicle, Selected_Appointment.Type, Selected_Appointment.CustomerID, Selected_Appointment.VehicleID, Selected_Appointment.Memo, Selected_Appointment.Is_Confirmed, Selected_Appointment.Tech_Assigned);
+            e.Result = InsertAppointment(APPT_Start, Selected_Appointment.Ends, Selected_Appointment.Name, Selected_Appointment.Cell, Selected_Appointment.Title, Selected_Appointment.Time_In, Selected_Appointment.Time_Out, Selected_Appointment.Vehicle, Selected_Appointment.Type, Selected_Appointment.CustomerID, Selected_Appointment.VehicleID, Selected_Appointment.Memo, Selected_Appointment.Is_Confirmed, Selected_Appointment.Tech_Assigned);
         }
 
         private void BackgroundWorker_Update_DoWork(object sender, DoWorkEventArgs e)
@@ -920,7 +924,7 @@ namespace VIP
                     var Cmd = new MySqlCommand("UPDATE appointments_web SET Type=@Type, Title=@Title, Start=@Start, Ends=@Ends, CustomerID=@CustomerID, VehicleID=@VehicleID, CustomerName=@CustomerName, CellPhone=@CellPhone, Vehicle=@Vehicle, Memo=@Memo, Tech_Assigned=@Tech_Assigned WHERE APP_ID=@APP_ID", Connection);
                     Cmd.Parameters.AddWithValue("@Type", Selected_Appointment.Type);
                     Cmd.Parameters.AddWithValue("@Title", Selected_Appointment.Title.Length > 0 ? Selected_Appointment.Title : "none");
-                    Cmd.Parameters.AddWithValue("@Start", Selected_Appointment.APP_Time);
+                    Cmd.Parameters.AddWithValue("@Start", APPT_Start);
                     Cmd.Parameters.AddWithValue("@Ends", Selected_Appointment.Ends);
                     Cmd.Parameters.AddWithValue("@CustomerID", Selected_Appointment.CustomerID);
                     Cmd.Parameters.AddWithValue("@VehicleID", Selected_Appointment.VehicleID);

@@ -243,4 +243,250 @@ public partial class Form_AddAppointment_Web : Form
 			TextBox_Memo.Text = TextBox_Memo.Text.Replace("Stay With Vehicle", "Drop-off Vehicle");
 		}
 	}
+
+	private void Form_AddAppointment_Web_Shown(object sender, EventArgs e)
+	{
+		TextBox_CustomerName.Focus();
+	}
+
+	private void Form_AddAppointment_Web_Closing(object sender, CancelEventArgs e)
+	{
+		Module_Keyboard_Status.Hide_VIP_Keyboard();
+	}
+
+	/// <summary>
+	/// The ComboBox_Duration entry (15, 30, 45 minutes, 1 to 6 hours, all day) nearest to the
+	/// span from Start to Ends.
+	/// </summary>
+	public int GetDurationIndex(DateTime Start, DateTime Ends)
+	{
+		double Minutes = (Ends - Start).TotalMinutes;
+		double[] Durations = { 15, 30, 45, 60, 120, 180, 240, 300, 360, 1440 };
+		int Index = 0;
+		for (int i = 1; i < Durations.Length; i++)
+		{
+			if (Math.Abs(Durations[i] - Minutes) < Math.Abs(Durations[Index] - Minutes))
+				Index = i;
+		}
+		return Index;
+	}
+
+	private TimeSpan Selected_Duration()
+	{
+		double[] Durations = { 15, 30, 45, 60, 120, 180, 240, 300, 360, 1440 };
+		return TimeSpan.FromMinutes(Durations[Math.Max(0, ComboBox_Duration.SelectedIndex)]);
+	}
+
+	/// <summary>
+	/// Copies the form into Appointment_Data for the web calendar page.
+	/// </summary>
+	private void Fill_Appointment_Data(DateTime Day)
+	{
+		DateTime Start = Day.Date.Add(DateTime.Parse(ComboBox_TimeStart.Text, System.Globalization.CultureInfo.InvariantCulture).TimeOfDay);
+		Appointment_Data.Type = Label_Type_Reminder.BackColor == Color.PaleVioletRed ? "Reminder" : "APPT";
+		Appointment_Data.Title = TextBox_Title.Text.Trim().Replace("'", "’");
+		Appointment_Data.Start = Start.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+		Appointment_Data.Ends = (Start + Selected_Duration()).ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+		Appointment_Data.allDay = ComboBox_Duration.Text == "All Day" ? 1 : 0;
+		Appointment_Data.Memo = TextBox_Memo.Text.Trim().Length > 0 ? TextBox_Memo.Text.Trim().Replace("'", "’") : "none";
+		Appointment_Data.CustomerID = (int)Math.Round(Conversion.Val(Customer.CustomerID));
+		Appointment_Data.VehicleID = (int)Math.Round(Conversion.Val(Vehicle.VehicleID));
+		Appointment_Data.CustomerName = TextBox_CustomerName.Text.Trim().Replace("'", "’");
+		Appointment_Data.CellPhone = MaskedTextBox_Cell.Text;
+		Appointment_Data.Vehicle = TextBox_Vehicle.Text.Trim().Replace("'", "’");
+		Appointment_Data.Tech_Assigned = ComboBox_Techs.Text.Trim().Length > 0 ? ComboBox_Techs.Text : "none";
+	}
+
+	public void Prepare_Data_NewAppointment(string Start_Event)
+	{
+		Appointment_Data = new Appointments_Web();
+		Fill_Appointment_Data(Information.IsDate(Start_Event) ? DateTime.Parse(Start_Event, System.Globalization.CultureInfo.InvariantCulture) : DateTimePicker_StartDate.Value);
+		Appointment_Data.Is_Confirmed = "0";
+		MyProject.Forms.Form_Calendar.Get_Appointment_Data_New(Appointment_Data);
+		Close();
+	}
+
+	public void Prepare_Data_ExistingAppointment()
+	{
+		Appointment_Data = Selected_Appointment_Data;
+		Fill_Appointment_Data(DateTimePicker_StartDate.Value);
+		MyProject.Forms.Form_Calendar.Get_Appointment_Data_Existing(Appointment_Data);
+		Close();
+	}
+
+	/// <summary>
+	/// An appointment dragged on the web calendar keeps its fields and takes the new start and
+	/// end the page reported.
+	/// </summary>
+	public void Prepare_DragDrop_Data()
+	{
+		Appointment_Data = Selected_Appointment_Data;
+		MyProject.Forms.Form_Calendar.Get_Appointment_Data_Existing(Appointment_Data);
+	}
+
+	public void Prepare_Delete_Selected_Appointment()
+	{
+		MyProject.Forms.Form_Calendar.Delete_Appointment(Appointment_Data);
+		Close();
+	}
+
+	/// <summary>
+	/// A new customer is saved (with the vehicle decoded from a plate or VIN, if any) before the
+	/// appointment is booked for them.
+	/// </summary>
+	public void Prepare_Customer_Vehicle()
+	{
+		using (var Connection = new MySqlConnection(_ServerString_vip))
+		{
+			try
+			{
+				Connection.Open();
+				var Cmd = new MySqlCommand("INSERT INTO customers_list(Name, CellPhone, WorkPhone) VALUES(@Name, @CellPhone, '(    )    -');SELECT LAST_INSERT_ID()", Connection);
+				Cmd.Parameters.AddWithValue("@Name", TextBox_CustomerName.Text.Trim().Replace("'", "’"));
+				Cmd.Parameters.AddWithValue("@CellPhone", MaskedTextBox_Cell.Text);
+				Customer.CustomerID = Conversions.ToString(Cmd.ExecuteScalar());
+				if (ADD_Vehicle_If_Needed())
+					Vehicle.VehicleID = Insert_Decoded_Vehicle(Connection);
+			}
+			catch (MySqlException ex)
+			{
+				Label_Notification.ForeColor = Color.Crimson;
+				Label_Notification.Text = "Error: " + ex.Message;
+				return;
+			}
+		}
+		Timer_Delay.Start();
+	}
+
+	private string Insert_Decoded_Vehicle(MySqlConnection Connection)
+	{
+		var Cmd = new MySqlCommand("INSERT INTO vehicles_list(CustomerID, Year, Make, Model, Engine, VIN, PlateNumber) VALUES(@CustomerID, @Year, @Make, @Model, @Engine, @VIN, @PlateNumber);SELECT LAST_INSERT_ID()", Connection);
+		Cmd.Parameters.AddWithValue("@CustomerID", Customer.CustomerID);
+		Cmd.Parameters.AddWithValue("@Year", DecrptedVehicle.Year);
+		Cmd.Parameters.AddWithValue("@Make", DecrptedVehicle.Make ?? "");
+		Cmd.Parameters.AddWithValue("@Model", DecrptedVehicle.Model ?? "");
+		Cmd.Parameters.AddWithValue("@Engine", DecrptedVehicle.Engine ?? "");
+		Cmd.Parameters.AddWithValue("@VIN", DecrptedVehicle.VIN ?? "");
+		Cmd.Parameters.AddWithValue("@PlateNumber", DecrptedVehicle.PlateNumber ?? "");
+		return Conversions.ToString(Cmd.ExecuteScalar());
+	}
+
+	/// <summary>
+	/// True when a decoded vehicle waits to be added to the customer.
+	/// </summary>
+	public bool ADD_Vehicle_If_Needed()
+	{
+		return DecrptedVehicle.Year != null && Operators.CompareString(DecrptedVehicle.Year, "error", false) != 0 && Conversion.Val(DecrptedVehicle.Year) > 0d;
+	}
+
+	private void BackgroundWorker_AddVehicleOnly_DoWork(object sender, DoWorkEventArgs e)
+	{
+		using (var Connection = new MySqlConnection(_ServerString_vip))
+		{
+			try
+			{
+				Connection.Open();
+				e.Result = Insert_Decoded_Vehicle(Connection);
+			}
+			catch (MySqlException ex)
+			{
+				e.Result = ex.Message;
+			}
+		}
+	}
+
+	private void BackgroundWorker_AddVehicleOnly_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+	{
+		if (Conversion.Val(e.Result) > 0d)
+		{
+			Vehicle.VehicleID = Conversions.ToString(e.Result);
+			Timer_Delay.Start();
+		}
+		else
+		{
+			Label_Notification.ForeColor = Color.Crimson;
+			Label_Notification.Text = "Error: " + Conversions.ToString(e.Result);
+			Button_Add.Text = "Add";
+			Button_Add.Enabled = true;
+		}
+	}
+
+	/// <summary>
+	/// Texts the customer the appointment's date and time through the message form.
+	/// </summary>
+	public void Prepare_Reminders(DateTime APPT_Date, string Time_In, bool Is_Reminder)
+	{
+		var Reminder = new SMS_Reminders();
+		string When = APPT_Date.ToString("dddd MMMM d") + " At " + Time_In;
+		string Message = Is_Reminder ? Reminder.Reminder_Message : Reminder.Appt_Message;
+		MyProject.Forms.Form_NewMessage = null;
+		MyProject.Forms.Form_NewMessage.GetMessage = MyProject.Forms.Form_MainContainer.ShopSetup_Class.Company + ": " + Message.Replace("[Name]", Strings.UCase(TextBox_CustomerName.Text.Trim())).Replace("[Date]", When);
+		MyProject.Forms.Form_NewMessage.SelectedPhoneNumber = MaskedTextBox_Cell.Text;
+		MyProject.Forms.Form_NewMessage.AutoClose = true;
+		MyProject.Forms.Form_NewMessage.ShowDialog();
+	}
+
+	private void Timer_ClosedDay_Tick(object sender, EventArgs e)
+	{
+		// A closed day has nothing to edit.
+		Timer_ClosedDay.Stop();
+		Button_Add.Hide();
+		Button_Update.Hide();
+	}
+
+	private void ListviewEx_Description_Click(object sender, EventArgs e)
+	{
+		if (ListviewEx_Description.SelectedItems.Count > 0)
+		{
+			TextBox_Title.Text = ListviewEx_Description.SelectedItems[0].SubItems[2].Text;
+			ListviewEx_Description.Hide();
+		}
+	}
+
+	private void ListviewEx_Description_KeyDown(object sender, KeyEventArgs e)
+	{
+		if (e.KeyCode == Keys.Enter)
+			ListviewEx_Description_Click(sender, e);
+		else if (e.KeyCode == Keys.Escape)
+			ListviewEx_Description.Hide();
+	}
+
+	/// <summary>
+	/// Canned labor descriptions that start with the typed title.
+	/// </summary>
+	private void BackgroundWorker_Find_Labor_LoadSearch_DoWork(object sender, DoWorkEventArgs e)
+	{
+		var Found = new List<string[]>();
+		using (var Connection = new MySqlConnection(_ServerString_vip))
+		{
+			try
+			{
+				Connection.Open();
+				var Cmd = new MySqlCommand("SELECT ID, Description FROM labor_guide WHERE Description LIKE @Description LIMIT 20", Connection);
+				Cmd.Parameters.AddWithValue("@Description", Conversions.ToString(e.Argument) + "%");
+				using (var Reader = Cmd.ExecuteReader())
+				{
+					while (Reader.Read())
+						Found.Add(new[] { Reader.GetValue(0).ToString(), Reader.GetValue(1).ToString(), "" });
+				}
+			}
+			catch (MySqlException ex)
+			{
+				Console.WriteLine("Error: " + ex.Message);
+			}
+		}
+		e.Result = Found;
+	}
+
+	private void BackgroundWorker_Find_Labor_LoadSearch_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+	{
+		ListviewEx_Description.Items.Clear();
+		foreach (string[] Row in (List<string[]>)e.Result)
+		{
+			var vLi = new ListViewItem("");
+			vLi.SubItems.AddRange(Row);
+			ListviewEx_Description.Items.Add(vLi);
+		}
+		ListviewEx_Description.Visible = ListviewEx_Description.Items.Count > 0;
+	}
 }

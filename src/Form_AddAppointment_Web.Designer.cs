@@ -1,3 +1,5 @@
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
 namespace VIP
 {
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
@@ -170,6 +172,908 @@ namespace VIP
         private bool Is_Monitor_2k;
         private bool Scale_Font_Up;
         private bool Scale_Font_Down;
+
+	internal virtual global::System.Windows.Forms.Label Label_Name
+	{
+		get => _Label_Name;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_Label_Name = value;
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.TextBox TextBox_Title
+	{
+		get => _TextBox_Title;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_TextBox_Title = value;
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.Button Button_Add
+	{
+		get => _Button_Add;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			if (_Button_Add != null)
+			{
+				_Button_Add.Click -= Button_Add_Click;
+			}
+
+			_Button_Add = value;
+			if (_Button_Add != null)
+			{
+				_Button_Add.Click += Button_Add_Click;
+			}
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.Button Button_Cancel
+	{
+		get => _Button_Cancel;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			if (_Button_Cancel != null)
+			{
+				_Button_Cancel.Click -= Button_Cancel_Click;
+			}
+
+			_Button_Cancel = value;
+			if (_Button_Cancel != null)
+			{
+				_Button_Cancel.Click += Button_Cancel_Click;
+			}
+		}
+	}
+
+	internal virtual TextBoxWaterMark TextBox_CustomerName
+	{
+		get => _TextBox_CustomerName;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_TextBox_CustomerName = value;
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.Button Button_Update
+	{
+		get => _Button_Update;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			if (_Button_Update != null)
+			{
+				_Button_Update.Click -= Button_Update_Click;
+			}
+
+			_Button_Update = value;
+			if (_Button_Update != null)
+			{
+				_Button_Update.Click += Button_Update_Click;
+			}
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.Label Label_Phone
+	{
+		get => _Label_Phone;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_Label_Phone = value;
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.MaskedTextBox MaskedTextBox_Cell
+	{
+		get => _MaskedTextBox_Cell;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_MaskedTextBox_Cell = value;
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.LinkLabel LinkLabel_CreateNewEstimate
+	{
+		get => _LinkLabel_CreateNewEstimate;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_LinkLabel_CreateNewEstimate = value;
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.Label Label_Status
+	{
+		get => _Label_Status;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_Label_Status = value;
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.LinkLabel LinkLabel_QuickEsitmate
+	{
+		get => _LinkLabel_QuickEsitmate;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_LinkLabel_QuickEsitmate = value;
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.LinkLabel LinkLabel_ConfirmAppointment
+	{
+		get => _LinkLabel_ConfirmAppointment;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_LinkLabel_ConfirmAppointment = value;
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.TextBox TextBox_Vehicle
+	{
+		get => _TextBox_Vehicle;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_TextBox_Vehicle = value;
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.Label Label_Vehicle
+	{
+		get => _Label_Vehicle;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_Label_Vehicle = value;
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.ComboBox ComboBox_TimeStart
+	{
+		get => _ComboBox_TimeStart;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_ComboBox_TimeStart = value;
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.ComboBox ComboBox_Duration
+	{
+		get => _ComboBox_Duration;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_ComboBox_Duration = value;
+		}
+	}
+
+	internal virtual global::System.ComponentModel.BackgroundWorker BackgroundWorker_CheckIfCustomersExist
+	{
+		get => _BackgroundWorker_CheckIfCustomersExist;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_BackgroundWorker_CheckIfCustomersExist = value;
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.Label Label_SubMenu
+	{
+		get => _Label_SubMenu;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_Label_SubMenu = value;
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.Label Label_MainTitle
+	{
+		get => _Label_MainTitle;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_Label_MainTitle = value;
+		}
+	}
+
+	internal virtual CustomTextboxContainer CustomTextboxContainer_Vehicle
+	{
+		get => _CustomTextboxContainer_Vehicle;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_CustomTextboxContainer_Vehicle = value;
+		}
+	}
+
+	internal virtual CustomTextboxContainer CustomTextboxContainer_Name
+	{
+		get => _CustomTextboxContainer_Name;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_CustomTextboxContainer_Name = value;
+		}
+	}
+
+	internal virtual CustomTextboxContainer CustomTextboxContainer_Phone
+	{
+		get => _CustomTextboxContainer_Phone;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_CustomTextboxContainer_Phone = value;
+		}
+	}
+
+	internal virtual CustomTextboxContainer CustomTextboxContainer_Delete
+	{
+		get => _CustomTextboxContainer_Delete;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_CustomTextboxContainer_Delete = value;
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.Label Label_Decode_Plate
+	{
+		get => _Label_Decode_Plate;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_Label_Decode_Plate = value;
+		}
+	}
+
+	internal virtual global::System.ComponentModel.BackgroundWorker BackgroundWorker_AddVehicleOnly
+	{
+		get => _BackgroundWorker_AddVehicleOnly;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			if (_BackgroundWorker_AddVehicleOnly != null)
+			{
+				_BackgroundWorker_AddVehicleOnly.DoWork -= BackgroundWorker_AddVehicleOnly_DoWork;
+				_BackgroundWorker_AddVehicleOnly.RunWorkerCompleted -= BackgroundWorker_AddVehicleOnly_RunWorkerCompleted;
+			}
+
+			_BackgroundWorker_AddVehicleOnly = value;
+			if (_BackgroundWorker_AddVehicleOnly != null)
+			{
+				_BackgroundWorker_AddVehicleOnly.DoWork += BackgroundWorker_AddVehicleOnly_DoWork;
+				_BackgroundWorker_AddVehicleOnly.RunWorkerCompleted += BackgroundWorker_AddVehicleOnly_RunWorkerCompleted;
+			}
+		}
+	}
+
+	internal virtual listviewEx ListviewEx_SearchVehicles
+	{
+		get => _ListviewEx_SearchVehicles;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			if (_ListviewEx_SearchVehicles != null)
+			{
+				_ListviewEx_SearchVehicles.DrawColumnHeader -= ListviewEx_SearchVehicles_DrawColumnHeader;
+				_ListviewEx_SearchVehicles.DrawItem -= ListviewEx_SearchVehicles_DrawItem;
+				_ListviewEx_SearchVehicles.DrawSubItem -= ListviewEx_SearchVehicles_DrawSubItem;
+			}
+
+			_ListviewEx_SearchVehicles = value;
+			if (_ListviewEx_SearchVehicles != null)
+			{
+				_ListviewEx_SearchVehicles.DrawColumnHeader += ListviewEx_SearchVehicles_DrawColumnHeader;
+				_ListviewEx_SearchVehicles.DrawItem += ListviewEx_SearchVehicles_DrawItem;
+				_ListviewEx_SearchVehicles.DrawSubItem += ListviewEx_SearchVehicles_DrawSubItem;
+			}
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.Button Button_Confirm
+	{
+		get => _Button_Confirm;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			if (_Button_Confirm != null)
+			{
+				_Button_Confirm.Click -= Button_Confirm_Click;
+			}
+
+			_Button_Confirm = value;
+			if (_Button_Confirm != null)
+			{
+				_Button_Confirm.Click += Button_Confirm_Click;
+			}
+		}
+	}
+
+	internal virtual CustomTextboxContainer CustomTextboxContainer_Indicator
+	{
+		get => _CustomTextboxContainer_Indicator;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_CustomTextboxContainer_Indicator = value;
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.Label Label_Type_Appt
+	{
+		get => _Label_Type_Appt;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_Label_Type_Appt = value;
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.Label Label_Type_Reminder
+	{
+		get => _Label_Type_Reminder;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_Label_Type_Reminder = value;
+		}
+	}
+
+	internal virtual listviewEx ListviewEx_SearchCustomers
+	{
+		get => _ListviewEx_SearchCustomers;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			if (_ListviewEx_SearchCustomers != null)
+			{
+				_ListviewEx_SearchCustomers.SelectedIndexChanged -= ListviewEx_SearchCustomers_SelectedIndexChanged;
+			}
+
+			_ListviewEx_SearchCustomers = value;
+			if (_ListviewEx_SearchCustomers != null)
+			{
+				_ListviewEx_SearchCustomers.SelectedIndexChanged += ListviewEx_SearchCustomers_SelectedIndexChanged;
+			}
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.Label Label1
+	{
+		get => _Label1;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			if (_Label1 != null)
+			{
+				_Label1.Click -= Label1_Click;
+			}
+
+			_Label1 = value;
+			if (_Label1 != null)
+			{
+				_Label1.Click += Label1_Click;
+			}
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.TextBox TextBox_Memo
+	{
+		get => _TextBox_Memo;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_TextBox_Memo = value;
+		}
+	}
+
+	internal virtual CustomTextboxContainer CustomTextboxContainer_NoteMemo1
+	{
+		get => _CustomTextboxContainer_NoteMemo1;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_CustomTextboxContainer_NoteMemo1 = value;
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.Label Label_Memo
+	{
+		get => _Label_Memo;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_Label_Memo = value;
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.Button Button_EditCustomer
+	{
+		get => _Button_EditCustomer;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_Button_EditCustomer = value;
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.DateTimePicker DateTimePicker_StartDate
+	{
+		get => _DateTimePicker_StartDate;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_DateTimePicker_StartDate = value;
+		}
+	}
+
+	internal virtual global::System.Windows.Forms.Button Button_MarkAsClosed
+	{
+		get => _Button_MarkAsClosed;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_Button_MarkAsClosed = value;
+		}
+	}
+
+	internal virtual CustomTextboxContainer CustomTextboxContainer_Closed
+	{
+		get => _CustomTextboxContainer_Closed;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_CustomTextboxContainer_Closed = value;
+		}
+	}
+
+	[DebuggerStepThrough]
+	private void InitializeComponent()
+	{
+		components = new System.ComponentModel.Container();
+		Label_Name = new global::System.Windows.Forms.Label();
+		TextBox_Title = new global::System.Windows.Forms.TextBox();
+		Button_Add = new global::System.Windows.Forms.Button();
+		Button_Cancel = new global::System.Windows.Forms.Button();
+		TextBox_CustomerName = new TextBoxWaterMark();
+		_Label2 = new global::System.Windows.Forms.Label();
+		Button_Update = new global::System.Windows.Forms.Button();
+		Label_Phone = new global::System.Windows.Forms.Label();
+		MaskedTextBox_Cell = new global::System.Windows.Forms.MaskedTextBox();
+		LinkLabel_CreateNewEstimate = new global::System.Windows.Forms.LinkLabel();
+		Label_Status = new global::System.Windows.Forms.Label();
+		LinkLabel_QuickEsitmate = new global::System.Windows.Forms.LinkLabel();
+		_BackgroundWorker1 = new global::System.ComponentModel.BackgroundWorker();
+		_Timer1 = new System.Windows.Forms.Timer(components);
+		LinkLabel_ConfirmAppointment = new global::System.Windows.Forms.LinkLabel();
+		_GroupBox6 = new global::System.Windows.Forms.GroupBox();
+		_GroupBox5 = new global::System.Windows.Forms.GroupBox();
+		TextBox_Vehicle = new global::System.Windows.Forms.TextBox();
+		Label_Vehicle = new global::System.Windows.Forms.Label();
+		_BackgroundWorker_LoadVehicles = new global::System.ComponentModel.BackgroundWorker();
+		_Label6 = new global::System.Windows.Forms.Label();
+		_Label5 = new global::System.Windows.Forms.Label();
+		ComboBox_TimeStart = new global::System.Windows.Forms.ComboBox();
+		ComboBox_Duration = new global::System.Windows.Forms.ComboBox();
+		_Label_PromisedDate = new global::System.Windows.Forms.Label();
+		_Label7 = new global::System.Windows.Forms.Label();
+		_Label8 = new global::System.Windows.Forms.Label();
+		BackgroundWorker_CheckIfCustomersExist = new global::System.ComponentModel.BackgroundWorker();
+		Label_SubMenu = new global::System.Windows.Forms.Label();
+		_PictureBox_SiteLogo = new global::System.Windows.Forms.PictureBox();
+		Label_MainTitle = new global::System.Windows.Forms.Label();
+		_CustomTextboxContainer_Reason = new CustomTextboxContainer();
+		CustomTextboxContainer_Vehicle = new CustomTextboxContainer();
+		CustomTextboxContainer_Name = new CustomTextboxContainer();
+		CustomTextboxContainer_Phone = new CustomTextboxContainer();
+		CustomTextboxContainer_Delete = new CustomTextboxContainer();
+		_Timer_Delete = new System.Windows.Forms.Timer(components);
+		_BackgroundWorker_Check_VIN_Only = new global::System.ComponentModel.BackgroundWorker();
+		_BackgroundWorker_AddCustomerVehicle = new global::System.ComponentModel.BackgroundWorker();
+		Label_Decode_Plate = new global::System.Windows.Forms.Label();
+		_Timer_ClearNot_Plate = new System.Windows.Forms.Timer(components);
+		BackgroundWorker_AddVehicleOnly = new global::System.ComponentModel.BackgroundWorker();
+		_Label_Date = new global::System.Windows.Forms.Label();
+		_Timer_Close = new System.Windows.Forms.Timer(components);
+		_LinkLabel_Request_Info = new global::System.Windows.Forms.LinkLabel();
+		_Label_Notification = new global::System.Windows.Forms.Label();
+		ListviewEx_SearchVehicles = new listviewEx();
+		_ColumnHeader1 = new global::System.Windows.Forms.ColumnHeader();
+		_ColumnHeader3 = new global::System.Windows.Forms.ColumnHeader();
+		_ColumnHeader4 = new global::System.Windows.Forms.ColumnHeader();
+		_ColumnHeader5 = new global::System.Windows.Forms.ColumnHeader();
+		Button_Confirm = new global::System.Windows.Forms.Button();
+		_BackgroundWorker_Delete = new global::System.ComponentModel.BackgroundWorker();
+		CustomTextboxContainer_Indicator = new CustomTextboxContainer();
+		Label_Type_Appt = new global::System.Windows.Forms.Label();
+		Label_Type_Reminder = new global::System.Windows.Forms.Label();
+		ListviewEx_SearchCustomers = new listviewEx();
+		_Column_Search_ID = new global::System.Windows.Forms.ColumnHeader();
+		_ColumnHeader_CustomerID = new global::System.Windows.Forms.ColumnHeader();
+		_ColumnHeader_Search_Name = new global::System.Windows.Forms.ColumnHeader();
+		_ColumnHeader_Search_Phone = new global::System.Windows.Forms.ColumnHeader();
+		_BackgroundWorker_FindCustomer_LoadSearch = new global::System.ComponentModel.BackgroundWorker();
+		_BackgroundWorker_Read_Customer_Vehicles = new global::System.ComponentModel.BackgroundWorker();
+		_Timer_ClearNotification = new System.Windows.Forms.Timer(components);
+		_CH_MainPhone = new global::System.Windows.Forms.ColumnHeader();
+		_LinkLabel_Hide = new global::System.Windows.Forms.LinkLabel();
+		_BackgroundWorker_Add = new global::System.ComponentModel.BackgroundWorker();
+		_BackgroundWorker_Update = new global::System.ComponentModel.BackgroundWorker();
+		_BackgroundWorker_Update_DragDrop = new global::System.ComponentModel.BackgroundWorker();
+		_BackgroundWorker2 = new global::System.ComponentModel.BackgroundWorker();
+		_Timer_Add = new System.Windows.Forms.Timer(components);
+		_Timer_Update = new System.Windows.Forms.Timer(components);
+		_BackgroundWorker_Update_IsConfirmed = new global::System.ComponentModel.BackgroundWorker();
+		Label1 = new global::System.Windows.Forms.Label();
+		TextBox_Memo = new global::System.Windows.Forms.TextBox();
+		CustomTextboxContainer_NoteMemo1 = new CustomTextboxContainer();
+		Label_Memo = new global::System.Windows.Forms.Label();
+		Button_EditCustomer = new global::System.Windows.Forms.Button();
+		_Button_EditVehicle = new global::System.Windows.Forms.Button();
+		_Button_prev = new global::System.Windows.Forms.Button();
+		_Button_next = new global::System.Windows.Forms.Button();
+		DateTimePicker_StartDate = new global::System.Windows.Forms.DateTimePicker();
+		Button_MarkAsClosed = new global::System.Windows.Forms.Button();
+		CustomTextboxContainer_Closed = new CustomTextboxContainer();
+		Timer_ClosedDay = new System.Windows.Forms.Timer(components);
+		ListviewEx_Description = new listviewEx();
+		CH3_Empty = new global::System.Windows.Forms.ColumnHeader();
+		CH3_ID = new global::System.Windows.Forms.ColumnHeader();
+		CH3_Description = new global::System.Windows.Forms.ColumnHeader();
+		CH_3PartNumber = new global::System.Windows.Forms.ColumnHeader();
+		BackgroundWorker_Find_Labor_LoadSearch = new global::System.ComponentModel.BackgroundWorker();
+		Timer_Delay = new System.Windows.Forms.Timer(components);
+		Timer_ClearVehicle_Notification = new System.Windows.Forms.Timer(components);
+		LinkLabel_IsConfirmed = new global::System.Windows.Forms.LinkLabel();
+		CustomTextboxContainer_IsConfirmed = new CustomTextboxContainer();
+		ComboBox_Techs = new global::System.Windows.Forms.ComboBox();
+		Label_AssignTech = new global::System.Windows.Forms.Label();
+		BackgroundWorker_Add_Auto_Reminder = new global::System.ComponentModel.BackgroundWorker();
+		Timer_CloseTodays_AppointmentForm = new System.Windows.Forms.Timer(components);
+		LinkLabel_Print = new global::System.Windows.Forms.LinkLabel();
+		LinkLabel_Stay = new global::System.Windows.Forms.LinkLabel();
+		LinkLabel_Dropoff = new global::System.Windows.Forms.LinkLabel();
+		SuspendLayout();
+		Label_Name.Name = "Label_Name";
+		Label_Name.Location = new System.Drawing.Point(10, 10);
+		Label_Name.Size = new System.Drawing.Size(330, 28);
+		Label_Name.Text = "Name";
+		Controls.Add(Label_Name);
+		TextBox_Title.Name = "TextBox_Title";
+		TextBox_Title.Location = new System.Drawing.Point(350, 10);
+		TextBox_Title.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(TextBox_Title);
+		Button_Add.Name = "Button_Add";
+		Button_Add.Location = new System.Drawing.Point(10, 42);
+		Button_Add.Size = new System.Drawing.Size(330, 28);
+		Button_Add.Text = "Add";
+		Controls.Add(Button_Add);
+		Button_Cancel.Name = "Button_Cancel";
+		Button_Cancel.Location = new System.Drawing.Point(350, 42);
+		Button_Cancel.Size = new System.Drawing.Size(330, 28);
+		Button_Cancel.Text = "Cancel";
+		Controls.Add(Button_Cancel);
+		TextBox_CustomerName.Name = "TextBox_CustomerName";
+		TextBox_CustomerName.Location = new System.Drawing.Point(10, 74);
+		TextBox_CustomerName.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(TextBox_CustomerName);
+		_Label2.Name = "Label2";
+		_Label2.Location = new System.Drawing.Point(350, 74);
+		_Label2.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(_Label2);
+		Button_Update.Name = "Button_Update";
+		Button_Update.Location = new System.Drawing.Point(10, 106);
+		Button_Update.Size = new System.Drawing.Size(330, 28);
+		Button_Update.Text = "Update";
+		Controls.Add(Button_Update);
+		Label_Phone.Name = "Label_Phone";
+		Label_Phone.Location = new System.Drawing.Point(350, 106);
+		Label_Phone.Size = new System.Drawing.Size(330, 28);
+		Label_Phone.Text = "Phone";
+		Controls.Add(Label_Phone);
+		MaskedTextBox_Cell.Name = "MaskedTextBox_Cell";
+		MaskedTextBox_Cell.Location = new System.Drawing.Point(10, 138);
+		MaskedTextBox_Cell.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(MaskedTextBox_Cell);
+		LinkLabel_CreateNewEstimate.Name = "LinkLabel_CreateNewEstimate";
+		LinkLabel_CreateNewEstimate.Location = new System.Drawing.Point(350, 138);
+		LinkLabel_CreateNewEstimate.Size = new System.Drawing.Size(330, 28);
+		LinkLabel_CreateNewEstimate.Text = "CreateNewEstimate";
+		Controls.Add(LinkLabel_CreateNewEstimate);
+		Label_Status.Name = "Label_Status";
+		Label_Status.Location = new System.Drawing.Point(10, 170);
+		Label_Status.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(Label_Status);
+		LinkLabel_QuickEsitmate.Name = "LinkLabel_QuickEsitmate";
+		LinkLabel_QuickEsitmate.Location = new System.Drawing.Point(350, 170);
+		LinkLabel_QuickEsitmate.Size = new System.Drawing.Size(330, 28);
+		LinkLabel_QuickEsitmate.Text = "QuickEsitmate";
+		Controls.Add(LinkLabel_QuickEsitmate);
+		LinkLabel_ConfirmAppointment.Name = "LinkLabel_ConfirmAppointment";
+		LinkLabel_ConfirmAppointment.Location = new System.Drawing.Point(10, 202);
+		LinkLabel_ConfirmAppointment.Size = new System.Drawing.Size(330, 28);
+		LinkLabel_ConfirmAppointment.Text = "ConfirmAppointment";
+		Controls.Add(LinkLabel_ConfirmAppointment);
+		_GroupBox6.Name = "GroupBox6";
+		_GroupBox6.Location = new System.Drawing.Point(350, 202);
+		_GroupBox6.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(_GroupBox6);
+		_GroupBox5.Name = "GroupBox5";
+		_GroupBox5.Location = new System.Drawing.Point(10, 234);
+		_GroupBox5.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(_GroupBox5);
+		TextBox_Vehicle.Name = "TextBox_Vehicle";
+		TextBox_Vehicle.Location = new System.Drawing.Point(350, 234);
+		TextBox_Vehicle.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(TextBox_Vehicle);
+		Label_Vehicle.Name = "Label_Vehicle";
+		Label_Vehicle.Location = new System.Drawing.Point(10, 266);
+		Label_Vehicle.Size = new System.Drawing.Size(330, 28);
+		Label_Vehicle.Text = "Vehicle";
+		Controls.Add(Label_Vehicle);
+		_Label6.Name = "Label6";
+		_Label6.Location = new System.Drawing.Point(350, 266);
+		_Label6.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(_Label6);
+		_Label5.Name = "Label5";
+		_Label5.Location = new System.Drawing.Point(10, 298);
+		_Label5.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(_Label5);
+		ComboBox_TimeStart.Name = "ComboBox_TimeStart";
+		ComboBox_TimeStart.Location = new System.Drawing.Point(350, 298);
+		ComboBox_TimeStart.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(ComboBox_TimeStart);
+		ComboBox_Duration.Name = "ComboBox_Duration";
+		ComboBox_Duration.Location = new System.Drawing.Point(10, 330);
+		ComboBox_Duration.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(ComboBox_Duration);
+		_Label_PromisedDate.Name = "Label_PromisedDate";
+		_Label_PromisedDate.Location = new System.Drawing.Point(350, 330);
+		_Label_PromisedDate.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(_Label_PromisedDate);
+		_Label7.Name = "Label7";
+		_Label7.Location = new System.Drawing.Point(10, 362);
+		_Label7.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(_Label7);
+		_Label8.Name = "Label8";
+		_Label8.Location = new System.Drawing.Point(350, 362);
+		_Label8.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(_Label8);
+		Label_SubMenu.Name = "Label_SubMenu";
+		Label_SubMenu.Location = new System.Drawing.Point(10, 394);
+		Label_SubMenu.Size = new System.Drawing.Size(330, 28);
+		Label_SubMenu.Text = "SubMenu";
+		Controls.Add(Label_SubMenu);
+		_PictureBox_SiteLogo.Name = "PictureBox_SiteLogo";
+		_PictureBox_SiteLogo.Location = new System.Drawing.Point(350, 394);
+		_PictureBox_SiteLogo.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(_PictureBox_SiteLogo);
+		Label_MainTitle.Name = "Label_MainTitle";
+		Label_MainTitle.Location = new System.Drawing.Point(10, 426);
+		Label_MainTitle.Size = new System.Drawing.Size(330, 28);
+		Label_MainTitle.Text = "MainTitle";
+		Controls.Add(Label_MainTitle);
+		_CustomTextboxContainer_Reason.Name = "CustomTextboxContainer_Reason";
+		_CustomTextboxContainer_Reason.Location = new System.Drawing.Point(350, 426);
+		_CustomTextboxContainer_Reason.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(_CustomTextboxContainer_Reason);
+		CustomTextboxContainer_Vehicle.Name = "CustomTextboxContainer_Vehicle";
+		CustomTextboxContainer_Vehicle.Location = new System.Drawing.Point(10, 458);
+		CustomTextboxContainer_Vehicle.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(CustomTextboxContainer_Vehicle);
+		CustomTextboxContainer_Name.Name = "CustomTextboxContainer_Name";
+		CustomTextboxContainer_Name.Location = new System.Drawing.Point(350, 458);
+		CustomTextboxContainer_Name.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(CustomTextboxContainer_Name);
+		CustomTextboxContainer_Phone.Name = "CustomTextboxContainer_Phone";
+		CustomTextboxContainer_Phone.Location = new System.Drawing.Point(10, 490);
+		CustomTextboxContainer_Phone.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(CustomTextboxContainer_Phone);
+		CustomTextboxContainer_Delete.Name = "CustomTextboxContainer_Delete";
+		CustomTextboxContainer_Delete.Location = new System.Drawing.Point(350, 490);
+		CustomTextboxContainer_Delete.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(CustomTextboxContainer_Delete);
+		Label_Decode_Plate.Name = "Label_Decode_Plate";
+		Label_Decode_Plate.Location = new System.Drawing.Point(10, 522);
+		Label_Decode_Plate.Size = new System.Drawing.Size(330, 28);
+		Label_Decode_Plate.Text = "Decode Plate";
+		Controls.Add(Label_Decode_Plate);
+		_Label_Date.Name = "Label_Date";
+		_Label_Date.Location = new System.Drawing.Point(350, 522);
+		_Label_Date.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(_Label_Date);
+		_LinkLabel_Request_Info.Name = "LinkLabel_Request_Info";
+		_LinkLabel_Request_Info.Location = new System.Drawing.Point(10, 554);
+		_LinkLabel_Request_Info.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(_LinkLabel_Request_Info);
+		_Label_Notification.Name = "Label_Notification";
+		_Label_Notification.Location = new System.Drawing.Point(350, 554);
+		_Label_Notification.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(_Label_Notification);
+		ListviewEx_SearchVehicles.Name = "ListviewEx_SearchVehicles";
+		ListviewEx_SearchVehicles.Location = new System.Drawing.Point(10, 586);
+		ListviewEx_SearchVehicles.Size = new System.Drawing.Size(330, 140);
+		ListviewEx_SearchVehicles.View = System.Windows.Forms.View.Details;
+		ListviewEx_SearchVehicles.FullRowSelect = true;
+		Controls.Add(ListviewEx_SearchVehicles);
+		ListviewEx_SearchVehicles.Columns.Add(_ColumnHeader1);
+		ListviewEx_SearchVehicles.Columns.Add(_ColumnHeader3);
+		ListviewEx_SearchVehicles.Columns.Add(_ColumnHeader4);
+		ListviewEx_SearchVehicles.Columns.Add(_ColumnHeader5);
+		Button_Confirm.Name = "Button_Confirm";
+		Button_Confirm.Location = new System.Drawing.Point(10, 682);
+		Button_Confirm.Size = new System.Drawing.Size(330, 28);
+		Button_Confirm.Text = "Confirm";
+		Controls.Add(Button_Confirm);
+		CustomTextboxContainer_Indicator.Name = "CustomTextboxContainer_Indicator";
+		CustomTextboxContainer_Indicator.Location = new System.Drawing.Point(350, 682);
+		CustomTextboxContainer_Indicator.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(CustomTextboxContainer_Indicator);
+		Label_Type_Appt.Name = "Label_Type_Appt";
+		Label_Type_Appt.Location = new System.Drawing.Point(10, 714);
+		Label_Type_Appt.Size = new System.Drawing.Size(330, 28);
+		Label_Type_Appt.Text = "Type Appt";
+		Controls.Add(Label_Type_Appt);
+		Label_Type_Reminder.Name = "Label_Type_Reminder";
+		Label_Type_Reminder.Location = new System.Drawing.Point(350, 714);
+		Label_Type_Reminder.Size = new System.Drawing.Size(330, 28);
+		Label_Type_Reminder.Text = "Type Reminder";
+		Controls.Add(Label_Type_Reminder);
+		ListviewEx_SearchCustomers.Name = "ListviewEx_SearchCustomers";
+		ListviewEx_SearchCustomers.Location = new System.Drawing.Point(10, 746);
+		ListviewEx_SearchCustomers.Size = new System.Drawing.Size(330, 140);
+		ListviewEx_SearchCustomers.View = System.Windows.Forms.View.Details;
+		ListviewEx_SearchCustomers.FullRowSelect = true;
+		Controls.Add(ListviewEx_SearchCustomers);
+		ListviewEx_SearchCustomers.Columns.Add(_Column_Search_ID);
+		ListviewEx_SearchCustomers.Columns.Add(_ColumnHeader_CustomerID);
+		ListviewEx_SearchCustomers.Columns.Add(_ColumnHeader_Search_Name);
+		ListviewEx_SearchCustomers.Columns.Add(_ColumnHeader_Search_Phone);
+		ListviewEx_SearchCustomers.Columns.Add(_CH_MainPhone);
+		_LinkLabel_Hide.Name = "LinkLabel_Hide";
+		_LinkLabel_Hide.Location = new System.Drawing.Point(10, 842);
+		_LinkLabel_Hide.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(_LinkLabel_Hide);
+		Label1.Name = "Label1";
+		Label1.Location = new System.Drawing.Point(350, 842);
+		Label1.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(Label1);
+		TextBox_Memo.Name = "TextBox_Memo";
+		TextBox_Memo.Location = new System.Drawing.Point(10, 874);
+		TextBox_Memo.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(TextBox_Memo);
+		CustomTextboxContainer_NoteMemo1.Name = "CustomTextboxContainer_NoteMemo1";
+		CustomTextboxContainer_NoteMemo1.Location = new System.Drawing.Point(350, 874);
+		CustomTextboxContainer_NoteMemo1.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(CustomTextboxContainer_NoteMemo1);
+		Label_Memo.Name = "Label_Memo";
+		Label_Memo.Location = new System.Drawing.Point(10, 906);
+		Label_Memo.Size = new System.Drawing.Size(330, 28);
+		Label_Memo.Text = "Memo";
+		Controls.Add(Label_Memo);
+		Button_EditCustomer.Name = "Button_EditCustomer";
+		Button_EditCustomer.Location = new System.Drawing.Point(350, 906);
+		Button_EditCustomer.Size = new System.Drawing.Size(330, 28);
+		Button_EditCustomer.Text = "EditCustomer";
+		Controls.Add(Button_EditCustomer);
+		_Button_EditVehicle.Name = "Button_EditVehicle";
+		_Button_EditVehicle.Location = new System.Drawing.Point(10, 938);
+		_Button_EditVehicle.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(_Button_EditVehicle);
+		_Button_prev.Name = "Button_prev";
+		_Button_prev.Location = new System.Drawing.Point(350, 938);
+		_Button_prev.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(_Button_prev);
+		_Button_next.Name = "Button_next";
+		_Button_next.Location = new System.Drawing.Point(10, 970);
+		_Button_next.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(_Button_next);
+		DateTimePicker_StartDate.Name = "DateTimePicker_StartDate";
+		DateTimePicker_StartDate.Location = new System.Drawing.Point(350, 970);
+		DateTimePicker_StartDate.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(DateTimePicker_StartDate);
+		Button_MarkAsClosed.Name = "Button_MarkAsClosed";
+		Button_MarkAsClosed.Location = new System.Drawing.Point(10, 1002);
+		Button_MarkAsClosed.Size = new System.Drawing.Size(330, 28);
+		Button_MarkAsClosed.Text = "MarkAsClosed";
+		Controls.Add(Button_MarkAsClosed);
+		CustomTextboxContainer_Closed.Name = "CustomTextboxContainer_Closed";
+		CustomTextboxContainer_Closed.Location = new System.Drawing.Point(350, 1002);
+		CustomTextboxContainer_Closed.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(CustomTextboxContainer_Closed);
+		ListviewEx_Description.Name = "ListviewEx_Description";
+		ListviewEx_Description.Location = new System.Drawing.Point(10, 1034);
+		ListviewEx_Description.Size = new System.Drawing.Size(330, 140);
+		ListviewEx_Description.View = System.Windows.Forms.View.Details;
+		ListviewEx_Description.FullRowSelect = true;
+		Controls.Add(ListviewEx_Description);
+		ListviewEx_Description.Columns.Add(CH3_Empty);
+		ListviewEx_Description.Columns.Add(CH3_ID);
+		ListviewEx_Description.Columns.Add(CH3_Description);
+		ListviewEx_Description.Columns.Add(CH_3PartNumber);
+		LinkLabel_IsConfirmed.Name = "LinkLabel_IsConfirmed";
+		LinkLabel_IsConfirmed.Location = new System.Drawing.Point(10, 1130);
+		LinkLabel_IsConfirmed.Size = new System.Drawing.Size(330, 28);
+		LinkLabel_IsConfirmed.Text = "IsConfirmed";
+		Controls.Add(LinkLabel_IsConfirmed);
+		CustomTextboxContainer_IsConfirmed.Name = "CustomTextboxContainer_IsConfirmed";
+		CustomTextboxContainer_IsConfirmed.Location = new System.Drawing.Point(350, 1130);
+		CustomTextboxContainer_IsConfirmed.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(CustomTextboxContainer_IsConfirmed);
+		ComboBox_Techs.Name = "ComboBox_Techs";
+		ComboBox_Techs.Location = new System.Drawing.Point(10, 1162);
+		ComboBox_Techs.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(ComboBox_Techs);
+		Label_AssignTech.Name = "Label_AssignTech";
+		Label_AssignTech.Location = new System.Drawing.Point(350, 1162);
+		Label_AssignTech.Size = new System.Drawing.Size(330, 28);
+		Label_AssignTech.Text = "AssignTech";
+		Controls.Add(Label_AssignTech);
+		LinkLabel_Print.Name = "LinkLabel_Print";
+		LinkLabel_Print.Location = new System.Drawing.Point(10, 1194);
+		LinkLabel_Print.Size = new System.Drawing.Size(330, 28);
+		LinkLabel_Print.Text = "Print";
+		Controls.Add(LinkLabel_Print);
+		LinkLabel_Stay.Name = "LinkLabel_Stay";
+		LinkLabel_Stay.Location = new System.Drawing.Point(350, 1194);
+		LinkLabel_Stay.Size = new System.Drawing.Size(330, 28);
+		LinkLabel_Stay.Text = "Stay";
+		Controls.Add(LinkLabel_Stay);
+		LinkLabel_Dropoff.Name = "LinkLabel_Dropoff";
+		LinkLabel_Dropoff.Location = new System.Drawing.Point(10, 1226);
+		LinkLabel_Dropoff.Size = new System.Drawing.Size(330, 28);
+		LinkLabel_Dropoff.Text = "Dropoff";
+		Controls.Add(LinkLabel_Dropoff);
+		AutoScroll = true;
+		ClientSize = new System.Drawing.Size(700, 900);
+		Name = "Form_AddAppointment_Web";
+		Text = "AddAppointment Web";
+		ResumeLayout(false);
+	}
+
+	internal virtual System.Windows.Forms.Label Label_Notification
+	{
+		get => _Label_Notification;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_Label_Notification = value;
+		}
+	}
+
+	internal virtual System.Windows.Forms.Button Button_next
+	{
+		get => _Button_next;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_Button_next = value;
+		}
+	}
+
+	internal virtual System.Windows.Forms.Button Button_prev
+	{
+		get => _Button_prev;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_Button_prev = value;
+		}
+	}
 
         public Form_AddAppointment_Web()
         {

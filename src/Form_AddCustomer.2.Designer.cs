@@ -67,6 +67,7 @@ namespace VIP
             VIP.My.MyProject.Forms.Form_SelectVehicle = null;
             VIP.My.MyProject.Forms.Form_SelectVehicle.Adjust_Resolution();
             VIP.My.MyProject.Forms.Form_SelectVehicle._c_name_get = CustomerName_Found;
+            VIP.My.MyProject.Forms.Form_SelectVehicle.Customer = Customer_Found;
             VIP.My.MyProject.Forms.Form_SelectVehicle.WindowState = FormWindowState.Maximized;
             VIP.My.MyProject.Forms.Form_SelectVehicle.MdiParent = VIP.My.MyProject.Forms.Form_MainContainer;
             VIP.My.MyProject.Forms.Form_SelectVehicle.Show();

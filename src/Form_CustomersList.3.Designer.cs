@@ -227,6 +227,15 @@ namespace VIP
             }
         }
 
+        // Lists the customer already set in Customer, as Find_Last_Customer does for an id.
+        public void Select_Customer()
+        {
+            if (!BackgroundWorker_Search_ByCustomerID.IsBusy)
+            {
+                BackgroundWorker_Search_ByCustomerID.RunWorkerAsync();
+            }
+        }
+
         public void Find_Last_Customer(int ID)
         {
             Customer = new Class_Customers();

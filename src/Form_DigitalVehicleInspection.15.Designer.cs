@@ -62,6 +62,32 @@ namespace VIP {
             Button_Summary.BackColor = Color.Black;
         }
 
+        private void Button_UnderBody_Click(object sender, EventArgs e) {
+            Hide_Mic();
+            InnerPanel_2.Select();
+            InnerPanel_1.Hide();
+            InnerPanel_2.Show();
+            InnerPanel_3.Hide();
+            InnerPanel_4.Hide();
+
+            IsVisible_UnderHood = false;
+            IsVisible_UnderBody = true;
+            IsVisible_Exterior = false;
+            IsVisible_Interior = false;
+
+            Button_UnderBody.BackColor = Color.DodgerBlue;
+            Button_UnderBody.ForeColor = Color.White;
+            Label_ListViewParts_Header.Text = "     Under Body Inspection:";
+            Button_UnderHood.ForeColor = Color.Gray;
+            Button_UnderHood.BackColor = Color.Black;
+            Button_Exterior.ForeColor = Color.Gray;
+            Button_Exterior.BackColor = Color.Black;
+            Button_Interior.ForeColor = Color.Gray;
+            Button_Interior.BackColor = Color.Black;
+            Button_Summary.ForeColor = Color.Gray;
+            Button_Summary.BackColor = Color.Black;
+        }
+
         private string AutoType_Tick;
 
         private void Timer_AutoType_Tick(object sender, EventArgs e) {
@@ -229,7 +255,7 @@ namespace VIP {
 
             string NameOfCurrentDefaultPrinter = Get_Printer_Name();
             string VehiclePDF = "INSP-" + Vehicle.VehicleID;
-            var FileName = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(VIP.My.MyProject.Forms.Form_main.ReFormatPhoneNumber(VIP.My.MyProject.Forms.Form_MainContainer.SMS_PhoneNumber), "-"), VIP.My.MyProject.Forms.Form_main.Generate_FileName()), "-"), VehiclePDF));
+            var FileName = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(VIP.My.MyProject.Forms.Form_WorkFlow.ReFormatPhoneNumber(VIP.My.MyProject.Forms.Form_MainContainer.SMS_PhoneNumber), "-"), VIP.My.MyProject.Forms.Form_WorkFlow.Generate_FileName()), "-"), VehiclePDF));
             var ps = new PrinterSettings();
 
             if (Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false))

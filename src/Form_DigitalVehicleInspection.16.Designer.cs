@@ -82,7 +82,7 @@ public partial class Form_DigitalVehicleInspection : Form
         }
         e.Graphics.DrawString("Inspection REF NO. ", font2, Brushes.Black, 280f, 115f);
         e.Graphics.DrawString(Conversions.ToString(Operators.ConcatenateObject(":   ", global::VIP.My.MyProject.Forms.Form_main.FormatEstimateNumber(Estimate.EstimateID))), font2, Brushes.Black, 380f, 115f);
-        Font instance = CustomFont.get_GetInstance(30f, FontStyle.Regular);
+        Font instance = CustomFont.GetInstance(30f, FontStyle.Regular);
         StringFormat stringFormat = new StringFormat();
         stringFormat.Alignment = StringAlignment.Center;
         Rectangle layoutRectangle = new Rectangle(520, 110, 900, 35);

@@ -567,7 +567,7 @@ public partial class Form_DigitalVehicleInspection : Form
 		}
 		InitializePictureBoxLists();
 		My.MyProject.Forms.Form_Email = null;
-		if (My.MyProject.Forms.Form_main!.IsValidEmailFormat(My.MyProject.Forms.Form_main.Label_Email.Text))
+		if (My.MyProject.Forms.Form_CustomersList.IsValidEmailFormat(My.MyProject.Forms.Form_main.Label_Email.Text))
 		{
 			My.MyProject.Forms.Form_Email!.Attached_PDF_File = pdfile_path(RuntimeHelpers.GetObjectValue(sender), e);
 			My.MyProject.Forms.Form_Email.TextBox_Email_To.Text = My.MyProject.Forms.Form_main.Label_Email.Text;

@@ -366,5 +366,47 @@ namespace VIP
             InspectionPoints_List.Add("______________________________________________________________________________________________");
             InspectionPoints_List.Add("\r\n");
         }
+            /// <summary>
+        /// Same print state as Prepare_ClearedData_To_print, but the list holds the recorded
+        /// result of each checked item ("number -  label|status") and the summary text.
+        /// </summary>
+        public void Prepare_Data_To_print()
+        {
+            Prepare_ClearedData_To_print();
+            InspectionPoints_List.Clear();
+            Add_Inspection_Points(" ♦ UNDERHOOD INSPECTION:", "Label_UH_", new[] { UnderHood.UD_1, UnderHood.UD_2, UnderHood.UD_3, UnderHood.UD_4, UnderHood.UD_5, UnderHood.UD_6, UnderHood.UD_7, UnderHood.UD_8, UnderHood.UD_9, UnderHood.UD_10, UnderHood.UD_11, UnderHood.UD_12, UnderHood.UD_13, UnderHood.UD_14 });
+            Add_Inspection_Points(" ♦ UNDERBODY INSPECTION:", "Label_UB_", new[] { UnderBody.UB_1, UnderBody.UB_2, UnderBody.UB_3, UnderBody.UB_4, UnderBody.UB_5, UnderBody.UB_6, UnderBody.UB_7, UnderBody.UB_8, UnderBody.UB_9, UnderBody.UB_10, UnderBody.UB_11, UnderBody.UB_12, UnderBody.UB_13, UnderBody.UB_14, UnderBody.UB_15, UnderBody.UB_16, UnderBody.UB_17 });
+            Add_Inspection_Points(" ♦ EXTERIOR INSPECTION:", "Label_Ext_", new[] { Exterior.EXT_1, Exterior.EXT_2, Exterior.EXT_3, Exterior.EXT_4, Exterior.EXT_5, Exterior.EXT_6, Exterior.EXT_7, Exterior.EXT_8 });
+            Add_Inspection_Points(" ♦ INTERIOR INSPECTION:", "Label_IN_", new[] { Interior.INT_1, Interior.INT_2, Interior.INT_3, Interior.INT_4, Interior.INT_5, Interior.INT_6 });
+            InspectionPoints_List.Add(" ▶ SUMMARY:");
+            InspectionPoints_List.Add("\r\n");
+            foreach (string line in TextBox_Summary.Lines)
+            {
+                InspectionPoints_List.Add(line);
+                InspectionPoints_List.Add("\r\n");
+            }
+            InspectionPoints_List.Add("\r\n");
+            InspectionPoints_List.Add("                          ---------    END   ---------");
+        }
+
+        // Status codes 1 to 9 as the rating buttons and the extra-status lists store them.
+        private static readonly string[] Inspection_Status_Texts = { "PASS", "FIX SOON", "FIX IMMEDIATELY", "CUSTOMER OK'D", "ADDED", "INSPECTED", "SEALED", "RESET", "N/A" };
+
+        private void Add_Inspection_Points(string title, string labelPrefix, string[] codes)
+        {
+            InspectionPoints_List.Add(title);
+            InspectionPoints_List.Add("\r\n");
+            int counter = 0;
+            for (int n = 1; n <= codes.Length; n++)
+            {
+                int code = (int)Conversion.Val(codes[n - 1]);
+                Control[] label = Controls.Find(labelPrefix + n, true);
+                if (code < 1 || code > 9 || label.Length == 0)
+                    continue;
+                counter++;
+                InspectionPoints_List.Add(Conversions.ToString(counter) + " -  " + label[0].Text + "|" + Inspection_Status_Texts[code - 1]);
+                InspectionPoints_List.Add("\r\n");
+            }
+        }
     }
 }

@@ -66,7 +66,7 @@ namespace VIP
         private int PrintCounter_Payments;
         private int NoOfLinesPerPage;
         private int NumberOfPages;
-        private int TotalNumberOfPages;
+        private double TotalNumberOfPages;
         public string Mileage_In;
         public string Mileage_Out;
         public Class_VehicleInspectoin VehicleInspection;

@@ -1240,5 +1240,749 @@ namespace VIP
         /// something sets them.
         /// </summary>
         private bool Is_Monitor_4k = false, Is_Monitor_2k = false, Scale_Font_Up = false, Scale_Font_Down = false;
+
+        // Handlers that the controls hook and that had no body. A user is a row of users; Prev_1..4
+        // are the privileges (view daily reports, update inventory, manage S.W. / delete invoice,
+        // full control) and Prev_5 = 1 marks the tech-mode login, whose passcode opens tech mode.
+        private void Form_Techs_Load(object sender, System.EventArgs e)
+        {
+            if (FlatCombo_JobTitle.Items.Count == 0)
+            {
+                FlatCombo_JobTitle.Items.AddRange(new object[] { "SW", "Tech" });
+            }
+            if (ComboBox_PayType.Items.Count == 0)
+            {
+                ComboBox_PayType.Items.AddRange(new object[] { "Hourly", "Commission", "Salary" });
+            }
+            Toggle_EnforcePasscode.Checked = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Enforce_Password == "1";
+            Clear_Fields();
+            Timer_LoadData.Start();
+            Timer1.Start();
+        }
+
+        private void Form_Techs_Closing(object sender, CancelEventArgs e)
+        {
+            Module_Keyboard_Status.Hide_VIP_Keyboard();
+        }
+
+        private void Timer_LoadData_Tick(object sender, System.EventArgs e)
+        {
+            Timer_LoadData.Stop();
+            if (!BackgroundWorker_ReadData.IsBusy)
+            {
+                BackgroundWorker_ReadData.RunWorkerAsync();
+            }
+        }
+
+        private void Timer_Cloud_Users_Tick(object sender, System.EventArgs e)
+        {
+            Timer_Cloud_Users.Stop();
+        }
+
+        private void Timer_ClearNotification_Tick(object sender, System.EventArgs e)
+        {
+            Timer_ClearNotification.Stop();
+            Label_Notification.Text = "";
+        }
+
+        private void Notify(string text, System.Drawing.Color color)
+        {
+            Label_Notification.ForeColor = color;
+            Label_Notification.Text = text;
+            Timer_ClearNotification.Stop();
+            Timer_ClearNotification.Start();
+        }
+
+        private static List<Users> Read_Users(string where)
+        {
+            var list = new List<Users>();
+            using (var conn = new MySqlConnection(MySQLConfig.ServerString))
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("SELECT * FROM users WHERE " + where + " ORDER BY Name", conn);
+                using (var reader = cmd.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        list.Add(new Users() { User_ID = reader["User_ID"].ToString(), UserType = reader["UserType"].ToString(), Name = reader["Name"].ToString(), Email = reader["Email"].ToString(), Passcode = reader["Passcode"].ToString(), Is_Admin = reader["Is_Admin"].ToString(), Prev_1 = reader["Prev_1"].ToString(), Prev_2 = reader["Prev_2"].ToString(), Prev_3 = reader["Prev_3"].ToString(), Prev_4 = reader["Prev_4"].ToString(), Prev_5 = reader["Prev_5"].ToString(), HourlyRate = reader["HourlyRate"].ToString(), Parts_Commission = reader["Parts_Commission"].ToString(), Tires_Commission = reader["Tires_Commission"].ToString(), Labor_Commission = reader["Labor_Commission"].ToString(), Hide = reader["Hide"].ToString() });
+                    }
+                }
+            }
+            return list;
+        }
+
+        private void BackgroundWorker_ReadData_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = Read_Users("Hide <> '1'");
+        }
+
+        private void BackgroundWorker_ReadData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                Notify(e.Error.Message, System.Drawing.Color.Crimson);
+                return;
+            }
+            var users = (List<Users>)e.Result;
+            ListView_Users.Items.Clear();
+            foreach (Users user in users)
+            {
+                if (user.Prev_5 == "1")
+                {
+                    continue;
+                }
+                var item = new ListViewItem(new string[] { "", user.User_ID, user.Name, user.UserType });
+                item.Tag = user;
+                ListView_Users.Items.Add(item);
+            }
+            // The shell's lists of service writers and technicians follow the table.
+            var shell = My.MyProject.Forms.Form_MainContainer;
+            shell.Users_List = users;
+            shell.SW_List = users.FindAll(u => u.UserType == "SW");
+            shell.Tech_List = users.FindAll(u => u.UserType == "Tech");
+        }
+
+        private void Clear_Fields()
+        {
+            Label_Id.Text = "ID: ";
+            TextBox_Name.Text = "";
+            FlatCombo_JobTitle.SelectedIndex = FlatCombo_JobTitle.Items.Count > 0 ? 0 : -1;
+            TextBox_Passcode.Text = "";
+            TextBox_Confirm.Text = "";
+            TextBox_Email.Text = "";
+            MaskedTextBox_Cell.Text = "";
+            TextBox_Cert.Text = "";
+            TextBox_HourlyRate.Text = "0.00";
+            TextBox_PartsCommission.Text = "0.00";
+            TextBox_TiresCommission.Text = "0.00";
+            TextBox_LaborCommission.Text = "0.00";
+            CheckBox_IsAdmin.Checked = false;
+            CheckBox_ViewDailyReportsOnly.Checked = false;
+            CheckBox_UpdateInventory.Checked = false;
+            CheckBox_ManagerUsers.Checked = false;
+            CheckBox_FullControl.Checked = false;
+            Button_Save.Visible = true;
+            Button_Update.Visible = false;
+            Button_Delete.Visible = false;
+        }
+
+        private Users User_From_Fields()
+        {
+            var user = new Users();
+            user.User_ID = Label_Id.Text.Replace("ID:", "").Trim();
+            user.Name = TextBox_Name.Text.Trim();
+            user.UserType = FlatCombo_JobTitle.Text;
+            user.Passcode = TextBox_Passcode.Text.Trim();
+            user.Email = TextBox_Email.Text.Trim();
+            user.HourlyRate = Strings.Format(Conversion.Val(TextBox_HourlyRate.Text), "0.00");
+            user.Parts_Commission = Strings.Format(Conversion.Val(TextBox_PartsCommission.Text), "0.00");
+            user.Tires_Commission = Strings.Format(Conversion.Val(TextBox_TiresCommission.Text), "0.00");
+            user.Labor_Commission = Strings.Format(Conversion.Val(TextBox_LaborCommission.Text), "0.00");
+            user.Is_Admin = CheckBox_IsAdmin.Checked ? "1" : "0";
+            user.Prev_1 = CheckBox_ViewDailyReportsOnly.Checked ? "1" : "0";
+            user.Prev_2 = CheckBox_UpdateInventory.Checked ? "1" : "0";
+            user.Prev_3 = CheckBox_ManagerUsers.Checked ? "1" : "0";
+            user.Prev_4 = CheckBox_FullControl.Checked ? "1" : "0";
+            user.Prev_5 = "0";
+            user.Hide = "0";
+            return user;
+        }
+
+        /// <summary>A user needs a name, a job title and a passcode typed twice the same.</summary>
+        private bool Fields_Valid()
+        {
+            string problem = TextBox_Name.Text.Trim().Length == 0 ? "Enter a Name" : FlatCombo_JobTitle.Text.Length == 0 ? "Select a Job Title" : TextBox_Passcode.Text.Trim().Length == 0 ? "Enter a Passcode" : TextBox_Passcode.Text != TextBox_Confirm.Text ? "Passcode and Confirm do not match" : "";
+            if (problem.Length > 0)
+            {
+                Notify(problem, System.Drawing.Color.Crimson);
+            }
+            return problem.Length == 0;
+        }
+
+        private static void Add_User_Parameters(MySqlCommand cmd, Users user)
+        {
+            cmd.Parameters.AddWithValue("@User_ID", Conversion.Val(user.User_ID));
+            cmd.Parameters.AddWithValue("@UserType", user.UserType);
+            cmd.Parameters.AddWithValue("@Name", user.Name);
+            cmd.Parameters.AddWithValue("@Email", user.Email);
+            cmd.Parameters.AddWithValue("@Passcode", user.Passcode);
+            cmd.Parameters.AddWithValue("@Is_Admin", user.Is_Admin);
+            cmd.Parameters.AddWithValue("@Prev_1", user.Prev_1);
+            cmd.Parameters.AddWithValue("@Prev_2", user.Prev_2);
+            cmd.Parameters.AddWithValue("@Prev_3", user.Prev_3);
+            cmd.Parameters.AddWithValue("@Prev_4", user.Prev_4);
+            cmd.Parameters.AddWithValue("@Prev_5", user.Prev_5);
+            cmd.Parameters.AddWithValue("@HourlyRate", user.HourlyRate);
+            cmd.Parameters.AddWithValue("@Parts_Commission", user.Parts_Commission);
+            cmd.Parameters.AddWithValue("@Tires_Commission", user.Tires_Commission);
+            cmd.Parameters.AddWithValue("@Labor_Commission", user.Labor_Commission);
+        }
+
+        private static object Run_User_Command(string sql, Users user)
+        {
+            using (var conn = new MySqlConnection(MySQLConfig.ServerString))
+            {
+                conn.Open();
+                var cmd = new MySqlCommand(sql, conn);
+                Add_User_Parameters(cmd, user);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        private const string Insert_User_Sql = "INSERT INTO users(UserType, Name, Email, Passcode, Is_Admin, Prev_1, Prev_2, Prev_3, Prev_4, Prev_5, HourlyRate, Parts_Commission, Tires_Commission, Labor_Commission, Hide) VALUES(@UserType, @Name, @Email, @Passcode, @Is_Admin, @Prev_1, @Prev_2, @Prev_3, @Prev_4, @Prev_5, @HourlyRate, @Parts_Commission, @Tires_Commission, @Labor_Commission, '0'); SELECT LAST_INSERT_ID()";
+
+        private void Button_Add_Employee_Click(object sender, System.EventArgs e)
+        {
+            Clear_Fields();
+            GroupBox_Employees_Container.Show();
+            GroupBox_Employees_Container.BringToFront();
+            TextBox_Name.Focus();
+        }
+
+        private void Button_Save_Click(object sender, System.EventArgs e)
+        {
+            if (Fields_Valid() && !BackgroundWorker_WriteData.IsBusy)
+            {
+                BackgroundWorker_WriteData.RunWorkerAsync(User_From_Fields());
+            }
+        }
+
+        private void BackgroundWorker_WriteData_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = Run_User_Command(Insert_User_Sql, (Users)e.Argument);
+        }
+
+        private void BackgroundWorker_WriteData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            Saved(e, "Saved");
+            if (e.Error == null)
+            {
+                Clear_Fields();
+            }
+        }
+
+        /// <summary>Reports a write and reloads the list.</summary>
+        private void Saved(RunWorkerCompletedEventArgs e, string done)
+        {
+            if (e.Error != null)
+            {
+                Notify(e.Error.Message, System.Drawing.Color.Crimson);
+                return;
+            }
+            Notify(done, System.Drawing.Color.MediumSeaGreen);
+            Timer_LoadData.Start();
+        }
+
+        private void Button_Update_Click(object sender, System.EventArgs e)
+        {
+            if (Conversion.Val(Label_Id.Text.Replace("ID:", "")) > 0d && Fields_Valid() && !BackgroundWorker_UpdateData.IsBusy)
+            {
+                BackgroundWorker_UpdateData.RunWorkerAsync(User_From_Fields());
+            }
+        }
+
+        private void BackgroundWorker_UpdateData_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = Run_User_Command("UPDATE users SET UserType = @UserType, Name = @Name, Email = @Email, Passcode = @Passcode, Is_Admin = @Is_Admin, Prev_1 = @Prev_1, Prev_2 = @Prev_2, Prev_3 = @Prev_3, Prev_4 = @Prev_4, HourlyRate = @HourlyRate, Parts_Commission = @Parts_Commission, Tires_Commission = @Tires_Commission, Labor_Commission = @Labor_Commission WHERE User_ID = @User_ID", (Users)e.Argument);
+        }
+
+        private void BackgroundWorker_UpdateData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            Saved(e, "Updated");
+        }
+
+        private void Button_Delete_Click(object sender, System.EventArgs e)
+        {
+            if (Conversion.Val(Label_Id.Text.Replace("ID:", "")) <= 0d || BackgroundWorker_Delete.IsBusy)
+            {
+                return;
+            }
+            if (Interaction.MsgBox("Delete " + TextBox_Name.Text + " ?", MsgBoxStyle.YesNo, "Delete Employee") == MsgBoxResult.Yes)
+            {
+                BackgroundWorker_Delete.RunWorkerAsync(User_From_Fields());
+            }
+        }
+
+        /// <summary>Users are hidden, not removed, so old invoices keep their names.</summary>
+        private void BackgroundWorker_Delete_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = Run_User_Command("UPDATE users SET Hide = '1' WHERE User_ID = @User_ID", (Users)e.Argument);
+        }
+
+        private void BackgroundWorker_Delete_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            Saved(e, "Deleted");
+            if (e.Error == null)
+            {
+                Clear_Fields();
+            }
+        }
+
+        private void Button_Cancel_Click(object sender, System.EventArgs e)
+        {
+            Clear_Fields();
+        }
+
+        private void Button_Dismiss_Click(object sender, System.EventArgs e)
+        {
+            Clear_Fields();
+            GroupBox_Employees_Container.Hide();
+        }
+
+        private void Button_Close_Click(object sender, System.EventArgs e)
+        {
+            Close();
+        }
+
+        private void ListView_Users_Click(object sender, System.EventArgs e)
+        {
+            if (ListView_Users.FocusedItem == null || !(ListView_Users.FocusedItem.Tag is Users user))
+            {
+                return;
+            }
+            Label_Id.Text = "ID: " + user.User_ID;
+            TextBox_Name.Text = user.Name;
+            FlatCombo_JobTitle.Text = user.UserType;
+            TextBox_Passcode.Text = user.Passcode;
+            TextBox_Confirm.Text = user.Passcode;
+            TextBox_Email.Text = user.Email;
+            TextBox_HourlyRate.Text = Strings.Format(Conversion.Val(user.HourlyRate), "0.00");
+            TextBox_PartsCommission.Text = Strings.Format(Conversion.Val(user.Parts_Commission), "0.00");
+            TextBox_TiresCommission.Text = Strings.Format(Conversion.Val(user.Tires_Commission), "0.00");
+            TextBox_LaborCommission.Text = Strings.Format(Conversion.Val(user.Labor_Commission), "0.00");
+            CheckBox_IsAdmin.Checked = user.Is_Admin == "1";
+            CheckBox_ViewDailyReportsOnly.Checked = user.Prev_1 == "1";
+            CheckBox_UpdateInventory.Checked = user.Prev_2 == "1";
+            CheckBox_ManagerUsers.Checked = user.Prev_3 == "1";
+            CheckBox_FullControl.Checked = user.Prev_4 == "1";
+            Button_Save.Visible = false;
+            Button_Update.Visible = true;
+            Button_Delete.Visible = true;
+        }
+
+        private void ListView_Users_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            if (ListView_Users.SelectedItems.Count > 0)
+            {
+                ListView_Users.FocusedItem = ListView_Users.SelectedItems[0];
+                ListView_Users_Click(sender, e);
+            }
+        }
+
+        private void listView1_DrawColumnHeader(object sender, DrawListViewColumnHeaderEventArgs e)
+        {
+            e.DrawDefault = true;
+        }
+
+        private void listView1_DrawItem(object sender, DrawListViewItemEventArgs e)
+        {
+            e.DrawDefault = true;
+        }
+
+        private void listView1_DrawSubItem(object sender, DrawListViewSubItemEventArgs e)
+        {
+            e.DrawDefault = true;
+        }
+
+        private void CheckBox_FullControl_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (CheckBox_FullControl.Checked)
+            {
+                CheckBox_ManagerUsers.Checked = true;
+                CheckBox_UpdateInventory.Checked = true;
+                CheckBox_ViewDailyReportsOnly.Checked = true;
+            }
+        }
+
+        private void CheckBox_ManagerUsers_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!CheckBox_ManagerUsers.Checked)
+            {
+                CheckBox_FullControl.Checked = false;
+            }
+        }
+
+        private void ComboBox_PayType_SelectionChangeCommitted(object sender, System.EventArgs e)
+        {
+            TextBox_HourlyRate.Enabled = ComboBox_PayType.Text != "Commission";
+        }
+
+        /// <summary>Commissions apply to service writers only.</summary>
+        private void FlatCombo_JobTitle_TextChanged(object sender, System.EventArgs e)
+        {
+            GroupBox_Commissions.Enabled = FlatCombo_JobTitle.Text == "SW";
+        }
+
+        private void FlatCombo_JobTitle_KeyDown(object sender, KeyEventArgs e)
+        {
+            // The title is picked from the list, not typed.
+            e.SuppressKeyPress = e.KeyCode != Keys.Tab;
+        }
+
+        private void FlatCombo_JobTitle_KeyUp(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void FlatCombo_JobTitle_DropDown(object sender, System.EventArgs e)
+        {
+            Module_Keyboard_Status.Hide_VIP_Keyboard();
+        }
+
+        private void FlatCombo_JobTitle_MouseUp(object sender, MouseEventArgs e)
+        {
+            FlatCombo_JobTitle.DroppedDown = true;
+        }
+
+        private static void Next_On_Enter(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                e.SuppressKeyPress = true;
+                SendKeys.Send("{TAB}");
+            }
+        }
+
+        private static void Number_KeyPress(KeyPressEventArgs e)
+        {
+            e.Handled = !(char.IsDigit(e.KeyChar) || e.KeyChar == '.' || char.IsControl(e.KeyChar));
+        }
+
+        private static void Keep_Number(TextBox box)
+        {
+            string digits = System.Text.RegularExpressions.Regex.Replace(box.Text, "[^0-9.]", "");
+            if (digits != box.Text)
+            {
+                box.Text = digits;
+                box.SelectionStart = box.Text.Length;
+            }
+        }
+
+        // ---- Passcode log-in and tech mode ----
+        private void Toggle_EnforcePasscode_Click(object sender, System.EventArgs e)
+        {
+            Module_Keyboard_Status.Hide_VIP_Keyboard();
+        }
+
+        private void Toggle_EnforcePasscode_OnCheckChanged(object sender, System.EventArgs e)
+        {
+            string value = Toggle_EnforcePasscode.Checked ? "1" : "0";
+            if (My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Enforce_Password != value && !BackgroundWorker_Write_ShopInformation.IsBusy)
+            {
+                My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Enforce_Password = value;
+                BackgroundWorker_Write_ShopInformation.RunWorkerAsync(value);
+            }
+        }
+
+        private void BackgroundWorker_Write_ShopInformation_DoWork(object sender, DoWorkEventArgs e)
+        {
+            using (var conn = new MySqlConnection(MySQLConfig.ServerString))
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("UPDATE shop_information SET Enforce_Password = @Enforce_Password WHERE id = 1", conn);
+                cmd.Parameters.AddWithValue("@Enforce_Password", e.Argument);
+                e.Result = cmd.ExecuteNonQuery();
+            }
+        }
+
+        private void BackgroundWorker_Write_ShopInformation_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                Notify(e.Error.Message, System.Drawing.Color.Crimson);
+            }
+            else
+            {
+                Notify("Saved", System.Drawing.Color.MediumSeaGreen);
+            }
+        }
+
+        /// <summary>Reads whether a tech-mode log-in exists, to show it on the toggle.</summary>
+        private void Timer1_Tick(object sender, System.EventArgs e)
+        {
+            Timer1.Stop();
+            if (!BackgroundWorker1.IsBusy)
+            {
+                BackgroundWorker1.RunWorkerAsync();
+            }
+        }
+
+        private void BackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = Read_Users("Prev_5 = '1' AND Hide <> '1'").Count > 0;
+        }
+
+        private void BackgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error == null)
+            {
+                Loading_TechMode = true;
+                Toggle_TechMode.Checked = (bool)e.Result;
+                Loading_TechMode = false;
+            }
+        }
+
+        private bool Loading_TechMode;
+
+        private void Toggle_TechMode_OnCheckChanged(object sender, System.EventArgs e)
+        {
+            if (Loading_TechMode)
+            {
+                return;
+            }
+            if (Toggle_TechMode.Checked)
+            {
+                TextBox_TechMode_Passcode.Text = "";
+                Panel_TechMode.Show();
+                Panel_TechMode.BringToFront();
+                TextBox_TechMode_Passcode.Focus();
+            }
+            else if (!BackgroundWorker_Delete_TechMode.IsBusy)
+            {
+                BackgroundWorker_Delete_TechMode.RunWorkerAsync();
+            }
+        }
+
+        private void Button_TechMode_Save_Click(object sender, System.EventArgs e)
+        {
+            if (TextBox_TechMode_Passcode.Text.Trim().Length == 0)
+            {
+                Notify("Enter a Passcode", System.Drawing.Color.Crimson);
+                return;
+            }
+            var user = new Users() { User_ID = "0", UserType = "SW", Name = "Tech Mode", Email = "", Passcode = TextBox_TechMode_Passcode.Text.Trim(), Is_Admin = "0", Prev_1 = "0", Prev_2 = "0", Prev_3 = "0", Prev_4 = "0", Prev_5 = "1", HourlyRate = "0", Parts_Commission = "0", Tires_Commission = "0", Labor_Commission = "0" };
+            if (!BackgroundWorker2.IsBusy)
+            {
+                BackgroundWorker2.RunWorkerAsync(user);
+            }
+        }
+
+        /// <summary>Saves the tech-mode log-in: one users row with Prev_5 = 1.</summary>
+        private void BackgroundWorker2_DoWork(object sender, DoWorkEventArgs e)
+        {
+            Run_User_Command("DELETE FROM users WHERE Prev_5 = '1'", (Users)e.Argument);
+            e.Result = Run_User_Command(Insert_User_Sql, (Users)e.Argument);
+        }
+
+        private void BackgroundWorker2_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            Saved(e, "Tech Mode Saved");
+            Timer_Hide_TechMode_Panel.Start();
+        }
+
+        private void Button_TechMode_Cancel_Click(object sender, System.EventArgs e)
+        {
+            Panel_TechMode.Hide();
+            Timer1.Start();
+        }
+
+        private void Button_TechMode_Save_GotFocus(object sender, System.EventArgs e)
+        {
+            Button_TechMode_Save.ForeColor = System.Drawing.Color.DodgerBlue;
+        }
+
+        private void Button_TechMode_Save_LostFocus(object sender, System.EventArgs e)
+        {
+            Button_TechMode_Save.ForeColor = System.Drawing.Color.DimGray;
+        }
+
+        private void Button_TechMode_Cancel_GotFocus(object sender, System.EventArgs e)
+        {
+            Button_TechMode_Cancel.ForeColor = System.Drawing.Color.DodgerBlue;
+        }
+
+        private void Button_TechMode_Cancel_LostFocus(object sender, System.EventArgs e)
+        {
+            Button_TechMode_Cancel.ForeColor = System.Drawing.Color.DimGray;
+        }
+
+        private void Timer_Hide_TechMode_Panel_Tick(object sender, System.EventArgs e)
+        {
+            Timer_Hide_TechMode_Panel.Stop();
+            Panel_TechMode.Hide();
+        }
+
+        private void BackgroundWorker_Delete_TechMode_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = Run_User_Command("DELETE FROM users WHERE Prev_5 = '1'", new Users());
+        }
+
+        private void BackgroundWorker_Delete_TechMode_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            Saved(e, "Tech Mode Removed");
+        }
+
+        private void TextBox_PartsCommission_GotFocus(object sender, System.EventArgs e)
+        {
+            TextBox_PartsCommission.SelectAll();
+        }
+
+        private void TextBox_PartsCommission_LostFocus(object sender, System.EventArgs e)
+        {
+            TextBox_PartsCommission.Text = Strings.Format(Conversion.Val(TextBox_PartsCommission.Text), "0.00");
+        }
+
+        private void TextBox_PartsCommission_TextChanged(object sender, System.EventArgs e)
+        {
+            Keep_Number(TextBox_PartsCommission);
+        }
+        private void TextBox_TiresCommission_GotFocus(object sender, System.EventArgs e)
+        {
+            TextBox_TiresCommission.SelectAll();
+        }
+
+        private void TextBox_TiresCommission_LostFocus(object sender, System.EventArgs e)
+        {
+            TextBox_TiresCommission.Text = Strings.Format(Conversion.Val(TextBox_TiresCommission.Text), "0.00");
+        }
+
+        private void TextBox_TiresCommission_TextChanged(object sender, System.EventArgs e)
+        {
+            Keep_Number(TextBox_TiresCommission);
+        }
+        private void TextBox_LaborCommission_GotFocus(object sender, System.EventArgs e)
+        {
+            TextBox_LaborCommission.SelectAll();
+        }
+
+        private void TextBox_LaborCommission_LostFocus(object sender, System.EventArgs e)
+        {
+            TextBox_LaborCommission.Text = Strings.Format(Conversion.Val(TextBox_LaborCommission.Text), "0.00");
+        }
+
+        private void TextBox_LaborCommission_TextChanged(object sender, System.EventArgs e)
+        {
+            Keep_Number(TextBox_LaborCommission);
+        }
+        private void TextBox_PartsCommission_KeyDown(object sender, KeyEventArgs e)
+        {
+            Next_On_Enter(e);
+        }
+        private void TextBox_TiresCommission_KeyDown(object sender, KeyEventArgs e)
+        {
+            Next_On_Enter(e);
+        }
+        private void TextBox_LaborCommission_KeyDown(object sender, KeyEventArgs e)
+        {
+            Next_On_Enter(e);
+        }
+        private void TextBox_HourlyRate_KeyDown(object sender, KeyEventArgs e)
+        {
+            Next_On_Enter(e);
+        }
+        private void TextBox_Passcode_KeyDown(object sender, KeyEventArgs e)
+        {
+            Next_On_Enter(e);
+        }
+        private void TextBox_Confirm_KeyDown(object sender, KeyEventArgs e)
+        {
+            Next_On_Enter(e);
+        }
+        private void TextBox_TechMode_Passcode_KeyDown(object sender, KeyEventArgs e)
+        {
+            Next_On_Enter(e);
+        }
+        private void TextBox_Name_KeyDown(object sender, KeyEventArgs e)
+        {
+            Next_On_Enter(e);
+        }
+        private void TextBox_Email_KeyDown(object sender, KeyEventArgs e)
+        {
+            Next_On_Enter(e);
+        }
+        private void TextBox_Cert_KeyDown(object sender, KeyEventArgs e)
+        {
+            Next_On_Enter(e);
+        }
+        private void MaskedTextBox_Cell_KeyDown(object sender, KeyEventArgs e)
+        {
+            Next_On_Enter(e);
+        }
+        private void TextBox_PartsCommission_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            Number_KeyPress(e);
+        }
+        private void TextBox_TiresCommission_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            Number_KeyPress(e);
+        }
+        private void TextBox_LaborCommission_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            Number_KeyPress(e);
+        }
+        private void TextBox_HourlyRate_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            Number_KeyPress(e);
+        }
+        private void TextBox_Passcode_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = e.KeyChar == ' ';
+        }
+        private void TextBox_Confirm_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = e.KeyChar == ' ';
+        }
+        private void TextBox_TechMode_Passcode_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = e.KeyChar == ' ';
+        }
+        private void TextBox_Email_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = e.KeyChar == ' ';
+        }
+        private void TextBox_Passcode_GotFocus(object sender, System.EventArgs e)
+        {
+            TextBox_Passcode.SelectAll();
+        }
+
+        private void TextBox_Passcode_LostFocus(object sender, System.EventArgs e)
+        {
+            TextBox_Passcode.Text = TextBox_Passcode.Text.Trim();
+        }
+
+        private void TextBox_Passcode_TextChanged(object sender, System.EventArgs e)
+        {
+            Label_PasscodeLogin.ForeColor = TextBox_Passcode.Text == TextBox_Confirm.Text ? System.Drawing.Color.DimGray : System.Drawing.Color.Crimson;
+        }
+        private void TextBox_Confirm_GotFocus(object sender, System.EventArgs e)
+        {
+            TextBox_Confirm.SelectAll();
+        }
+
+        private void TextBox_Confirm_LostFocus(object sender, System.EventArgs e)
+        {
+            TextBox_Confirm.Text = TextBox_Confirm.Text.Trim();
+        }
+
+        private void TextBox_Confirm_TextChanged(object sender, System.EventArgs e)
+        {
+            Label_PasscodeLogin.ForeColor = TextBox_Passcode.Text == TextBox_Confirm.Text ? System.Drawing.Color.DimGray : System.Drawing.Color.Crimson;
+        }
+        private void TextBox_Email_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+        private void TextBox_Email_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+        private void TextBox_Email_MouseUp(object sender, MouseEventArgs e)
+        {
+        }
+        private void TextBox_Cert_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+        private void TextBox_Cert_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+        private void TextBox_Cert_MouseUp(object sender, MouseEventArgs e)
+        {
+        }
+        private void MaskedTextBox_Cell_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+        private void MaskedTextBox_Cell_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+        private void MaskedTextBox_Cell_MouseUp(object sender, MouseEventArgs e)
+        {
+        }
     }
 }

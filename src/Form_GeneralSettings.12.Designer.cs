@@ -2748,6 +2748,19 @@ namespace VIP
             TextBox_HourlyRate5.Location = new System.Drawing.Point(590, 1200);
             TextBox_HourlyRate5.Size = new System.Drawing.Size(280, 28);
             TabPage_PartsMarkup.Controls.Add(TextBox_HourlyRate5);
+            // Tax codes: R1..R3 pick a shop rate, N is no tax; parts and tires use N at index 2, the others at 3.
+            ComboBox_TaxParts.Items.AddRange(new object[] { "R1", "R2", "N" });
+            ComboBox_Tires.Items.AddRange(new object[] { "R1", "R2", "N" });
+            ComboBox_TaxLabor.Items.AddRange(new object[] { "R1", "R2", "R3", "N" });
+            ComboBox_TaxFees1.Items.AddRange(new object[] { "R1", "R2", "R3", "N" });
+            ComboBox_TaxEPA.Items.AddRange(new object[] { "R1", "R2", "R3", "N" });
+            ComboBox_TaxShopSupplies.Items.AddRange(new object[] { "R1", "R2", "R3", "N" });
+            ComboBox_Subcontract.Items.AddRange(new object[] { "R1", "R2", "R3", "N" });
+            ComboBox_Discount.Items.AddRange(new object[] { "R1", "R2", "R3", "N" });
+            ComboBox_Fee004.Items.AddRange(new object[] { "R1", "R2", "R3", "N" });
+            ComboBox_Fee007.Items.AddRange(new object[] { "R1", "R2", "R3", "N" });
+            ComboBox_Fee010.Items.AddRange(new object[] { "R1", "R2", "R3", "N" });
+            ComboBox_Bat001.Items.AddRange(new object[] { "R1", "R2", "R3", "N" });
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
             ClientSize = new System.Drawing.Size(1200, 760);

@@ -683,9 +683,16 @@ namespace VIP
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                // The users combo wires no events, so a selection change there runs nothing in
-                // this form until its value is read elsewhere.
+                // Picking an employee loads that employee's pay and year-to-date totals.
+                if (_FlatCombo_Users != null)
+                {
+                    _FlatCombo_Users.SelectedIndexChanged -= FlatCombo_Users_SelectedIndexChanged;
+                }
                 _FlatCombo_Users = value;
+                if (_FlatCombo_Users != null)
+                {
+                    _FlatCombo_Users.SelectedIndexChanged += FlatCombo_Users_SelectedIndexChanged;
+                }
             }
         }
     }

@@ -663,5 +663,764 @@ namespace VIP
                 }
             }
         }
+
+        // Handlers that the controls hook and that had no body. Expenses are rows of
+        // monthly_expenses of the selected account; deposits carry the code Code1000 or the
+        // payment type "Bank Account".
+        private void Form_Reports_ProfitLoss_Shown(object sender, EventArgs e)
+        {
+            Just_Loaded = true;
+        }
+
+        private void BackgroundWorker_Read_Data_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            Button_prev.Enabled = true;
+            Button_next.Enabled = true;
+            if (Strings.InStr(Conversions.ToString(e.Result), "doesn't exist") > 0 && !attempts_to_Create_Database)
+            {
+                attempts_to_Create_Database = true;
+                BackgroundWorker_CreateUpdate_Database.RunWorkerAsync();
+                return;
+            }
+            Show_Expenses(e);
+            if (FlatCombo_Accounts.Items.Count == 0 && ExpensesAccounts_List.Count > 0)
+            {
+                Just_Loaded = true;
+                foreach (ExpensesAccounts account in ExpensesAccounts_List)
+                {
+                    FlatCombo_Accounts.Items.Add(account.Name);
+                }
+                FlatCombo_Accounts.SelectedIndex = Math.Max(0, ExpensesAccounts_List.FindIndex(a => Conversion.Val(a.AccountID) == Selected_AccountID));
+                Just_Loaded = false;
+            }
+        }
+
+        /// <summary>
+        /// Lists Expenses_List the way the yearly sheet does, then adds what a month shows: each
+        /// row's date, the totals by payment type and the bank deposit that can be edited.
+        /// </summary>
+        private void Show_Expenses(System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            ListView_Expenses.Items.Clear();
+            BackgroundWorker_ReadData_Yearly_RunWorkerCompleted(this, e);
+            foreach (ListViewItem row in ListView_Expenses.Items)
+            {
+                Expenses entry = Expenses_List.Find(x => x.ME_ID == row.SubItems[2].Text);
+                if (entry != null && row.SubItems.Count > 8 && Information.IsDate(entry.Created))
+                {
+                    row.SubItems[8].Text = Strings.Format(Conversions.ToDate(entry.Created), "MM/dd/yyyy");
+                }
+            }
+            Expenses deposit = Expenses_List.Find(x => x.PaymentType == "Bank Account");
+            Deposit_ID = deposit == null ? 0 : (int)Math.Round(Conversion.Val(deposit.ME_ID));
+            string currency = Conversions.ToString(MyProject.Forms.Form_MainContainer.ShopSetup_Class.Currency) + " ";
+            Label_Cash.Text = currency + Total_Cash.ToString("N2");
+            Label_Card.Text = currency + Total_Card.ToString("N2");
+            Label_ACH.Text = currency + Total_ACH.ToString("N2");
+            Label_Check.Text = currency + Total_Check.ToString("N2");
+            TextBox_Deposits_BA.Enabled = !Is_Yearly_Balance_Sheet;
+            Button_Save_Deposit.Hide();
+        }
+
+        public void Clear_Control()
+        {
+            TextBox_Description.Text = "";
+            TextBox_TransactionID.Text = "";
+            TextBox_ExpenseAmount.Text = "";
+            Prev_Description = "none";
+            Last_Index_Clicked = -1;
+            Update_ALL_Year = false;
+            ADD_ALL_Year = false;
+            Button_UpdateParts.Hide();
+            Button_Update_More.Hide();
+            Button_Delete.Hide();
+            Button_DismissParts.Hide();
+            Button_Add.Show();
+            Button_Add_More.Show();
+        }
+
+        private object Run_Expense_Command(string sql)
+        {
+            using (var conn = new MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                var cmd = new MySqlCommand(sql, conn);
+                cmd.Parameters.AddWithValue("@ME_ID", Conversion.Val(Expenses.ME_ID));
+                cmd.Parameters.AddWithValue("@AccountID", Selected_AccountID);
+                cmd.Parameters.AddWithValue("@Created", Expenses.Created);
+                cmd.Parameters.AddWithValue("@Description", Expenses.Description);
+                cmd.Parameters.AddWithValue("@Prev_Description", Prev_Description);
+                cmd.Parameters.AddWithValue("@TransactionID", Expenses.TransactionID ?? "none");
+                cmd.Parameters.AddWithValue("@Code", Expenses.Code);
+                cmd.Parameters.AddWithValue("@Amount", Conversion.Val(Expenses.Amount));
+                cmd.Parameters.AddWithValue("@PaymentType", Expenses.PaymentType);
+                cmd.Parameters.AddWithValue("@Year", SelectedDate.Year);
+                return cmd.ExecuteNonQuery();
+            }
+        }
+
+        private void BackgroundWorker_Update_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            try
+            {
+                // "Update all year" changes the same expense in every month of the year.
+                e.Result = Update_ALL_Year
+                    ? Run_Expense_Command("UPDATE monthly_expenses SET Description = @Description, TransactionID = @TransactionID, Code = @Code, Amount = @Amount, PaymentType = @PaymentType WHERE AccountID = @AccountID AND Description = @Prev_Description AND YEAR(Created) = @Year")
+                    : Run_Expense_Command("UPDATE monthly_expenses SET Created = @Created, Description = @Description, TransactionID = @TransactionID, Code = @Code, Amount = @Amount, PaymentType = @PaymentType WHERE ME_ID = @ME_ID");
+            }
+            catch (MySqlException ex)
+            {
+                e.Result = ex.Message;
+            }
+        }
+
+        private void Expense_Saved(System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            Label_Notification.Show();
+            if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) > 0.0)
+            {
+                Label_Notification.ForeColor = Color.MediumSpringGreen;
+                Label_Notification.Text = "Success";
+                Timer_Load_Expenses.Start();
+            }
+            else
+            {
+                Label_Notification.ForeColor = Color.Crimson;
+                Label_Notification.Text = Conversions.ToString(e.Result);
+            }
+            Timer_ClearNotification.Start();
+            Clear_Control();
+        }
+
+        private void BackgroundWorker_Update_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            Button_UpdateParts.Text = "Update";
+            Button_UpdateParts.Enabled = true;
+            Button_Update_More.Text = "▼";
+            Expense_Saved(e);
+        }
+
+        private void BackgroundWorker_Delete_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            try
+            {
+                e.Result = Run_Expense_Command("DELETE FROM monthly_expenses WHERE ME_ID = @ME_ID");
+            }
+            catch (MySqlException ex)
+            {
+                e.Result = ex.Message;
+            }
+        }
+
+        private void BackgroundWorker_Delete_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            Button_Delete.Text = "Delete";
+            Button_Delete.Enabled = true;
+            Expense_Saved(e);
+        }
+
+        private void BackgroundWorker_Delete_All_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            Expense_Saved(e);
+        }
+
+        private void Button_Add_More_Click(object sender, EventArgs e)
+        {
+            ADD_ALL_Year = !ADD_ALL_Year;
+            Button_Add_More.Text = ADD_ALL_Year ? "▲" : "▼";
+            Button_Add.Text = ADD_ALL_Year ? "ADD ALL YEAR" : "ADD";
+        }
+
+        private void Button_Update_More_Click(object sender, EventArgs e)
+        {
+            Update_ALL_Year = !Update_ALL_Year;
+            Button_Update_More.Text = Update_ALL_Year ? "▲" : "▼";
+            Button_UpdateParts.Text = Update_ALL_Year ? "Update All Year" : "Update";
+        }
+
+        private void Button_NewCustomer_Click(object sender, EventArgs e)
+        {
+            Clear_Control();
+            GroupBox_Expense_Control.Show();
+            TextBox_Description.Focus();
+        }
+
+        private void Button_Reload_Click(object sender, EventArgs e)
+        {
+            Load_Data();
+        }
+
+        private void Button_Save_Deposit_Click(object sender, EventArgs e)
+        {
+            Prepare_Deposit();
+            Expenses.AccountID = Selected_AccountID;
+            Button_Save_Deposit.Enabled = false;
+            if (Deposit_ID > 0)
+            {
+                Expenses.ME_ID = Conversions.ToString(Deposit_ID);
+                if (!BackgroundWorker_Update.IsBusy)
+                {
+                    BackgroundWorker_Update.RunWorkerAsync();
+                }
+            }
+            else if (!BackgroundWorker_InsertExpense.IsBusy)
+            {
+                BackgroundWorker_InsertExpense.RunWorkerAsync();
+            }
+        }
+
+        private void TextBox_Deposits_GotFocus(object sender, EventArgs e)
+        {
+            TextBox_Deposits_BA.SelectAll();
+        }
+
+        private void TextBox_Deposits_LostFocus(object sender, EventArgs e)
+        {
+            TextBox_Deposits_BA.Text = Strings.Format(Conversion.Val(TextBox_Deposits_BA.Text), "0.00");
+        }
+
+        private void TextBox_Deposits_TextChanged(object sender, EventArgs e)
+        {
+            if (TextBox_Deposits_BA.Focused)
+            {
+                Button_Save_Deposit.Text = "Save";
+                Button_Save_Deposit.BackColor = Color.DodgerBlue;
+                Button_Save_Deposit.Enabled = true;
+                Button_Save_Deposit.Show();
+            }
+        }
+
+        private void Timer_Hide_SaveButton_Tick(object sender, EventArgs e)
+        {
+            Timer_Hide_SaveButton.Stop();
+            Button_Save_Deposit.Hide();
+            Button_Save_Deposit.Enabled = true;
+        }
+
+        private void Timer_ClearNotification_Tick(object sender, EventArgs e)
+        {
+            Timer_ClearNotification.Stop();
+            Label_Notification.Text = "";
+        }
+
+        private void Timer_ClearNotification_Long_Tick(object sender, EventArgs e)
+        {
+            Timer_ClearNotification_Long.Stop();
+            Label_Notification.Text = "";
+        }
+
+        private void Timer_Wait_Tick(object sender, EventArgs e)
+        {
+            Timer_Wait.Stop();
+            Load_Data();
+        }
+
+        private void Timer_MoveControl_Tick(object sender, EventArgs e)
+        {
+            Timer_MoveControl.Stop();
+            Move_Control();
+        }
+
+        private void Timer_HighlightVendor_Tick(object sender, EventArgs e)
+        {
+            Timer_HighlightVendor.Stop();
+            if (Last_Index_Clicked >= 0 && Last_Index_Clicked < ListView_Expenses.Items.Count)
+            {
+                ListView_Expenses.Items[Last_Index_Clicked].BackColor = Color.LightYellow;
+                ListView_Expenses.EnsureVisible(Last_Index_Clicked);
+                Timer_HighlightOff.Start();
+            }
+        }
+
+        private void Timer_HighlightOff_Tick(object sender, EventArgs e)
+        {
+            Timer_HighlightOff.Stop();
+            foreach (ListViewItem row in ListView_Expenses.Items)
+            {
+                row.BackColor = ListView_Expenses.BackColor;
+            }
+        }
+
+        private void DateTimePicker1_MouseClick(object sender, MouseEventArgs e)
+        {
+            Module_Keyboard_Status.Hide_VIP_Keyboard();
+        }
+
+        private void TextBox_Amount_MouseClick(object sender, MouseEventArgs e)
+        {
+            TextBox_ExpenseAmount.SelectAll();
+        }
+
+        private void TextBox_Description_GotFocus(object sender, EventArgs e)
+        {
+            TextBox_Description.SelectAll();
+        }
+
+        private void ComboBox_Category_MouseClick(object sender, MouseEventArgs e)
+        {
+            ComboBox_Category.DroppedDown = true;
+        }
+
+        private void ComboBox_PaymentType_MouseClick(object sender, MouseEventArgs e)
+        {
+            ComboBox_PaymentType.DroppedDown = true;
+        }
+
+        private void ComboBox_Type_MouseClick(object sender, MouseEventArgs e)
+        {
+            ComboBox_Type.DroppedDown = true;
+        }
+
+        /// <summary>Choosing Payroll offers the month's paid payroll as the amount.</summary>
+        private void ComboBox_Category_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (ComboBox_Category.Text == "Payroll" && Conversion.Val(TextBox_ExpenseAmount.Text) == 0.0 && !BackgroundWorker_ReadPayroll.IsBusy)
+            {
+                BackgroundWorker_ReadPayroll.RunWorkerAsync();
+            }
+        }
+
+        private void BackgroundWorker_ReadPayroll_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            using (var conn = new MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("SELECT IFNULL(SUM(Net_Pay), 0) FROM payroll WHERE YEAR(Created) = @Year AND MONTH(Created) = @Month", conn);
+                cmd.Parameters.AddWithValue("@Year", SelectedDate.Year);
+                cmd.Parameters.AddWithValue("@Month", SelectedDate.Month);
+                e.Result = Conversion.Val(Conversions.ToString(cmd.ExecuteScalar()));
+            }
+        }
+
+        private void BackgroundWorker_ReadPayroll_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error == null && (double)e.Result > 0.0)
+            {
+                TextBox_ExpenseAmount.Text = Strings.Format((double)e.Result, "0.00");
+            }
+        }
+
+        private void ComboBox_Type_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            bool deposit = ComboBox_Type.SelectedIndex == 1;
+            if (deposit)
+            {
+                ComboBox_Category.Text = "Deposits and Additions";
+            }
+            ComboBox_Category.Enabled = !deposit;
+        }
+
+        private void FlatCombo_Accounts_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (FlatCombo_Accounts.SelectedIndex < 0 || FlatCombo_Accounts.SelectedIndex >= ExpensesAccounts_List.Count)
+            {
+                return;
+            }
+            Selected_AccountID = (int)Math.Round(Conversion.Val(ExpensesAccounts_List[FlatCombo_Accounts.SelectedIndex].AccountID));
+            if (!Just_Loaded)
+            {
+                Load_Data();
+            }
+        }
+
+        /// <summary>A right click on the account list renames the account.</summary>
+        private void FlatCombo_Accounts_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right && FlatCombo_Accounts.SelectedIndex >= 0)
+            {
+                TextBox_AccountName.Text = FlatCombo_Accounts.Text;
+                Panel_AccountName.Show();
+                Panel_AccountName.BringToFront();
+            }
+        }
+
+        private void Button_AccountName_Dismiss_Click(object sender, EventArgs e)
+        {
+            Panel_AccountName.Hide();
+        }
+
+        private void Button_AccountName_Update_Click(object sender, EventArgs e)
+        {
+            if (TextBox_AccountName.Text.Trim().Length > 0 && !BackgroundWorker_AccountName_Update.IsBusy)
+            {
+                BackgroundWorker_AccountName_Update.RunWorkerAsync(TextBox_AccountName.Text.Trim());
+            }
+        }
+
+        private void BackgroundWorker_AccountName_Update_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            using (var conn = new MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("UPDATE expenses_accounts SET Name = @Name WHERE AccountID = @AccountID", conn);
+                cmd.Parameters.AddWithValue("@Name", e.Argument);
+                cmd.Parameters.AddWithValue("@AccountID", Selected_AccountID);
+                cmd.ExecuteNonQuery();
+            }
+            e.Result = e.Argument;
+        }
+
+        private void BackgroundWorker_AccountName_Update_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            Panel_AccountName.Hide();
+            if (e.Error != null)
+            {
+                Label_Notification.ForeColor = Color.Crimson;
+                Label_Notification.Text = e.Error.Message;
+                Timer_ClearNotification.Start();
+                return;
+            }
+            int index = FlatCombo_Accounts.SelectedIndex;
+            ExpensesAccounts_List[index].Name = Conversions.ToString(e.Result);
+            Just_Loaded = true;
+            FlatCombo_Accounts.Items[index] = e.Result;
+            Just_Loaded = false;
+        }
+
+        private void FlatCombo_DateMethod_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Collapse_Method = FlatCombo_Method.Text;
+            if (LinkLabel_Collapse.Text == "Expand" && !BackgroundWorker_Read_Data_Collapse.IsBusy)
+            {
+                BackgroundWorker_Read_Data_Collapse.RunWorkerAsync();
+            }
+        }
+
+        private void FlatCombo_Method_Click(object sender, EventArgs e)
+        {
+            FlatCombo_Method.DroppedDown = true;
+        }
+
+        private void LinkLabel_Collapse_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            if (LinkLabel_Collapse.Text == "Expand")
+            {
+                LinkLabel_Collapse.Text = "Collapse";
+                Load_Data();
+            }
+            else if (!BackgroundWorker_Read_Data_Collapse.IsBusy)
+            {
+                LinkLabel_Collapse.Text = "Expand";
+                BackgroundWorker_Read_Data_Collapse.RunWorkerAsync();
+            }
+        }
+
+        /// <summary>The month's expenses summed by description or by category.</summary>
+        private void BackgroundWorker_Read_Data_Collapse_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            string key = Collapse_Method == "Category" ? "Code" : "Description";
+            Expenses_List.Clear();
+            using (var conn = new MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("SELECT " + key + " AS GroupKey, MIN(Code) AS Code, MIN(Created) AS Created, MIN(PaymentType) AS PaymentType, SUM(Amount) AS Amount, COUNT(*) AS Rows FROM monthly_expenses WHERE AccountID = @AccountID AND YEAR(Created) = @Year AND MONTH(Created) = @Month GROUP BY " + key + " ORDER BY " + key, conn);
+                cmd.Parameters.AddWithValue("@AccountID", Selected_AccountID);
+                cmd.Parameters.AddWithValue("@Year", SelectedDate.Year);
+                cmd.Parameters.AddWithValue("@Month", SelectedDate.Month);
+                using (var reader = cmd.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        var entry = new Expenses();
+                        entry.ME_ID = "";
+                        entry.Code = reader["Code"].ToString();
+                        entry.Description = key == "Code" ? Conversions.ToString(MyProject.Forms.Form_Expenses.ReverseCode(entry.Code)) : reader["GroupKey"].ToString();
+                        entry.Description += "  (" + reader["Rows"].ToString() + ")";
+                        entry.Created = reader["Created"].ToString();
+                        entry.TransactionID = "none";
+                        entry.Amount = reader["Amount"].ToString();
+                        entry.PaymentType = reader["PaymentType"].ToString();
+                        Expenses_List.Add(entry);
+                    }
+                }
+            }
+            e.Result = Expenses_List.Count;
+        }
+
+        private void BackgroundWorker_Read_Data_Collapse_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            Show_Expenses(e);
+        }
+
+        private void TextBox_Search_WF_GotFocus(object sender, EventArgs e)
+        {
+            TextBox_Search_WF.SelectAll();
+        }
+
+        private void TextBox_Search_WF_TextChanged(object sender, EventArgs e)
+        {
+            Term_From_Search = TextBox_Search_WF.Text.Trim();
+            if (Term_From_Search.Length == 0)
+            {
+                Load_Data();
+            }
+            else if (Term_From_Search.Length > 1)
+            {
+                PictureBox_Search_Click(sender, e);
+            }
+        }
+
+        private void PictureBox_Search_Click(object sender, EventArgs e)
+        {
+            if (BackgroundWorker_Search.IsBusy)
+            {
+                Activate_Search = true;
+                return;
+            }
+            BackgroundWorker_Search.RunWorkerAsync(Term_From_Search);
+        }
+
+        /// <summary>Expenses of the account, any date, whose description or transaction id holds the term.</summary>
+        private void BackgroundWorker_Search_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            Expenses_List.Clear();
+            using (var conn = new MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("SELECT * FROM monthly_expenses WHERE AccountID = @AccountID AND (Description LIKE CONCAT('%', @Term, '%') OR TransactionID LIKE CONCAT('%', @Term, '%')) ORDER BY Created DESC", conn);
+                cmd.Parameters.AddWithValue("@AccountID", Selected_AccountID);
+                cmd.Parameters.AddWithValue("@Term", e.Argument);
+                using (var reader = cmd.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        var entry = new Expenses();
+                        entry.ME_ID = reader["ME_ID"].ToString();
+                        entry.AccountID = Conversions.ToInteger(reader["AccountID"].ToString());
+                        entry.Created = reader["Created"].ToString();
+                        entry.Description = reader["Description"].ToString();
+                        entry.TransactionID = reader["TransactionID"].ToString();
+                        entry.Code = reader["Code"].ToString();
+                        entry.Amount = reader["Amount"].ToString();
+                        entry.PaymentType = reader["PaymentType"].ToString();
+                        entry.TransferID = reader["TransferID"].ToString();
+                        Expenses_List.Add(entry);
+                    }
+                }
+            }
+            e.Result = Expenses_List.Count;
+        }
+
+        private void BackgroundWorker_Search_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            Show_Expenses(e);
+            if (Activate_Search)
+            {
+                Activate_Search = false;
+                BackgroundWorker_Search.RunWorkerAsync(Term_From_Search);
+            }
+        }
+
+        private void Chart1_Click(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>Pie of the month: the share of expenses and of profit, as percent texts.</summary>
+        public void DoChart(string Expenses_Percent, string Profit_Percent)
+        {
+            Chart1.Series.Clear();
+            var series = new System.Windows.Forms.DataVisualization.Charting.Series();
+            series.Name = "Balance";
+            series.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Pie;
+            series.Points.AddXY("Expenses " + Expenses_Percent, new object[] { Math.Max(0.0, Conversion.Val(Expenses_Percent)) });
+            series.Points.AddXY("Profit " + Profit_Percent, new object[] { Math.Max(0.0, Conversion.Val(Profit_Percent)) });
+            Chart1.Series.Add(series);
+            Chart1.Invalidate();
+        }
+
+        private void CheckBox_PrintInstead_CheckedChanged(object sender, EventArgs e)
+        {
+            Load_Data();
+        }
+
+        private void Label_Cover_Click(object sender, EventArgs e)
+        {
+            Label_Cover.Hide();
+        }
+
+        private void ListView_Expenses_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void LinkLabel_Checkbook_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            MyProject.Forms.Form_Checkbook = null;
+            MyProject.Forms.Form_Checkbook.Is_BalanceSheet = true;
+            MyProject.Forms.Form_Checkbook.ShowDialog();
+        }
+
+        private void LinkLabel_SetupMonthlyExpenses_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            MyProject.Forms.Form_Expenses = null;
+            MyProject.Forms.Form_Expenses.ShowDialog();
+            Load_Data();
+        }
+
+        private void BackgroundWorker_Update_Database_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            using (var conn = new MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("CREATE TABLE IF NOT EXISTS expenses_accounts (AccountID INT NOT NULL AUTO_INCREMENT, Created VARCHAR(30) DEFAULT '', Name VARCHAR(255) DEFAULT '', Type VARCHAR(255) DEFAULT '', Detail TEXT DEFAULT '', PRIMARY KEY (AccountID)); " +
+                    "CREATE TABLE IF NOT EXISTS monthly_expenses (ME_ID INT NOT NULL AUTO_INCREMENT, AccountID INT DEFAULT 0, Created VARCHAR(30) DEFAULT '', Description TEXT DEFAULT '', Code VARCHAR(255) DEFAULT '', Amount DECIMAL(12,2) DEFAULT 0, PaymentType VARCHAR(255) DEFAULT '', TransactionID VARCHAR(255) DEFAULT 'none', TransferID INT DEFAULT 0, Type VARCHAR(255) DEFAULT '', PRIMARY KEY (ME_ID)); " +
+                    "INSERT IGNORE INTO expenses_accounts (AccountID, Name, Type) VALUES (1, 'Business', 'Business')", conn);
+                e.Result = cmd.ExecuteNonQuery();
+            }
+        }
+
+        private void BackgroundWorker_Update_Database_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            Load_Data();
+        }
+
+        // ---- Import of a bank's CSV file: date, description, amount and type columns ----
+        private void LinkLabel_ImportTransaction_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            Timer_Open_CSVFile.Start();
+        }
+
+        private void Timer_Open_CSVFile_Tick(object sender, EventArgs e)
+        {
+            Timer_Open_CSVFile.Stop();
+            using (var dialog = new OpenFileDialog())
+            {
+                dialog.Filter = "CSV files (*.csv)|*.csv";
+                if (dialog.ShowDialog() == DialogResult.OK && !BackgroundWorker_Import_CSV_Transactions.IsBusy)
+                {
+                    Label_Notification.Text = "Importing ...";
+                    BackgroundWorker_Import_CSV_Transactions.RunWorkerAsync(dialog.FileName);
+                }
+            }
+        }
+
+        /// <summary>Reads the rows whose date column holds a date; a negative amount or a debit is an expense, the rest deposits.</summary>
+        private void BackgroundWorker_Import_CSV_Transactions_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            TransactionDate_List.Clear();
+            foreach (string line in System.IO.File.ReadAllLines(Conversions.ToString(e.Argument)))
+            {
+                string[] cells = line.Split(',');
+                for (int c = 0; c < cells.Length; c++)
+                {
+                    cells[c] = cells[c].Trim().Trim('"');
+                }
+                if (cells.Length <= Math.Max(Index_PostedDate, Math.Max(Index_Description, Index_Debit_Amount)) || !Information.IsDate(cells[Index_PostedDate]))
+                {
+                    continue;
+                }
+                double amount = Conversion.Val(cells[Index_Debit_Amount].Replace("$", ""));
+                string debitCredit = Index_DebitCredit < cells.Length ? cells[Index_DebitCredit].ToUpper() : "";
+                bool debit = amount < 0 || debitCredit.Contains("DEBIT");
+                var row = new TransactionData();
+                row.AccountID = Conversions.ToString(Selected_AccountID);
+                row.Created = Strings.Format(Conversions.ToDate(cells[Index_PostedDate]), "yyyy-MM-dd");
+                row.Description = cells[Index_Description];
+                row.DebitCredit = debit ? "Debit" : "Credit";
+                row.Amount = Strings.Format(Math.Abs(amount), "0.00");
+                row.Code = debit ? "Code01" : "Code1000";
+                TransactionDate_List.Add(row);
+            }
+            e.Result = TransactionDate_List.Count;
+        }
+
+        private void BackgroundWorker_Import_CSV_Transactions_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null || Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) == 0.0)
+            {
+                Label_Notification.ForeColor = Color.Crimson;
+                Label_Notification.Text = e.Error != null ? e.Error.Message : "No transactions found in the file";
+                Timer_ClearNotification_Long.Start();
+                return;
+            }
+            BackgroundWorker_Last_Transfer_ID.RunWorkerAsync();
+        }
+
+        /// <summary>Each import gets the next TransferID, so the last import can be removed as a whole.</summary>
+        private void BackgroundWorker_Last_Transfer_ID_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            using (var conn = new MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("SELECT IFNULL(MAX(TransferID), 0) + 1 FROM monthly_expenses", conn);
+                e.Result = Conversions.ToString(cmd.ExecuteScalar());
+            }
+        }
+
+        private void BackgroundWorker_Last_Transfer_ID_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                Label_Notification.Text = e.Error.Message;
+                return;
+            }
+            Last_TransferID = Conversions.ToString(e.Result);
+            BackgroundWorker_Insert_CSV_Transactions.RunWorkerAsync();
+        }
+
+        private void BackgroundWorker_Insert_CSV_Transactions_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            int inserted = 0;
+            using (var conn = new MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                foreach (TransactionData row in TransactionDate_List)
+                {
+                    var cmd = new MySqlCommand("INSERT INTO monthly_expenses(AccountID, Created, Description, Code, Amount, PaymentType, TransferID) VALUES(@AccountID, @Created, @Description, @Code, @Amount, @PaymentType, @TransferID)", conn);
+                    cmd.Parameters.AddWithValue("@AccountID", Conversion.Val(row.AccountID));
+                    cmd.Parameters.AddWithValue("@Created", row.Created);
+                    cmd.Parameters.AddWithValue("@Description", row.Description);
+                    cmd.Parameters.AddWithValue("@Code", row.Code);
+                    cmd.Parameters.AddWithValue("@Amount", Conversion.Val(row.Amount));
+                    cmd.Parameters.AddWithValue("@PaymentType", row.PaymentType);
+                    cmd.Parameters.AddWithValue("@TransferID", Conversion.Val(Last_TransferID));
+                    inserted += cmd.ExecuteNonQuery();
+                }
+            }
+            e.Result = inserted;
+        }
+
+        private void BackgroundWorker_Insert_CSV_Transactions_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            Label_Notification.ForeColor = e.Error == null ? Color.MediumSeaGreen : Color.Crimson;
+            Label_Notification.Text = e.Error == null ? Conversions.ToString(e.Result) + " transactions imported" : e.Error.Message;
+            Timer_ClearNotification_Long.Start();
+            GroupBox_KeepDeleteData.Show();
+            GroupBox_KeepDeleteData.BringToFront();
+            Load_Data();
+        }
+
+        private void Button_Keep_Click(object sender, EventArgs e)
+        {
+            GroupBox_KeepDeleteData.Hide();
+        }
+
+        private void LinkLabel_Goupbox_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            GroupBox_KeepDeleteData.Hide();
+        }
+
+        private void Button_Delete_Last_Imported_Data_Click(object sender, EventArgs e)
+        {
+            Button_Confirm_Delete.Show();
+        }
+
+        /// <summary>Removes every row of the last import.</summary>
+        private void Button_Confirm_Delete_Click(object sender, EventArgs e)
+        {
+            if (Conversion.Val(Last_TransferID) <= 0.0)
+            {
+                return;
+            }
+            using (var conn = new MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("DELETE FROM monthly_expenses WHERE TransferID = @TransferID", conn);
+                cmd.Parameters.AddWithValue("@TransferID", Conversion.Val(Last_TransferID));
+                cmd.ExecuteNonQuery();
+            }
+            Button_Confirm_Delete.Hide();
+            GroupBox_KeepDeleteData.Hide();
+            Load_Data();
+        }
     }
 }

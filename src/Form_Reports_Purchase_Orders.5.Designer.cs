@@ -128,7 +128,7 @@ namespace VIP
 
 		private void ListView_Cart_DrawItem(object sender, DrawListViewItemEventArgs e)
 		{
-			bool flag = (e.State & ListViewItemStates.Selected) > ListViewItemStates.Normal;
+			bool flag = (e.State & ListViewItemStates.Selected) > 0;
 			if (flag)
 			{
 				Font font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold);
@@ -169,7 +169,7 @@ namespace VIP
 					bool flag = e.ColumnIndex > 0 & double.TryParse(e.SubItem.Text, NumberStyles.Currency, NumberFormatInfo.CurrentInfo, out double num) && num < 0.0;
 					if (flag)
 					{
-						bool flag2 = (e.ItemState & ListViewItemStates.Selected) == ListViewItemStates.Normal;
+						bool flag2 = (e.ItemState & ListViewItemStates.Selected) == 0;
 						if (flag2)
 						{
 							e.DrawBackground();
@@ -266,7 +266,7 @@ namespace VIP
 		{
 			checked
 			{
-				bool flag = (e.State & ListViewItemStates.Selected) > ListViewItemStates.Normal;
+				bool flag = (e.State & ListViewItemStates.Selected) > 0;
 				if (flag)
 				{
 					Font font = new Font("Microsoft Sans Serif", (float)(12.0 * Conversion.Val(this.AdjustFont)));
@@ -309,7 +309,7 @@ namespace VIP
 					bool flag = e.ColumnIndex > 0 & double.TryParse(e.SubItem.Text, NumberStyles.Currency, NumberFormatInfo.CurrentInfo, out double num) && num < 0.0;
 					if (flag)
 					{
-						bool flag2 = (e.ItemState & ListViewItemStates.Selected) == ListViewItemStates.Normal;
+						bool flag2 = (e.ItemState & ListViewItemStates.Selected) == 0;
 						if (flag2)
 						{
 							e.DrawBackground();
@@ -371,15 +371,15 @@ namespace VIP
 		{
 			ImageList imageList = new ImageList();
 			ImageList imageList2 = new ImageList();
-			bool flag = Conversions.ToBoolean(this.Module_Resolution.Adjust_Form_Resolution(this));
+			bool flag = Conversions.ToBoolean(Module_Resolution.Adjust_Form_Resolution(this));
 			checked
 			{
 				if (flag)
 				{
-					this.Is_Monitor_4k = this.Module_Resolution.Screen_Resolution.Is_Monitor_4k;
-					this.Is_Monitor_2k = this.Module_Resolution.Screen_Resolution.Is_Monitor_2k;
-					this.Scale_Form = this.Module_Resolution.Screen_Resolution.Scale_Form;
-					this.AdjustFont = this.Module_Resolution.Screen_Resolution.AdjustFont;
+					this.Is_Monitor_4k = Module_Resolution.Screen_Resolution.Is_Monitor_4k;
+					this.Is_Monitor_2k = Module_Resolution.Screen_Resolution.Is_Monitor_2k;
+					this.Scale_Form = Module_Resolution.Screen_Resolution.Scale_Form;
+					this.AdjustFont = Module_Resolution.Screen_Resolution.AdjustFont;
 					int num = this.ListView_PoNumbers.Columns.Count - 1;
 					for (int num2 = 0; num2 <= num; num2++)
 					{
@@ -391,7 +391,7 @@ namespace VIP
 						this.ListView_Cart.Columns[num4].Width = (int)Math.Round(Conversion.Val(this.ListView_Cart.Columns[num4].Width) * this.Scale_Form);
 					}
 					this.ListView_Cart.SmallImageList = imageList;
-					bool flag2 = Conversions.ToBoolean(this.Module_Keyboard_Status.Is_Device_Tablet_SurFacePro_7_8_9());
+					bool flag2 = Conversions.ToBoolean(Module_Keyboard_Status.Is_Device_Tablet_SurFacePro_7_8_9());
 					if (flag2)
 					{
 						imageList.ImageSize = new Size((int)Math.Round((double)Conversions.ToInteger(16.0) * this.Scale_Form), (int)Math.Round((double)Conversions.ToInteger(55.0) * this.Scale_Form));
@@ -754,6 +754,457 @@ namespace VIP
 				this.Timer_ClearNotification.Start();
 				this.Clear_Control();
 			}
+		}
+
+		// Handlers that the controls hook and that had no body. A purchase order is a row of
+		// purchased_orders; the items of an order placed online are its rows of shopping_cart.
+		private void Form_PlaceOrder_DirectVendor_Shown(object sender, EventArgs e)
+		{
+			ListView_PoNumbers.Focus();
+		}
+
+		private void Timer_Load_Sublet_Tick(object sender, EventArgs e)
+		{
+			Timer_Load_Sublet.Stop();
+			if (Is_Reports && StartDate.Length == 0)
+			{
+				StartDate = Strings.Format(DateTimePicker_StartDate1.Value, "yyyy-MM-dd");
+				EndDate = Strings.Format(DateTimePicker_EndDate.Value, "yyyy-MM-dd");
+			}
+			ListView_PoNumbers.Items.Clear();
+			BackgroundWorker worker = Is_Multi && !Is_Reports ? BackgroundWorker_Read_Multi_PoNumber : BackgroundWorker_Read_Data;
+			if (!worker.IsBusy)
+			{
+				worker.RunWorkerAsync();
+			}
+		}
+
+		private void Timer_ClearNotification_Tick(object sender, EventArgs e)
+		{
+			Timer_ClearNotification.Stop();
+			Label_Notification.Text = "";
+		}
+
+		private void Timer_Reset_Submit_Tick(object sender, EventArgs e)
+		{
+			Timer_Reset_Submit.Stop();
+			Button_Submit.Enabled = true;
+			Button_Submit.BackColor = Color.DodgerBlue;
+			Button_Submit.Text = "Submit";
+			Button_Submit.Hide();
+		}
+
+		private void DateTimePicker1_ValueChanged_1(object sender, EventArgs e)
+		{
+			Button_Submit.Show();
+		}
+
+		private void DateTimePicker_EndDate_ValueChanged(object sender, EventArgs e)
+		{
+			Button_Submit.Show();
+		}
+
+		private void ComboBox_Sublet_SelectedIndexChanged_1(object sender, EventArgs e)
+		{
+			VendorName = Conversions.ToString(ComboBox_Sublet.Text);
+			Button_Submit.Show();
+		}
+
+		private void Button_Submit_Click(object sender, EventArgs e)
+		{
+			StartDate = Strings.Format(DateTimePicker_StartDate1.Value, "yyyy-MM-dd");
+			EndDate = Strings.Format(DateTimePicker_EndDate.Value, "yyyy-MM-dd");
+			Button_Submit.Text = "---";
+			Button_Submit.Enabled = false;
+			Timer_Load_Sublet.Start();
+		}
+
+		private void LinkLabel_ShowStore_Orders_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			Is_StoreOrder = !Is_StoreOrder;
+			LinkLabel_ShowStore_Orders.Text = Is_StoreOrder ? "Show Vendor Orders" : "Show Store Orders";
+			Timer_Load_Sublet.Start();
+		}
+
+		public void Clear_Control()
+		{
+			TextBox_PONumber.Text = "";
+			TextBox_Qty.Text = "";
+			TextBox_Total_Sell.Text = "";
+			TextBox_Time.Text = DateAndTime.Now.ToString("h:mm tt");
+			SelectedIndex = -1;
+			Button_Add.Show();
+			Button_UpdateParts.Hide();
+			Button_Delete.Hide();
+			Button_DismissParts.Hide();
+		}
+
+		private void Button_AddPoNumber_Click(object sender, EventArgs e)
+		{
+			if (Button_AddPoNumber.Text == "<- Go Back")
+			{
+				ListView_Cart.Hide();
+				ListView_Cart.Items.Clear();
+				Module1.ShoppingCart_List.Clear();
+				Button_Print.Hide();
+				Button_AddPoNumber.Text = "Add PO Number";
+				Button_AddPoNumber.BackColor = Color.DodgerBlue;
+				SelectedIndex = -1;
+				return;
+			}
+			Clear_Control();
+			GroupBox_Add_PoNumber.Show();
+			GroupBox_Add_PoNumber.BringToFront();
+		}
+
+		private void Button1_Click(object sender, EventArgs e)
+		{
+			GroupBox_Add_PoNumber.Hide();
+			Clear_Control();
+		}
+
+		private void Button_DismissParts_Click(object sender, EventArgs e)
+		{
+			GroupBox_Add_PoNumber.Hide();
+			Clear_Control();
+		}
+
+		private bool PO_Fields_Valid()
+		{
+			if (TextBox_PONumber.Text.Trim().Length == 0 || Conversion.Val(TextBox_Total_Sell.Text) <= 0.0)
+			{
+				Label_Notification.ForeColor = Color.Crimson;
+				Label_Notification.Text = "Enter the PO number and its total";
+				Timer_ClearNotification.Start();
+				return false;
+			}
+			return true;
+		}
+
+		private void Button_Add_Click(object sender, EventArgs e)
+		{
+			if (!PO_Fields_Valid() || BackgroundWorker_InsertPurchaseOrder.IsBusy)
+			{
+				return;
+			}
+			SelectedIndex = -1;
+			Purchased_Order = new Purchased_Order();
+			Prepare_PurchaseOrder();
+			BackgroundWorker_InsertPurchaseOrder.RunWorkerAsync();
+		}
+
+		private void Button_UpdateParts_Click(object sender, EventArgs e)
+		{
+			if (SelectedIndex < 0 || !PO_Fields_Valid() || BackgroundWorker_Update.IsBusy)
+			{
+				return;
+			}
+			Prepare_PurchaseOrder();
+			BackgroundWorker_Update.RunWorkerAsync();
+		}
+
+		private void Button_Delete_Click(object sender, EventArgs e)
+		{
+			if (SelectedIndex < 0 || BackgroundWorker_Delete.IsBusy)
+			{
+				return;
+			}
+			Purchased_Order.OrderID = Purchase_Orders_List[SelectedIndex].OrderID;
+			BackgroundWorker_Delete.RunWorkerAsync();
+		}
+
+		private object Run_Order_Command(string sql, Purchased_Order order)
+		{
+			using (MySqlConnection connection = new MySqlConnection(_ServerString_vip))
+			{
+				connection.Open();
+				MySqlCommand command = new MySqlCommand(sql, connection);
+				command.Parameters.AddWithValue("@OrderID", Conversion.Val(order.OrderID));
+				command.Parameters.AddWithValue("@EstimateID", Conversion.Val(order.EstimateID));
+				command.Parameters.AddWithValue("@VehicleID", Conversion.Val(order.VehicleID));
+				command.Parameters.AddWithValue("@Vehicle", order.Vehicle ?? "");
+				command.Parameters.AddWithValue("@VendorID", order.Vendor_ID ?? "");
+				command.Parameters.AddWithValue("@VendorName", order.VendorName ?? "");
+				command.Parameters.AddWithValue("@Status", order.Status ?? "");
+				command.Parameters.AddWithValue("@Created", order.Created ?? "");
+				command.Parameters.AddWithValue("@TimeCreated", order.TimeCreated ?? "");
+				command.Parameters.AddWithValue("@PoNumber", order.PoNumber ?? "");
+				command.Parameters.AddWithValue("@Qty", order.Qty ?? "");
+				command.Parameters.AddWithValue("@Total", Conversion.Val(order.Total));
+				command.Parameters.AddWithValue("@EntryMethod", order.EntryMethod ?? "");
+				return command.ExecuteScalar();
+			}
+		}
+
+		private void BackgroundWorker_InsertPurchaseOrder_DoWork(object sender, DoWorkEventArgs e)
+		{
+			e.Result = Run_Order_Command("INSERT INTO purchased_orders(Type, EstimateID, VehicleID, Vehicle, VendorID, VendorName, Status, Created, TimeCreated, PoNumber, Qty, Total, EntryMethod) VALUES('Customer', @EstimateID, @VehicleID, @Vehicle, @VendorID, @VendorName, @Status, @Created, @TimeCreated, @PoNumber, @Qty, @Total, @EntryMethod); SELECT LAST_INSERT_ID()", Purchased_Order);
+		}
+
+		private void BackgroundWorker_Update_DoWork(object sender, DoWorkEventArgs e)
+		{
+			Run_Order_Command("UPDATE purchased_orders SET VendorName = @VendorName, Created = @Created, TimeCreated = @TimeCreated, PoNumber = @PoNumber, Qty = @Qty, Total = @Total WHERE OrderID = @OrderID", Purchased_Order);
+			e.Result = 1;
+		}
+
+		private void BackgroundWorker_Delete_DoWork(object sender, DoWorkEventArgs e)
+		{
+			Run_Order_Command("DELETE FROM purchased_orders WHERE OrderID = @OrderID", Purchased_Order);
+			e.Result = 1;
+		}
+
+		private void Order_Saved(RunWorkerCompletedEventArgs e)
+		{
+			if (e.Error != null)
+			{
+				Label_Notification.ForeColor = Color.Crimson;
+				Label_Notification.Text = e.Error.Message;
+			}
+			else
+			{
+				Label_Notification.ForeColor = Color.MediumSeaGreen;
+				Label_Notification.Text = "Success";
+				GroupBox_Add_PoNumber.Hide();
+				Timer_Load_Sublet.Start();
+			}
+			Timer_ClearNotification.Start();
+		}
+
+		private void BackgroundWorker_InsertPurchaseOrder_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			Order_Saved(e);
+		}
+
+		private void BackgroundWorker_Update_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			Order_Saved(e);
+		}
+
+		private void BackgroundWorker_Delete_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			Order_Saved(e);
+		}
+
+		private void ListView_PoNumbers_Click(object sender, EventArgs e)
+		{
+			if (ListView_PoNumbers.FocusedItem == null)
+			{
+				return;
+			}
+			SelectedIndex = ListView_PoNumbers.FocusedItem.Index;
+			Prepare_Selected_PurchaseOrder(SelectedIndex);
+			if (Is_Multi && !Is_Reports)
+			{
+				LinkLabel_ViewItems_LinkClicked(sender, null);
+				return;
+			}
+			TextBox_PONumber.Text = Selected_Purchased_Order.PoNumber;
+			TextBox_Qty.Text = Selected_Purchased_Order.Qty;
+			TextBox_Total_Sell.Text = Selected_Purchased_Order.Total;
+			TextBox_Time.Text = Selected_Purchased_Order.TimeCreated;
+			FlatCombo_Vendor_Parts.Text = Selected_Purchased_Order.VendorName;
+			if (Information.IsDate(Selected_Purchased_Order.Created))
+			{
+				DateTimePicker_StartDate.Value = Conversions.ToDate(Selected_Purchased_Order.Created);
+			}
+			Button_Add.Hide();
+			Button_UpdateParts.Show();
+			Button_Delete.Show();
+			Button_DismissParts.Show();
+			GroupBox_Add_PoNumber.Show();
+			GroupBox_Add_PoNumber.BringToFront();
+		}
+
+		private void ListView_PoNumbers_SelectedIndexChanged(object sender, EventArgs e)
+		{
+		}
+
+		private void ListView_Cart_SelectedIndexChanged(object sender, EventArgs e)
+		{
+		}
+
+		/// <summary>Items of the selected order: its cart rows when placed online, else the estimate's parts from its vendor.</summary>
+		private void LinkLabel_ViewItems_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			if (SelectedIndex < 0)
+			{
+				return;
+			}
+			ListView_Cart.Items.Clear();
+			Module1.ShoppingCart_List.Clear();
+			GroupBox_Add_PoNumber.Hide();
+			if (Purchase_Orders_List[SelectedIndex].EntryMethod == "Auto" || Is_Multi)
+			{
+				if (!BackgroundWorker_Read_ShoppingCart.IsBusy)
+				{
+					BackgroundWorker_Read_ShoppingCart.RunWorkerAsync(Purchase_Orders_List[SelectedIndex].OrderID);
+				}
+			}
+			else if (!BackgroundWorker_Read_PartsLabor.IsBusy)
+			{
+				BackgroundWorker_Read_PartsLabor.RunWorkerAsync(Purchase_Orders_List[SelectedIndex]);
+			}
+		}
+
+		private void BackgroundWorker_Read_ShoppingCart_DoWork(object sender, DoWorkEventArgs e)
+		{
+			using (MySqlConnection connection = new MySqlConnection(_ServerString_vip))
+			{
+				connection.Open();
+				MySqlCommand command = new MySqlCommand("SELECT * FROM shopping_cart WHERE OrderID = @OrderID", connection);
+				command.Parameters.AddWithValue("@OrderID", Conversion.Val(e.Argument));
+				using (MySqlDataReader reader = command.ExecuteReader())
+				{
+					while (reader.Read())
+					{
+						Module1.ShoppingCart_List.Add(new Class_ShoppingCart
+						{
+							CartID = reader["CartID"].ToString(), EstimateID = reader["EstimateID"].ToString(), VehicleID = reader["VehicleID"].ToString(), VendorID = reader["VendorID"].ToString(), VendorName = reader["VendorName"].ToString(), Vendor_CartID = reader["Vendor_CartID"].ToString(), TransID = reader["TransID"].ToString(), ItemID = reader["ItemID"].ToString(), MfrCode = reader["MfrCode"].ToString(), SkuNumber = reader["SkuNumber"].ToString(), PartNumber = reader["PartNumber"].ToString(), Description = reader["Description"].ToString(), List = reader["List"].ToString(), Cost = reader["Cost"].ToString(), Core = reader["Core"].ToString(), Qty = reader["Qty"].ToString(), Vendor_VehicleID = reader["Vendor_VehicleID"].ToString(), Vehicle = reader["Vehicle"].ToString(), LocationID = reader["LocationID"].ToString()
+						});
+					}
+				}
+			}
+		}
+
+		private void BackgroundWorker_Read_PartsLabor_DoWork(object sender, DoWorkEventArgs e)
+		{
+			Purchased_Order order = (Purchased_Order)e.Argument;
+			using (MySqlConnection connection = new MySqlConnection(_ServerString_vip))
+			{
+				connection.Open();
+				MySqlCommand command = new MySqlCommand("SELECT * FROM estimate_partslabor WHERE EstimateID = @EstimateID AND Vendor = @Vendor AND Type IN ('Part', 'Tire')", connection);
+				command.Parameters.AddWithValue("@EstimateID", Conversion.Val(order.EstimateID));
+				command.Parameters.AddWithValue("@Vendor", order.VendorName);
+				using (MySqlDataReader reader = command.ExecuteReader())
+				{
+					while (reader.Read())
+					{
+						Module1.ShoppingCart_List.Add(new Class_ShoppingCart
+						{
+							CartID = reader["PartsLabor_ID"].ToString(), EstimateID = order.EstimateID, VehicleID = order.VehicleID, VendorID = order.Vendor_ID, VendorName = order.VendorName, Vendor_CartID = "-", TransID = "-", ItemID = "-", MfrCode = "-", SkuNumber = "-", PartNumber = reader["PartNumber"].ToString(), Description = reader["Description"].ToString(), List = reader["Sell"].ToString(), Cost = reader["Cost"].ToString(), Core = reader["Core"].ToString(), Qty = reader["Qty"].ToString(), Vendor_VehicleID = "-", Vehicle = order.Vehicle, LocationID = "-"
+						});
+					}
+				}
+			}
+		}
+
+		private void BackgroundWorker_Read_PartsLabor_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			BackgroundWorker_Read_ShoppingCart_RunWorkerCompleted(sender, e);
+		}
+
+		private void TextBox_Qty_LostFocus(object sender, EventArgs e)
+		{
+			TextBox_Qty.Text = Conversions.ToString(Conversion.Val(TextBox_Qty.Text));
+		}
+
+		private void TextBox_Total_Sell_LostFocus(object sender, EventArgs e)
+		{
+			TextBox_Total_Sell.Text = Strings.Format(Conversion.Val(TextBox_Total_Sell.Text), "0.00");
+		}
+
+		private void TextBox_Total_Sell_TextChanged(object sender, EventArgs e)
+		{
+			string digits = System.Text.RegularExpressions.Regex.Replace(TextBox_Total_Sell.Text, "[^0-9.]", "");
+			if (digits != TextBox_Total_Sell.Text)
+			{
+				TextBox_Total_Sell.Text = digits;
+				TextBox_Total_Sell.SelectionStart = digits.Length;
+			}
+		}
+
+		// ---- Orders that another store of the shop placed with this one (Type = 'Creator') ----
+		private void BackgroundWorker_Read_Multi_PoNumber_DoWork(object sender, DoWorkEventArgs e)
+		{
+			Is_StoreOrder = true;
+			BackgroundWorker_Read_Sublet_DoWork(sender, e);
+		}
+
+		private void BackgroundWorker_Read_Multi_PoNumber_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			BackgroundWorker_Read_Sublet_RunWorkerCompleted(sender, e);
+		}
+
+		private void Button_Accept_Click(object sender, EventArgs e)
+		{
+			Accept_PurchasedOrder();
+		}
+
+		private void Button_Decline_Click(object sender, EventArgs e)
+		{
+			Message_To = "Declined";
+			Selected_Purchased_Order.Status = "Declined";
+			if (!BackgroundWorker_Update_Creator_Cancel_PurchaseOrder.IsBusy)
+			{
+				BackgroundWorker_Update_Creator_Cancel_PurchaseOrder.RunWorkerAsync();
+			}
+		}
+
+		private void Button_Done_Click(object sender, EventArgs e)
+		{
+			GroupBox_Accept.Hide();
+			ListView_Cart.Hide();
+			Timer_Load_Sublet.Start();
+		}
+
+		private void Set_Order_Status(DoWorkEventArgs e)
+		{
+			Run_Order_Command("UPDATE purchased_orders SET Status = @Status WHERE OrderID = @OrderID", Selected_Purchased_Order);
+			e.Result = 1;
+		}
+
+		private void BackgroundWorker_Update_Creator_PurchaseOrder_DoWork(object sender, DoWorkEventArgs e)
+		{
+			Set_Order_Status(e);
+		}
+
+		private void BackgroundWorker_Update_Creator_Cancel_PurchaseOrder_DoWork(object sender, DoWorkEventArgs e)
+		{
+			Set_Order_Status(e);
+		}
+
+		private void Order_Answered(RunWorkerCompletedEventArgs e)
+		{
+			Order_Saved(e);
+			if (e.Error == null && !BackgroundWorker_Multi_Send_Notifcation.IsBusy)
+			{
+				BackgroundWorker_Multi_Send_Notifcation.RunWorkerAsync();
+			}
+		}
+
+		private void BackgroundWorker_Update_Creator_PurchaseOrder_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			Order_Answered(e);
+		}
+
+		private void BackgroundWorker_Update_Creator_Cancel_PurchaseOrder_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			Order_Answered(e);
+		}
+
+		/// <summary>Tells the ordering store the answer: its order's status is the one just saved, which that store reads back.</summary>
+		private void BackgroundWorker_Multi_Send_Notifcation_DoWork(object sender, DoWorkEventArgs e)
+		{
+			e.Result = Message_To;
+		}
+
+		private void BackgroundWorker_Multi_Send_Notifcation_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			Label_Notification.ForeColor = Color.MediumSeaGreen;
+			Label_Notification.Text = "Order " + Conversions.ToString(e.Result);
+			GroupBox_Accept.Hide();
+			Timer_ClearNotification.Start();
+		}
+
+		private void BackgroundWorker_Delete_PO_Multi_DoWork(object sender, DoWorkEventArgs e)
+		{
+			Run_Order_Command("DELETE FROM purchased_orders WHERE OrderID = @OrderID", Selected_Purchased_Order);
+			e.Result = 1;
+		}
+
+		private void BackgroundWorker_Delete_PO_Multi_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			Order_Saved(e);
 		}
 	}
 }

@@ -696,5 +696,172 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _CustomTextboxContainer_Label_6 = value; }
         }
+            private System.Windows.Forms.TextBox _TextBox_Description_4;
+
+        internal virtual System.Windows.Forms.TextBox TextBox_Description_4
+        {
+            get { return _TextBox_Description_4; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _TextBox_Description_4 = value; }
+        }
+
+        private System.Windows.Forms.Button _Button_Save_4;
+
+        internal virtual System.Windows.Forms.Button Button_Save_4
+        {
+            get { return _Button_Save_4; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = Button_Save_4_Click;
+                if (_Button_Save_4 != null)
+                {
+                    _Button_Save_4.Click -= handler0;
+                }
+                _Button_Save_4 = value;
+                if (_Button_Save_4 != null)
+                {
+                    _Button_Save_4.Click += handler0;
+                }
+            }
+        }
+
+        private System.Windows.Forms.Button _Button_Cancel_4;
+
+        internal virtual System.Windows.Forms.Button Button_Cancel_4
+        {
+            get { return _Button_Cancel_4; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = Button_Cancel_4_Click;
+                if (_Button_Cancel_4 != null)
+                {
+                    _Button_Cancel_4.Click -= handler0;
+                }
+                _Button_Cancel_4 = value;
+                if (_Button_Cancel_4 != null)
+                {
+                    _Button_Cancel_4.Click += handler0;
+                }
+            }
+        }
+
+        private System.Windows.Forms.TextBox _TextBox_Description_5;
+
+        internal virtual System.Windows.Forms.TextBox TextBox_Description_5
+        {
+            get { return _TextBox_Description_5; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { _TextBox_Description_5 = value; }
+        }
+
+        private System.Windows.Forms.Button _Button_Save_5;
+
+        internal virtual System.Windows.Forms.Button Button_Save_5
+        {
+            get { return _Button_Save_5; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = Button_Save_5_Click;
+                if (_Button_Save_5 != null)
+                {
+                    _Button_Save_5.Click -= handler0;
+                }
+                _Button_Save_5 = value;
+                if (_Button_Save_5 != null)
+                {
+                    _Button_Save_5.Click += handler0;
+                }
+            }
+        }
+
+        private System.Windows.Forms.Button _Button_Cancel_5;
+
+        internal virtual System.Windows.Forms.Button Button_Cancel_5
+        {
+            get { return _Button_Cancel_5; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = Button_Cancel_5_Click;
+                if (_Button_Cancel_5 != null)
+                {
+                    _Button_Cancel_5.Click -= handler0;
+                }
+                _Button_Cancel_5 = value;
+                if (_Button_Cancel_5 != null)
+                {
+                    _Button_Cancel_5.Click += handler0;
+                }
+            }
+        }
+
+        private System.Windows.Forms.Timer _Timer_Clear_MainTitle;
+
+        internal virtual System.Windows.Forms.Timer Timer_Clear_MainTitle
+        {
+            get { return _Timer_Clear_MainTitle; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = Timer_Clear_MainTitle_Tick;
+                if (_Timer_Clear_MainTitle != null)
+                {
+                    _Timer_Clear_MainTitle.Tick -= handler0;
+                }
+                _Timer_Clear_MainTitle = value;
+                if (_Timer_Clear_MainTitle != null)
+                {
+                    _Timer_Clear_MainTitle.Tick += handler0;
+                }
+            }
+        }
+
+        private System.Windows.Forms.Timer _Timer_LoadControlsData;
+
+        internal virtual System.Windows.Forms.Timer Timer_LoadControlsData
+        {
+            get { return _Timer_LoadControlsData; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = Timer_LoadControlsData_Tick;
+                if (_Timer_LoadControlsData != null)
+                {
+                    _Timer_LoadControlsData.Tick -= handler0;
+                }
+                _Timer_LoadControlsData = value;
+                if (_Timer_LoadControlsData != null)
+                {
+                    _Timer_LoadControlsData.Tick += handler0;
+                }
+            }
+        }
+
+        private System.ComponentModel.BackgroundWorker _BackgroundWorker_UpdateCheckList_Item;
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_UpdateCheckList_Item
+        {
+            get { return _BackgroundWorker_UpdateCheckList_Item; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                System.ComponentModel.DoWorkEventHandler handler0 = BackgroundWorker_UpdateCheckList_Item_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler handler1 = BackgroundWorker_UpdateCheckList_Item_RunWorkerCompleted;
+                if (_BackgroundWorker_UpdateCheckList_Item != null)
+                {
+                    _BackgroundWorker_UpdateCheckList_Item.DoWork -= handler0;
+                    _BackgroundWorker_UpdateCheckList_Item.RunWorkerCompleted -= handler1;
+                }
+                _BackgroundWorker_UpdateCheckList_Item = value;
+                if (_BackgroundWorker_UpdateCheckList_Item != null)
+                {
+                    _BackgroundWorker_UpdateCheckList_Item.DoWork += handler0;
+                    _BackgroundWorker_UpdateCheckList_Item.RunWorkerCompleted += handler1;
+                }
+            }
+        }
     }
 }

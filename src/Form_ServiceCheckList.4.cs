@@ -564,6 +564,37 @@ namespace VIP
             Check_IF_CheckList_IsAttached();
         }
 
+        private void Form_ServiceCheckList_Load(object sender, EventArgs e)
+        {
+            ShopSetup = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
+            Local_PartsLaborMarkup = My.MyProject.Forms.Form_MainContainer.PartsLaborMarkup_Class;
+            Local_Terms = My.MyProject.Forms.Form_MainContainer.Terms_Class;
+            Local_InvoiceSettings = My.MyProject.Forms.Form_MainContainer.InvoiceSettings_Class;
+        }
+
+        private void Button_close_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// A checklist already handed to Form_main is attached to the job: Attach then only
+        /// closes ("DONE") and the close button offers to detach it.
+        /// </summary>
+        private void Check_IF_CheckList_IsAttached()
+        {
+            if (My.MyProject.Forms.Form_main.Printed_Service_Checklist_List.Count > 0)
+            {
+                Button_Attach.Text = "DONE";
+                Button_Close_Detach.Text = "Detach From Job";
+            }
+            else
+            {
+                Button_Attach.Text = "Attach To Job";
+                Button_Close_Detach.Text = "Close";
+            }
+        }
+
         private void Timer_LoadControlsData_Tick(object sender, EventArgs e)
         {
             Timer_LoadControlsData.Stop();

@@ -7,6 +7,77 @@ namespace VIP
 {
     public partial class Form_ServiceCheckList : System.Windows.Forms.Form
     {
+        private System.ComponentModel.IContainer components;
+        private string _ServerString_vip;
+        public List<Service_CheckList_Class> Service_Checklist_List;
+        private List<Custom_Service_CheckList_Class> checkListItems;
+        private Custom_Service_CheckList_Class checkList_SelectedItem;
+        private List<string> Printed_Service_Checklist_List;
+        public bool Insert_Rows_Only;
+        public Class_UnderHood UnderHood;
+        public Class_UnderBody UnderBody;
+        public Class_Exterior Exterior;
+        public Class_Interior Interior;
+        public bool Remote_Prepare;
+        private int originalExStyle;
+        private bool enableFormLevelDoubleBuffering;
+        public Class_Customers Inprogress_Customer;
+        public Class_Vehicles Inprogress_Vehicle;
+        public Class_Estimate Inprogress_Estimate;
+        public Class_Invoice Inprogress_Invoice;
+        public Estimate_Notes Inprogress_Notes;
+        public Estimate_Authorization Inprogress_Estimate_Authorization;
+        public List<Class_PartsLabor> Inprogress_PartsLabor_list;
+        private string Drive;
+        private int NUM_Page;
+        public string PhoneNumber;
+        private bool IsVisible_UnderHood, IsVisible_UnderBody, IsVisible_Exterior, IsVisible_Interior;
+        private string Google_Directory;
+        private string SelectedFile;
+        private bool Save_Ink;
+        private string PictureBox_Selected;
+        private string DriverName;
+        private int i;
+        private string str;
+        private int StringLength;
+        public Class_Vehicles Vehicle;
+        public Class_Customers Customer;
+        public Class_Estimate Estimate;
+        public Class_Invoice Invoice;
+        private string AutoType_Tick;
+        public List<Estimate_Images> Estimate_Images_List;
+        public Class_ShopSetup ShopSetup;
+        public Class_Parts_Labor_Markup Local_PartsLaborMarkup;
+        public Class_Terms Local_Terms;
+        public Class_InvoiceSettings Local_InvoiceSettings;
+        private List<string> Files_Names;
+        private bool DontSaveWhilePrinting;
+        private bool ForceUsePrintTALRONOR2;
+        private bool PrintTermsAndTotals;
+        private int PrintedYaxis;
+        private List<string> InspectionPoints_List;
+        private List<string> MultiplePayments;
+        private int PrintCounter;
+        private int PrintCounter_Payments;
+        private int NoOfLinesPerPage;
+        private int NumberOfPages;
+        private double TotalNumberOfPages;
+        public string Mileage_In;
+        public string Mileage_Out;
+        public Class_VehicleInspectoin VehicleInspection;
+        private bool UnderBody_Clicked, Exterior_Clicked, Interior_Clicked;
+        private bool Print_Images;
+        private Estimate_Images ImageFile;
+        private double Scale_Form;
+        private double AdjustFont;
+        private bool Is_Monitor_4k, Is_Monitor_2k, Scale_Font_Up, Scale_Font_Down;
+        private double Extend_Form;
+        private string PDF;
+        private string PictureBox1_Image, PictureBox2_Image, PictureBox3_Image, PictureBox4_Image, PictureBox5_Image;
+        private bool PictureBox1_HasImage, PictureBox2_HasImage, PictureBox3_HasImage, PictureBox4_HasImage, PictureBox5_HasImage;
+        private bool PictureBox1_IsPrinted, PictureBox2_IsPrinted, PictureBox3_IsPrinted, PictureBox4_IsPrinted, PictureBox5_IsPrinted;
+        private bool Restart_Inspection;
+
         public Form_ServiceCheckList()
         {
             Load += new EventHandler(Form_ServiceCheckList_Load);

@@ -30,7 +30,7 @@ namespace VIP
             {
                 // Photos are stored under DriverName\TALRONOR_Images\Suspension\<vehicle id>\<corner>.
                 // Val turns a non-numeric VehicleID into 0.
-                string fileName = System.IO.Path.Combine(DriverName, @"TALRONOR_Images\Suspension", Strings.Val(Vehicle.VehicleID).ToString(), "LF", LF_Images_List[i].FileName);
+                string fileName = System.IO.Path.Combine(DriverName, @"TALRONOR_Images\Suspension", Conversion.Val(Vehicle.VehicleID).ToString(), "LF", LF_Images_List[i].FileName);
                 if (My.MyProject.Computer.FileSystem.FileExists(fileName))
                 {
                     var resizedImage = LoadAndPossiblyResizeImage(fileName);
@@ -115,7 +115,7 @@ namespace VIP
             var loopTo = (int)(RF_Images_List.Count - 1);
             for (i = 0; i <= loopTo; i++)
             {
-                string fileName = System.IO.Path.Combine(DriverName, @"TALRONOR_Images\Suspension", Strings.Val(Vehicle.VehicleID).ToString(), "RF", RF_Images_List[i].FileName);
+                string fileName = System.IO.Path.Combine(DriverName, @"TALRONOR_Images\Suspension", Conversion.Val(Vehicle.VehicleID).ToString(), "RF", RF_Images_List[i].FileName);
                 if (My.MyProject.Computer.FileSystem.FileExists(fileName))
                 {
                     var resizedImage = LoadAndPossiblyResizeImage(fileName);
@@ -196,7 +196,7 @@ namespace VIP
             var loopTo = (int)(LR_Images_List.Count - 1);
             for (i = 0; i <= loopTo; i++)
             {
-                string fileName = System.IO.Path.Combine(DriverName, @"TALRONOR_Images\Suspension", Strings.Val(Vehicle.VehicleID).ToString(), "LR", LR_Images_List[i].FileName);
+                string fileName = System.IO.Path.Combine(DriverName, @"TALRONOR_Images\Suspension", Conversion.Val(Vehicle.VehicleID).ToString(), "LR", LR_Images_List[i].FileName);
                 if (My.MyProject.Computer.FileSystem.FileExists(fileName))
                 {
                     var resizedImage = LoadAndPossiblyResizeImage(fileName);
@@ -273,7 +273,7 @@ namespace VIP
             var loopTo = (int)(RR_Images_List.Count - 1);
             for (i = 0; i <= loopTo; i++)
             {
-                string fileName = System.IO.Path.Combine(DriverName, @"TALRONOR_Images\Suspension", Strings.Val(Vehicle.VehicleID).ToString(), "RR", RR_Images_List[i].FileName);
+                string fileName = System.IO.Path.Combine(DriverName, @"TALRONOR_Images\Suspension", Conversion.Val(Vehicle.VehicleID).ToString(), "RR", RR_Images_List[i].FileName);
                 if (My.MyProject.Computer.FileSystem.FileExists(fileName))
                 {
                     var resizedImage = LoadAndPossiblyResizeImage(fileName);
@@ -370,9 +370,9 @@ namespace VIP
         public void Prepare_Image()
         {
             ImageFile = new Estimate_Images();
-            ImageFile.EstimateID = Conversions.ToString(Strings.Val(My.MyProject.Forms.Form_main.Estimate.EstimateID));
-            ImageFile.CustomerID = Conversions.ToString(Strings.Val(My.MyProject.Forms.Form_main.Estimate.CustomerID));
-            ImageFile.VehicleID = Conversions.ToString(Strings.Val(Vehicle.VehicleID));
+            ImageFile.EstimateID = Conversions.ToString(Conversion.Val(My.MyProject.Forms.Form_main.Estimate.EstimateID));
+            ImageFile.CustomerID = Conversions.ToString(Conversion.Val(My.MyProject.Forms.Form_main.Estimate.CustomerID));
+            ImageFile.VehicleID = Conversions.ToString(Conversion.Val(Vehicle.VehicleID));
             // Stored as a date only, with no time part.
             ImageFile.Created = Strings.Format(DateAndTime.Now, "yyyy-MM-dd");
             ImageFile.FileType = "Suspension";
@@ -397,7 +397,7 @@ namespace VIP
                 // from the same connection that did the insert.
                 string sqlCommand = "INSERT INTO files(EstimateID, CustomerID, VehicleID, Created, FileName, FileType,Is_Profile,Is_Default) VALUES(@EstimateID, @CustomerID, @VehicleID, @Created, @FileName, @FileType, @Is_Profile, @Is_Default);SELECT LAST_INSERT_ID()";
                 var cmd_1 = new MySqlCommand(sqlCommand, conn);
-                cmd_1.Parameters.AddWithValue("@EstimateID", Conversions.ToString(Strings.Val(ImageFile.EstimateID)));
+                cmd_1.Parameters.AddWithValue("@EstimateID", Conversions.ToString(Conversion.Val(ImageFile.EstimateID)));
                 cmd_1.Parameters.AddWithValue("@CustomerID", ImageFile.CustomerID);
                 cmd_1.Parameters.AddWithValue("@VehicleID", ImageFile.VehicleID);
                 cmd_1.Parameters.AddWithValue("@Created", ImageFile.Created);
@@ -438,7 +438,7 @@ namespace VIP
             }
             // Val of an error message is normally 0, which sends it to the error branch. A message
             // that begins with digits would be read as a number and counted as success.
-            if (Strings.Val(e.Result) > 0d)
+            if (Conversion.Val(e.Result) > 0d)
             {
                 Label_MainTitle.ForeColor = Color.LightGreen;
                 Label_MainTitle.Text = "File Inserted into database successfully!";
@@ -494,7 +494,7 @@ namespace VIP
                 cmd.Connection = conn;
                 cmd.CommandText = "DELETE FROM files WHERE FileName=@FileName AND VehicleID=@VehicleID AND FileType=@FileType";
                 cmd.Parameters.AddWithValue("@FileName", ImageFile.FileName);
-                cmd.Parameters.AddWithValue("@VehicleID", Conversions.ToString(Strings.Val(Vehicle.VehicleID)));
+                cmd.Parameters.AddWithValue("@VehicleID", Conversions.ToString(Conversion.Val(Vehicle.VehicleID)));
                 cmd.Parameters.AddWithValue("@FileType", ImageFile.FileType);
                 cmd.ExecuteNonQuery();
                 conn.Close();
@@ -537,7 +537,7 @@ namespace VIP
         private void BackgroundWorker_DeleteImage_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             // "Success" is shown in Crimson, the same colour as the error branch.
-            if (Strings.Val(e.Result) > 0d)
+            if (Conversion.Val(e.Result) > 0d)
             {
                 Label_MainTitle.ForeColor = Color.Crimson;
                 Label_MainTitle.Text = "Success";
@@ -637,9 +637,9 @@ namespace VIP
             SuspensionPath = ImagePath;
             ImageFile = new Estimate_Images();
             ImageFile.FileName = ImageName;
-            ImageFile.EstimateID = Conversions.ToString(Strings.Val(My.MyProject.Forms.Form_main.Estimate.EstimateID));
-            ImageFile.CustomerID = Conversions.ToString(Strings.Val(My.MyProject.Forms.Form_main.Estimate.CustomerID));
-            ImageFile.VehicleID = Conversions.ToString(Strings.Val(Vehicle.VehicleID));
+            ImageFile.EstimateID = Conversions.ToString(Conversion.Val(My.MyProject.Forms.Form_main.Estimate.EstimateID));
+            ImageFile.CustomerID = Conversions.ToString(Conversion.Val(My.MyProject.Forms.Form_main.Estimate.CustomerID));
+            ImageFile.VehicleID = Conversions.ToString(Conversion.Val(Vehicle.VehicleID));
             ImageFile.Created = Strings.Format(DateAndTime.Now, "yyyy-MM-dd");
             ImageFile.FileType = Position;
             ImageFile.Is_Profile = Conversions.ToString(5);
@@ -706,6 +706,33 @@ namespace VIP
         {
         }
 
+        private void Form_SuspensionCheckList_Load(object sender, EventArgs e)
+        {
+            Local_PartsLaborMarkup = My.MyProject.Forms.Form_MainContainer.PartsLaborMarkup_Class;
+            Local_Terms = My.MyProject.Forms.Form_MainContainer.Terms_Class;
+            Local_InvoiceSettings = My.MyProject.Forms.Form_MainContainer.InvoiceSettings_Class;
+            // The table update ends by reading this vehicle's inspection while Source_Request is "ME".
+            UPDATE_Table_VI_Underbody();
+        }
+
+        // "Finish" saves the inspection first; the save's completion shows the diagram and turns
+        // the button into "Close".
+        private void Button_close_Click(object sender, EventArgs e)
+        {
+            if (Button_Close.Text == "Finish")
+                Button_Exit_Click(sender, e);
+            else
+                Close();
+        }
+
+        private void Bring_Header_To_Front()
+        {
+            PictureBox_SiteLogo.BringToFront();
+            Label_MainTitle.BringToFront();
+            Label_Main_Title2.BringToFront();
+            Button_Close.BringToFront();
+        }
+
         private void Button_Exit_Click(object sender, EventArgs e)
         {
             // Prepare_VehicleInspection fills in the inspection data before the update worker
@@ -728,7 +755,7 @@ namespace VIP
             {
                 conn.Open();
                 cmd.Connection = conn;
-                if (Strings.Val(VehicleInspection.VI_ID) > 0d & !Is_Summary_Found)
+                if (Conversion.Val(VehicleInspection.VI_ID) > 0d & !Is_Summary_Found)
                 {
                     string sqlCommand = "INSERT INTO vi_interior(VI_ID, Type) VALUES(@VI_ID,'SUSPENSION');";
                     var cmd_1 = new MySqlCommand(sqlCommand, conn);
@@ -762,7 +789,7 @@ namespace VIP
         {
             // Any non-zero Val counts as success and sets Is_Summary_Found, so the summary row is
             // inserted only once per form instance.
-            if (Strings.Val(e.Result) != 0d)
+            if (Conversion.Val(e.Result) != 0d)
             {
                 Is_Summary_Found = true;
                 Console.WriteLine("e.result: " + Conversions.ToString(e.Result));

@@ -109,7 +109,7 @@ namespace VIP
             // The report's barcode number is built from the year of the start date only, so every
             // report starting in the same year gets the same code.
             string christmass_code = Conversions.ToString(FormatInvoiceNumber(Conversions.ToString(DateTimePicker_StartDate.Value.Year)));
-            var BCSBarCodeFont = CustomFont.get_GetInstance(30, FontStyle.Regular);
+            var BCSBarCodeFont = CustomFont.GetInstance(30, FontStyle.Regular);
             StringFormat format_invoice_ccs_code = new StringFormat();
             format_invoice_ccs_code.Alignment = StringAlignment.Center;
             Rectangle rect_ccs_top = new Rectangle(550, 40, 900, 35);

@@ -23,7 +23,7 @@ public partial class Form_TechHours_Details : global::System.Windows.Forms.Form
         var PrinterSettings1 = new global::System.Drawing.Printing.PrinterSettings();
         // The printer check returns an object, so it is compared with VB object equality rather
         // than cast to bool.
-        if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(Check_If_PDF_Printer_Exist(), true, false))
+        if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false))
         {
             PrinterSettings1.PrinterName = "Microsoft Print To PDF";
         }
@@ -76,7 +76,7 @@ public partial class Form_TechHours_Details : global::System.Windows.Forms.Form
         // Unlike the email variant, this has no TALRONORFolder\Temp subfolder.
         string fPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
         var PrinterSettings1 = new global::System.Drawing.Printing.PrinterSettings();
-        if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(Check_If_PDF_Printer_Exist(), true, false))
+        if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false))
         {
             PrinterSettings1.PrinterName = "Microsoft Print To PDF";
         }
@@ -458,7 +458,7 @@ public partial class Form_TechHours_Details : global::System.Windows.Forms.Form
         string fName = fElName + "_" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Hour) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Minute) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Second);
         string fPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\TALRONORFolder\\Temp";
         var PrinterSettings1 = new global::System.Drawing.Printing.PrinterSettings();
-        if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(Check_If_PDF_Printer_Exist(), true, false))
+        if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false))
         {
             PrinterSettings1.PrinterName = "Microsoft Print To PDF";
         }
@@ -504,7 +504,7 @@ public partial class Form_TechHours_Details : global::System.Windows.Forms.Form
         string fName = fElName + "_" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Hour) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Minute) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Second);
         string fPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
         var PrinterSettings1 = new global::System.Drawing.Printing.PrinterSettings();
-        if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(Check_If_PDF_Printer_Exist(), true, false))
+        if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false))
         {
             PrinterSettings1.PrinterName = "Microsoft Print To PDF";
         }

@@ -6,6 +6,9 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing.Printing;
 using System.Windows.Forms;
+using System.Drawing;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
 
 namespace VIP
 {
@@ -1456,6 +1459,644 @@ namespace VIP
             {
                 _Label_EndDate = value;
             }
+        }
+
+        // Members that the controls and the pay form call and that had no body. Sold hours are the
+        // technician's labor lines of paid invoices (estimate_partslabor, paid when ProductID holds
+        // a payroll id); clocked hours are timeclock rows (paid when ActivityName holds one).
+        private void Form_TechHours_Details_Load(object sender, EventArgs e)
+        {
+            ShopSetup = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
+            if (JustOpened)
+            {
+                DateTimePicker_EndDate.Value = DateTime.Today;
+                DateTimePicker_StartDate.Value = DateTime.Today.AddDays(-6.0);
+            }
+            StartDate = DateTimePicker_StartDate.Value.Date;
+            EndDate = DateTimePicker_EndDate.Value.Date;
+            JustOpened = false;
+            Load_Hours();
+        }
+
+        /// <summary>Reads the selected employee's sold and clocked hours of the period.</summary>
+        public void Load_Hours()
+        {
+            if (string.IsNullOrEmpty(Selected_User.User_ID))
+            {
+                return;
+            }
+            Label_Tech_Title.Text = Selected_User.Name;
+            if (!BackgroundWorker_ReadData.IsBusy)
+            {
+                ListView_Labor.Items.Clear();
+                PartsLabor_IDS = new List<string>();
+                BackgroundWorker_ReadData.RunWorkerAsync();
+            }
+            if (!BackgroundWorker_Read_ClockedHours.IsBusy)
+            {
+                BackgroundWorker_Read_ClockedHours.RunWorkerAsync();
+            }
+        }
+
+        private static bool Is_Paid(object id)
+        {
+            return Conversion.Val(Convert.ToString(id)) > 0d;
+        }
+
+        private void BackgroundWorker_ReadData_DoWork(object sender, DoWorkEventArgs e)
+        {
+            var worker = (BackgroundWorker)sender;
+            using (var conn = new MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("SELECT epl.*, inv.InvoiceID, inv.Closed, inv.VehicleInfo FROM estimate_partslabor AS epl INNER JOIN invoices_list AS inv ON inv.EstimateID = epl.EstimateID WHERE epl.Type = 'Labor' AND epl.TechID = @TechID AND inv.Is_FullyPaid = '1' AND DATE(inv.Closed) BETWEEN @StartDate AND @EndDate ORDER BY inv.Closed", conn);
+                cmd.Parameters.AddWithValue("@TechID", Conversion.Val(Selected_User.User_ID));
+                cmd.Parameters.AddWithValue("@StartDate", StartDate.ToString("yyyy-MM-dd"));
+                cmd.Parameters.AddWithValue("@EndDate", EndDate.ToString("yyyy-MM-dd"));
+                using (var reader = cmd.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        string closed = Information.IsDate(reader["Closed"].ToString()) ? Strings.Format(Conversions.ToDate(reader["Closed"].ToString()), "MM/dd/yyyy") : reader["Closed"].ToString();
+                        var row = new ListViewItem(new string[] { "", reader["PartsLabor_ID"].ToString(), Conversions.ToString(FormatInvoiceNumber(reader["InvoiceID"].ToString())), closed, reader["Description"].ToString(), reader["Tech"].ToString(), reader["VehicleInfo"].ToString(), Strings.Format(Conversion.Val(reader["Qty"].ToString()), "0.00"), Strings.Format(Conversion.Val(reader["Tech_Rate"].ToString()), "0.00"), Is_Paid(reader["ProductID"]) ? "Paid" : "Unpaid" });
+                        worker.ReportProgress(0, row);
+                    }
+                }
+            }
+        }
+
+        private void BackgroundWorker_ReadData_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            var row = (ListViewItem)e.UserState;
+            ListView_Labor.Items.Add(row);
+            if (row.SubItems[9].Text == "Unpaid")
+            {
+                PartsLabor_IDS.Add(row.SubItems[1].Text);
+            }
+        }
+
+        private void BackgroundWorker_ReadData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                Show_Notification(e.Error.Message, Color.Crimson);
+                return;
+            }
+            Total_Hours = 0d;
+            double total = 0d;
+            foreach (ListViewItem row in ListView_Labor.Items)
+            {
+                if (row.SubItems[9].Text == "Unpaid")
+                {
+                    Total_Hours += Conversion.Val(row.SubItems[7].Text);
+                    total += Conversion.Val(row.SubItems[7].Text) * Conversion.Val(row.SubItems[8].Text);
+                }
+            }
+            Hourly_Rate = Conversion.Val(Selected_User.HourlyRate);
+            Label_Sold_Hours.Text = Strings.Format(Total_Hours, "0.00");
+            Label_Hourly_Rate.Text = Strings.Format(Hourly_Rate, "0.00");
+            Label_Total.Text = Strings.Format(total, "0.00");
+        }
+
+        private void BackgroundWorker_Read_ClockedHours_DoWork(object sender, DoWorkEventArgs e)
+        {
+            var rows = new List<ListViewItem>();
+            using (var conn = new MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("SELECT * FROM timeclock WHERE USER_ID = @USER_ID AND DATE(DateTimeStart) BETWEEN @StartDate AND @EndDate ORDER BY DateTimeStart", conn);
+                cmd.Parameters.AddWithValue("@USER_ID", Conversion.Val(Selected_User.User_ID));
+                cmd.Parameters.AddWithValue("@StartDate", StartDate.ToString("yyyy-MM-dd"));
+                cmd.Parameters.AddWithValue("@EndDate", EndDate.ToString("yyyy-MM-dd"));
+                using (var reader = cmd.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        double hours = 0d;
+                        if (Information.IsDate(reader["DateTimeStart"].ToString()) && Information.IsDate(reader["DateTimeEnd"].ToString()))
+                        {
+                            hours = (Conversions.ToDate(reader["DateTimeEnd"].ToString()) - Conversions.ToDate(reader["DateTimeStart"].ToString())).TotalHours;
+                        }
+                        rows.Add(new ListViewItem(new string[] { "", reader["ClockID"].ToString(), reader["Name"].ToString(), reader["UserType"].ToString(), reader["Type"].ToString(), reader["DateTimeStart"].ToString(), reader["DateTimeEnd"].ToString(), Strings.Format(hours, "0.00"), Strings.Format(Conversion.Val(reader["HourlyRate"].ToString()), "0.00"), reader["Note"].ToString(), Is_Paid(reader["ActivityName"]) ? "Paid" : "Unpaid" }));
+                    }
+                }
+            }
+            e.Result = rows;
+        }
+
+        private void BackgroundWorker_Read_ClockedHours_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                Show_Notification(e.Error.Message, Color.Crimson);
+                return;
+            }
+            Listview_ClockedHours.Items.Clear();
+            TimeClock_IDS = new List<string>();
+            foreach (ListViewItem row in (List<ListViewItem>)e.Result)
+            {
+                Listview_ClockedHours.Items.Add(row);
+                if (row.SubItems[10].Text == "Unpaid")
+                {
+                    TimeClock_IDS.Add(row.SubItems[1].Text);
+                }
+            }
+        }
+
+        private void Show_Notification(string text, Color color)
+        {
+            Label_Notification.ForeColor = color;
+            Label_Notification.Text = text;
+            Label_Notification.Visible = true;
+            Timer_ClearNotification.Enabled = true;
+        }
+
+        private void DateTimePicker_StartDate_ValueChanged(object sender, EventArgs e)
+        {
+            StartDate = DateTimePicker_StartDate.Value.Date;
+        }
+
+        private void DateTimePicker_EndDate_ValueChanged(object sender, EventArgs e)
+        {
+            EndDate = DateTimePicker_EndDate.Value.Date;
+        }
+
+        /// <summary>After a payment of sold hours the listed unpaid lines show as paid.</summary>
+        public void Update_Payment_Status()
+        {
+            foreach (ListViewItem row in ListView_Labor.Items)
+            {
+                if (PartsLabor_IDS.Contains(row.SubItems[1].Text))
+                {
+                    row.SubItems[9].Text = "Paid";
+                }
+            }
+            PartsLabor_IDS.Clear();
+        }
+
+        /// <summary>After a payment of clocked hours the listed unpaid rows show as paid.</summary>
+        public void Update_Payment_Status_ClockedHours()
+        {
+            foreach (ListViewItem row in Listview_ClockedHours.Items)
+            {
+                if (TimeClock_IDS.Contains(row.SubItems[1].Text))
+                {
+                    row.SubItems[10].Text = "Paid";
+                }
+            }
+            TimeClock_IDS.Clear();
+        }
+
+        /// <summary>Removes a payment (Py_ID, or ClockID for clocked hours) and frees the hours it paid.</summary>
+        private void BackgroundWorker_DeletePayment_DoWork(object sender, DoWorkEventArgs e)
+        {
+            int id = Clocked_Hours ? ClockID : Py_ID;
+            using (var conn = new MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("DELETE FROM payroll WHERE PY_ID = @PY_ID; UPDATE estimate_partslabor SET ProductID = '' WHERE ProductID = @ID; UPDATE timeclock SET ActivityName = '' WHERE ActivityName = @ID", conn);
+                cmd.Parameters.AddWithValue("@PY_ID", id);
+                cmd.Parameters.AddWithValue("@ID", Conversions.ToString(id));
+                e.Result = cmd.ExecuteNonQuery();
+            }
+        }
+
+        private void BackgroundWorker_DeletePayment_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                Show_Notification(e.Error.Message, Color.Crimson);
+                return;
+            }
+            Py_ID = 0;
+            ClockID = 0;
+            Button_Pay.Text = "Pay";
+            Button_Pay.BackColor = Color.MediumSeaGreen;
+            Show_Notification("Payment Deleted", Color.MediumSeaGreen);
+            Load_Hours();
+        }
+
+        private void Button_Exit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void Button_Close_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void Timer_Close_Tick(object sender, EventArgs e)
+        {
+            Timer_Close.Stop();
+            Close();
+        }
+
+        private void PictureBox1_MouseDown(object sender, MouseEventArgs e)
+        {
+            Close();
+        }
+
+        private void CheckBox1_CheckedChanged(object sender, EventArgs e)
+        {
+            Clocked_Hours = CheckBox1.Checked;
+            Listview_ClockedHours.Visible = Clocked_Hours;
+            ListView_Labor.Visible = !Clocked_Hours;
+        }
+
+        private void Listview_ClockedHours_Click(object sender, EventArgs e)
+        {
+            if (Listview_ClockedHours.FocusedItem == null)
+            {
+                return;
+            }
+            ListViewItem row = Listview_ClockedHours.FocusedItem;
+            Selected_ClockID = (int)Math.Round(Conversion.Val(row.SubItems[1].Text));
+            Selected_ClockID_Row = row.Index;
+            MaskedTextBox_StartDateTime1.Text = row.SubItems[5].Text;
+            MaskedTextBox_EndDateTime1.Text = row.SubItems[6].Text;
+            TextBox_SelectedNote.Text = row.SubItems[9].Text;
+            Button_Update.Show();
+            Button_Delete.Show();
+            Button_Add_Time.Hide();
+            GroupBox_Delete_TimeClock.Show();
+            GroupBox_Delete_TimeClock.BringToFront();
+        }
+
+        private void Button_Add_Click(object sender, EventArgs e)
+        {
+            Selected_ClockID = 0;
+            MaskedTextBox_StartDateTime1.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm");
+            MaskedTextBox_EndDateTime1.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm");
+            TextBox_SelectedNote.Text = "";
+            Button_Update.Hide();
+            Button_Delete.Hide();
+            Button_Add_Time.Show();
+            GroupBox_Delete_TimeClock.Show();
+            GroupBox_Delete_TimeClock.BringToFront();
+        }
+
+        private void Button_Cancel_Delete_Click(object sender, EventArgs e)
+        {
+            GroupBox_Delete_TimeClock.Hide();
+        }
+
+        private void Button_Cancel_Time_Click(object sender, EventArgs e)
+        {
+            GroupBox_Delete_TimeClock.Hide();
+        }
+
+        /// <summary>Reads the edited clock-in and clock-out; both must be dates, the end not before the start.</summary>
+        private bool Read_Time_Fields()
+        {
+            if (!Information.IsDate(MaskedTextBox_StartDateTime1.Text) || !Information.IsDate(MaskedTextBox_EndDateTime1.Text) || Conversions.ToDate(MaskedTextBox_EndDateTime1.Text) < Conversions.ToDate(MaskedTextBox_StartDateTime1.Text))
+            {
+                Show_Notification("Enter a valid Clocked In and Clocked Out", Color.Crimson);
+                return false;
+            }
+            Selected_StartingPeriod = Strings.Format(Conversions.ToDate(MaskedTextBox_StartDateTime1.Text), "yyyy-MM-dd HH:mm:ss");
+            Selected_EndingPeriod = Strings.Format(Conversions.ToDate(MaskedTextBox_EndDateTime1.Text), "yyyy-MM-dd HH:mm:ss");
+            Selected_Note = TextBox_SelectedNote.Text.Trim();
+            return true;
+        }
+
+        private void Button_Update_Click(object sender, EventArgs e)
+        {
+            if (Read_Time_Fields() && !BackgroundWorker_UpdateTimeClock.IsBusy)
+            {
+                BackgroundWorker_UpdateTimeClock.RunWorkerAsync();
+            }
+        }
+
+        private void Button_Add_Time_Click(object sender, EventArgs e)
+        {
+            if (Read_Time_Fields() && !string.IsNullOrEmpty(Selected_User.User_ID) && !BackgroundWorker_InsertDataTimeClock.IsBusy)
+            {
+                BackgroundWorker_InsertDataTimeClock.RunWorkerAsync();
+            }
+        }
+
+        private void Button_Delete_Click(object sender, EventArgs e)
+        {
+            if (Selected_ClockID > 0 && !BackgroundWorker_Delete_Selected_TimeClock.IsBusy)
+            {
+                BackgroundWorker_Delete_Selected_TimeClock.RunWorkerAsync();
+            }
+        }
+
+        private object Run_TimeClock_Command(string sql)
+        {
+            using (var conn = new MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                var cmd = new MySqlCommand(sql, conn);
+                cmd.Parameters.AddWithValue("@ClockID", Selected_ClockID);
+                cmd.Parameters.AddWithValue("@USER_ID", Conversion.Val(Selected_User.User_ID));
+                cmd.Parameters.AddWithValue("@UserType", Selected_User.UserType ?? "");
+                cmd.Parameters.AddWithValue("@Name", Selected_User.Name ?? "");
+                cmd.Parameters.AddWithValue("@HourlyRate", Conversion.Val(Selected_User.HourlyRate));
+                cmd.Parameters.AddWithValue("@DateTimeStart", Selected_StartingPeriod);
+                cmd.Parameters.AddWithValue("@DateTimeEnd", Selected_EndingPeriod);
+                cmd.Parameters.AddWithValue("@Note", Selected_Note);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        private void BackgroundWorker_UpdateTimeClock_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = Run_TimeClock_Command("UPDATE timeclock SET DateTimeStart = @DateTimeStart, DateTimeEnd = @DateTimeEnd, Note = @Note WHERE ClockID = @ClockID");
+        }
+
+        private void BackgroundWorker_InsertDataTimeClock_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = Run_TimeClock_Command("INSERT INTO timeclock(Type, USER_ID, UserType, Name, HourlyRate, DateTimeStart, DateTimeEnd, Note) VALUES('Manual', @USER_ID, @UserType, @Name, @HourlyRate, @DateTimeStart, @DateTimeEnd, @Note); SELECT LAST_INSERT_ID()");
+        }
+
+        private void BackgroundWorker_Delete_Selected_TimeClock_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = Run_TimeClock_Command("DELETE FROM timeclock WHERE ClockID = @ClockID");
+        }
+
+        private void TimeClock_Saved(RunWorkerCompletedEventArgs e, string done)
+        {
+            if (e.Error != null)
+            {
+                Show_Notification(e.Error.Message, Color.Crimson);
+                return;
+            }
+            Show_Notification(done, Color.MediumSeaGreen);
+            Timer_HideGroupBox.Start();
+            if (!BackgroundWorker_Read_ClockedHours.IsBusy)
+            {
+                BackgroundWorker_Read_ClockedHours.RunWorkerAsync();
+            }
+        }
+
+        private void BackgroundWorker_UpdateTimeClock_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            TimeClock_Saved(e, "Updated");
+        }
+
+        private void BackgroundWorker_InsertDataTimeClock_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            TimeClock_Saved(e, "Added");
+        }
+
+        private void BackgroundWorker_Delete_Selected_TimeClock_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            TimeClock_Saved(e, "Deleted");
+        }
+
+        private void Timer_HideGroupBox_Tick(object sender, EventArgs e)
+        {
+            Timer_HideGroupBox.Stop();
+            GroupBox_Delete_TimeClock.Hide();
+        }
+
+        private void Timer_Hide_GroupBox_Tick(object sender, EventArgs e)
+        {
+            Timer_Hide_GroupBox.Stop();
+            GroupBox_Change_InProgress_Date.Hide();
+        }
+
+        private void MaskedTextBox_StartDateTime1_TextChanged(object sender, EventArgs e)
+        {
+            MaskedTextBox_StartDateTime1.ForeColor = Information.IsDate(MaskedTextBox_StartDateTime1.Text) ? Color.DimGray : Color.Crimson;
+        }
+
+        private void MaskedTextBox_EndDateTime1_TextChanged(object sender, EventArgs e)
+        {
+            MaskedTextBox_EndDateTime1.ForeColor = Information.IsDate(MaskedTextBox_EndDateTime1.Text) ? Color.DimGray : Color.Crimson;
+        }
+
+        private void MaskedTextBox_EndDateTime1_GotFocus(object sender, EventArgs e)
+        {
+            MaskedTextBox_EndDateTime1.SelectAll();
+        }
+
+        private void ListView_ClockedHours_DrawColumnHeader(object sender, DrawListViewColumnHeaderEventArgs e)
+        {
+            e.DrawDefault = true;
+        }
+
+        private void ListView_ClockedHours_DrawItem(object sender, DrawListViewItemEventArgs e)
+        {
+            e.DrawDefault = true;
+        }
+
+        private void ListView_ClockedHours_DrawSubItem(object sender, DrawListViewSubItemEventArgs e)
+        {
+            e.DrawDefault = true;
+        }
+
+        private void ListView_PayChecks_DrawSubItem(object sender, DrawListViewSubItemEventArgs e)
+        {
+            e.DrawDefault = true;
+        }
+
+        // ---- Date of the selected sold-hours line (the invoice's closing date) ----
+        private void MonthCalendar_Hours_DateChanged(object sender, DateRangeEventArgs e)
+        {
+            Tech_Prev_Date = e.Start;
+        }
+
+        private void Button_Panel_ChangeDate_Confirm_Click(object sender, EventArgs e)
+        {
+            if (ListView_Labor.FocusedItem == null || BackgroundWorker_Update_InProg_Invoice_Tech_Date.IsBusy)
+            {
+                return;
+            }
+            Invoice_InProg.InvoiceID = Conversions.ToString(Conversion.Val(ListView_Labor.FocusedItem.SubItems[2].Text));
+            Invoice_InProg.Closed = Strings.Format(MonthCalendar_Hours.SelectionStart, "yyyy-MM-dd");
+            BackgroundWorker_Update_InProg_Invoice_Tech_Date.RunWorkerAsync();
+        }
+
+        private void BackgroundWorker_Update_InProg_Invoice_Tech_Date_DoWork(object sender, DoWorkEventArgs e)
+        {
+            using (var conn = new MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("UPDATE invoices_list SET Closed = @Closed WHERE InvoiceID = @InvoiceID", conn);
+                cmd.Parameters.AddWithValue("@Closed", Invoice_InProg.Closed);
+                cmd.Parameters.AddWithValue("@InvoiceID", Invoice_InProg.InvoiceID);
+                e.Result = cmd.ExecuteNonQuery();
+            }
+        }
+
+        private void BackgroundWorker_Update_InProg_Invoice_Tech_Date_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                Show_Notification(e.Error.Message, Color.Crimson);
+                return;
+            }
+            Show_Notification("Date Changed", Color.MediumSeaGreen);
+            Timer_Hide_GroupBox.Start();
+            Load_Hours();
+        }
+
+        /// <summary>A service writer's bonus for the period is the commission of his paid invoices (see Form_PurchasedParts).</summary>
+        private void BackgroundWorker_Get_SW_Bonus_DoWork(object sender, DoWorkEventArgs e)
+        {
+            double bonus = 0d;
+            using (var conn = new MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("SELECT * FROM invoices_list WHERE SW_ID = @SW_ID AND Is_FullyPaid = '1' AND Is_Voided <> '1' AND Is_Refunded <> '1' AND DATE(Closed) BETWEEN @StartDate AND @EndDate", conn);
+                cmd.Parameters.AddWithValue("@SW_ID", Conversion.Val(Selected_User.User_ID));
+                cmd.Parameters.AddWithValue("@StartDate", StartDate.ToString("yyyy-MM-dd"));
+                cmd.Parameters.AddWithValue("@EndDate", EndDate.ToString("yyyy-MM-dd"));
+                using (var reader = cmd.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        string[] rates = (reader["SW_Rates"].ToString() + "|0|0|0").Split('|');
+                        bonus += Conversion.Val(rates[0]) / 100d * (Conversion.Val(reader["PartsSell"].ToString()) - Conversion.Val(reader["PartsCost"].ToString()));
+                        bonus += Conversion.Val(rates[1]) / 100d * (Conversion.Val(reader["TiresSell"].ToString()) - Conversion.Val(reader["TiresCost"].ToString()));
+                        bonus += Conversion.Val(rates[2]) / 100d * (Conversion.Val(reader["LaborSell"].ToString()) - Conversion.Val(reader["LaborCost"].ToString()));
+                    }
+                }
+            }
+            e.Result = bonus;
+        }
+
+        private void BackgroundWorker_Get_SW_Bonus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error == null)
+            {
+                Payroll.Bonus = Strings.Format((double)e.Result, "0.00");
+                Label_Total.Text = Strings.Format(Conversion.Val(Label_Total.Text) + (double)e.Result, "0.00");
+            }
+        }
+
+        // ---- Printing ----
+        public object FormatInvoiceNumber(string INV)
+        {
+            return INV.Length >= 8 ? INV : new string('0', 8 - INV.Length) + INV;
+        }
+
+        private string Get_Printer_Name()
+        {
+            try
+            {
+                return new PrintDocument().PrinterSettings.PrinterName;
+            }
+            catch (Exception)
+            {
+                return "false";
+            }
+        }
+
+        public void Prepare_Printing_Data()
+        {
+            FinalPage = false;
+            NumberOfPages = 0;
+            lines = 0;
+            y_axis = 200;
+            page = 0;
+            next_page = false;
+        }
+
+        /// <summary>Prints the pay checks list, one row a line, 40 rows a page.</summary>
+        private void PrintDocument_PayChecks_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            page += 1;
+            var font = new Font("Calibri", 9f, FontStyle.Regular, GraphicsUnit.Point);
+            var header = new Font("Calibri", 13f, FontStyle.Bold, GraphicsUnit.Point);
+            e.Graphics.DrawString(Conversions.ToString(ShopSetup.Company), header, Brushes.Black, 20, 20);
+            e.Graphics.DrawString("Pay Checks:  " + DateTimePicker_StartDate.Value.ToShortDateString() + " - " + DateTimePicker_EndDate.Value.ToShortDateString() + "     Page " + Conversions.ToString(page), font, Brushes.Black, 20, 50);
+            int[] columns = { 1, 2, 3, 5, 6, 7, 8, 11, 12, 13 };
+            int y = 90;
+            for (int c = 0; c < columns.Length && columns[c] < Listview_PayChecks.Columns.Count; c++)
+            {
+                e.Graphics.DrawString(Listview_PayChecks.Columns[columns[c]].Text, font, Brushes.Black, 20 + c * 105, y);
+            }
+            y += 20;
+            int count = 0;
+            while (lines < Listview_PayChecks.Items.Count && count < 40)
+            {
+                ListViewItem row = Listview_PayChecks.Items[lines];
+                for (int c = 0; c < columns.Length && columns[c] < row.SubItems.Count; c++)
+                {
+                    e.Graphics.DrawString(row.SubItems[columns[c]].Text, font, Brushes.Black, 20 + c * 105, y);
+                }
+                y += 18;
+                lines += 1;
+                count += 1;
+            }
+            e.HasMorePages = lines < Listview_PayChecks.Items.Count;
+        }
+
+        public string Convert_To_PDF_File_TimeClock(object sender, global::System.EventArgs e)
+        {
+            string filename;
+            string currentPrinter = Get_Printer_Name();
+            string fElName = "TimeClock_";
+            string fName = fElName + "_" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Hour) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Minute) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Second);
+            string fPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\TALRONORFolder\\Temp";
+            var PrinterSettings1 = new global::System.Drawing.Printing.PrinterSettings();
+            if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false))
+            {
+                PrinterSettings1.PrinterName = "Microsoft Print To PDF";
+            }
+            else
+            {
+                global::VIP.My.MyProject.Forms.Form_AddPrinterAsPDF = null;
+                global::VIP.My.MyProject.Forms.Form_AddPrinterAsPDF.ShowDialog();
+                filename = "none";
+                return filename;
+            }
+
+            Prepare_Printing_Data();
+
+            PrinterSettings1.PrintToFile = true;
+
+            PrinterSettings1.PrintFileName = global::System.IO.Path.Combine(fPath, fName + ".pdf");
+            PrintDocument_TimeClock.PrinterSettings = PrinterSettings1;
+            PrintDocument_TimeClock.Print();
+            PrintDocument_TimeClock.Dispose();
+
+            var PrinterSettings11 = new global::System.Drawing.Printing.PrinterSettings();
+            PrinterSettings11.PrinterName = currentPrinter;
+            PrinterSettings11.PrintToFile = false;
+            PrintDocument_TimeClock.PrinterSettings = PrinterSettings11;
+            PrintDocument_TimeClock.Dispose();
+            filename = fName;
+            return filename;
+        }
+
+        public void Save_AS_PDF_File_TimeClock(object sender, global::System.EventArgs e)
+        {
+
+            string currentPrinter = Get_Printer_Name();
+            string fElName = "TimeClock_";
+            string fName = fElName + "_" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Hour) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Minute) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Second);
+            string fPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            var PrinterSettings1 = new global::System.Drawing.Printing.PrinterSettings();
+            if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false))
+            {
+                PrinterSettings1.PrinterName = "Microsoft Print To PDF";
+            }
+            else
+            {
+                global::VIP.My.MyProject.Forms.Form_AddPrinterAsPDF = null;
+                global::VIP.My.MyProject.Forms.Form_AddPrinterAsPDF.ShowDialog();
+                return;
+            }
+
+
+            Prepare_Printing_Data();
+
+            PrinterSettings1.PrintFileName = global::System.IO.Path.Combine(fPath, fName + ".pdf");
+            PrintDocument_TimeClock.PrinterSettings = PrinterSettings1;
+            PrintDocument_TimeClock.Print();
+            PrintDocument_TimeClock.Dispose();
+
+            var PrinterSettings11 = new global::System.Drawing.Printing.PrinterSettings();
+            PrinterSettings11.PrinterName = currentPrinter;
+            PrinterSettings11.PrintToFile = false;
+            PrintDocument_TimeClock.PrinterSettings = PrinterSettings11;
+            PrintDocument_TimeClock.Dispose();
         }
     }
 }

@@ -8,6 +8,8 @@ namespace VIP
     {
         internal sealed partial class ee
         {
+            public string adj;
+
             [SpecialName]
             internal bool MatchesBlockedIp(Blocked blocked)
             {

@@ -114,7 +114,7 @@ namespace VIP
             e.Graphics.DrawString(Conversions.ToString(MyProject.Forms.Form_main.FormatEmailWebEpa(Email, Web, cert_1, cert_2)), font_2, global::System.Drawing.Brushes.Black, 15f, 75f);
             e.Graphics.DrawLine(pen_2, 10, 95, 1200, 95);
             e.Graphics.DrawLine(pen_2, 10, 97, 1200, 97);
-            var font_6 = CustomFont.get_GetInstance(30f, global::System.Drawing.FontStyle.Regular);
+            var font_6 = CustomFont.GetInstance(30f, global::System.Drawing.FontStyle.Regular);
             var year_no = "0000" + Conversions.ToString(DateTime.Now.Year);
 
             var sf_year = new global::System.Drawing.StringFormat();
@@ -480,11 +480,11 @@ namespace VIP
                     }
                     if (Conversion.Val(_SMS_Reminders.CustomerID) > 0d & Conversion.Val(_SMS_Reminders.VehicleID) > 0d)
                     {
-                        _SMS_Reminders.Actual_Reminder = ShopSetup.Company + ": " + _SMS_Reminders.Actual_Reminder.Replace("[Name]", Strings.UCase(_SMS_Reminders.Name)).Replace("[Vehicle]", _SMS_Reminders.Vehicle).Replace("[Title]", _SMS_Reminders.Title).Replace("[Link]", Conversions.ToString(MyProject.Forms.Form_Scheduling.SUBID_APPT_SB(MyProject.Forms.Form_MainContainer.ShopSetup_Class.SUBID) + "&CI=" + _SMS_Reminders.CustomerID + "&VI=" + _SMS_Reminders.VehicleID + "&R=" + _SMS_Reminders.Title.Replace(" ", "%20")));
+                        _SMS_Reminders.Actual_Reminder = ShopSetup.Company + ": " + _SMS_Reminders.Actual_Reminder.Replace("[Name]", Strings.UCase(_SMS_Reminders.Name)).Replace("[Vehicle]", _SMS_Reminders.Vehicle).Replace("[Title]", _SMS_Reminders.Title).Replace("[Link]", Conversions.ToString(MyProject.Forms.Form_Calendar.SUBID_Result(MyProject.Forms.Form_MainContainer.ShopSetup_Class.SUBID) + "&CI=" + _SMS_Reminders.CustomerID + "&VI=" + _SMS_Reminders.VehicleID + "&R=" + _SMS_Reminders.Title.Replace(" ", "%20")));
                     }
                     else
                     {
-                        _SMS_Reminders.Actual_Reminder = ShopSetup.Company + ": " + _SMS_Reminders.Actual_Reminder.Replace("[Name]", Strings.UCase(_SMS_Reminders.Name)).Replace("[Vehicle]", _SMS_Reminders.Vehicle).Replace("[Title]", _SMS_Reminders.Title).Replace("[Link]", Conversions.ToString(MyProject.Forms.Form_Scheduling.SUBID_APPT(MyProject.Forms.Form_MainContainer.ShopSetup_Class.SUBID)));
+                        _SMS_Reminders.Actual_Reminder = ShopSetup.Company + ": " + _SMS_Reminders.Actual_Reminder.Replace("[Name]", Strings.UCase(_SMS_Reminders.Name)).Replace("[Vehicle]", _SMS_Reminders.Vehicle).Replace("[Title]", _SMS_Reminders.Title).Replace("[Link]", Conversions.ToString(MyProject.Forms.Form_Calendar.SUBID_APPT(MyProject.Forms.Form_MainContainer.ShopSetup_Class.SUBID)));
                     }
                     if (this.TodaysDate)
                     {

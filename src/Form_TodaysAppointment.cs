@@ -14,6 +14,251 @@ namespace VIP
     [DesignerGenerated()]
     public partial class Form_TodaysAppointment : Form
     {
+	internal virtual PictureBox PictureBox_SiteLogo
+	{
+		get => _PictureBox_SiteLogo;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_PictureBox_SiteLogo = value;
+		}
+	}
+
+	internal virtual Label Label_MainTitle
+	{
+		get => _Label_MainTitle;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_Label_MainTitle = value;
+		}
+	}
+
+	internal virtual BackgroundWorker BackgroundWorker_Read_Data
+	{
+		get => _BackgroundWorker_Read_Data;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_BackgroundWorker_Read_Data = value;
+		}
+	}
+
+	internal virtual listviewInPrEx ListView_Appointments
+	{
+		get => _ListView_Appointments;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			if (_ListView_Appointments != null)
+			{
+				_ListView_Appointments.ColumnClick -= ListView_Appointments_ColumnClick;
+				_ListView_Appointments.DrawColumnHeader -= ListView_Appointments_DrawColumnHeader;
+				_ListView_Appointments.DrawItem -= ListView_Appointments_DrawItem;
+				_ListView_Appointments.DrawSubItem -= ListView_Appointments_DrawSubItem;
+			}
+
+			_ListView_Appointments = value;
+			if (_ListView_Appointments != null)
+			{
+				_ListView_Appointments.ColumnClick += ListView_Appointments_ColumnClick;
+				_ListView_Appointments.DrawColumnHeader += ListView_Appointments_DrawColumnHeader;
+				_ListView_Appointments.DrawItem += ListView_Appointments_DrawItem;
+				_ListView_Appointments.DrawSubItem += ListView_Appointments_DrawSubItem;
+			}
+		}
+	}
+
+	internal virtual ColumnHeader Empty_
+	{
+		get => _Empty_;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_Empty_ = value;
+		}
+	}
+
+	internal virtual ColumnHeader CH_ID
+	{
+		get => _CH_ID;
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		set
+		{
+			_CH_ID = value;
+		}
+	}
+
+	[DebuggerStepThrough]
+	private void InitializeComponent()
+	{
+		components = new System.ComponentModel.Container();
+		PictureBox_SiteLogo = new PictureBox();
+		Label_MainTitle = new Label();
+		BackgroundWorker_Read_Data = new BackgroundWorker();
+		ListView_Appointments = new listviewInPrEx();
+		Empty_ = new ColumnHeader();
+		CH_ID = new ColumnHeader();
+		CH_Name = new ColumnHeader();
+		CH_Reason = new ColumnHeader();
+		CH_Phone = new ColumnHeader();
+		CH_Duration = new ColumnHeader();
+		Button_Close = new Button();
+		Label_SubMenu = new Label();
+		Timer_Load_Sublet = new System.Windows.Forms.Timer(components);
+		Label_Notification = new Label();
+		Timer_Done = new System.Windows.Forms.Timer(components);
+		Label_Inprogress = new Label();
+		Timer_ClearNotification = new System.Windows.Forms.Timer(components);
+		CH_TimeStart = new ColumnHeader();
+		CH_Vehicle = new ColumnHeader();
+		Label_Sub_MainTitle = new Label();
+		Button_Print = new Button();
+		PrintDocument_Summary = new System.Drawing.Printing.PrintDocument();
+		CH_Type = new ColumnHeader();
+		CH_Confirmed = new ColumnHeader();
+		GroupBox_Reminders = new GroupBox();
+		GroupBox2 = new GroupBox();
+		Button_Cancel = new Button();
+		Button_Send = new Button();
+		GroupBox_FleetBalance = new GroupBox();
+		CustomTextboxContainer_Border2 = new CustomTextboxContainer();
+		CustomTextboxContainer_Border = new CustomTextboxContainer();
+		Button_ConfirmAll = new Button();
+		Label_Notification_SMS = new Label();
+		BackgroundWorker_Update_APPTs = new BackgroundWorker();
+		Timer_Close = new System.Windows.Forms.Timer(components);
+		Button_SendReminders = new Button();
+		Label_Title_Send = new Label();
+		Timer_Subscribe = new System.Windows.Forms.Timer(components);
+		Button_prev = new Button();
+		Button_next = new Button();
+		CustomTextboxContainer_Message = new CustomTextboxContainer();
+		CH_CustomerID = new ColumnHeader();
+		CH_VehicleID = new ColumnHeader();
+		CH_Tech = new ColumnHeader();
+		Button_MarkAsClosed = new Button();
+		SuspendLayout();
+		PictureBox_SiteLogo.Name = "PictureBox_SiteLogo";
+		PictureBox_SiteLogo.Location = new System.Drawing.Point(10, 10);
+		PictureBox_SiteLogo.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(PictureBox_SiteLogo);
+		Label_MainTitle.Name = "Label_MainTitle";
+		Label_MainTitle.Location = new System.Drawing.Point(350, 10);
+		Label_MainTitle.Size = new System.Drawing.Size(330, 28);
+		Label_MainTitle.Text = "MainTitle";
+		Controls.Add(Label_MainTitle);
+		ListView_Appointments.Name = "ListView_Appointments";
+		ListView_Appointments.Location = new System.Drawing.Point(10, 42);
+		ListView_Appointments.Size = new System.Drawing.Size(330, 140);
+		ListView_Appointments.View = System.Windows.Forms.View.Details;
+		ListView_Appointments.FullRowSelect = true;
+		ListView_Appointments.Columns.AddRange(new ColumnHeader[] { Empty_, CH_ID, CH_Type, CH_Name, CH_Phone, CH_Reason, CH_Vehicle, CH_TimeStart, CH_Duration, CH_Tech, CH_Confirmed, CH_CustomerID, CH_VehicleID });
+		Controls.Add(ListView_Appointments);
+		Button_Close.Name = "Button_Close";
+		Button_Close.Location = new System.Drawing.Point(10, 138);
+		Button_Close.Size = new System.Drawing.Size(330, 28);
+		Button_Close.Text = "Close";
+		Controls.Add(Button_Close);
+		Label_SubMenu.Name = "Label_SubMenu";
+		Label_SubMenu.Location = new System.Drawing.Point(350, 138);
+		Label_SubMenu.Size = new System.Drawing.Size(330, 28);
+		Label_SubMenu.Text = "SubMenu";
+		Controls.Add(Label_SubMenu);
+		Label_Notification.Name = "Label_Notification";
+		Label_Notification.Location = new System.Drawing.Point(10, 170);
+		Label_Notification.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(Label_Notification);
+		Label_Inprogress.Name = "Label_Inprogress";
+		Label_Inprogress.Location = new System.Drawing.Point(350, 170);
+		Label_Inprogress.Size = new System.Drawing.Size(330, 28);
+		Label_Inprogress.Text = "Inprogress";
+		Controls.Add(Label_Inprogress);
+		Label_Sub_MainTitle.Name = "Label_Sub_MainTitle";
+		Label_Sub_MainTitle.Location = new System.Drawing.Point(10, 202);
+		Label_Sub_MainTitle.Size = new System.Drawing.Size(330, 28);
+		Label_Sub_MainTitle.Text = "Sub MainTitle";
+		Controls.Add(Label_Sub_MainTitle);
+		Button_Print.Name = "Button_Print";
+		Button_Print.Location = new System.Drawing.Point(350, 202);
+		Button_Print.Size = new System.Drawing.Size(330, 28);
+		Button_Print.Text = "Print";
+		Controls.Add(Button_Print);
+		GroupBox_Reminders.Name = "GroupBox_Reminders";
+		GroupBox_Reminders.Location = new System.Drawing.Point(10, 234);
+		GroupBox_Reminders.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(GroupBox_Reminders);
+		GroupBox2.Name = "GroupBox2";
+		GroupBox2.Location = new System.Drawing.Point(350, 234);
+		GroupBox2.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(GroupBox2);
+		Button_Cancel.Name = "Button_Cancel";
+		Button_Cancel.Location = new System.Drawing.Point(10, 266);
+		Button_Cancel.Size = new System.Drawing.Size(330, 28);
+		Button_Cancel.Text = "Cancel";
+		Controls.Add(Button_Cancel);
+		Button_Send.Name = "Button_Send";
+		Button_Send.Location = new System.Drawing.Point(350, 266);
+		Button_Send.Size = new System.Drawing.Size(330, 28);
+		Button_Send.Text = "Send";
+		Controls.Add(Button_Send);
+		GroupBox_FleetBalance.Name = "GroupBox_FleetBalance";
+		GroupBox_FleetBalance.Location = new System.Drawing.Point(10, 298);
+		GroupBox_FleetBalance.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(GroupBox_FleetBalance);
+		CustomTextboxContainer_Border2.Name = "CustomTextboxContainer_Border2";
+		CustomTextboxContainer_Border2.Location = new System.Drawing.Point(350, 298);
+		CustomTextboxContainer_Border2.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(CustomTextboxContainer_Border2);
+		CustomTextboxContainer_Border.Name = "CustomTextboxContainer_Border";
+		CustomTextboxContainer_Border.Location = new System.Drawing.Point(10, 330);
+		CustomTextboxContainer_Border.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(CustomTextboxContainer_Border);
+		Button_ConfirmAll.Name = "Button_ConfirmAll";
+		Button_ConfirmAll.Location = new System.Drawing.Point(350, 330);
+		Button_ConfirmAll.Size = new System.Drawing.Size(330, 28);
+		Button_ConfirmAll.Text = "ConfirmAll";
+		Controls.Add(Button_ConfirmAll);
+		Label_Notification_SMS.Name = "Label_Notification_SMS";
+		Label_Notification_SMS.Location = new System.Drawing.Point(10, 362);
+		Label_Notification_SMS.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(Label_Notification_SMS);
+		Button_SendReminders.Name = "Button_SendReminders";
+		Button_SendReminders.Location = new System.Drawing.Point(350, 362);
+		Button_SendReminders.Size = new System.Drawing.Size(330, 28);
+		Button_SendReminders.Text = "SendReminders";
+		Controls.Add(Button_SendReminders);
+		Label_Title_Send.Name = "Label_Title_Send";
+		Label_Title_Send.Location = new System.Drawing.Point(10, 394);
+		Label_Title_Send.Size = new System.Drawing.Size(330, 28);
+		Label_Title_Send.Text = "Title Send";
+		Controls.Add(Label_Title_Send);
+		Button_prev.Name = "Button_prev";
+		Button_prev.Location = new System.Drawing.Point(350, 394);
+		Button_prev.Size = new System.Drawing.Size(330, 28);
+		Button_prev.Text = "prev";
+		Controls.Add(Button_prev);
+		Button_next.Name = "Button_next";
+		Button_next.Location = new System.Drawing.Point(10, 426);
+		Button_next.Size = new System.Drawing.Size(330, 28);
+		Button_next.Text = "next";
+		Controls.Add(Button_next);
+		CustomTextboxContainer_Message.Name = "CustomTextboxContainer_Message";
+		CustomTextboxContainer_Message.Location = new System.Drawing.Point(350, 426);
+		CustomTextboxContainer_Message.Size = new System.Drawing.Size(330, 28);
+		Controls.Add(CustomTextboxContainer_Message);
+		Button_MarkAsClosed.Name = "Button_MarkAsClosed";
+		Button_MarkAsClosed.Location = new System.Drawing.Point(10, 458);
+		Button_MarkAsClosed.Size = new System.Drawing.Size(330, 28);
+		Button_MarkAsClosed.Text = "MarkAsClosed";
+		Controls.Add(Button_MarkAsClosed);
+		AutoScroll = true;
+		ClientSize = new System.Drawing.Size(700, 520);
+		Name = "Form_TodaysAppointment";
+		Text = "TodaysAppointment";
+		ResumeLayout(false);
+	}
+
         /// <summary>
         /// Events are attached before InitializeComponent runs, so the handlers are in place
         /// however the designer code sets things up. Every field below is also set before

@@ -498,5 +498,101 @@ namespace VIP
 				}
 			}
 		}
+
+		private void Form_TodaysAppointment_Shown(object sender, EventArgs e)
+		{
+			ListView_Appointments.Focus();
+		}
+
+		private void Form_TodaysAppointment_Closed(object sender, EventArgs e)
+		{
+			// The calendars open this list again from scratch next time.
+			MyProject.Forms.Form_Calendar.Remote_Control_TodaysAppointments = false;
+			MyProject.Forms.Form_Scheduling.Remote_Control_TodaysAppointments = false;
+		}
+
+		private void Timer_ClearNotification_Tick(object sender, EventArgs e)
+		{
+			Timer_ClearNotification.Stop();
+			Label_Notification.Text = "";
+		}
+
+		private void Timer_Close_Tick(object sender, EventArgs e)
+		{
+			Timer_Close.Stop();
+			Close();
+		}
+
+		private void Timer_Subscribe_Tick(object sender, EventArgs e)
+		{
+			// The text service answered "subscribe": the shop has no messaging plan yet.
+			Timer_Subscribe.Stop();
+			MyProject.Forms.Form_Appointment_Subscribe = null;
+			MyProject.Forms.Form_Appointment_Subscribe.ShowDialog();
+		}
+
+		private void Button_SendReminders_Click(object sender, EventArgs e)
+		{
+			// Reminders are picked the way appointments are confirmed, through the select button.
+			ConfirmReminders = true;
+			Load_APPT_Reminder = "Reminder";
+			Button_ConfirmAll.Text = "Select Reminders";
+			Button_ConfirmAll.PerformClick();
+		}
+
+		private void Button_prev_Click(object sender, EventArgs e)
+		{
+			Show_Day(SelectedDate.AddDays(-1));
+		}
+
+		private void Button_next_Click(object sender, EventArgs e)
+		{
+			Show_Day(SelectedDate.AddDays(1));
+		}
+
+		/// <summary>
+		/// Lists another day: the web calendar reads it from the database, the in-app grid from
+		/// its week.
+		/// </summary>
+		private void Show_Day(DateTime Day)
+		{
+			if (Is_Web || Is_Calendar_Web)
+			{
+				MyProject.Forms.Form_Calendar.Remote_Control_TodaysAppointments = true;
+				MyProject.Forms.Form_Calendar.Load_Todays_Appointments(Day, Load_APPT_Reminder);
+			}
+			else
+			{
+				Close();
+				MyProject.Forms.Form_Scheduling.UpdateCalender_From(Day);
+			}
+		}
+
+		/// <summary>
+		/// Marks the shown day closed in the web calendar: an all-day "Closed" entry.
+		/// </summary>
+		private void Button_MarkAsClosed_Click(object sender, EventArgs e)
+		{
+			using (var Connection = new MySqlConnection(Mysql_GlobalData.MySQLConfig.ServerString))
+			{
+				try
+				{
+					Connection.Open();
+					var Cmd = new MySqlCommand("INSERT INTO appointments_web(Type, Title, Start, Ends, Is_AllDay, CustomerID, VehicleID, CustomerName, CellPhone, Vehicle, Memo, Is_Confirmed, Tech_Assigned) VALUES('Closed', 'Closed', @Start, @Ends, '1', '0', '0', 'none', 'none', 'none', 'none', '0', 'none')", Connection);
+					Cmd.Parameters.AddWithValue("@Start", SelectedDate.Date.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture));
+					Cmd.Parameters.AddWithValue("@Ends", SelectedDate.Date.AddDays(1).ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture));
+					Cmd.ExecuteNonQuery();
+					Button_MarkAsClosed.Hide();
+					Label_Notification.ForeColor = Color.LimeGreen;
+					Label_Notification.Text = "Marked as Closed";
+				}
+				catch (MySqlException ex)
+				{
+					Label_Notification.ForeColor = Color.Crimson;
+					Label_Notification.Text = ex.Message;
+				}
+			}
+			Timer_ClearNotification.Start();
+		}
 	}
 }

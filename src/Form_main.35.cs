@@ -757,10 +757,48 @@ public partial class Form_main
 
     private void BackgroundWorker_DeclineTransferJob_To_Quote_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("INSERT INTO estimate_quotes(EstimateID,CustomerID,VehicleID,JobID,Type,Code,Line,Vendor,PartNumber,Description,Core,Cost,Sell,Qty,Disc,TaxRate,Total_Cost,Total_Sell,ProductID,CustomerName,Email,Vehicle,IsQuote,CartID,Created) SELECT EstimateID,@CustomerID,@VehicleID,JobID,Type,Code,Line,Vendor,PartNumber,Description,Core,Cost,Sell,Qty,Disc,TaxRate,Total_Cost,Total_Sell,ProductID,@CustomerName,@Email,@Vehicle,'0',CartID,@Created FROM estimate_partslabor WHERE EstimateID=@EstimateID AND JobID=@JobID; DELETE FROM estimate_partslabor WHERE EstimateID=@EstimateID AND JobID=@JobID", connection);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.Parameters.AddWithValue("@JobID", e.Argument);
+                command.Parameters.AddWithValue("@CustomerID", Customer.CustomerID);
+                command.Parameters.AddWithValue("@VehicleID", Vehicle.VehicleID);
+                command.Parameters.AddWithValue("@CustomerName", Label_Name.Text);
+                command.Parameters.AddWithValue("@Email", Label_Email.Text);
+                command.Parameters.AddWithValue("@Vehicle", Label_VehicleDescription.Text);
+                command.Parameters.AddWithValue("@Created", DateTime.Now.ToString("yyyy-MM-dd"));
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_DeclineTransferJob_To_Quote_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.MediumSeaGreen;
+            Label_Notification.Text = "Success";
+            Clear_ReLoad_PartsLabor();
+            Remote_Read_Quotes();
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = "Error : " + Conversions.ToString(e.Result);
+        }
+        Timer_ClearNotification.Start();
     }
 
     private void BackgroundWorker_DeleteAllParts_Tires_DoWork(object sender, DoWorkEventArgs e)
@@ -906,10 +944,43 @@ public partial class Form_main
 
     private void BackgroundWorker_DeleteQuote_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("DELETE FROM estimate_quotes WHERE VehicleID=@VehicleID", connection);
+                command.Parameters.AddWithValue("@VehicleID", Vehicle.VehicleID);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_DeleteQuote_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.MediumSeaGreen;
+            Label_Notification.Text = "Success";
+            Quote_PartsLabor_list.Clear();
+            Quote_Found = false;
+            if (Quote_Selected)
+                Show_Quote_Lines();
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = "Error : " + Conversions.ToString(e.Result);
+        }
+        Timer_ClearNotification.Start();
     }
 
     private void BackgroundWorker_DeleteRow_DoWork(object sender, DoWorkEventArgs e)
@@ -1053,12 +1124,35 @@ public partial class Form_main
     {
     }
 
+    // Counts the vehicle's appointments from today on (the auto reminders Form_NewPayment adds).
     private void BackgroundWorker_GetAdditional_Data_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var conn = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("SELECT COUNT(*) FROM appointments_web WHERE VehicleID = @VehicleID AND DATE(Start) >= @Today", conn);
+                cmd.Parameters.AddWithValue("@VehicleID", Vehicle.VehicleID);
+                cmd.Parameters.AddWithValue("@Today", DateTime.Today.ToString("yyyy-MM-dd"));
+                e.Result = Conversions.ToInteger(cmd.ExecuteScalar());
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("BackgroundWorker_GetAdditional_Data: " + ex.Message);
+                e.Result = -1;
+            }
+        }
     }
 
     private void BackgroundWorker_GetAdditional_Data_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        int count = Conversions.ToInteger(e.Result);
+        if (count >= 0)
+        {
+            Label_ApptCounter.Text = Conversions.ToString(count);
+            Label_ApptCounter.Visible = count > 0;
+        }
     }
 
     private void BackgroundWorker_GetVehicleInfo_FromVIN_DoWork(object sender, DoWorkEventArgs e)
@@ -1160,10 +1254,66 @@ public partial class Form_main
 
     private void BackgroundWorker_ReadLoad_DeclinedJobs_Quotes_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The quote lines of the vehicle (estimate_quotes), in job and line order.
+        var Rows = new System.Collections.Generic.List<Class_PartsLabor>();
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("SELECT * FROM estimate_quotes WHERE VehicleID=@VehicleID ORDER BY JobID, Line, Quote_ID", connection);
+                command.Parameters.AddWithValue("@VehicleID", Vehicle.VehicleID);
+                using (var rdr = command.ExecuteReader())
+                {
+                    while (rdr.Read())
+                    {
+                        var Row = new Class_PartsLabor();
+                        Row.PartsLabor_ID = Convert.ToString(rdr["Quote_ID"]);
+                        Row.EstimateID = Convert.ToString(rdr["EstimateID"]);
+                        Row.JobID = Convert.ToString(rdr["JobID"]);
+                        Row.Line = Convert.ToString(rdr["Line"]);
+                        Row.Type = Convert.ToString(rdr["Type"]);
+                        Row.Code = Convert.ToString(rdr["Code"]);
+                        Row.Vendor = Convert.ToString(rdr["Vendor"]);
+                        Row.PartNumber = Convert.ToString(rdr["PartNumber"]);
+                        Row.Description = Convert.ToString(rdr["Description"]);
+                        Row.DescriptionOnly = Row.Description;
+                        Row.Core = Convert.ToString(rdr["Core"]);
+                        Row.Cost = Convert.ToString(rdr["Cost"]);
+                        Row.Sell = Convert.ToString(rdr["Sell"]);
+                        Row.Qty = Convert.ToString(rdr["Qty"]);
+                        Row.Disc = Convert.ToString(rdr["Disc"]).Trim();
+                        Row.TaxRate = Convert.ToString(rdr["TaxRate"]);
+                        Row.Total_Cost = Convert.ToString(rdr["Total_Cost"]);
+                        Row.Total_Sell = Convert.ToString(rdr["Total_Sell"]);
+                        Row.ProductID = Convert.ToString(rdr["ProductID"]);
+                        Row.CartID = Convert.ToString(rdr["CartID"]);
+                        Rows.Add(Row);
+                    }
+                }
+                e.Result = Rows;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_ReadLoad_DeclinedJobs_Quotes_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (e.Result is System.Collections.Generic.List<Class_PartsLabor> Rows)
+        {
+            Quote_PartsLabor_list = Rows;
+            Quote_Found = Rows.Count > 0;
+            if (Quote_Selected)
+                Show_Quote_Lines();
+        }
+        else
+        {
+            Console.WriteLine("BackgroundWorker_ReadLoad_DeclinedJobs_Quotes: " + Conversions.ToString(e.Result));
+        }
     }
 
     private void BackgroundWorker_ReadLoad_PartsLabor_DoWork(object sender, DoWorkEventArgs e)
@@ -1435,10 +1585,48 @@ public partial class Form_main
 
     private void BackgroundWorker_Transfer_Quotes_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The quote lines become lines of the open estimate, after its last job, and leave the quote.
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var last = new MySqlCommand("SELECT IFNULL(MAX(JobID),0) FROM estimate_partslabor WHERE EstimateID=@EstimateID", connection);
+                last.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                int lastJob = Conversions.ToInteger(last.ExecuteScalar());
+                var command = new MySqlCommand("INSERT INTO estimate_partslabor(EstimateID,JobID,Type,Code,Line,Vendor,PartNumber,Description,Core,Cost,Sell,Qty,Disc,TaxRate,Total_Cost,Total_Sell,ProductID,CartID) SELECT @EstimateID,JobID+@LastJob,Type,Code,Line,Vendor,PartNumber,Description,Core,Cost,Sell,Qty,Disc,TaxRate,Total_Cost,Total_Sell,ProductID,CartID FROM estimate_quotes WHERE VehicleID=@VehicleID ORDER BY JobID, Line, Quote_ID; DELETE FROM estimate_quotes WHERE VehicleID=@VehicleID", connection);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.Parameters.AddWithValue("@LastJob", lastJob);
+                command.Parameters.AddWithValue("@VehicleID", Vehicle.VehicleID);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_Transfer_Quotes_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.MediumSeaGreen;
+            Label_Notification.Text = "Success";
+            Quote_PartsLabor_list.Clear();
+            Quote_Found = false;
+            Button_DoneQuote_Click(Button_DoneQuote, EventArgs.Empty);
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = "Error : " + Conversions.ToString(e.Result);
+        }
+        Timer_ClearNotification.Start();
     }
 
     private void BackgroundWorker_UnVoid_Invoice_DoWork(object sender, DoWorkEventArgs e)
@@ -1661,10 +1849,19 @@ public partial class Form_main
 
     private void Button_Decline_Click(object sender, EventArgs e)
     {
+        // The selected job leaves the estimate and is kept as a quote of the vehicle.
+        if (Selected_Job <= 0 || Conversion.Val(Estimate.EstimateID) <= 0d)
+            return;
+        if (!BackgroundWorker_DeclineTransferJob_To_Quote.IsBusy)
+            BackgroundWorker_DeclineTransferJob_To_Quote.RunWorkerAsync(Selected_Job);
     }
 
     private void Button_DeleteQuote_Click(object sender, EventArgs e)
     {
+        if (Interaction.MsgBox("Delete the quote of this vehicle?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Quote") != MsgBoxResult.Yes)
+            return;
+        if (!BackgroundWorker_DeleteQuote.IsBusy)
+            BackgroundWorker_DeleteQuote.RunWorkerAsync();
     }
 
     private void Button_Diagnosis_Click(object sender, EventArgs e)
@@ -1697,6 +1894,10 @@ public partial class Form_main
 
     private void Button_DoneQuote_Click(object sender, EventArgs e)
     {
+        Quote_Selected = false;
+        Is_Quote_Mode = false;
+        GroupBox_QuoteMenu.Hide();
+        Clear_ReLoad_PartsLabor();
     }
 
     private void Button_GroupBox_Notification_Close_Click(object sender, EventArgs e)
@@ -1742,6 +1943,15 @@ public partial class Form_main
 
     private void Button_NewQuote_Click(object sender, EventArgs e)
     {
+        // Quote mode: the parts list shows the vehicle's quote lines; new lines go to estimate_quotes
+        // (Form_Maintenance reads Is_Quote_Mode) until Done is pressed.
+        Hide_Mic();
+        Quote_Selected = true;
+        Is_Quote_Mode = true;
+        GroupBox_QuoteMenu.Show();
+        GroupBox_QuoteMenu.BringToFront();
+        Show_Quote_Lines();
+        Remote_Read_Quotes();
     }
 
     private void Button_PayInvoice_Click(object sender, EventArgs e)
@@ -1795,6 +2005,10 @@ public partial class Form_main
 
     private void Button_TransferQuote_Click(object sender, EventArgs e)
     {
+        if (Conversion.Val(Estimate.EstimateID) <= 0d)
+            return;
+        if (!BackgroundWorker_Transfer_Quotes.IsBusy)
+            BackgroundWorker_Transfer_Quotes.RunWorkerAsync();
     }
 
     private void Button_VoiceTyping_Click(object sender, EventArgs e)
@@ -2704,6 +2918,12 @@ public partial class Form_main
 
     private void Timer_AfterVoidingInvoice_Tick(object sender, EventArgs e)
     {
+        // Form_NewPayment starts this once it closes on a voided or refunded invoice: the invoice is
+        // read again so the screen shows its new state.
+        Timer_AfterVoidingInvoice.Stop();
+        Reset_Invoice();
+        if (!BackgroundWorker_LoadInvoiceData.IsBusy)
+            BackgroundWorker_LoadInvoiceData.RunWorkerAsync();
     }
 
     private void Timer_Auto_Open_DVI_Tick(object sender, EventArgs e)
@@ -2788,6 +3008,9 @@ public partial class Form_main
 
     private void Timer_PayInvoice_Tick(object sender, EventArgs e)
     {
+        Timer_PayInvoice.Stop();
+        if (Button_PayInvoice.Visible && Button_PayInvoice.Enabled)
+            Button_PayInvoice_Click(Button_PayInvoice, EventArgs.Empty);
     }
 
     private void Timer_PlaceOrdersOnly_Tick(object sender, EventArgs e)
@@ -3561,4 +3784,20 @@ public partial class Form_main
     public void Attach_Embeded_ServiceList_to_Job() { }
     public void Prepare_TechMode_Release() { }
     public void Go_Back_to_WorkFlow() { My.MyProject.Forms.Form_MainContainer.Open_WorkFlow(); }
+
+    // Shows Quote_PartsLabor_list in the parts list, the way BackgroundWorker_ReadLoad_PartsLabor
+    // shows the estimate's lines.
+    private void Show_Quote_Lines()
+    {
+        var Current = PartsLabor;
+        ListView_Parts.BeginUpdate();
+        ListView_Parts.Items.Clear();
+        foreach (var Row in Quote_PartsLabor_list)
+        {
+            PartsLabor = Row;
+            Load_ListView_PartsOnly();
+        }
+        ListView_Parts.EndUpdate();
+        PartsLabor = Current;
+    }
 }

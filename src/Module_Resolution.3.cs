@@ -9,6 +9,22 @@ namespace VIP
 	internal static partial class Module_Resolution
 	{
 		/// <summary>
+		/// Makes the fonts of the form and of every control on it a tenth smaller when Scale_Font_Down
+		/// is set, a tenth larger when Scale_Font_Up is set. All fonts are read before any is set, so a
+		/// control that inherits its parent's font is scaled once.
+		/// </summary>
+		private static void Adjust_Font(Form FM)
+		{
+			float factor = Scale_Font_Down ? 0.9f : (Scale_Font_Up ? 1.1f : 1f);
+			if (factor == 1f)
+				return;
+			List<Control> controls = FindALLControlRecursive(new List<Control>(), FM);
+			List<System.Drawing.Font> fonts = controls.ConvertAll(ctl => ctl.Font);
+			for (int i = 0; i < controls.Count; i++)
+				controls[i].Font = new System.Drawing.Font(fonts[i].FontFamily, fonts[i].Size * factor, fonts[i].Style);
+		}
+
+		/// <summary>
 		/// Depth-first walk that adds the parent itself before its descendants, so the returned
 		/// list starts with the root. A null parent adds nothing and returns the list unchanged;
 		/// the same list instance is filled and returned.

@@ -805,7 +805,7 @@ namespace VIP
             LR_Images_List.Clear();
             RR_Images_List.Clear();
             int results = 0;
-            var sqlCon = new MySqlConnection(_ServerString_garvivo);
+            var sqlCon = new MySqlConnection(_ServerString_vip);
             DailyReport_Invoices daily_invoices = new DailyReport_Invoices();
             var sqlCmd = new MySqlCommand();
             // Only rows for this vehicle with Is_Profile '5' are read. The vehicle ID is passed as

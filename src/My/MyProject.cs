@@ -46,8 +46,10 @@ namespace VIP.My {
             public Form_AddEditVehicle Form_AddEditVehicle { get => Get(ref m_Form_AddEditVehicle); set => Set(ref m_Form_AddEditVehicle, value); }
             public Form_AddEdit_Customer m_Form_AddEdit_Customer;
             public Form_AddEdit_Customer Form_AddEdit_Customer { get => Get(ref m_Form_AddEdit_Customer); set => Set(ref m_Form_AddEdit_Customer, value); }
+#endif
             public Form_AddPrinterAsPDF m_Form_AddPrinterAsPDF;
             public Form_AddPrinterAsPDF Form_AddPrinterAsPDF { get => Get(ref m_Form_AddPrinterAsPDF); set => Set(ref m_Form_AddPrinterAsPDF, value); }
+#if BUILDALL
             public Form_AddTiresInventory m_Form_AddTiresInventory;
             public Form_AddTiresInventory Form_AddTiresInventory { get => Get(ref m_Form_AddTiresInventory); set => Set(ref m_Form_AddTiresInventory, value); }
             public Form_AddVehicle m_Form_AddVehicle;
@@ -62,8 +64,10 @@ namespace VIP.My {
             public Form_Appointment_Subscribe Form_Appointment_Subscribe { get => Get(ref m_Form_Appointment_Subscribe); set => Set(ref m_Form_Appointment_Subscribe, value); }
             public Form_AuthenicationRequired m_Form_AuthenicationRequired;
             public Form_AuthenicationRequired Form_AuthenicationRequired { get => Get(ref m_Form_AuthenicationRequired); set => Set(ref m_Form_AuthenicationRequired, value); }
+#endif
             public Form_Authentication m_Form_Authentication;
             public Form_Authentication Form_Authentication { get => Get(ref m_Form_Authentication); set => Set(ref m_Form_Authentication, value); }
+#if BUILDALL
             public Form_Authorize m_Form_Authorize;
             public Form_Authorize Form_Authorize { get => Get(ref m_Form_Authorize); set => Set(ref m_Form_Authorize, value); }
             public Form_AutoZoneWebView2 m_Form_AutoZoneWebView2;
@@ -72,10 +76,6 @@ namespace VIP.My {
             public Form_BrakesTiresMeasurement Form_BrakesTiresMeasurement { get => Get(ref m_Form_BrakesTiresMeasurement); set => Set(ref m_Form_BrakesTiresMeasurement, value); }
             public Form_Calendar m_Form_Calendar;
             public Form_Calendar Form_Calendar { get => Get(ref m_Form_Calendar); set => Set(ref m_Form_Calendar, value); }
-#endif
-            public Form_Camera_ViewImages m_Form_Camera_ViewImages;
-            public Form_Camera_ViewImages Form_Camera_ViewImages { get => Get(ref m_Form_Camera_ViewImages); set => Set(ref m_Form_Camera_ViewImages, value); }
-#if BUILDALL
             public Form_CheckForUpdate m_Form_CheckForUpdate;
             public Form_CheckForUpdate Form_CheckForUpdate { get => Get(ref m_Form_CheckForUpdate); set => Set(ref m_Form_CheckForUpdate, value); }
             public Form_Checkbook m_Form_Checkbook;
@@ -118,8 +118,10 @@ namespace VIP.My {
             public Form_EnforceMileage Form_EnforceMileage { get => Get(ref m_Form_EnforceMileage); set => Set(ref m_Form_EnforceMileage, value); }
             public Form_Envelopes m_Form_Envelopes;
             public Form_Envelopes Form_Envelopes { get => Get(ref m_Form_Envelopes); set => Set(ref m_Form_Envelopes, value); }
+#endif
             public Form_Error_Startup m_Form_Error_Startup;
             public Form_Error_Startup Form_Error_Startup { get => Get(ref m_Form_Error_Startup); set => Set(ref m_Form_Error_Startup, value); }
+#if BUILDALL
             public Form_Estimate_SalesTax m_Form_Estimate_SalesTax;
             public Form_Estimate_SalesTax Form_Estimate_SalesTax { get => Get(ref m_Form_Estimate_SalesTax); set => Set(ref m_Form_Estimate_SalesTax, value); }
 #endif
@@ -134,8 +136,10 @@ namespace VIP.My {
 #if BUILDALL
             public Form_GeneralSettings m_Form_GeneralSettings;
             public Form_GeneralSettings Form_GeneralSettings { get => Get(ref m_Form_GeneralSettings); set => Set(ref m_Form_GeneralSettings, value); }
+#endif
             public Form_ImportCustomersExcel m_Form_ImportCustomersExcel;
             public Form_ImportCustomersExcel Form_ImportCustomersExcel { get => Get(ref m_Form_ImportCustomersExcel); set => Set(ref m_Form_ImportCustomersExcel, value); }
+#if BUILDALL
             public Form_InstallAsServerClient m_Form_InstallAsServerClient;
             public Form_InstallAsServerClient Form_InstallAsServerClient { get => Get(ref m_Form_InstallAsServerClient); set => Set(ref m_Form_InstallAsServerClient, value); }
             public Form_InvoiceNumber m_Form_InvoiceNumber;
@@ -254,8 +258,10 @@ namespace VIP.My {
             public Form_Scheduling Form_Scheduling { get => Get(ref m_Form_Scheduling); set => Set(ref m_Form_Scheduling, value); }
             public Form_SearchInvoices_ByCustomer m_Form_SearchInvoices_ByCustomer;
             public Form_SearchInvoices_ByCustomer Form_SearchInvoices_ByCustomer { get => Get(ref m_Form_SearchInvoices_ByCustomer); set => Set(ref m_Form_SearchInvoices_ByCustomer, value); }
+#endif
             public Form_SearchPartsView m_Form_SearchPartsView;
             public Form_SearchPartsView Form_SearchPartsView { get => Get(ref m_Form_SearchPartsView); set => Set(ref m_Form_SearchPartsView, value); }
+#if BUILDALL
             public Form_SelectVehicle m_Form_SelectVehicle;
             public Form_SelectVehicle Form_SelectVehicle { get => Get(ref m_Form_SelectVehicle); set => Set(ref m_Form_SelectVehicle, value); }
             public Form_SendEmailConfirmAppointment m_Form_SendEmailConfirmAppointment;
@@ -278,8 +284,10 @@ namespace VIP.My {
             public Form_ShopGmail Form_ShopGmail { get => Get(ref m_Form_ShopGmail); set => Set(ref m_Form_ShopGmail, value); }
             public Form_ShopInformation m_Form_ShopInformation;
             public Form_ShopInformation Form_ShopInformation { get => Get(ref m_Form_ShopInformation); set => Set(ref m_Form_ShopInformation, value); }
+#endif
             public Form_Splash m_Form_Splash;
             public Form_Splash Form_Splash { get => Get(ref m_Form_Splash); set => Set(ref m_Form_Splash, value); }
+#if BUILDALL
             public Form_Square_Terminal_Add m_Form_Square_Terminal_Add;
             public Form_Square_Terminal_Add Form_Square_Terminal_Add { get => Get(ref m_Form_Square_Terminal_Add); set => Set(ref m_Form_Square_Terminal_Add, value); }
 #endif
@@ -321,9 +329,9 @@ namespace VIP.My {
 #endif
             public Form_VehicleInspectionUber m_Form_VehicleInspectionUber;
             public Form_VehicleInspectionUber Form_VehicleInspectionUber { get => Get(ref m_Form_VehicleInspectionUber); set => Set(ref m_Form_VehicleInspectionUber, value); }
-#if BUILDALL
             public Form_VehiclesList m_Form_VehiclesList;
             public Form_VehiclesList Form_VehiclesList { get => Get(ref m_Form_VehiclesList); set => Set(ref m_Form_VehiclesList, value); }
+#if BUILDALL
             public Form_VendorsMenu m_Form_VendorsMenu;
             public Form_VendorsMenu Form_VendorsMenu { get => Get(ref m_Form_VendorsMenu); set => Set(ref m_Form_VendorsMenu, value); }
             public Form_Waiting_For_TextMessaging m_Form_Waiting_For_TextMessaging;
