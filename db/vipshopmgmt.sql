@@ -273,6 +273,14 @@ CREATE TABLE IF NOT EXISTS estimate_quotes (
   PRIMARY KEY (Quote_ID)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+CREATE TABLE IF NOT EXISTS jobs (
+  JobID INT NOT NULL AUTO_INCREMENT,
+  Name VARCHAR(255) DEFAULT '',
+  EPA VARCHAR(30) DEFAULT '',
+  ShopSupplies VARCHAR(30) DEFAULT '',
+  PRIMARY KEY (JobID)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 CREATE TABLE IF NOT EXISTS job_partslabor (
   ID INT NOT NULL AUTO_INCREMENT,
   JobID INT DEFAULT 0,
@@ -316,6 +324,9 @@ CREATE TABLE IF NOT EXISTS quick_buttons (
   EPA VARCHAR(30) DEFAULT '',
   PRIMARY KEY (ID)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- The six quick buttons of the main screen; Form_QuickButtonsNew reads all six and updates them by ID.
+INSERT IGNORE INTO quick_buttons (ID, Name) VALUES (1, 'Button 1'), (2, 'Button 2'), (3, 'Button 3'), (4, 'Button 4'), (5, 'Button 5'), (6, 'Button 6');
 
 CREATE TABLE IF NOT EXISTS invoice_payments (
   PaymentID INT NOT NULL AUTO_INCREMENT,
@@ -842,6 +853,7 @@ CREATE TABLE IF NOT EXISTS shop_information (
   TaxOnDiscount VARCHAR(10) DEFAULT '0',
   ApplyTaxAfterDiscount VARCHAR(10) DEFAULT '0',
   Enforce_Password VARCHAR(10) DEFAULT '0',
+  Theme VARCHAR(10) DEFAULT '0',
   Company VARCHAR(255) DEFAULT '',
   Street VARCHAR(255) DEFAULT '',
   City VARCHAR(255) DEFAULT '',

@@ -1118,6 +1118,7 @@ public partial class Form_AddAppointment : Form
 		_Label2.Size = new System.Drawing.Size(330, 28);
 		Controls.Add(_Label2);
 		Button_Update.Name = "Button_Update";
+		Button_Update.Visible = false;
 		Button_Update.Location = new System.Drawing.Point(10, 106);
 		Button_Update.Size = new System.Drawing.Size(330, 28);
 		Button_Update.Text = "Update";
@@ -1146,6 +1147,7 @@ public partial class Form_AddAppointment : Form
 		LinkLabel_QuickEsitmate.Text = "QuickEsitmate";
 		Controls.Add(LinkLabel_QuickEsitmate);
 		LinkLabel_ConfirmAppointment.Name = "LinkLabel_ConfirmAppointment";
+		LinkLabel_ConfirmAppointment.Visible = false;
 		LinkLabel_ConfirmAppointment.Location = new System.Drawing.Point(10, 202);
 		LinkLabel_ConfirmAppointment.Size = new System.Drawing.Size(330, 28);
 		LinkLabel_ConfirmAppointment.Text = "ConfirmAppointment";
@@ -1226,10 +1228,12 @@ public partial class Form_AddAppointment : Form
 		CustomTextboxContainer_Phone.Size = new System.Drawing.Size(330, 28);
 		Controls.Add(CustomTextboxContainer_Phone);
 		CustomTextboxContainer_Delete.Name = "CustomTextboxContainer_Delete";
+		CustomTextboxContainer_Delete.Visible = false;
 		CustomTextboxContainer_Delete.Location = new System.Drawing.Point(350, 490);
 		CustomTextboxContainer_Delete.Size = new System.Drawing.Size(330, 28);
 		Controls.Add(CustomTextboxContainer_Delete);
 		Label_Decode_Plate.Name = "Label_Decode_Plate";
+		Label_Decode_Plate.Visible = false;
 		Label_Decode_Plate.Location = new System.Drawing.Point(10, 522);
 		Label_Decode_Plate.Size = new System.Drawing.Size(330, 28);
 		Label_Decode_Plate.Text = "Decode Plate";
@@ -1249,6 +1253,7 @@ public partial class Form_AddAppointment : Form
 		Label_Notification.Size = new System.Drawing.Size(330, 28);
 		Controls.Add(Label_Notification);
 		ListviewEx_SearchVehicles.Name = "ListviewEx_SearchVehicles";
+		ListviewEx_SearchVehicles.Visible = false;
 		ListviewEx_SearchVehicles.Location = new System.Drawing.Point(10, 586);
 		ListviewEx_SearchVehicles.Size = new System.Drawing.Size(330, 140);
 		ListviewEx_SearchVehicles.View = System.Windows.Forms.View.Details;
@@ -1259,6 +1264,7 @@ public partial class Form_AddAppointment : Form
 		ListviewEx_SearchVehicles.Columns.Add(_ColumnHeader4);
 		ListviewEx_SearchVehicles.Columns.Add(_ColumnHeader5);
 		Button_Confirm.Name = "Button_Confirm";
+		Button_Confirm.Visible = false;
 		Button_Confirm.Location = new System.Drawing.Point(10, 682);
 		Button_Confirm.Size = new System.Drawing.Size(330, 28);
 		Button_Confirm.Text = "Confirm";
@@ -1278,6 +1284,7 @@ public partial class Form_AddAppointment : Form
 		Label_Type_Reminder.Text = "Type Reminder";
 		Controls.Add(Label_Type_Reminder);
 		ListviewEx_SearchCustomers.Name = "ListviewEx_SearchCustomers";
+		ListviewEx_SearchCustomers.Visible = false;
 		ListviewEx_SearchCustomers.Location = new System.Drawing.Point(10, 746);
 		ListviewEx_SearchCustomers.Size = new System.Drawing.Size(330, 140);
 		ListviewEx_SearchCustomers.View = System.Windows.Forms.View.Details;

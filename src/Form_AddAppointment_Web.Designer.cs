@@ -776,6 +776,7 @@ namespace VIP
 		_Label2.Size = new System.Drawing.Size(330, 28);
 		Controls.Add(_Label2);
 		Button_Update.Name = "Button_Update";
+		Button_Update.Visible = false;
 		Button_Update.Location = new System.Drawing.Point(10, 106);
 		Button_Update.Size = new System.Drawing.Size(330, 28);
 		Button_Update.Text = "Update";
@@ -884,10 +885,12 @@ namespace VIP
 		CustomTextboxContainer_Phone.Size = new System.Drawing.Size(330, 28);
 		Controls.Add(CustomTextboxContainer_Phone);
 		CustomTextboxContainer_Delete.Name = "CustomTextboxContainer_Delete";
+		CustomTextboxContainer_Delete.Visible = false;
 		CustomTextboxContainer_Delete.Location = new System.Drawing.Point(350, 490);
 		CustomTextboxContainer_Delete.Size = new System.Drawing.Size(330, 28);
 		Controls.Add(CustomTextboxContainer_Delete);
 		Label_Decode_Plate.Name = "Label_Decode_Plate";
+		Label_Decode_Plate.Visible = false;
 		Label_Decode_Plate.Location = new System.Drawing.Point(10, 522);
 		Label_Decode_Plate.Size = new System.Drawing.Size(330, 28);
 		Label_Decode_Plate.Text = "Decode Plate";
@@ -905,6 +908,7 @@ namespace VIP
 		_Label_Notification.Size = new System.Drawing.Size(330, 28);
 		Controls.Add(_Label_Notification);
 		ListviewEx_SearchVehicles.Name = "ListviewEx_SearchVehicles";
+		ListviewEx_SearchVehicles.Visible = false;
 		ListviewEx_SearchVehicles.Location = new System.Drawing.Point(10, 586);
 		ListviewEx_SearchVehicles.Size = new System.Drawing.Size(330, 140);
 		ListviewEx_SearchVehicles.View = System.Windows.Forms.View.Details;
@@ -915,6 +919,7 @@ namespace VIP
 		ListviewEx_SearchVehicles.Columns.Add(_ColumnHeader4);
 		ListviewEx_SearchVehicles.Columns.Add(_ColumnHeader5);
 		Button_Confirm.Name = "Button_Confirm";
+		Button_Confirm.Visible = false;
 		Button_Confirm.Location = new System.Drawing.Point(10, 682);
 		Button_Confirm.Size = new System.Drawing.Size(330, 28);
 		Button_Confirm.Text = "Confirm";
@@ -934,6 +939,7 @@ namespace VIP
 		Label_Type_Reminder.Text = "Type Reminder";
 		Controls.Add(Label_Type_Reminder);
 		ListviewEx_SearchCustomers.Name = "ListviewEx_SearchCustomers";
+		ListviewEx_SearchCustomers.Visible = false;
 		ListviewEx_SearchCustomers.Location = new System.Drawing.Point(10, 746);
 		ListviewEx_SearchCustomers.Size = new System.Drawing.Size(330, 140);
 		ListviewEx_SearchCustomers.View = System.Windows.Forms.View.Details;
@@ -975,10 +981,12 @@ namespace VIP
 		_Button_EditVehicle.Size = new System.Drawing.Size(330, 28);
 		Controls.Add(_Button_EditVehicle);
 		_Button_prev.Name = "Button_prev";
+		_Button_prev.Visible = false;
 		_Button_prev.Location = new System.Drawing.Point(350, 938);
 		_Button_prev.Size = new System.Drawing.Size(330, 28);
 		Controls.Add(_Button_prev);
 		_Button_next.Name = "Button_next";
+		_Button_next.Visible = false;
 		_Button_next.Location = new System.Drawing.Point(10, 970);
 		_Button_next.Size = new System.Drawing.Size(330, 28);
 		Controls.Add(_Button_next);
@@ -987,15 +995,18 @@ namespace VIP
 		DateTimePicker_StartDate.Size = new System.Drawing.Size(330, 28);
 		Controls.Add(DateTimePicker_StartDate);
 		Button_MarkAsClosed.Name = "Button_MarkAsClosed";
+		Button_MarkAsClosed.Visible = false;
 		Button_MarkAsClosed.Location = new System.Drawing.Point(10, 1002);
 		Button_MarkAsClosed.Size = new System.Drawing.Size(330, 28);
 		Button_MarkAsClosed.Text = "MarkAsClosed";
 		Controls.Add(Button_MarkAsClosed);
 		CustomTextboxContainer_Closed.Name = "CustomTextboxContainer_Closed";
+		CustomTextboxContainer_Closed.Visible = false;
 		CustomTextboxContainer_Closed.Location = new System.Drawing.Point(350, 1002);
 		CustomTextboxContainer_Closed.Size = new System.Drawing.Size(330, 28);
 		Controls.Add(CustomTextboxContainer_Closed);
 		ListviewEx_Description.Name = "ListviewEx_Description";
+		ListviewEx_Description.Visible = false;
 		ListviewEx_Description.Location = new System.Drawing.Point(10, 1034);
 		ListviewEx_Description.Size = new System.Drawing.Size(330, 140);
 		ListviewEx_Description.View = System.Windows.Forms.View.Details;

@@ -117,7 +117,7 @@ public partial class Form_CreateCannedJobs : Form
 
     private void TextBox_Description_Parts_LostFocus(object sender, EventArgs e)
     {
-        if (Conversion.Val(Form_MainContainer.ShopSetup_Class.Theme) > 0d)
+        if (Conversion.Val(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0d)
         {
             CustomTextboxContainer_PartsDescription.border_color = Theme_Settings.MyTheme.CustomTextboxContainer_BorderColor_Theme;
             CustomTextboxContainer_PartsDescription.Refresh();
@@ -134,7 +134,7 @@ public partial class Form_CreateCannedJobs : Form
         Module_Keyboard_Status.Hide_VIP_Keyboard();
         Button_Save.Text = "Save";
         Button_Save.BackColor = Color.DodgerBlue;
-        if (Conversion.Val(Form_MainContainer.ShopSetup_Class.Theme) > 0d)
+        if (Conversion.Val(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0d)
         {
             CustomTextboxContainer_PartsDescription.border_color = Color.LightSkyBlue;
             CustomTextboxContainer_PartsDescription.Refresh();
@@ -152,7 +152,7 @@ public partial class Form_CreateCannedJobs : Form
             TextBox_Cost_Parts.Text = "";
         Button_Save.Text = "Save";
         Button_Save.BackColor = Color.DodgerBlue;
-        if (Conversion.Val(Form_MainContainer.ShopSetup_Class.Theme) > 0d)
+        if (Conversion.Val(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0d)
         {
             CustomTextboxContainer_Cost.border_color = Color.LightSkyBlue;
             CustomTextboxContainer_Cost.Refresh();
@@ -167,7 +167,7 @@ public partial class Form_CreateCannedJobs : Form
     private void TextBox_Cost_Parts_LostFocus(object sender, EventArgs e)
     {
         TextBox_Cost_Parts.Text = Strings.Format(Conversion.Val(TextBox_Cost_Parts.Text.Trim()), "0.00");
-        if (Conversion.Val(Form_MainContainer.ShopSetup_Class.Theme) > 0d)
+        if (Conversion.Val(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0d)
         {
             CustomTextboxContainer_Cost.border_color = Theme_Settings.MyTheme.CustomTextboxContainer_BorderColor_Theme;
             CustomTextboxContainer_Cost.Refresh();
@@ -185,7 +185,7 @@ public partial class Form_CreateCannedJobs : Form
             TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(Local_PartsLaborMarkup.HourlyRate1), "0.00");
         Button_Save.Text = "Save";
         Button_Save.BackColor = Color.DodgerBlue;
-        if (Conversion.Val(Form_MainContainer.ShopSetup_Class.Theme) > 0d)
+        if (Conversion.Val(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0d)
         {
             CustomTextboxContainer_List.border_color = Color.LightSkyBlue;
             CustomTextboxContainer_List.Refresh();
@@ -200,7 +200,7 @@ public partial class Form_CreateCannedJobs : Form
     private void TextBox_Sell_Parts_LostFocus(object sender, EventArgs e)
     {
         TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(TextBox_Sell_Parts.Text.Trim()), "0.00");
-        if (Conversion.Val(Form_MainContainer.ShopSetup_Class.Theme) > 0d)
+        if (Conversion.Val(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0d)
         {
             CustomTextboxContainer_List.border_color = Theme_Settings.MyTheme.CustomTextboxContainer_BorderColor_Theme;
             CustomTextboxContainer_List.Refresh();
@@ -216,7 +216,7 @@ public partial class Form_CreateCannedJobs : Form
     {
         Button_Save.Text = "Save";
         Button_Save.BackColor = Color.DodgerBlue;
-        if (Conversion.Val(Form_MainContainer.ShopSetup_Class.Theme) > 0d)
+        if (Conversion.Val(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0d)
         {
             CustomTextboxContainer_Qty.border_color = Color.LightSkyBlue;
             CustomTextboxContainer_Qty.Refresh();
@@ -232,7 +232,7 @@ public partial class Form_CreateCannedJobs : Form
     {
         if (Operators.CompareString(TextBox_Qty.Text.Trim(), "-", false) != 0)
             TextBox_Qty.Text = Conversions.ToString(Conversion.Val(TextBox_Qty.Text));
-        if (Conversion.Val(Form_MainContainer.ShopSetup_Class.Theme) > 0d)
+        if (Conversion.Val(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0d)
         {
             CustomTextboxContainer_Qty.border_color = Theme_Settings.MyTheme.CustomTextboxContainer_BorderColor_Theme;
             CustomTextboxContainer_Qty.Refresh();
@@ -268,7 +268,7 @@ public partial class Form_CreateCannedJobs : Form
 
         Button_Save.Text = "Save";
         Button_Save.BackColor = Color.DodgerBlue;
-        if (Conversion.Val(Form_MainContainer.ShopSetup_Class.Theme) > 0d)
+        if (Conversion.Val(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0d)
         {
             CustomTextboxContainer_Disc_Parts.border_color = Theme_Settings.MyTheme.CustomTextboxContainer_BorderColor_Theme;
             CustomTextboxContainer_Disc_Parts.Refresh();
@@ -286,7 +286,7 @@ public partial class Form_CreateCannedJobs : Form
             TextBox_Discount.Text = "";
         Button_Save.Text = "Save";
         Button_Save.BackColor = Color.DodgerBlue;
-        if (Conversion.Val(Form_MainContainer.ShopSetup_Class.Theme) > 0d)
+        if (Conversion.Val(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0d)
         {
             CustomTextboxContainer_Disc_Parts.border_color = Color.LightSkyBlue;
             CustomTextboxContainer_Disc_Parts.Refresh();
@@ -307,7 +307,7 @@ public partial class Form_CreateCannedJobs : Form
         Module_Keyboard_Status.Hide_VIP_Keyboard();
         Button_Save.Text = "Save";
         Button_Save.BackColor = Color.DodgerBlue;
-        if (Conversion.Val(Form_MainContainer.ShopSetup_Class.Theme) > 0d)
+        if (Conversion.Val(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0d)
         {
             CustomTextboxContainer_PartNumber.border_color = Color.LightSkyBlue;
             CustomTextboxContainer_PartNumber.Refresh();
@@ -321,7 +321,7 @@ public partial class Form_CreateCannedJobs : Form
 
     private void TextBox_PartNumber_LostFocus(object sender, EventArgs e)
     {
-        if (Conversion.Val(Form_MainContainer.ShopSetup_Class.Theme) > 0d)
+        if (Conversion.Val(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0d)
         {
             CustomTextboxContainer_PartNumber.border_color = Theme_Settings.MyTheme.CustomTextboxContainer_BorderColor_Theme;
             CustomTextboxContainer_PartNumber.Refresh();
@@ -336,7 +336,7 @@ public partial class Form_CreateCannedJobs : Form
     private void TextBox_Name_GotFocus(object sender, EventArgs e)
     {
         Module_Keyboard_Status.Hide_VIP_Keyboard();
-        if (Conversion.Val(Form_MainContainer.ShopSetup_Class.Theme) > 0d)
+        if (Conversion.Val(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0d)
         {
             CustomTextboxContainer_Name.border_color = Theme_Settings.MyTheme.CustomTextboxContainer_BorderColor_Theme;
             CustomTextboxContainer_Name.Refresh();
@@ -353,7 +353,7 @@ public partial class Form_CreateCannedJobs : Form
 
     private void TextBox_Name_LostFocus(object sender, EventArgs e)
     {
-        if (Conversion.Val(Form_MainContainer.ShopSetup_Class.Theme) > 0d)
+        if (Conversion.Val(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0d)
         {
             CustomTextboxContainer_Name.border_color = Theme_Settings.MyTheme.CustomTextboxContainer_BorderColor_Theme;
             CustomTextboxContainer_Name.Refresh();

@@ -153,6 +153,7 @@ namespace VIP
             {
                 ShopSetup_Class.Tech_Mode = false;
             }
+            Load_Calendar();
         }
 
         private void UpdateSoftwareDatabaseToolStripMenuItem_Click(object sender, EventArgs e)

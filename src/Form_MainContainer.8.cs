@@ -22,6 +22,9 @@ namespace VIP
 
         private void AutoZoneToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            VIP.My.MyProject.Forms.Form_VendorsMenu = null;
+            VIP.My.MyProject.Forms.Form_VendorsMenu.Timer_AutoZoneSetup.Start();
+            _ = VIP.My.MyProject.Forms.Form_VendorsMenu.ShowDialog();
         }
 
         private void BackgroundWorker12_DoWork(object sender, DoWorkEventArgs e)
@@ -332,12 +335,36 @@ namespace VIP
         {
         }
 
+        /// <summary>
+        /// The Theme menu's items: "0" is the original look and any value above 0 the dark one,
+        /// which forms read from ShopSetup_Class.Theme as they open. It is kept in shop_information.
+        /// </summary>
+        private void Change_Theme(string theme)
+        {
+            ShopSetup_Class.Theme = theme;
+            if (!BackgroundWorker_UpdateTheme.IsBusy)
+            {
+                BackgroundWorker_UpdateTheme.RunWorkerAsync(theme);
+            }
+        }
+
         private void BackgroundWorker_UpdateTheme_DoWork(object sender, DoWorkEventArgs e)
         {
+            using (var conn = new MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip))
+            using (var cmd = new MySql.Data.MySqlClient.MySqlCommand("UPDATE shop_information SET Theme=@Theme WHERE id=1", conn))
+            {
+                cmd.Parameters.AddWithValue("@Theme", (string)e.Argument);
+                conn.Open();
+                cmd.ExecuteNonQuery();
+            }
         }
 
         private void BackgroundWorker_UpdateTheme_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox("Could not save the theme: " + e.Error.Message, Microsoft.VisualBasic.MsgBoxStyle.Critical, "VIP");
+            }
         }
 
         private void BackgroundWorker_Update_CRM_DoWork(object sender, DoWorkEventArgs e)
@@ -394,6 +421,9 @@ namespace VIP
 
         private void BumperToBumperToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            VIP.My.MyProject.Forms.Form_VendorsMenu = null;
+            VIP.My.MyProject.Forms.Form_VendorsMenu.Timer_BumperToBumperSetup.Start();
+            _ = VIP.My.MyProject.Forms.Form_VendorsMenu.ShowDialog();
         }
 
         private void Button_cancel_Click(object sender, EventArgs e)
@@ -434,6 +464,7 @@ namespace VIP
 
         private void DarkestToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            Change_Theme("3");
         }
 
         private void DeleteAllHistoryToolStripMenuItem_Click(object sender, EventArgs e)
@@ -454,6 +485,9 @@ namespace VIP
 
         private void FederatedAutoPartsToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            VIP.My.MyProject.Forms.Form_VendorsMenu = null;
+            VIP.My.MyProject.Forms.Form_VendorsMenu.Timer_FisherSetup.Start();
+            _ = VIP.My.MyProject.Forms.Form_VendorsMenu.ShowDialog();
         }
 
         private void FirewallToolStripMenuItem_Click(object sender, EventArgs e)
@@ -510,10 +544,13 @@ namespace VIP
 
         private void NexpartToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            VIP.My.MyProject.Forms.Form_VendorsMenu = null;
+            _ = VIP.My.MyProject.Forms.Form_VendorsMenu.ShowDialog();
         }
 
         private void OrignalToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            Change_Theme("0");
         }
 
         private void PaymentsCancelPaymentRequestedToolStripMenuItem_Click(object sender, EventArgs e)
@@ -546,10 +583,15 @@ namespace VIP
 
         private void SetupAutoZoneToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            VIP.My.MyProject.Forms.Form_VendorsMenu = null;
+            _ = VIP.My.MyProject.Forms.Form_VendorsMenu.ShowDialog();
         }
 
         private void SetupPartsTechToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            VIP.My.MyProject.Forms.Form_VendorsMenu = null;
+            VIP.My.MyProject.Forms.Form_VendorsMenu.Timer_PartsTech_Signup.Start();
+            _ = VIP.My.MyProject.Forms.Form_VendorsMenu.ShowDialog();
         }
 
         private void SetupVIPShopManagementProToolStripMenuItem_Click(object sender, EventArgs e)
@@ -684,6 +726,9 @@ namespace VIP
 
         private void TireHubToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            VIP.My.MyProject.Forms.Form_VendorsMenu = null;
+            VIP.My.MyProject.Forms.Form_VendorsMenu.Timer_TireHubSetup.Start();
+            _ = VIP.My.MyProject.Forms.Form_VendorsMenu.ShowDialog();
         }
 
         private void ToolStripButton_GeneralSettings_MouseEnter(object sender, EventArgs e)
@@ -720,14 +765,18 @@ namespace VIP
 
         private void ToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            VIP.My.MyProject.Forms.Form_Employees = null;
+            _ = VIP.My.MyProject.Forms.Form_Employees.ShowDialog();
         }
 
         private void ToolStripMenuItem1_Click_1(object sender, EventArgs e)
         {
+            Change_Theme("1");
         }
 
         private void ToolStripMenuItem3_Click(object sender, EventArgs e)
         {
+            Change_Theme("2");
         }
 
         private void ToolStripMenuItem5_Click(object sender, EventArgs e)

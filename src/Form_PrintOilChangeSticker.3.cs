@@ -663,5 +663,432 @@ namespace VIP
                 Interaction.MsgBox("Failed to open printer port.", MsgBoxStyle.OkOnly, null);
             }
         }
+            // Sticker type names of ComboBox_StickerType, in the order of the label codes that
+        // Prepare_Data and ComboBox_StickerType_SelectedIndexChanged store for them.
+        private static readonly string[] StickerTypeNames = { "Red/Black Label (deprecated)", "Black Label 1.1 x 3.5 DK-2211", "Black Label 1.1 x 2.9 DK-2211", "Black Label 2.1 x 1.1 DK-3235", "Black Label 2.5 x 1.5 Zebra", "Black Label 1.25 x 2.25 Zebra", "TD-4520TN 1.25 x 2.25" };
+        private static readonly string[] StickerTypeCodes = { "red", "black", "black-short", "DK-3235", "Zebra-2515", "Zebra-125225", "TD-4520TN125225" };
+
+        private void UpdateErrorLog1(Exception ex, string where)
+        {
+            Console.WriteLine("Error " + where + ": " + ex.Message);
+        }
+
+        private void Form_print_oil_sticker_Load(object sender, EventArgs e)
+        {
+            Shop_Setup = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
+            Label_Company.Text = Shop_Setup.Company;
+            Label_Company_DK2211.Text = Shop_Setup.Company;
+            Label_Phone.Text = Shop_Setup.PhoneMain;
+            Label_Phone_DK2211.Text = Shop_Setup.PhoneMain;
+            TextBox_Mileage_Due.Text = TextBox_Mileage.Text;
+            TextBox_DueDate.Text = DateTime.Today.AddMonths(Duration).ToShortDateString();
+            int index = Array.IndexOf(StickerTypeCodes, My.MySettings.Default.PrinterLabelType);
+            ComboBox_StickerType.Text = StickerTypeNames[index < 0 ? 1 : index];
+        }
+
+        private void Form_PrintOilChangeSticker_Shown(object sender, EventArgs e)
+        {
+            Timer_LoadData.Start();
+            Timer_Show_Groupbox.Start();
+        }
+
+        private void Form_PrintOilChangeSticker_Closed(object sender, EventArgs e)
+        {
+            Timer_AutoClose.Stop();
+            Timer_LoadData.Stop();
+        }
+
+        private void Timer_Show_Groupbox_Tick(object sender, EventArgs e)
+        {
+            Timer_Show_Groupbox.Stop();
+            GroupBox_Specifications.Show();
+            GroupBox_Brand.Show();
+        }
+
+        private void Timer_LoadData_Tick(object sender, EventArgs e)
+        {
+            Timer_LoadData.Stop();
+            if (Conversion.Val(Vehicle.VehicleID) > 0.0 && !BackgroundWorker_ReadData.IsBusy)
+                BackgroundWorker_ReadData.RunWorkerAsync();
+        }
+
+        // The oil specs of a vehicle are one row of oil_specs, created by
+        // BackgroundWorker_Update_Database when the table is missing.
+        private void BackgroundWorker_ReadData_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            using (var conn = new MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    conn.Open();
+                    var cmd = new MySql.Data.MySqlClient.MySqlCommand("SELECT * FROM oil_specs WHERE VehicleID = @VehicleID ORDER BY ID DESC LIMIT 1", conn);
+                    cmd.Parameters.AddWithValue("@VehicleID", Vehicle.VehicleID);
+                    e.Result = 0;
+                    using (var reader = cmd.ExecuteReader())
+                    {
+                        if (reader.Read())
+                        {
+                            Oil_Specs.ID = reader["ID"].ToString();
+                            Oil_Specs.Oil_Viscosity = reader["Oil_Viscosity"].ToString();
+                            Oil_Specs.Oil_Brand = reader["Oil_Brand"].ToString();
+                            Oil_Specs.Oil_Capacity = reader["Oil_Capacity"].ToString();
+                            Oil_Specs.Oil_Filter = reader["Oil_Filter"].ToString();
+                            Oil_Specs.Oil_Life = reader["Oil_Life"].ToString();
+                            e.Result = 1;
+                        }
+                    }
+                }
+                catch (MySql.Data.MySqlClient.MySqlException ex)
+                {
+                    e.Result = ex.Message;
+                }
+            }
+        }
+
+        private void BackgroundWorker_ReadData_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            if (e.Result.ToString().Contains("doesn't exist"))
+            {
+                if (!BackgroundWorker_Update_Database.IsBusy)
+                    BackgroundWorker_Update_Database.RunWorkerAsync();
+                return;
+            }
+            if (Conversion.Val(e.Result) == 1.0)
+                Show_Oil_Specs();
+            else
+                Label_Oil_Viscosity_MouseDoubleClick(Label_Oil_Viscosity, null);
+        }
+
+        private void Show_Oil_Specs()
+        {
+            Label_Oil_Viscosity.Text = Oil_Specs.Oil_Viscosity;
+            Label_OilCapacity.Text = Oil_Specs.Oil_Capacity;
+            Label_Oil_FilterNumber.Text = Oil_Specs.Oil_Filter;
+            Label_Oil_Brand.Text = Oil_Specs.Oil_Brand;
+            Label_Oil_Life.Text = Oil_Specs.Oil_Life;
+            Label_Oil_Viscosity_DK3235.Text = Oil_Specs.Oil_Viscosity;
+            Label_Oil_Brand_DK3235.Text = Oil_Specs.Oil_Brand;
+            FlatCombo_Oil_Viscosity.Text = Oil_Specs.Oil_Viscosity;
+            FlatCombo_Brand.Text = Oil_Specs.Oil_Brand;
+            FlatCombo_OilLife.Text = Oil_Specs.Oil_Life;
+            TextBox_Oil_Capacity.Text = Oil_Specs.Oil_Capacity;
+            TextBox_Oil_Filter.Text = Oil_Specs.Oil_Filter;
+            GroupBox_Oil_Specs_Entry.Hide();
+            GroupBox_Specifications.Show();
+        }
+
+        private void Add_Oil_Specs_Parameters(MySql.Data.MySqlClient.MySqlCommand cmd)
+        {
+            cmd.Parameters.AddWithValue("@ID", Oil_Specs.ID);
+            cmd.Parameters.AddWithValue("@VehicleID", Vehicle.VehicleID);
+            cmd.Parameters.AddWithValue("@Oil_Viscosity", Oil_Specs.Oil_Viscosity);
+            cmd.Parameters.AddWithValue("@Oil_Brand", Oil_Specs.Oil_Brand);
+            cmd.Parameters.AddWithValue("@Oil_Capacity", Oil_Specs.Oil_Capacity);
+            cmd.Parameters.AddWithValue("@Oil_Filter", Oil_Specs.Oil_Filter);
+            cmd.Parameters.AddWithValue("@Oil_Life", Oil_Specs.Oil_Life);
+        }
+
+        private void BackgroundWorker_InsertData_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            using (var conn = new MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    conn.Open();
+                    var cmd = new MySql.Data.MySqlClient.MySqlCommand("INSERT INTO oil_specs (VehicleID, Oil_Viscosity, Oil_Brand, Oil_Capacity, Oil_Filter, Oil_Life) VALUES (@VehicleID, @Oil_Viscosity, @Oil_Brand, @Oil_Capacity, @Oil_Filter, @Oil_Life); SELECT LAST_INSERT_ID()", conn);
+                    Add_Oil_Specs_Parameters(cmd);
+                    e.Result = Conversions.ToString(cmd.ExecuteScalar());
+                }
+                catch (MySql.Data.MySqlClient.MySqlException ex)
+                {
+                    e.Result = ex.Message;
+                }
+            }
+        }
+
+        private void BackgroundWorker_InsertData_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            if (Conversion.Val(e.Result) > 0.0)
+                Oil_Specs.ID = e.Result.ToString();
+            Saved_Oil_Specs(e.Result);
+        }
+
+        private void BackgroundWorker_UpdateData_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            using (var conn = new MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    conn.Open();
+                    var cmd = new MySql.Data.MySqlClient.MySqlCommand("UPDATE oil_specs SET Oil_Viscosity = @Oil_Viscosity, Oil_Brand = @Oil_Brand, Oil_Capacity = @Oil_Capacity, Oil_Filter = @Oil_Filter, Oil_Life = @Oil_Life WHERE ID = @ID", conn);
+                    Add_Oil_Specs_Parameters(cmd);
+                    cmd.ExecuteNonQuery();
+                    e.Result = Oil_Specs.ID;
+                }
+                catch (MySql.Data.MySqlClient.MySqlException ex)
+                {
+                    e.Result = ex.Message;
+                }
+            }
+        }
+
+        private void BackgroundWorker_UpdateData_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            Saved_Oil_Specs(e.Result);
+        }
+
+        // After a save the close button closes the form it was pressed on; otherwise the new
+        // specs are shown, or the error in the notification line.
+        private void Saved_Oil_Specs(object result)
+        {
+            Button_Cancel.Text = "Close";
+            Button_Cancel.Enabled = true;
+            if (Conversion.Val(result) > 0.0)
+            {
+                if (Cancel_boolean)
+                {
+                    Close();
+                    return;
+                }
+                Show_Oil_Specs();
+            }
+            else
+            {
+                Label_Notification.ForeColor = Color.Crimson;
+                Label_Notification.Text = Conversions.ToString(result);
+                Timer_ClearNotifcation.Start();
+            }
+        }
+
+        private void BackgroundWorker_CreateUpdate_Database_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            using (var conn = new MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    conn.Open();
+                    var cmd = new MySql.Data.MySqlClient.MySqlCommand("CREATE TABLE IF NOT EXISTS oil_specs (\r\n  ID INT NOT NULL AUTO_INCREMENT,\r\n  VehicleID VARCHAR(11) NOT NULL DEFAULT '0',\r\n  Oil_Viscosity VARCHAR(50) NOT NULL DEFAULT 'none',\r\n  Oil_Brand VARCHAR(100) NOT NULL DEFAULT '',\r\n  Oil_Capacity VARCHAR(25) NOT NULL DEFAULT '',\r\n  Oil_Filter VARCHAR(100) NOT NULL DEFAULT '',\r\n  Oil_Life VARCHAR(25) NOT NULL DEFAULT '',\r\n  PRIMARY KEY (ID)\r\n)", conn);
+                    cmd.ExecuteNonQuery();
+                    e.Result = 1;
+                }
+                catch (MySql.Data.MySqlClient.MySqlException ex)
+                {
+                    e.Result = ex.Message;
+                }
+            }
+        }
+
+        private void BackgroundWorker_CreateUpdate_Database_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            // One retry of the read once the table exists.
+            Counter_UpdateDatabase++;
+            if (Conversion.Val(e.Result) == 1.0 && Counter_UpdateDatabase < 2 && !BackgroundWorker_ReadData.IsBusy)
+                BackgroundWorker_ReadData.RunWorkerAsync();
+        }
+
+        private void BackgroundWorker_Update_Database_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
+        {
+            ProgressBar2.Value = e.ProgressPercentage;
+        }
+
+        private void Button_print_Click(object sender, EventArgs e)
+        {
+            Prepare_Data();
+            Label_Notification.ForeColor = Color.MediumSeaGreen;
+            Label_Notification.Text = "Printing ...";
+            if (!BackgroundWorker_Print.IsBusy)
+            {
+                Button_Print.Text = "---";
+                BackgroundWorker_Print.RunWorkerAsync();
+            }
+        }
+
+        private void Edit_Oil_Specs(object sender, EventArgs e)
+        {
+            Label_Oil_Viscosity_MouseDoubleClick(sender, null);
+        }
+
+        private void Label_oil_info_Click(object sender, EventArgs e) => Edit_Oil_Specs(sender, e);
+        private void Label_Container_Click(object sender, EventArgs e) => Edit_Oil_Specs(sender, e);
+        private void GroupBox_Specifications_MouseDoubleClick(object sender, MouseEventArgs e) => Edit_Oil_Specs(sender, e);
+        private void Label_Oil_FilterNumber_MouseDoubleClick(object sender, MouseEventArgs e) => Edit_Oil_Specs(sender, e);
+        private void Label_OilCapacity_MouseDoubleClick(object sender, MouseEventArgs e) => Edit_Oil_Specs(sender, e);
+        private void Label_Oil_Life_MouseDoubleClick(object sender, MouseEventArgs e) => Edit_Oil_Specs(sender, e);
+        private void Label20_MouseDoubleClick(object sender, MouseEventArgs e) => Edit_Oil_Specs(sender, e);
+        private void Label_Oil_Brand_MouseDoubleClick(object sender, MouseEventArgs e) => Edit_Oil_Specs(sender, e);
+        private void Label17_MouseDoubleClick(object sender, MouseEventArgs e) => Edit_Oil_Specs(sender, e);
+
+        private void Label_OilCapacity_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void FlatCombo_Oil_Viscosity_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Label_Oil_Viscosity_DK3235.Text = FlatCombo_Oil_Viscosity.Text.Replace("select", "");
+        }
+
+        private void FlatCombo_Brand_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Label_Oil_Brand_DK3235.Text = FlatCombo_Brand.Text;
+        }
+
+        // An oil life such as "5 K" sets the next service mileage to the mileage out plus 5,000.
+        private void FlatCombo_OilLife_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Set_Next_Mileage(Conversion.Val(FlatCombo_OilLife.Text) * 1000.0);
+        }
+
+        private void Set_Next_Mileage(double miles)
+        {
+            TextBox_Mileage_Due.Text = Strings.Format(Conversion.Val(Form_Main_MileageOut_Value) + miles, "#,##0");
+        }
+
+        private void LinkLabel_5K_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) => Set_Next_Mileage(5000.0);
+        private void LinkLabel_3K_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) => Set_Next_Mileage(3000.0);
+        private void LinkLabel_6Month_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) => TextBox_DueDate.Text = DateTime.Today.AddMonths(6).ToShortDateString();
+        private void LinkLabel_3Months_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) => TextBox_DueDate.Text = DateTime.Today.AddMonths(3).ToShortDateString();
+
+        private void TextBox_Oil_Filter_Enter(object sender, EventArgs e)
+        {
+            CustomTextboxContainer_Oil_Filter.ForeColor = Color.DodgerBlue;
+        }
+
+        private void TextBox_Oil_Filter_Leave(object sender, EventArgs e)
+        {
+            CustomTextboxContainer_Oil_Filter.ForeColor = SystemColors.ActiveCaption;
+        }
+
+        private void TextBox_Oil_Capacity_Enter(object sender, EventArgs e)
+        {
+            CustomTextboxContainer_Capacity.ForeColor = Color.DodgerBlue;
+        }
+
+        private void TextBox_Oil_Capacity_Leave(object sender, EventArgs e)
+        {
+            CustomTextboxContainer_Capacity.ForeColor = SystemColors.ActiveCaption;
+        }
+
+        // The capacity takes digits and one decimal point only.
+        private void TextBox_Oil_Capacity_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && !(e.KeyChar == '.' && !TextBox_Oil_Capacity.Text.Contains(".")))
+                e.Handled = true;
+        }
+
+        private void TextBox_Oil_Capacity_LostFocus(object sender, EventArgs e)
+        {
+            _oil_capacity = TextBox_Oil_Capacity.Text.Trim();
+        }
+
+        private void TextBoxOilType_LostFocus(object sender, EventArgs e)
+        {
+            OilType = TextBox_OilType.Text.Trim().Replace("'", "’");
+        }
+
+        private void TextBoxOilBrand_LostFocus(object sender, EventArgs e)
+        {
+            OilBrand = TextBox_OilBrand_Weight.Text.Trim().Replace("'", "’");
+        }
+
+        private void TextBox_mileage_TextChanged(object sender, EventArgs e)
+        {
+            NextMileage = TextBox_Mileage.Text.Trim();
+        }
+
+        private void TextBox_Mileage_Due_MouseClick(object sender, MouseEventArgs e)
+        {
+            TextBox_Mileage_Due.SelectAll();
+        }
+
+        private void TextBox_DueDate_MouseClick(object sender, MouseEventArgs e)
+        {
+            MonthCalendar_Check.Show();
+            MonthCalendar_Check.BringToFront();
+        }
+
+        private void TextBox_DueDate_TextChanged(object sender, EventArgs e)
+        {
+            Label_DueDate.Text = TextBox_DueDate.Text;
+            Label_DueDate_DK2211.Text = TextBox_DueDate.Text;
+        }
+
+        private void MonthCalendar_Check_DateChanged(object sender, DateRangeEventArgs e)
+        {
+            TextBox_DueDate.Text = e.Start.ToShortDateString();
+            MonthCalendar_Check.Hide();
+        }
+
+        private void MonthCalendar_Check_Click(object sender, EventArgs e)
+        {
+            MonthCalendar_Check.Focus();
+        }
+
+        private void Timer_ClearNotifcation_Tick(object sender, EventArgs e)
+        {
+            Timer_ClearNotifcation.Stop();
+            Label_Notification.Text = "";
+        }
+
+        private void Timer_AutoClose_Tick(object sender, EventArgs e)
+        {
+            Timer_AutoClose.Stop();
+            Close();
+        }
+
+        // The oil, the filter and the labor of this oil change go on the open estimate as one job.
+        private void Button_Add_OilChange_Click(object sender, EventArgs e)
+        {
+            Add_OilChange(false);
+        }
+
+        private void Button_Add_OilChange_More_Click(object sender, EventArgs e)
+        {
+            Add_OilChange(true);
+        }
+
+        private void Add_OilChange(bool Modify_Description)
+        {
+            Prepare_Data();
+            New_OilChange.Line1_Description = (Oil_Specs.Oil_Brand + " " + Oil_Specs.Oil_Viscosity.Replace("none", "") + " Engine Oil").Trim();
+            New_OilChange.Line1_Qty1 = Oil_Specs.Oil_Capacity;
+            New_OilChange.Line2_Description = "Oil Filter";
+            New_OilChange.Line2_PartNumber = Oil_Specs.Oil_Filter;
+            New_OilChange.Line2_Qty1 = "1";
+            New_OilChange.Line3_Description = "Change Oil and Oil Filter";
+            My.MyProject.Forms.Form_main.ADD_OilChange(New_OilChange, Modify_Description);
+            Timer_AutoClose.Start();
+        }
+
+        private void BackgroundWorker_PrintNextAppointment_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            BackgroundWorker_Print_DoWork(sender, e);
+        }
+
+        private void BackgroundWorker_PrintNextAppointment_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            BackgroundWorker_Print_RunWorkerCompleted(sender, e);
+        }
+
+        // The installed printer whose name holds the model, or the text the print worker checks
+        // for a missing one.
+        private object Searh_For_Brother_TD()
+        {
+            return Find_Installed_Printer("TD-4520", "TD-4520TN_NONE");
+        }
+
+        private object Searh_For_Brother_Ql()
+        {
+            return Find_Installed_Printer("QL-8", "Brother QL-8_NONE");
+        }
+
+        private static string Find_Installed_Printer(string model, string none)
+        {
+            foreach (string printer in System.Drawing.Printing.PrinterSettings.InstalledPrinters)
+            {
+                if (printer.Contains(model))
+                    return printer;
+            }
+            return none;
+        }
     }
 }

@@ -50,9 +50,9 @@ namespace VIP
             Label_Oil_Information = new Label();
             GroupBox2 = new GroupBox();
             Button_Cancel = new Button();
-            Button_Cancel.Click += new EventHandler(Button_Cancel_Click);
+            Button_Cancel.Click += new EventHandler(Button_cancel_Click);
             Button_Print = new Button();
-            Button_Print.Click += new EventHandler(Button_Print_Click);
+            Button_Print.Click += new EventHandler(Button_print_Click);
             GroupBox_Oil_Specs_Entry = new GroupBox();
             FlatCombo_Oil_Viscosity = new FlatCombo();
             FlatCombo_Oil_Viscosity.SelectedIndexChanged += new EventHandler(FlatCombo_Oil_Viscosity_SelectedIndexChanged);
@@ -92,7 +92,7 @@ namespace VIP
             Timer_LoadData = new Timer(components);
             Timer_LoadData.Tick += new EventHandler(Timer_LoadData_Tick);
             Timer_ClearNotifcation = new Timer(components);
-            Timer_ClearNotifcation.Tick += new EventHandler(Timer_ClearNotification_Tick);
+            Timer_ClearNotifcation.Tick += new EventHandler(Timer_ClearNotifcation_Tick);
             BackgroundWorker_UpdateData = new System.ComponentModel.BackgroundWorker();
             BackgroundWorker_UpdateData.DoWork += new System.ComponentModel.DoWorkEventHandler(BackgroundWorker_UpdateData_DoWork);
             BackgroundWorker_UpdateData.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(BackgroundWorker_UpdateData_RunWorkerCompleted);
@@ -149,7 +149,7 @@ namespace VIP
             ComboBox_StickerType.SelectedIndexChanged += new EventHandler(ComboBox_StickerType_SelectedIndexChanged);
             Label12 = new Label();
             LinkLabel_PrintAppointment = new LinkLabel();
-            LinkLabel_PrintAppointment.Click += new EventHandler(LinkLabel_PrintAppointment_Click);
+            LinkLabel_PrintAppointment.LinkClicked += new LinkLabelLinkClickedEventHandler(LinkLabel_PrintAppointment_LinkClicked);
             BackgroundWorker_PrintNextAppointment = new System.ComponentModel.BackgroundWorker();
             BackgroundWorker_PrintNextAppointment.DoWork += new System.ComponentModel.DoWorkEventHandler(BackgroundWorker_PrintNextAppointment_DoWork);
             BackgroundWorker_PrintNextAppointment.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(BackgroundWorker_PrintNextAppointment_RunWorkerCompleted);
@@ -159,13 +159,13 @@ namespace VIP
             Label_Measure = new Label();
             GroupBox_Brand = new GroupBox();
             FlatCombo_OilLife = new FlatCombo();
-            FlatCombo_OilLife.SelectedIndexChanged += new EventHandler(FlatCombo_Oil_Life_SelectedIndexChanged);
+            FlatCombo_OilLife.SelectedIndexChanged += new EventHandler(FlatCombo_OilLife_SelectedIndexChanged);
             CustomTextboxContainer_Life = new CustomTextboxContainer();
             FlatCombo_Brand = new FlatCombo();
             FlatCombo_Brand.SelectedIndexChanged += new EventHandler(FlatCombo_Brand_SelectedIndexChanged);
             CustomTextboxContainer_Brand = new CustomTextboxContainer();
             BackgroundWorker_Update_Database = new System.ComponentModel.BackgroundWorker();
-            BackgroundWorker_Update_Database.DoWork += new System.ComponentModel.DoWorkEventHandler(BackgroundWorker_Update_Database_DoWork);
+            BackgroundWorker_Update_Database.DoWork += new System.ComponentModel.DoWorkEventHandler(BackgroundWorker_CreateUpdate_Database_DoWork);
             BackgroundWorker_Update_Database.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(BackgroundWorker_Update_Database_ProgressChanged);
             Timer_Show_Groupbox = new Timer(components);
             Timer_Show_Groupbox.Tick += new EventHandler(Timer_Show_Groupbox_Tick);

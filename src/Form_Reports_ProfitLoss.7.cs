@@ -1113,7 +1113,7 @@ namespace VIP
             using (var conn = new MySqlConnection(_ServerString_vip))
             {
                 conn.Open();
-                var cmd = new MySqlCommand("SELECT " + key + " AS GroupKey, MIN(Code) AS Code, MIN(Created) AS Created, MIN(PaymentType) AS PaymentType, SUM(Amount) AS Amount, COUNT(*) AS Rows FROM monthly_expenses WHERE AccountID = @AccountID AND YEAR(Created) = @Year AND MONTH(Created) = @Month GROUP BY " + key + " ORDER BY " + key, conn);
+                var cmd = new MySqlCommand("SELECT " + key + " AS GroupKey, MIN(Code) AS Code, MIN(Created) AS Created, MIN(PaymentType) AS PaymentType, SUM(Amount) AS Amount, COUNT(*) AS Entries FROM monthly_expenses WHERE AccountID = @AccountID AND YEAR(Created) = @Year AND MONTH(Created) = @Month GROUP BY " + key + " ORDER BY " + key, conn);
                 cmd.Parameters.AddWithValue("@AccountID", Selected_AccountID);
                 cmd.Parameters.AddWithValue("@Year", SelectedDate.Year);
                 cmd.Parameters.AddWithValue("@Month", SelectedDate.Month);
@@ -1125,7 +1125,7 @@ namespace VIP
                         entry.ME_ID = "";
                         entry.Code = reader["Code"].ToString();
                         entry.Description = key == "Code" ? Conversions.ToString(MyProject.Forms.Form_Expenses.ReverseCode(entry.Code)) : reader["GroupKey"].ToString();
-                        entry.Description += "  (" + reader["Rows"].ToString() + ")";
+                        entry.Description += "  (" + reader["Entries"].ToString() + ")";
                         entry.Created = reader["Created"].ToString();
                         entry.TransactionID = "none";
                         entry.Amount = reader["Amount"].ToString();

@@ -205,7 +205,8 @@ namespace VIP
                 }
             }
             CustomTextboxContainer_Loading.Hide();
-            Label_Notification.Text = Conversion.Val(e.Result) > 0d || e.Result is bool ? "" : Conversions.ToString(e.Result);
+            // Load_Appointments answers "1" or the error text.
+            Label_Notification.Text = Operators.CompareString(Conversions.ToString(e.Result), "1", false) == 0 ? "" : Conversions.ToString(e.Result);
             Highlight_Todays_Appointment();
             Highlight_Reminders();
         }
@@ -259,8 +260,8 @@ namespace VIP
                 Label_Notification.Text = "Error: " + Conversions.ToString(e.Result);
                 Timer_ClearNotification.Start();
             }
-            if (!BackgroundWorker_ReadData.IsBusy)
-                BackgroundWorker_ReadData.RunWorkerAsync();
+            // The week is read again from the database, its hour lists emptied first.
+            UpdateCalender_From(SelectedDate);
         }
 
         private void Button_Reload_Click(object sender, EventArgs e)

@@ -95,6 +95,7 @@ namespace VIP
             Name = "Form_TechsHours";
             Text = "Technicians Hours";
             Load += Form_TechsHours_Load;
+            DataGridView_Report.CellDoubleClick += DataGridView_Report_CellDoubleClick;
             ((ISupportInitialize)DataGridView_Report).EndInit();
             ResumeLayout(false);
             PerformLayout();

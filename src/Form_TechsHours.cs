@@ -34,6 +34,23 @@ namespace VIP
             Close();
         }
 
+        // A double-clicked row opens that employee's sold and clocked hours over the same dates.
+        private void DataGridView_Report_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+                return;
+            string userID = Convert.ToString(DataGridView_Report.Rows[e.RowIndex].Cells["USER_ID"].Value);
+            Users user = My.MyProject.Forms.Form_MainContainer.Users_List.Find(u => u.User_ID == userID);
+            if (user == null)
+                return;
+            My.MyProject.Forms.Form_TechHours_Details = null;
+            My.MyProject.Forms.Form_TechHours_Details.Selected_User = user;
+            My.MyProject.Forms.Form_TechHours_Details.JustOpened = false;
+            My.MyProject.Forms.Form_TechHours_Details.DateTimePicker_StartDate.Value = DateTimePicker_From.Value;
+            My.MyProject.Forms.Form_TechHours_Details.DateTimePicker_EndDate.Value = DateTimePicker_To.Value;
+            My.MyProject.Forms.Form_TechHours_Details.ShowDialog();
+        }
+
         // Runs a report query over the picked dates (@From, @To as yyyy-MM-dd) into a table.
         private DataTable Read_Report(string query)
         {

@@ -248,6 +248,7 @@ namespace VIP
 		CustomTextboxContainer_Message.Size = new System.Drawing.Size(330, 28);
 		Controls.Add(CustomTextboxContainer_Message);
 		Button_MarkAsClosed.Name = "Button_MarkAsClosed";
+		Button_MarkAsClosed.Visible = false;
 		Button_MarkAsClosed.Location = new System.Drawing.Point(10, 458);
 		Button_MarkAsClosed.Size = new System.Drawing.Size(330, 28);
 		Button_MarkAsClosed.Text = "MarkAsClosed";

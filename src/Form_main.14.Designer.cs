@@ -1521,6 +1521,12 @@ public partial class Form_main : global::System.Windows.Forms.Form
         ContextMenuStrip_AI.Items.Add(ToolStripSeparator3);
         ContextMenuStrip_AI.Items.Add(ToolStripSeparator14);
         ContextMenuStrip_SelectedJob.Items.Add(ToolStripMenuItem_CloneJobasNewCannedJob);
+        ToolStripMenuItem_CloneJobasNewCannedJob.Text = "Clone Job as New Canned Job";
+        PlaceJobonHoldToolStripMenuItem.Text = "Place Job on Hold";
+        ToolStripMenuItem_WarrantyJob.Text = "Warranty Job";
+        MarkAsCompletedToolStripMenuItem.Text = "Mark as Completed";
+        AssignTechToolStripMenuItem.Text = "Assign Tech";
+        ToolStripMenuItem_MarkPartAs.Text = "Mark Part As";
         ContextMenuStrip_SelectedJob.Items.Add(ToolStripSeparator16);
         ContextMenuStrip_SelectedJob.Items.Add(ToolStripMenuItem4);
         GroupBox_Status.Controls.Add(Label_Status);

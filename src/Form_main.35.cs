@@ -497,10 +497,65 @@ public partial class Form_main
 
     private void BackgroundWorker_Add_DeclinedJob_DoWork(object sender, DoWorkEventArgs e)
     {
+        // Quote mode: the line prepared by Prepare_Part goes to the vehicle's quote (estimate_quotes).
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("INSERT INTO estimate_quotes(EstimateID,CustomerID,VehicleID,JobID,Type,Code,Line,Vendor,PartNumber,Description,Cost,Sell,Qty,Disc,TaxRate,Total_Cost,Total_Sell,ProductID,CustomerName,Email,Vehicle,IsQuote,Created) VALUES(@EstimateID,@CustomerID,@VehicleID,@JobID,@Type,@Code,@Line,@Vendor,@PartNumber,@Description,@Cost,@Sell,@Qty,@Disc,@TaxRate,@Total_Cost,@Total_Sell,@ProductID,@CustomerName,@Email,@Vehicle,@IsQuote,@Created); SELECT LAST_INSERT_ID()", connection);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.Parameters.AddWithValue("@CustomerID", Estimate.CustomerID);
+                command.Parameters.AddWithValue("@VehicleID", Estimate.VehicleID);
+                command.Parameters.AddWithValue("@JobID", PartsLabor.JobID);
+                command.Parameters.AddWithValue("@Type", PartsLabor.Type);
+                command.Parameters.AddWithValue("@Code", PartsLabor.Code);
+                command.Parameters.AddWithValue("@Line", PartsLabor.Line);
+                command.Parameters.AddWithValue("@Vendor", PartsLabor.Vendor);
+                command.Parameters.AddWithValue("@PartNumber", PartsLabor.PartNumber);
+                command.Parameters.AddWithValue("@Description", PartsLabor.Description);
+                command.Parameters.AddWithValue("@Cost", PartsLabor.Cost);
+                command.Parameters.AddWithValue("@Sell", PartsLabor.Sell);
+                command.Parameters.AddWithValue("@Qty", PartsLabor.Qty);
+                command.Parameters.AddWithValue("@Disc", " " + PartsLabor.Disc);
+                command.Parameters.AddWithValue("@TaxRate", PartsLabor.TaxRate);
+                command.Parameters.AddWithValue("@Total_Cost", PartsLabor.Total_Cost);
+                command.Parameters.AddWithValue("@Total_Sell", PartsLabor.Total_Sell);
+                command.Parameters.AddWithValue("@ProductID", PartsLabor.ProductID);
+                command.Parameters.AddWithValue("@CustomerName", PartsLabor.CustomerName);
+                command.Parameters.AddWithValue("@Email", PartsLabor.Email);
+                command.Parameters.AddWithValue("@Vehicle", PartsLabor.Vehicle);
+                command.Parameters.AddWithValue("@IsQuote", PartsLabor.IsQuote);
+                command.Parameters.AddWithValue("@Created", DateTime.Now.ToString("yyyy-MM-dd"));
+                e.Result = Conversions.ToInteger(command.ExecuteScalar());
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_Add_DeclinedJob_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        Button_AddParts.Text = "Add";
+        Button_AddParts.Enabled = true;
+        if (Conversion.Val(e.Result) > 0d)
+        {
+            Clear_Adding_Parts();
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Orange;
+            Label_Notification.Text = "Success";
+            Remote_Read_Quotes();
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = "Error : " + Conversions.ToString(e.Result);
+        }
+        Timer_ClearNotification.Start();
     }
 
     private void BackgroundWorker_Auto_InsertFee_DoWork(object sender, DoWorkEventArgs e)
@@ -549,10 +604,48 @@ public partial class Form_main
 
     private void BackgroundWorker_Auto_Update_TiresFee_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The tire fee lines of the job (PartsLabor_list) get the amounts for the new tire count.
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                foreach (var Row in PartsLabor_list)
+                {
+                    string Query = Operators.CompareString(Row.IsQuote, "1", false) == 0 ? "UPDATE estimate_quotes SET Description=@Description, TaxRate=@TaxRate, Total_Sell=@Total_Sell WHERE Quote_ID=@ID" : "UPDATE estimate_partslabor SET Description=@Description, TaxRate=@TaxRate, Total_Sell=@Total_Sell WHERE PartsLabor_ID=@ID";
+                    var command = new MySqlCommand(Query, connection);
+                    command.Parameters.AddWithValue("@Description", Row.Description);
+                    command.Parameters.AddWithValue("@TaxRate", Row.TaxRate);
+                    command.Parameters.AddWithValue("@Total_Sell", Row.Total_Sell);
+                    command.Parameters.AddWithValue("@ID", Row.PartsLabor_ID);
+                    command.ExecuteNonQuery();
+                }
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_Auto_Update_TiresFee_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            if (Quote_Selected)
+                Remote_Read_Quotes();
+            else
+                Load_PartsLabor(true, 0);
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_Barcode_Search_DoWork(object sender, DoWorkEventArgs e)
@@ -1165,10 +1258,43 @@ public partial class Form_main
 
     private void BackgroundWorker_HoldJob_DoWork(object sender, DoWorkEventArgs e)
     {
+        // A job on hold has Is_Authorized '3' on its lines; totals and prints skip them (column 23).
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("UPDATE estimate_partslabor SET Is_Authorized=@Is_Authorized WHERE EstimateID=@EstimateID AND JobID=@JobID", connection);
+                command.Parameters.AddWithValue("@Is_Authorized", "3");
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.Parameters.AddWithValue("@JobID", Selected_Job);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_HoldJob_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.MediumSeaGreen;
+            Label_Notification.Text = "Job on Hold";
+            Load_PartsLabor(false, 0);
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+        }
+        Timer_ClearNotification.Start();
     }
 
     private void BackgroundWorker_InsertPart_SpeedDial_DoWork(object sender, DoWorkEventArgs e)
@@ -1181,10 +1307,61 @@ public partial class Form_main
 
     private void BackgroundWorker_InsertPurchaseOrder_SpeedDial_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The order placed from the speed dial (Module1) is recorded, and its cart lines marked ordered.
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("INSERT INTO purchased_orders(EstimateID,VehicleID,Vehicle,VendorID,VendorName,Status,Created,TimeCreated,PoNumber,Qty,Total) VALUES(@EstimateID,@VehicleID,@Vehicle,@VendorID,@VendorName,@Status,@Created,@TimeCreated,@PoNumber,@Qty,@Total); SELECT LAST_INSERT_ID()", connection);
+                command.Parameters.AddWithValue("@EstimateID", Purchased_Order.EstimateID);
+                command.Parameters.AddWithValue("@VehicleID", Purchased_Order.VehicleID);
+                command.Parameters.AddWithValue("@Vehicle", Purchased_Order.Vehicle);
+                command.Parameters.AddWithValue("@VendorID", Purchased_Order.Vendor_ID);
+                command.Parameters.AddWithValue("@VendorName", Purchased_Order.VendorName);
+                command.Parameters.AddWithValue("@Status", Purchased_Order.Status);
+                command.Parameters.AddWithValue("@Created", Purchased_Order.Created);
+                command.Parameters.AddWithValue("@TimeCreated", Purchased_Order.TimeCreated);
+                command.Parameters.AddWithValue("@PoNumber", Purchased_Order.PoNumber);
+                command.Parameters.AddWithValue("@Qty", Purchased_Order.Qty);
+                command.Parameters.AddWithValue("@Total", Purchased_Order.Total);
+                int OrderID = Conversions.ToInteger(command.ExecuteScalar());
+                foreach (var Cart in ShoppingCart_List)
+                {
+                    if (Conversion.Val(Cart.CartID) > 0d)
+                    {
+                        var update = new MySqlCommand("UPDATE shopping_cart SET IsOrdered='1', OrderID=@OrderID WHERE CartID=@CartID; UPDATE estimate_partslabor SET Tech='Ordered', ProductID='Ordered' WHERE CartID=@CartID", connection);
+                        update.Parameters.AddWithValue("@OrderID", OrderID);
+                        update.Parameters.AddWithValue("@CartID", Cart.CartID);
+                        update.ExecuteNonQuery();
+                    }
+                }
+                e.Result = OrderID;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_InsertPurchaseOrder_SpeedDial_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) > 0d)
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Orange;
+            Label_Notification.Text = "Order Placed: PO # " + Purchased_Order.PoNumber;
+            Load_PartsLabor(true, 0);
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+        }
+        Timer_ClearNotification.Start();
     }
 
     private void BackgroundWorker_LaborGuide_DoWork(object sender, DoWorkEventArgs e)
@@ -1214,18 +1391,103 @@ public partial class Form_main
 
     private void BackgroundWorker_Load_CannedNotes_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The canned notes become the suggestions of the front note search box.
+        var Titles = new System.Collections.Generic.List<string>();
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("SELECT Title, Description FROM canned_notes ORDER BY Title", connection);
+                using (var rdr = command.ExecuteReader())
+                {
+                    while (rdr.Read())
+                    {
+                        string Title = Convert.ToString(rdr["Title"]).Trim();
+                        Titles.Add(Title != "" ? Title : Convert.ToString(rdr["Description"]).Trim());
+                    }
+                }
+                e.Result = Titles;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_Load_CannedNotes_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (e.Result is System.Collections.Generic.List<string> Titles)
+        {
+            DataCollection_Symptoms.Clear();
+            DataCollection_Symptoms.AddRange(Titles.ToArray());
+            TextBox_Search_FrontMenu.AutoCompleteCustomSource = DataCollection_Symptoms;
+            TextBox_Search_FrontMenu.AutoCompleteSource = AutoCompleteSource.CustomSource;
+            TextBox_Search_FrontMenu.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            Label_Add_Symptoms_Front.Show();
+            CustomTextboxContainer_Search_FrontNote.Show();
+            TextBox_Search_FrontMenu.Show();
+            TextBox_Search_FrontMenu.BringToFront();
+            Label_Add_Symptoms_Front.BringToFront();
+            TextBox_Search_FrontMenu.Focus();
+            Timer_ClearSearch_Symptoms.Start();
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_MoveJobs_DoWork(object sender, DoWorkEventArgs e)
     {
+        // Renumbers the jobs of the estimate as Button_Move_Click set out in Move_Job: the moved
+        // job takes New_JobID and the jobs in between shift by one.
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                string sql = "UPDATE estimate_partslabor SET JobID = CASE WHEN JobID=@Selected THEN @New WHEN @Selected>@New AND JobID>=@New AND JobID<@Selected THEN JobID+1 WHEN @Selected<@New AND JobID<=@New AND JobID>@Selected THEN JobID-1 ELSE JobID END WHERE EstimateID=@EstimateID";
+                var command = new MySqlCommand(sql, connection);
+                command.Parameters.AddWithValue("@Selected", Move_Job.Selected_JobID);
+                command.Parameters.AddWithValue("@New", Move_Job.New_JobID);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_MoveJobs_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        Button_Move.Text = "Move";
+        Button_Move.Enabled = true;
+        Button_TransferQuote.Enabled = true;
+        Button_DoneQuote.Enabled = true;
+        Button_DeleteQuote.Enabled = true;
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Label_Notification.Text = "Success";
+            Label_Notification.ForeColor = Color.MediumSeaGreen;
+            Selected_Job = Move_Job.New_JobID;
+            Load_PartsLabor(false, 0);
+        }
+        else
+        {
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+        }
+        Timer_ClearNotification.Start();
     }
 
     private void BackgroundWorker_Notifications_DoWork(object sender, DoWorkEventArgs e)
@@ -1246,10 +1508,30 @@ public partial class Form_main
 
     private void BackgroundWorker_Prevent_Decoding_DoWork(object sender, DoWorkEventArgs e)
     {
+        // A vehicle whose plate could not be decoded keeps Year "0001" so it is not tried again.
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("UPDATE vehicles_list SET Year=@Year WHERE VehicleID=@VehicleID", connection);
+                command.Parameters.AddWithValue("@Year", Vehicle.Year);
+                command.Parameters.AddWithValue("@VehicleID", Vehicle.VehicleID);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_Prevent_Decoding_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) != 1d)
+            Console.WriteLine("BackgroundWorker_Prevent_Decoding: " + Conversions.ToString(e.Result));
     }
 
     private void BackgroundWorker_ReadLoad_DeclinedJobs_Quotes_DoWork(object sender, DoWorkEventArgs e)
@@ -1401,18 +1683,127 @@ public partial class Form_main
 
     private void BackgroundWorker_ReadPayments_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The payments of the invoice, for the balance and the "Paid By" line of the print.
+        var List = new System.Collections.Generic.List<Payments>();
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("SELECT * FROM invoice_payments WHERE InvoiceID=@InvoiceID ORDER BY PaymentID", connection);
+                command.Parameters.AddWithValue("@InvoiceID", Invoice.InvoiceID);
+                using (var rdr = command.ExecuteReader())
+                {
+                    while (rdr.Read())
+                    {
+                        List.Add(new Payments
+                        {
+                            PaymentID = Convert.ToString(rdr["PaymentID"]),
+                            InvoiceID = Convert.ToString(rdr["InvoiceID"]),
+                            Merchant = Convert.ToString(rdr["Merchant"]),
+                            Merchant_PaymentID = Convert.ToString(rdr["Merchant_PaymentID"]),
+                            PaymentMethod = Convert.ToString(rdr["PaymentMethod"]),
+                            Amount = Convert.ToString(rdr["Amount"]),
+                            CashChange = Convert.ToString(rdr["CashChange"]),
+                            CheckNumber = Convert.ToString(rdr["CheckNumber"]),
+                            Card = Convert.ToString(rdr["Card"]),
+                            EntryMethod = Convert.ToString(rdr["EntryMethod"]),
+                            Last4Digits = Convert.ToString(rdr["Last4Digits"]),
+                            AuthNumber = Convert.ToString(rdr["AuthNumber"]),
+                            DatePaid = Convert.ToString(rdr["DatePaid"]),
+                            TimePaid = Convert.ToString(rdr["TimePaid"]),
+                            Memo = Convert.ToString(rdr["Memo"]),
+                            Status = Convert.ToString(rdr["Status"])
+                        });
+                    }
+                }
+                e.Result = List;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_ReadPayments_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        Read_Payments_Remotely = false;
+        if (e.Result is System.Collections.Generic.List<Payments> List)
+        {
+            Payments_List = List;
+            HasMultiplePayments = Payments_List.Count > 1;
+            double Paid = 0d;
+            foreach (var Payment in Payments_List)
+                Paid += Conversion.Val(Payment.Amount);
+            Invoice.BalanceDue = Strings.Format(Conversion.Val(TextBox_Total.Text) - Paid, "0.00");
+            TextBox_BalanceDue.Text = Invoice.BalanceDue;
+            if (!BackgroundWorker_Update_Payments_BalanceDue.IsBusy)
+                BackgroundWorker_Update_Payments_BalanceDue.RunWorkerAsync();
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_Read_Authorization_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The customer's authorization of the estimate (estimate_auth), read when the invoice is edited.
+        var Auth = new Estimate_Authorization();
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("SELECT * FROM estimate_auth WHERE EstimateID=@EstimateID", connection);
+                command.Parameters.AddWithValue("@EstimateID", Conversion.Val(Invoice.InvoiceID) > 0d ? Invoice.EstimateID : Estimate.EstimateID);
+                using (var rdr = command.ExecuteReader())
+                {
+                    if (rdr.Read())
+                    {
+                        Auth.EstimateID = Convert.ToString(rdr["EstimateID"]);
+                        Auth.AuthType_1 = Convert.ToString(rdr["AuthType_1"]);
+                        Auth.DateValue_1 = Convert.ToString(rdr["DateValue_1"]);
+                        Auth.TimeValue_1 = Convert.ToString(rdr["TimeValue_1"]);
+                        Auth.AuthPerson_1 = Convert.ToString(rdr["AuthPerson_1"]);
+                        Auth.Phone_1 = Convert.ToString(rdr["Phone_1"]);
+                        Auth.Email_1 = Convert.ToString(rdr["Email_1"]);
+                        Auth.Revised_Total = Convert.ToString(rdr["Revised_Total"]);
+                        Auth.AuthType_2 = Convert.ToString(rdr["AuthType_2"]);
+                        Auth.DateValue_2 = Convert.ToString(rdr["DateValue_2"]);
+                        Auth.TimeValue_2 = Convert.ToString(rdr["TimeValue_2"]);
+                        Auth.AuthPerson_2 = Convert.ToString(rdr["AuthPerson_2"]);
+                        Auth.Phone_2 = Convert.ToString(rdr["Phone_2"]);
+                        Auth.Additional_Cost = Convert.ToString(rdr["Additional_Cost"]);
+                        Auth.Reason = Convert.ToString(rdr["Reason"]);
+                    }
+                }
+                e.Result = Auth;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_Read_Authorization_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (e.Result is Estimate_Authorization Auth)
+        {
+            if (Auth.EstimateID is not null)
+                Estimate_Authorization = Auth;
+        }
+        else
+        {
+            Console.WriteLine("BackgroundWorker_Read_Authorization: " + Conversions.ToString(e.Result));
+        }
     }
 
     private void BackgroundWorker_Read_Customer_Vehicles_CloudFleet_DoWork(object sender, DoWorkEventArgs e)
@@ -1425,10 +1816,59 @@ public partial class Form_main
 
     private void BackgroundWorker_Read_Inventory_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The inventory item picked in the description list (its ID is in PartsLabor.PartsLabor_ID).
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                string Table = Operators.CompareString(PartsLabor.Type, "Tire", false) == 0 ? "tires_inventory" : "inventory_list";
+                var command = new MySqlCommand("SELECT * FROM " + Table + " WHERE ID=@ID", connection);
+                command.Parameters.AddWithValue("@ID", PartsLabor.PartsLabor_ID);
+                e.Result = 0;
+                using (var rdr = command.ExecuteReader())
+                {
+                    if (rdr.Read())
+                    {
+                        PartsLabor.ProductID = Convert.ToString(rdr["ID"]);
+                        PartsLabor.PartNumber = Convert.ToString(rdr["PartNumber"]);
+                        PartsLabor.Description = Operators.CompareString(PartsLabor.Type, "Tire", false) == 0 ? Convert.ToString(rdr["TireSize"]) + " " + Convert.ToString(rdr["Brand"]) + " " + Convert.ToString(rdr["Description"]) : Convert.ToString(rdr["Description"]);
+                        PartsLabor.Vendor = Convert.ToString(rdr["Vendor"]);
+                        PartsLabor.Cost = Convert.ToString(rdr["Cost"]);
+                        PartsLabor.Sell = Convert.ToString(rdr["Sell"]);
+                        e.Result = 1;
+                    }
+                }
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_Read_Inventory_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        ListviewEx_Description.Items.Clear();
+        ListviewEx_Description.Hide();
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            TextBox_Description_Parts.Text = PartsLabor.Description.Trim();
+            TextBox_PartNumber.Text = PartsLabor.PartNumber.Trim();
+            if (Operators.CompareString(PartsLabor.Vendor.Trim(), "", false) != 0)
+                FlatCombo_Vendor_Parts.Text = PartsLabor.Vendor.Trim();
+            TextBox_Cost_Parts.Text = Strings.Format(Conversion.Val(PartsLabor.Cost), "0.00");
+            TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(PartsLabor.Sell), "0.00");
+            TextBox_Qty.Focus();
+        }
+        else if (!(e.Result is int))
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_Read_Vehicles_DoWork(object sender, DoWorkEventArgs e)
@@ -1497,10 +1937,42 @@ public partial class Form_main
 
     private void BackgroundWorker_ResumeJob_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("UPDATE estimate_partslabor SET Is_Authorized=@Is_Authorized WHERE EstimateID=@EstimateID AND JobID=@JobID", connection);
+                command.Parameters.AddWithValue("@Is_Authorized", "0");
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.Parameters.AddWithValue("@JobID", Selected_Job);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_ResumeJob_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.MediumSeaGreen;
+            Label_Notification.Text = "Job Resumed";
+            Load_PartsLabor(false, 0);
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+        }
+        Timer_ClearNotification.Start();
     }
 
     private void BackgroundWorker_Reverse_InProgress_To_QyonHand_DoWork(object sender, DoWorkEventArgs e)
@@ -1631,10 +2103,37 @@ public partial class Form_main
 
     private void BackgroundWorker_UnVoid_Invoice_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("UPDATE invoices_list SET Is_Voided='0' WHERE InvoiceID=@InvoiceID", connection);
+                command.Parameters.AddWithValue("@InvoiceID", Invoice.InvoiceID);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_UnVoid_Invoice_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Update_Main_Header();
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_UpdateEstimate_VehicleInfo_DoWork(object sender, DoWorkEventArgs e)
@@ -1647,18 +2146,80 @@ public partial class Form_main
 
     private void BackgroundWorker_UpdateEstimate_Vehicle_AfterDecoding_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The decoded vehicle is saved, and the estimate (and its invoice) get the new vehicle text.
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("UPDATE vehicles_list SET Year=@Year, Make=@Make, Model=@Model, Engine=@Engine, VIN=@VIN WHERE VehicleID=@VehicleID; UPDATE estimates_list SET VehicleInfo=@VehicleInfo WHERE EstimateID=@EstimateID; UPDATE invoices_list SET VehicleInfo=@VehicleInfo WHERE EstimateID=@EstimateID", connection);
+                command.Parameters.AddWithValue("@Year", Vehicle.Year);
+                command.Parameters.AddWithValue("@Make", Vehicle.Make);
+                command.Parameters.AddWithValue("@Model", Vehicle.Model);
+                command.Parameters.AddWithValue("@Engine", Vehicle.Engine);
+                command.Parameters.AddWithValue("@VIN", Vehicle.VIN);
+                command.Parameters.AddWithValue("@VehicleID", Vehicle.VehicleID);
+                command.Parameters.AddWithValue("@VehicleInfo", Estimate.VehicleInfo);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_UpdateEstimate_Vehicle_AfterDecoding_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Load_Vehicle_Information();
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Orange;
+            Label_Notification.Text = "Vehicle Decoded";
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+        }
+        Timer_ClearNotification.Start();
     }
 
     private void BackgroundWorker_Update_Payments_BalanceDue_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("UPDATE invoices_list SET BalanceDue=@BalanceDue WHERE InvoiceID=@InvoiceID", connection);
+                command.Parameters.AddWithValue("@BalanceDue", Conversion.Val(Invoice.BalanceDue));
+                command.Parameters.AddWithValue("@InvoiceID", Invoice.InvoiceID);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_Update_Payments_BalanceDue_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) != 1d)
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_Update_Quote_Labor_DoWork(object sender, DoWorkEventArgs e)
@@ -1785,6 +2346,20 @@ public partial class Form_main
 
     private void Button_AddParts_Click(object sender, EventArgs e)
     {
+        // The edit fields become a new line of the estimate (or of the vehicle's quote).
+        if (Operators.CompareString(TextBox_Description_Parts.Text.Trim(), "", false) == 0)
+            return;
+        Prepare_Part();
+        if (Quote_Selected)
+        {
+            if (!BackgroundWorker_Add_DeclinedJob_Quote.IsBusy)
+                BackgroundWorker_Add_DeclinedJob_Quote.RunWorkerAsync();
+        }
+        else if (!BackgroundWorker_AddPart.IsBusy)
+        {
+            Button_AddParts.Text = "---";
+            BackgroundWorker_AddPart.RunWorkerAsync();
+        }
     }
 
     private void Button_AddVehicle_Click(object sender, EventArgs e)
@@ -1902,6 +2477,7 @@ public partial class Form_main
 
     private void Button_GroupBox_Notification_Close_Click(object sender, EventArgs e)
     {
+        GroupBox_Notifications.Top = -5000;
     }
 
     private void Button_InternalNote_Click(object sender, EventArgs e)
@@ -1935,6 +2511,8 @@ public partial class Form_main
 
     private void Button_MenuJobs_Click(object sender, EventArgs e)
     {
+        if (Selected_Job > 0)
+            ContextMenuStrip_SelectedJob.Show(Button_MenuJobs, new Point(0, Button_MenuJobs.Height));
     }
 
     private void Button_NewCustomer_Click(object sender, EventArgs e)
@@ -2078,6 +2656,18 @@ public partial class Form_main
 
     private void ContextMenuStrip_SelectedJob_Opening(object sender, CancelEventArgs e)
     {
+        // The hold item reads "Resume Job" when the selected job is on hold (column 23 is "3").
+        PlaceJobonHoldToolStripMenuItem.Text = "Place Job on Hold";
+        foreach (ListViewItem Item in ListView_Parts.Items)
+        {
+            if (Conversion.Val(Item.SubItems[21].Text) == Selected_Job && Operators.CompareString(Item.SubItems[23].Text, "3", false) == 0)
+            {
+                PlaceJobonHoldToolStripMenuItem.Text = "Resume Job";
+                break;
+            }
+        }
+        if (Selected_Job <= 0)
+            e.Cancel = true;
     }
 
     private void ConvertBackToOriginalEstimateToolStripMenuItem_Click(object sender, EventArgs e)
@@ -2111,10 +2701,14 @@ public partial class Form_main
 
     private void CustomTextboxContainer_EnterMileage_IN_OUT_MouseEnter(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void CustomTextboxContainer_EnterMileage_IN_OUT_MouseLeave(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Default;
     }
 
     private void CustomTextboxContainer_FrontMenu_Click_1(object sender, EventArgs e)
@@ -2127,10 +2721,14 @@ public partial class Form_main
 
     private void CustomTextboxContainer_OilCapacity_MouseEnter(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void CustomTextboxContainer_OilCapacity_MouseLeave(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Default;
     }
 
     private void CustomTextboxContainer_OilViscosity_Click(object sender, EventArgs e)
@@ -2143,10 +2741,14 @@ public partial class Form_main
 
     private void CustomTextboxContainer_Recommendation_Data_MouseEnter(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void CustomTextboxContainer_Recommendation_Data_MouseLeave(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Default;
     }
 
     private void DeleteInvoiceToolStripMenuItem_Delete_Click(object sender, EventArgs e)
@@ -2254,10 +2856,14 @@ public partial class Form_main
 
     private void Label_Address_MouseEnter(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void Label_Address_MouseLeave(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Default;
     }
 
     private void Label_Catalog_Click(object sender, EventArgs e)
@@ -2274,10 +2880,14 @@ public partial class Form_main
 
     private void Label_Created_MouseEnter(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void Label_Created_MouseLeave(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Default;
     }
 
     private void Label_Email_Click(object sender, EventArgs e)
@@ -2286,10 +2896,14 @@ public partial class Form_main
 
     private void Label_Email_MouseEnter(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void Label_Email_Mouseleave(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Default;
     }
 
     private void Label_KeyTag_Click(object sender, EventArgs e)
@@ -2298,10 +2912,14 @@ public partial class Form_main
 
     private void Label_KeyTag_MouseEnter(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void Label_KeyTag_MouseLeave(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Default;
     }
 
     private void Label_Line_Parts_Click(object sender, EventArgs e)
@@ -2310,10 +2928,14 @@ public partial class Form_main
 
     private void Label_Line_Parts_MouseEnter(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void Label_Line_Parts_MouseLeave(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Default;
     }
 
     private void Label_ListViewParts_Header_Click(object sender, EventArgs e)
@@ -2390,14 +3012,28 @@ public partial class Form_main
 
     private void Label_VIN_MouseEnter(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void Label_VIN_MouseLeave(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Default;
     }
 
     private void Label_VehicleInspection_Click(object sender, EventArgs e)
     {
+        // The inspection of the vehicle on screen opens over the estimate.
+        Hide_Mic();
+        if (Conversion.Val(Vehicle.VehicleID) == 0d || Conversion.Val(Estimate.EstimateID) == 0d)
+            return;
+        My.MyProject.Forms.Form_DigitalVehicleInspection = null;
+        My.MyProject.Forms.Form_DigitalVehicleInspection.Vehicle = Vehicle;
+        My.MyProject.Forms.Form_DigitalVehicleInspection.Customer = Customer;
+        My.MyProject.Forms.Form_DigitalVehicleInspection.Estimate = Estimate;
+        My.MyProject.Forms.Form_DigitalVehicleInspection.Invoice = Invoice;
+        My.MyProject.Forms.Form_DigitalVehicleInspection.ShowDialog();
     }
 
     private void Label_VehicleInspection_MouseDown(object sender, MouseEventArgs e)
@@ -2418,6 +3054,8 @@ public partial class Form_main
 
     private void Label_VendorPartNumber_MouseEnter(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void Label_VendorPartNumber_MouseHover(object sender, EventArgs e)
@@ -2426,6 +3064,8 @@ public partial class Form_main
 
     private void Label_VendorPartNumber_Mouseleave(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Default;
     }
 
     private void Label_Vendor_Click(object sender, EventArgs e)
@@ -2434,10 +3074,14 @@ public partial class Form_main
 
     private void Label_Vendor_MouseEnter(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void Label_Vendor_MouseLeave(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Default;
     }
 
     private void Label_Youtube_MouseDown(object sender, MouseEventArgs e)
@@ -2458,18 +3102,26 @@ public partial class Form_main
 
     private void Label_mileage_MouseEnter(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void Label_mileage_MouseLeave(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Default;
     }
 
     private void Label_name_MouseEnter(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void Label_name_MouseLeave(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Default;
     }
 
     private void Label_youtube_mouse_hober(object sender, EventArgs e)
@@ -2560,10 +3212,28 @@ public partial class Form_main
 
     private void ListView2_MouseUp(object sender, MouseEventArgs e)
     {
+        // A right click on a line opens the menu of its job.
+        if (e.Button == MouseButtons.Right && ListView_Parts.GetItemAt(e.X, e.Y) is ListViewItem Item)
+        {
+            int JobID = Convert.ToInt32(Conversion.Val(Item.SubItems[21].Text));
+            if (JobID > 0)
+            {
+                HighLight_SelecteJob(JobID);
+                ContextMenuStrip_SelectedJob.Show(ListView_Parts, e.Location);
+            }
+        }
     }
 
     private void ListView_PartsClick(object sender, EventArgs e)
     {
+        // A click on a line selects it for editing and highlights its job (column 21).
+        if (ListView_Parts.SelectedItems.Count == 0)
+            return;
+        PartsLabor.SelectedIndex = ListView_Parts.SelectedItems[0].Index;
+        PartsLabor.SelectedRow = PartsLabor.SelectedIndex;
+        int JobID = Convert.ToInt32(Conversion.Val(ListView_Parts.SelectedItems[0].SubItems[21].Text));
+        if (JobID > 0)
+            HighLight_SelecteJob(JobID);
     }
 
     private void ListView_Parts_DoubleClick(object sender, EventArgs e)
@@ -2572,10 +3242,12 @@ public partial class Form_main
 
     private void ListView_Parts_DrawItem(object sender, DrawListViewItemEventArgs e)
     {
+        DrawListItem(e, ListView_Parts);
     }
 
     private void ListView_Parts_DrawSubItem(object sender, DrawListViewSubItemEventArgs e)
     {
+        DrawListSubItem(e, ListView_Parts);
     }
 
     private void ListView_Parts_Enter(object sender, EventArgs e)
@@ -2644,10 +3316,14 @@ public partial class Form_main
 
     private void PictureBox_Carfax_MouseEnter(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void PictureBox_Carfax_MouseLeave(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Default;
     }
 
     private void PictureBox_Carfax_MouseUp(object sender, MouseEventArgs e)
@@ -2684,6 +3360,19 @@ public partial class Form_main
 
     private void TextBox_Description_Parts_TextChanged(object sender, EventArgs e)
     {
+        // Typing a description searches the inventory (or the shop fees for a fee line).
+        if (TextBox_Description_Parts.Text.Trim().Length > 2 && TextBox_Description_Parts.Focused)
+        {
+            Description_From_Search = TextBox_Description_Parts.Text.Trim();
+            if (Operators.CompareString(PartsLabor.Type, "Fee", false) == 0)
+                Search_Fee_Description();
+            else
+                Search_Description_Name();
+        }
+        else
+        {
+            ListviewEx_Description.Hide();
+        }
     }
 
     private void TextBox_Disc_Parts_GotFocus(object sender, EventArgs e)
@@ -2928,6 +3617,9 @@ public partial class Form_main
 
     private void Timer_Auto_Open_DVI_Tick(object sender, EventArgs e)
     {
+        // Form_DigitalVehicleInspection starts this when it closes to restart the inspection.
+        Timer_Auto_Open_DVI.Stop();
+        Label_VehicleInspection_Click(Label_VehicleInspection, EventArgs.Empty);
     }
 
     private void Timer_ChangeColor_PartNumber_Tick(object sender, EventArgs e)
@@ -2944,14 +3636,23 @@ public partial class Form_main
 
     private void Timer_ClearNotification_Long_Tick(object sender, EventArgs e)
     {
+        Timer_ClearNotification_Long.Stop();
+        Label_Notification.Hide();
+        Label_Notification.Text = "";
     }
 
     private void Timer_ClearNotification_Tick(object sender, EventArgs e)
     {
+        Timer_ClearNotification.Stop();
+        Label_Notification.Hide();
+        Label_Notification.Text = "";
     }
 
     private void Timer_CloseNotification_Tick(object sender, EventArgs e)
     {
+        Timer_CloseNotification.Stop();
+        Label_Notification.Hide();
+        Label_Notification.Text = "";
     }
 
     private void Timer_Close_WebView2_Tick(object sender, EventArgs e)
@@ -2972,6 +3673,8 @@ public partial class Form_main
 
     private void Timer_Hide_GroupBox_Notifications_Tick(object sender, EventArgs e)
     {
+        Timer_Hide_GroupBox_Notifications.Stop();
+        GroupBox_Notifications.Top = -5000;
     }
 
     private void Timer_HighLight_InvoiceNumber_Tick(object sender, EventArgs e)
@@ -3059,10 +3762,14 @@ public partial class Form_main
 
     private void ToolStripButton_FM_Email_MouseEnter(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void ToolStripButton_FM_Email_MouseLeave(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Default;
     }
 
     private void ToolStripButton_FM_Print_Click(object sender, EventArgs e)
@@ -3071,10 +3778,14 @@ public partial class Form_main
 
     private void ToolStripButton_FM_Print_MouseEnter(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void ToolStripButton_FM_Print_MouseLeave(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Default;
     }
 
     private void ToolStripButton_FM_Save_Click(object sender, EventArgs e)
@@ -3083,10 +3794,14 @@ public partial class Form_main
 
     private void ToolStripButton_FM_Save_MouseEnter(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void ToolStripButton_FM_Save_MouseLeave(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Default;
     }
 
     private void ToolStripMenuItem_DeclineLaborFrom_Click(object sender, EventArgs e)
@@ -3297,10 +4012,42 @@ public partial class Form_main
 
     private void BackgroundWorker_MarkPartsAsReceived_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The ordered parts of the selected job are marked received (their order status is kept in Tech).
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("UPDATE estimate_partslabor SET Tech='Received' WHERE EstimateID=@EstimateID AND JobID=@JobID AND Tech='Ordered'", connection);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.Parameters.AddWithValue("@JobID", e.Argument);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_MarkPartsAsReceived_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.MediumSeaGreen;
+            Label_Notification.Text = "Parts Received";
+            Load_PartsLabor(true, 0);
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+        }
+        Timer_ClearNotification.Start();
     }
 
     private void Button_Collapse_All_Click(object sender, EventArgs e)
@@ -3359,10 +4106,14 @@ public partial class Form_main
 
     private void Label_Expand_Collapse_Note_MouseEnter(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void Label_Expand_Collapse_Note_MouseLeave(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Default;
     }
 
     private void Label_Listview_Expand_All_Click(object sender, EventArgs e)
@@ -3371,10 +4122,14 @@ public partial class Form_main
 
     private void Label_Listview_Header_Expand_All_MouseEnter(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void Label_Listview_Header_Expand_All_MouseLeave(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Default;
     }
 
     private void Label_Ro_Info_Customer_Vehicle_Click(object sender, EventArgs e)
@@ -3383,10 +4138,14 @@ public partial class Form_main
 
     private void Label_Ro_Info_Customer_Vehicle_MouseEnter(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void Label_Ro_Info_Customer_Vehicle_MouseLeave(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Default;
     }
 
     private void Label_Ro_Info_Mileage_Click(object sender, EventArgs e)
@@ -3395,10 +4154,14 @@ public partial class Form_main
 
     private void Label_Ro_Info_Mileage_MouseEnter(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void Label_Ro_Info_Mileage_MouseLeave(object sender, EventArgs e)
     {
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Default;
     }
 
     private void MarkAsCompletedToolStripMenuItem_Click(object sender, EventArgs e)
@@ -3409,6 +4172,9 @@ public partial class Form_main
 
     private void Timer_ClearNotification_Short_Tick(object sender, EventArgs e)
     {
+        Timer_ClearNotification_Short.Stop();
+        Label_Notification.Hide();
+        Label_Notification.Text = "";
     }
 
     private void Timer_DelayCollapse_Tick(object sender, EventArgs e)
@@ -3429,14 +4195,25 @@ public partial class Form_main
 
     private void Timer_UploadProfile_Image_Tick(object sender, EventArgs e)
     {
+        // Form_LoginAccessAccounting starts this once a new profile photo is saved.
+        Timer_UploadProfile_Image.Stop();
+        Load_Profile_ImageFromFile();
     }
 
     private void ToolStripMenuItem_MarkPartAs_Click(object sender, EventArgs e)
     {
+        if (Selected_Job > 0 && !BackgroundWorker_MarkPartsAsReceived.IsBusy)
+            BackgroundWorker_MarkPartsAsReceived.RunWorkerAsync(Selected_Job);
     }
 
     private void ToolStripMenuItem_WarrantyJob_Click(object sender, EventArgs e)
     {
+        Hide_Mic();
+        Module_Keyboard_Status.Hide_VIP_Keyboard();
+        My.MyProject.Forms.Form_Confirm = null;
+        My.MyProject.Forms.Form_Confirm.Label_SubTitle.Text = "Warranty Selected Job ?";
+        My.MyProject.Forms.Form_Confirm.Selected_Job = Selected_Job;
+        My.MyProject.Forms.Form_Confirm.ShowDialog();
     }
 
     public void Hide_Mic()
@@ -3611,6 +4388,7 @@ public partial class Form_main
             Label_Menu.ContextMenuStrip = Conversion.Val(Invoice.Is_FullyPaid) == 1d ? ContextMenuStrip_PaidInvoices : ContextMenuStrip_UnPaidInvoices;
             Button_Authorize.Hide();
             Button_PayInvoice.Show();
+            Update_Remote_Payments();
             if (Conversion.Val(Invoice.Is_FullyPaid) == 1d)
                 Close_Invoice();
         }
@@ -3623,13 +4401,77 @@ public partial class Form_main
     }
     private void Start_Emailing_All_Invoices(object sender, EventArgs e) { }
     private void Create_PDF_File_Add_To_List(object sender, EventArgs e) { }
-    public void Search_Fee_Description() { }
-    public void Search_Description_Name() { }
+    public void Search_Fee_Description()
+    {
+        if (!BackgroundWorker_Find_Fee_LoadSearch.IsBusy)
+        {
+            Description_From_Search_WhenWorkerBusy = "none";
+            BackgroundWorker_Find_Fee_LoadSearch.RunWorkerAsync();
+        }
+        else
+        {
+            Description_From_Search_WhenWorkerBusy = Description_From_Search;
+        }
+    }
+    public void Search_Description_Name()
+    {
+        if (!BackgroundWorker_Find_Part_LoadSearch.IsBusy)
+        {
+            Description_From_Search_WhenWorkerBusy = "none";
+            BackgroundWorker_Find_Part_LoadSearch.RunWorkerAsync();
+        }
+        else
+        {
+            Description_From_Search_WhenWorkerBusy = Description_From_Search;
+        }
+    }
     public void Reset_ListviewParts_Color_AfterDrag(int Index) { ListView_Parts.Refresh(); }
     public void Re_Arrange_Lines_Now() { }
-    public void Prepare_PauseJob() { }
-    public void Prepare_Creating_CannedJob(int JobID) { }
-    public void Load_Vendors_Parts_Sublet() { }
+    public void Prepare_PauseJob()
+    {
+        if (Selected_Job > 0 && !BackgroundWorker_HoldJob.IsBusy)
+            BackgroundWorker_HoldJob.RunWorkerAsync();
+    }
+    // The job's lines become a new canned job (job_partslabor), which Form_JobsMenu lists.
+    public void Prepare_Creating_CannedJob(int JobID)
+    {
+        if (JobID <= 0)
+            return;
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("SELECT COALESCE(MAX(JobID),0)+1 FROM job_partslabor", connection);
+                int NewJobID = Convert.ToInt32(command.ExecuteScalar());
+                command = new MySqlCommand("INSERT INTO job_partslabor(JobID,Line,Type,Code,Vendor,PartNumber,Description,Core,Cost,Sell,Qty,Disc,TaxRate,Total_Cost,Total_Sell,ProductID) SELECT @NewJobID,Line,Type,Code,Vendor,PartNumber,Description,Core,Cost,Sell,Qty,Disc,TaxRate,Total_Cost,Total_Sell,ProductID FROM estimate_partslabor WHERE EstimateID=@EstimateID AND JobID=@JobID ORDER BY Line, PartsLabor_ID", connection);
+                command.Parameters.AddWithValue("@NewJobID", NewJobID);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.Parameters.AddWithValue("@JobID", JobID);
+                command.ExecuteNonQuery();
+                Label_Notification.Show();
+                Label_Notification.ForeColor = Color.MediumSeaGreen;
+                Label_Notification.Text = "Canned Job Created";
+            }
+            catch (Exception ex)
+            {
+                Label_Notification.Show();
+                Label_Notification.ForeColor = Color.Crimson;
+                Label_Notification.Text = ex.Message;
+            }
+        }
+        Timer_ClearNotification.Start();
+    }
+    // The vendor boxes of the edit line list the shop's parts and sublet vendors.
+    public void Load_Vendors_Parts_Sublet()
+    {
+        FlatCombo_Vendor_Parts.Items.Clear();
+        foreach (var Vendor in Vendors_Parts_List)
+            FlatCombo_Vendor_Parts.Items.Add(Vendor.Name);
+        FlatCombo_Vendor_Sublet.Items.Clear();
+        foreach (var Vendor in Vendors_Sublet_List)
+            FlatCombo_Vendor_Sublet.Items.Add(Vendor.Name);
+    }
     public void Load_Techs()
     {
         ComboBox_Techs.Items.Clear();
@@ -3718,8 +4560,42 @@ public partial class Form_main
         ListView_Parts.SelectedItems.Clear();
     }
 
-    public void Prepare_TransferJob(int JobID) { }
-    public void Prepare_Creating_WarrantyJob() { }
+    // Form_Confirm's "Decline Selected JOB": the job leaves the estimate and is kept as a quote.
+    public void Prepare_TransferJob(int JobID)
+    {
+        if (JobID > 0 && !BackgroundWorker_DeclineTransferJob_To_Quote.IsBusy)
+            BackgroundWorker_DeclineTransferJob_To_Quote.RunWorkerAsync(JobID);
+    }
+    // Form_Confirm's "Warranty Selected Job ?": the selected job is added again as a new job at
+    // no charge to the customer (sell 0), its lines marked WARRANTY.
+    public void Prepare_Creating_WarrantyJob()
+    {
+        if (Selected_Job <= 0)
+            return;
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("SELECT COALESCE(MAX(JobID),0)+1 FROM estimate_partslabor WHERE EstimateID=@EstimateID", connection);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                int NewJobID = Convert.ToInt32(command.ExecuteScalar());
+                command = new MySqlCommand("INSERT INTO estimate_partslabor(EstimateID,JobID,Line,Type,Code,Vendor,PartNumber,Description,Core,Cost,Sell,Qty,Disc,TaxRate,Total_Cost,Total_Sell,ProductID,CartID,Tech,TechID,Tech_Rate) SELECT EstimateID,@NewJobID,Line,Type,Code,Vendor,PartNumber,CONCAT('WARRANTY: ',Description),Core,Cost,'0.00',Qty,Disc,TaxRate,Total_Cost,'0.00',ProductID,0,Tech,TechID,Tech_Rate FROM estimate_partslabor WHERE EstimateID=@EstimateID AND JobID=@JobID ORDER BY Line, PartsLabor_ID", connection);
+                command.Parameters.AddWithValue("@NewJobID", NewJobID);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.Parameters.AddWithValue("@JobID", Selected_Job);
+                command.ExecuteNonQuery();
+                Load_PartsLabor(false, 0);
+            }
+            catch (Exception ex)
+            {
+                Label_Notification.Show();
+                Label_Notification.ForeColor = Color.Crimson;
+                Label_Notification.Text = ex.Message;
+                Timer_ClearNotification.Start();
+            }
+        }
+    }
 
     public void Convert_Invoice_To_Estimate()
     {
@@ -3775,8 +4651,43 @@ public partial class Form_main
         if (!BackgroundWorker_MarkAllJobsAsCompleted.IsBusy)
             BackgroundWorker_MarkAllJobsAsCompleted.RunWorkerAsync();
     }
-    public void Load_Profile_ImageFromFile() { }
-    public void Load_Country_ShopType() { }
+    // The signed-in service writer's photo (UserPhotos\SW_<id>.jpg or .png), or the initials.
+    public void Load_Profile_ImageFromFile()
+    {
+        var Writer = My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter;
+        try
+        {
+            string photoDirectory = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + "\\OneDrive" + "\\TALRONOR_Images\\UserPhotos";
+            string jpgfilePath = System.IO.Path.Combine(photoDirectory, "SW_" + Writer.User_ID + ".jpg");
+            string pngfilePath = System.IO.Path.Combine(photoDirectory, "SW_" + Writer.User_ID + ".png");
+            if (System.IO.File.Exists(jpgfilePath))
+                Module_Keyboard_Status.DrawInitialsInCircle_WithImage(PictureBox_SW, Writer.Name, Color.White, Image.FromFile(jpgfilePath), Scale_Form);
+            else if (System.IO.File.Exists(pngfilePath))
+                Module_Keyboard_Status.DrawInitialsInCircle_WithImage(PictureBox_SW, Writer.Name, Color.White, Image.FromFile(pngfilePath), Scale_Form);
+            else
+                Module_Keyboard_Status.DrawInitialsInCircle(PictureBox_SW, Module_Keyboard_Status.GetInitials(Writer.Name), Color.DodgerBlue);
+        }
+        catch (Exception ex)
+        {
+            Console.WriteLine("Error: " + ex.Message);
+            Module_Keyboard_Status.DrawInitialsInCircle(PictureBox_SW, Module_Keyboard_Status.GetInitials(Writer.Name), Color.DodgerBlue);
+        }
+        My.MyProject.Forms.Form_MainContainer.SW_tooltip.SetToolTip(PictureBox_SW, Writer.Name);
+    }
+    // The vehicle labels name what the shop works on (ShopType), as Form_SelectVehicle's titles do.
+    public void Load_Country_ShopType()
+    {
+        string ShopType = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.ShopType;
+        Label_Vehicle_Label.Text = "Vehicle:";
+        Label_Engine_Label.Text = "Engine:";
+        Label_VIN_Label.Text = "VIN:";
+        if (Operators.CompareString(ShopType, "Equipment", false) == 0 || Operators.CompareString(ShopType, "Bike", false) == 0)
+            Label_VIN_Label.Text = "Serial:";
+        else if (Operators.CompareString(ShopType, "marine", false) == 0)
+            Label_VIN_Label.Text = "HIN:";
+        else if (Operators.CompareString(ShopType, "HVAC", false) == 0)
+            Label_VIN_Label.Text = "SER.:";
+    }
     public void Go_to_SVC_History() { LinkLabel_SVC_History_Click(LinkLabel_SVC_History, EventArgs.Empty); }
     public string Get_Oil_Viscosity() { return "none"; }
     public void Expand_Collapse_Listview_Update_TabletMode(int Index) { }

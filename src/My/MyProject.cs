@@ -35,7 +35,6 @@ namespace VIP.My {
             // One default instance per form class in the build.
             public Form_Activity m_Form_Activity;
             public Form_Activity Form_Activity { get => Get(ref m_Form_Activity); set => Set(ref m_Form_Activity, value); }
-#if BUILDALL
             public Form_AddAppointment m_Form_AddAppointment;
             public Form_AddAppointment Form_AddAppointment { get => Get(ref m_Form_AddAppointment); set => Set(ref m_Form_AddAppointment, value); }
             public Form_AddAppointment_Web m_Form_AddAppointment_Web;
@@ -46,28 +45,22 @@ namespace VIP.My {
             public Form_AddEditVehicle Form_AddEditVehicle { get => Get(ref m_Form_AddEditVehicle); set => Set(ref m_Form_AddEditVehicle, value); }
             public Form_AddEdit_Customer m_Form_AddEdit_Customer;
             public Form_AddEdit_Customer Form_AddEdit_Customer { get => Get(ref m_Form_AddEdit_Customer); set => Set(ref m_Form_AddEdit_Customer, value); }
-#endif
             public Form_AddPrinterAsPDF m_Form_AddPrinterAsPDF;
             public Form_AddPrinterAsPDF Form_AddPrinterAsPDF { get => Get(ref m_Form_AddPrinterAsPDF); set => Set(ref m_Form_AddPrinterAsPDF, value); }
-#if BUILDALL
             public Form_AddTiresInventory m_Form_AddTiresInventory;
             public Form_AddTiresInventory Form_AddTiresInventory { get => Get(ref m_Form_AddTiresInventory); set => Set(ref m_Form_AddTiresInventory, value); }
             public Form_AddVehicle m_Form_AddVehicle;
             public Form_AddVehicle Form_AddVehicle { get => Get(ref m_Form_AddVehicle); set => Set(ref m_Form_AddVehicle, value); }
             public Form_AddView_Images m_Form_AddView_Images;
             public Form_AddView_Images Form_AddView_Images { get => Get(ref m_Form_AddView_Images); set => Set(ref m_Form_AddView_Images, value); }
-#endif
             public Form_AppointmentRequest m_Form_AppointmentRequest;
             public Form_AppointmentRequest Form_AppointmentRequest { get => Get(ref m_Form_AppointmentRequest); set => Set(ref m_Form_AppointmentRequest, value); }
-#if BUILDALL
             public Form_Appointment_Subscribe m_Form_Appointment_Subscribe;
             public Form_Appointment_Subscribe Form_Appointment_Subscribe { get => Get(ref m_Form_Appointment_Subscribe); set => Set(ref m_Form_Appointment_Subscribe, value); }
             public Form_AuthenicationRequired m_Form_AuthenicationRequired;
             public Form_AuthenicationRequired Form_AuthenicationRequired { get => Get(ref m_Form_AuthenicationRequired); set => Set(ref m_Form_AuthenicationRequired, value); }
-#endif
             public Form_Authentication m_Form_Authentication;
             public Form_Authentication Form_Authentication { get => Get(ref m_Form_Authentication); set => Set(ref m_Form_Authentication, value); }
-#if BUILDALL
             public Form_Authorize m_Form_Authorize;
             public Form_Authorize Form_Authorize { get => Get(ref m_Form_Authorize); set => Set(ref m_Form_Authorize, value); }
             public Form_AutoZoneWebView2 m_Form_AutoZoneWebView2;
@@ -102,10 +95,8 @@ namespace VIP.My {
             public Form_CreateMainDatabase Form_CreateMainDatabase { get => Get(ref m_Form_CreateMainDatabase); set => Set(ref m_Form_CreateMainDatabase, value); }
             public Form_CustomersList m_Form_CustomersList;
             public Form_CustomersList Form_CustomersList { get => Get(ref m_Form_CustomersList); set => Set(ref m_Form_CustomersList, value); }
-#endif
             public Form_Dashboard m_Form_Dashboard;
             public Form_Dashboard Form_Dashboard { get => Get(ref m_Form_Dashboard); set => Set(ref m_Form_Dashboard, value); }
-#if BUILDALL
             public Form_DigitalVehicleInspection m_Form_DigitalVehicleInspection;
             public Form_DigitalVehicleInspection Form_DigitalVehicleInspection { get => Get(ref m_Form_DigitalVehicleInspection); set => Set(ref m_Form_DigitalVehicleInspection, value); }
             public Form_Email m_Form_Email;
@@ -118,28 +109,20 @@ namespace VIP.My {
             public Form_EnforceMileage Form_EnforceMileage { get => Get(ref m_Form_EnforceMileage); set => Set(ref m_Form_EnforceMileage, value); }
             public Form_Envelopes m_Form_Envelopes;
             public Form_Envelopes Form_Envelopes { get => Get(ref m_Form_Envelopes); set => Set(ref m_Form_Envelopes, value); }
-#endif
             public Form_Error_Startup m_Form_Error_Startup;
             public Form_Error_Startup Form_Error_Startup { get => Get(ref m_Form_Error_Startup); set => Set(ref m_Form_Error_Startup, value); }
-#if BUILDALL
             public Form_Estimate_SalesTax m_Form_Estimate_SalesTax;
             public Form_Estimate_SalesTax Form_Estimate_SalesTax { get => Get(ref m_Form_Estimate_SalesTax); set => Set(ref m_Form_Estimate_SalesTax, value); }
-#endif
             public Form_Expenses m_Form_Expenses;
             public Form_Expenses Form_Expenses { get => Get(ref m_Form_Expenses); set => Set(ref m_Form_Expenses, value); }
-#if BUILDALL
             public Form_ExportToExcel m_Form_ExportToExcel;
             public Form_ExportToExcel Form_ExportToExcel { get => Get(ref m_Form_ExportToExcel); set => Set(ref m_Form_ExportToExcel, value); }
-#endif
             public Form_GeneralInventory m_Form_GeneralInventory;
             public Form_GeneralInventory Form_GeneralInventory { get => Get(ref m_Form_GeneralInventory); set => Set(ref m_Form_GeneralInventory, value); }
-#if BUILDALL
             public Form_GeneralSettings m_Form_GeneralSettings;
             public Form_GeneralSettings Form_GeneralSettings { get => Get(ref m_Form_GeneralSettings); set => Set(ref m_Form_GeneralSettings, value); }
-#endif
             public Form_ImportCustomersExcel m_Form_ImportCustomersExcel;
             public Form_ImportCustomersExcel Form_ImportCustomersExcel { get => Get(ref m_Form_ImportCustomersExcel); set => Set(ref m_Form_ImportCustomersExcel, value); }
-#if BUILDALL
             public Form_InstallAsServerClient m_Form_InstallAsServerClient;
             public Form_InstallAsServerClient Form_InstallAsServerClient { get => Get(ref m_Form_InstallAsServerClient); set => Set(ref m_Form_InstallAsServerClient, value); }
             public Form_InvoiceNumber m_Form_InvoiceNumber;
@@ -160,12 +143,10 @@ namespace VIP.My {
             public Form_MainMenu Form_MainMenu { get => Get(ref m_Form_MainMenu); set => Set(ref m_Form_MainMenu, value); }
             public Form_Maintenance m_Form_Maintenance;
             public Form_Maintenance Form_Maintenance { get => Get(ref m_Form_Maintenance); set => Set(ref m_Form_Maintenance, value); }
-#endif
             public Form_MergeCustomers m_Form_MergeCustomers;
             public Form_MergeCustomers Form_MergeCustomers { get => Get(ref m_Form_MergeCustomers); set => Set(ref m_Form_MergeCustomers, value); }
             public Form_Merge_Vehicles m_Form_Merge_Vehicles;
             public Form_Merge_Vehicles Form_Merge_Vehicles { get => Get(ref m_Form_Merge_Vehicles); set => Set(ref m_Form_Merge_Vehicles, value); }
-#if BUILDALL
             public Form_MigrationHelper m_Form_MigrationHelper;
             public Form_MigrationHelper Form_MigrationHelper { get => Get(ref m_Form_MigrationHelper); set => Set(ref m_Form_MigrationHelper, value); }
             public Form_NewMessage m_Form_NewMessage;
@@ -178,22 +159,18 @@ namespace VIP.My {
             public Form_NexpartVendors Form_NexpartVendors { get => Get(ref m_Form_NexpartVendors); set => Set(ref m_Form_NexpartVendors, value); }
             public Form_NotificationBackUpMainDatabase m_Form_NotificationBackUpMainDatabase;
             public Form_NotificationBackUpMainDatabase Form_NotificationBackUpMainDatabase { get => Get(ref m_Form_NotificationBackUpMainDatabase); set => Set(ref m_Form_NotificationBackUpMainDatabase, value); }
-#endif
             public Form_Notification_CustomerFound m_Form_Notification_CustomerFound;
             public Form_Notification_CustomerFound Form_Notification_CustomerFound { get => Get(ref m_Form_Notification_CustomerFound); set => Set(ref m_Form_Notification_CustomerFound, value); }
-#if BUILDALL
             public Form_Notification_UpdateSettings m_Form_Notification_UpdateSettings;
             public Form_Notification_UpdateSettings Form_Notification_UpdateSettings { get => Get(ref m_Form_Notification_UpdateSettings); set => Set(ref m_Form_Notification_UpdateSettings, value); }
             public Form_Notification_Warning m_Form_Notification_Warning;
             public Form_Notification_Warning Form_Notification_Warning { get => Get(ref m_Form_Notification_Warning); set => Set(ref m_Form_Notification_Warning, value); }
-#endif
             public Form_NumKeyboard m_Form_NumKeyboard;
             public Form_NumKeyboard Form_NumKeyboard { get => Get(ref m_Form_NumKeyboard); set => Set(ref m_Form_NumKeyboard, value); }
             public Form_OilChangePrinterSettings m_Form_OilChangePrinterSettings;
             public Form_OilChangePrinterSettings Form_OilChangePrinterSettings { get => Get(ref m_Form_OilChangePrinterSettings); set => Set(ref m_Form_OilChangePrinterSettings, value); }
             public Form_OilChangePrintingSettings m_Form_OilChangePrintingSettings;
             public Form_OilChangePrintingSettings Form_OilChangePrintingSettings { get => Get(ref m_Form_OilChangePrintingSettings); set => Set(ref m_Form_OilChangePrintingSettings, value); }
-#if BUILDALL
             public Form_PC_SMS_Agreement m_Form_PC_SMS_Agreement;
             public Form_PC_SMS_Agreement Form_PC_SMS_Agreement { get => Get(ref m_Form_PC_SMS_Agreement); set => Set(ref m_Form_PC_SMS_Agreement, value); }
             public Form_Password m_Form_Password;
@@ -202,10 +179,8 @@ namespace VIP.My {
             public Form_PayTech Form_PayTech { get => Get(ref m_Form_PayTech); set => Set(ref m_Form_PayTech, value); }
             public Form_Payments m_Form_Payments;
             public Form_Payments Form_Payments { get => Get(ref m_Form_Payments); set => Set(ref m_Form_Payments, value); }
-#endif
             public Form_PhoneBook m_Form_PhoneBook;
             public Form_PhoneBook Form_PhoneBook { get => Get(ref m_Form_PhoneBook); set => Set(ref m_Form_PhoneBook, value); }
-#if BUILDALL
             public Form_PlaceOrder_DirectVendor m_Form_PlaceOrder_DirectVendor;
             public Form_PlaceOrder_DirectVendor Form_PlaceOrder_DirectVendor { get => Get(ref m_Form_PlaceOrder_DirectVendor); set => Set(ref m_Form_PlaceOrder_DirectVendor, value); }
             public Form_PrintAsEstOrInv m_Form_PrintAsEstOrInv;
@@ -228,40 +203,32 @@ namespace VIP.My {
             public Form_RegisterSMS Form_RegisterSMS { get => Get(ref m_Form_RegisterSMS); set => Set(ref m_Form_RegisterSMS, value); }
             public Form_Reminder_Appointment m_Form_Reminder_Appointment;
             public Form_Reminder_Appointment Form_Reminder_Appointment { get => Get(ref m_Form_Reminder_Appointment); set => Set(ref m_Form_Reminder_Appointment, value); }
-#endif
             public Form_Reports_Analysis m_Form_Reports_Analysis;
             public Form_Reports_Analysis Form_Reports_Analysis { get => Get(ref m_Form_Reports_Analysis); set => Set(ref m_Form_Reports_Analysis, value); }
             public Form_Reports_Fees m_Form_Reports_Fees;
             public Form_Reports_Fees Form_Reports_Fees { get => Get(ref m_Form_Reports_Fees); set => Set(ref m_Form_Reports_Fees, value); }
-#if BUILDALL
             public Form_Reports_Monthly m_Form_Reports_Monthly;
             public Form_Reports_Monthly Form_Reports_Monthly { get => Get(ref m_Form_Reports_Monthly); set => Set(ref m_Form_Reports_Monthly, value); }
             public Form_Reports_ProfitLoss m_Form_Reports_ProfitLoss;
             public Form_Reports_ProfitLoss Form_Reports_ProfitLoss { get => Get(ref m_Form_Reports_ProfitLoss); set => Set(ref m_Form_Reports_ProfitLoss, value); }
             public Form_Reports_Purchase_Orders m_Form_Reports_Purchase_Orders;
             public Form_Reports_Purchase_Orders Form_Reports_Purchase_Orders { get => Get(ref m_Form_Reports_Purchase_Orders); set => Set(ref m_Form_Reports_Purchase_Orders, value); }
-#endif
             public Form_Reports_SalesTax m_Form_Reports_SalesTax;
             public Form_Reports_SalesTax Form_Reports_SalesTax { get => Get(ref m_Form_Reports_SalesTax); set => Set(ref m_Form_Reports_SalesTax, value); }
-#if BUILDALL
             public Form_Reports_SubContractors m_Form_Reports_SubContractors;
             public Form_Reports_SubContractors Form_Reports_SubContractors { get => Get(ref m_Form_Reports_SubContractors); set => Set(ref m_Form_Reports_SubContractors, value); }
             public Form_Reports_Yearly m_Form_Reports_Yearly;
             public Form_Reports_Yearly Form_Reports_Yearly { get => Get(ref m_Form_Reports_Yearly); set => Set(ref m_Form_Reports_Yearly, value); }
-#endif
             public Form_SampleTextMessages m_Form_SampleTextMessages;
             public Form_SampleTextMessages Form_SampleTextMessages { get => Get(ref m_Form_SampleTextMessages); set => Set(ref m_Form_SampleTextMessages, value); }
             public Form_Sample_Reviews m_Form_Sample_Reviews;
             public Form_Sample_Reviews Form_Sample_Reviews { get => Get(ref m_Form_Sample_Reviews); set => Set(ref m_Form_Sample_Reviews, value); }
-#if BUILDALL
             public Form_Scheduling m_Form_Scheduling;
             public Form_Scheduling Form_Scheduling { get => Get(ref m_Form_Scheduling); set => Set(ref m_Form_Scheduling, value); }
             public Form_SearchInvoices_ByCustomer m_Form_SearchInvoices_ByCustomer;
             public Form_SearchInvoices_ByCustomer Form_SearchInvoices_ByCustomer { get => Get(ref m_Form_SearchInvoices_ByCustomer); set => Set(ref m_Form_SearchInvoices_ByCustomer, value); }
-#endif
             public Form_SearchPartsView m_Form_SearchPartsView;
             public Form_SearchPartsView Form_SearchPartsView { get => Get(ref m_Form_SearchPartsView); set => Set(ref m_Form_SearchPartsView, value); }
-#if BUILDALL
             public Form_SelectVehicle m_Form_SelectVehicle;
             public Form_SelectVehicle Form_SelectVehicle { get => Get(ref m_Form_SelectVehicle); set => Set(ref m_Form_SelectVehicle, value); }
             public Form_SendEmailConfirmAppointment m_Form_SendEmailConfirmAppointment;
@@ -270,10 +237,8 @@ namespace VIP.My {
             public Form_SendTextMessageMenu Form_SendTextMessageMenu { get => Get(ref m_Form_SendTextMessageMenu); set => Set(ref m_Form_SendTextMessageMenu, value); }
             public Form_ServerPassword m_Form_ServerPassword;
             public Form_ServerPassword Form_ServerPassword { get => Get(ref m_Form_ServerPassword); set => Set(ref m_Form_ServerPassword, value); }
-#endif
             public Form_ServiceCall m_Form_ServiceCall;
             public Form_ServiceCall Form_ServiceCall { get => Get(ref m_Form_ServiceCall); set => Set(ref m_Form_ServiceCall, value); }
-#if BUILDALL
             public Form_ServiceCheckList m_Form_ServiceCheckList;
             public Form_ServiceCheckList Form_ServiceCheckList { get => Get(ref m_Form_ServiceCheckList); set => Set(ref m_Form_ServiceCheckList, value); }
             public Form_Shadow m_Form_Shadow;
@@ -284,16 +249,12 @@ namespace VIP.My {
             public Form_ShopGmail Form_ShopGmail { get => Get(ref m_Form_ShopGmail); set => Set(ref m_Form_ShopGmail, value); }
             public Form_ShopInformation m_Form_ShopInformation;
             public Form_ShopInformation Form_ShopInformation { get => Get(ref m_Form_ShopInformation); set => Set(ref m_Form_ShopInformation, value); }
-#endif
             public Form_Splash m_Form_Splash;
             public Form_Splash Form_Splash { get => Get(ref m_Form_Splash); set => Set(ref m_Form_Splash, value); }
-#if BUILDALL
             public Form_Square_Terminal_Add m_Form_Square_Terminal_Add;
             public Form_Square_Terminal_Add Form_Square_Terminal_Add { get => Get(ref m_Form_Square_Terminal_Add); set => Set(ref m_Form_Square_Terminal_Add, value); }
-#endif
             public Form_StartingInvoice m_Form_StartingInvoice;
             public Form_StartingInvoice Form_StartingInvoice { get => Get(ref m_Form_StartingInvoice); set => Set(ref m_Form_StartingInvoice, value); }
-#if BUILDALL
             public Form_Status m_Form_Status;
             public Form_Status Form_Status { get => Get(ref m_Form_Status); set => Set(ref m_Form_Status, value); }
             public Form_SuspensionCheckList m_Form_SuspensionCheckList;
@@ -302,10 +263,8 @@ namespace VIP.My {
             public Form_Symptoms Form_Symptoms { get => Get(ref m_Form_Symptoms); set => Set(ref m_Form_Symptoms, value); }
             public Form_TechHours_Details m_Form_TechHours_Details;
             public Form_TechHours_Details Form_TechHours_Details { get => Get(ref m_Form_TechHours_Details); set => Set(ref m_Form_TechHours_Details, value); }
-#endif
             public Form_TechsHours m_Form_TechsHours;
             public Form_TechsHours Form_TechsHours { get => Get(ref m_Form_TechsHours); set => Set(ref m_Form_TechsHours, value); }
-#if BUILDALL
             public Form_TextMessages_All m_Form_TextMessages_All;
             public Form_TextMessages_All Form_TextMessages_All { get => Get(ref m_Form_TextMessages_All); set => Set(ref m_Form_TextMessages_All, value); }
             public Form_TimeClock m_Form_TimeClock;
@@ -316,22 +275,18 @@ namespace VIP.My {
             public Form_TodaysAppointment Form_TodaysAppointment { get => Get(ref m_Form_TodaysAppointment); set => Set(ref m_Form_TodaysAppointment, value); }
             public Form_UpdateMainDatabase m_Form_UpdateMainDatabase;
             public Form_UpdateMainDatabase Form_UpdateMainDatabase { get => Get(ref m_Form_UpdateMainDatabase); set => Set(ref m_Form_UpdateMainDatabase, value); }
-#endif
             public Form_UpdateSoftwareIsAvaliable m_Form_UpdateSoftwareIsAvaliable;
             public Form_UpdateSoftwareIsAvaliable Form_UpdateSoftwareIsAvaliable { get => Get(ref m_Form_UpdateSoftwareIsAvaliable); set => Set(ref m_Form_UpdateSoftwareIsAvaliable, value); }
-#if BUILDALL
             public Form_UpgradeToCloud m_Form_UpgradeToCloud;
             public Form_UpgradeToCloud Form_UpgradeToCloud { get => Get(ref m_Form_UpgradeToCloud); set => Set(ref m_Form_UpgradeToCloud, value); }
             public Form_UserAgreement m_Form_UserAgreement;
             public Form_UserAgreement Form_UserAgreement { get => Get(ref m_Form_UserAgreement); set => Set(ref m_Form_UserAgreement, value); }
             public Form_VehicleInspectionTalronor m_Form_VehicleInspectionTalronor;
             public Form_VehicleInspectionTalronor Form_VehicleInspectionTalronor { get => Get(ref m_Form_VehicleInspectionTalronor); set => Set(ref m_Form_VehicleInspectionTalronor, value); }
-#endif
             public Form_VehicleInspectionUber m_Form_VehicleInspectionUber;
             public Form_VehicleInspectionUber Form_VehicleInspectionUber { get => Get(ref m_Form_VehicleInspectionUber); set => Set(ref m_Form_VehicleInspectionUber, value); }
             public Form_VehiclesList m_Form_VehiclesList;
             public Form_VehiclesList Form_VehiclesList { get => Get(ref m_Form_VehiclesList); set => Set(ref m_Form_VehiclesList, value); }
-#if BUILDALL
             public Form_VendorsMenu m_Form_VendorsMenu;
             public Form_VendorsMenu Form_VendorsMenu { get => Get(ref m_Form_VendorsMenu); set => Set(ref m_Form_VendorsMenu, value); }
             public Form_Waiting_For_TextMessaging m_Form_Waiting_For_TextMessaging;
@@ -352,7 +307,6 @@ namespace VIP.My {
             public Form_superuser Form_superuser { get => Get(ref m_Form_superuser); set => Set(ref m_Form_superuser, value); }
             public Form_whatsnew m_Form_whatsnew;
             public Form_whatsnew Form_whatsnew { get => Get(ref m_Form_whatsnew); set => Set(ref m_Form_whatsnew, value); }
-#endif
         }
     }
 }
