@@ -269,6 +269,18 @@ namespace VIP
             VIP.My.MyProject.Forms.Form_SampleTextMessages.ShowDialog();
         }
 
+        private void ReviewsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            VIP.My.MyProject.Forms.Form_Sample_Reviews = null;
+            VIP.My.MyProject.Forms.Form_Sample_Reviews.ShowDialog();
+        }
+
+        private void AddAnExpenseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            VIP.My.MyProject.Forms.Form_Expenses = null;
+            VIP.My.MyProject.Forms.Form_Expenses.ShowDialog();
+        }
+
         private void VINScannerToolStripMenuItem_Click(object sender, EventArgs e)
         {
 

@@ -872,13 +872,23 @@ namespace VIP
         internal virtual System.Windows.Forms.ToolStripMenuItem SetupTextMessagesReviewsToolStripMenuItem1 {
             get => _SetupTextMessagesReviewsToolStripMenuItem1;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _SetupTextMessagesReviewsToolStripMenuItem1 = value;
+            set {
+                var singleAssignmentLocal = new EventHandler(ReadyForPickupMessageToolStripMenuItem_Click);
+                if (_SetupTextMessagesReviewsToolStripMenuItem1 != null) _SetupTextMessagesReviewsToolStripMenuItem1.Click -= singleAssignmentLocal;
+                _SetupTextMessagesReviewsToolStripMenuItem1 = value;
+                if (_SetupTextMessagesReviewsToolStripMenuItem1 != null) _SetupTextMessagesReviewsToolStripMenuItem1.Click += singleAssignmentLocal;
+            }
         }
 
         internal virtual System.Windows.Forms.ToolStripMenuItem ReviewsToolStripMenuItem {
             get => _ReviewsToolStripMenuItem;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _ReviewsToolStripMenuItem = value;
+            set {
+                var singleAssignmentLocal = new EventHandler(ReviewsToolStripMenuItem_Click);
+                if (_ReviewsToolStripMenuItem != null) _ReviewsToolStripMenuItem.Click -= singleAssignmentLocal;
+                _ReviewsToolStripMenuItem = value;
+                if (_ReviewsToolStripMenuItem != null) _ReviewsToolStripMenuItem.Click += singleAssignmentLocal;
+            }
         }
 
         internal virtual System.Windows.Forms.Label Label_Notification {
@@ -949,7 +959,12 @@ namespace VIP
         internal virtual System.Windows.Forms.ToolStripMenuItem AddAnExpenseToolStripMenuItem {
             get => _AddAnExpenseToolStripMenuItem;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _AddAnExpenseToolStripMenuItem = value;
+            set {
+                var singleAssignmentLocal = new EventHandler(AddAnExpenseToolStripMenuItem_Click);
+                if (_AddAnExpenseToolStripMenuItem != null) _AddAnExpenseToolStripMenuItem.Click -= singleAssignmentLocal;
+                _AddAnExpenseToolStripMenuItem = value;
+                if (_AddAnExpenseToolStripMenuItem != null) _AddAnExpenseToolStripMenuItem.Click += singleAssignmentLocal;
+            }
         }
 
         internal virtual System.Windows.Forms.ToolStripMenuItem OilChangeStickerInstallationBrotherQl810WToolStripMenuItem {

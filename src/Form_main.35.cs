@@ -2001,10 +2001,42 @@ public partial class Form_main
 
     private void BackgroundWorker_Sort_ItemsDoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                foreach (var Row in (System.Collections.Generic.List<Class_PartsLabor>)e.Argument)
+                {
+                    var command = new MySqlCommand("UPDATE estimate_partslabor SET JobID=@JobID, Line=@Line WHERE PartsLabor_ID=@PartsLabor_ID", connection);
+                    command.Parameters.AddWithValue("@JobID", Row.JobID);
+                    command.Parameters.AddWithValue("@Line", Row.Line);
+                    command.Parameters.AddWithValue("@PartsLabor_ID", Row.PartsLabor_ID);
+                    command.ExecuteNonQuery();
+                }
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_Sort_ItemsRunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Load_PartsLabor(true, 0);
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_TechMode_GetMileage_DoWork(object sender, DoWorkEventArgs e)
@@ -2033,10 +2065,29 @@ public partial class Form_main
 
     private void BackgroundWorker_TechMode_Update_IsBusy_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand(Conversion.Val(Invoice.InvoiceID) > 0d ? "UPDATE invoices_list SET Is_Busy='none' WHERE InvoiceID=@ID AND Is_Busy=@Mac" : "UPDATE estimates_list SET Is_Busy='none' WHERE EstimateID=@ID AND Is_Busy=@Mac", connection);
+                command.Parameters.AddWithValue("@ID", Conversion.Val(Invoice.InvoiceID) > 0d ? Invoice.InvoiceID : Estimate.EstimateID);
+                command.Parameters.AddWithValue("@Mac", ShopSetup.MacAddress);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_TechMode_Update_IsBusy_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) != 1d)
+            Console.WriteLine("BackgroundWorker_TechMode_Update_IsBusy: " + Conversions.ToString(e.Result));
     }
 
     private void BackgroundWorker_TransferJob_From_OldInvoice_DoWork(object sender, DoWorkEventArgs e)
@@ -2697,6 +2748,7 @@ public partial class Form_main
 
     private void CustomTextboxContainer_EnterMileage_IN_OUT_Click(object sender, EventArgs e)
     {
+        CustomTextboxContainer_Mileage_INOUT_Value_PerformClick();
     }
 
     private void CustomTextboxContainer_EnterMileage_IN_OUT_MouseEnter(object sender, EventArgs e)
@@ -3683,6 +3735,10 @@ public partial class Form_main
 
     private void Timer_Highlight_Job_Tick(object sender, EventArgs e)
     {
+        // A line was added to the selected job: the job is highlighted again once the list is drawn.
+        Timer_Highlight_Job.Stop();
+        if (Selected_Job > 0)
+            HighLight_SelecteJob(Selected_Job);
     }
 
     private void Timer_Import_SpeedDial_Tick(object sender, EventArgs e)
@@ -3746,6 +3802,14 @@ public partial class Form_main
 
     private void Timer_Warning_CloseInvoice_Tick(object sender, EventArgs e)
     {
+        // The warning that the unpaid invoice stays in progress has been read: back to the daily sheet,
+        // as Button_Exit does for a closed one.
+        Timer_Warning_CloseInvoice.Stop();
+        My.MyProject.Forms.Form_daily_sheet.Label_Loading.Hide();
+        My.MyProject.Forms.Form_daily_sheet.MdiParent = My.MyProject.Forms.Form_MainContainer;
+        My.MyProject.Forms.Form_daily_sheet.WindowState = FormWindowState.Maximized;
+        My.MyProject.Forms.Form_daily_sheet.Show();
+        Close();
     }
 
     private void Timer_WorkFlow_Direction_Tick(object sender, EventArgs e)
@@ -3758,6 +3822,25 @@ public partial class Form_main
 
     private void ToolStripButton_FM_Email_Click(object sender, EventArgs e)
     {
+        // The quote menu's e-mail (and text) button: the quote goes as a PDF to the customer's e-mail.
+        Hide_Mic();
+        PrepareToPrint_Quote(sender, e);
+        string PDF;
+        try
+        {
+            PDF = Print_Document_To_PDF(PrintDocument_Quote, "QUOTE_" + Estimate.EstimateID);
+        }
+        catch (Exception ex)
+        {
+            Console.WriteLine("ToolStripButton_FM_Email_Click: " + ex.Message);
+            PDF = null;
+        }
+        My.MyProject.Forms.Form_SendEmailConfirmAppointment = null;
+        if (PDF != null)
+            My.MyProject.Forms.Form_SendEmailConfirmAppointment.Attached_PDF_File = PDF;
+        My.MyProject.Forms.Form_SendEmailConfirmAppointment.TextBox_Email_To.Text = Label_Email.Text;
+        My.MyProject.Forms.Form_SendEmailConfirmAppointment.TextBox_Email_Subject.Text = "Quote " + Conversions.ToString(FormatEstimateNumber(Estimate.EstimateID)) + " from " + My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Company;
+        My.MyProject.Forms.Form_SendEmailConfirmAppointment.ShowDialog();
     }
 
     private void ToolStripButton_FM_Email_MouseEnter(object sender, EventArgs e)
@@ -3774,6 +3857,9 @@ public partial class Form_main
 
     private void ToolStripButton_FM_Print_Click(object sender, EventArgs e)
     {
+        // The quote menu's print button: the quote of the vehicle as a PDF preview, printed from there.
+        Hide_Mic();
+        Preview_PDF_As_Quote(sender, e);
     }
 
     private void ToolStripButton_FM_Print_MouseEnter(object sender, EventArgs e)
@@ -4150,6 +4236,7 @@ public partial class Form_main
 
     private void Label_Ro_Info_Mileage_Click(object sender, EventArgs e)
     {
+        CustomTextboxContainer_Mileage_INOUT_Value_PerformClick();
     }
 
     private void Label_Ro_Info_Mileage_MouseEnter(object sender, EventArgs e)
@@ -4183,6 +4270,10 @@ public partial class Form_main
 
     private void Timer_Focus_FrontTextBox_Tick(object sender, EventArgs e)
     {
+        // Form_BrakesTiresMeasurement starts this when it closes: the note box takes the focus back.
+        Timer_Focus_FrontTextBox.Stop();
+        TextBox_FrontNote.Focus();
+        TextBox_FrontNote.SelectionStart = TextBox_FrontNote.TextLength;
     }
 
     private void Timer_Hide_Groupbox_ShopInformation_Tick(object sender, EventArgs e)
@@ -4426,7 +4517,12 @@ public partial class Form_main
         }
     }
     public void Reset_ListviewParts_Color_AfterDrag(int Index) { ListView_Parts.Refresh(); }
-    public void Re_Arrange_Lines_Now() { }
+    // Assign_JobIDs has renumbered PartsLabor_list: the new job and line numbers are saved.
+    public void Re_Arrange_Lines_Now()
+    {
+        if (!BackgroundWorker_Sort_Items.IsBusy)
+            BackgroundWorker_Sort_Items.RunWorkerAsync(new System.Collections.Generic.List<Class_PartsLabor>(PartsLabor_list));
+    }
     public void Prepare_PauseJob()
     {
         if (Selected_Job > 0 && !BackgroundWorker_HoldJob.IsBusy)
@@ -4692,8 +4788,22 @@ public partial class Form_main
     public string Get_Oil_Viscosity() { return "none"; }
     public void Expand_Collapse_Listview_Update_TabletMode(int Index) { }
     public void Expand_Collapse_Listview() { }
-    public void Attach_Embeded_ServiceList_to_Job() { }
-    public void Prepare_TechMode_Release() { }
+    // BackgroundWorker_AddPart has saved the service checklist row (Type "Embed"): it shows in the
+    // parts list from now on.
+    public void Attach_Embeded_ServiceList_to_Job()
+    {
+        Label_Notification.Show();
+        Label_Notification.ForeColor = Color.MediumSeaGreen;
+        Label_Notification.Text = "Service Checklist is Attached";
+        Timer_ClearNotification.Start();
+        Load_PartsLabor(true, 0);
+    }
+    // Leaving tech mode frees the invoice (or estimate) for the other computers.
+    public void Prepare_TechMode_Release()
+    {
+        if (!BackgroundWorker_TechMode_Update_IsBusy.IsBusy)
+            BackgroundWorker_TechMode_Update_IsBusy.RunWorkerAsync();
+    }
     public void Go_Back_to_WorkFlow() { My.MyProject.Forms.Form_MainContainer.Open_WorkFlow(); }
 
     // Shows Quote_PartsLabor_list in the parts list, the way BackgroundWorker_ReadLoad_PartsLabor

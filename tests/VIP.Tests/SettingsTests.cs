@@ -25,10 +25,4 @@ namespace VIP.Tests
             }
         }
     }
-
-    internal static class Local
-    {
-        // The tests' MariaDB (see .ci/run): root with password "vip" on this machine.
-        internal static void UseTestServer() => MySettings.Default.Password = "vip";
-    }
 }

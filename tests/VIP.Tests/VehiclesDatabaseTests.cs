@@ -12,7 +12,7 @@ namespace VIP.Tests
         [Fact]
         public void UpdateCarsDatabase_ImportsTheDumpOfTheWorkingFolder()
         {
-            using (var server = new MySqlConnection("Server=localhost;Port=3306;User Id=root;Password=vip"))
+            using (var server = new MySqlConnection(Local.Server))
             {
                 server.Open();
                 new MySqlCommand("DROP DATABASE IF EXISTS cars_database; CREATE DATABASE cars_database", server).ExecuteNonQuery();
@@ -22,7 +22,7 @@ namespace VIP.Tests
 
             Assert.Equal("True", Module_UpdateVehiclesDatabase.UpdateCarsDatabase());
 
-            using (var cars = new MySqlConnection("Server=localhost;Port=3306;User Id=root;Password=vip;Database=cars_database"))
+            using (var cars = new MySqlConnection(Local.Server + ";Database=cars_database"))
             {
                 cars.Open();
                 Assert.Equal(2L, (long)new MySqlCommand("SELECT COUNT(*) FROM makes", cars).ExecuteScalar());
