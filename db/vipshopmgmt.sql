@@ -1,6 +1,5 @@
--- Main database of VIP (default name vipshopmgmt): every table that the SQL of the program uses, except the two
--- it creates itself (estimatequotes_list, custom_checklist). appointments_web and calendar_settings are here because
--- the in-app scheduling grid reads them before the web calendar would create them.
+-- Main database of VIP (default name vipshopmgmt): every table that the SQL of the program uses, except those
+-- it creates itself (appointments_web, calendar_settings, estimatequotes_list, custom_checklist, oil_specs).
 -- Run it against an existing database (.ci/run and Form_CreateMainDatabase do so), again on an update.
 -- Dates and times are kept as the text the program writes (yyyy-MM-dd, h:mm tt), flags as the text 0 or 1.
 -- The rows at the end are the single settings rows that the program reads and updates but never inserts.
@@ -1079,45 +1078,6 @@ CREATE TABLE IF NOT EXISTS cart_items (
   PRIMARY KEY (id)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
-CREATE TABLE IF NOT EXISTS appointments_web (
-  APP_ID INT NOT NULL AUTO_INCREMENT,
-  Type VARCHAR(50) DEFAULT 'APPT',
-  Title VARCHAR(255) DEFAULT 'none',
-  Start VARCHAR(50) DEFAULT 'none',
-  Ends VARCHAR(50) DEFAULT 'none',
-  Is_AllDay TINYINT(1) NOT NULL DEFAULT 0,
-  Memo VARCHAR(255) DEFAULT 'none',
-  Url VARCHAR(255) DEFAULT 'none',
-  CustomerID INT DEFAULT NULL,
-  VehicleID INT DEFAULT NULL,
-  CustomerName VARCHAR(100) DEFAULT 'none',
-  CellPhone VARCHAR(25) DEFAULT 'none',
-  Email VARCHAR(100) DEFAULT 'none',
-  Vehicle VARCHAR(100) DEFAULT 'none',
-  Tech_Assigned VARCHAR(50) DEFAULT 'none',
-  Is_Confirmed VARCHAR(1) NOT NULL DEFAULT '0',
-  PRIMARY KEY (APP_ID)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
-
-CREATE TABLE IF NOT EXISTS calendar_settings (
-  ID INT NOT NULL AUTO_INCREMENT,
-  Start_Time VARCHAR(50) NOT NULL DEFAULT '07:00:00',
-  End_Time VARCHAR(50) NOT NULL DEFAULT '20:00:00',
-  Start_Week VARCHAR(50) NOT NULL DEFAULT 'Monday',
-  Theme VARCHAR(50) NOT NULL DEFAULT 'Dark',
-  Type VARCHAR(50) NOT NULL DEFAULT 'Week',
-  Dayoff_1 VARCHAR(1) NOT NULL DEFAULT '0',
-  Dayoff_2 VARCHAR(1) NOT NULL DEFAULT '0',
-  FirstDayOfWeek VARCHAR(25) NOT NULL DEFAULT 'Monday',
-  Overlap VARCHAR(1) NOT NULL DEFAULT '1',
-  Include_Name VARCHAR(1) NOT NULL DEFAULT '1',
-  Is_Web VARCHAR(1) NOT NULL DEFAULT '0',
-  AutoSendReminders VARCHAR(1) NOT NULL DEFAULT '0',
-  AutoSendReminders_Type VARCHAR(50) NOT NULL DEFAULT 'Both',
-  AutoSendReminders_Date VARCHAR(50) NOT NULL DEFAULT 'none',
-  PRIMARY KEY (ID)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
-
 INSERT IGNORE INTO shop_information (id) VALUES (1);
 INSERT IGNORE INTO shop_settings (id) VALUES (1);
 INSERT IGNORE INTO shop_markups (id) VALUES (1);
@@ -1126,4 +1086,3 @@ INSERT IGNORE INTO checkbook_settings (ID, yPosition, Printer_Name, Printer_Tray
 INSERT IGNORE INTO templates (ID) VALUES (1);
 INSERT IGNORE INTO messages (id) VALUES (1);
 INSERT IGNORE INTO sms_subscription (id) VALUES (1);
-INSERT IGNORE INTO calendar_settings (ID, Start_Time, End_Time, Start_Week, Theme, Type) VALUES (1, '07:00:00', '20:00:00', 'Monday', 'Dark', 'Week');

@@ -648,6 +648,12 @@ namespace VIP
             FlowLayoutPanel_Form.Controls.Add(Label1);
             Label_SubTitle.AutoSize = true;
             FlowLayoutPanel_Form.Controls.Add(Label_SubTitle);
+            ComboBox_Cell.Items.AddRange(new object[] { "Cell", "Spouse", "Home", "Work", "Mom", "Dad", "Fax", "Custom" });
+            ComboBox_Work.Items.AddRange(new object[] { "Cell", "Spouse", "Home", "Work", "Mom", "Dad", "Fax", "Custom" });
+            ComboBox_Email.Items.AddRange(new object[] { "Email", "Custom" });
+            ComboBox_Memo.Items.AddRange(new object[] { "Memo" });
+            ComboBox_Type.Items.AddRange(new object[] { "Person", "Business" });
+            ComboBox_TaxClass.Items.AddRange(new object[] { "Tax Exempt", "Resale", "Government", "School", "Farm", "ICC" });
             FlowLayoutPanel_Form.Controls.Add(ComboBox_Cell);
             FlowLayoutPanel_Form.Controls.Add(ComboBox_Work);
             FlowLayoutPanel_Form.Controls.Add(CustomTextboxContainer_Cell);

@@ -350,7 +350,77 @@ namespace VIP
         {
             get => _BackgroundWorker_WriteCustomerInformation;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _BackgroundWorker_WriteCustomerInformation = value;
+            set
+            {
+                if (_BackgroundWorker_WriteCustomerInformation != null)
+                {
+                    _BackgroundWorker_WriteCustomerInformation.DoWork -= BackgroundWorker_WriteCustomerInformation_DoWork;
+                    _BackgroundWorker_WriteCustomerInformation.RunWorkerCompleted -= BackgroundWorker_WriteCustomerInformation_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_WriteCustomerInformation = value;
+                if (_BackgroundWorker_WriteCustomerInformation != null)
+                {
+                    _BackgroundWorker_WriteCustomerInformation.DoWork += BackgroundWorker_WriteCustomerInformation_DoWork;
+                    _BackgroundWorker_WriteCustomerInformation.RunWorkerCompleted += BackgroundWorker_WriteCustomerInformation_RunWorkerCompleted;
+                }
+            }
+        }
+
+        // Saves the edited customer and its activity entry, as Form_AddEditVehicle's BackgroundWorker_UpdateVehicle does.
+        private void BackgroundWorker_WriteCustomerInformation_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = 0;
+            using (var Connection_vip = new MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    Connection_vip.Open();
+                    var Command_vip = new MySqlCommand("UPDATE customers_list SET CustomerType=@CustomerType, Name=@Name, Street=@Street, City=@City, State=@State, Zip=@Zip, CellLabel=@CellLabel, CellPhone=@CellPhone, WorkLabel=@WorkLabel, WorkPhone=@WorkPhone, Email=@Email, Customer_Memo=@Customer_Memo, IsFleet=@IsFleet, IsTaxExempt=@IsTaxExempt, TaxID=@TaxID, TaxClass=@TaxClass, PartsMarkup=@PartsMarkup, LaborRate=@LaborRate, ReferralSource=@ReferralSource WHERE CustomerID=@CustomerID", Connection_vip);
+                    Command_vip.Parameters.AddWithValue("@CustomerType", NewCustomer.CustomerType);
+                    Command_vip.Parameters.AddWithValue("@Name", NewCustomer.Name);
+                    Command_vip.Parameters.AddWithValue("@Street", NewCustomer.Street);
+                    Command_vip.Parameters.AddWithValue("@City", NewCustomer.City);
+                    Command_vip.Parameters.AddWithValue("@State", NewCustomer.State);
+                    Command_vip.Parameters.AddWithValue("@Zip", NewCustomer.Zip);
+                    Command_vip.Parameters.AddWithValue("@CellLabel", NewCustomer.CellLabel);
+                    Command_vip.Parameters.AddWithValue("@CellPhone", NewCustomer.CellPhone);
+                    Command_vip.Parameters.AddWithValue("@WorkLabel", NewCustomer.WorkLabel);
+                    Command_vip.Parameters.AddWithValue("@WorkPhone", NewCustomer.WorkPhone);
+                    Command_vip.Parameters.AddWithValue("@Email", NewCustomer.Email);
+                    Command_vip.Parameters.AddWithValue("@Customer_Memo", NewCustomer.Customer_Memo);
+                    Command_vip.Parameters.AddWithValue("@IsFleet", NewCustomer.IsFleet);
+                    Command_vip.Parameters.AddWithValue("@IsTaxExempt", NewCustomer.IsTaxExempt);
+                    Command_vip.Parameters.AddWithValue("@TaxID", NewCustomer.TaxID);
+                    Command_vip.Parameters.AddWithValue("@TaxClass", NewCustomer.TaxClass);
+                    Command_vip.Parameters.AddWithValue("@PartsMarkup", NewCustomer.PartsMarkup);
+                    Command_vip.Parameters.AddWithValue("@LaborRate", NewCustomer.LaborRate);
+                    Command_vip.Parameters.AddWithValue("@ReferralSource", NewCustomer.ReferralSource);
+                    Command_vip.Parameters.AddWithValue("@CustomerID", NewCustomer.CustomerID);
+                    Command_vip.ExecuteNonQuery();
+                    var Insert_ADD_Activity = new MySqlCommand("INSERT INTO activity(EstimateID, SW_Name, Created, TimeCreated, Status) VALUES(@EstimateID,@SW_Name,@Created,@TimeCreated,@Status);", Connection_vip);
+                    Insert_ADD_Activity.Parameters.AddWithValue("@EstimateID", Activity.EstimateID);
+                    Insert_ADD_Activity.Parameters.AddWithValue("@SW_Name", Activity.SW_Name);
+                    Insert_ADD_Activity.Parameters.AddWithValue("@Created", Activity.Created);
+                    Insert_ADD_Activity.Parameters.AddWithValue("@TimeCreated", Activity.TimeCreated);
+                    Insert_ADD_Activity.Parameters.AddWithValue("@Status", Activity.Status);
+                    Insert_ADD_Activity.ExecuteNonQuery();
+                    e.Result = 1;
+                }
+                catch (MySqlException ex)
+                {
+                    Console.WriteLine("Error: " + ex.ToString());
+                }
+            }
+        }
+
+        private void BackgroundWorker_WriteCustomerInformation_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (Conversion.Val(e.Result) != 0d)
+            {
+                My.MyProject.Forms.Form_main.Customer = NewCustomer;
+                Close();
+            }
         }
 
         internal virtual System.Windows.Forms.Button Button_Cell_Label
@@ -771,7 +841,21 @@ namespace VIP
         {
             get => _Timer_LoadExistingCustomer;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _Timer_LoadExistingCustomer = value;
+            set
+            {
+                if (_Timer_LoadExistingCustomer != null)
+                    _Timer_LoadExistingCustomer.Tick -= Timer_LoadExistingCustomer_Tick;
+                _Timer_LoadExistingCustomer = value;
+                if (_Timer_LoadExistingCustomer != null)
+                    _Timer_LoadExistingCustomer.Tick += Timer_LoadExistingCustomer_Tick;
+            }
+        }
+
+        // Started by Load for an existing customer: fills the boxes from NewCustomer.
+        private void Timer_LoadExistingCustomer_Tick(object sender, EventArgs e)
+        {
+            Timer_LoadExistingCustomer.Stop();
+            Load_Data();
         }
 
         internal virtual System.Windows.Forms.Timer Timer_Monitor

@@ -25,6 +25,111 @@ namespace VIP
         private void Form_CreateCannedJobs_Closing(object sender, CancelEventArgs e)
         {
             Module_Keyboard_Status.Hide_VIP_Keyboard();
+            // A created job left without lines is deleted; the closing timer then closes the form.
+            if (!DeletingJob && Conversion.Val(Job.JobID) > 0d && ListView_Parts.Items.Count == 0)
+            {
+                DeletingJob = true;
+                e.Cancel = true;
+                BackgroundWorker_DeleteJob.RunWorkerAsync();
+            }
+        }
+
+        private void BackgroundWorker_DeleteJob_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = Run_Delete("DELETE FROM job_partslabor WHERE JobID=@ID; DELETE FROM jobs WHERE JobID=@ID", Job.JobID);
+        }
+
+        private void BackgroundWorker_DeleteJob_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            Timer_ClosingTimer.Start();
+        }
+
+        /// <summary>Button_Delete and the list's Delete menu item remove the selected line.</summary>
+        private void Button_Delete_Click(object sender, EventArgs e)
+        {
+            Module_Keyboard_Status.Hide_VIP_Keyboard();
+            if (ListView_Parts.SelectedItems.Count == 0 || BackgroundWorker_DeleteRow.IsBusy)
+                return;
+            BackgroundWorker_DeleteRow.RunWorkerAsync(ListView_Parts.SelectedItems[0]);
+        }
+
+        private void BackgroundWorker_DeleteRow_DoWork(object sender, DoWorkEventArgs e)
+        {
+            var Item = (ListViewItem)e.Argument;
+            string Result = Run_Delete("DELETE FROM job_partslabor WHERE ID=@ID", Item.SubItems[1].Text);
+            e.Result = Conversion.Val(Result) > 0d ? Item : (object)Result;
+        }
+
+        private void BackgroundWorker_DeleteRow_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Result is ListViewItem Item)
+            {
+                ListView_Parts.Items.Remove(Item);
+                Lines_Removed();
+            }
+            else
+                Show_Error(e.Result);
+        }
+
+        private void ToolStripMenuItem_ClearList_Click(object sender, EventArgs e)
+        {
+            if (ListView_Parts.Items.Count > 0 && !BackgroundWorker_Delete_All_PartsLabor.IsBusy)
+                BackgroundWorker_Delete_All_PartsLabor.RunWorkerAsync();
+        }
+
+        private void BackgroundWorker_Delete_All_PartsLabor_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = Run_Delete("DELETE FROM job_partslabor WHERE JobID=@ID", Job.JobID);
+        }
+
+        private void BackgroundWorker_Delete_All_PartsLabor_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (Conversion.Val(e.Result) > 0d)
+            {
+                ListView_Parts.Items.Clear();
+                Lines_Removed();
+            }
+            else
+                Show_Error(e.Result);
+        }
+
+        /// <summary>Runs a DELETE with @ID and gives the rows deleted, or the error message.</summary>
+        private string Run_Delete(string Query, string ID)
+        {
+            using (var Connection = new MySqlConnection(ServerString_vip))
+            {
+                try
+                {
+                    Connection.Open();
+                    var Command = new MySqlCommand(Query, Connection);
+                    Command.Parameters.AddWithValue("@ID", ID);
+                    return Conversions.ToString(Command.ExecuteNonQuery());
+                }
+                catch (MySqlException ex)
+                {
+                    return ex.Message;
+                }
+            }
+        }
+
+        private void Lines_Removed()
+        {
+            Clear_Adding_Parts();
+            Reset_Controls();
+            Re_Arrange_Lines();
+            Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1);
+            Label_Notification.ForeColor = Color.MediumSeaGreen;
+            Label_Notification.Text = "Deleted";
+            Label_Notification.Show();
+            Timer_Notification.Start();
+        }
+
+        private void Show_Error(object Result)
+        {
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(Result);
+            Label_Notification.Show();
+            Timer_Notification.Start();
         }
 
         private void Timer_Notification_Tick(object sender, EventArgs e)
@@ -289,6 +394,7 @@ namespace VIP
             TextBox_PartNumber.Enabled = true;
             Button_UpdateParts.Visible = false;
             Button_Dismiss.Visible = false;
+            Button_Delete.Visible = false;
             Button_Add.Visible = true;
             Label_SmartMarkup.Visible = false;
             PartsLabor = new Class_PartsLabor();

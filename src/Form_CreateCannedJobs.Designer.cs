@@ -192,6 +192,8 @@ namespace VIP
         private System.ComponentModel.BackgroundWorker _BackgroundWorker_UpdateJobName;
         [AccessedThroughProperty("Button_Delete")]
         private System.Windows.Forms.Button _Button_Delete;
+        [AccessedThroughProperty("Button_Close")]
+        private System.Windows.Forms.Button _Button_Close;
         [AccessedThroughProperty("BackgroundWorker_DeleteRow")]
         private System.ComponentModel.BackgroundWorker _BackgroundWorker_DeleteRow;
         [AccessedThroughProperty("Timer_ClearNotification")]
@@ -720,6 +722,7 @@ namespace VIP
         internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator11 { get => _ToolStripSeparator11; set => _ToolStripSeparator11 = value; }
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_UpdateJobName { get => _BackgroundWorker_UpdateJobName; set => _BackgroundWorker_UpdateJobName = value; }
         internal virtual System.Windows.Forms.Button Button_Delete { get => _Button_Delete; set => _Button_Delete = value; }
+        internal virtual System.Windows.Forms.Button Button_Close { get => _Button_Close; set => _Button_Close = value; }
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_DeleteRow { get => _BackgroundWorker_DeleteRow; set => _BackgroundWorker_DeleteRow = value; }
         internal virtual System.Windows.Forms.Timer Timer_ClearNotification { get => _Timer_ClearNotification; set => _Timer_ClearNotification = value; }
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_DeleteJob { get => _BackgroundWorker_DeleteJob; set => _BackgroundWorker_DeleteJob = value; }
@@ -913,6 +916,7 @@ namespace VIP
             ToolStripSeparator11 = new System.Windows.Forms.ToolStripSeparator();
             BackgroundWorker_UpdateJobName = new System.ComponentModel.BackgroundWorker();
             Button_Delete = new System.Windows.Forms.Button();
+            Button_Close = new System.Windows.Forms.Button();
             BackgroundWorker_DeleteRow = new System.ComponentModel.BackgroundWorker();
             Timer_ClearNotification = new System.Windows.Forms.Timer(components);
             BackgroundWorker_DeleteJob = new System.ComponentModel.BackgroundWorker();
@@ -1179,15 +1183,19 @@ namespace VIP
             Label_MainTitle.Location = new System.Drawing.Point(10, 1130);
             Label_MainTitle.Size = new System.Drawing.Size(280, 28);
             Controls.Add(Label_MainTitle);
-            Button1.Location = new System.Drawing.Point(590, 10);
+            Button1.Location = new System.Drawing.Point(590, 282);
             Button1.Size = new System.Drawing.Size(280, 28);
-            GroupBox_Buttons.Controls.Add(Button1);
+            Panel_Controls.Controls.Add(Button1);
             Label_Menu.Location = new System.Drawing.Point(300, 1130);
             Label_Menu.Size = new System.Drawing.Size(280, 28);
             Controls.Add(Label_Menu);
-            Button_Delete.Location = new System.Drawing.Point(880, 10);
+            Button_Delete.Location = new System.Drawing.Point(300, 282);
             Button_Delete.Size = new System.Drawing.Size(280, 28);
-            GroupBox_Buttons.Controls.Add(Button_Delete);
+            Button_Delete.Visible = false;
+            Panel_Controls.Controls.Add(Button_Delete);
+            Button_Close.Location = new System.Drawing.Point(880, 282);
+            Button_Close.Size = new System.Drawing.Size(280, 28);
+            Panel_Controls.Controls.Add(Button_Close);
             TextBox_EPA.Location = new System.Drawing.Point(300, 248);
             TextBox_EPA.Size = new System.Drawing.Size(280, 28);
             Panel_Controls.Controls.Add(TextBox_EPA);
@@ -1250,6 +1258,18 @@ namespace VIP
             BackgroundWorker_WriteJob.RunWorkerCompleted += BackgroundWorker_WriteJob_RunWorkerCompleted;
             BackgroundWorker_UpdateEPA.DoWork += BackgroundWorker_UpdateEPA_DoWork;
             BackgroundWorker_UpdateEPA.RunWorkerCompleted += BackgroundWorker_UpdateEPA_RunWorkerCompleted;
+            Button_Delete.Click += Button_Delete_Click;
+            Button_Close.Click += Button_Close_Click;
+            ToolStripMenuItem_Delete.Click += Button_Delete_Click;
+            ToolStripMenuItem_ClearList.Click += ToolStripMenuItem_ClearList_Click;
+            BackgroundWorker_DeleteRow.DoWork += BackgroundWorker_DeleteRow_DoWork;
+            BackgroundWorker_DeleteRow.RunWorkerCompleted += BackgroundWorker_DeleteRow_RunWorkerCompleted;
+            BackgroundWorker_DeleteJob.DoWork += BackgroundWorker_DeleteJob_DoWork;
+            BackgroundWorker_DeleteJob.RunWorkerCompleted += BackgroundWorker_DeleteJob_RunWorkerCompleted;
+            BackgroundWorker_Delete_All_PartsLabor.DoWork += BackgroundWorker_Delete_All_PartsLabor_DoWork;
+            BackgroundWorker_Delete_All_PartsLabor.RunWorkerCompleted += BackgroundWorker_Delete_All_PartsLabor_RunWorkerCompleted;
+            ListView_Parts.ItemDrag += (sender, e) => ListView_Parts.DoDragDrop(e.Item, DragDropEffects.Move);
+            ListView_Parts.DragEnter += (sender, e) => e.Effect = DragDropEffects.Move;
             Timer_Notification.Interval = 3000;
             Timer_ClearNotification.Interval = 3000;
             Timer_ClosingTimer.Interval = 500;
@@ -1268,6 +1288,8 @@ namespace VIP
             Label_MainTitle.Text = "Canned Jobs";
             Button_Save.Text = "Save";
             Button_Delete.Text = "Delete";
+            Button1.Text = "Done";
+            Button_Close.Text = "Close";
             Button_Add.Text = "Add";
             Button_UpdateParts.Text = "Update";
             Button_Dismiss.Text = "Dismiss";

@@ -32,6 +32,7 @@ namespace VIP
             Tech_List = new List<Users>();
             Users_List = new List<Users>();
             VendorsDirect_List = new List<Class_Vendors_Direct>();
+            Vendors_Parts_List = new List<Vendors_List>();
             ShopFees_List = new List<Class_ShopFees>();
             ShopMatrix_Class_List = new List<Class_Shop_Matrix>();
             Load_WorkFlow_AS = "InProgress Estimates";
@@ -162,6 +163,9 @@ namespace VIP
                 PartsLaborMarkup_Class = Read_Rows<Class_Parts_Labor_Markup>(conn, "SELECT * FROM shop_markups WHERE id=1").FirstOrDefault() ?? new Class_Parts_Labor_Markup();
                 Terms_Class = Read_Rows<Class_Terms>(conn, "SELECT * FROM shop_terms WHERE id=1").FirstOrDefault() ?? new Class_Terms();
                 ShopFees_List = Read_Rows<Class_ShopFees>(conn, "SELECT * FROM shop_fees");
+                Class_ShopFees Fee(string code) => ShopFees_List.FirstOrDefault(f => f.Code == code) ?? new Class_ShopFees { Code = code };
+                ShopFees_ShopSupplies = Fee("SS"); ShopFees_EPA = Fee("EPA"); ShopFees_CCFees = Fee("CC"); ShopFees_CCFees_Online = Fee("CC_Online");
+                ShopFees_Fee004 = Fee("Fee004"); ShopFees_Fee007 = Fee("Fee007"); ShopFees_Fee010 = Fee("Fee010"); ShopFees_Fee013 = Fee("Fee013"); ShopFees_Bat001 = Fee("Bat001"); ShopFees_Lab001 = Fee("Lab001");
                 Users_List = Read_Rows<Users>(conn, "SELECT * FROM users");
                 SW_List = Users_List.Where(u => u.UserType == "SW" && u.Hide != "1").ToList();
                 Tech_List = Users_List.Where(u => u.UserType == "Tech" && u.Hide != "1").ToList();
@@ -199,6 +203,11 @@ namespace VIP
 
         private void BackgroundWorker_Read_CalendarSettings_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // On a new database the calendar's tables are not there yet: the calendar creates them.
+            if (e.Error is MySqlException ex && ex.Number == 1146 && !MyProject.Forms.Form_Calendar.BackgroundWorker_Create_Appointment_Web.IsBusy)
+            {
+                MyProject.Forms.Form_Calendar.BackgroundWorker_Create_Appointment_Web.RunWorkerAsync();
+            }
         }
 
         private void Calendar()

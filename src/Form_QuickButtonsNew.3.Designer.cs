@@ -431,7 +431,7 @@ namespace VIP
 
                 if (Conversion.Val(QuickButtons_list[Button_SelectedIndex].JobID) > 0d)
                 {
-                    Prepare_Part_As_CannedJob(Conversions.ToInteger(Math.Round(Conversion.Val(QuickButtons_list[Button_SelectedIndex].JobID))), Conversions.ToString(Conversion.Val(QuickButtons_list[Button_SelectedIndex].Description)));
+                    Prepare_Part_As_CannedJob(Conversions.ToInteger(Math.Round(Conversion.Val(QuickButtons_list[Button_SelectedIndex].JobID))), QuickButtons_list[Button_SelectedIndex].Description);
                 }
                 else
                 {

@@ -779,6 +779,36 @@ namespace VIP
             Button_Select.Hide();
         }
 
+        /// <summary>
+        /// Turns the selected quick button into a canned job (Select then picks the job), or with
+        /// "Switch Back" into a plain line again, saved by Save.
+        /// </summary>
+        private void LinkLabel_AssignJob_Click(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(LinkLabel_AssignJob.Text, "Switch Back", false) == 0)
+            {
+                QuickButtons_list[Button_SelectedIndex].JobID = "0";
+                TextBox_JobName.Text = "";
+                GroupBox_JobName.Hide();
+                Panel_Canned_Job.Hide();
+                LinkLabel_AssignJob.Text = "Assign Button to Canned Job Instead";
+            }
+            else
+            {
+                Panel_Canned_Job.Show();
+                Button_Select.Show();
+                LinkLabel_AssignJob.Text = "Switch Back";
+            }
+        }
+
+        // The jobs menu, in pick mode, hands the chosen job to Get_JOB_Data.
+        private void Button_Select_Click(object sender, EventArgs e)
+        {
+            My.MyProject.Forms.Form_JobsMenu = null;
+            My.MyProject.Forms.Form_JobsMenu.Pick_Job = true;
+            My.MyProject.Forms.Form_JobsMenu.ShowDialog();
+        }
+
 
     }
 }

@@ -527,8 +527,32 @@ namespace VIP {
         internal virtual CustomTextboxContainer CustomTextboxContainer_TaxRate_Parts { get => _CustomTextboxContainer_TaxRate_Parts; set => _CustomTextboxContainer_TaxRate_Parts = value; }
         internal virtual Label Label14 { get => _Label14; set => _Label14 = value; }
         internal virtual Panel Panel_Canned_Job { get => _Panel_Canned_Job; set => _Panel_Canned_Job = value; }
-        internal virtual Button Button_Select { get => _Button_Select; set => _Button_Select = value; }
-        internal virtual LinkLabel LinkLabel_AssignJob { get => _LinkLabel_AssignJob; set => _LinkLabel_AssignJob = value; }
+        internal virtual Button Button_Select
+        {
+            get => _Button_Select;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_Select != null)
+                    _Button_Select.Click -= Button_Select_Click;
+                _Button_Select = value;
+                if (_Button_Select != null)
+                    _Button_Select.Click += Button_Select_Click;
+            }
+        }
+        internal virtual LinkLabel LinkLabel_AssignJob
+        {
+            get => _LinkLabel_AssignJob;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_LinkLabel_AssignJob != null)
+                    _LinkLabel_AssignJob.Click -= LinkLabel_AssignJob_Click;
+                _LinkLabel_AssignJob = value;
+                if (_LinkLabel_AssignJob != null)
+                    _LinkLabel_AssignJob.Click += LinkLabel_AssignJob_Click;
+            }
+        }
         internal virtual Panel GroupBox_Body { get => _GroupBox_Body; set => _GroupBox_Body = value; }
         internal virtual TextBox TextBox_JobName { get => _TextBox_JobName; set => _TextBox_JobName = value; }
         internal virtual CustomTextboxContainer CustomTextboxContainer_JobName { get => _CustomTextboxContainer_JobName; set => _CustomTextboxContainer_JobName = value; }

@@ -346,8 +346,22 @@ public partial class Form_main
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
+            if (_LinkLabel_Tax != null)
+                _LinkLabel_Tax.Click -= LinkLabel_Tax_Click;
             _LinkLabel_Tax = value;
+            if (_LinkLabel_Tax != null)
+                _LinkLabel_Tax.Click += LinkLabel_Tax_Click;
         }
+    }
+
+    // The tax line of the totals opens the estimate's sales tax breakdown.
+    private void LinkLabel_Tax_Click(object sender, EventArgs e)
+    {
+        My.MyProject.Forms.Form_Estimate_SalesTax = null;
+        My.MyProject.Forms.Form_Estimate_SalesTax.Estimate = Estimate;
+        My.MyProject.Forms.Form_Estimate_SalesTax.Invoice = Invoice;
+        My.MyProject.Forms.Form_Estimate_SalesTax.Estimate_SalesTax = estimate_salestax;
+        My.MyProject.Forms.Form_Estimate_SalesTax.ShowDialog();
     }
 
     internal virtual System.Windows.Forms.PictureBox PictureBox1
@@ -3056,6 +3070,9 @@ public partial class Form_main
 
     private void Label_Schedule_Click(object sender, EventArgs e)
     {
+        // The chooser (appointment or reminder) starts Timer_OpenReminderAppointment on its pick.
+        My.MyProject.Forms.Form_Reminder_Appointment = null;
+        My.MyProject.Forms.Form_Reminder_Appointment.ShowDialog();
     }
 
     private void Label_VIN1_Click(object sender, EventArgs e)
@@ -3763,6 +3780,17 @@ public partial class Form_main
 
     private void Timer_OpenReminderAppointment_Tick(object sender, EventArgs e)
     {
+        // A new appointment (or reminder) of the customer on screen, today at the current hour.
+        Timer_OpenReminderAppointment.Stop();
+        My.MyProject.Forms.Form_AddAppointment = null;
+        My.MyProject.Forms.Form_AddAppointment.APPT_Type = APPT_Type;
+        My.MyProject.Forms.Form_AddAppointment.Customer.CustomerID = Customer.CustomerID;
+        My.MyProject.Forms.Form_AddAppointment.Vehicle.VehicleID = Vehicle.VehicleID;
+        My.MyProject.Forms.Form_AddAppointment.TextBox_CustomerName.Text = Customer.Name;
+        My.MyProject.Forms.Form_AddAppointment.MaskedTextBox_Cell.Text = Customer.CellPhone;
+        My.MyProject.Forms.Form_AddAppointment.timee = DateTime.Today.AddHours(Math.Max(7, Math.Min(19, DateTime.Now.Hour))).ToString("htt", System.Globalization.CultureInfo.InvariantCulture);
+        My.MyProject.Forms.Form_AddAppointment.datee = DateTime.Now.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
+        My.MyProject.Forms.Form_AddAppointment.ShowDialog();
     }
 
     private void Timer_PayInvoice_Tick(object sender, EventArgs e)

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
@@ -28,6 +29,37 @@ namespace VIP.Tests
             }
         }
 
+        // Answers each modal dialog (a message box or a form shown with ShowDialog) that opens while
+        // it runs: clicks the dialog's button whose text is answer, else closes the dialog. Names
+        // holds the type names of the dialogs answered. Dispose it to stop.
+        internal sealed class Dialogs : IDisposable
+        {
+            private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            internal readonly System.Collections.Generic.List<string> Names = new System.Collections.Generic.List<string>();
+
+            internal Dialogs(string answer = "OK")
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToArray())
+                    {
+                        Names.Add(dialog.GetType().Name);
+                        var button = Buttons(dialog).FirstOrDefault(b => b.Text.Replace("&", "") == answer);
+                        if (button != null)
+                            button.PerformClick();
+                        else
+                            dialog.Close();
+                    }
+                };
+                timer.Start();
+            }
+
+            private static System.Collections.Generic.IEnumerable<Button> Buttons(Control parent) =>
+                parent.Controls.Cast<Control>().SelectMany(c => (c is Button b ? new[] { b } : new Button[0]).Concat(Buttons(c)));
+
+            public void Dispose() => timer.Dispose();
+        }
+
         // One value from the main database.
         internal static object Scalar(string sql, params object[] nameValuePairs)
         {
@@ -39,6 +71,61 @@ namespace VIP.Tests
                     command.Parameters.AddWithValue((string)nameValuePairs[i], nameValuePairs[i + 1]);
                 return command.ExecuteScalar();
             }
+        }
+
+        // The program's start behind its licence check, once per run: the container is shown, loads
+        // the shop setup and opens Form_LogInSw, where a service writer made here types his passcode;
+        // the sign-in opens Form_main. Later calls give a fresh Form_main as the sign-in does.
+        internal static Form_main SignIn()
+        {
+            var container = MyProject.Forms.Form_MainContainer;
+            if (string.IsNullOrEmpty(container.Selected_ServiceWriter.Name))
+            {
+                MySettings.Default.Is_FirstInstallation = false;
+                string passcode = new Random().Next(1000, 9999).ToString();
+                Scalar("INSERT INTO users(UserType,Name,Passcode) VALUES('SW',@Name,@Passcode)", "@Name", "Writer " + passcode, "@Passcode", passcode);
+                var typist = new System.Windows.Forms.Timer { Interval = 50 };
+                typist.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                        if (open is Form_LogInSw login && login.Visible && login.TextBox_Passcode.Enabled)
+                            login.TextBox_Passcode.Text = passcode;
+                };
+                typist.Start();
+                container.Show();
+                WaitFor(() => container.Selected_ServiceWriter.Name == "Writer " + passcode && Application.OpenForms.OfType<Form_main>().Any());
+                typist.Stop();
+                return MyProject.Forms.Form_main;
+            }
+            MyProject.Forms.Form_main = null;
+            var main = MyProject.Forms.Form_main;
+            main.MdiParent = container;
+            main.Show();
+            return main;
+        }
+
+        // Answers every modal dialog (a message box, or a form shown with ShowDialog) that opens while
+        // it lives, from a timer of the message loop, and keeps each dialog's caption in order.
+        internal sealed class Answer : IDisposable
+        {
+            readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            internal readonly System.Collections.Generic.List<string> Captions = new System.Collections.Generic.List<string>();
+
+            internal Answer(DialogResult result)
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                        if (open.Modal && open.Visible)
+                        {
+                            Captions.Add(open.Text);
+                            open.DialogResult = result;
+                        }
+                };
+                timer.Start();
+            }
+
+            public void Dispose() => timer.Dispose();
         }
     }
 }
