@@ -488,6 +488,67 @@ namespace VIP
             }
         }
 
+        // The name search (or all customers after "Show All Customers") and the phone search fill
+        // ListCustomers_AutoComplete as the vehicle search does, and its completion shows them.
+        private void BackgroundWorker_FindCustomer_ByName_DoWork(object sender, DoWorkEventArgs e)
+        {
+            if (ShowAllCustomers)
+                Find_Customers(e, "Hide_Customer = '0'", "@Name", "");
+            else
+                Find_Customers(e, "Name LIKE CONCAT('%', @Name, '%') AND Hide_Customer = '0'", "@Name", CustomerName_From_Search);
+        }
+
+        private void BackgroundWorker_FindCustomer_ByPhone_DoWork(object sender, DoWorkEventArgs e)
+        {
+            Find_Customers(e, "(CellPhone = @Phone OR WorkPhone = @Phone) AND Hide_Customer = '0'", "@Phone", PhoneNumber);
+        }
+
+        private void Find_Customers(DoWorkEventArgs e, string Where, string Parameter, string Value)
+        {
+            ListCustomers_AutoComplete.Clear();
+            e.Result = "No Match Found";
+            using (var conn = new MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    conn.Open();
+                    var cmd = new MySqlCommand("SELECT * FROM customers_list WHERE " + Where + " ORDER BY Name ASC", conn);
+                    cmd.Parameters.AddWithValue(Parameter, Value);
+                    using (MySqlDataReader Reader = cmd.ExecuteReader())
+                    {
+                        while (Reader.Read())
+                        {
+                            ListCustomers_AutoComplete.Add(new Class_Customers
+                            {
+                                CustomerID = Reader["CustomerID"].ToString(), CustomerType = Reader["CustomerType"].ToString(), Name = Reader["Name"].ToString(),
+                                Street = Reader["Street"].ToString(), City = Reader["City"].ToString(), State = Reader["State"].ToString(), Zip = Reader["Zip"].ToString(),
+                                CellLabel = Reader["CellLabel"].ToString(), CellPhone = Reader["CellPhone"].ToString(), WorkLabel = Reader["WorkLabel"].ToString(),
+                                WorkPhone = Reader["WorkPhone"].ToString(), PreferredPhone = Reader["PreferredPhone"].ToString(), Email = Reader["Email"].ToString(),
+                                Customer_Memo = Reader["Customer_Memo"].ToString(), IsFleet = Reader["IsFleet"].ToString(), IsTaxExempt = Reader["IsTaxExempt"].ToString(),
+                                TaxID = Reader["TaxID"].ToString(), TaxClass = Reader["TaxClass"].ToString(), PartsMarkup = Reader["PartsMarkup"].ToString(),
+                                LaborRate = Reader["LaborRate"].ToString(), ReferralSource = Reader["ReferralSource"].ToString(), DateCreated = Reader["DateCreated"].ToString(),
+                                Rating = Reader["Rating"].ToString()
+                            });
+                        }
+                    }
+                    if (ListCustomers_AutoComplete.Count > 0)
+                        e.Result = ListCustomers_AutoComplete.Count;
+                }
+                catch (MySqlException ex)
+                {
+                    Console.WriteLine("Error: " + ex);
+                    e.Result = ex.Message;
+                }
+            }
+        }
+
+        private void BackgroundWorker_FindCustomer_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            Button_ShowAllCustomers.Text = "Show All Customers";
+            Button_ShowAllCustomers.Enabled = true;
+            BackgroundWorker_SearchBy_Vehicle_RunWorkerCompleted(sender, e);
+        }
+
         private void BackgroundWorker_SearchBy_Vehicle_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             Button_NewCustomer.Enabled = true;

@@ -271,14 +271,40 @@ namespace VIP
         {
             get => _BackgroundWorker_FindCustomer_ByName;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _BackgroundWorker_FindCustomer_ByName = value;
+            set
+            {
+                if (_BackgroundWorker_FindCustomer_ByName != null)
+                {
+                    _BackgroundWorker_FindCustomer_ByName.DoWork -= BackgroundWorker_FindCustomer_ByName_DoWork;
+                    _BackgroundWorker_FindCustomer_ByName.RunWorkerCompleted -= BackgroundWorker_FindCustomer_RunWorkerCompleted;
+                }
+                _BackgroundWorker_FindCustomer_ByName = value;
+                if (_BackgroundWorker_FindCustomer_ByName != null)
+                {
+                    _BackgroundWorker_FindCustomer_ByName.DoWork += BackgroundWorker_FindCustomer_ByName_DoWork;
+                    _BackgroundWorker_FindCustomer_ByName.RunWorkerCompleted += BackgroundWorker_FindCustomer_RunWorkerCompleted;
+                }
+            }
         }
 
         internal virtual BackgroundWorker BackgroundWorker_FindCustomer_ByPhone
         {
             get => _BackgroundWorker_FindCustomer_ByPhone;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _BackgroundWorker_FindCustomer_ByPhone = value;
+            set
+            {
+                if (_BackgroundWorker_FindCustomer_ByPhone != null)
+                {
+                    _BackgroundWorker_FindCustomer_ByPhone.DoWork -= BackgroundWorker_FindCustomer_ByPhone_DoWork;
+                    _BackgroundWorker_FindCustomer_ByPhone.RunWorkerCompleted -= BackgroundWorker_FindCustomer_RunWorkerCompleted;
+                }
+                _BackgroundWorker_FindCustomer_ByPhone = value;
+                if (_BackgroundWorker_FindCustomer_ByPhone != null)
+                {
+                    _BackgroundWorker_FindCustomer_ByPhone.DoWork += BackgroundWorker_FindCustomer_ByPhone_DoWork;
+                    _BackgroundWorker_FindCustomer_ByPhone.RunWorkerCompleted += BackgroundWorker_FindCustomer_RunWorkerCompleted;
+                }
+            }
         }
 
         internal virtual BackgroundWorker BackgroundWorker_SearchBy_Vehicle

@@ -33,6 +33,8 @@ namespace VIP
             Users_List = new List<Users>();
             VendorsDirect_List = new List<Class_Vendors_Direct>();
             Vendors_Parts_List = new List<Vendors_List>();
+            Vendors_Sublet_List = new List<Vendors_List>();
+            SW_tooltip = new ToolTip();
             ShopFees_List = new List<Class_ShopFees>();
             ShopMatrix_Class_List = new List<Class_Shop_Matrix>();
             Load_WorkFlow_AS = "InProgress Estimates";
@@ -170,6 +172,7 @@ namespace VIP
                 SW_List = Users_List.Where(u => u.UserType == "SW" && u.Hide != "1").ToList();
                 Tech_List = Users_List.Where(u => u.UserType == "Tech" && u.Hide != "1").ToList();
                 VendorsDirect_List = Read_Rows<Class_Vendors_Direct>(conn, "SELECT * FROM vendors_direct");
+                QuickButtons_list = Read_Rows<Class_PartsLabor>(conn, "SELECT *, ID AS PartsLabor_ID, Name AS Button_JobName FROM quick_buttons ORDER BY ID");
             }
         }
 

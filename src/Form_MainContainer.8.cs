@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
 
 namespace VIP
 {
@@ -41,18 +42,45 @@ namespace VIP
 
         private void BackgroundWorker8_DailyAutoBackup_DoWork(object sender, DoWorkEventArgs e)
         {
+            string FileName = Daily_Backup_File();
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(FileName));
+            try
+            {
+                Form_NotificationBackUpMainDatabase.Write_Backup(Mysql_GlobalData.MySQLConfig.ServerString + ";Convert Zero Datetime=True", FileName);
+            }
+            catch
+            {
+                // A broken file would stand for today's backup.
+                System.IO.File.Delete(FileName);
+                throw;
+            }
+            e.Result = FileName;
         }
 
         private void BackgroundWorker8_DailyAutoBackup_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                Console.WriteLine("Daily backup: " + e.Error.Message);
+            }
         }
 
         private void BackgroundWorker_Always_Running_DoWork(object sender, DoWorkEventArgs e)
         {
+            // The PC that holds the database makes one backup a day.
+            e.Result = Operators.CompareString(My.MySettingsProperty.Settings.InstallationType, "Server", false) == 0 && !System.IO.File.Exists(Daily_Backup_File());
         }
 
         private void BackgroundWorker_Always_Running_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error == null && Conversions.ToBoolean(e.Result) && !BackgroundWorker8_DailyAutoBackup.IsBusy)
+            {
+                BackgroundWorker8_DailyAutoBackup.RunWorkerAsync();
+            }
+            if (My.MySettingsProperty.Settings.ServiceWriters_SignIn && !InactivityTimer.Enabled)
+            {
+                InactivityTimer.Start();
+            }
         }
 
         private void BackgroundWorker_Auth_DoWork(object sender, DoWorkEventArgs e)
@@ -97,10 +125,28 @@ namespace VIP
 
         private void BackgroundWorker_ClientCheckForSms_DoWork(object sender, DoWorkEventArgs e)
         {
+            e.Result = CheckIfNewSMS();
         }
 
         private void BackgroundWorker_ClientCheckForSms_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Message_Seen is '0' while a received text is unread; the text messages screen sets '1'.
+            if (e.Error != null)
+            {
+                return;
+            }
+            if (Operators.CompareString(Conversions.ToString(e.Result), "0", false) == 0)
+            {
+                if (!Timer_ProgressBarSMS.Enabled && Operators.CompareString(ToolStripButton_SMS.ToolTipText, "New Message !", false) != 0)
+                {
+                    ProgressBar_SMS.Height = 5;
+                    Timer_ProgressBarSMS.Start();
+                }
+            }
+            else if (Operators.CompareString(ToolStripButton_SMS.ToolTipText, "New Message !", false) == 0)
+            {
+                Timer_ResetProgressBar.Start();
+            }
         }
 
         private void BackgroundWorker_Copy_TALRONOR_DoWork(object sender, DoWorkEventArgs e)
@@ -145,6 +191,14 @@ namespace VIP
 
         private void BackgroundWorker_Get_Appts_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Counts today's appointments; the designer hands the result to BackgroundWorker_Validate_RunWorkerCompleted.
+            using (var conn = new MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip))
+            using (var cmd = new MySql.Data.MySqlClient.MySqlCommand("SELECT COUNT(*) FROM appointments_web WHERE DATE(Start) = @Today", conn))
+            {
+                cmd.Parameters.AddWithValue("@Today", DateTime.Today.ToString("yyyy-MM-dd"));
+                conn.Open();
+                e.Result = Convert.ToInt32(cmd.ExecuteScalar());
+            }
         }
 
         private void BackgroundWorker_Get_CRM_Customers_DoWork(object sender, DoWorkEventArgs e)
@@ -261,10 +315,55 @@ namespace VIP
 
         private void BackgroundWorker_Read_Notifications_DoWork(object sender, DoWorkEventArgs e)
         {
+            var list = new System.Collections.Generic.List<Class_Notification>();
+            using (var conn = new MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip))
+            using (var cmd = new MySql.Data.MySqlClient.MySqlCommand("SELECT * FROM notification WHERE Seen = @Seen ORDER BY ID DESC", conn))
+            {
+                cmd.Parameters.AddWithValue("@Seen", "0");
+                conn.Open();
+                using (var Reader = cmd.ExecuteReader())
+                {
+                    while (Reader.Read())
+                    {
+                        list.Add(new Class_Notification()
+                        {
+                            ID = Reader["ID"].ToString(),
+                            EstimateID = Reader["EstimateID"].ToString(),
+                            Created = Reader["Created"].ToString(),
+                            TimeCreated = Reader["TimeCreated"].ToString(),
+                            Type = Reader["Type"].ToString(),
+                            Status = Reader["Status"].ToString(),
+                            Seen = Reader["Seen"].ToString()
+                        });
+                    }
+                }
+            }
+            e.Result = list;
         }
 
         private void BackgroundWorker_Read_Notifications_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                return;
+            }
+            Notifications_List = (System.Collections.Generic.List<Class_Notification>)e.Result;
+            if (Notifications_List.Count > 0)
+            {
+                Notification = Notifications_List[0];
+                Label_Notification.Text = Conversions.ToString(Notifications_List.Count) + " New Notification(s): " + Notification.Type + " " + Notification.Status;
+                Label_Notification.Visible = true;
+            }
+            else
+            {
+                Label_Notification.Visible = false;
+            }
+            // An open calendar shows the appointment requests among them.
+            Form_Calendar calendar = My.MyProject.Forms.m_Form_Calendar;
+            if (calendar != null && !calendar.IsDisposed && calendar.Visible && !calendar.BackgroundWorker_Read_Notification.IsBusy)
+            {
+                calendar.BackgroundWorker_Read_Notification.RunWorkerAsync();
+            }
         }
 
         private void BackgroundWorker_Read_Vendors_Only_DoWork(object sender, DoWorkEventArgs e)
@@ -393,6 +492,17 @@ namespace VIP
 
         private void BackgroundWorker_Validate_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                return;
+            }
+            ToolStripButton_Calender.ToolTipText = "Scheduling: " + Conversions.ToString(e.Result) + " Appointment(s) Today";
+            // An open calendar reads its appointments again.
+            Form_Calendar calendar = My.MyProject.Forms.m_Form_Calendar;
+            if (calendar != null && !calendar.IsDisposed && calendar.Visible)
+            {
+                calendar.Timer_LoadData.Start();
+            }
         }
 
         private void BackgroundWorker_Validate_Subscription_CLD_DoWork(object sender, DoWorkEventArgs e)
@@ -526,8 +636,46 @@ namespace VIP
         {
         }
 
+        private System.Drawing.Point Last_MousePosition;
+
+        /// <summary>Today's backup of the main database, beside the backups of Form_NotificationBackUpMainDatabase.</summary>
+        private static string Daily_Backup_File()
+        {
+            return System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "TALRONORFolder", "Backup", My.MySettingsProperty.Settings.MainDatabase + "_" + DateTime.Today.ToString("yyyyMMdd") + "_daily.sql");
+        }
+
         private void InactivityTimer_Tick(object sender, EventArgs e)
         {
+            // Idle time from GetLastInputInfo; where user32 is missing (Mono off Windows), from the mouse not moving since the last tick.
+            try
+            {
+                lastInputInf.cbSize = (uint)System.Runtime.InteropServices.Marshal.SizeOf(lastInputInf);
+                GetLastInputInfo(ref lastInputInf);
+                idleTime = Environment.TickCount - (int)lastInputInf.dwTime;
+            }
+            catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException)
+            {
+                idleTime = Control.MousePosition == Last_MousePosition ? InactivityTimer.Interval : 0;
+                Last_MousePosition = Control.MousePosition;
+            }
+            if (idleTime < InactivityTimer.Interval || !My.MySettingsProperty.Settings.ServiceWriters_SignIn)
+            {
+                return;
+            }
+            Form_LogInSw login = My.MyProject.Forms.m_Form_LogInSw;
+            if (login != null && !login.IsDisposed && login.Visible)
+            {
+                return;
+            }
+            // Idle past the interval: the service writer signs in again.
+            InactivityTimer.Stop();
+            Timer_FetchTextMessages.Stop();
+            Timer_Fetch_Appts.Stop();
+            Timer_GetNotifications.Stop();
+            Disable_Main_Menu();
+            My.MyProject.Forms.Form_LogInSw = null;
+            My.MyProject.Forms.Form_LogInSw.SW_List = SW_List;
+            My.MyProject.Forms.Form_LogInSw.ShowDialog();
         }
 
         private void Label_WhiteBackColor_Click(object sender, EventArgs e)
@@ -620,6 +768,10 @@ namespace VIP
 
         private void Timer2_Tick(object sender, EventArgs e)
         {
+            if (!BackgroundWorker_Always_Running.IsBusy)
+            {
+                BackgroundWorker_Always_Running.RunWorkerAsync();
+            }
         }
 
         private void Timer4_Tick(object sender, EventArgs e)
@@ -648,10 +800,18 @@ namespace VIP
 
         private void Timer_FetchTextMessages_Tick(object sender, EventArgs e)
         {
+            if (!BackgroundWorker_ClientCheckForSms.IsBusy)
+            {
+                BackgroundWorker_ClientCheckForSms.RunWorkerAsync();
+            }
         }
 
         private void Timer_Fetch_Appts_Tick(object sender, EventArgs e)
         {
+            if (!BackgroundWorker_Get_Appts.IsBusy)
+            {
+                BackgroundWorker_Get_Appts.RunWorkerAsync();
+            }
         }
 
         private void Timer_ForceExit_Tick(object sender, EventArgs e)
@@ -666,6 +826,10 @@ namespace VIP
 
         private void Timer_GetNotifications_Tick(object sender, EventArgs e)
         {
+            if (!BackgroundWorker_Read_Notifications.IsBusy)
+            {
+                BackgroundWorker_Read_Notifications.RunWorkerAsync();
+            }
         }
 
         private void Timer_Get_LastDate_Reported_Tick(object sender, EventArgs e)
@@ -680,6 +844,7 @@ namespace VIP
 
         private void Timer_InActivity_Tick(object sender, EventArgs e)
         {
+            InactivityTimer_Tick(sender, e);
         }
 
         private void Timer_OpenCloudLogin_Tick(object sender, EventArgs e)
@@ -698,6 +863,16 @@ namespace VIP
 
         private void Timer_ResetProgressBar_Tick(object sender, EventArgs e)
         {
+            Timer_ResetProgressBar.Stop();
+            ProgressBar_SMS.Value = 0;
+            ProgressBar_SMS.Height = 1;
+            if (Is_Monitor_4k)
+                ToolStripButton_SMS.Image = global::VIP.My.Resources.Resources.sms_icon4k;
+            else if (Is_Monitor_2k)
+                ToolStripButton_SMS.Image = global::VIP.My.Resources.Resources.sms_icon2k;
+            else
+                ToolStripButton_SMS.Image = global::VIP.My.Resources.Resources.sms_icon;
+            ToolStripButton_SMS.ToolTipText = "Notification Center";
         }
 
         private void Timer_SLP_Tick(object sender, EventArgs e)

@@ -80,6 +80,29 @@ namespace VIP
             Load_Tires();
         }
 
+        // A double click on a row's header opens that tire in Form_AddTiresInventory to update it.
+        private void DataGridView_Tires_RowHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex < 0 || !(DataGridView_Tires.Rows[e.RowIndex].DataBoundItem is DataRowView Row))
+                return;
+            My.MyProject.Forms.Form_AddTiresInventory = null;
+            Class_TiresInventory Tire = My.MyProject.Forms.Form_AddTiresInventory.Tire;
+            Tire.ID = Row["ID"].ToString();
+            Tire.Barcode = Row["Barcode"].ToString();
+            Tire.PartNumber = Row["PartNumber"].ToString();
+            Tire.Brand = Row["Brand"].ToString();
+            Tire.TireSize = Row["TireSize"].ToString();
+            Tire.Location = Row["Location"].ToString();
+            Tire.Cost = Row["Cost"].ToString();
+            Tire.Sell = Row["Sell"].ToString();
+            Tire.Warranty = Row["Warranty"].ToString();
+            Tire.Qty_OnHand = Row["Qty_OnHand"].ToString();
+            Tire.Vendor = Row["Vendor"].ToString();
+            Tire.Is_Inventory = Row["Is_Inventory"].ToString();
+            My.MyProject.Forms.Form_AddTiresInventory.ShowDialog();
+            Load_Tires();
+        }
+
         private void Button_Close_Click(object sender, EventArgs e)
         {
             Close();

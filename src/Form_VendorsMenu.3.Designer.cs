@@ -1010,6 +1010,16 @@ namespace VIP
 				this.GroupBox_VendorsMenu.Show();
 				return;
 			}
+			// AutoZone has a punch-out browser of its own.
+			if (Operators.CompareString(VendorName, "AutoZone", false) == 0)
+			{
+				VIP.My.MyProject.Forms.Form_AutoZoneWebView2 = null;
+				VIP.My.MyProject.Forms.Form_AutoZoneWebView2.Vendor = found;
+				VIP.My.MyProject.Forms.Form_AutoZoneWebView2.Transfer_PartsAndLabor = this.Transfer_PartsAndLabor;
+				this.Close();
+				VIP.My.MyProject.Forms.Form_AutoZoneWebView2.ShowDialog();
+				return;
+			}
 			VIP.My.MyProject.Forms.Form_NexPartWebView2 = null;
 			VIP.My.MyProject.Forms.Form_NexPartWebView2.Transfer_PartsAndLabor = this.Transfer_PartsAndLabor;
 			VIP.My.MyProject.Forms.Form_NexPartWebView2.Vendor.Name = found.Name;

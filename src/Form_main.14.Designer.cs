@@ -967,7 +967,7 @@ public partial class Form_main : global::System.Windows.Forms.Form
         Label_KeyTag.Name = "Label_KeyTag"; Label_KeyTag.Location = new System.Drawing.Point(315, 165); Label_KeyTag.Size = new System.Drawing.Size(150, 28);
         ToolStrip_FM_Menu.Name = "ToolStrip_FM_Menu"; ToolStrip_FM_Menu.Location = new System.Drawing.Point(5, 5); ToolStrip_FM_Menu.Size = new System.Drawing.Size(150, 28);
         Label_Vendor.Name = "Label_Vendor"; Label_Vendor.Location = new System.Drawing.Point(160, 5); Label_Vendor.Size = new System.Drawing.Size(150, 28);
-        ComboBox_Type_Parts.Name = "ComboBox_Type_Parts"; ComboBox_Type_Parts.Location = new System.Drawing.Point(315, 5); ComboBox_Type_Parts.Size = new System.Drawing.Size(150, 28);
+        ComboBox_Type_Parts.Name = "ComboBox_Type_Parts"; ComboBox_Type_Parts.Location = new System.Drawing.Point(315, 5); ComboBox_Type_Parts.Size = new System.Drawing.Size(150, 28); ComboBox_Type_Parts.Items.AddRange(new object[] { "Part:", "Labor:", "Tire:", "Sublet:", "Fee:" });
         FlatCombo_Disc_Parts.Name = "FlatCombo_Disc_Parts"; FlatCombo_Disc_Parts.Location = new System.Drawing.Point(5, 37); FlatCombo_Disc_Parts.Size = new System.Drawing.Size(150, 28); FlatCombo_Disc_Parts.Items.AddRange(new object[] { "%", "$" });
         TextBox_Disc_Parts.Name = "TextBox_Disc_Parts"; TextBox_Disc_Parts.Location = new System.Drawing.Point(160, 37); TextBox_Disc_Parts.Size = new System.Drawing.Size(150, 28);
         CustomTextboxContainer_Disc_Parts.Name = "CustomTextboxContainer_Disc_Parts"; CustomTextboxContainer_Disc_Parts.Location = new System.Drawing.Point(315, 37); CustomTextboxContainer_Disc_Parts.Size = new System.Drawing.Size(150, 28);

@@ -664,10 +664,13 @@ public partial class Form_main
 
     private void BackgroundWorker_Barcode_Search_DoWork(object sender, DoWorkEventArgs e)
     {
+        // A scanned barcode typed into the description box, ended by Enter.
+        e.Result = Find_Inventory_Item("Barcode", Conversions.ToString(e.Argument));
     }
 
     private void BackgroundWorker_Barcode_Search_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        Fill_EditLine_From_Inventory(e.Result);
     }
 
     private void BackgroundWorker_CloseInvoice_DoWork(object sender, DoWorkEventArgs e)
@@ -1225,10 +1228,33 @@ public partial class Form_main
 
     private void BackgroundWorker_Find_Labor_LoadSearch_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The labor guide's descriptions that hold the typed text, for a Labor line.
+        string Search = Conversions.ToString(e.Argument);
+        var Found = new System.Collections.Generic.List<Search_Description_Class>();
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("SELECT ID, Description FROM labor_guide WHERE Description LIKE @search ORDER BY Description ASC LIMIT 50", connection);
+                command.Parameters.AddWithValue("@search", "%" + Search + "%");
+                using (var rdr = command.ExecuteReader())
+                {
+                    while (rdr.Read())
+                        Found.Add(new Search_Description_Class { ID = Convert.ToString(rdr["ID"]), Description = Convert.ToString(rdr["Description"]) });
+                }
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+            }
+        }
+        e.Result = new object[] { Search, Found };
     }
 
     private void BackgroundWorker_Find_Labor_LoadSearch_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        Show_Description_Suggestions((object[])e.Result);
     }
 
     // Counts the vehicle's appointments from today on (the auto reminders Form_NewPayment adds).
@@ -1514,10 +1540,13 @@ public partial class Form_main
 
     private void BackgroundWorker_PartNumber_Search_DoWork(object sender, DoWorkEventArgs e)
     {
+        // Enter in the part-number box: the inventory item with that part number.
+        e.Result = Find_Inventory_Item("PartNumber", Conversions.ToString(e.Argument));
     }
 
     private void BackgroundWorker_PartNumber_Search_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        Fill_EditLine_From_Inventory(e.Result);
     }
 
     private void BackgroundWorker_Prevent_Decoding_DoWork(object sender, DoWorkEventArgs e)
@@ -2007,10 +2036,14 @@ public partial class Form_main
 
     private void BackgroundWorker_Search_PartNumber_DoWork(object sender, DoWorkEventArgs e)
     {
+        // Leaving the part-number box with no description yet: the inventory item with that part number.
+        e.Result = Find_Inventory_Item("PartNumber", Conversions.ToString(e.Argument));
     }
 
     private void BackgroundWorker_Search_PartNumber_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+            Fill_EditLine_From_Inventory(e.Result);
     }
 
     private void BackgroundWorker_Sort_ItemsDoWork(object sender, DoWorkEventArgs e)
@@ -3337,6 +3370,9 @@ public partial class Form_main
 
     private void ListviewEx_Description_Click(object sender, EventArgs e)
     {
+        // A click on a suggestion takes it as Enter does.
+        if (ListviewEx_Description.FocusedItem is not null)
+            ListviewEx_Description_KeyDown(ListviewEx_Description, new KeyEventArgs(Keys.Return));
     }
 
     private void ListviewEx_Description_SelectedIndexChanged(object sender, EventArgs e)
@@ -3417,6 +3453,8 @@ public partial class Form_main
 
     private void TextBox_Cost_GotFocus(object sender, EventArgs e)
     {
+        TextBox_Cost_Parts.SelectAll();
+        Show_NumKeyboard(TextBox_Cost_Parts);
     }
 
     private void TextBox_Cost_Parts_MouseClick(object sender, MouseEventArgs e)
@@ -3433,7 +3471,17 @@ public partial class Form_main
         if (TextBox_Description_Parts.Text.Trim().Length > 2 && TextBox_Description_Parts.Focused)
         {
             Description_From_Search = TextBox_Description_Parts.Text.Trim();
-            if (Operators.CompareString(PartsLabor.Type, "Fee", false) == 0)
+            if (ComboBox_Type_Parts.Text.Contains("Labor"))
+            {
+                if (!BackgroundWorker_Find_Labor_LoadSearch.IsBusy)
+                    BackgroundWorker_Find_Labor_LoadSearch.RunWorkerAsync(Description_From_Search);
+            }
+            else if (ComboBox_Type_Parts.Text.Contains("Canned Job"))
+            {
+                if (!BackgroundWorker_Find_CannedJob_LoadSearch.IsBusy)
+                    BackgroundWorker_Find_CannedJob_LoadSearch.RunWorkerAsync(Description_From_Search);
+            }
+            else if (Operators.CompareString(PartsLabor.Type, "Fee", false) == 0)
                 Search_Fee_Description();
             else
                 Search_Description_Name();
@@ -3446,10 +3494,14 @@ public partial class Form_main
 
     private void TextBox_Disc_Parts_GotFocus(object sender, EventArgs e)
     {
+        TextBox_Disc_Parts.SelectAll();
+        Show_NumKeyboard(TextBox_Disc_Parts);
     }
 
     private void TextBox_Disc_Parts_LostFocus(object sender, EventArgs e)
     {
+        if (Operators.CompareString(TextBox_Disc_Parts.Text.Trim(), "", false) == 0)
+            TextBox_Disc_Parts.Text = "0";
     }
 
     private void TextBox_Disc_Parts_MouseClick(object sender, MouseEventArgs e)
@@ -3500,6 +3552,8 @@ public partial class Form_main
 
     private void TextBox_List_GotFocus(object sender, EventArgs e)
     {
+        TextBox_Sell_Parts.SelectAll();
+        Show_NumKeyboard(TextBox_Sell_Parts);
     }
 
     private void TextBox_Note_TextChanged(object sender, EventArgs e)
@@ -3508,6 +3562,7 @@ public partial class Form_main
 
     private void TextBox_PartNumber_GotFocus(object sender, EventArgs e)
     {
+        TextBox_PartNumber.SelectAll();
     }
 
     private void TextBox_PartNumber_MouseClick(object sender, MouseEventArgs e)
@@ -3516,18 +3571,53 @@ public partial class Form_main
 
     private void TextBox_PartsDescription_GotFocus(object sender, EventArgs e)
     {
+        Module_Keyboard_Status.Hide_VIP_Keyboard();
     }
 
     private void TextBox_PartsDescription_KeyDown(object sender, KeyEventArgs e)
     {
+        // Down goes into the suggestions; Enter takes a scanned barcode or moves to the next box.
+        if (e.KeyCode == Keys.Down && ListviewEx_Description.Visible && ListviewEx_Description.Items.Count > 0)
+        {
+            ListviewEx_Description.Focus();
+            ListviewEx_Description.Items[0].Selected = true;
+            ListviewEx_Description.Items[0].Focused = true;
+            e.Handled = true;
+        }
+        else if (e.KeyCode == Keys.Return)
+        {
+            e.SuppressKeyPress = true;
+            string Text = TextBox_Description_Parts.Text.Trim();
+            if (Text.Length > 0 && !Text.Contains(" ") && !BackgroundWorker_Barcode_Search.IsBusy && (ComboBox_Type_Parts.Text.Contains("Part") || ComboBox_Type_Parts.Text.Contains("Tire") || ComboBox_Type_Parts.Text.Contains("Inv.")))
+            {
+                Prepare_PartNumber_Search();
+                BackgroundWorker_Barcode_Search.RunWorkerAsync(Text);
+            }
+            else
+            {
+                TextBox_Cost_Parts.Focus();
+            }
+        }
+        else if (e.KeyCode == Keys.Escape)
+        {
+            ListviewEx_Description.Hide();
+        }
     }
 
     private void TextBox_Qty_GotFocus(object sender, EventArgs e)
     {
+        TextBox_Qty.SelectAll();
+        Show_NumKeyboard(TextBox_Qty);
     }
 
     private void TextBox_Qty_KeyDown(object sender, KeyEventArgs e)
     {
+        // Enter on the quantity adds the line.
+        if (e.KeyCode == Keys.Return)
+        {
+            e.SuppressKeyPress = true;
+            Button_AddParts_Click(Button_AddParts, EventArgs.Empty);
+        }
     }
 
     private void TextBox_Qty_MouseClick(object sender, MouseEventArgs e)
@@ -3600,6 +3690,7 @@ public partial class Form_main
 
     private void TextBox_extra_cost1_LostFocus(object sender, EventArgs e)
     {
+        TextBox_Cost_Parts.Text = Strings.Format(Conversion.Val(TextBox_Cost_Parts.Text), "0.00");
     }
 
     private void TextBox_extra_cost1_TextChanged(object sender, EventArgs e)
@@ -3608,6 +3699,7 @@ public partial class Form_main
 
     private void TextBox_extra_part1_LostFocus(object sender, EventArgs e)
     {
+        TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(TextBox_Sell_Parts.Text), "0.00");
     }
 
     private void TextBox_extra_part1_TextChanged(object sender, EventArgs e)
@@ -3616,14 +3708,34 @@ public partial class Form_main
 
     private void TextBox_extra_qty1_LostFocus(object sender, EventArgs e)
     {
+        if (Conversion.Val(TextBox_Qty.Text) == 0d)
+            TextBox_Qty.Text = "1";
     }
 
     private void TextBox_part_number_LostFocus(object sender, EventArgs e)
     {
+        if (Operators.CompareString(TextBox_PartNumber.Text.Trim(), "", false) != 0 && Operators.CompareString(TextBox_Description_Parts.Text.Trim(), "", false) == 0 && !BackgroundWorker_Search_PartNumber.IsBusy)
+        {
+            Prepare_PartNumber_Search();
+            BackgroundWorker_Search_PartNumber.RunWorkerAsync(TextBox_PartNumber.Text.Trim());
+        }
     }
 
     private void TextBox_parts_number_onenter(object sender, KeyPressEventArgs e)
     {
+        if (e.KeyChar == (char)Keys.Return)
+        {
+            e.Handled = true;
+            if (Operators.CompareString(TextBox_PartNumber.Text.Trim(), "", false) != 0 && !BackgroundWorker_PartNumber_Search.IsBusy)
+            {
+                Prepare_PartNumber_Search();
+                BackgroundWorker_PartNumber_Search.RunWorkerAsync(TextBox_PartNumber.Text.Trim());
+            }
+            else
+            {
+                TextBox_Description_Parts.Focus();
+            }
+        }
     }
 
     private void TextBox_rich_extra_parts_lost(object sender, EventArgs e)
@@ -4047,10 +4159,33 @@ public partial class Form_main
 
     private void BackgroundWorker_Find_CannedJob_LoadSearch_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The canned jobs whose name holds the typed text; Enter on one adds the job (Form_JobsMenu.Auto_Add_Job).
+        string Search = Conversions.ToString(e.Argument);
+        var Found = new System.Collections.Generic.List<Search_Description_Class>();
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("SELECT JobID, Name FROM jobs WHERE Name LIKE @search ORDER BY Name ASC LIMIT 50", connection);
+                command.Parameters.AddWithValue("@search", "%" + Search + "%");
+                using (var rdr = command.ExecuteReader())
+                {
+                    while (rdr.Read())
+                        Found.Add(new Search_Description_Class { ID = Convert.ToString(rdr["JobID"]), Description = Convert.ToString(rdr["Name"]) });
+                }
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+            }
+        }
+        e.Result = new object[] { Search, Found };
     }
 
     private void BackgroundWorker_Find_CannedJob_LoadSearch_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        Show_Description_Suggestions((object[])e.Result);
     }
 
     private void BackgroundWorker_MarkAllJobsAsCompleted_DoWork(object sender, DoWorkEventArgs e)
@@ -4833,6 +4968,105 @@ public partial class Form_main
             BackgroundWorker_TechMode_Update_IsBusy.RunWorkerAsync();
     }
     public void Go_Back_to_WorkFlow() { My.MyProject.Forms.Form_MainContainer.Open_WorkFlow(); }
+
+    // The edit line's type (Part or Tire) and its place, before an inventory look-up by part number or barcode.
+    private void Prepare_PartNumber_Search()
+    {
+        Get_Last_JobID(ComboBox_Type_Parts.Text.Replace(":", ""));
+        PartsLabor = new Class_PartsLabor();
+        PartsLabor.JobID = Conversions.ToString(Insert_AddRow.JobID);
+        PartsLabor.Line = Conversions.ToString(Insert_AddRow.Line);
+        PartsLabor.Type = ComboBox_Type_Parts.Text.Contains("Tire") || ComboBox_Type_Parts.Text.Contains("T.Inv.") ? "Tire" : "Part";
+    }
+
+    // Runs on a worker: the inventory item (tires_inventory for a tire) whose Column equals Value goes
+    // into PartsLabor, as BackgroundWorker_Read_Inventory does. 1 found, 0 not found, else the error.
+    private object Find_Inventory_Item(string Column, string Value)
+    {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                bool Tire = Operators.CompareString(PartsLabor.Type, "Tire", false) == 0;
+                var command = new MySqlCommand("SELECT * FROM " + (Tire ? "tires_inventory" : "inventory_list") + " WHERE " + Column + "=@Value LIMIT 1", connection);
+                command.Parameters.AddWithValue("@Value", Value);
+                using (var rdr = command.ExecuteReader())
+                {
+                    if (!rdr.Read())
+                        return 0;
+                    PartsLabor.ProductID = Convert.ToString(rdr["ID"]);
+                    PartsLabor.PartNumber = Convert.ToString(rdr["PartNumber"]);
+                    PartsLabor.Description = Tire ? Convert.ToString(rdr["TireSize"]) + " " + Convert.ToString(rdr["Brand"]) + " " + Convert.ToString(rdr["Description"]) : Convert.ToString(rdr["Description"]);
+                    PartsLabor.Vendor = Convert.ToString(rdr["Vendor"]);
+                    PartsLabor.Cost = Convert.ToString(rdr["Cost"]);
+                    PartsLabor.Sell = Convert.ToString(rdr["Sell"]);
+                    return 1;
+                }
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                return ex.Message;
+            }
+        }
+    }
+
+    private void Fill_EditLine_From_Inventory(object Result)
+    {
+        if (Conversion.Val(Result) == 1d)
+        {
+            BackgroundWorker_Read_Inventory_RunWorkerCompleted(this, new RunWorkerCompletedEventArgs(Result, null, false));
+            return;
+        }
+        Label_Notification.Show();
+        Label_Notification.ForeColor = Result is int ? Color.Orange : Color.Crimson;
+        Label_Notification.Text = Result is int ? "Not found in the inventory" : Conversions.ToString(Result);
+        Timer_ClearNotification.Start();
+    }
+
+    // Result of the labor-guide and canned-job searches: { search text, matches }. The list shows
+    // them as the parts search does (ID in SubItems[1], text in SubItems[2]) while the box still holds that text.
+    private void Show_Description_Suggestions(object[] Result)
+    {
+        ListviewEx_Description.Items.Clear();
+        var Found = (System.Collections.Generic.List<Search_Description_Class>)Result[1];
+        if (Operators.CompareString(Conversions.ToString(Result[0]), TextBox_Description_Parts.Text.Trim(), false) != 0)
+        {
+            TextBox_Description_Parts_TextChanged(TextBox_Description_Parts, EventArgs.Empty);
+            return;
+        }
+        foreach (var Item in Found)
+        {
+            var listViewItem = new ListViewItem();
+            listViewItem.SubItems.Add(Item.ID);
+            listViewItem.SubItems.Add(Item.Description);
+            ListviewEx_Description.Items.Add(listViewItem);
+        }
+        ListviewEx_Description.Visible = Found.Count > 0;
+    }
+
+    // In tablet mode a number box gets the on-screen number pad, as the other forms do.
+    private void Show_NumKeyboard(TextBox Box)
+    {
+        if (!My.MySettingsProperty.Settings.Is_TabletMode || !Conversions.ToBoolean(Module_Keyboard_Status.Is_Device_Tablet()))
+            return;
+        if (!My.MyProject.Forms.Form_NumKeyboard.Visible)
+        {
+            My.MyProject.Forms.Form_NumKeyboard = null;
+            My.MyProject.Forms.Form_NumKeyboard.Is_Masked_Textbox = false;
+            My.MyProject.Forms.Form_NumKeyboard.Is_Numera_Textbox = true;
+            My.MyProject.Forms.Form_NumKeyboard.Selected_Textbox = Box;
+            My.MyProject.Forms.Form_NumKeyboard.Show();
+        }
+        else
+        {
+            My.MyProject.Forms.Form_NumKeyboard.Is_Masked_Textbox = false;
+            My.MyProject.Forms.Form_NumKeyboard.Is_Numera_Textbox = true;
+            My.MyProject.Forms.Form_NumKeyboard.Selected_Textbox = Box;
+            My.MyProject.Forms.Form_NumKeyboard.Reset_Prev_Select_New();
+        }
+    }
 
     // Shows Quote_PartsLabor_list in the parts list, the way BackgroundWorker_ReadLoad_PartsLabor
     // shows the estimate's lines.

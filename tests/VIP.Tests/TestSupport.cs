@@ -15,6 +15,11 @@ namespace VIP.Tests
         // The tests' MariaDB (see .ci/run): root with password "vip" on this machine.
         internal static void UseTestServer() => MySettings.Default.Password = "vip";
 
+        // xunit runs each test under a synchronization context of its own, which hands a
+        // BackgroundWorker's completion to the thread pool; the program's workers report to the
+        // form's thread, so a test class calls this in its (instance) constructor.
+        internal static void UseFormsThread() => SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+
         // Runs the message loop until done() holds: a background worker reports its completion to
         // the form through it. Fails after ten seconds.
         internal static void WaitFor(Func<bool> done)
@@ -79,7 +84,7 @@ namespace VIP.Tests
         internal static Form_main SignIn()
         {
             var container = MyProject.Forms.Form_MainContainer;
-            if (string.IsNullOrEmpty(container.Selected_ServiceWriter.Name))
+            if (container.InvoiceSettings_Class == null)
             {
                 MySettings.Default.Is_FirstInstallation = false;
                 string passcode = new Random().Next(1000, 9999).ToString();

@@ -1,0 +1,204 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using VIP;
+using Xunit;
+
+namespace VIP.Tests
+{
+    // Reports of the back office: the daily sheet, the monthly and yearly reports, profit and loss
+    // with its expenses, purchase orders and the CSV export.
+    public class ReportsTests
+    {
+        static ReportsTests() => Local.UseTestServer();
+
+        // A fully paid invoice closed on the given day; returns its InvoiceID.
+        private static int Invoice(string closed, double partsCost, double partsSell, double laborSell, double taxes, double total, string voided = "0")
+        {
+            return Convert.ToInt32(Local.Scalar(
+                "INSERT INTO invoices_list (EstimateID, CustomerID, VehicleID, CustomerName, SW_Name, Closed, TimeClosed, PartsCost, PartsSell, TiresCost, TiresSell, LaborCost, LaborSell, SubletCost, SubletSell, Fees, Epa, ShopSupplies, Discount, Taxes, Total, Is_FullyPaid, Is_Refunded, Is_Voided) " +
+                "VALUES (0, 0, 0, 'Report Customer', 'SW', @Closed, '10:00 AM', @PC, @PS, 0, 0, 0, @LS, 0, 0, 0, 0, 0, 0, @Tax, @Total, '1', '0', @Voided); SELECT LAST_INSERT_ID()",
+                "@Closed", closed, "@PC", partsCost, "@PS", partsSell, "@LS", laborSell, "@Tax", taxes, "@Total", total, "@Voided", voided));
+        }
+
+        // Empties the period a test owns, so that it can run again on the same database.
+        private static void ClearInvoices(string closedLike)
+        {
+            Local.Scalar("DELETE invoice_payments FROM invoice_payments JOIN invoices_list ON invoice_payments.InvoiceID = invoices_list.InvoiceID WHERE invoices_list.Closed LIKE @P; DELETE FROM invoices_list WHERE Closed LIKE @P; DELETE FROM monthly_expenses WHERE Created LIKE @P", "@P", closedLike);
+        }
+
+        private static void Payment(int invoiceId, string method, double amount, string paid)
+        {
+            Local.Scalar("INSERT INTO invoice_payments (InvoiceID, PaymentMethod, Amount, DatePaid) VALUES (@ID, @Method, @Amount, @Paid)",
+                "@ID", invoiceId, "@Method", method, "@Amount", amount, "@Paid", paid);
+        }
+
+        [Fact]
+        public void DailySheet_TotalsTheDaysPaidInvoices_LeavingVoidedOnesAndDailyExpensesOut()
+        {
+            var day = new DateTime(2071, 3, 14);
+            string closed = day.ToString("yyyy-MM-dd");
+            ClearInvoices(closed + "%");
+            int paid = Invoice(closed, 40, 100, 50, 10, 160);
+            Payment(paid, "Cash", 60, closed);
+            Payment(paid, "Card", 100, closed);
+            int voided = Invoice(closed, 0, 400, 0, 0, 400, voided: "1");
+            Payment(voided, "Cash", 400, closed);
+            Local.Scalar("INSERT INTO monthly_expenses (AccountID, Created, Description, Amount, Type) VALUES (1, @Day, 'Daily sheet lunch', 20, 'Daily')", "@Day", closed);
+
+            My.MyProject.Forms.Form_daily_sheet = null;
+            var f = My.MyProject.Forms.Form_daily_sheet;
+            f.User = new Users { Prev_1 = "1", Is_Admin = "1" };
+            f.Show();
+            Local.WaitFor(() => !f.Label_Loading.Visible && f.Button_next.Enabled);
+            f.DateTimePicker1.Value = day;
+            Local.WaitFor(() => f.Button_next.Enabled && f.ListView_Invoices.Items.Count == 2);
+
+            Assert.Equal("60.00", f.Label_Cash.Text);
+            Assert.Equal("100.00", f.Label_Card.Text);
+            Assert.Equal("$ 150.00", f.Label_Total_NetSales.Text);
+            Assert.Equal("20.00", f.Label_ShopExpenses.Text);
+            Assert.Equal("$ 90.00", f.Label_NetProfit.Text);
+            f.Close();
+        }
+
+        [Fact]
+        public void MonthlyReport_SumsTheChosenYear_AndSkipsVoidedInvoices()
+        {
+            int year = 2068;
+            ClearInvoices(year + "-%");
+            int paid = Invoice(year + "-05-02", 30, 80, 40, 0, 120);
+            Payment(paid, "Check", 120, year + "-05-02");
+            Payment(Invoice(year + "-05-03", 0, 900, 0, 0, 900, voided: "1"), "Cash", 900, year + "-05-03");
+
+            My.MyProject.Forms.Form_Reports_Monthly = null;
+            var f = My.MyProject.Forms.Form_Reports_Monthly;
+            f.Show();
+            Local.WaitFor(() => f.Button_ChartNext.Enabled && !f.Label_Loading.Visible);
+            for (int i = DateTime.Now.Year; i < year; i++)
+                f.Button_ChartNext.PerformClick();
+            Local.WaitFor(() => !f.Button_ChartNext.Enabled || f.Label_CheckValue.Text == "120.00");
+            Local.WaitFor(() => f.Button_ChartNext.Enabled);
+
+            Assert.Equal("Total Sales:   $ 120.00", f.Label_TotalSales.Text);
+            Assert.Equal("Net Profit:   $ 90.00", f.Label_Profit.Text);
+            Assert.Equal("120.00", f.Label_CheckValue.Text);
+            Assert.Equal("0.00", f.Label_CashValue.Text);
+            f.Close();
+        }
+
+        [Fact]
+        public void YearlyReport_ListsEachMonthOfTheYear_WithAGrandTotal()
+        {
+            string year = "2066";
+            ClearInvoices(year + "-%");
+            Payment(Invoice(year + "-02-10", 10, 25, 0, 0, 25), "Cash", 25, year + "-02-10");
+            Payment(Invoice(year + "-11-20", 0, 0, 75, 0, 75), "Card", 75, year + "-11-20");
+
+            My.MyProject.Forms.Form_Reports_Yearly = null;
+            var f = My.MyProject.Forms.Form_Reports_Yearly;
+            f.SelectedYear = year;
+            f.Show();
+            Local.WaitFor(() => f.Button_ChartNext.Enabled && f.ListView_Data.Items.Count >= 13);
+
+            var rows = f.ListView_Data.Items.Cast<ListViewItem>().ToList();
+            Assert.Equal("$ 25.00", rows.Single(r => r.SubItems[1].Text == "February").SubItems[2].Text);
+            Assert.Equal("$ 75.00", rows.Single(r => r.SubItems[1].Text == "November").SubItems[2].Text);
+            Assert.Equal("$ 0.00", rows.Single(r => r.SubItems[1].Text == "March").SubItems[2].Text);
+            Assert.Contains(rows, r => r.SubItems[2].Text == "$ 100.00");
+            f.Close();
+        }
+
+        private static Form_Reports_ProfitLoss OpenProfitLoss()
+        {
+            My.MyProject.Forms.Form_Reports_ProfitLoss = null;
+            var f = My.MyProject.Forms.Form_Reports_ProfitLoss;
+            f.User = new Users { Prev_1 = "1", Is_Admin = "1" };
+            f.Show();
+            Local.WaitFor(() => !f.Timer_Load_Expenses.Enabled && !f.BackgroundWorker_Read_Data.IsBusy);
+            return f;
+        }
+
+        [Fact]
+        public void ProfitLoss_AddExpense_StoresTheCategoryCode_AndListsItByName()
+        {
+            string description = "Fuel for the tow truck " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var f = OpenProfitLoss();
+            f.TextBox_Description.Text = description;
+            f.ComboBox_Category.SelectedIndex = f.ComboBox_Category.Items.IndexOf("Fuel");
+            f.TextBox_ExpenseAmount.Text = "45.50";
+            f.Button_Add.PerformClick();
+            Local.WaitFor(() => f.Button_Add.Enabled);
+            Assert.Equal("Success", f.Label_Notification.Text);
+
+            Assert.Equal("Code1006", Local.Scalar("SELECT Code FROM monthly_expenses WHERE Description = @D", "@D", description));
+            Assert.Equal(45.50m, Local.Scalar("SELECT Amount FROM monthly_expenses WHERE Description = @D", "@D", description));
+            Local.WaitFor(() => f.Button_next.Enabled && f.ListView_Expenses.Items.Cast<ListViewItem>().Any(r => r.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(s => string.Equals(s.Text, description, StringComparison.OrdinalIgnoreCase))));
+            var row = f.ListView_Expenses.Items.Cast<ListViewItem>().First(r => r.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(s => string.Equals(s.Text, description, StringComparison.OrdinalIgnoreCase)));
+            Assert.Contains(row.SubItems.Cast<ListViewItem.ListViewSubItem>(), s => s.Text == "Fuel");
+            f.Close();
+        }
+
+        [Fact]
+        public void ProfitLoss_AddExpense_WithoutADescription_IsRefused()
+        {
+            var f = OpenProfitLoss();
+            f.TextBox_Description.Text = " ";
+            f.TextBox_ExpenseAmount.Text = "12";
+            f.Button_Add.PerformClick();
+
+            Assert.Equal("Enter Expense Description", f.Label_Notification.Text);
+            Assert.True(f.Button_Add.Enabled);
+            f.Close();
+        }
+
+        [Fact]
+        public void PurchaseOrdersReport_ListsTheVendorsOrdersOfThePeriod()
+        {
+            string vendor = "Vendor " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string po = "PO-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string today = DateTime.Today.ToString("yyyy-MM-dd");
+            Local.Scalar("INSERT INTO purchased_orders (Type, EstimateID, VehicleID, Vehicle, VendorID, VendorName, Status, Created, TimeCreated, PoNumber, Qty, Total, EntryMethod) VALUES ('Customer', 0, 0, 'none', 'V1', @V, 'Ordered', @D, '9:00 AM', @PO, '2', 88.5, 'Manual')",
+                "@V", vendor, "@D", today, "@PO", po);
+            My.MyProject.Forms.Form_MainContainer.Vendors_Parts_List = new List<Vendors_List> { new Vendors_List { Name = vendor } };
+            using (var logo = new MemoryStream())
+            {
+                new System.Drawing.Bitmap(4, 4).Save(logo, System.Drawing.Imaging.ImageFormat.Png);
+                My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.ShopLogo_data = logo.ToArray();
+            }
+
+            My.MyProject.Forms.Form_Reports_Purchase_Orders = null;
+            var f = My.MyProject.Forms.Form_Reports_Purchase_Orders;
+            f.Is_Reports = true;
+            f.Show();
+            Local.WaitFor(() => f.ListView_PoNumbers.Items.Count > 0);
+
+            var row = f.ListView_PoNumbers.Items.Cast<ListViewItem>().Single(r => r.SubItems[3].Text == po);
+            Assert.Equal(vendor, row.SubItems[2].Text);
+            Assert.Equal("88.50", row.SubItems[9].Text);
+            Assert.Equal("Ordered", row.SubItems[10].Text);
+            f.Close();
+        }
+
+        [Fact]
+        public void ExportCustomers_WithoutExcel_WritesTheCsvFile()
+        {
+            string name = "Csv Customer " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Local.Scalar("INSERT INTO customers_list (CustomerType, Name, Street, City, State, Zip, CellPhone, WorkPhone, Email, Hide_Customer) VALUES ('Retail', @N, '1 Main St', 'Town', 'TX', '75001', '5551234', 'none', 'a@b.c', '0')", "@N", name);
+            My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Company ??= "Test Shop";
+
+            My.MyProject.Forms.Form_ExportToExcel = null;
+            var f = My.MyProject.Forms.Form_ExportToExcel;
+            f.Button_ExportTo_Excel.Text = "Export Customers Info To Excel File";
+            f.Show();
+            f.Button_ExportTo_Excel.PerformClick();
+            Local.WaitFor(() => f.Label_Notification.Text.StartsWith("Successfully Exported"));
+
+            string csv = File.ReadAllText(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\VIP\Customers\VIPSHOPMGMT_CustomerList.csv");
+            Assert.Contains("\"Retail\",\"" + name + "\",\"1 Main St\",\"Town\",\"TX\",\"75001\",\"5551234\",\"\",\"a@b.c\"", csv);
+            f.Close();
+        }
+    }
+}
