@@ -553,6 +553,8 @@ namespace VIP
                     _MaskedTextBox_Phone.KeyDown -= MaskedTextBox_phone_KeyDown;
                     _MaskedTextBox_Phone.Click -= MaskedTextBox_Phone_Click;
                     _MaskedTextBox_Phone.KeyPress -= MaskedTextBox_Phone_KeyPress;
+                    _MaskedTextBox_Phone.TextChanged -= MaskedTextBox_cell_text;
+                    _MaskedTextBox_Phone.GotFocus -= MaskedTextBox_cell_gotfocus;
                 }
 
                 _MaskedTextBox_Phone = value;
@@ -561,6 +563,8 @@ namespace VIP
                     _MaskedTextBox_Phone.KeyDown += MaskedTextBox_phone_KeyDown;
                     _MaskedTextBox_Phone.Click += MaskedTextBox_Phone_Click;
                     _MaskedTextBox_Phone.KeyPress += MaskedTextBox_Phone_KeyPress;
+                    _MaskedTextBox_Phone.TextChanged += MaskedTextBox_cell_text;
+                    _MaskedTextBox_Phone.GotFocus += MaskedTextBox_cell_gotfocus;
                 }
             }
         }
@@ -662,6 +666,7 @@ namespace VIP
                 {
                     _TextBox_Search.KeyDown -= TextBox_Search_KeyDown;
                     _TextBox_Search.KeyPress -= TextBox_Search_KeyPress;
+                    _TextBox_Search.TextChanged -= TextBox_name_TextChanged;
                 }
 
                 _TextBox_Search = value;
@@ -669,6 +674,7 @@ namespace VIP
                 {
                     _TextBox_Search.KeyDown += TextBox_Search_KeyDown;
                     _TextBox_Search.KeyPress += TextBox_Search_KeyPress;
+                    _TextBox_Search.TextChanged += TextBox_name_TextChanged;
                 }
             }
         }

@@ -310,7 +310,7 @@ namespace VIP
             LocalSalesTax.EPATax = CheckBox_TaxEPA.Checked ? ComboBox_TaxEPA.Text : "N";
             LocalSalesTax.ShopSuppliesTax = CheckBox_TaxShopSupplies.Checked ? ComboBox_TaxShopSupplies.Text : "N";
             LocalSalesTax.DiscountTax = CheckBox_Discount.Checked ? ComboBox_Discount.Text : "N";
-            LocalSalesTax.ApplyTaxAfterDiscount = CheckBox_ApplyTaxAfterDiscount.Checked ? "1" : "0";
+            LocalSalesTax.ApplyTaxAfterDiscount = CheckBox_ApplyTaxAfterDiscount.Checked ? "yes" : "no";
             if (!BackgroundWorker_WriteSalesTax.IsBusy)
             {
                 BackgroundWorker_WriteSalesTax.RunWorkerAsync();

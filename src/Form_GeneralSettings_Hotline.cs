@@ -271,18 +271,18 @@ namespace VIP
         }
 
         /// <summary>
-        /// Stores "1" or "0". BackgroundWorker_ReadSalesTax_RunWorkerCompleted ticks the box only
-        /// when the stored text is "yes".
+        /// Stores "yes" or "no", as BackgroundWorker_ReadSalesTax_RunWorkerCompleted and the tax
+        /// rules of Form_main read it.
         /// </summary>
         private void CheckBox_ApplyTaxAfterDiscount_CheckedChanged(object sender, EventArgs e)
         {
             if (CheckBox_ApplyTaxAfterDiscount.Checked == true)
             {
-                LocalSalesTax.ApplyTaxAfterDiscount = Conversions.ToString(1);
+                LocalSalesTax.ApplyTaxAfterDiscount = "yes";
             }
             else
             {
-                LocalSalesTax.ApplyTaxAfterDiscount = Conversions.ToString(0);
+                LocalSalesTax.ApplyTaxAfterDiscount = "no";
             }
         }
 

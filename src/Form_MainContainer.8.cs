@@ -15,10 +15,12 @@ namespace VIP
     {
         private void ActivateTextToPayToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call Square's payment-terminal service; no stand-in.
         }
 
         private void AddTerminalToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call Square's payment-terminal service; no stand-in.
         }
 
         private void AutoZoneToolStripMenuItem_Click(object sender, EventArgs e)
@@ -85,10 +87,12 @@ namespace VIP
 
         private void BackgroundWorker_Auth_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void BackgroundWorker_Auth_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void BackgroundWorker_Backup_To_FlashDrive_DoWork(object sender, DoWorkEventArgs e)
@@ -101,26 +105,32 @@ namespace VIP
 
         private void BackgroundWorker_Backup_Update_Cloud_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's cloud server; no stand-in.
         }
 
         private void BackgroundWorker_Backup_Update_Cloud_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's cloud server; no stand-in.
         }
 
         private void BackgroundWorker_Backup_Update_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's cloud server; no stand-in.
         }
 
         private void BackgroundWorker_Backup_Update_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's cloud server; no stand-in.
         }
 
         private void BackgroundWorker_CheckSubscriptionStatus_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void BackgroundWorker_CheckSubscriptionStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void BackgroundWorker_ClientCheckForSms_DoWork(object sender, DoWorkEventArgs e)
@@ -151,42 +161,52 @@ namespace VIP
 
         private void BackgroundWorker_Copy_TALRONOR_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void BackgroundWorker_Copy_TALRONOR_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void BackgroundWorker_Copy_Web_Data_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's cloud server; no stand-in.
         }
 
         private void BackgroundWorker_Copy_Web_Data_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's cloud server; no stand-in.
         }
 
         private void BackgroundWorker_DisableVIP_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void BackgroundWorker_DisableVIP_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void BackgroundWorker_GetMessages_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void BackgroundWorker_GetMessages_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void BackgroundWorker_GetPhoneNumber_Notification_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void BackgroundWorker_GetPhoneNumber_Notification_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void BackgroundWorker_Get_Appts_DoWork(object sender, DoWorkEventArgs e)
@@ -203,10 +223,12 @@ namespace VIP
 
         private void BackgroundWorker_Get_CRM_Customers_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void BackgroundWorker_Get_CRM_Customers_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void BackgroundWorker_Get_LaborGuide_Data_DoWork(object sender, DoWorkEventArgs e)
@@ -215,74 +237,92 @@ namespace VIP
 
         private void BackgroundWorker_Get_SMS_PhoneNumber_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void BackgroundWorker_Get_SMS_PhoneNumber_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void BackgroundWorker_Get_SUBID_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void BackgroundWorker_Get_SUBID_Remotely_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void BackgroundWorker_Get_SUBID_Remotely_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void BackgroundWorker_Get_SUBID_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void BackgroundWorker_Get_listenerData_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void BackgroundWorker_Get_listenerData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void BackgroundWorker_Hunt_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void BackgroundWorker_Hunt_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void BackgroundWorker_Message_From_SMS_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void BackgroundWorker_Message_From_SMS_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void BackgroundWorker_Migerate_VIP_Data_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's cloud server; no stand-in.
         }
 
         private void BackgroundWorker_Migerate_VIP_Data_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's cloud server; no stand-in.
         }
 
         private void BackgroundWorker_Prepair_SLP_Carfax_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call Carfax's reporting service; no stand-in.
         }
 
         private void BackgroundWorker_Prepair_SLP_Carfax_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call Carfax's reporting service; no stand-in.
         }
 
         private void BackgroundWorker_PrepareCarfax_Data_For_LaborGuide_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call Carfax's reporting service; no stand-in.
         }
 
         private void BackgroundWorker_PrepareCarfax_Data_For_LaborGuide_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call Carfax's reporting service; no stand-in.
         }
 
         private void BackgroundWorker_PrepareMT_DoWork(object sender, DoWorkEventArgs e)
@@ -295,10 +335,12 @@ namespace VIP
 
         private void BackgroundWorker_PrepareXM_Data_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call SiriusXM's enrollment service; no stand-in.
         }
 
         private void BackgroundWorker_PrepareXM_Data_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call SiriusXM's enrollment service; no stand-in.
         }
 
         private void BackgroundWorker_ReadData_ContactName_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -376,58 +418,72 @@ namespace VIP
 
         private void BackgroundWorker_Read_XM_Data_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call SiriusXM's enrollment service; no stand-in.
         }
 
         private void BackgroundWorker_ReportToCarfax_LaborGuide_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call Carfax's reporting service; no stand-in.
         }
 
         private void BackgroundWorker_ReportToCarfax_LaborGuide_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call Carfax's reporting service; no stand-in.
         }
 
         private void BackgroundWorker_ReportToXM_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call SiriusXM's enrollment service; no stand-in.
         }
 
         private void BackgroundWorker_ReportToXM_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call SiriusXM's enrollment service; no stand-in.
         }
 
         private void BackgroundWorker_Report_SLP_To_Carfax_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call Carfax's reporting service; no stand-in.
         }
 
         private void BackgroundWorker_Report_SLP_To_Carfax_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call Carfax's reporting service; no stand-in.
         }
 
         private void BackgroundWorker_Report_XM_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call SiriusXM's enrollment service; no stand-in.
         }
 
         private void BackgroundWorker_Report_XM_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call SiriusXM's enrollment service; no stand-in.
         }
 
         private void BackgroundWorker_Restore_Web_Data_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's cloud server; no stand-in.
         }
 
         private void BackgroundWorker_SendMessage_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void BackgroundWorker_SendMessage_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void BackgroundWorker_SiriusXM_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call SiriusXM's enrollment service; no stand-in.
         }
 
         private void BackgroundWorker_SiriusXM_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call SiriusXM's enrollment service; no stand-in.
         }
 
         private void BackgroundWorker_UpdateSettings_DoWork(object sender, DoWorkEventArgs e)
@@ -468,26 +524,32 @@ namespace VIP
 
         private void BackgroundWorker_Update_CRM_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void BackgroundWorker_Update_CRM_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void BackgroundWorker_UploadImages_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call cloud photo and document storage (Google Photos / OneDrive); no stand-in.
         }
 
         private void BackgroundWorker_UploadImages_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call cloud photo and document storage (Google Photos / OneDrive); no stand-in.
         }
 
         private void BackgroundWorker_Upload_DocumentForApporval_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call cloud photo and document storage (Google Photos / OneDrive); no stand-in.
         }
 
         private void BackgroundWorker_Upload_Signed_Document_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call cloud photo and document storage (Google Photos / OneDrive); no stand-in.
         }
 
         private void BackgroundWorker_Validate_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -507,26 +569,32 @@ namespace VIP
 
         private void BackgroundWorker_Validate_Subscription_CLD_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void BackgroundWorker_Validate_Subscription_CLD_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void BackgroundWorker_Validate_Subscription_LD_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void BackgroundWorker_Validate_Subscription_LD_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void BackgroundWorker_WakeupCloud_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Would call the maker's cloud server; no stand-in.
         }
 
         private void BackgroundWorker_WakeupCloud_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Would call the maker's cloud server; no stand-in.
         }
 
         private void BumperToBumperToolStripMenuItem_Click(object sender, EventArgs e)
@@ -538,22 +606,33 @@ namespace VIP
 
         private void Button_cancel_Click(object sender, EventArgs e)
         {
+            // "< - BACK" leaves the calendar-type panel.
+            GroupBox_WebMenuDummy.Visible = false;
+            Label_WhiteBackColor.Visible = false;
         }
 
         private void BuySquareTerminalToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call Square's payment-terminal service; no stand-in.
         }
 
         private void CancelRefundToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call the maker's tutorial web pages; no stand-in.
         }
 
         private void CarfaxShopLoyaltyProgramUploadDataManuallyToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call Carfax's reporting service; no stand-in.
         }
 
         private void CashDrawerHKSystemOnlyWithUSBToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Turns the cash drawer kick (mdlprint, raw printer bytes) on or off for payments.
+            My.MySettingsProperty.Settings.DrawerEnabled = !My.MySettingsProperty.Settings.DrawerEnabled;
+            My.MySettingsProperty.Settings.Save();
+            CashDrawerHKSystemOnlyWithUSBToolStripMenuItem.Checked = My.MySettingsProperty.Settings.DrawerEnabled;
+            Microsoft.VisualBasic.Interaction.MsgBox("Cash Drawer: " + (My.MySettingsProperty.Settings.DrawerEnabled ? "Enabled" : "Disabled"), Microsoft.VisualBasic.MsgBoxStyle.Information, "Cash Drawer");
         }
 
         private void CheckAutoFillNamesToolStripMenuItem_Click(object sender, EventArgs e)
@@ -579,18 +658,22 @@ namespace VIP
 
         private void DeleteAllHistoryToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call WebView2's browsing data; the WebView2 stand-in keeps none.
         }
 
         private void DespositToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call the maker's tutorial web pages; no stand-in.
         }
 
         private void DisconnectSquareTerminalToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call Square's payment-terminal service; no stand-in.
         }
 
         private void DiscountToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call the maker's tutorial web pages; no stand-in.
         }
 
         private void FederatedAutoPartsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -602,30 +685,37 @@ namespace VIP
 
         private void FirewallToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call Windows Firewall (netsh), Windows only; no stand-in.
         }
 
         private void HowToChangeServiceWriterToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call the maker's tutorial web pages; no stand-in.
         }
 
         private void HowToConnectSquareToTerminalToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call Square's payment-terminal service; no stand-in.
         }
 
         private void HowToCreateAnInvoiceToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call the maker's tutorial web pages; no stand-in.
         }
 
         private void HowToUseCreditAccountsToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call the maker's tutorial web pages; no stand-in.
         }
 
         private void HowToUsePartsCatalogToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call the maker's tutorial web pages; no stand-in.
         }
 
         private void HowToUseTextMessagingToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call the maker's tutorial web pages; no stand-in.
         }
 
         private void ImportGeneralInventoryFromExcelFileToolStripMenuItem_Click(object sender, EventArgs e)
@@ -684,10 +774,12 @@ namespace VIP
 
         private void ManageSquareTerminalsToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call Square's payment-terminal service; no stand-in.
         }
 
         private void NexpartBuyerHubSignUpToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call the vendor's sign-up web page; no stand-in.
         }
 
         private void NexpartToolStripMenuItem_Click(object sender, EventArgs e)
@@ -703,10 +795,12 @@ namespace VIP
 
         private void PaymentsCancelPaymentRequestedToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call the maker's tutorial web pages; no stand-in.
         }
 
         private void PhotosVideosLocationToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call cloud photo and document storage (Google Photos / OneDrive); no stand-in.
         }
 
         public void PrepareHunt()
@@ -715,18 +809,22 @@ namespace VIP
 
         private void RaffleToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void RegisterNewTabletToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call the maker's tablet-pairing service; no stand-in.
         }
 
         private void RequestURLForAppointmentsToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void SetupAutoRemindersListToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void SetupAutoZoneToolStripMenuItem_Click(object sender, EventArgs e)
@@ -744,26 +842,32 @@ namespace VIP
 
         private void SetupVIPShopManagementProToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call the maker's tutorial web pages; no stand-in.
         }
 
         private void SignUpRepairLinkOemPartsToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call the vendor's sign-up web page; no stand-in.
         }
 
         private void SmartCRMToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void StartASquareAccountToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call Square's payment-terminal service; no stand-in.
         }
 
         private void StickerPrinterBrotherQL810W800InstallationToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call the maker's tutorial web pages; no stand-in.
         }
 
         private void TabletToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            // Would call the maker's tablet-pairing service; no stand-in.
         }
 
         private void Timer2_Tick(object sender, EventArgs e)
@@ -780,18 +884,22 @@ namespace VIP
 
         private void Timer_APPT_Subscribe_Tick(object sender, EventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void Timer_AuthenticationRequired_Tick(object sender, EventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void Timer_CheckforUpdate_Tick(object sender, EventArgs e)
         {
+            // Would call the maker's update server; no stand-in.
         }
 
         private void Timer_Cloud_Inactivity_Tick(object sender, EventArgs e)
         {
+            // Would call the maker's cloud server; no stand-in.
         }
 
         private void Timer_Delay_PDF_File_Tick(object sender, EventArgs e)
@@ -822,6 +930,7 @@ namespace VIP
 
         private void Timer_GET_SUBID_Tick(object sender, EventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void Timer_GetNotifications_Tick(object sender, EventArgs e)
@@ -834,6 +943,7 @@ namespace VIP
 
         private void Timer_Get_LastDate_Reported_Tick(object sender, EventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void Timer_GoTo_Workflow_Tick(object sender, EventArgs e)
@@ -849,6 +959,7 @@ namespace VIP
 
         private void Timer_OpenCloudLogin_Tick(object sender, EventArgs e)
         {
+            // Would call the maker's cloud server; no stand-in.
         }
 
         private void Timer_OpenForm_Tick(object sender, EventArgs e)
@@ -877,18 +988,23 @@ namespace VIP
 
         private void Timer_SLP_Tick(object sender, EventArgs e)
         {
+            // Would call Carfax's reporting service; no stand-in.
         }
 
         private void Timer_Save_ConfigFile_Tick(object sender, EventArgs e)
         {
+            Timer_Save_ConfigFile.Stop();
+            Save_Config_File();
         }
 
         private void Timer_SendTextMessage_Tick(object sender, EventArgs e)
         {
+            // Would call the maker's text-messaging and booking gateway; no stand-in.
         }
 
         private void Timer_SendVersion_Tick(object sender, EventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void Timer_TrackMouseDown_Tick(object sender, EventArgs e)
@@ -897,6 +1013,7 @@ namespace VIP
 
         private void Timer_TryAgain_Tick(object sender, EventArgs e)
         {
+            // Would call the maker's cloud server; no stand-in.
         }
 
         private void TireHubToolStripMenuItem_Click(object sender, EventArgs e)
@@ -956,10 +1073,12 @@ namespace VIP
 
         private void ToolStripMenuItem5_Click(object sender, EventArgs e)
         {
+            // Would call the maker's tutorial web pages; no stand-in.
         }
 
         private void ToolStripMenuItem_SiriusXM_Upload_Click(object sender, EventArgs e)
         {
+            // Would call SiriusXM's enrollment service; no stand-in.
         }
 
         private void ToolStripMenuItem_Theme_Click(object sender, EventArgs e)
@@ -968,14 +1087,17 @@ namespace VIP
 
         private void TroubleshootSquareTerminalToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            // Would call Square's payment-terminal service; no stand-in.
         }
 
         private void TroubleshootSquareTerminalToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call Square's payment-terminal service; no stand-in.
         }
 
         private void UpdateCreditCardToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void UpdateSettings_Tick(object sender, EventArgs e)
@@ -984,18 +1106,22 @@ namespace VIP
 
         private void UploadDataToCarfaxManuallyToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call Carfax's reporting service; no stand-in.
         }
 
         private void VideoHowToConnectSquareTerminalToVIPToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call Square's payment-terminal service; no stand-in.
         }
 
         private void VipShopManagementToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call the maker's licence and subscription server; no stand-in.
         }
 
         private void XMSatliteToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Would call SiriusXM's enrollment service; no stand-in.
         }
 
         private void backgroundWorker6_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

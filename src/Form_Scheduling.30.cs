@@ -477,6 +477,8 @@ namespace VIP
         }
 
         // The web calendar (Form_Calendar) runs these reads; nothing in this form starts them.
+        // Nothing in this form starts these three workers: Form_Calendar reads today's appointments,
+        // updates calendar_settings and reads the notifications.
         private void BackgroundWorker_Read_Today_Appointments_DoWork(object sender, DoWorkEventArgs e) { }
         private void BackgroundWorker_Read_Today_Appointments_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) { }
         private void BackgroundWorker_Update_Calendar_Table_DoWork(object sender, DoWorkEventArgs e) { }

@@ -306,6 +306,11 @@ namespace VIP
 
         private void BackgroundWorker_MarkAsSeen_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // The main window's notification bar goes away once all are seen.
+            if (e.Error == null)
+            {
+                My.MyProject.Forms.Form_MainContainer.Label_Notification.Visible = false;
+            }
         }
 
         private void BackgroundWorker_Delete_Notifications_DoWork(object sender, DoWorkEventArgs e)

@@ -503,10 +503,12 @@ public partial class Form_main
 
     private void BackgroundWorker_AddShoppingCart_SpeedDial_DoWork(object sender, DoWorkEventArgs e)
     {
+        // Left empty: calls the vendor speed-dial import; no stand-in.
     }
 
     private void BackgroundWorker_AddShoppingCart_SpeedDial_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        // Left empty: calls the vendor speed-dial import; no stand-in.
     }
 
     private void BackgroundWorker_Add_DeclinedJob_DoWork(object sender, DoWorkEventArgs e)
@@ -1290,10 +1292,12 @@ public partial class Form_main
 
     private void BackgroundWorker_GetVehicleInfo_FromVIN_DoWork(object sender, DoWorkEventArgs e)
     {
+        // Left empty: calls the online VIN decoding service; no stand-in.
     }
 
     private void BackgroundWorker_GetVehicleInfo_FromVIN_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        // Left empty: calls the online VIN decoding service; no stand-in.
     }
 
     private void BackgroundWorker_HoldJob_DoWork(object sender, DoWorkEventArgs e)
@@ -1339,10 +1343,12 @@ public partial class Form_main
 
     private void BackgroundWorker_InsertPart_SpeedDial_DoWork(object sender, DoWorkEventArgs e)
     {
+        // Left empty: calls the vendor speed-dial import; no stand-in.
     }
 
     private void BackgroundWorker_InsertPart_SpeedDial_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        // Left empty: calls the vendor speed-dial import; no stand-in.
     }
 
     private void BackgroundWorker_InsertPurchaseOrder_SpeedDial_DoWork(object sender, DoWorkEventArgs e)
@@ -1532,10 +1538,36 @@ public partial class Form_main
 
     private void BackgroundWorker_Notifications_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The newest unseen notification of the estimate, as "Type: Status"; "" when none.
+        e.Result = "";
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("SELECT Type, Status FROM notification WHERE EstimateID=@EstimateID AND Seen='0' ORDER BY ID DESC LIMIT 1", connection);
+                command.Parameters.AddWithValue("@EstimateID", e.Argument);
+                using (var rdr = command.ExecuteReader())
+                {
+                    if (rdr.Read())
+                        e.Result = Convert.ToString(rdr["Type"]) + ": " + Convert.ToString(rdr["Status"]);
+                }
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+            }
+        }
     }
 
     private void BackgroundWorker_Notifications_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        string Text = Conversions.ToString(e.Result);
+        if (Operators.CompareString(Text, "", false) != 0)
+        {
+            Label_MainNotification.Text = Text;
+            Label_MainNotification.Show();
+        }
     }
 
     private void BackgroundWorker_PartNumber_Search_DoWork(object sender, DoWorkEventArgs e)
@@ -1851,10 +1883,12 @@ public partial class Form_main
 
     private void BackgroundWorker_Read_Customer_Vehicles_CloudFleet_DoWork(object sender, DoWorkEventArgs e)
     {
+        // Left empty: calls the cloud fleet service (the fleet customer's vehicles); no stand-in.
     }
 
     private void BackgroundWorker_Read_Customer_Vehicles_CloudFleet_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        // Left empty: calls the cloud fleet service; no stand-in.
     }
 
     private void BackgroundWorker_Read_Inventory_DoWork(object sender, DoWorkEventArgs e)
@@ -2028,10 +2062,12 @@ public partial class Form_main
 
     private void BackgroundWorker_SearchPlate_VIN_DoWork(object sender, DoWorkEventArgs e)
     {
+        // Left empty: calls the online plate-to-VIN decoding service; no stand-in.
     }
 
     private void BackgroundWorker_SearchPlate_VIN_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        // Left empty: calls the online plate-to-VIN decoding service; no stand-in.
     }
 
     private void BackgroundWorker_Search_PartNumber_DoWork(object sender, DoWorkEventArgs e)
@@ -2147,10 +2183,50 @@ public partial class Form_main
 
     private void BackgroundWorker_Transfer_OneItem_FromQuote_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The selected quote job becomes the last job of the open estimate and leaves the quote.
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var last = new MySqlCommand("SELECT IFNULL(MAX(JobID),0) FROM estimate_partslabor WHERE EstimateID=@EstimateID", connection);
+                last.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                int lastJob = Conversions.ToInteger(last.ExecuteScalar());
+                var command = new MySqlCommand("INSERT INTO estimate_partslabor(EstimateID,JobID,Type,Code,Line,Vendor,PartNumber,Description,Core,Cost,Sell,Qty,Disc,TaxRate,Total_Cost,Total_Sell,ProductID,CartID) SELECT @EstimateID,@NewJob,Type,Code,Line,Vendor,PartNumber,Description,Core,Cost,Sell,Qty,Disc,TaxRate,Total_Cost,Total_Sell,ProductID,CartID FROM estimate_quotes WHERE VehicleID=@VehicleID AND JobID=@JobID ORDER BY Line, Quote_ID; DELETE FROM estimate_quotes WHERE VehicleID=@VehicleID AND JobID=@JobID", connection);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.Parameters.AddWithValue("@NewJob", lastJob + 1);
+                command.Parameters.AddWithValue("@VehicleID", Vehicle.VehicleID);
+                command.Parameters.AddWithValue("@JobID", e.Argument);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_Transfer_OneItem_FromQuote_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.MediumSeaGreen;
+            Label_Notification.Text = "Job Transferred";
+            Quote_PartsLabor_list.RemoveAll(Row => Conversion.Val(Row.JobID) == Selected_Job);
+            Quote_Found = Quote_PartsLabor_list.Count > 0;
+            Hide_Job_Controls();
+            Show_Quote_Lines();
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = "Error : " + Conversions.ToString(e.Result);
+        }
+        Timer_ClearNotification.Start();
     }
 
     private void BackgroundWorker_Transfer_Quotes_DoWork(object sender, DoWorkEventArgs e)
@@ -2673,6 +2749,7 @@ public partial class Form_main
 
     private void Button_Thumbs_Down_2(object sender, EventArgs e)
     {
+        Button_Decline_Click(sender, e);
     }
 
     private void Button_Thumbs_Up_Click(object sender, EventArgs e)
@@ -2681,8 +2758,20 @@ public partial class Form_main
 
     private void Button_TransferQuote_Click(object sender, EventArgs e)
     {
+        // With a job selected the button reads "Decline Job" (estimate) or "Transfer Job" (quote).
+        if (Operators.CompareString(Button_TransferQuote.Text, "Decline Job", false) == 0)
+        {
+            Button_Decline_Click(sender, e);
+            return;
+        }
         if (Conversion.Val(Estimate.EstimateID) <= 0d)
             return;
+        if (Operators.CompareString(Button_TransferQuote.Text, "Transfer Job", false) == 0)
+        {
+            if (Selected_Job > 0 && !BackgroundWorker_Transfer_OneItem_FromQuote.IsBusy)
+                BackgroundWorker_Transfer_OneItem_FromQuote.RunWorkerAsync(Selected_Job);
+            return;
+        }
         if (!BackgroundWorker_Transfer_Quotes.IsBusy)
             BackgroundWorker_Transfer_Quotes.RunWorkerAsync();
     }
@@ -2919,6 +3008,9 @@ public partial class Form_main
 
     private void Form_main_Shown(object sender, EventArgs e)
     {
+        // Unseen notifications of the open estimate (remote payments ...) are looked for every 30 s.
+        Timer_Load_Notifications.Interval = 30000;
+        Timer_Load_Notifications.Start();
     }
 
     private void GroupBoxPanel_Status_Button_DragEnter(object sender, DragEventArgs e)
@@ -3051,6 +3143,22 @@ public partial class Form_main
 
     private void Label_MainNotification_DoubleClick(object sender, EventArgs e)
     {
+        // A double click marks the estimate's notifications as seen.
+        Label_MainNotification.Text = "";
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("UPDATE notification SET Seen='1' WHERE EstimateID=@EstimateID", connection);
+                command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                command.ExecuteNonQuery();
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+            }
+        }
     }
 
     private void Label_Menu_Click(object sender, EventArgs e)
@@ -3232,6 +3340,7 @@ public partial class Form_main
 
     private void LinkLabel_AI_ReWrite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
+        // Left empty: calls the online AI rewrite service (rewrites the note text); no stand-in.
     }
 
     private void LinkLabel_AddView_PurchaseOrder_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -3433,6 +3542,7 @@ public partial class Form_main
 
     private void PictureBox_Carfax_MouseUp(object sender, MouseEventArgs e)
     {
+        // Left empty: calls the Carfax vehicle-history service; no stand-in.
     }
 
     private void PictureBox_SearchCustomers_Click(object sender, EventArgs e)
@@ -3872,6 +3982,7 @@ public partial class Form_main
 
     private void Timer_Import_SpeedDial_Tick(object sender, EventArgs e)
     {
+        // Left empty: calls the vendor speed-dial import (parts cart of an online catalog); no stand-in.
     }
 
     private void Timer_Label_Click_Tick(object sender, EventArgs e)
@@ -3888,6 +3999,8 @@ public partial class Form_main
 
     private void Timer_Load_Notifications_Tick(object sender, EventArgs e)
     {
+        if (Conversion.Val(Estimate.EstimateID) > 0d && !BackgroundWorker_Notifications.IsBusy)
+            BackgroundWorker_Notifications.RunWorkerAsync(Estimate.EstimateID);
     }
 
     private void Timer_OpenReminderAppointment_Tick(object sender, EventArgs e)
@@ -4071,6 +4184,7 @@ public partial class Form_main
 
     private void picturebox_carfax_hover(object sender, EventArgs e)
     {
+        // Left empty: calls the Carfax vehicle-history service; no stand-in.
     }
     private void AssignTechToolStripMenuItem_Click(object sender, EventArgs e)
     {
