@@ -1371,7 +1371,8 @@ namespace VIP
             var user = new Users();
             user.User_ID = Label_Id.Text.Replace("ID:", "").Trim();
             user.Name = TextBox_Name.Text.Trim();
-            user.UserType = FlatCombo_JobTitle.Text;
+            // The list shows "Technician" and "Service Writer"; users.UserType holds "Tech" and "SW".
+            user.UserType = FlatCombo_JobTitle.Text.StartsWith("Tech") ? "Tech" : "SW";
             user.Passcode = TextBox_Passcode.Text.Trim();
             user.Email = TextBox_Email.Text.Trim();
             user.HourlyRate = Strings.Format(Conversion.Val(TextBox_HourlyRate.Text), "0.00");
@@ -1542,7 +1543,7 @@ namespace VIP
             }
             Label_Id.Text = "ID: " + user.User_ID;
             TextBox_Name.Text = user.Name;
-            FlatCombo_JobTitle.Text = user.UserType;
+            FlatCombo_JobTitle.SelectedIndex = FlatCombo_JobTitle.FindString(user.UserType == "Tech" ? "Tech" : "S");
             TextBox_Passcode.Text = user.Passcode;
             TextBox_Confirm.Text = user.Passcode;
             TextBox_Email.Text = user.Email;

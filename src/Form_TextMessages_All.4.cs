@@ -44,10 +44,7 @@ namespace VIP
             {
                 BackgroundWorker_LoadPhoneNumbers.RunWorkerAsync();
             }
-            if (!BackgroundWorker_Read_Notifications.IsBusy)
-            {
-                BackgroundWorker_Read_Notifications.RunWorkerAsync();
-            }
+            // The notifications are read once Timer_Start has removed the ones seen before.
         }
 
         private void Form_TextMessages_All_Shown(object sender, EventArgs e)

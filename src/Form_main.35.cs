@@ -1206,10 +1206,12 @@ public partial class Form_main
 
     private void BackgroundWorker_Duplicate_Estimate_DoWork(object sender, DoWorkEventArgs e)
     {
+        // Nothing starts this worker: duplicating runs through Create_QuickEstimate (DuplicateEstimate).
     }
 
     private void BackgroundWorker_Duplicate_Estimate_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        // Nothing starts this worker: duplicating runs through Create_QuickEstimate (DuplicateEstimate).
     }
 
     private void BackgroundWorker_FindCustomer_ByPhone_DoWork(object sender, DoWorkEventArgs e)
@@ -1429,10 +1431,23 @@ public partial class Form_main
 
     private void BackgroundWorker_LoadVehicles_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The customer's vehicles are handed on in Vehicles_List (Form_AddEdit_Customer); the list is filled when done.
+        e.Result = Vehicles_List.Count;
     }
 
     private void BackgroundWorker_LoadVehicles_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        // The vehicles go to the vehicle search list of the add-vehicle panel to be picked from.
+        ListviewEx_SearchVehicles.Items.Clear();
+        foreach (var Car in Vehicles_List)
+        {
+            var Item = new ListViewItem(Car.VehicleID);
+            Item.SubItems.Add(Car.Year + " " + Car.Make + " " + Car.Model);
+            Item.SubItems.Add(Car.VIN);
+            Item.SubItems.Add(Car.PlateNumber);
+            ListviewEx_SearchVehicles.Items.Add(Item);
+        }
+        ListviewEx_SearchVehicles.Show();
     }
 
     private void BackgroundWorker_Load_CannedNotes_DoWork(object sender, DoWorkEventArgs e)
@@ -2479,6 +2494,22 @@ public partial class Form_main
 
     private void BackgroundWorker_WriteInvoice_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        // 1 saved; 2 opened on another computer; the named modes (Tech_Mode, quotes) write nothing.
+        if (Conversion.Val(e.Result) == 2d)
+        {
+            Invoice.Is_Busy = "altered";
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = "Invoice has just opened by another Computer";
+            Timer_ClearNotification.Start();
+        }
+        else if (Conversion.Val(e.Result) != 1d && e.Result is not ("Tech_Mode" or "Is_Quote_Mode" or "Quote_Selected"))
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_WriteNotes_DoWork(object sender, DoWorkEventArgs e)
@@ -3175,6 +3206,9 @@ public partial class Form_main
 
     private void Label_MouseHover(object sender, EventArgs e)
     {
+        // As the neighbouring labels do on hover.
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void Label_Name_MouseCaptureChanged(object sender, EventArgs e)
@@ -3203,6 +3237,9 @@ public partial class Form_main
 
     private void Label_Reminder_MouseHover(object sender, EventArgs e)
     {
+        // As the neighbouring labels do on hover.
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void Label_Reminder_MouseUp(object sender, MouseEventArgs e)
@@ -3270,6 +3307,9 @@ public partial class Form_main
 
     private void Label_VendorPartNumber_MouseHover(object sender, EventArgs e)
     {
+        // As the neighbouring labels do on hover.
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void Label_VendorPartNumber_Mouseleave(object sender, EventArgs e)
@@ -3304,10 +3344,16 @@ public partial class Form_main
 
     private void Label_catalog_mouse_hober(object sender, EventArgs e)
     {
+        // As the neighbouring labels do on hover.
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void Label_cell_hover(object sender, EventArgs e)
     {
+        // As the neighbouring labels do on hover.
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void Label_mileage_MouseEnter(object sender, EventArgs e)
@@ -3336,6 +3382,9 @@ public partial class Form_main
 
     private void Label_youtube_mouse_hober(object sender, EventArgs e)
     {
+        // As the neighbouring labels do on hover.
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void LinkLabel_AI_ReWrite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -3620,10 +3669,12 @@ public partial class Form_main
 
     private void TextBox_Epa_TextChanged(object sender, EventArgs e)
     {
+        // The amount is taken when the box is left (TextBox_disposal_TextChanged).
     }
 
     private void TextBox_Epa_lostfocus(object sender, EventArgs e)
     {
+        TextBox_Epa.Text = Strings.Format(Conversion.Val(TextBox_Epa.Text), "0.00");
     }
 
     private void TextBox_FrontNote_Click(object sender, EventArgs e)
@@ -3772,30 +3823,52 @@ public partial class Form_main
 
     private void TextBox_ShopSupplies_TextChanged(object sender, EventArgs e)
     {
+        // The amount is taken when the box is left (TextBox_shop_supplies_TextChanged_1).
     }
 
     private void TextBox_Total_Sell_TextChanged(object sender, EventArgs e)
     {
+        // Written by TextBox_Qty_TextChanged from the sell price, quantity and discount.
     }
 
     private void TextBox_coupon_TextChanged(object sender, EventArgs e)
     {
+        // The typed discount (coupon) goes to the estimate and, for an invoice, to the invoice.
+        Estimate.Discount = Strings.Format(Conversion.Val(TextBox_Discount.Text), "0.00");
+        if (Conversion.Val(Invoice.InvoiceID) > 0d)
+            Invoice.Discount = Estimate.Discount;
+        Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1);
     }
 
     private void TextBox_coupon_TextChanged_2(object sender, EventArgs e)
     {
+        // The discount is taken when the box is left (TextBox_coupon_TextChanged).
     }
 
     private void TextBox_coupon_keypress(object sender, KeyPressEventArgs e)
     {
+        TextBox_towing_keypress(sender, e);
     }
 
     private void TextBox_disposal_TextChanged(object sender, EventArgs e)
     {
+        // A typed disposal (EPA) amount overrides the automatic one, as a quick button's EPA does.
+        if (Conversion.Val(TextBox_Epa.Text) != Conversion.Val(Estimate.Epa))
+        {
+            Estimate.Override_Epa = Conversions.ToString(1);
+            Estimate.Epa = Strings.Format(Conversion.Val(TextBox_Epa.Text), "0.00");
+            if (Conversion.Val(Invoice.InvoiceID) > 0d)
+            {
+                Invoice.Override_Epa = Conversions.ToString(1);
+                Invoice.Epa = Estimate.Epa;
+            }
+        }
+        Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1);
     }
 
     private void TextBox_disposal_keypress(object sender, KeyPressEventArgs e)
     {
+        TextBox_towing_keypress(sender, e);
     }
 
     private void TextBox_extra_cost1_LostFocus(object sender, EventArgs e)
@@ -3805,6 +3878,7 @@ public partial class Form_main
 
     private void TextBox_extra_cost1_TextChanged(object sender, EventArgs e)
     {
+        // The cost does not enter the line's sell total; it is kept as typed.
     }
 
     private void TextBox_extra_part1_LostFocus(object sender, EventArgs e)
@@ -3814,6 +3888,9 @@ public partial class Form_main
 
     private void TextBox_extra_part1_TextChanged(object sender, EventArgs e)
     {
+        // A typed sell price works out the line total as a typed quantity does.
+        if (TextBox_Sell_Parts.Focused)
+            TextBox_Qty_TextChanged(sender, e);
     }
 
     private void TextBox_extra_qty1_LostFocus(object sender, EventArgs e)
@@ -3854,30 +3931,56 @@ public partial class Form_main
 
     private void TextBox_shop_supplies_TextChanged_1(object sender, EventArgs e)
     {
+        // A typed shop-supplies amount overrides the automatic one, as Label_ShopSupplies_Click does.
+        if (Conversion.Val(TextBox_ShopSupplies.Text) != Conversion.Val(Estimate.ShopSupplies))
+        {
+            Estimate.Override_SS = Conversions.ToString(1);
+            Estimate.ShopSupplies = Strings.Format(Conversion.Val(TextBox_ShopSupplies.Text), "0.00");
+            if (Conversion.Val(Invoice.InvoiceID) > 0d)
+            {
+                Invoice.Override_SS = Conversions.ToString(1);
+                Invoice.ShopSupplies = Estimate.ShopSupplies;
+            }
+        }
+        Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1);
     }
 
     private void TextBox_shop_supplies_keypress(object sender, KeyPressEventArgs e)
     {
+        TextBox_towing_keypress(sender, e);
     }
 
     private void TextBox_tax_TextChanged(object sender, EventArgs e)
     {
+        // Taxes are worked out from the rates: the box is set back from them.
+        Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1);
     }
 
     private void TextBox_total_TextChanged(object sender, EventArgs e)
     {
+        // The total is worked out from the other boxes: the box is set back from them.
+        Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1);
     }
 
     private void TextBox_total_TextChanged_1(object sender, EventArgs e)
     {
+        // Written by Fill_Calculate_Taxes_PrepareEstimate; a typed total is set back on LostFocus.
     }
 
     private void TextBox_towing_TextChanged(object sender, EventArgs e)
     {
+        // Fees come from the fee lines; a typed amount is added on top of them.
+        double Typed = Conversion.Val(TextBox_Fees.Text);
+        Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1);
+        if (Typed != Conversion.Val(Estimate.Fees))
+            Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, Typed - Conversion.Val(Estimate.Fees), 0d, 0d, 0d, 0d, -1, -1);
     }
 
     private void TextBox_towing_keypress(object sender, KeyPressEventArgs e)
     {
+        // Money boxes take digits, one decimal point and editing keys only.
+        if (!(char.IsDigit(e.KeyChar) | char.IsControl(e.KeyChar) | e.KeyChar == '.' & !((TextBox)sender).Text.Contains(".")))
+            e.Handled = true;
     }
 
     private void Timer33_Tick(object sender, EventArgs e)
@@ -3991,10 +4094,23 @@ public partial class Form_main
 
     private void Timer_LoadComponents_Tick(object sender, EventArgs e)
     {
+        // Started at the end of the load with the logo bars at 0: the bars fill, then the timer stops.
+        if (ProgressBar_Logo1.Value < ProgressBar_Logo1.Maximum)
+        {
+            ProgressBar_Logo1.Value = Math.Min(ProgressBar_Logo1.Maximum, ProgressBar_Logo1.Value + 10);
+            ProgressBar_Logo2.Value = Math.Min(ProgressBar_Logo2.Maximum, ProgressBar_Logo1.Value);
+        }
+        else
+        {
+            Timer_LoadComponents.Stop();
+        }
     }
 
     private void Timer_Load_Notifications_SMS_Tick(object sender, EventArgs e)
     {
+        // Started once a remote payment came in: the estimate's notifications are read again.
+        Timer_Load_Notifications_SMS.Stop();
+        Timer_Load_Notifications_Tick(sender, e);
     }
 
     private void Timer_Load_Notifications_Tick(object sender, EventArgs e)
@@ -4051,6 +4167,8 @@ public partial class Form_main
 
     private void Timer_TurnOffDoubleBufferred_Tick(object sender, EventArgs e)
     {
+        Timer_TurnOffDoubleBufferred.Stop();
+        enableFormLevelDoubleBuffering = false;
     }
 
     private void Timer_Warning_CloseInvoice_Tick(object sender, EventArgs e)
@@ -4067,6 +4185,9 @@ public partial class Form_main
 
     private void Timer_WorkFlow_Direction_Tick(object sender, EventArgs e)
     {
+        // Started by the workflow board as it opens the estimate: the opening is over once the form shows.
+        Timer_WorkFlow_Direction.Stop();
+        Just_Opened = false;
     }
 
     private void Timer_Workflow_Tick(object sender, EventArgs e)
@@ -4180,6 +4301,9 @@ public partial class Form_main
 
     private void label_inspection_mouse_hober(object sender, EventArgs e)
     {
+        // As the neighbouring labels do on hover.
+        if (sender is Control Hovered)
+            Hovered.Cursor = Cursors.Hand;
     }
 
     private void picturebox_carfax_hover(object sender, EventArgs e)
@@ -4586,7 +4710,7 @@ public partial class Form_main
 
     public void Hide_Mic()
     {
-        if (Button_VoiceTyping.BackColor != Color.White)
+        if (Button_VoiceTyping.BackColor == Color.Black)
         {
             Button_VoiceTyping.BackColor = Color.White;
             var MicInputCloser_Class = new MicInputCloser();

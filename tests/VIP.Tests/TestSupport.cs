@@ -65,6 +65,27 @@ namespace VIP.Tests
             public void Dispose() => timer.Dispose();
         }
 
+        // Does a person's part on each form of type T that opens while it lives (a dialog the job
+        // shows with ShowDialog), once a form, from a timer of the message loop.
+        internal sealed class OnShown<T> : IDisposable where T : Form
+        {
+            readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+
+            internal OnShown(Action<T> act)
+            {
+                var done = new System.Collections.Generic.HashSet<T>();
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var form in Application.OpenForms.OfType<T>().ToList())
+                        if (form.Visible && done.Add(form))
+                            act(form);
+                };
+                timer.Start();
+            }
+
+            public void Dispose() => timer.Dispose();
+        }
+
         // One value from the main database.
         internal static object Scalar(string sql, params object[] nameValuePairs)
         {
