@@ -1216,18 +1216,117 @@ public partial class Form_main
 
     private void BackgroundWorker_FindCustomer_ByPhone_DoWork(object sender, DoWorkEventArgs e)
     {
+        Find_Customers(e, "(CellPhone = @Phone OR WorkPhone = @Phone) AND Hide_Customer = '0'", "@Phone", PhoneNumber);
     }
 
     private void BackgroundWorker_FindCustomer_ByPhone_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        Show_Found_Customers(e);
+    }
+
+    // Reads the matching customers into a list handed on as the result (a message when none or on error).
+    private void Find_Customers(DoWorkEventArgs e, string Where, string Parameter, string Value)
+    {
+        var Found = new System.Collections.Generic.List<Class_Customers>();
+        e.Result = "No Match Found";
+        using (var conn = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("SELECT * FROM customers_list WHERE " + Where + " ORDER BY Name ASC", conn);
+                cmd.Parameters.AddWithValue(Parameter, Value);
+                using (MySqlDataReader Reader = cmd.ExecuteReader())
+                {
+                    while (Reader.Read())
+                    {
+                        Found.Add(new Class_Customers
+                        {
+                            CustomerID = Reader["CustomerID"].ToString(), CustomerType = Reader["CustomerType"].ToString(), Name = Reader["Name"].ToString(),
+                            Street = Reader["Street"].ToString(), City = Reader["City"].ToString(), State = Reader["State"].ToString(), Zip = Reader["Zip"].ToString(),
+                            CellLabel = Reader["CellLabel"].ToString(), CellPhone = Reader["CellPhone"].ToString(), WorkLabel = Reader["WorkLabel"].ToString(),
+                            WorkPhone = Reader["WorkPhone"].ToString(), PreferredPhone = Reader["PreferredPhone"].ToString(), Email = Reader["Email"].ToString(),
+                            Customer_Memo = Reader["Customer_Memo"].ToString(), IsFleet = Reader["IsFleet"].ToString(), IsTaxExempt = Reader["IsTaxExempt"].ToString(),
+                            TaxID = Reader["TaxID"].ToString(), TaxClass = Reader["TaxClass"].ToString(), PartsMarkup = Reader["PartsMarkup"].ToString(),
+                            LaborRate = Reader["LaborRate"].ToString(), ReferralSource = Reader["ReferralSource"].ToString(), DateCreated = Reader["DateCreated"].ToString(),
+                            Rating = Reader["Rating"].ToString()
+                        });
+                    }
+                }
+                if (Found.Count > 0)
+                    e.Result = Found;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex);
+                e.Result = ex.Message;
+            }
+        }
+    }
+
+    // The found customers go to the search list (number, name, phone, id), each item holding its customer.
+    private void Show_Found_Customers(RunWorkerCompletedEventArgs e)
+    {
+        ListviewEx_SearchCustomers.Items.Clear();
+        ListCustomersNameAutoComplete.Clear();
+        if (e.Result is System.Collections.Generic.List<Class_Customers> Found)
+        {
+            foreach (var Found_Customer in Found)
+            {
+                ListCustomersNameAutoComplete.Add(new Search_Customer_Class { CustomerID = Found_Customer.CustomerID, Name = Found_Customer.Name, Cell = Found_Customer.CellPhone, MainPhone = Found_Customer.WorkPhone });
+                var Item = new ListViewItem(Conversions.ToString(ListviewEx_SearchCustomers.Items.Count + 1)) { Tag = Found_Customer };
+                Item.SubItems.Add(Found_Customer.Name.Replace("&", "&&"));
+                Item.SubItems.Add(Found_Customer.CellPhone);
+                Item.SubItems.Add(Found_Customer.CustomerID);
+                ListviewEx_SearchCustomers.Items.Add(Item);
+            }
+            ListviewEx_SearchCustomers.Show();
+            ListviewEx_SearchCustomers.BringToFront();
+        }
+        else
+        {
+            ListviewEx_SearchCustomers.Hide();
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Orange;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
+    }
+
+    // The picked customer goes on to Form_SelectVehicle, as Form_CustomersList hands one on.
+    private void Select_Found_Customer()
+    {
+        if (ListviewEx_SearchCustomers.FocusedItem is null && ListviewEx_SearchCustomers.SelectedItems.Count == 0)
+            return;
+        var Item = ListviewEx_SearchCustomers.SelectedItems.Count > 0 ? ListviewEx_SearchCustomers.SelectedItems[0] : ListviewEx_SearchCustomers.FocusedItem;
+        Module_Keyboard_Status.Hide_VIP_Keyboard();
+        My.MyProject.Forms.Form_SelectVehicle = null;
+        My.MyProject.Forms.Form_SelectVehicle.Adjust_Resolution();
+        My.MyProject.Forms.Form_SelectVehicle.Last_Index_Clicked = Item.Index;
+        My.MyProject.Forms.Form_SelectVehicle.Customer = (Class_Customers)Item.Tag;
+        My.MyProject.Forms.Form_SelectVehicle.WindowState = FormWindowState.Maximized;
+        My.MyProject.Forms.Form_SelectVehicle.MdiParent = My.MyProject.Forms.Form_MainContainer;
+        My.MyProject.Forms.Form_SelectVehicle.Button_Cancel.Text = "<< BACK";
+        My.MyProject.Forms.Form_SelectVehicle.Show();
+        Close();
     }
 
     private void BackgroundWorker_FindCustomer_LoadSearch_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The returning-customer search: customers_list by name or phone, as Form_CustomersList searches.
+        Find_Customers(e, "(Name LIKE CONCAT('%', @Search, '%') OR CellPhone LIKE CONCAT('%', @Search, '%') OR WorkPhone LIKE CONCAT('%', @Search, '%')) AND Hide_Customer = '0'", "@Search", Conversions.ToString(e.Argument));
     }
 
     private void BackgroundWorker_FindCustomer_LoadSearch_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        Show_Found_Customers(e);
+        // A search typed while the worker was busy runs now.
+        if (Operators.CompareString(CustomerName_From_Search_WhenWorkerBusy, "none", false) != 0)
+        {
+            string Waiting = CustomerName_From_Search_WhenWorkerBusy;
+            CustomerName_From_Search_WhenWorkerBusy = "none";
+            BackgroundWorker_FindCustomer_LoadSearch.RunWorkerAsync(Waiting);
+        }
     }
 
     private void BackgroundWorker_Find_Labor_LoadSearch_DoWork(object sender, DoWorkEventArgs e)
@@ -1965,10 +2064,53 @@ public partial class Form_main
 
     private void BackgroundWorker_Read_Vehicles_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The open estimate's customer's vehicles (those not hidden), read as Form_SelectVehicle reads them.
+        var Found = new System.Collections.Generic.List<Class_Vehicles>();
+        using (var conn = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("SELECT * FROM vehicles_list WHERE CustomerID = @CustomerID AND Hide_Vehicle = '0'", conn);
+                cmd.Parameters.AddWithValue("@CustomerID", Customer.CustomerID);
+                using (MySqlDataReader Reader = cmd.ExecuteReader())
+                {
+                    while (Reader.Read())
+                    {
+                        Found.Add(new Class_Vehicles
+                        {
+                            VehicleID = Reader["VehicleID"].ToString(), CustomerID = Reader["CustomerID"].ToString(), Year = Reader["Year"].ToString(),
+                            Make = Reader["Make"].ToString(), Model = Reader["Model"].ToString(), Engine = Reader["Engine"].ToString(), VIN = Reader["VIN"].ToString(),
+                            PlateNumber = Reader["PlateNumber"].ToString(), Vehicle_Memo = Reader["Vehicle_Memo"].ToString(), UnitNumber = Reader["UnitNumber"].ToString(),
+                            Drive = Reader["Drive"].ToString(), Trans = Reader["Trans"].ToString(), ProdDate = Reader["ProdDate"].ToString(), TireSize = Reader["TireSize"].ToString(),
+                            Color = Reader["Color"].ToString(), ReportToCarfax = Reader["ReportToCarfax"].ToString(), TiresPsi = Reader["TiresPsi"].ToString()
+                        });
+                    }
+                }
+                e.Result = Found;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_Read_Vehicles_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (e.Result is System.Collections.Generic.List<Class_Vehicles> Found)
+        {
+            Vehicles_List = Found;
+            BackgroundWorker_LoadVehicles_RunWorkerCompleted(sender, e);
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_RefundInvoice_DoWork(object sender, DoWorkEventArgs e)
@@ -2013,10 +2155,42 @@ public partial class Form_main
 
     private void BackgroundWorker_RemoveCar_DoWork(object sender, DoWorkEventArgs e)
     {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand("UPDATE vehicles_list SET Hide_Vehicle='1' WHERE VehicleID=@VehicleID", connection);
+                command.Parameters.AddWithValue("@VehicleID", Conversions.ToString(e.Argument));
+                command.ExecuteNonQuery();
+                e.Result = Conversions.ToString(e.Argument);
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex;
+            }
+        }
     }
 
     private void BackgroundWorker_RemoveCar_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (e.Result is string RemovedID)
+        {
+            Vehicles_List.RemoveAll(Car => Car.VehicleID == RemovedID);
+            TextBox_SearchVehicle_TextChanged(sender, e);
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Orange;
+            Label_Notification.Text = "Vehicle was removed";
+            Timer_ClearNotification.Start();
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = ((Exception)e.Result).Message;
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_Remove_InProgress_From_QyonHand_DoWork(object sender, DoWorkEventArgs e)
@@ -2327,10 +2501,47 @@ public partial class Form_main
 
     private void BackgroundWorker_UpdateEstimate_VehicleInfo_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The picked vehicle is written to the estimate (or invoice), as Form_AddEditVehicle joins a vehicle.
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                bool Is_Invoice = Conversion.Val(Invoice.InvoiceID) > 0d;
+                var command = new MySqlCommand(Is_Invoice
+                    ? "UPDATE invoices_list SET VehicleID=@VehicleID, VehicleInfo=@VehicleInfo WHERE InvoiceID=@ID"
+                    : "UPDATE estimates_list SET VehicleID=@VehicleID, VehicleInfo=@VehicleInfo WHERE EstimateID=@ID", connection);
+                command.Parameters.AddWithValue("@VehicleID", Estimate.VehicleID);
+                command.Parameters.AddWithValue("@VehicleInfo", Estimate.VehicleInfo);
+                command.Parameters.AddWithValue("@ID", Is_Invoice ? Invoice.InvoiceID : Estimate.EstimateID);
+                command.ExecuteNonQuery();
+                e.Result = 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                e.Result = ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_UpdateEstimate_VehicleInfo_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            ListviewEx_SearchVehicles.Hide();
+            TextBox_SearchVehicle.Text = "";
+            GroupBox_Add_NewVehicle.Hide();
+            Load_Vehicle_Information();
+            Update_Main_Header();
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_UpdateEstimate_Vehicle_AfterDecoding_DoWork(object sender, DoWorkEventArgs e)
@@ -2569,6 +2780,21 @@ public partial class Form_main
 
     private void Button_AddVehicle_Click(object sender, EventArgs e)
     {
+        // A new vehicle for the estimate's customer, in the vehicle editor as a vehicle is edited (Editing_Vehicle off).
+        Hide_Mic();
+        Module_Keyboard_Status.Hide_VIP_Keyboard();
+        My.MyProject.Forms.Form_AddEditVehicle = null;
+        My.MyProject.Forms.Form_AddEditVehicle.Adjust_Resolution();
+        My.MyProject.Forms.Form_AddEditVehicle.Estimate = Estimate;
+        My.MyProject.Forms.Form_AddEditVehicle.Invoice = Invoice;
+        My.MyProject.Forms.Form_AddEditVehicle.Customer = Customer;
+        My.MyProject.Forms.Form_AddEditVehicle.Editing_Vehicle = false;
+        My.MyProject.Forms.Form_Shadow = null;
+        My.MyProject.Forms.Form_Shadow.FM = My.MyProject.Forms.Form_AddEditVehicle;
+        var s = Screen.FromControl(this);
+        My.MyProject.Forms.Form_Shadow.Height = s.Bounds.Height;
+        My.MyProject.Forms.Form_Shadow.Width = s.Bounds.Width;
+        My.MyProject.Forms.Form_Shadow.ShowDialog();
     }
 
     private void Button_Authorize_Click(object sender, EventArgs e)
@@ -2722,6 +2948,10 @@ public partial class Form_main
 
     private void Button_NewCustomer_Click(object sender, EventArgs e)
     {
+        // The home menu's new customer, as the main window's new-customer button opens it.
+        Hide_Mic();
+        Module_Keyboard_Status.Hide_VIP_Keyboard();
+        My.MyProject.Forms.Form_MainContainer.NewCustomer_FM_Click();
     }
 
     private void Button_NewQuote_Click(object sender, EventArgs e)
@@ -3539,42 +3769,133 @@ public partial class Form_main
 
     private void ListviewEx_SearchCustomers_Click(object sender, EventArgs e)
     {
+        Select_Found_Customer();
     }
 
     private void ListviewEx_SearchVehicles_Click(object sender, EventArgs e)
     {
+        Select_Found_Vehicle();
     }
 
     private void ListviewEx_SearchVehicles_KeyDown(object sender, KeyEventArgs e)
     {
+        if (ListviewEx_SearchVehicles.FocusedItem is null)
+            return;
+        if (e.KeyCode == Keys.Return)
+        {
+            Select_Found_Vehicle();
+            e.Handled = true;
+        }
+        else if (e.KeyCode == Keys.Delete && !BackgroundWorker_RemoveCar.IsBusy)
+        {
+            // Delete removes the car from the customer's list (hidden, as Form_SelectVehicle hides one).
+            BackgroundWorker_RemoveCar.RunWorkerAsync(ListviewEx_SearchVehicles.FocusedItem.Text);
+            e.Handled = true;
+        }
+    }
+
+    // The picked vehicle becomes the estimate's (or invoice's) vehicle.
+    private void Select_Found_Vehicle()
+    {
+        if (ListviewEx_SearchVehicles.FocusedItem is null || BackgroundWorker_UpdateEstimate_VehicleInfo.IsBusy)
+            return;
+        foreach (var Car in Vehicles_List)
+        {
+            if (Operators.CompareString(Car.VehicleID, ListviewEx_SearchVehicles.FocusedItem.Text, false) == 0)
+            {
+                Vehicle = Car;
+                Estimate.VehicleID = Car.VehicleID;
+                Estimate.VehicleInfo = Car.Year.Replace("@", "") + "@" + Car.Make.Replace("@", "") + "@" + Car.Model.Replace("@", "") + "@" + Car.VIN.Replace("@", "") + "@" + Car.PlateNumber.Replace("@", "") + "@" + Car.UnitNumber.Replace("@", "");
+                if (Conversion.Val(Invoice.InvoiceID) > 0d)
+                {
+                    Invoice.VehicleID = Estimate.VehicleID;
+                    Invoice.VehicleInfo = Estimate.VehicleInfo;
+                }
+                BackgroundWorker_UpdateEstimate_VehicleInfo.RunWorkerAsync();
+                break;
+            }
+        }
     }
 
     private void ListviewEx_SearchVehicles_SelectedIndexChanged(object sender, EventArgs e)
     {
+        // The picked vehicle is taken on click or Enter (Select_Found_Vehicle).
     }
 
     private void ListviewEx_Search_KeyDown(object sender, KeyEventArgs e)
     {
+        if (e.KeyCode == Keys.Return)
+        {
+            Select_Found_Customer();
+            e.Handled = true;
+        }
+        else if (e.KeyCode == Keys.Escape)
+        {
+            ListviewEx_SearchCustomers.Hide();
+            TextBox_SearchCustomer.Focus();
+            e.Handled = true;
+        }
     }
 
     private void MaskedTextBox_Phone_GotFocus(object sender, EventArgs e)
     {
+        // The shop's phone mask (as Form_CustomersList sets it); the caret goes right after "(" when blank.
+        if (MaskedTextBox_Phone.Mask.Length == 0)
+            MaskedTextBox_Phone.Mask = Conversions.ToString(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.PhoneMask);
+        if (!MaskedTextBox_Phone.MaskFull && MaskedTextBox_Phone.Text.Replace("(", "").Replace(")", "").Replace("-", "").Trim().Length == 0)
+            MaskedTextBox_Phone.SelectionStart = 1;
     }
 
     private void MaskedTextBox_Phone_KeyDown(object sender, KeyEventArgs e)
     {
+        if (e.KeyCode == Keys.Down && ListviewEx_SearchCustomers.Items.Count > 0)
+        {
+            ListviewEx_SearchCustomers.Focus();
+            ListviewEx_SearchCustomers.Items[0].Selected = true;
+            ListviewEx_SearchCustomers.Items[0].Focused = true;
+            e.Handled = true;
+        }
+        else if (e.KeyCode == Keys.Return)
+        {
+            if (ListviewEx_SearchCustomers.Items.Count > 0)
+            {
+                ListviewEx_SearchCustomers.Items[0].Selected = true;
+                ListviewEx_SearchCustomers.Items[0].Focused = true;
+                Select_Found_Customer();
+            }
+            else if (MaskedTextBox_Phone.MaskCompleted)
+                // No customer with this number: a new one is added with it (AddNewCustomer takes the phone from this box).
+                Button1_Click_9(sender, e);
+            e.Handled = true;
+        }
     }
 
     private void MaskedTextBox_Phone_KeyPress(object sender, KeyPressEventArgs e)
     {
+        // Digits only.
+        if (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
+            e.Handled = true;
     }
 
     private void MaskedTextBox_TireSize_MouseClick(object sender, MouseEventArgs e)
     {
+        ((MaskedTextBox)sender).SelectAll();
     }
 
     private void MaskedTextBox_cell_text(object sender, EventArgs e)
     {
+        // A complete number looks the customer up by phone; otherwise the found list is cleared.
+        if (MaskedTextBox_Phone.Mask.Length > 0 && MaskedTextBox_Phone.MaskCompleted)
+        {
+            PhoneNumber = MaskedTextBox_Phone.Text;
+            if (!BackgroundWorker_FindCustomer_ByPhone.IsBusy)
+                BackgroundWorker_FindCustomer_ByPhone.RunWorkerAsync();
+        }
+        else
+        {
+            ListviewEx_SearchCustomers.Items.Clear();
+            ListviewEx_SearchCustomers.Hide();
+        }
     }
 
     private void PictureBox_Carfax_MouseEnter(object sender, EventArgs e)
@@ -3596,6 +3917,8 @@ public partial class Form_main
 
     private void PictureBox_SearchCustomers_Click(object sender, EventArgs e)
     {
+        // The magnifier runs the typed search again.
+        TextBox_Search_TextChanged(sender, e);
     }
 
     private void ProgressBar_Logo2_Click(object sender, EventArgs e)
@@ -3608,6 +3931,28 @@ public partial class Form_main
 
     private void TextBox_21Search_KeyDown(object sender, KeyEventArgs e)
     {
+        switch (e.KeyCode)
+        {
+            case Keys.Return:
+                // Enter takes the only match, or the first one.
+                if (ListviewEx_SearchCustomers.Items.Count > 0)
+                {
+                    ListviewEx_SearchCustomers.Items[0].Selected = true;
+                    ListviewEx_SearchCustomers.Items[0].Focused = true;
+                    Select_Found_Customer();
+                }
+                e.Handled = true;
+                break;
+            case Keys.Down:
+                if (ListviewEx_SearchCustomers.Items.Count > 0)
+                {
+                    ListviewEx_SearchCustomers.Focus();
+                    ListviewEx_SearchCustomers.Items[0].Selected = true;
+                    ListviewEx_SearchCustomers.Items[0].Focused = true;
+                }
+                e.Handled = true;
+                break;
+        }
     }
 
     private void TextBox_Cost_GotFocus(object sender, EventArgs e)
@@ -3787,10 +4132,32 @@ public partial class Form_main
 
     private void TextBox_SearchCustomer_GotFocus(object sender, EventArgs e)
     {
+        TextBox_SearchCustomer.SelectAll();
+        if (ListviewEx_SearchCustomers.Items.Count > 0)
+        {
+            ListviewEx_SearchCustomers.Show();
+            ListviewEx_SearchCustomers.BringToFront();
+        }
     }
 
     private void TextBox_SearchVehicle_TextChanged(object sender, EventArgs e)
     {
+        // The list keeps the vehicles whose year, make, model, VIN or plate hold the typed text.
+        string Search = TextBox_SearchVehicle.Text.Trim().ToUpper();
+        ListviewEx_SearchVehicles.Items.Clear();
+        foreach (var Car in Vehicles_List)
+        {
+            string Description = Car.Year + " " + Car.Make + " " + Car.Model;
+            if (Search.Length > 0 && !(Description + " " + Car.VIN + " " + Car.PlateNumber).ToUpper().Contains(Search))
+                continue;
+            var Item = new ListViewItem(Car.VehicleID);
+            Item.SubItems.Add(Description);
+            Item.SubItems.Add(Car.VIN);
+            Item.SubItems.Add(Car.PlateNumber);
+            ListviewEx_SearchVehicles.Items.Add(Item);
+        }
+        ListviewEx_SearchVehicles.Visible = ListviewEx_SearchVehicles.Items.Count > 0;
+        ListviewEx_SearchVehicles.BringToFront();
     }
 
     private void TextBox_Search_FrontMenu_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
@@ -3799,22 +4166,58 @@ public partial class Form_main
 
     private void TextBox_Search_LostFocus(object sender, EventArgs e)
     {
+        // An empty box closes the list; a list with results stays to be clicked.
+        if (TextBox_SearchCustomer.Text.Trim().Length == 0)
+            ListviewEx_SearchCustomers.Hide();
     }
 
     private void TextBox_Search_TextChanged(object sender, EventArgs e)
     {
+        // Two characters or more search the customers (name or phone); fewer hide the list.
+        string Search = TextBox_SearchCustomer.Text.Trim();
+        if (Search.Length > 1)
+        {
+            CustomerName_From_Search = Search;
+            if (!BackgroundWorker_FindCustomer_LoadSearch.IsBusy)
+            {
+                CustomerName_From_Search_WhenWorkerBusy = "none";
+                BackgroundWorker_FindCustomer_LoadSearch.RunWorkerAsync(Search);
+            }
+            else
+                CustomerName_From_Search_WhenWorkerBusy = Search;
+        }
+        else
+        {
+            ListviewEx_SearchCustomers.Items.Clear();
+            ListviewEx_SearchCustomers.Hide();
+        }
     }
 
     private void TextBox_Search_Vehicles_GotFocus(object sender, EventArgs e)
     {
+        // The customer's vehicles are read to be searched.
+        TextBox_SearchVehicle.SelectAll();
+        if (Conversion.Val(Customer.CustomerID) > 0d && !BackgroundWorker_Read_Customer_Vehicles.IsBusy)
+            BackgroundWorker_Read_Customer_Vehicles.RunWorkerAsync();
     }
 
     private void TextBox_Search_Vehicles_KeyDown(object sender, KeyEventArgs e)
     {
+        if ((e.KeyCode == Keys.Down || e.KeyCode == Keys.Return) && ListviewEx_SearchVehicles.Items.Count > 0)
+        {
+            ListviewEx_SearchVehicles.Focus();
+            ListviewEx_SearchVehicles.Items[0].Selected = true;
+            ListviewEx_SearchVehicles.Items[0].Focused = true;
+            if (e.KeyCode == Keys.Return)
+                Select_Found_Vehicle();
+            e.Handled = true;
+        }
     }
 
     private void TextBox_Search_Vehicles_LostFocus(object sender, EventArgs e)
     {
+        if (TextBox_SearchVehicle.Text.Trim().Length == 0 && !ListviewEx_SearchVehicles.Focused)
+            ListviewEx_SearchVehicles.Hide();
     }
 
     private void TextBox_Sell_Parts_MouseClick(object sender, MouseEventArgs e)
