@@ -1860,6 +1860,8 @@ public partial class Form_main
             PartsLabor = Current;
             Insert_AddRow.Insert_Row = Insert_Row;
             Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1);
+            // The recalculated totals are written by the autosave (Timer_AutoSave_Estimate_Tick).
+            Timer_AutoSave_Estimate_Invoice.Start();
         }
         else
         {
@@ -3006,6 +3008,19 @@ public partial class Form_main
 
     private void Button_Status_Click(object sender, EventArgs e)
     {
+        // The job status of the open estimate (or invoice), set in Form_Status as the workflow board sets it.
+        Hide_Mic();
+        Module_Keyboard_Status.Hide_VIP_Keyboard();
+        if (Conversion.Val(Estimate.EstimateID) == 0d)
+        {
+            Show_Home_Menu();
+            return;
+        }
+        My.MyProject.Forms.Form_Status = null;
+        My.MyProject.Forms.Form_Status.Estimate = Estimate;
+        My.MyProject.Forms.Form_Status.Invoice = Invoice;
+        My.MyProject.Forms.Form_Status.Invoice_Status = Conversion.Val(Invoice.InvoiceID) > 0d;
+        My.MyProject.Forms.Form_Status.ShowDialog();
     }
 
     private void Button_Thumbs_Down_2(object sender, EventArgs e)
@@ -3261,10 +3276,23 @@ public partial class Form_main
 
     private void Form_main_Closed(object sender, EventArgs e)
     {
+        // The form's timers stop with it.
+        foreach (var Item in components.Components)
+        {
+            if (Item is Timer Form_Timer)
+                Form_Timer.Stop();
+        }
     }
 
     private void Form_main_Closing(object sender, CancelEventArgs e)
     {
+        // An open estimate (or unpaid invoice) is saved and released, as the main window saves it before leaving it.
+        Timer_AutoSave_Estimate_Invoice.Stop();
+        if (Visible & !GroupBox_ControlButtons.Visible & !Button_PrintInvoice.Visible && !BackgroundWorker_WriteEstimate.IsBusy && !BackgroundWorker_WriteInvoice.IsBusy)
+        {
+            Remote_Update_EstimateInvoice_From_Form_Main = true;
+            Remote_Save_Estimate_Invoice();
+        }
     }
 
     private void Form_main_Shown(object sender, EventArgs e)

@@ -1,0 +1,156 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using VIP;
+using Xunit;
+
+namespace VIP.Tests
+{
+    // The back office: the subcontractors report, the checkbook and the employees' time clock.
+    public class BackOfficeTests
+    {
+        static BackOfficeTests() => Local.UseTestServer();
+
+        private static string Unique(string prefix) => prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        // An invoice closed on the given day with one line of the given type; returns the EstimateID.
+        private static int InvoiceWithLine(string closed, string type, string vendor, string partNumber, string description, string totalSell, string fullyPaid = "1", string voided = "0")
+        {
+            int estimateId = new Random().Next(100000000, 999999999);
+            Local.Scalar("INSERT INTO invoices_list (EstimateID, CustomerID, VehicleID, CustomerName, Closed, Is_FullyPaid, Is_Refunded, Is_Voided) VALUES (@E, 0, 0, 'Back Office', @C, @P, '0', @V)",
+                "@E", estimateId, "@C", closed, "@P", fullyPaid, "@V", voided);
+            Local.Scalar("INSERT INTO estimate_partslabor (EstimateID, Type, Vendor, PartNumber, Description, Cost, Sell, Qty, Disc, Total_Cost, Total_Sell) VALUES (@E, @T, @Vendor, @PN, @D, '40', @S, '1', '0', '40', @S)",
+                "@E", estimateId, "@T", type, "@Vendor", vendor, "@PN", partNumber, "@D", description, "@S", totalSell);
+            return estimateId;
+        }
+
+        [Fact]
+        public void SubcontractorsReport_ListsTheVendorsPaidSubletLinesOfTheMonth_AndLeavesVoidedInvoicesOut()
+        {
+            string vendor = Unique("Machine Shop");
+            string month = DateTime.Today.ToString("yyyy-MM-");
+            InvoiceWithLine(month + "01", "Sublet", vendor, "", "Resurface heads", "150");
+            InvoiceWithLine(month + "02", "Sublet", vendor, "", "Voided sublet", "900", voided: "1");
+            InvoiceWithLine(month + "02", "Sublet", vendor, "", "Unpaid sublet", "700", fullyPaid: "0");
+            InvoiceWithLine(month + "03", "Part", vendor, "P-1", "A part, not a sublet", "80");
+            My.MyProject.Forms.Form_MainContainer.Vendors_Sublet_List = new List<Vendors_List> { new Vendors_List { Name = vendor } };
+
+            My.MyProject.Forms.Form_Reports_SubContractors = null;
+            var f = My.MyProject.Forms.Form_Reports_SubContractors;
+            f.Show();
+            Local.WaitFor(() => f.Label_Notification.Text.Length > 0);
+
+            var row = Assert.Single(f.ListView_Sublet.Items.Cast<ListViewItem>());
+            Assert.Equal("Resurface heads", row.SubItems[3].Text);
+            Assert.Equal("150.00", row.SubItems[7].Text);
+            Assert.Equal("# Of Fully Paid Invoices: 1", f.Label_Notification.Text);
+            Assert.EndsWith(" 150.00", f.Label_Total.Text);
+            f.Close();
+        }
+
+        private static Form_Checkbook OpenCheckbook(bool balanceSheet = false)
+        {
+            My.MyProject.Forms.Form_Checkbook = null;
+            var f = My.MyProject.Forms.Form_Checkbook;
+            f.Is_BalanceSheet = balanceSheet;
+            f.Show();
+            Local.WaitFor(() => !f.Timer_LoadData.Enabled && !f.BackgroundWorker_FindCompany_ContactName.IsBusy);
+            return f;
+        }
+
+        private static void Check(int number, string name, double amount, string status)
+        {
+            Local.Scalar("INSERT INTO checkbook (CheckNumber, Created, Name, Amount, Memo, Status) VALUES (@N, @C, @Name, @A, 'none', @S)",
+                "@N", number, "@C", DateTime.Today.ToString("yyyy-MM-dd"), "@Name", name, "@A", amount, "@S", status);
+        }
+
+        [Fact]
+        public void Checkbook_SearchByPayee_ListsTheMatchingChecks_AndTotalsOnlyIssuedOnes()
+        {
+            string payee = Unique("Payee");
+            Check(70001, payee, 125.50, "Issued");
+            Check(70002, payee, 99, "Void");
+            Check(70003, Unique("Other payee"), 10, "Issued");
+
+            var f = OpenCheckbook();
+            f.TextBox_Search_Checkbook.Text = payee;
+            Local.WaitFor(() => !f.BackgroundWorker_FindCompany_ContactName.IsBusy && f.ListView_Checkbook.Items.Count == 2);
+
+            var rows = f.ListView_Checkbook.Items.Cast<ListViewItem>().ToList();
+            Assert.All(rows, r => Assert.Equal(payee, r.SubItems[4].Text));
+            Assert.Equal(new[] { "70001", "70002" }, rows.Select(r => r.SubItems[2].Text));
+            Assert.Equal("Void", rows[1].SubItems[7].Text);
+            Assert.EndsWith(" 125.50", f.Label_TotalAmount.Text);
+            Assert.Equal(" Count: 2", f.Label_Notification.Text);
+            f.Close();
+        }
+
+        [Fact]
+        public void Checkbook_OnTheBalanceSheet_TransfersTheClickedCheckIntoTheMonthsExpenses()
+        {
+            string payee = Unique("Parts House");
+            Check(70101, payee, 42.25, "Issued");
+            My.MyProject.Forms.Form_Reports_ProfitLoss = null;
+            My.MyProject.Forms.Form_Reports_ProfitLoss.DateTimePicker1.Value = DateTime.Today;
+
+            var f = OpenCheckbook(balanceSheet: true);
+            var row = f.ListView_Checkbook.Items.Cast<ListViewItem>().Single(r => r.SubItems[4].Text == payee);
+            // A click on the row focuses it and, on the balance sheet, shows the transfer box.
+            f.ListView_Checkbook.FocusedItem = row;
+            f.GroupBox_Transfer.Show();
+            f.ComboBox_Category.SelectedIndex = f.ComboBox_Category.Items.IndexOf("Cost of Goods");
+            f.Button_AddExpense.PerformClick();
+            Local.WaitFor(() => f.Button_AddExpense.Text == "Transfer" && !f.GroupBox_Transfer.Visible);
+
+            Assert.Equal("Success", f.Label_Notification.Text);
+            Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), Local.Scalar("SELECT Created FROM monthly_expenses WHERE Description = @D", "@D", payee));
+            Assert.Equal(42.25m, Local.Scalar("SELECT Amount FROM monthly_expenses WHERE Description = @D", "@D", payee));
+            Assert.Equal("Check", Local.Scalar("SELECT PaymentType FROM monthly_expenses WHERE Description = @D", "@D", payee));
+            Assert.Equal("Code1004", Local.Scalar("SELECT Code FROM monthly_expenses WHERE Description = @D", "@D", payee));
+            f.Close();
+        }
+
+        [Fact]
+        public void TimeClock_ClockInNow_OpensAShiftForTheEmployee_AndClockOutNowClosesIt()
+        {
+            string name = Unique("Clock Tech");
+            Local.Scalar("UPDATE timeclock SET DateTimeEnd = DateTimeStart WHERE Name LIKE 'Clock Tech %' AND DateTimeEnd = 'none'");
+            int userId = Convert.ToInt32(Local.Scalar("INSERT INTO users (UserType, Name, HourlyRate) VALUES ('Tech', @N, 20); SELECT LAST_INSERT_ID()", "@N", name));
+            var tech = new Users { User_ID = userId.ToString(), UserType = "Tech", Name = name, HourlyRate = "20", Prev_5 = "0" };
+            My.MyProject.Forms.Form_MainContainer.Users_List.Add(tech);
+
+            My.MyProject.Forms.Form_TimeClock = null;
+            var f = My.MyProject.Forms.Form_TimeClock;
+            f.Show();
+            Local.WaitFor(() => !f.BackgroundWorker_ReadData.IsBusy);
+            f.Button_Add1.PerformClick();
+            f.Button_Techs1.PerformClick();
+            f.FlatCombo_Users1.SelectedIndex = f.FlatCombo_Users1.Items.IndexOf(name);
+            Assert.Equal(name, f.Label_Name1.Text);
+
+            f.Button_Start1.PerformClick();
+            f.Button_Now1.PerformClick();
+            Assert.Equal("Start", f.Button_Start1.Text);
+            f.Button_Start1.PerformClick();
+            Local.WaitFor(() => f.Button_Start1.Text == "Clock Out");
+
+            string where = "WHERE Name = @N";
+            Assert.Equal("none", Local.Scalar("SELECT DateTimeEnd FROM timeclock " + where, "@N", name));
+            Assert.Equal("Auto", Local.Scalar("SELECT Type FROM timeclock " + where, "@N", name));
+            Assert.Equal(userId, Convert.ToInt32(Local.Scalar("SELECT USER_ID FROM timeclock " + where, "@N", name)));
+            Assert.StartsWith(DateTime.Today.ToString("yyyy-MM-dd"), (string)Local.Scalar("SELECT DateTimeStart FROM timeclock " + where, "@N", name));
+
+            f.Button_Start1.PerformClick();
+            f.Button_Now1.PerformClick();
+            Assert.Equal("Stop", f.Button_Start1.Text);
+            f.Button_Start1.PerformClick();
+            Local.WaitFor(() => f.Button_Start1.Text == "Clock In");
+
+            Assert.StartsWith(DateTime.Today.ToString("yyyy-MM-dd"), (string)Local.Scalar("SELECT DateTimeEnd FROM timeclock " + where, "@N", name));
+            Assert.Equal(1L, Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM timeclock " + where, "@N", name)));
+            My.MyProject.Forms.Form_MainContainer.Users_List.Remove(tech);
+            f.Close();
+        }
+    }
+}
