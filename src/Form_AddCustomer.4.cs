@@ -99,7 +99,9 @@ namespace VIP
 
         private void Toggle_IsFleet1_Load(object sender, EventArgs e)
         {
-            Toggle_IsFleet1_CheckedChanged(sender, e);
+            // The type box shows with the toggle. Under Mono the toggle loads before the form's
+            // Load has made NewCustomer, so the type text is left to that Load.
+            ComboBox_Type.Visible = Toggle_IsFleet1.Checked;
         }
 
         // A scanner ends the licence data with Enter; it is kept from pressing the form's buttons.

@@ -857,7 +857,7 @@ namespace VIP
         /// Disabled LinkLabels are repainted by hand: the background is cleared and the text
         /// redrawn in the theme colour, replacing the default grey disabled look.
         /// </summary>
-        private void UniversalLinkLabel_Paint(object sender, PaintEventArgs e)
+        internal static void UniversalLinkLabel_Paint(object sender, PaintEventArgs e)
         {
             LinkLabel ll = (LinkLabel)sender;
             if (ll.Enabled == false)

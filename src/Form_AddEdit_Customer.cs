@@ -1435,16 +1435,7 @@ namespace VIP
         // Draws a disabled link in the theme's text colour, as Form_AddCustomer does.
         private void UniversalLinkLabel_Paint(object sender, PaintEventArgs e)
         {
-            LinkLabel ll = (LinkLabel)sender;
-            if (ll.Enabled == false)
-            {
-                e.Graphics.Clear(ll.BackColor);
-                TextRenderer.DrawText(e.Graphics, ll.Text, ll.Font, ll.ClientRectangle, Theme_Settings.MyTheme.Main_FR_Color);
-            }
-            else
-            {
-                ll.Invalidate();
-            }
+            Form_AddCustomer.UniversalLinkLabel_Paint(sender, e);
         }
     }
 }

@@ -503,6 +503,22 @@ namespace VIP
             Find_Customers(e, "(CellPhone = @Phone OR WorkPhone = @Phone) AND Hide_Customer = '0'", "@Phone", PhoneNumber);
         }
 
+        // One customers_list row; Form_main reads its found customers with it too.
+        internal static Class_Customers Read_Customer(MySqlDataReader Reader)
+        {
+            return new Class_Customers
+            {
+                CustomerID = Reader["CustomerID"].ToString(), CustomerType = Reader["CustomerType"].ToString(), Name = Reader["Name"].ToString(),
+                Street = Reader["Street"].ToString(), City = Reader["City"].ToString(), State = Reader["State"].ToString(), Zip = Reader["Zip"].ToString(),
+                CellLabel = Reader["CellLabel"].ToString(), CellPhone = Reader["CellPhone"].ToString(), WorkLabel = Reader["WorkLabel"].ToString(),
+                WorkPhone = Reader["WorkPhone"].ToString(), PreferredPhone = Reader["PreferredPhone"].ToString(), Email = Reader["Email"].ToString(),
+                Customer_Memo = Reader["Customer_Memo"].ToString(), IsFleet = Reader["IsFleet"].ToString(), IsTaxExempt = Reader["IsTaxExempt"].ToString(),
+                TaxID = Reader["TaxID"].ToString(), TaxClass = Reader["TaxClass"].ToString(), PartsMarkup = Reader["PartsMarkup"].ToString(),
+                LaborRate = Reader["LaborRate"].ToString(), ReferralSource = Reader["ReferralSource"].ToString(), DateCreated = Reader["DateCreated"].ToString(),
+                Rating = Reader["Rating"].ToString()
+            };
+        }
+
         private void Find_Customers(DoWorkEventArgs e, string Where, string Parameter, string Value)
         {
             ListCustomers_AutoComplete.Clear();
@@ -518,17 +534,7 @@ namespace VIP
                     {
                         while (Reader.Read())
                         {
-                            ListCustomers_AutoComplete.Add(new Class_Customers
-                            {
-                                CustomerID = Reader["CustomerID"].ToString(), CustomerType = Reader["CustomerType"].ToString(), Name = Reader["Name"].ToString(),
-                                Street = Reader["Street"].ToString(), City = Reader["City"].ToString(), State = Reader["State"].ToString(), Zip = Reader["Zip"].ToString(),
-                                CellLabel = Reader["CellLabel"].ToString(), CellPhone = Reader["CellPhone"].ToString(), WorkLabel = Reader["WorkLabel"].ToString(),
-                                WorkPhone = Reader["WorkPhone"].ToString(), PreferredPhone = Reader["PreferredPhone"].ToString(), Email = Reader["Email"].ToString(),
-                                Customer_Memo = Reader["Customer_Memo"].ToString(), IsFleet = Reader["IsFleet"].ToString(), IsTaxExempt = Reader["IsTaxExempt"].ToString(),
-                                TaxID = Reader["TaxID"].ToString(), TaxClass = Reader["TaxClass"].ToString(), PartsMarkup = Reader["PartsMarkup"].ToString(),
-                                LaborRate = Reader["LaborRate"].ToString(), ReferralSource = Reader["ReferralSource"].ToString(), DateCreated = Reader["DateCreated"].ToString(),
-                                Rating = Reader["Rating"].ToString()
-                            });
+                            ListCustomers_AutoComplete.Add(Read_Customer(Reader));
                         }
                     }
                     if (ListCustomers_AutoComplete.Count > 0)

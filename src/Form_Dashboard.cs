@@ -34,39 +34,19 @@ namespace VIP
             Close();
         }
 
-        // Runs a report query over the picked dates (@From, @To as yyyy-MM-dd) into a table.
-        private DataTable Read_Report(string query)
-        {
-            var table = new DataTable();
-            using (var adapter = new MySqlDataAdapter(query, Mysql_GlobalData.MySQLConfig.ServerString))
-            {
-                adapter.SelectCommand.Parameters.AddWithValue("@From", Strings.Format(DateTimePicker_From.Value, "yyyy-MM-dd"));
-                adapter.SelectCommand.Parameters.AddWithValue("@To", Strings.Format(DateTimePicker_To.Value, "yyyy-MM-dd"));
-                adapter.Fill(table);
-            }
-            return table;
-        }
-
-        private static double Sum_Column(DataTable table, string column)
-        {
-            double total = 0.0;
-            foreach (DataRow row in table.Rows)
-                total += Conversion.Val(row[column].ToString());
-            return total;
-        }
-
         public void Load_Report()
         {
             try
             {
+                DateTime from = DateTimePicker_From.Value, to = DateTimePicker_To.Value;
                 var table = new DataTable();
                 table.Columns.Add("Item");
                 table.Columns.Add("Value");
-                DataTable sales = Read_Report("SELECT COUNT(*) AS Qty, IFNULL(ROUND(SUM(Total), 2), 0) AS Total FROM invoices_list WHERE Closed BETWEEN @From AND @To AND Is_Voided <> '1'");
-                DataTable estimates = Read_Report("SELECT COUNT(*) AS Qty FROM estimates_list WHERE Created BETWEEN @From AND @To");
-                DataTable payments = Read_Report("SELECT COUNT(*) AS Qty, IFNULL(ROUND(SUM(Amount), 2), 0) AS Total FROM invoice_payments WHERE DatePaid BETWEEN @From AND @To");
-                DataTable appointments = Read_Report("SELECT COUNT(*) AS Qty FROM appointments_web WHERE DATE(Start) BETWEEN @From AND @To");
-                DataTable open = Read_Report("SELECT COUNT(*) AS Qty, IFNULL(ROUND(SUM(BalanceDue), 2), 0) AS Total FROM invoices_list WHERE Is_FullyPaid <> '1' AND Is_Voided <> '1'");
+                DataTable sales = Form_Reports_Fees.Read_Report("SELECT COUNT(*) AS Qty, IFNULL(ROUND(SUM(Total), 2), 0) AS Total FROM invoices_list WHERE Closed BETWEEN @From AND @To AND Is_Voided <> '1'", from, to);
+                DataTable estimates = Form_Reports_Fees.Read_Report("SELECT COUNT(*) AS Qty FROM estimates_list WHERE Created BETWEEN @From AND @To", from, to);
+                DataTable payments = Form_Reports_Fees.Read_Report("SELECT COUNT(*) AS Qty, IFNULL(ROUND(SUM(Amount), 2), 0) AS Total FROM invoice_payments WHERE DatePaid BETWEEN @From AND @To", from, to);
+                DataTable appointments = Form_Reports_Fees.Read_Report("SELECT COUNT(*) AS Qty FROM appointments_web WHERE DATE(Start) BETWEEN @From AND @To", from, to);
+                DataTable open = Form_Reports_Fees.Read_Report("SELECT COUNT(*) AS Qty, IFNULL(ROUND(SUM(BalanceDue), 2), 0) AS Total FROM invoices_list WHERE Is_FullyPaid <> '1' AND Is_Voided <> '1'", from, to);
                 table.Rows.Add("Estimates Written", estimates.Rows[0]["Qty"].ToString());
                 table.Rows.Add("Invoices Closed", sales.Rows[0]["Qty"].ToString());
                 table.Rows.Add("Sales", Strings.Format(Conversion.Val(sales.Rows[0]["Total"].ToString()), "0.00"));

@@ -37,6 +37,7 @@ namespace VIP
             SW_tooltip = new ToolTip();
             ShopFees_List = new List<Class_ShopFees>();
             ShopMatrix_Class_List = new List<Class_Shop_Matrix>();
+            Auto_RemindersList = new List<Class_Reminders_List>();
             Load_WorkFlow_AS = "InProgress Estimates";
             Go_To_This_Form = "none";
             Local_Status = "none";
@@ -229,9 +230,15 @@ namespace VIP
             ToolStripButton_Checks.Visible = !ShopSetup_Class.Tech_Mode;
         }
 
+        // The main menu is the toolbar and the top menus after File (View, CRM … Help), which the
+        // designer leaves disabled until the sign-in.
         public void Enable_Main_Menu()
         {
             foreach (ToolStripItem item in ToolStrip_MainMenu.Items)
+            {
+                item.Enabled = true;
+            }
+            foreach (ToolStripItem item in MenuStrip_Top.Items)
             {
                 item.Enabled = true;
             }
@@ -242,6 +249,10 @@ namespace VIP
             foreach (ToolStripItem item in ToolStrip_MainMenu.Items)
             {
                 item.Enabled = false;
+            }
+            foreach (ToolStripItem item in MenuStrip_Top.Items)
+            {
+                item.Enabled = item == FileToolStripMenuItem;
             }
         }
 

@@ -132,9 +132,9 @@ namespace VIP
 
         private void Button_Close_Click(object sender, EventArgs e)
         {
-            My.MyProject.Forms.Form_MainContainer.Enable_File_Menu();
-            My.MyProject.Forms.Form_MainContainer.Enable_Main_Menu();
+            // The container enables its menus again and goes back to the workflow board.
             Close();
+            My.MyProject.Forms.Form_MainContainer.Exit_Main_Menu(this);
         }
     }
 }

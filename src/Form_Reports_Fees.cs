@@ -34,20 +34,20 @@ namespace VIP
             Close();
         }
 
-        // Runs a report query over the picked dates (@From, @To as yyyy-MM-dd) into a table.
-        private DataTable Read_Report(string query)
+        // Runs a report query over the picked dates (@From, @To as yyyy-MM-dd) into a table; the other report forms use it too.
+        internal static DataTable Read_Report(string query, DateTime from, DateTime to)
         {
             var table = new DataTable();
             using (var adapter = new MySqlDataAdapter(query, Mysql_GlobalData.MySQLConfig.ServerString))
             {
-                adapter.SelectCommand.Parameters.AddWithValue("@From", Strings.Format(DateTimePicker_From.Value, "yyyy-MM-dd"));
-                adapter.SelectCommand.Parameters.AddWithValue("@To", Strings.Format(DateTimePicker_To.Value, "yyyy-MM-dd"));
+                adapter.SelectCommand.Parameters.AddWithValue("@From", Strings.Format(from, "yyyy-MM-dd"));
+                adapter.SelectCommand.Parameters.AddWithValue("@To", Strings.Format(to, "yyyy-MM-dd"));
                 adapter.Fill(table);
             }
             return table;
         }
 
-        private static double Sum_Column(DataTable table, string column)
+        internal static double Sum_Column(DataTable table, string column)
         {
             double total = 0.0;
             foreach (DataRow row in table.Rows)
@@ -59,7 +59,7 @@ namespace VIP
         {
             try
             {
-                DataTable table = Read_Report("SELECT InvoiceID, Closed, CustomerName, Fees, Epa, ShopSupplies FROM invoices_list WHERE Closed BETWEEN @From AND @To AND Is_Voided <> '1' ORDER BY Closed, InvoiceID");
+                DataTable table = Read_Report("SELECT InvoiceID, Closed, CustomerName, Fees, Epa, ShopSupplies FROM invoices_list WHERE Closed BETWEEN @From AND @To AND Is_Voided <> '1' ORDER BY Closed, InvoiceID", DateTimePicker_From.Value, DateTimePicker_To.Value);
                 DataGridView_Report.DataSource = table;
                 Label_Total.Text = "Fees: " + Strings.Format(Sum_Column(table, "Fees"), "0.00") + "    EPA: " + Strings.Format(Sum_Column(table, "Epa"), "0.00") + "    Shop Supplies: " + Strings.Format(Sum_Column(table, "ShopSupplies"), "0.00");
             }

@@ -34,34 +34,13 @@ namespace VIP
             Close();
         }
 
-        // Runs a report query over the picked dates (@From, @To as yyyy-MM-dd) into a table.
-        private DataTable Read_Report(string query)
-        {
-            var table = new DataTable();
-            using (var adapter = new MySqlDataAdapter(query, Mysql_GlobalData.MySQLConfig.ServerString))
-            {
-                adapter.SelectCommand.Parameters.AddWithValue("@From", Strings.Format(DateTimePicker_From.Value, "yyyy-MM-dd"));
-                adapter.SelectCommand.Parameters.AddWithValue("@To", Strings.Format(DateTimePicker_To.Value, "yyyy-MM-dd"));
-                adapter.Fill(table);
-            }
-            return table;
-        }
-
-        private static double Sum_Column(DataTable table, string column)
-        {
-            double total = 0.0;
-            foreach (DataRow row in table.Rows)
-                total += Conversion.Val(row[column].ToString());
-            return total;
-        }
-
         public void Load_Report()
         {
             try
             {
-                DataTable table = Read_Report("SELECT InvoiceID, Closed, CustomerName, SubTotal, Taxes, Total FROM invoices_list WHERE Closed BETWEEN @From AND @To AND Is_Voided <> '1' ORDER BY Closed, InvoiceID");
+                DataTable table = Form_Reports_Fees.Read_Report("SELECT InvoiceID, Closed, CustomerName, SubTotal, Taxes, Total FROM invoices_list WHERE Closed BETWEEN @From AND @To AND Is_Voided <> '1' ORDER BY Closed, InvoiceID", DateTimePicker_From.Value, DateTimePicker_To.Value);
                 DataGridView_Report.DataSource = table;
-                Label_Total.Text = "Invoices: " + Conversions.ToString(table.Rows.Count) + "    Taxable Sales: " + Strings.Format(Sum_Column(table, "SubTotal"), "0.00") + "    Sales Tax: " + Strings.Format(Sum_Column(table, "Taxes"), "0.00");
+                Label_Total.Text = "Invoices: " + Conversions.ToString(table.Rows.Count) + "    Taxable Sales: " + Strings.Format(Form_Reports_Fees.Sum_Column(table, "SubTotal"), "0.00") + "    Sales Tax: " + Strings.Format(Form_Reports_Fees.Sum_Column(table, "Taxes"), "0.00");
             }
             catch (MySqlException ex)
             {

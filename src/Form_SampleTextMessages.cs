@@ -11,15 +11,24 @@ namespace VIP
     /// </summary>
     public partial class Form_SampleTextMessages : Form
     {
-        private static readonly string[] Template_Names = new string[] { "Ready For Pickup", "Estimate Is Ready", "Appointment Reminder", "Payment Reminder", "Thank You" };
-        private static readonly string[] Template_Columns = new string[] { "TEMP_1", "TEMP_2", "TEMP_3", "TEMP_4", "TEMP_5" };
+        private readonly string[] Template_Names;
+        private readonly string[] Template_Columns;
 
         private string[] Template_Texts;
 
-        public Form_SampleTextMessages()
+        public Form_SampleTextMessages() : this("Sample Text Messages", new string[] { "Ready For Pickup", "Estimate Is Ready", "Appointment Reminder", "Payment Reminder", "Thank You" }, new string[] { "TEMP_1", "TEMP_2", "TEMP_3", "TEMP_4", "TEMP_5" })
         {
+        }
+
+        // Form_Sample_Reviews is this form over other template columns.
+        protected Form_SampleTextMessages(string title, string[] names, string[] columns)
+        {
+            Template_Names = names;
+            Template_Columns = columns;
             Template_Texts = new string[Template_Columns.Length];
             InitializeComponent();
+            Label_MainTitle.Text = title;
+            Text = title;
         }
 
         private void Form_SampleTextMessages_Load(object sender, EventArgs e)

@@ -1,82 +1,14 @@
-using System;
-using System.Windows.Forms;
-using Microsoft.VisualBasic.CompilerServices;
-using MySql.Data.MySqlClient;
-
 namespace VIP
 {
     /// <summary>
     /// The messages that ask a customer for a review and thank them for it, kept in templates.TEMP_9 and TEMP_10. The texts live in the one-row templates table (ID 1), like the email templates of
     /// Form_EmailTemplate.
     /// </summary>
-    public partial class Form_Sample_Reviews : Form
+    public class Form_Sample_Reviews : Form_SampleTextMessages
     {
-        private static readonly string[] Template_Names = new string[] { "Review Request", "Review Thank You" };
-        private static readonly string[] Template_Columns = new string[] { "TEMP_9", "TEMP_10" };
-
-        private string[] Template_Texts;
-
-        public Form_Sample_Reviews()
+        public Form_Sample_Reviews() : base("Review Requests", new string[] { "Review Request", "Review Thank You" }, new string[] { "TEMP_9", "TEMP_10" })
         {
-            Template_Texts = new string[Template_Columns.Length];
-            InitializeComponent();
-        }
-
-        private void Form_Sample_Reviews_Load(object sender, EventArgs e)
-        {
-            using (var connection = new MySqlConnection(Mysql_GlobalData.MySQLConfig.ServerString))
-            {
-                try
-                {
-                    connection.Open();
-                    var command = new MySqlCommand("SELECT * FROM templates WHERE ID = 1", connection);
-                    using (MySqlDataReader reader = command.ExecuteReader())
-                    {
-                        if (reader.Read())
-                        {
-                            for (int i = 0; i < Template_Columns.Length; i++)
-                                Template_Texts[i] = reader[Template_Columns[i]].ToString();
-                        }
-                    }
-                }
-                catch (MySqlException ex)
-                {
-                    Label_Notification.Text = ex.Message;
-                }
-            }
-            ComboBox_Template.Items.AddRange(Template_Names);
-            ComboBox_Template.SelectedIndex = 0;
-        }
-
-        private void ComboBox_Template_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            TextBox_Message.Text = Conversions.ToString(Template_Texts[ComboBox_Template.SelectedIndex]);
-        }
-
-        private void Button_Save_Click(object sender, EventArgs e)
-        {
-            int index = ComboBox_Template.SelectedIndex;
-            using (var connection = new MySqlConnection(Mysql_GlobalData.MySQLConfig.ServerString))
-            {
-                try
-                {
-                    connection.Open();
-                    var command = new MySqlCommand("UPDATE templates SET " + Template_Columns[index] + " = @template WHERE ID = 1", connection);
-                    command.Parameters.AddWithValue("@template", TextBox_Message.Text.Trim().Replace("'", "’"));
-                    command.ExecuteNonQuery();
-                    Template_Texts[index] = TextBox_Message.Text.Trim().Replace("'", "’");
-                    Label_Notification.Text = "Saved.";
-                }
-                catch (MySqlException ex)
-                {
-                    Label_Notification.Text = ex.Message;
-                }
-            }
-        }
-
-        private void Button_Close_Click(object sender, EventArgs e)
-        {
-            Close();
+            Name = "Form_Sample_Reviews";
         }
     }
 }

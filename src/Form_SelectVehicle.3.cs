@@ -597,16 +597,7 @@ public partial class Form_SelectVehicle : Form
 
     private void UniversalLinkLabel_Paint(object sender, PaintEventArgs e)
     {
-        LinkLabel ll = (LinkLabel)sender;
-        if (ll.Enabled == false)
-        {
-            e.Graphics.Clear(ll.BackColor);
-            TextRenderer.DrawText(e.Graphics, ll.Text, ll.Font, ll.ClientRectangle, Theme_Settings.MyTheme.Main_FR_Color);
-        }
-        else
-        {
-            ll.Invalidate();
-        }
+        Form_AddCustomer.UniversalLinkLabel_Paint(sender, e);
     }
 
     private void listView1_DrawColumnHeader(object sender, DrawListViewColumnHeaderEventArgs e)

@@ -161,6 +161,10 @@ namespace VIP
                 Exception ex2 = ex;
                 ProjectData.ClearProjectError();
             }
+
+            // The backdrop goes with its dialog: the dialog's own Form_Shadow.Close() is not
+            // taken by Mono while the dialog is still the modal form above it.
+            Close();
         }
 
         private void Form_Shadow_Shown(object sender, EventArgs e)

@@ -2029,49 +2029,20 @@ namespace VIP
 
         public string Convert_To_PDF_File_TimeClock(object sender, global::System.EventArgs e)
         {
-            string filename;
-            string currentPrinter = Get_Printer_Name();
-            string fElName = "TimeClock_";
-            string fName = fElName + "_" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Hour) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Minute) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Second);
-            string fPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\TALRONORFolder\\Temp";
-            var PrinterSettings1 = new global::System.Drawing.Printing.PrinterSettings();
-            if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false))
-            {
-                PrinterSettings1.PrinterName = "Microsoft Print To PDF";
-            }
-            else
-            {
-                global::VIP.My.MyProject.Forms.Form_AddPrinterAsPDF = null;
-                global::VIP.My.MyProject.Forms.Form_AddPrinterAsPDF.ShowDialog();
-                filename = "none";
-                return filename;
-            }
-
-            Prepare_Printing_Data();
-
-            PrinterSettings1.PrintToFile = true;
-
-            PrinterSettings1.PrintFileName = global::System.IO.Path.Combine(fPath, fName + ".pdf");
-            PrintDocument_TimeClock.PrinterSettings = PrinterSettings1;
-            PrintDocument_TimeClock.Print();
-            PrintDocument_TimeClock.Dispose();
-
-            var PrinterSettings11 = new global::System.Drawing.Printing.PrinterSettings();
-            PrinterSettings11.PrinterName = currentPrinter;
-            PrinterSettings11.PrintToFile = false;
-            PrintDocument_TimeClock.PrinterSettings = PrinterSettings11;
-            PrintDocument_TimeClock.Dispose();
-            filename = fName;
-            return filename;
+            return Print_TimeClock_To_PDF(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\TALRONORFolder\\Temp", true);
         }
 
         public void Save_AS_PDF_File_TimeClock(object sender, global::System.EventArgs e)
         {
+            Print_TimeClock_To_PDF(Environment.GetFolderPath(Environment.SpecialFolder.Personal), false);
+        }
 
+        // Prints the time clock to a PDF file in fPath, as the sold-hours export does; "none" when there is no PDF printer.
+        private string Print_TimeClock_To_PDF(string fPath, bool printToFile)
+        {
             string currentPrinter = Get_Printer_Name();
             string fElName = "TimeClock_";
             string fName = fElName + "_" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Hour) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Minute) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Second);
-            string fPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             var PrinterSettings1 = new global::System.Drawing.Printing.PrinterSettings();
             if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false))
             {
@@ -2081,11 +2052,13 @@ namespace VIP
             {
                 global::VIP.My.MyProject.Forms.Form_AddPrinterAsPDF = null;
                 global::VIP.My.MyProject.Forms.Form_AddPrinterAsPDF.ShowDialog();
-                return;
+                return "none";
             }
 
-
             Prepare_Printing_Data();
+
+            if (printToFile)
+                PrinterSettings1.PrintToFile = true;
 
             PrinterSettings1.PrintFileName = global::System.IO.Path.Combine(fPath, fName + ".pdf");
             PrintDocument_TimeClock.PrinterSettings = PrinterSettings1;
@@ -2097,6 +2070,7 @@ namespace VIP
             PrinterSettings11.PrintToFile = false;
             PrintDocument_TimeClock.PrinterSettings = PrinterSettings11;
             PrintDocument_TimeClock.Dispose();
+            return fName;
         }
     }
 }

@@ -51,34 +51,13 @@ namespace VIP
             My.MyProject.Forms.Form_TechHours_Details.ShowDialog();
         }
 
-        // Runs a report query over the picked dates (@From, @To as yyyy-MM-dd) into a table.
-        private DataTable Read_Report(string query)
-        {
-            var table = new DataTable();
-            using (var adapter = new MySqlDataAdapter(query, Mysql_GlobalData.MySQLConfig.ServerString))
-            {
-                adapter.SelectCommand.Parameters.AddWithValue("@From", Strings.Format(DateTimePicker_From.Value, "yyyy-MM-dd"));
-                adapter.SelectCommand.Parameters.AddWithValue("@To", Strings.Format(DateTimePicker_To.Value, "yyyy-MM-dd"));
-                adapter.Fill(table);
-            }
-            return table;
-        }
-
-        private static double Sum_Column(DataTable table, string column)
-        {
-            double total = 0.0;
-            foreach (DataRow row in table.Rows)
-                total += Conversion.Val(row[column].ToString());
-            return total;
-        }
-
         public void Load_Report()
         {
             try
             {
-                DataTable table = Read_Report("SELECT USER_ID, Name, Type, ROUND(SUM(TIMESTAMPDIFF(MINUTE, DateTimeStart, DateTimeEnd)) / 60, 2) AS Hours, HourlyRate FROM timeclock WHERE DATE(DateTimeStart) BETWEEN @From AND @To AND DateTimeEnd IS NOT NULL AND DateTimeEnd <> '' GROUP BY USER_ID, Name, Type, HourlyRate ORDER BY Name, Type");
+                DataTable table = Form_Reports_Fees.Read_Report("SELECT USER_ID, Name, Type, ROUND(SUM(TIMESTAMPDIFF(MINUTE, DateTimeStart, DateTimeEnd)) / 60, 2) AS Hours, HourlyRate FROM timeclock WHERE DATE(DateTimeStart) BETWEEN @From AND @To AND DateTimeEnd IS NOT NULL AND DateTimeEnd <> '' GROUP BY USER_ID, Name, Type, HourlyRate ORDER BY Name, Type", DateTimePicker_From.Value, DateTimePicker_To.Value);
                 DataGridView_Report.DataSource = table;
-                Label_Total.Text = "Total Hours: " + Strings.Format(Sum_Column(table, "Hours"), "0.00");
+                Label_Total.Text = "Total Hours: " + Strings.Format(Form_Reports_Fees.Sum_Column(table, "Hours"), "0.00");
             }
             catch (MySqlException ex)
             {

@@ -902,8 +902,8 @@ public partial class Form_main : global::System.Windows.Forms.Form
         GroupBox_InvoiceEstimateNumber.Name = "GroupBox_InvoiceEstimateNumber"; GroupBox_InvoiceEstimateNumber.Location = new System.Drawing.Point(1220, 3); GroupBox_InvoiceEstimateNumber.Size = new System.Drawing.Size(400, 46);
         GroupBox_PromiseDate.Name = "GroupBox_PromiseDate"; GroupBox_PromiseDate.Location = new System.Drawing.Point(1650, 2310); GroupBox_PromiseDate.Size = new System.Drawing.Size(400, 300);
         GroupBox_Admin.Name = "GroupBox_Admin"; GroupBox_Admin.Location = new System.Drawing.Point(2060, 2310); GroupBox_Admin.Size = new System.Drawing.Size(400, 300);
-        GroupBox_ArchiveEstimate.Name = "GroupBox_ArchiveEstimate"; GroupBox_ArchiveEstimate.Location = new System.Drawing.Point(2470, 2310); GroupBox_ArchiveEstimate.Size = new System.Drawing.Size(400, 300);
-        Label_VehicleInspection.Name = "Label_VehicleInspection"; Label_VehicleInspection.Location = new System.Drawing.Point(5, 5); Label_VehicleInspection.Size = new System.Drawing.Size(150, 28);
+        GroupBox_ArchiveEstimate.Name = "GroupBox_ArchiveEstimate"; GroupBox_ArchiveEstimate.Location = new System.Drawing.Point(1680, 120); GroupBox_ArchiveEstimate.Size = new System.Drawing.Size(200, 40);
+        Label_VehicleInspection.Name = "Label_VehicleInspection"; Label_VehicleInspection.Text = "Vehicle Inspection"; Label_VehicleInspection.Location = new System.Drawing.Point(5, 5); Label_VehicleInspection.Size = new System.Drawing.Size(150, 28);
         GroupBox_VI.Name = "GroupBox_VI"; GroupBox_VI.Location = new System.Drawing.Point(2880, 2310); GroupBox_VI.Size = new System.Drawing.Size(400, 300);
         GroupBox_APPT.Name = "GroupBox_APPT"; GroupBox_APPT.Location = new System.Drawing.Point(10, 2620); GroupBox_APPT.Size = new System.Drawing.Size(400, 300);
         Label_Youtube.Name = "Label_Youtube"; Label_Youtube.Location = new System.Drawing.Point(5, 5); Label_Youtube.Size = new System.Drawing.Size(150, 28);
@@ -1434,6 +1434,8 @@ public partial class Form_main : global::System.Windows.Forms.Form
         ListView_Parts.Columns.Add(TotalCost);
         ListView_Parts.Columns.Add(ProductID);
         ListView_Parts.Columns.Add(CartID);
+        // Header texts and widths follow the sub-item indexes of Load_ListView_PartsOnly (7 Tech, 8 Cost … 13 Total, 14 status mark); ID, Total Cost and Product ID are kept but not shown.
+        Empty.Text = ""; Empty.Width = 8; ID.Text = "ID"; ID.Width = 0; Type.Text = "Type"; Type.Width = 55; Code.Text = "Code"; Code.Width = 50; Vendor.Text = "Vendor"; Vendor.Width = 90; PartNumber.Text = "Part Number"; PartNumber.Width = 110; DescriptionOfParts.Text = "Description"; DescriptionOfParts.Width = 330; Cost.Text = "Tech"; Cost.Width = 70; Sell.Text = "Cost"; Sell.Width = 70; Qty.Text = "Sell"; Qty.Width = 70; Disc.Text = "Qty"; Disc.Width = 50; TaxRate.Text = "Disc"; TaxRate.Width = 50; TotalSell.Text = "Tax"; TotalSell.Width = 40; Space1.Text = "Total"; Space1.Width = 80; TotalCost.Text = ""; TotalCost.Width = 25; ProductID.Text = "Total Cost"; ProductID.Width = 0; CartID.Text = "Product ID"; CartID.Width = 0;
         GroupBox12.Controls.Add(Label_MainNotification);
         GroupBox12.Controls.Add(CustomTextboxContainer_Profit);
         ContextMenuStrip_UnPaidInvoices.Items.Add(DisconnectCustomerAndVehicleToolStripMenuItem);

@@ -499,6 +499,7 @@ public partial class Form_main
 
     private void BackgroundWorker9_DoWork(object sender, DoWorkEventArgs e)
     {
+        // Left empty: nothing starts this worker.
     }
 
     private void BackgroundWorker_AddShoppingCart_SpeedDial_DoWork(object sender, DoWorkEventArgs e)
@@ -612,10 +613,12 @@ public partial class Form_main
 
     private void BackgroundWorker_Auto_Populate_LaborGuide_DoWork(object sender, DoWorkEventArgs e)
     {
+        // Left empty: nothing starts this worker; labor_guide holds only descriptions, searched by BackgroundWorker_Find_Labor_LoadSearch.
     }
 
     private void BackgroundWorker_Auto_Populate_LaborGuide_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        // Left empty: nothing starts this worker.
     }
 
     private void BackgroundWorker_Auto_Update_TiresFee_DoWork(object sender, DoWorkEventArgs e)
@@ -733,6 +736,8 @@ public partial class Form_main
             Label_Menu.ContextMenuStrip = ContextMenuStrip_UnPaidInvoices;
             Label_InvoiceEstimateNumber.Text = Conversions.ToString(Operators.ConcatenateObject("INV # ", FormatEstimateNumber(Invoice.InvoiceID)));
             Prepare_Activity("Estimate was Invoiced");
+            if (!BackgroundWorker_Remove_InProgress_From_QyonHand.IsBusy)
+                BackgroundWorker_Remove_InProgress_From_QyonHand.RunWorkerAsync(Estimate.EstimateID);
             if (!BackgroundWorker_LoadInvoiceData.IsBusy)
                 BackgroundWorker_LoadInvoiceData.RunWorkerAsync();
         }
@@ -772,6 +777,8 @@ public partial class Form_main
         {
             Invoice = new Class_Invoice();
             Estimate.Is_Authorized = "0";
+            if (!BackgroundWorker_Reverse_InProgress_To_QyonHand.IsBusy)
+                BackgroundWorker_Reverse_InProgress_To_QyonHand.RunWorkerAsync(new object[] { Estimate.EstimateID, true });
             Go_Back_to_WorkFlow();
         }
         else
@@ -1240,17 +1247,7 @@ public partial class Form_main
                 {
                     while (Reader.Read())
                     {
-                        Found.Add(new Class_Customers
-                        {
-                            CustomerID = Reader["CustomerID"].ToString(), CustomerType = Reader["CustomerType"].ToString(), Name = Reader["Name"].ToString(),
-                            Street = Reader["Street"].ToString(), City = Reader["City"].ToString(), State = Reader["State"].ToString(), Zip = Reader["Zip"].ToString(),
-                            CellLabel = Reader["CellLabel"].ToString(), CellPhone = Reader["CellPhone"].ToString(), WorkLabel = Reader["WorkLabel"].ToString(),
-                            WorkPhone = Reader["WorkPhone"].ToString(), PreferredPhone = Reader["PreferredPhone"].ToString(), Email = Reader["Email"].ToString(),
-                            Customer_Memo = Reader["Customer_Memo"].ToString(), IsFleet = Reader["IsFleet"].ToString(), IsTaxExempt = Reader["IsTaxExempt"].ToString(),
-                            TaxID = Reader["TaxID"].ToString(), TaxClass = Reader["TaxClass"].ToString(), PartsMarkup = Reader["PartsMarkup"].ToString(),
-                            LaborRate = Reader["LaborRate"].ToString(), ReferralSource = Reader["ReferralSource"].ToString(), DateCreated = Reader["DateCreated"].ToString(),
-                            Rating = Reader["Rating"].ToString()
-                        });
+                        Found.Add(Form_CustomersList.Read_Customer(Reader));
                     }
                 }
                 if (Found.Count > 0)
@@ -1513,10 +1510,12 @@ public partial class Form_main
 
     private void BackgroundWorker_LaborGuide_DoWork(object sender, DoWorkEventArgs e)
     {
+        // Left empty: nothing starts this worker; a labor-guide line is taken in ListviewEx_Description_KeyDown.
     }
 
     private void BackgroundWorker_LaborGuide_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        // Left empty: nothing starts this worker.
     }
 
     // Form_AddEdit_Customer hands on the customer's Vehicles_List and asks for the vehicles to be loaded.
@@ -1738,28 +1737,7 @@ public partial class Form_main
                 {
                     while (rdr.Read())
                     {
-                        var Row = new Class_PartsLabor();
-                        Row.PartsLabor_ID = Convert.ToString(rdr["Quote_ID"]);
-                        Row.EstimateID = Convert.ToString(rdr["EstimateID"]);
-                        Row.JobID = Convert.ToString(rdr["JobID"]);
-                        Row.Line = Convert.ToString(rdr["Line"]);
-                        Row.Type = Convert.ToString(rdr["Type"]);
-                        Row.Code = Convert.ToString(rdr["Code"]);
-                        Row.Vendor = Convert.ToString(rdr["Vendor"]);
-                        Row.PartNumber = Convert.ToString(rdr["PartNumber"]);
-                        Row.Description = Convert.ToString(rdr["Description"]);
-                        Row.DescriptionOnly = Row.Description;
-                        Row.Core = Convert.ToString(rdr["Core"]);
-                        Row.Cost = Convert.ToString(rdr["Cost"]);
-                        Row.Sell = Convert.ToString(rdr["Sell"]);
-                        Row.Qty = Convert.ToString(rdr["Qty"]);
-                        Row.Disc = Convert.ToString(rdr["Disc"]).Trim();
-                        Row.TaxRate = Convert.ToString(rdr["TaxRate"]);
-                        Row.Total_Cost = Convert.ToString(rdr["Total_Cost"]);
-                        Row.Total_Sell = Convert.ToString(rdr["Total_Sell"]);
-                        Row.ProductID = Convert.ToString(rdr["ProductID"]);
-                        Row.CartID = Convert.ToString(rdr["CartID"]);
-                        Rows.Add(Row);
+                        Rows.Add(Read_PartsLabor_Row(rdr, "Quote_ID"));
                     }
                 }
                 e.Result = Rows;
@@ -1770,6 +1748,33 @@ public partial class Form_main
                 e.Result = ex.Message;
             }
         }
+    }
+
+    // One line of estimate_partslabor or estimate_quotes (IdColumn is the table's own ID).
+    private static Class_PartsLabor Read_PartsLabor_Row(MySqlDataReader rdr, string IdColumn)
+    {
+        var Row = new Class_PartsLabor();
+        Row.PartsLabor_ID = Convert.ToString(rdr[IdColumn]);
+        Row.EstimateID = Convert.ToString(rdr["EstimateID"]);
+        Row.JobID = Convert.ToString(rdr["JobID"]);
+        Row.Line = Convert.ToString(rdr["Line"]);
+        Row.Type = Convert.ToString(rdr["Type"]);
+        Row.Code = Convert.ToString(rdr["Code"]);
+        Row.Vendor = Convert.ToString(rdr["Vendor"]);
+        Row.PartNumber = Convert.ToString(rdr["PartNumber"]);
+        Row.Description = Convert.ToString(rdr["Description"]);
+        Row.DescriptionOnly = Row.Description;
+        Row.Core = Convert.ToString(rdr["Core"]);
+        Row.Cost = Convert.ToString(rdr["Cost"]);
+        Row.Sell = Convert.ToString(rdr["Sell"]);
+        Row.Qty = Convert.ToString(rdr["Qty"]);
+        Row.Disc = Convert.ToString(rdr["Disc"]).Trim();
+        Row.TaxRate = Convert.ToString(rdr["TaxRate"]);
+        Row.Total_Cost = Convert.ToString(rdr["Total_Cost"]);
+        Row.Total_Sell = Convert.ToString(rdr["Total_Sell"]);
+        Row.ProductID = Convert.ToString(rdr["ProductID"]);
+        Row.CartID = Convert.ToString(rdr["CartID"]);
+        return Row;
     }
 
     private void BackgroundWorker_ReadLoad_DeclinedJobs_Quotes_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -1803,27 +1808,7 @@ public partial class Form_main
                 {
                     while (rdr.Read())
                     {
-                        var Row = new Class_PartsLabor();
-                        Row.PartsLabor_ID = Convert.ToString(rdr["PartsLabor_ID"]);
-                        Row.EstimateID = Convert.ToString(rdr["EstimateID"]);
-                        Row.JobID = Convert.ToString(rdr["JobID"]);
-                        Row.Line = Convert.ToString(rdr["Line"]);
-                        Row.Type = Convert.ToString(rdr["Type"]);
-                        Row.Code = Convert.ToString(rdr["Code"]);
-                        Row.Vendor = Convert.ToString(rdr["Vendor"]);
-                        Row.PartNumber = Convert.ToString(rdr["PartNumber"]);
-                        Row.Description = Convert.ToString(rdr["Description"]);
-                        Row.DescriptionOnly = Row.Description;
-                        Row.Core = Convert.ToString(rdr["Core"]);
-                        Row.Cost = Convert.ToString(rdr["Cost"]);
-                        Row.Sell = Convert.ToString(rdr["Sell"]);
-                        Row.Qty = Convert.ToString(rdr["Qty"]);
-                        Row.Disc = Convert.ToString(rdr["Disc"]).Trim();
-                        Row.TaxRate = Convert.ToString(rdr["TaxRate"]);
-                        Row.Total_Cost = Convert.ToString(rdr["Total_Cost"]);
-                        Row.Total_Sell = Convert.ToString(rdr["Total_Sell"]);
-                        Row.ProductID = Convert.ToString(rdr["ProductID"]);
-                        Row.CartID = Convert.ToString(rdr["CartID"]);
+                        var Row = Read_PartsLabor_Row(rdr, "PartsLabor_ID");
                         Row.Tech = Convert.ToString(rdr["Tech"]);
                         Row.TechID = Convert.ToString(rdr["TechID"]);
                         Row.Tech_Rate = Convert.ToString(rdr["Tech_Rate"]);
@@ -1928,7 +1913,7 @@ public partial class Form_main
             double Paid = 0d;
             foreach (var Payment in Payments_List)
                 Paid += Conversion.Val(Payment.Amount);
-            Invoice.BalanceDue = Strings.Format(Conversion.Val(TextBox_Total.Text) - Paid, "0.00");
+            Invoice.BalanceDue = Strings.Format(Conversion.Val(TextBox_Total.Text.Replace(ShopSetup.Currency, "").Trim()) - Paid, "0.00");
             TextBox_BalanceDue.Text = Invoice.BalanceDue;
             if (!BackgroundWorker_Update_Payments_BalanceDue.IsBusy)
                 BackgroundWorker_Update_Payments_BalanceDue.RunWorkerAsync();
@@ -2023,7 +2008,7 @@ public partial class Form_main
                 {
                     if (rdr.Read())
                     {
-                        PartsLabor.ProductID = Convert.ToString(rdr["ID"]);
+                        PartsLabor.ProductID = (Operators.CompareString(PartsLabor.Type, "Tire", false) == 0 ? "TR:" : "INV:") + Convert.ToString(rdr["ID"]);
                         PartsLabor.PartNumber = Convert.ToString(rdr["PartNumber"]);
                         PartsLabor.Description = Operators.CompareString(PartsLabor.Type, "Tire", false) == 0 ? Convert.ToString(rdr["TireSize"]) + " " + Convert.ToString(rdr["Brand"]) + " " + Convert.ToString(rdr["Description"]) : Convert.ToString(rdr["Description"]);
                         PartsLabor.Vendor = Convert.ToString(rdr["Vendor"]);
@@ -2197,10 +2182,46 @@ public partial class Form_main
 
     private void BackgroundWorker_Remove_InProgress_From_QyonHand_DoWork(object sender, DoWorkEventArgs e)
     {
+        // The estimate (its id in e.Argument) became an invoice: the stock its lines reserved
+        // leaves InProgress_Qty and is taken off Qty_OnHand.
+        e.Result = Move_Inventory_Qty(Conversions.ToString(e.Argument), "i.Qty_OnHand = i.Qty_OnHand - p.Q, i.InProgress_Qty = GREATEST(i.InProgress_Qty - p.Q, 0)");
     }
 
     private void BackgroundWorker_Remove_InProgress_From_QyonHand_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (Conversion.Val(e.Result) != 1d)
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
+    }
+
+    // Runs on a worker: the stock lines of the estimate (ProductID INV:<id> or TR:<id>, summed by
+    // product) change inventory_list and tires_inventory (alias i, quantity p.Q) as Set says.
+    private object Move_Inventory_Qty(string EstimateID, string Set)
+    {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                foreach (var Table in new[] { new[] { "inventory_list", "INV:" }, new[] { "tires_inventory", "TR:" } })
+                {
+                    var command = new MySqlCommand("UPDATE " + Table[0] + " i JOIN (SELECT ProductID, SUM(Qty) AS Q FROM estimate_partslabor WHERE EstimateID=@EstimateID GROUP BY ProductID) p ON p.ProductID = CONCAT(@Prefix, i.ID) SET " + Set, connection);
+                    command.Parameters.AddWithValue("@EstimateID", EstimateID);
+                    command.Parameters.AddWithValue("@Prefix", Table[1]);
+                    command.ExecuteNonQuery();
+                }
+                return 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                return ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_ResumeJob_DoWork(object sender, DoWorkEventArgs e)
@@ -2245,10 +2266,24 @@ public partial class Form_main
 
     private void BackgroundWorker_Reverse_InProgress_To_QyonHand_DoWork(object sender, DoWorkEventArgs e)
     {
+        // e.Argument: { EstimateID, Invoiced }. An invoice turned back into an estimate gets its stock
+        // back on hand and reserved again (1); a deleted estimate releases its reservation (2).
+        var Args = (object[])e.Argument;
+        bool Invoiced = Conversions.ToBoolean(Args[1]);
+        object Result = Move_Inventory_Qty(Conversions.ToString(Args[0]), Invoiced ? "i.Qty_OnHand = i.Qty_OnHand + p.Q, i.InProgress_Qty = i.InProgress_Qty + p.Q" : "i.InProgress_Qty = GREATEST(i.InProgress_Qty - p.Q, 0)");
+        e.Result = Conversion.Val(Result) == 1d && !Invoiced ? 2 : Result;
     }
 
     private void BackgroundWorker_Reverse_InProgress_To_QyonHand_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        // The estimate is deleted once its reservation is released (DeleteEstimate).
+        if (Conversion.Val(e.Result) == 2d)
+        {
+            if (!BackgroundWorker_DeleteEstimate.IsBusy)
+                BackgroundWorker_DeleteEstimate.RunWorkerAsync();
+        }
+        else
+            BackgroundWorker_Remove_InProgress_From_QyonHand_RunWorkerCompleted(sender, e);
     }
 
     private void BackgroundWorker_SearchPlate_VIN_DoWork(object sender, DoWorkEventArgs e)
@@ -2366,10 +2401,12 @@ public partial class Form_main
 
     private void BackgroundWorker_TransferJob_From_OldInvoice_DoWork(object sender, DoWorkEventArgs e)
     {
+        // Left empty: nothing starts this worker (no control picks a job of an old invoice).
     }
 
     private void BackgroundWorker_TransferJob_From_OldInvoice_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        // Left empty: nothing starts this worker.
     }
 
     private void BackgroundWorker_Transfer_OneItem_FromQuote_DoWork(object sender, DoWorkEventArgs e)
@@ -2626,18 +2663,71 @@ public partial class Form_main
 
     private void BackgroundWorker_Update_Quote_Labor_DoWork(object sender, DoWorkEventArgs e)
     {
+        // An edited labor line of the vehicle's quote (its Quote_ID is in PartsLabor_ID).
+        e.Result = Update_Quote_Line("UPDATE estimate_quotes SET Description=@Description, Qty=@Qty, Sell=@Sell, Disc=@Disc, TaxRate=@TaxRate, Total_Cost=@Total_Cost, Total_Sell=@Total_Sell WHERE Quote_ID=@Quote_ID");
     }
 
     private void BackgroundWorker_Update_Quote_Labor_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        Label_Notification.Show();
+        if (Conversion.Val(e.Result) == 1d)
+        {
+            Button_extra_parts_dismiss_Click(this, EventArgs.Empty);
+            Label_Notification.ForeColor = Color.MediumSeaGreen;
+            Label_Notification.Text = "Success";
+            Remote_Read_Quotes();
+        }
+        else
+        {
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+        }
+        Timer_ClearNotification.Start();
     }
 
     private void BackgroundWorker_Update_Quote_Parts_Job_Quote_DoWork(object sender, DoWorkEventArgs e)
     {
+        // An edited part, tire, sublet or fee line of the vehicle's quote.
+        e.Result = Update_Quote_Line("UPDATE estimate_quotes SET Type=@Type, Vendor=@Vendor, PartNumber=@PartNumber, Description=@Description, Core=@Core, Cost=@Cost, Sell=@Sell, Qty=@Qty, Disc=@Disc, TaxRate=@TaxRate, Total_Cost=@Total_Cost, Total_Sell=@Total_Sell, ProductID=@ProductID WHERE Quote_ID=@Quote_ID");
     }
 
     private void BackgroundWorker_Update_Quote_Parts_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        BackgroundWorker_Update_Quote_Labor_RunWorkerCompleted(sender, e);
+    }
+
+    // Runs on a worker: writes the edited PartsLabor into its estimate_quotes row. 1 done, else the error.
+    private object Update_Quote_Line(string Query)
+    {
+        using (var connection = new MySqlConnection(_ServerString_vip))
+        {
+            try
+            {
+                connection.Open();
+                var command = new MySqlCommand(Query, connection);
+                command.Parameters.AddWithValue("@Type", PartsLabor.Type);
+                command.Parameters.AddWithValue("@Vendor", PartsLabor.Vendor);
+                command.Parameters.AddWithValue("@PartNumber", PartsLabor.PartNumber);
+                command.Parameters.AddWithValue("@Description", PartsLabor.Description);
+                command.Parameters.AddWithValue("@Core", PartsLabor.Core);
+                command.Parameters.AddWithValue("@Cost", PartsLabor.Cost);
+                command.Parameters.AddWithValue("@Sell", PartsLabor.Sell);
+                command.Parameters.AddWithValue("@Qty", PartsLabor.Qty);
+                command.Parameters.AddWithValue("@Disc", PartsLabor.Disc);
+                command.Parameters.AddWithValue("@TaxRate", PartsLabor.TaxRate);
+                command.Parameters.AddWithValue("@Total_Cost", PartsLabor.Total_Cost);
+                command.Parameters.AddWithValue("@Total_Sell", PartsLabor.Total_Sell);
+                command.Parameters.AddWithValue("@ProductID", PartsLabor.ProductID);
+                command.Parameters.AddWithValue("@Quote_ID", PartsLabor.PartsLabor_ID);
+                command.ExecuteNonQuery();
+                return 1;
+            }
+            catch (MySqlException ex)
+            {
+                Console.WriteLine("Error: " + ex.Message);
+                return ex.Message;
+            }
+        }
     }
 
     private void BackgroundWorker_VoidInvoice_DoWork(object sender, DoWorkEventArgs e)
@@ -2682,8 +2772,11 @@ public partial class Form_main
 
     private void BackgroundWorker_WriteEstimate_DoWork(object sender, DoWorkEventArgs e)
     {
-        // The estimate is saved the way the authorize path saves it before its dialog opens.
+        // The estimate is saved the way the authorize path saves it before its dialog opens;
+        // a plain save leaves the estimate as authorized (or not) as it was.
+        string Was_Authorized = Estimate.Is_Authorized;
         BackgroundWorker_AuthorizeEstimate_DoWork(sender, e);
+        Estimate.Is_Authorized = Was_Authorized;
     }
 
     private void BackgroundWorker_WriteEstimate_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -2825,6 +2918,10 @@ public partial class Form_main
 
     private void Button_Collapse_Click(object sender, EventArgs e)
     {
+        // The add-parts panel comes back under the list, which returns to its height.
+        Button_Collapse.Hide();
+        Panel_Control_AddParts.Show();
+        Expand_Collapse_Listview();
     }
 
     private void Button_ConvertToInvoice_ChangeUICues(object sender, UICuesEventArgs e)
@@ -3058,10 +3155,37 @@ public partial class Form_main
 
     private void Button_extra_parts_dismiss_Click(object sender, EventArgs e)
     {
+        // Editing is left: the edit fields go back to adding a new line (as after an update).
+        Clear_Adding_Parts();
+        PartsLabor = new Class_PartsLabor();
+        TextBox_PartNumber.Enabled = true;
+        Button_UpdateParts.Visible = false;
+        Button_AddParts.Visible = true;
+        LinkLabel_DeletePartsRow.Visible = false;
+        Button_DismissParts.Visible = false;
+        Label_SmartMarkup.Visible = false;
+        TextBox_Description_Parts.Focus();
     }
 
     private void Button_extra_update_Click(object sender, EventArgs e)
     {
+        // The line loaded by a double click is written back: a quote line to estimate_quotes, an
+        // estimate line through BackgroundWorker_UpdateParts.
+        if (PartsLabor.SelectedIndex < 0 || Operators.CompareString(TextBox_Description_Parts.Text.Trim(), "", false) == 0)
+            return;
+        Prepare_Part();
+        if (Operators.CompareString(PartsLabor.IsQuote, "1", false) == 0)
+        {
+            var Worker = Operators.CompareString(PartsLabor.Type, "Labor", false) == 0 ? BackgroundWorker_Update_Quote_Labor : BackgroundWorker_Update_Quote_Parts;
+            if (!Worker.IsBusy)
+                Worker.RunWorkerAsync();
+        }
+        else if (!BackgroundWorker_UpdateParts.IsBusy)
+        {
+            Button_UpdateParts.Text = "---";
+            Button_UpdateParts.Enabled = false;
+            BackgroundWorker_UpdateParts.RunWorkerAsync();
+        }
     }
 
     private void Button_print_work_order_Click(object sender, EventArgs e)
@@ -3332,6 +3456,8 @@ public partial class Form_main
 
     private void Label_Address_Click(object sender, EventArgs e)
     {
+        // The customer's details are edited as the edit-customer link does.
+        LinkLabel_EditCustomerInfo_LinkClicked(sender, null);
     }
 
     private void Label_Address_MouseEnter(object sender, EventArgs e)
@@ -3372,6 +3498,7 @@ public partial class Form_main
 
     private void Label_Email_Click(object sender, EventArgs e)
     {
+        LinkLabel_EditCustomerInfo_LinkClicked(sender, null);
     }
 
     private void Label_Email_MouseEnter(object sender, EventArgs e)
@@ -3513,6 +3640,8 @@ public partial class Form_main
 
     private void Label_VIN1_Click(object sender, EventArgs e)
     {
+        // The vehicle's details are edited as the edit-vehicle link does.
+        LinkLabel_EditVehicleInfo_LinkClicked(sender, null);
     }
 
     private void Label_VIN_MouseEnter(object sender, EventArgs e)
@@ -3756,6 +3885,69 @@ public partial class Form_main
 
     private void ListView_Parts_DoubleClick(object sender, EventArgs e)
     {
+        // A double click on a line loads it into the edit fields, to be changed (UPDATE) or deleted.
+        // Columns as Load_ListView_PartsOnly fills them.
+        if (ListView_Parts.SelectedItems.Count == 0)
+            return;
+        var Item = ListView_Parts.SelectedItems[0];
+        string Type = Item.SubItems.Count > 22 ? Item.SubItems[2].Text : "";
+        if (Conversion.Val(Item.SubItems[1].Text) <= 0d || !(Type == "Part" || Type == "Labor" || Type == "Tire" || Type == "Sublet" || Type == "Fee"))
+            return;
+        PartsLabor = new Class_PartsLabor();
+        PartsLabor.SelectedIndex = Item.Index;
+        PartsLabor.SelectedRow = Item.Index;
+        PartsLabor.PartsLabor_ID = Item.SubItems[1].Text;
+        PartsLabor.Type = Type;
+        PartsLabor.Code = Item.SubItems[3].Text;
+        PartsLabor.ProductID = Item.SubItems[16].Text;
+        PartsLabor.CartID = Item.SubItems[17].Text;
+        PartsLabor.Line = Item.SubItems[20].Text;
+        PartsLabor.JobID = Item.SubItems[21].Text;
+        PartsLabor.Core = Item.SubItems[22].Text;
+        PartsLabor.IsQuote = Quote_Selected ? "1" : "0";
+        PartsLabor.Prev_Inventory_Qty = Item.SubItems[10].Text;
+        // Stock lines carry INV:<id> (inventory_list) or TR:<id> (tires_inventory) in ProductID.
+        if (PartsLabor.ProductID.StartsWith("INV:"))
+        {
+            PartsLabor.General_Inventory = true;
+            PartsLabor.INV_ListID = PartsLabor.ProductID.Substring(4);
+        }
+        else if (PartsLabor.ProductID.StartsWith("TR:"))
+        {
+            PartsLabor.Is_TireInventory = true;
+            PartsLabor.INV_TiresID = PartsLabor.ProductID.Substring(3);
+        }
+        ComboBox_Type_Parts.Text = Type + ":";
+        // Prepare_Part adds the " P/N ..." suffix again as the settings say.
+        string Description = Item.SubItems[6].Text.Replace("&&", "&");
+        if (Description.LastIndexOf(" P/N ") > 0)
+            Description = Description.Substring(0, Description.LastIndexOf(" P/N "));
+        TextBox_Description_Parts.Text = Description;
+        TextBox_PartNumber.Text = Item.SubItems[5].Text;
+        if (Type == "Sublet")
+            FlatCombo_Vendor_Sublet.Text = Item.SubItems[4].Text;
+        else if (Type == "Part" || Type == "Tire")
+            FlatCombo_Vendor_Parts.Text = Item.SubItems[4].Text;
+        TextBox_Cost_Parts.Text = Item.SubItems[8].Text;
+        TextBox_Sell_Parts.Text = Item.SubItems[9].Text;
+        TextBox_Qty.Text = Item.SubItems[10].Text == "Fixed" ? (Type == "Labor" ? "-" : "") : Item.SubItems[10].Text;
+        FlatCombo_Disc_Parts.Text = Item.SubItems[11].Text.Contains("%") ? "%" : "$";
+        TextBox_Disc_Parts.Text = Conversion.Val(Item.SubItems[11].Text.Replace("%", "")) == 0d ? "" : Conversion.Val(Item.SubItems[11].Text.Replace("%", "")).ToString();
+        ComboBox_TaxRate_Parts.Text = Item.SubItems[12].Text;
+        if (Type == "Labor" && Item.SubItems[7].Text.Trim() != "-" && Item.SubItems[7].Text.Trim() != "")
+        {
+            Selected_Tech = new Selected_Tech { Name = Item.SubItems[7].Text.Trim(), User_ID = Item.SubItems[18].Text, HourlyRate = Item.SubItems[19].Text };
+            ComboBox_Techs.Text = Selected_Tech.Name;
+        }
+        TextBox_Total_Sell.Text = Item.SubItems[13].Text;
+        Button_Collapse.Hide();
+        Panel_Control_AddParts.Show();
+        Button_AddParts.Visible = false;
+        Button_UpdateParts.Text = "UPDATE";
+        Button_UpdateParts.Visible = true;
+        LinkLabel_DeletePartsRow.Visible = true;
+        Button_DismissParts.Visible = true;
+        TextBox_Description_Parts.Focus();
     }
 
     private void ListView_Parts_DrawItem(object sender, DrawListViewItemEventArgs e)
@@ -4190,6 +4382,14 @@ public partial class Form_main
 
     private void TextBox_Search_FrontMenu_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
     {
+        // Enter adds the picked symptom to the note being written; Escape closes the search.
+        if (e.KeyCode == Keys.Return && TextBox_Search_FrontMenu.Text.Trim() != "")
+        {
+            TextBox_FrontNote.AppendText((TextBox_FrontNote.TextLength > 0 ? Environment.NewLine : "") + TextBox_Search_FrontMenu.Text.Trim());
+            TextBox_FrontNote.Focus();
+        }
+        else if (e.KeyCode == Keys.Escape)
+            TextBox_FrontNote.Focus();
     }
 
     private void TextBox_Search_LostFocus(object sender, EventArgs e)
@@ -4420,6 +4620,10 @@ public partial class Form_main
 
     private void Timer34_Tick(object sender, EventArgs e)
     {
+        // Started by Form_MainContainer.Advanced_Search on the fresh main window: the customers list search opens.
+        Timer_AdvancedSearch.Stop();
+        Hide_Mic();
+        My.MyProject.Forms.Form_MainContainer.ToolStripButton_CustomersList.PerformClick();
     }
 
     private void Timer38_Tick(object sender, EventArgs e)
@@ -4970,6 +5174,10 @@ public partial class Form_main
 
     private void Button_Collapse_All_Click(object sender, EventArgs e)
     {
+        // The customer and vehicle boxes fold into the one-line header (Update_Main_Header).
+        Panel_Ro_Info.Show();
+        Panel_Ro_Info.BringToFront();
+        Update_Main_Header();
     }
 
     private void Button_Concern_Click(object sender, EventArgs e)
@@ -5036,6 +5244,7 @@ public partial class Form_main
 
     private void Label_Listview_Expand_All_Click(object sender, EventArgs e)
     {
+        Label_Ro_Info_Customer_Vehicle_Click(sender, e);
     }
 
     private void Label_Listview_Header_Expand_All_MouseEnter(object sender, EventArgs e)
@@ -5052,6 +5261,13 @@ public partial class Form_main
 
     private void Label_Ro_Info_Customer_Vehicle_Click(object sender, EventArgs e)
     {
+        // The one-line header opens back into the customer and vehicle boxes.
+        Panel_Ro_Info.Hide();
+        if (Conversion.Val(Customer.CustomerID) > 0d)
+            GroupBox_Customer.Show();
+        else
+            GroupBox_AddNewCustomer.Show();
+        Load_Vehicle_Information();
     }
 
     private void Label_Ro_Info_Customer_Vehicle_MouseEnter(object sender, EventArgs e)
@@ -5098,6 +5314,9 @@ public partial class Form_main
 
     private void Timer_DelayCollapse_Tick(object sender, EventArgs e)
     {
+        Timer_DelayCollapse.Stop();
+        if (Button_Collapse.Visible)
+            Button_Collapse.PerformClick();
     }
 
     private void Timer_Focus_FrontTextBox_Tick(object sender, EventArgs e)
@@ -5559,8 +5778,9 @@ public partial class Form_main
 
     public void DeleteEstimate()
     {
-        if (!BackgroundWorker_DeleteEstimate.IsBusy)
-            BackgroundWorker_DeleteEstimate.RunWorkerAsync();
+        // The estimate's reserved stock is released first; that worker then deletes the estimate.
+        if (!BackgroundWorker_DeleteEstimate.IsBusy && !BackgroundWorker_Reverse_InProgress_To_QyonHand.IsBusy)
+            BackgroundWorker_Reverse_InProgress_To_QyonHand.RunWorkerAsync(new object[] { Estimate.EstimateID, false });
     }
 
     public void DeleteInvoice()
@@ -5618,8 +5838,26 @@ public partial class Form_main
     }
     public void Go_to_SVC_History() { LinkLabel_SVC_History_Click(LinkLabel_SVC_History, EventArgs.Empty); }
     public string Get_Oil_Viscosity() { return "none"; }
-    public void Expand_Collapse_Listview_Update_TabletMode(int Index) { }
-    public void Expand_Collapse_Listview() { }
+    // On a tablet the add-parts panel gives way while a line is updated: the list grows over it and the line stays in view.
+    public void Expand_Collapse_Listview_Update_TabletMode(int Index)
+    {
+        Panel_Control_AddParts.Hide();
+        Button_Collapse.Show();
+        Expand_Collapse_Listview();
+        if (Index >= 0 && Index < ListView_Parts.Items.Count)
+            ListView_Parts.EnsureVisible(Index);
+    }
+
+    // The parts list reaches down to the add-parts panel, or to the panel's bottom while the panel is hidden
+    // (Button_Collapse brings it back); the last line stays in view.
+    public void Expand_Collapse_Listview()
+    {
+        int Bottom = Panel_Control_AddParts.Visible ? Panel_Control_AddParts.Top - 5 : Panel_Control_AddParts.Bottom;
+        if (Bottom > ListView_Parts.Top)
+            ListView_Parts.Height = Bottom - ListView_Parts.Top;
+        if (ListView_Parts.Items.Count > 0)
+            ListView_Parts.EnsureVisible(ListView_Parts.Items.Count - 1);
+    }
     // BackgroundWorker_AddPart has saved the service checklist row (Type "Embed"): it shows in the
     // parts list from now on.
     public void Attach_Embeded_ServiceList_to_Job()
@@ -5664,7 +5902,7 @@ public partial class Form_main
                 {
                     if (!rdr.Read())
                         return 0;
-                    PartsLabor.ProductID = Convert.ToString(rdr["ID"]);
+                    PartsLabor.ProductID = (Tire ? "TR:" : "INV:") + Convert.ToString(rdr["ID"]);
                     PartsLabor.PartNumber = Convert.ToString(rdr["PartNumber"]);
                     PartsLabor.Description = Tire ? Convert.ToString(rdr["TireSize"]) + " " + Convert.ToString(rdr["Brand"]) + " " + Convert.ToString(rdr["Description"]) : Convert.ToString(rdr["Description"]);
                     PartsLabor.Vendor = Convert.ToString(rdr["Vendor"]);

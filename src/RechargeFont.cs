@@ -15,16 +15,7 @@ namespace VIP
 
         public static Font GetInstance(float Size, FontStyle style = FontStyle.Regular)
         {
-            if (_pfc == null)
-            {
-                RechargeFont.LoadFont();
-            }
-
-            if (_pfc.Families.Length == 0)
-            {
-                return new Font(FontFamily.GenericSansSerif, Size, style);
-            }
-            return new Font(_pfc.Families[0], Size, style);
+            return Font_From(ref _pfc, () => My.Resources.Resources.Recharge, Size, style);
         }
 
         /// <summary>
@@ -35,22 +26,33 @@ namespace VIP
             return GetInstance(Size, style);
         }
 
-        private static void LoadFont()
+        // Loads the font bytes into pfc the first time it is asked for; MagnetoFont uses it too.
+        internal static Font Font_From(ref System.Drawing.Text.PrivateFontCollection pfc, Func<byte[]> resource, float Size, FontStyle style)
         {
-            try
+            if (pfc == null)
             {
-                _pfc = new System.Drawing.Text.PrivateFontCollection();
-                IntPtr fontMem = Marshal.AllocCoTaskMem(My.Resources.Resources.Recharge.Length);
-                Marshal.Copy(My.Resources.Resources.Recharge, 0, fontMem, My.Resources.Resources.Recharge.Length);
-                _pfc.AddMemoryFont(fontMem, My.Resources.Resources.Recharge.Length);
-                Marshal.FreeCoTaskMem(fontMem);
-            }
-            catch (Exception ex)
-            {
-                ProjectData.SetProjectError(ex);
+                try
+                {
+                    pfc = new System.Drawing.Text.PrivateFontCollection();
+                    byte[] font = resource();
+                    IntPtr fontMem = Marshal.AllocCoTaskMem(font.Length);
+                    Marshal.Copy(font, 0, fontMem, font.Length);
+                    pfc.AddMemoryFont(fontMem, font.Length);
+                    Marshal.FreeCoTaskMem(fontMem);
+                }
+                catch (Exception ex)
+                {
+                    ProjectData.SetProjectError(ex);
 
-                ProjectData.ClearProjectError();
+                    ProjectData.ClearProjectError();
+                }
             }
+
+            if (pfc.Families.Length == 0)
+            {
+                return new Font(FontFamily.GenericSansSerif, Size, style);
+            }
+            return new Font(pfc.Families[0], Size, style);
         }
     }
 }

@@ -104,6 +104,7 @@ namespace VIP.Tests
         // the sign-in opens Form_main. Later calls give a fresh Form_main as the sign-in does.
         internal static Form_main SignIn()
         {
+            UseFormsThread();
             var container = MyProject.Forms.Form_MainContainer;
             if (container.InvoiceSettings_Class == null)
             {
