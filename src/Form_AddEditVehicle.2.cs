@@ -572,6 +572,9 @@ namespace VIP
                 int Counter = List_Makes.Count - 1;
                 for (int index = 0; index <= Counter; index++)
                     ComboBox_Make.Items.Add(List_Makes[index].Make);
+                // A vehicle being edited keeps its make in place of the prompt.
+                if ((Editing_Vehicle | EditVehicle_FromVehicles_List) && Vehicle != null)
+                    ComboBox_Make.Text = NoneToBlank(Vehicle.Make);
             }
         }
 

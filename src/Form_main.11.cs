@@ -201,6 +201,8 @@ namespace VIP
 
             if (!string.IsNullOrEmpty(Estimate.EstimateID))
             {
+                // An open estimate leaves the home buttons; the customer and vehicle load below only without them.
+                GroupBox_ControlButtons.Hide();
                 GroupBox_Quick_Estimate.Hide();
 
                 if (Is_Quote_Mode)

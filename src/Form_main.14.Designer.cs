@@ -846,7 +846,7 @@ public partial class Form_main : global::System.Windows.Forms.Form
         Label_Address.Name = "Label_Address"; Label_Address.Location = new System.Drawing.Point(10, 32); Label_Address.Size = new System.Drawing.Size(580, 24);
         StatusStrip1.Name = "StatusStrip1"; StatusStrip1.Location = new System.Drawing.Point(160, 37); StatusStrip1.Size = new System.Drawing.Size(150, 28);
         GroupBox_VehicleInformation.Name = "GroupBox_VehicleInformation"; GroupBox_VehicleInformation.Location = new System.Drawing.Point(5, 365); GroupBox_VehicleInformation.Size = new System.Drawing.Size(600, 130);
-        Label2.Name = "Label2"; Label2.Location = new System.Drawing.Point(5, 5); Label2.Size = new System.Drawing.Size(150, 28);
+        Label2.Name = "Label2"; Label2.Location = new System.Drawing.Point(320, 84); Label2.Size = new System.Drawing.Size(110, 24);
         LinkLabel_EditCustomerInfo.Name = "LinkLabel_EditCustomerInfo"; LinkLabel_EditCustomerInfo.Location = new System.Drawing.Point(440, 110); LinkLabel_EditCustomerInfo.Size = new System.Drawing.Size(150, 24); LinkLabel_EditCustomerInfo.Text = "Edit Customer"; LinkLabel_EditCustomerInfo.Text = "Edit Customer";
         LinkLabel_EditVehicleInfo.Name = "LinkLabel_EditVehicleInfo"; LinkLabel_EditVehicleInfo.Location = new System.Drawing.Point(440, 104); LinkLabel_EditVehicleInfo.Size = new System.Drawing.Size(150, 24); LinkLabel_EditVehicleInfo.Text = "Edit Vehicle"; LinkLabel_EditVehicleInfo.Text = "Edit Vehicle";
         Label_Email.Name = "Label_Email"; Label_Email.Location = new System.Drawing.Point(10, 84); Label_Email.Size = new System.Drawing.Size(420, 24);

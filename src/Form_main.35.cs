@@ -5519,7 +5519,15 @@ public partial class Form_main
     public void Show_Selected_Job() { ListView_Parts.Refresh(); }
     public void Update_SubTotal_New(int JobID) { Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1); }
     public void Add_SubTotal_New(int JobID) { Update_SubTotal_New(JobID); }
-    public void Load_CustomerInformation() { Label_Name.Text = Customer.Name; }
+    // The customer's name, street, phones and email, as the add-customer forms hand them in ("none" shows the caption).
+    public void Load_CustomerInformation()
+    {
+        Label_Name.Text = Customer.Name;
+        Label_Address.Text = Operators.CompareString(Customer.Street, "none", false) == 0 ? "Street  :" : Customer.Street;
+        Label_Cell.Text = Customer.CellPhone;
+        Label_Work.Text = Customer.WorkPhone;
+        Label_Email.Text = Operators.CompareString(Customer.Email, "none", false) == 0 ? "Email   :" : Customer.Email;
+    }
     public void Estimate_Data_OR_Invoice_Data()
     {
         // An invoice shows its number, its menu and the pay button; an estimate its number and
