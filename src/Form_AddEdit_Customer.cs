@@ -287,14 +287,42 @@ namespace VIP
         {
             get => _BackgroundWorker_AddNewCustomer;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _BackgroundWorker_AddNewCustomer = value;
+            set
+            {
+                if (_BackgroundWorker_AddNewCustomer != null)
+                {
+                    _BackgroundWorker_AddNewCustomer.DoWork -= BackgroundWorker_AddNewCustomer_DoWork;
+                    _BackgroundWorker_AddNewCustomer.RunWorkerCompleted -= BackgroundWorker_AddNewCustomer_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_AddNewCustomer = value;
+                if (_BackgroundWorker_AddNewCustomer != null)
+                {
+                    _BackgroundWorker_AddNewCustomer.DoWork += BackgroundWorker_AddNewCustomer_DoWork;
+                    _BackgroundWorker_AddNewCustomer.RunWorkerCompleted += BackgroundWorker_AddNewCustomer_RunWorkerCompleted;
+                }
+            }
         }
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_CheckIFCustomer_AlreadyExist
         {
             get => _BackgroundWorker_CheckIFCustomer_AlreadyExist;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _BackgroundWorker_CheckIFCustomer_AlreadyExist = value;
+            set
+            {
+                if (_BackgroundWorker_CheckIFCustomer_AlreadyExist != null)
+                {
+                    _BackgroundWorker_CheckIFCustomer_AlreadyExist.DoWork -= BackgroundWorker_CheckIFCustomer_AlreadyExist_DoWork;
+                    _BackgroundWorker_CheckIFCustomer_AlreadyExist.RunWorkerCompleted -= BackgroundWorker_CheckIFCustomer_AlreadyExist_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_CheckIFCustomer_AlreadyExist = value;
+                if (_BackgroundWorker_CheckIFCustomer_AlreadyExist != null)
+                {
+                    _BackgroundWorker_CheckIFCustomer_AlreadyExist.DoWork += BackgroundWorker_CheckIFCustomer_AlreadyExist_DoWork;
+                    _BackgroundWorker_CheckIFCustomer_AlreadyExist.RunWorkerCompleted += BackgroundWorker_CheckIFCustomer_AlreadyExist_RunWorkerCompleted;
+                }
+            }
         }
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_CheckIfPhoneNumberExist
@@ -308,21 +336,63 @@ namespace VIP
         {
             get => _BackgroundWorker_DeleteCustomer;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _BackgroundWorker_DeleteCustomer = value;
+            set
+            {
+                if (_BackgroundWorker_DeleteCustomer != null)
+                {
+                    _BackgroundWorker_DeleteCustomer.DoWork -= BackgroundWorker_DeleteCustomer_DoWork;
+                    _BackgroundWorker_DeleteCustomer.RunWorkerCompleted -= BackgroundWorker_DeleteCustomer_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_DeleteCustomer = value;
+                if (_BackgroundWorker_DeleteCustomer != null)
+                {
+                    _BackgroundWorker_DeleteCustomer.DoWork += BackgroundWorker_DeleteCustomer_DoWork;
+                    _BackgroundWorker_DeleteCustomer.RunWorkerCompleted += BackgroundWorker_DeleteCustomer_RunWorkerCompleted;
+                }
+            }
         }
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_DeleteReferral
         {
             get => _BackgroundWorker_DeleteReferral;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _BackgroundWorker_DeleteReferral = value;
+            set
+            {
+                if (_BackgroundWorker_DeleteReferral != null)
+                {
+                    _BackgroundWorker_DeleteReferral.DoWork -= BackgroundWorker_DeleteReferral_DoWork;
+                    _BackgroundWorker_DeleteReferral.RunWorkerCompleted -= BackgroundWorker_DeleteReferral_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_DeleteReferral = value;
+                if (_BackgroundWorker_DeleteReferral != null)
+                {
+                    _BackgroundWorker_DeleteReferral.DoWork += BackgroundWorker_DeleteReferral_DoWork;
+                    _BackgroundWorker_DeleteReferral.RunWorkerCompleted += BackgroundWorker_DeleteReferral_RunWorkerCompleted;
+                }
+            }
         }
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_LoadReferrals
         {
             get => _BackgroundWorker_LoadReferrals;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _BackgroundWorker_LoadReferrals = value;
+            set
+            {
+                if (_BackgroundWorker_LoadReferrals != null)
+                {
+                    _BackgroundWorker_LoadReferrals.DoWork -= BackgroundWorker_LoadReferrals_DoWork;
+                    _BackgroundWorker_LoadReferrals.RunWorkerCompleted -= BackgroundWorker_LoadReferrals_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_LoadReferrals = value;
+                if (_BackgroundWorker_LoadReferrals != null)
+                {
+                    _BackgroundWorker_LoadReferrals.DoWork += BackgroundWorker_LoadReferrals_DoWork;
+                    _BackgroundWorker_LoadReferrals.RunWorkerCompleted += BackgroundWorker_LoadReferrals_RunWorkerCompleted;
+                }
+            }
         }
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Referral
@@ -336,7 +406,19 @@ namespace VIP
         {
             get => _BackgroundWorker_SeleteCustomerFound_Instead;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _BackgroundWorker_SeleteCustomerFound_Instead = value;
+            set
+            {
+                if (_BackgroundWorker_SeleteCustomerFound_Instead != null)
+                {
+                    _BackgroundWorker_SeleteCustomerFound_Instead.DoWork -= BackgroundWorker_SeleteCustomerFound_Instead_DoWork;
+                }
+
+                _BackgroundWorker_SeleteCustomerFound_Instead = value;
+                if (_BackgroundWorker_SeleteCustomerFound_Instead != null)
+                {
+                    _BackgroundWorker_SeleteCustomerFound_Instead.DoWork += BackgroundWorker_SeleteCustomerFound_Instead_DoWork;
+                }
+            }
         }
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Validate
@@ -434,7 +516,19 @@ namespace VIP
         {
             get => _Button_Close_Done;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _Button_Close_Done = value;
+            set
+            {
+                if (_Button_Close_Done != null)
+                {
+                    _Button_Close_Done.Click -= Button2_Click_1;
+                }
+
+                _Button_Close_Done = value;
+                if (_Button_Close_Done != null)
+                {
+                    _Button_Close_Done.Click += Button2_Click_1;
+                }
+            }
         }
 
         internal virtual System.Windows.Forms.Button Button_Save
@@ -618,7 +712,19 @@ namespace VIP
         {
             get => _Label_Menu;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _Label_Menu = value;
+            set
+            {
+                if (_Label_Menu != null)
+                {
+                    _Label_Menu.Click -= Label_Menu_Click;
+                }
+
+                _Label_Menu = value;
+                if (_Label_Menu != null)
+                {
+                    _Label_Menu.Click += Label_Menu_Click;
+                }
+            }
         }
 
         internal virtual System.Windows.Forms.Label Label_Notification
@@ -820,7 +926,19 @@ namespace VIP
         {
             get => _Timer_Close;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _Timer_Close = value;
+            set
+            {
+                if (_Timer_Close != null)
+                {
+                    _Timer_Close.Tick -= Timer_ResetForm_Tick;
+                }
+
+                _Timer_Close = value;
+                if (_Timer_Close != null)
+                {
+                    _Timer_Close.Tick += Timer_ResetForm_Tick;
+                }
+            }
         }
 
         internal virtual System.Windows.Forms.Timer Timer_Email_Notification
@@ -933,7 +1051,19 @@ namespace VIP
         {
             get => _ToolStripButton_Delete;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _ToolStripButton_Delete = value;
+            set
+            {
+                if (_ToolStripButton_Delete != null)
+                {
+                    _ToolStripButton_Delete.Click -= ToolStripButton_Delete_Click;
+                }
+
+                _ToolStripButton_Delete = value;
+                if (_ToolStripButton_Delete != null)
+                {
+                    _ToolStripButton_Delete.Click += ToolStripButton_Delete_Click;
+                }
+            }
         }
 
         internal virtual System.Windows.Forms.ToolStripButton ToolStripButton_FM_Edit
@@ -947,7 +1077,19 @@ namespace VIP
         {
             get => _ToolStripMenuItem_Delete;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _ToolStripMenuItem_Delete = value;
+            set
+            {
+                if (_ToolStripMenuItem_Delete != null)
+                {
+                    _ToolStripMenuItem_Delete.Click -= ToolStripMenuItem_Delete_Click;
+                }
+
+                _ToolStripMenuItem_Delete = value;
+                if (_ToolStripMenuItem_Delete != null)
+                {
+                    _ToolStripMenuItem_Delete.Click += ToolStripMenuItem_Delete_Click;
+                }
+            }
         }
 
         internal virtual System.Windows.Forms.ToolStrip ToolStrip_EditDelete_Menu
@@ -1436,6 +1578,267 @@ namespace VIP
         private void UniversalLinkLabel_Paint(object sender, PaintEventArgs e)
         {
             Form_AddCustomer.UniversalLinkLabel_Paint(sender, e);
+        }
+
+        // A new customer (the appointment path): e.Result is the new CustomerID, 0 when the insert failed.
+        private void BackgroundWorker_AddNewCustomer_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = 0;
+            using (var Connection_vip = new MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    Connection_vip.Open();
+                    var Command_vip = new MySqlCommand("INSERT INTO customers_list(CustomerType, Name, Street, City, State, Zip, CellLabel, CellPhone, WorkLabel, WorkPhone, Email, Customer_Memo, IsFleet, IsTaxExempt, TaxID, TaxClass, PartsMarkup, LaborRate, ReferralSource, DateCreated) VALUES(@CustomerType, @Name, @Street, @City, @State, @Zip, @CellLabel, @CellPhone, @WorkLabel, @WorkPhone, @Email, @Customer_Memo, @IsFleet, @IsTaxExempt, @TaxID, @TaxClass, @PartsMarkup, @LaborRate, @ReferralSource, @DateCreated); SELECT LAST_INSERT_ID();", Connection_vip);
+                    Command_vip.Parameters.AddWithValue("@CustomerType", NewCustomer.CustomerType);
+                    Command_vip.Parameters.AddWithValue("@Name", NewCustomer.Name);
+                    Command_vip.Parameters.AddWithValue("@Street", NewCustomer.Street);
+                    Command_vip.Parameters.AddWithValue("@City", NewCustomer.City);
+                    Command_vip.Parameters.AddWithValue("@State", NewCustomer.State);
+                    Command_vip.Parameters.AddWithValue("@Zip", NewCustomer.Zip);
+                    Command_vip.Parameters.AddWithValue("@CellLabel", NewCustomer.CellLabel);
+                    Command_vip.Parameters.AddWithValue("@CellPhone", NewCustomer.CellPhone);
+                    Command_vip.Parameters.AddWithValue("@WorkLabel", NewCustomer.WorkLabel);
+                    Command_vip.Parameters.AddWithValue("@WorkPhone", NewCustomer.WorkPhone);
+                    Command_vip.Parameters.AddWithValue("@Email", NewCustomer.Email);
+                    Command_vip.Parameters.AddWithValue("@Customer_Memo", NewCustomer.Customer_Memo);
+                    Command_vip.Parameters.AddWithValue("@IsFleet", NewCustomer.IsFleet);
+                    Command_vip.Parameters.AddWithValue("@IsTaxExempt", NewCustomer.IsTaxExempt);
+                    Command_vip.Parameters.AddWithValue("@TaxID", NewCustomer.TaxID);
+                    Command_vip.Parameters.AddWithValue("@TaxClass", NewCustomer.TaxClass);
+                    Command_vip.Parameters.AddWithValue("@PartsMarkup", NewCustomer.PartsMarkup);
+                    Command_vip.Parameters.AddWithValue("@LaborRate", NewCustomer.LaborRate);
+                    Command_vip.Parameters.AddWithValue("@ReferralSource", NewCustomer.ReferralSource);
+                    Command_vip.Parameters.AddWithValue("@DateCreated", NewCustomer.DateCreated);
+                    e.Result = Conversions.ToInteger(Command_vip.ExecuteScalar());
+                }
+                catch (MySqlException ex)
+                {
+                    Console.WriteLine("Error: " + ex.ToString());
+                }
+            }
+        }
+
+        // Success hands the customer to Form_main through Timer_Close, as Form_AddCustomer does.
+        private void BackgroundWorker_AddNewCustomer_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            NewCustomer.CustomerID = Conversions.ToString(e.Result);
+            Button_Save.Image = null;
+            if (Conversion.Val(NewCustomer.CustomerID) != 0d)
+            {
+                Timer_Close.Start();
+                return;
+            }
+            Button_Save.Text = "Save";
+            Button_Save.Enabled = true;
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Red;
+            Label_Notification.Text = "SQL Error ....";
+            Timer3.Start();
+        }
+
+        private void BackgroundWorker_LoadReferrals_DoWork(object sender, DoWorkEventArgs e)
+        {
+            ReferralList = new List<string>();
+            using (var Connection_vip = new MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    Connection_vip.Open();
+                    var Command_vip = new MySqlCommand("SELECT * FROM referral Order By Name ASC", Connection_vip);
+                    using (MySqlDataReader Reader = Command_vip.ExecuteReader())
+                    {
+                        while (Reader.Read())
+                            ReferralList.Add(Conversions.ToString(Reader["Name"]));
+                    }
+                    e.Result = 1;
+                }
+                catch (MySqlException ex)
+                {
+                    e.Result = ex.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
+                }
+            }
+        }
+
+        // The customer's referral is chosen again once the list is there, as Load_Data chooses it.
+        private void BackgroundWorker_LoadReferrals_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (Conversion.Val(e.Result) != 1d)
+                return;
+            foreach (string Name in ReferralList)
+                ComboBox_Referral.Items.Add(Name);
+            if (NewCustomer != null && (NewCustomer.ReferralSource ?? "none") != "none")
+                ComboBox_Referral.Text = NewCustomer.ReferralSource;
+        }
+
+        private void ToolStripButton_Delete_Click(object sender, EventArgs e)
+        {
+            DeleteReferral();
+        }
+
+        // The name is taken on the form's thread before the worker starts.
+        public void DeleteReferral()
+        {
+            SelectedReferralSource = Conversions.ToString(ComboBox_Referral.SelectedItem);
+            if (!BackgroundWorker_DeleteReferral.IsBusy)
+                BackgroundWorker_DeleteReferral.RunWorkerAsync();
+        }
+
+        private void BackgroundWorker_DeleteReferral_DoWork(object sender, DoWorkEventArgs e)
+        {
+            using (var Connection_vip = new MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    Connection_vip.Open();
+                    var Command_vip = new MySqlCommand("DELETE FROM referral WHERE Name=@Name", Connection_vip);
+                    Command_vip.Parameters.AddWithValue("@Name", SelectedReferralSource);
+                    Command_vip.ExecuteNonQuery();
+                    e.Result = 1;
+                }
+                catch (MySqlException ex)
+                {
+                    e.Result = ex.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
+                }
+            }
+        }
+
+        private void BackgroundWorker_DeleteReferral_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            Label_Notification.Show();
+            if (Conversion.Val(e.Result) == 1d)
+            {
+                Label_Notification.ForeColor = Color.MediumSeaGreen;
+                Label_Notification.Text = "Referral Successfully Removed !";
+                ComboBox_Referral.Items.Remove(SelectedReferralSource);
+                ToolStrip_EditDelete_Menu.Hide();
+            }
+            else
+            {
+                Label_Notification.ForeColor = Color.Red;
+                Label_Notification.Text = Conversions.ToString(e.Result);
+            }
+            Timer3.Start();
+        }
+
+        // The duplicate check: e.Result is 1 when another customer has the typed cell number; the *_Found fields then hold it.
+        private void BackgroundWorker_CheckIFCustomer_AlreadyExist_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = 0;
+            using (var Connection_vip = new MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    Connection_vip.Open();
+                    var Command_vip = new MySqlCommand("SELECT * FROM customers_list WHERE (CellPhone=@Phone OR WorkPhone=@Phone) AND Hide_Customer<>'1' ORDER BY CustomerID DESC LIMIT 1", Connection_vip);
+                    Command_vip.Parameters.AddWithValue("@Phone", NewCustomer.CellPhone);
+                    using (MySqlDataReader Reader = Command_vip.ExecuteReader())
+                    {
+                        if (Reader.Read())
+                        {
+                            CustomerID_Found = Conversions.ToString(Reader["CustomerID"]);
+                            CustomerName_Found = Conversions.ToString(Reader["Name"]);
+                            Street_Found = Conversions.ToString(Reader["Street"]);
+                            City_Found = Conversions.ToString(Reader["City"]);
+                            State_Found = Conversions.ToString(Reader["State"]);
+                            Zip_Found = Conversions.ToString(Reader["Zip"]);
+                            Cell_1_Found = Conversions.ToString(Reader["CellPhone"]);
+                            Cell_2_Found = Conversions.ToString(Reader["WorkPhone"]);
+                            Email_Found = Conversions.ToString(Reader["Email"]);
+                            Memo_Found = Conversions.ToString(Reader["Customer_Memo"]);
+                            TaxID_Found = Conversions.ToString(Reader["TaxID"]);
+                            IsTaxExempt_Found = Conversions.ToString(Reader["IsTaxExempt"]);
+                            Rate_Found = Conversions.ToString(Reader["LaborRate"]);
+                            CustomerAddress_Found = Street_Found + " " + City_Found + " " + State_Found + " " + Zip_Found;
+                            e.Result = 1;
+                        }
+                    }
+                }
+                catch (MySqlException ex)
+                {
+                    Console.WriteLine("Error: " + ex.ToString());
+                }
+            }
+        }
+
+        // A match is offered instead of a second record; declining keeps the new entry and stops asking.
+        private void BackgroundWorker_CheckIFCustomer_AlreadyExist_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            Label_Searching.Hide();
+            if (Conversion.Val(e.Result) != 1d)
+                return;
+            if (Interaction.MsgBox(CustomerName_Found + " already has the number " + Cell_1_Found + "." + "\r\n" + "Select this customer instead?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Customer Found") == MsgBoxResult.Yes)
+            {
+                if (!BackgroundWorker_SeleteCustomerFound_Instead.IsBusy)
+                    BackgroundWorker_SeleteCustomerFound_Instead.RunWorkerAsync();
+            }
+            else
+            {
+                CheckIfCustomerExist = false;
+            }
+        }
+
+        // The worker has no completion handler, so the hand-off runs on the form's thread.
+        private void BackgroundWorker_SeleteCustomerFound_Instead_DoWork(object sender, DoWorkEventArgs e)
+        {
+            Invoke((MethodInvoker)(() =>
+            {
+                Select_Customer_Found();
+                Close();
+            }));
+        }
+
+        private void Label_Menu_Click(object sender, EventArgs e)
+        {
+            ContextMenuStrip_DeleteMenu.Show(Label_Menu, new Point(0, Label_Menu.Height));
+        }
+
+        private void ToolStripMenuItem_Delete_Click(object sender, EventArgs e)
+        {
+            if (Interaction.MsgBox("Delete " + NewCustomer.Name + " ?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Delete Customer") == MsgBoxResult.Yes && !BackgroundWorker_DeleteCustomer.IsBusy)
+                BackgroundWorker_DeleteCustomer.RunWorkerAsync();
+        }
+
+        // A deleted customer is hidden (Hide_Customer '1'), as a merge hides the merged one, so his estimates and invoices stay.
+        private void BackgroundWorker_DeleteCustomer_DoWork(object sender, DoWorkEventArgs e)
+        {
+            using (var Connection_vip = new MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    Connection_vip.Open();
+                    var Command_vip = new MySqlCommand("UPDATE customers_list SET Hide_Customer='1' WHERE CustomerID=@CustomerID", Connection_vip);
+                    Command_vip.Parameters.AddWithValue("@CustomerID", NewCustomer.CustomerID);
+                    Command_vip.ExecuteNonQuery();
+                    e.Result = 1;
+                }
+                catch (MySqlException ex)
+                {
+                    e.Result = ex.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
+                }
+            }
+        }
+
+        // The customers list drops the row it handed in (Customers_List_SelectedIndex).
+        private void BackgroundWorker_DeleteCustomer_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (Conversion.Val(e.Result) != 1d)
+            {
+                Label_Notification.Show();
+                Label_Notification.ForeColor = Color.Red;
+                Label_Notification.Text = Conversions.ToString(e.Result);
+                Timer3.Start();
+                return;
+            }
+            if (EditCustomer_FromCustomers_List && Customers_List_SelectedIndex >= 0)
+            {
+                My.MyProject.Forms.Form_CustomersList.ListView_CustomersList.Items.RemoveAt(Customers_List_SelectedIndex);
+                My.MyProject.Forms.Form_CustomersList.Remove_Customer(Customers_List_SelectedIndex);
+            }
+            Close();
         }
     }
 }

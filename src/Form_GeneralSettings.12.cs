@@ -420,7 +420,8 @@ namespace VIP
             {
                 case "SS": return ShopFees_ShopSupplies;
                 case "EPA": return ShopFees_EPA;
-                case "CC": return ShopFees_CCFees;
+                case "Fee003": return ShopFees_CCFees;
+                case "CC_Online": return ShopFees_CCFees_Online;
                 case "Fee004": return ShopFees_Fee004;
                 case "Fee007": return ShopFees_Fee007;
                 case "Fee010": return ShopFees_Fee010;
@@ -437,23 +438,24 @@ namespace VIP
                 Show_Result(Label_Notification_ShopSuppliesFees, e.Result);
                 return;
             }
-            RadioButton_SS_Percentage.Checked = Operators.CompareString(ShopFees_ShopSupplies.Method, "Percentage", false) == 0;
+            RadioButton_SS_Percentage.Checked = Operators.CompareString(ShopFees_ShopSupplies.CalculateOn, "Percentage", false) == 0;
             RadioButton_SS_ActualAmount.Checked = !RadioButton_SS_Percentage.Checked;
             TextBox_Amount_SS.Text = ShopFees_ShopSupplies.Amount;
             TextBox_Min_SS.Text = ShopFees_ShopSupplies.Min_Value;
             TextBox_Max_SS.Text = ShopFees_ShopSupplies.Max_Value;
-            CheckBox_SS_OnParts.Checked = (ShopFees_ShopSupplies.CalculateOn ?? "").Contains("Parts");
-            CheckBox_SS_OnLabor.Checked = (ShopFees_ShopSupplies.CalculateOn ?? "").Contains("Labor");
+            CheckBox_SS_OnParts.Checked = (ShopFees_ShopSupplies.Method ?? "").Contains("Parts");
+            CheckBox_SS_OnLabor.Checked = (ShopFees_ShopSupplies.Method ?? "").Contains("Labor");
             Toggle_ShopSupplies.Checked = Operators.CompareString(ShopFees_ShopSupplies.AutoApply, "1", false) == 0;
-            RadioButton_EPA_Percentage.Checked = Operators.CompareString(ShopFees_EPA.Method, "Percentage", false) == 0;
+            RadioButton_EPA_Percentage.Checked = Operators.CompareString(ShopFees_EPA.CalculateOn, "Percentage", false) == 0;
             RadioButton_EPA_ActualAmount.Checked = !RadioButton_EPA_Percentage.Checked;
             TextBox_Amount_EPA.Text = ShopFees_EPA.Amount;
             TextBox_Min_EPA.Text = ShopFees_EPA.Min_Value;
             TextBox_Max_EPA.Text = ShopFees_EPA.Max_Value;
-            CheckBox_Epa_OnParts.Checked = (ShopFees_EPA.CalculateOn ?? "").Contains("Parts");
-            CheckBox_Epa_OnLabor.Checked = (ShopFees_EPA.CalculateOn ?? "").Contains("Labor");
+            CheckBox_Epa_OnParts.Checked = (ShopFees_EPA.Method ?? "").Contains("Parts");
+            CheckBox_Epa_OnLabor.Checked = (ShopFees_EPA.Method ?? "").Contains("Labor");
             Toggle_Epa.Checked = Operators.CompareString(ShopFees_EPA.AutoApply, "1", false) == 0;
             TextBox_Amount_CCFee.Text = ShopFees_CCFees.Amount;
+            TextBox_Amount_CCFee_Online.Text = ShopFees_CCFees_Online.Amount;
             Toggle_CCFees.Checked = Operators.CompareString(ShopFees_CCFees.AutoApply, "1", false) == 0;
             Show_StateFee(ShopFees_Fee004, TextBox_Description_Fee004, TextBox_Amount_Fee004, CheckBox_AutoApply_Fee004, Toggle_Fee004);
             Show_StateFee(ShopFees_Fee007, TextBox_Description_Fee007, TextBox_Amount_Fee007, CheckBox_AutoApply_Fee007, Toggle_Fee007);
@@ -508,8 +510,8 @@ namespace VIP
         {
             ShopFees_ShopSupplies.Code = "SS";
             ShopFees_ShopSupplies.Description = "Shop Supplies";
-            ShopFees_ShopSupplies.Method = RadioButton_SS_Percentage.Checked ? "Percentage" : "Amount";
-            ShopFees_ShopSupplies.CalculateOn = (CheckBox_SS_OnParts.Checked ? "Parts" : "") + (CheckBox_SS_OnLabor.Checked ? "Labor" : "");
+            ShopFees_ShopSupplies.CalculateOn = RadioButton_SS_Percentage.Checked ? "Percentage" : "Amount";
+            ShopFees_ShopSupplies.Method = (CheckBox_SS_OnParts.Checked ? "Parts" : "") + (CheckBox_SS_OnLabor.Checked ? "Labor" : "");
             ShopFees_ShopSupplies.Amount = Strings.Format(Conversion.Val(TextBox_Amount_SS.Text), "0.00");
             ShopFees_ShopSupplies.Min_Value = Strings.Format(Conversion.Val(TextBox_Min_SS.Text), "0.00");
             ShopFees_ShopSupplies.Max_Value = Strings.Format(Conversion.Val(TextBox_Max_SS.Text), "0.00");
@@ -535,8 +537,8 @@ namespace VIP
             Module_Keyboard_Status.Hide_VIP_Keyboard();
             ShopFees_EPA.Code = "EPA";
             ShopFees_EPA.Description = "EPA";
-            ShopFees_EPA.Method = RadioButton_EPA_Percentage.Checked ? "Percentage" : "Amount";
-            ShopFees_EPA.CalculateOn = (CheckBox_Epa_OnParts.Checked ? "Parts" : "") + (CheckBox_Epa_OnLabor.Checked ? "Labor" : "");
+            ShopFees_EPA.CalculateOn = RadioButton_EPA_Percentage.Checked ? "Percentage" : "Amount";
+            ShopFees_EPA.Method = (CheckBox_Epa_OnParts.Checked ? "Parts" : "") + (CheckBox_Epa_OnLabor.Checked ? "Labor" : "");
             ShopFees_EPA.Amount = Strings.Format(Conversion.Val(TextBox_Amount_EPA.Text), "0.00");
             ShopFees_EPA.Min_Value = Strings.Format(Conversion.Val(TextBox_Min_EPA.Text), "0.00");
             ShopFees_EPA.Max_Value = Strings.Format(Conversion.Val(TextBox_Max_EPA.Text), "0.00");
@@ -560,11 +562,16 @@ namespace VIP
         private void Button_Save_CCFees_Click(object sender, EventArgs e)
         {
             Module_Keyboard_Status.Hide_VIP_Keyboard();
-            ShopFees_CCFees.Code = "CC";
+            ShopFees_CCFees.Code = "Fee003";
             ShopFees_CCFees.Description = "Credit Card Fee";
             ShopFees_CCFees.Method = "Percentage";
             ShopFees_CCFees.Amount = Strings.Format(Conversion.Val(TextBox_Amount_CCFee.Text), "0.00");
             ShopFees_CCFees.AutoApply = Toggle_CCFees.Checked ? "1" : "0";
+            ShopFees_CCFees_Online.Code = "CC_Online";
+            ShopFees_CCFees_Online.Description = "Credit Card Fee - Online";
+            ShopFees_CCFees_Online.Method = "Percentage";
+            ShopFees_CCFees_Online.Amount = Strings.Format(Conversion.Val(TextBox_Amount_CCFee_Online.Text), "0.00");
+            ShopFees_CCFees_Online.AutoApply = ShopFees_CCFees.AutoApply;
             if (!BackgroundWorker_WriteShopFees_CCFee.IsBusy)
             {
                 BackgroundWorker_WriteShopFees_CCFee.RunWorkerAsync();
@@ -574,6 +581,10 @@ namespace VIP
         private void BackgroundWorker_WriteShopFees_CCFees_DoWork(object sender, DoWorkEventArgs e)
         {
             e.Result = Write_Fee(ShopFees_CCFees);
+            if (Conversion.Val(e.Result) == 1.0)
+            {
+                e.Result = Write_Fee(ShopFees_CCFees_Online);
+            }
         }
 
         private void BackgroundWorker_WriteShopFees_CCFees_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

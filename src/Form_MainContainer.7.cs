@@ -167,7 +167,7 @@ namespace VIP
                 Terms_Class = Read_Rows<Class_Terms>(conn, "SELECT * FROM shop_terms WHERE id=1").FirstOrDefault() ?? new Class_Terms();
                 ShopFees_List = Read_Rows<Class_ShopFees>(conn, "SELECT * FROM shop_fees");
                 Class_ShopFees Fee(string code) => ShopFees_List.FirstOrDefault(f => f.Code == code) ?? new Class_ShopFees { Code = code, IsFee = "0", Method = "", CalculateOn = "", Amount = "0", Min_Value = "0", Max_Value = "0", TaxRate = "N", AutoApply = "0" };
-                ShopFees_ShopSupplies = Fee("SS"); ShopFees_EPA = Fee("EPA"); ShopFees_CCFees = Fee("CC"); ShopFees_CCFees_Online = Fee("CC_Online");
+                ShopFees_ShopSupplies = Fee("SS"); ShopFees_EPA = Fee("EPA"); ShopFees_CCFees = Fee("Fee003"); ShopFees_CCFees_Online = Fee("CC_Online");
                 ShopFees_Fee004 = Fee("Fee004"); ShopFees_Fee007 = Fee("Fee007"); ShopFees_Fee010 = Fee("Fee010"); ShopFees_Fee013 = Fee("Fee013"); ShopFees_Bat001 = Fee("Bat001"); ShopFees_Lab001 = Fee("Lab001");
                 Users_List = Read_Rows<Users>(conn, "SELECT * FROM users");
                 SW_List = Users_List.Where(u => u.UserType == "SW" && u.Hide != "1").ToList();

@@ -282,7 +282,7 @@ namespace VIP
                 var source_InvoicesWithoutParts2 = new Series();
                 source_InvoicesWithoutParts2.Name = "Sales : " + SelectedYear;
                 source_InvoicesWithoutParts2.ChartType = SeriesChartType.Column;
-                source_InvoicesWithoutParts2.Label = "#VALY{C2}";
+                source_InvoicesWithoutParts2.Label = VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Currency + "#VALY{N2}";
 
                 source_InvoicesWithoutParts2.LabelForeColor = Color.LightSkyBlue;
                 // Size scales with AdjustFont. For example, AdjustFont "1.2" gives 11 × 1.2 = 13.2
@@ -365,7 +365,7 @@ namespace VIP
                 // With SelectedYear at 2023, for example, this series is titled with 2024.
                 source_InvoicesWithoutParts2.Name = "Sales : " + Conversions.ToString(Conversions.ToDouble(SelectedYear) + 1d);
                 source_InvoicesWithoutParts2.ChartType = SeriesChartType.Column;
-                source_InvoicesWithoutParts2.Label = "#VALY{C2}";
+                source_InvoicesWithoutParts2.Label = VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Currency + "#VALY{N2}";
 
                 source_InvoicesWithoutParts2.LabelForeColor = Color.LightSkyBlue;
                 source_InvoicesWithoutParts2.Font = new Font("Microsoft Sans Serif", (float)(11d * Conversion.Val(AdjustFont)));
@@ -374,7 +374,7 @@ namespace VIP
                 var source_InvoicesWithoutParts25 = new Series();
                 source_InvoicesWithoutParts25.Name = "Sales (Previous Year: " + SelectedYear + ")";
                 source_InvoicesWithoutParts25.ChartType = SeriesChartType.Column;
-                source_InvoicesWithoutParts25.Label = "#VALY{C2}";
+                source_InvoicesWithoutParts25.Label = VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Currency + "#VALY{N2}";
 
                 source_InvoicesWithoutParts25.LabelForeColor = Color.LightPink;
                 source_InvoicesWithoutParts25.Color = Color.PaleVioletRed;
@@ -521,6 +521,12 @@ namespace VIP
 
         private void Button3_Click(object sender, EventArgs e)
         {
+            // Back to the reports menu, as the daily sheet's Close does.
+            VIP.My.MyProject.Forms.Form_MainMenu = null;
+            VIP.My.MyProject.Forms.Form_MainMenu.Adjust_Resolution();
+            VIP.My.MyProject.Forms.Form_MainMenu.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            VIP.My.MyProject.Forms.Form_MainMenu.MdiParent = VIP.My.MyProject.Forms.Form_MainContainer;
+            VIP.My.MyProject.Forms.Form_MainMenu.Show();
             Close();
         }
 

@@ -3822,6 +3822,9 @@ public partial class Form_main
 
     private void LinkLabel_Payments_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
+        My.MyProject.Forms.Form_Payments = null;
+        My.MyProject.Forms.Form_Payments.Invoice = Invoice;
+        My.MyProject.Forms.Form_Payments.ShowDialog();
     }
 
     private void LinkLabel_Undo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -5374,6 +5377,8 @@ public partial class Form_main
         GroupBox_ControlButtons.BringToFront();
         Panel_FrontMenu.Show();
         Panel_FrontMenu.BringToFront();
+        GroupBox_Quick_Estimate.Show();
+        GroupBox_Quick_Estimate.BringToFront();
         TextBox_Search_FrontMenu.Focus();
     }
 

@@ -8,7 +8,7 @@ using Xunit;
 namespace VIP.Tests
 {
     // The back office: the subcontractors report, the checkbook and the employees' time clock.
-    public class BackOfficeTests
+    public class BackOfficeTests : FormsTest
     {
         static BackOfficeTests() => Local.UseTestServer();
 

@@ -6,7 +6,7 @@ namespace VIP.Tests
 {
     // Messages: the notification centre and text messages, and what they keep in the shop's own
     // database (the SMS gateway itself is outside).
-    public class MessagesTests
+    public class MessagesTests : FormsTest
     {
         static MessagesTests() => Local.UseTestServer();
 

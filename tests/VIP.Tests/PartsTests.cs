@@ -7,7 +7,7 @@ using Xunit;
 namespace VIP.Tests
 {
     // Parts: the purchased-parts search, the tires inventory and the general inventory.
-    public class PartsTests
+    public class PartsTests : FormsTest
     {
         static PartsTests() => Local.UseTestServer();
 

@@ -10,7 +10,7 @@ namespace VIP.Tests
 {
     // Reports of the back office: the daily sheet, the monthly and yearly reports, profit and loss
     // with its expenses, purchase orders and the CSV export.
-    public class ReportsTests
+    public class ReportsTests : FormsTest
     {
         static ReportsTests() => Local.UseTestServer();
 
@@ -52,9 +52,10 @@ namespace VIP.Tests
             var f = My.MyProject.Forms.Form_daily_sheet;
             f.User = new Users { Prev_1 = "1", Is_Admin = "1" };
             f.Show();
-            Local.WaitFor(() => !f.Label_Loading.Visible && f.Button_next.Enabled);
+            // The first load (today's invoices) ends before the day is picked, and the day's load before reading.
+            Local.WaitFor(() => !f.Timer_LoadInvoices.Enabled && !f.BackgroundWorker_Load_Invoices_List.IsBusy && !f.Label_Loading.Visible && f.Button_next.Enabled);
             f.DateTimePicker1.Value = day;
-            Local.WaitFor(() => f.Button_next.Enabled && f.ListView_Invoices.Items.Count == 2);
+            Local.WaitFor(() => !f.Timer_Wait.Enabled && !f.BackgroundWorker_Load_Invoices_List.IsBusy && f.Button_next.Enabled && f.ListView_Invoices.Items.Count == 2);
 
             Assert.Equal("60.00", f.Label_Cash.Text);
             Assert.Equal("100.00", f.Label_Card.Text);

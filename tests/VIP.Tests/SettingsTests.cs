@@ -9,7 +9,7 @@ using Xunit;
 namespace VIP.Tests
 {
     // The connection every job opens, built from the saved settings.
-    public class SettingsTests
+    public class SettingsTests : FormsTest
     {
         static SettingsTests() => Local.UseTestServer();
 

@@ -8,7 +8,7 @@ using Xunit;
 namespace VIP.Tests
 {
     // Setup: employees, general settings (shop, sales tax, fees), email templates, canned jobs.
-    public class SetupTests
+    public class SetupTests : FormsTest
     {
         static SetupTests() => Local.UseTestServer();
 
@@ -114,6 +114,7 @@ namespace VIP.Tests
         public void GeneralSettings_SavesTheShopInformation()
         {
             string company = Unique("Garage");
+            using var keep = Local.Keep("shop_information", "id=1", "Company", "City");
             var form = Open_GeneralSettings(f => f.TabPage_ShopInformation);
             form.TextBox_ShopName.Text = company;
             form.TextBox_City.Text = "Springfield";
@@ -128,6 +129,7 @@ namespace VIP.Tests
         [Fact]
         public void GeneralSettings_SavesTheSalesTax_ThenOffersToUpdateTheCannedJobs()
         {
+            using var keep = Local.Keep("shop_information", "id=1", "Tax1");
             var form = Open_GeneralSettings(f => f.TabPage_Tax);
             form.TextBox_TaxRate1.Text = "7.125";
             form.Button_Save_SalesTax.PerformClick();
@@ -142,6 +144,7 @@ namespace VIP.Tests
         public void GeneralSettings_SavesTheEpaFee()
         {
             string amount = new Random().Next(1, 99) + ".50";
+            using var keep = Local.Keep("shop_fees", "Code='EPA'", "Method", "CalculateOn", "Amount", "Min_Value", "Max_Value", "AutoApply");
             var form = Open_GeneralSettings(f => f.TabPage_Fees, f => f.TabPage_EPA);
             form.RadioButton_EPA_ActualAmount.Checked = true;
             form.TextBox_Amount_EPA.Text = amount;
@@ -149,7 +152,7 @@ namespace VIP.Tests
             Local.WaitFor(() => !form.BackgroundWorker_WriteShopFees_EPA.IsBusy);
             Assert.Equal("Success", form.Label_Notification_EPAFees.Text);
             Assert.Equal(amount, Local.Scalar("SELECT Amount FROM shop_fees WHERE Code='EPA' ORDER BY FeeID LIMIT 1"));
-            Assert.Equal("Amount", Local.Scalar("SELECT Method FROM shop_fees WHERE Code='EPA' ORDER BY FeeID LIMIT 1"));
+            Assert.Equal("Amount", Local.Scalar("SELECT CalculateOn FROM shop_fees WHERE Code='EPA' ORDER BY FeeID LIMIT 1"));
             form.Close();
         }
 

@@ -10,7 +10,7 @@ using Xunit;
 namespace VIP.Tests
 {
     // The start: the shop setup load and the sign-in, the install chain and the licence check.
-    public class StartTests
+    public class StartTests : FormsTest
     {
         static StartTests() => Local.UseTestServer();
 
@@ -32,7 +32,7 @@ namespace VIP.Tests
         [Fact]
         public void Start_LoadsTheShopSetupAndTheVisibleServiceWriters_ThenTheirPasscodeSignsIn()
         {
-            string passcode = new Random().Next(1000, 9999).ToString();
+            string passcode = Local.Passcode();
             string name = "Start " + passcode, hidden = "Hidden " + passcode;
             Add_User(name, passcode, "0");
             Add_User(hidden, passcode, "1");

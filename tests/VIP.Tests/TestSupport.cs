@@ -8,6 +8,15 @@ using VIP.My;
 
 namespace VIP.Tests
 {
+    // The base of each test class: a test runs on the forms' thread context, and leaves no window
+    // and no started program behind, so that the next test meets the program as before its start.
+    public abstract class FormsTest : IDisposable
+    {
+        protected FormsTest() => Local.UseFormsThread();
+
+        public void Dispose() => Local.CloseForms();
+    }
+
     internal static class Local
     {
         internal const string Server = "Server=localhost;Port=3306;User Id=root;Password=vip";
@@ -86,6 +95,50 @@ namespace VIP.Tests
             public void Dispose() => timer.Dispose();
         }
 
+        // Disposes every open form (no closing handler runs, so no dialog), and the container with
+        // its timers, once the calendar's table worker that the start may have begun has ended.
+        internal static void CloseForms()
+        {
+            var calendar = MyProject.Forms.m_Form_Calendar;
+            if (calendar != null && !calendar.IsDisposed)
+                WaitFor(() => !calendar.BackgroundWorker_Create_Appointment_Web.IsBusy && !calendar.BackgroundWorker_TransferData.IsBusy);
+            MyProject.Forms.m_Form_MainContainer?.StopAllTimers();
+            foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                open.Dispose();
+            MyProject.Forms.Form_Calendar = null;
+            MyProject.Forms.Form_MainContainer = null;
+            Application.DoEvents();
+        }
+
+        // appointments_web is a table the program makes itself, on the calendar's first use
+        // (Form_Calendar's BackgroundWorker_Create_Appointment_Web): a test that needs it has it made so.
+        internal static void UseCalendarTables()
+        {
+            var calendar = MyProject.Forms.Form_Calendar;
+            if (Convert.ToInt64(Scalar("SELECT COUNT(*) FROM information_schema.tables WHERE table_schema='vipshopmgmt' AND table_name='appointments_web'")) == 0
+                && !calendar.BackgroundWorker_Create_Appointment_Web.IsBusy)
+                calendar.BackgroundWorker_Create_Appointment_Web.RunWorkerAsync();
+            WaitFor(() => !calendar.BackgroundWorker_Create_Appointment_Web.IsBusy && !calendar.BackgroundWorker_TransferData.IsBusy);
+        }
+
+        // For a test that saves over the shop's own settings, which other tests read: when disposed,
+        // puts back the columns of the row of table that where picks as they are now, or drops the
+        // rows that the test made where there was none.
+        internal static IDisposable Keep(string table, string where, params string[] columns)
+        {
+            var values = Convert.ToInt64(Scalar("SELECT COUNT(*) FROM " + table + " WHERE " + where)) == 0 ? null
+                : columns.SelectMany((column, i) => new[] { "@p" + i, Scalar("SELECT " + column + " FROM " + table + " WHERE " + where + " LIMIT 1") }).ToArray();
+            return new Undo(() => Scalar(values == null ? "DELETE FROM " + table + " WHERE " + where
+                : "UPDATE " + table + " SET " + string.Join(", ", columns.Select((column, i) => column + "=@p" + i)) + " WHERE " + where, values ?? new object[0]));
+        }
+
+        private sealed class Undo : IDisposable
+        {
+            readonly Action undo;
+            internal Undo(Action undo) => this.undo = undo;
+            public void Dispose() => undo();
+        }
+
         // One value from the main database.
         internal static object Scalar(string sql, params object[] nameValuePairs)
         {
@@ -99,17 +152,30 @@ namespace VIP.Tests
             }
         }
 
-        // The program's start behind its licence check, once per run: the container is shown, loads
-        // the shop setup and opens Form_LogInSw, where a service writer made here types his passcode;
-        // the sign-in opens Form_main. Later calls give a fresh Form_main as the sign-in does.
+        // A four-digit passcode that no user has yet: the sign-in takes the first user with the one typed.
+        internal static string Passcode()
+        {
+            while (true)
+            {
+                string passcode = random.Next(1000, 9999).ToString();
+                if (Convert.ToInt64(Scalar("SELECT COUNT(*) FROM users WHERE Passcode=@P", "@P", passcode)) == 0)
+                    return passcode;
+            }
+        }
+
+        static readonly Random random = new Random();
+
+        // The program's start behind its licence check, once per test (CloseForms ends it): the
+        // container is shown, loads the shop setup and opens Form_LogInSw, where a service writer made
+        // here types his passcode; the sign-in opens Form_main. Later calls in the test give a fresh
+        // Form_main as the sign-in does.
         internal static Form_main SignIn()
         {
-            UseFormsThread();
             var container = MyProject.Forms.Form_MainContainer;
             if (container.InvoiceSettings_Class == null)
             {
                 MySettings.Default.Is_FirstInstallation = false;
-                string passcode = new Random().Next(1000, 9999).ToString();
+                string passcode = Passcode();
                 Scalar("INSERT INTO users(UserType,Name,Passcode) VALUES('SW',@Name,@Passcode)", "@Name", "Writer " + passcode, "@Passcode", passcode);
                 var typist = new System.Windows.Forms.Timer { Interval = 50 };
                 typist.Tick += (s, e) =>

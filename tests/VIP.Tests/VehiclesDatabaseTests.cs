@@ -5,7 +5,7 @@ using Xunit;
 
 namespace VIP.Tests
 {
-    public class VehiclesDatabaseTests
+    public class VehiclesDatabaseTests : FormsTest
     {
         static VehiclesDatabaseTests() => Local.UseTestServer();
 

@@ -1,0 +1,190 @@
+using System;
+using System.Linq;
+using VIP;
+using Xunit;
+
+namespace VIP.Tests
+{
+    // Customers and vehicles: add, edit, find, pick a vehicle, merge.
+    public class CustomerVehicleTests : FormsTest
+    {
+        static CustomerVehicleTests() => Local.UseTestServer();
+
+        static string Unique(string name) => name + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        [Fact]
+        public void AddCustomer_CustomersOnly_InsertsTheCustomerAndEmptiesTheForm()
+        {
+            string name = Unique("Ada Add");
+            My.MyProject.Forms.Form_AddCustomer = null;
+            var f = My.MyProject.Forms.Form_AddCustomer;
+            f.Show();
+            f.CheckBox_Add_Customers_Only.Checked = true;
+            f.TextBox_Name.Text = name;
+            f.TextBox_City.Text = "Springfield";
+            f.Button_Save.PerformClick();
+            // Customers-only mode empties the form for the next customer once the row is saved.
+            Local.WaitFor(() => f.TextBox_Name.Text == "");
+
+            Assert.Equal("Springfield", Local.Scalar("SELECT City FROM customers_list WHERE Name=@n", "@n", name));
+            Assert.Equal("Person", Local.Scalar("SELECT CustomerType FROM customers_list WHERE Name=@n", "@n", name));
+            Assert.Equal("Cell", Local.Scalar("SELECT CellLabel FROM customers_list WHERE Name=@n", "@n", name));
+            f.Close();
+        }
+
+        [Fact]
+        public void AddCustomer_PhoneAlreadySaved_OffersThatCustomerAndPicksHisVehicle()
+        {
+            string phone = "(555) " + new Random().Next(100, 999) + "-" + new Random().Next(1000, 9999);
+            string name = Unique("Pat Phone");
+            Local.Scalar("INSERT INTO customers_list(Name, CellPhone, WorkPhone) VALUES(@n, @p, '')", "@n", name, "@p", phone);
+            My.MyProject.Forms.Form_AddCustomer = null;
+            var f = My.MyProject.Forms.Form_AddCustomer;
+            f.Show();
+            using (var answer = new Local.Answer(System.Windows.Forms.DialogResult.Yes))
+            {
+                f.MaskedTextBox_Cell.Text = phone;
+                Local.WaitFor(() => f.IsDisposed);
+                Assert.Equal(new[] { "Customer Found" }, answer.Captions);
+            }
+            Assert.Equal(name, My.MyProject.Forms.Form_SelectVehicle.Customer.Name);
+        }
+
+        static Class_Customers SavedCustomer(string name, string phone)
+        {
+            var c = new Class_Customers { Name = name, CellLabel = "Cell", CellPhone = phone, WorkLabel = "Work", City = "Oldtown", Email = "none", Customer_Memo = "none", IsFleet = "0", IsTaxExempt = "0", TaxID = "none", CustomerType = "Person", TaxClass = "Sales Tax", ReferralSource = "none" };
+            Local.Scalar("INSERT INTO customers_list(Name, CellLabel, CellPhone, WorkLabel, City) VALUES(@n, 'Cell', @p, 'Work', 'Oldtown')", "@n", name, "@p", phone);
+            c.CustomerID = Local.Scalar("SELECT CustomerID FROM customers_list WHERE Name=@n", "@n", name).ToString();
+            return c;
+        }
+
+        [Fact]
+        public void EditCustomer_Save_UpdatesTheCustomer()
+        {
+            string name = Unique("Eve Edit");
+            var customer = SavedCustomer(name, "(555) 200-3000");
+            My.MyProject.Forms.Form_AddEdit_Customer = null;
+            var f = My.MyProject.Forms.Form_AddEdit_Customer;
+            f.NewCustomer = customer;
+            f.Estimate = new Class_Estimate();
+            f.CheckIfCustomerExist = false;
+            f.CreateCustomer = false;
+            f.Show();
+            Local.WaitFor(() => f.TextBox_Name.Text == name);
+            f.TextBox_City.Text = "Newtown";
+            f.Button_Save.PerformClick();
+            Local.WaitFor(() => f.IsDisposed);
+
+            Assert.Equal("Newtown", Local.Scalar("SELECT City FROM customers_list WHERE CustomerID=@id", "@id", customer.CustomerID));
+            Assert.Equal(name, Local.Scalar("SELECT Name FROM customers_list WHERE CustomerID=@id", "@id", customer.CustomerID));
+        }
+
+        static string Vin() => "TEST" + Guid.NewGuid().ToString("N").Substring(0, 13).ToUpper();
+
+        // Form_AddVehicle as Form_AddCustomer opens it for the customer just added, with "add vehicles only" ticked.
+        static Form_AddVehicle OpenAddVehicle(Class_Customers customer)
+        {
+            My.MyProject.Forms.Form_AddVehicle = null;
+            var f = My.MyProject.Forms.Form_AddVehicle;
+            f.Vehicle = new Class_Vehicles();
+            f.Customer = customer;
+            f.customer_state = customer.State;
+            f.CheckBox_Add_Vehicles_Only.Checked = true;
+            f.Show();
+            return f;
+        }
+
+        [Fact]
+        public void AddVehicle_VehiclesOnly_InsertsTheVehicleForTheCustomer()
+        {
+            var customer = SavedCustomer(Unique("Val Vehicle"), "");
+            string vin = Vin();
+            var f = OpenAddVehicle(customer);
+            f.TextBox_VIN.Text = vin;
+            f.TextBox_PlateNumber.Text = "7ABC123";
+            f.TextBox_State.Text = "CA";
+            f.Button_Save.PerformClick();
+            Local.WaitFor(() => f.IsDisposed);
+
+            Assert.Equal(customer.CustomerID, Local.Scalar("SELECT CustomerID FROM vehicles_list WHERE VIN=@v", "@v", vin).ToString());
+            Assert.Equal("7ABC123~CA", Local.Scalar("SELECT PlateNumber FROM vehicles_list WHERE VIN=@v", "@v", vin));
+        }
+
+        [Fact]
+        public void AddVehicle_VinOfAnotherCustomer_WarnsFirstAndAddsOnTheSecondSave()
+        {
+            var owner = SavedCustomer(Unique("Olly Owner"), "");
+            var customer = SavedCustomer(Unique("Nat New"), "");
+            string vin = Vin();
+            Local.Scalar("INSERT INTO vehicles_list(CustomerID, VIN) VALUES(@c, @v)", "@c", owner.CustomerID, "@v", vin);
+            var f = OpenAddVehicle(customer);
+            f.TextBox_VIN.Text = vin;
+            f.Button_Save.PerformClick();
+            Local.WaitFor(() => f.Button_Save.Enabled);
+            Assert.StartsWith("Error: This VIN already exists", f.Label_Notification.Text);
+            Assert.Equal(0L, Local.Scalar("SELECT COUNT(*) FROM vehicles_list WHERE VIN=@v AND CustomerID=@c", "@v", vin, "@c", customer.CustomerID));
+
+            f.Button_Save.PerformClick();
+            Local.WaitFor(() => f.IsDisposed);
+            Assert.Equal(1L, Local.Scalar("SELECT COUNT(*) FROM vehicles_list WHERE VIN=@v AND CustomerID=@c", "@v", vin, "@c", customer.CustomerID));
+        }
+
+        [Fact]
+        public void AddVehicle_VinSavedWithoutOwner_MovesThatVehicleToTheCustomer()
+        {
+            var customer = SavedCustomer(Unique("Una Unassigned"), "");
+            string vin = Vin();
+            Local.Scalar("INSERT INTO vehicles_list(CustomerID, VIN, Make) VALUES(0, @v, 'Saved')", "@v", vin);
+            var f = OpenAddVehicle(customer);
+            f.TextBox_VIN.Text = vin;
+            f.Button_Save.PerformClick();
+            Local.WaitFor(() => f.IsDisposed);
+
+            Assert.Equal(1L, Local.Scalar("SELECT COUNT(*) FROM vehicles_list WHERE VIN=@v", "@v", vin));
+            Assert.Equal(customer.CustomerID, Local.Scalar("SELECT CustomerID FROM vehicles_list WHERE VIN=@v", "@v", vin).ToString());
+        }
+
+        static Form_CustomersList OpenCustomersList()
+        {
+            My.MyProject.Forms.Form_CustomersList = null;
+            var f = My.MyProject.Forms.Form_CustomersList;
+            f.Show();
+            return f;
+        }
+
+        static bool Lists(Form_CustomersList f, string name) =>
+            f.ListView_CustomersList.Items.Cast<System.Windows.Forms.ListViewItem>().Any(item => item.SubItems[2].Text == name);
+
+        [Fact]
+        public void CustomersList_TypingPartOfAName_ListsTheCustomer()
+        {
+            string name = Unique("Finn Find");
+            SavedCustomer(name, "");
+            var f = OpenCustomersList();
+            f.TextBox_Search.Text = name.Substring(5);
+            Local.WaitFor(() => Lists(f, name));
+            f.Close();
+        }
+
+        [Fact]
+        public void MergeCustomers_KeepA_MovesBsVehiclesToAAndHidesB()
+        {
+            var a = SavedCustomer(Unique("Mia Merge"), "");
+            var b = SavedCustomer(Unique("Mia Merge"), "");
+            string vin = Vin();
+            Local.Scalar("INSERT INTO vehicles_list(CustomerID, VIN) VALUES(@c, @v)", "@c", b.CustomerID, "@v", vin);
+            // As Form_CustomersList offers two customers with the same name and phone.
+            My.MyProject.Forms.Form_MergeCustomers = null;
+            var f = My.MyProject.Forms.Form_MergeCustomers;
+            f.CustomerA = a;
+            f.CustomerB = b;
+            f.Show();
+            f.Button_KeepA.PerformClick();
+
+            Assert.True(f.IsDisposed, f.Label_Notification.Text);
+            Assert.Equal(a.CustomerID, Local.Scalar("SELECT CustomerID FROM vehicles_list WHERE VIN=@v", "@v", vin).ToString());
+            Assert.Equal("1", Local.Scalar("SELECT Hide_Customer FROM customers_list WHERE CustomerID=@id", "@id", b.CustomerID));
+            Assert.Equal("0", Local.Scalar("SELECT Hide_Customer FROM customers_list WHERE CustomerID=@id", "@id", a.CustomerID));
+        }
+    }
+}

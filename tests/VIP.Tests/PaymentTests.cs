@@ -1,0 +1,74 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using VIP;
+using Xunit;
+
+namespace VIP.Tests
+{
+    // Payments of an invoice: Form_NewPayment takes them, Form_Payments lists and deletes them.
+    public class PaymentTests : FormsTest
+    {
+        static PaymentTests() => Local.UseTestServer();
+
+        [Fact]
+        public void CashPayment_InFull_IsWrittenAndPaysTheInvoice()
+        {
+            var main = EstimateTests.Invoiced("Water pump", "120");
+            string id = main.Invoice.InvoiceID;
+            PayCash(main, "120");
+            Assert.Equal("Cash", Local.Scalar("SELECT PaymentMethod FROM invoice_payments WHERE InvoiceID=@id", "@id", id));
+            Assert.Equal("120.00", Local.Scalar("SELECT Payments FROM invoices_list WHERE InvoiceID=@id", "@id", id).ToString());
+            Assert.Equal("0.00", Local.Scalar("SELECT BalanceDue FROM invoices_list WHERE InvoiceID=@id", "@id", id).ToString());
+            Assert.Equal("1", Local.Scalar("SELECT Is_FullyPaid FROM invoices_list WHERE InvoiceID=@id", "@id", id).ToString());
+        }
+
+        [Fact]
+        public void PartialPayment_LeavesTheRestDue()
+        {
+            var main = EstimateTests.Invoiced("Thermostat", "120");
+            string id = main.Invoice.InvoiceID;
+            PayCash(main, "50");
+            Assert.Equal("50.00", Local.Scalar("SELECT Payments FROM invoices_list WHERE InvoiceID=@id", "@id", id).ToString());
+            Assert.Equal("70.00", Local.Scalar("SELECT BalanceDue FROM invoices_list WHERE InvoiceID=@id", "@id", id).ToString());
+            Assert.Equal("0", Local.Scalar("SELECT Is_FullyPaid FROM invoices_list WHERE InvoiceID=@id", "@id", id).ToString());
+        }
+
+        // Pay Invoice on Form_main opens Form_NewPayment over Form_Shadow; there the cashier types
+        // the amount, picks cash and pays. The dialog is closed once the payment is written.
+        static void PayCash(Form_main main, string amount)
+        {
+            string id = main.Invoice.InvoiceID;
+            long before = (long)Local.Scalar("SELECT COUNT(*) FROM invoice_payments WHERE InvoiceID=@id", "@id", id);
+            using (new Local.OnShown<Form_Shadow>(shadow => shadow.FM.Shown += (s, e) => shadow.FM.BeginInvoke(new Action(() =>
+            {
+                var pay = (Form_NewPayment)shadow.FM;
+                pay.TextBox_Amount.Text = amount;
+                pay.Button_Cash.PerformClick();
+                pay.Button_PayCash.PerformClick();
+                var clock = System.Diagnostics.Stopwatch.StartNew();
+                CloseWhen(pay, () => clock.ElapsedMilliseconds > 10000 || (long)Local.Scalar("SELECT COUNT(*) FROM invoice_payments WHERE InvoiceID=@id", "@id", id) > before && !pay.BackgroundWorker_WritePayment.IsBusy);
+            }))))
+            {
+                main.Button_PayInvoice.PerformClick();
+            }
+        }
+
+        // Polls through the dialog's own message loop (no timer runs there under Mono) and closes
+        // it, with the shadow behind it, once done() holds (or its time is up).
+        static void CloseWhen(Form dialog, Func<bool> done)
+        {
+            if (dialog.IsDisposed || !dialog.Visible)
+                return;
+            if (done())
+            {
+                dialog.Close();
+                foreach (var shadow in Application.OpenForms.OfType<Form_Shadow>().ToList())
+                    shadow.Close();
+                return;
+            }
+            System.Threading.Thread.Sleep(20);
+            dialog.BeginInvoke(new Action(() => CloseWhen(dialog, done)));
+        }
+    }
+}
