@@ -3289,14 +3289,12 @@ public partial class Form_main
 
     private void CustomTextboxContainer_EnterMileage_IN_OUT_MouseEnter(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Hand;
+        Set_Hover_Cursor(sender, Cursors.Hand);
     }
 
     private void CustomTextboxContainer_EnterMileage_IN_OUT_MouseLeave(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Default;
+        Set_Hover_Cursor(sender, Cursors.Default);
     }
 
     private void CustomTextboxContainer_FrontMenu_Click_1(object sender, EventArgs e)
@@ -3309,14 +3307,12 @@ public partial class Form_main
 
     private void CustomTextboxContainer_OilCapacity_MouseEnter(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Hand;
+        Set_Hover_Cursor(sender, Cursors.Hand);
     }
 
     private void CustomTextboxContainer_OilCapacity_MouseLeave(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Default;
+        Set_Hover_Cursor(sender, Cursors.Default);
     }
 
     private void CustomTextboxContainer_OilViscosity_Click(object sender, EventArgs e)
@@ -3329,14 +3325,12 @@ public partial class Form_main
 
     private void CustomTextboxContainer_Recommendation_Data_MouseEnter(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Hand;
+        Set_Hover_Cursor(sender, Cursors.Hand);
     }
 
     private void CustomTextboxContainer_Recommendation_Data_MouseLeave(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Default;
+        Set_Hover_Cursor(sender, Cursors.Default);
     }
 
     private void DeleteInvoiceToolStripMenuItem_Delete_Click(object sender, EventArgs e)
@@ -3462,14 +3456,12 @@ public partial class Form_main
 
     private void Label_Address_MouseEnter(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Hand;
+        Set_Hover_Cursor(sender, Cursors.Hand);
     }
 
     private void Label_Address_MouseLeave(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Default;
+        Set_Hover_Cursor(sender, Cursors.Default);
     }
 
     private void Label_Catalog_Click(object sender, EventArgs e)
@@ -3486,14 +3478,12 @@ public partial class Form_main
 
     private void Label_Created_MouseEnter(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Hand;
+        Set_Hover_Cursor(sender, Cursors.Hand);
     }
 
     private void Label_Created_MouseLeave(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Default;
+        Set_Hover_Cursor(sender, Cursors.Default);
     }
 
     private void Label_Email_Click(object sender, EventArgs e)
@@ -3503,14 +3493,12 @@ public partial class Form_main
 
     private void Label_Email_MouseEnter(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Hand;
+        Set_Hover_Cursor(sender, Cursors.Hand);
     }
 
     private void Label_Email_Mouseleave(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Default;
+        Set_Hover_Cursor(sender, Cursors.Default);
     }
 
     private void Label_KeyTag_Click(object sender, EventArgs e)
@@ -3519,14 +3507,12 @@ public partial class Form_main
 
     private void Label_KeyTag_MouseEnter(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Hand;
+        Set_Hover_Cursor(sender, Cursors.Hand);
     }
 
     private void Label_KeyTag_MouseLeave(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Default;
+        Set_Hover_Cursor(sender, Cursors.Default);
     }
 
     private void Label_Line_Parts_Click(object sender, EventArgs e)
@@ -3535,14 +3521,12 @@ public partial class Form_main
 
     private void Label_Line_Parts_MouseEnter(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Hand;
+        Set_Hover_Cursor(sender, Cursors.Hand);
     }
 
     private void Label_Line_Parts_MouseLeave(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Default;
+        Set_Hover_Cursor(sender, Cursors.Default);
     }
 
     private void Label_ListViewParts_Header_Click(object sender, EventArgs e)
@@ -3646,14 +3630,12 @@ public partial class Form_main
 
     private void Label_VIN_MouseEnter(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Hand;
+        Set_Hover_Cursor(sender, Cursors.Hand);
     }
 
     private void Label_VIN_MouseLeave(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Default;
+        Set_Hover_Cursor(sender, Cursors.Default);
     }
 
     private void Label_VehicleInspection_Click(object sender, EventArgs e)
@@ -3688,8 +3670,7 @@ public partial class Form_main
 
     private void Label_VendorPartNumber_MouseEnter(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Hand;
+        Set_Hover_Cursor(sender, Cursors.Hand);
     }
 
     private void Label_VendorPartNumber_MouseHover(object sender, EventArgs e)
@@ -3701,8 +3682,7 @@ public partial class Form_main
 
     private void Label_VendorPartNumber_Mouseleave(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Default;
+        Set_Hover_Cursor(sender, Cursors.Default);
     }
 
     private void Label_Vendor_Click(object sender, EventArgs e)
@@ -3711,14 +3691,12 @@ public partial class Form_main
 
     private void Label_Vendor_MouseEnter(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Hand;
+        Set_Hover_Cursor(sender, Cursors.Hand);
     }
 
     private void Label_Vendor_MouseLeave(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Default;
+        Set_Hover_Cursor(sender, Cursors.Default);
     }
 
     private void Label_Youtube_MouseDown(object sender, MouseEventArgs e)
@@ -3745,26 +3723,22 @@ public partial class Form_main
 
     private void Label_mileage_MouseEnter(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Hand;
+        Set_Hover_Cursor(sender, Cursors.Hand);
     }
 
     private void Label_mileage_MouseLeave(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Default;
+        Set_Hover_Cursor(sender, Cursors.Default);
     }
 
     private void Label_name_MouseEnter(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Hand;
+        Set_Hover_Cursor(sender, Cursors.Hand);
     }
 
     private void Label_name_MouseLeave(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Default;
+        Set_Hover_Cursor(sender, Cursors.Default);
     }
 
     private void Label_youtube_mouse_hober(object sender, EventArgs e)
@@ -4123,14 +4097,12 @@ public partial class Form_main
 
     private void PictureBox_Carfax_MouseEnter(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Hand;
+        Set_Hover_Cursor(sender, Cursors.Hand);
     }
 
     private void PictureBox_Carfax_MouseLeave(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Default;
+        Set_Hover_Cursor(sender, Cursors.Default);
     }
 
     private void PictureBox_Carfax_MouseUp(object sender, MouseEventArgs e)
@@ -4857,14 +4829,12 @@ public partial class Form_main
 
     private void ToolStripButton_FM_Email_MouseEnter(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Hand;
+        Set_Hover_Cursor(sender, Cursors.Hand);
     }
 
     private void ToolStripButton_FM_Email_MouseLeave(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Default;
+        Set_Hover_Cursor(sender, Cursors.Default);
     }
 
     private void ToolStripButton_FM_Print_Click(object sender, EventArgs e)
@@ -4876,14 +4846,12 @@ public partial class Form_main
 
     private void ToolStripButton_FM_Print_MouseEnter(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Hand;
+        Set_Hover_Cursor(sender, Cursors.Hand);
     }
 
     private void ToolStripButton_FM_Print_MouseLeave(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Default;
+        Set_Hover_Cursor(sender, Cursors.Default);
     }
 
     private void ToolStripButton_FM_Save_Click(object sender, EventArgs e)
@@ -4892,14 +4860,12 @@ public partial class Form_main
 
     private void ToolStripButton_FM_Save_MouseEnter(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Hand;
+        Set_Hover_Cursor(sender, Cursors.Hand);
     }
 
     private void ToolStripButton_FM_Save_MouseLeave(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Default;
+        Set_Hover_Cursor(sender, Cursors.Default);
     }
 
     private void ToolStripMenuItem_DeclineLaborFrom_Click(object sender, EventArgs e)
@@ -5235,14 +5201,12 @@ public partial class Form_main
 
     private void Label_Expand_Collapse_Note_MouseEnter(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Hand;
+        Set_Hover_Cursor(sender, Cursors.Hand);
     }
 
     private void Label_Expand_Collapse_Note_MouseLeave(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Default;
+        Set_Hover_Cursor(sender, Cursors.Default);
     }
 
     private void Label_Listview_Expand_All_Click(object sender, EventArgs e)
@@ -5252,14 +5216,12 @@ public partial class Form_main
 
     private void Label_Listview_Header_Expand_All_MouseEnter(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Hand;
+        Set_Hover_Cursor(sender, Cursors.Hand);
     }
 
     private void Label_Listview_Header_Expand_All_MouseLeave(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Default;
+        Set_Hover_Cursor(sender, Cursors.Default);
     }
 
     private void Label_Ro_Info_Customer_Vehicle_Click(object sender, EventArgs e)
@@ -5275,14 +5237,12 @@ public partial class Form_main
 
     private void Label_Ro_Info_Customer_Vehicle_MouseEnter(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Hand;
+        Set_Hover_Cursor(sender, Cursors.Hand);
     }
 
     private void Label_Ro_Info_Customer_Vehicle_MouseLeave(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Default;
+        Set_Hover_Cursor(sender, Cursors.Default);
     }
 
     private void Label_Ro_Info_Mileage_Click(object sender, EventArgs e)
@@ -5292,14 +5252,12 @@ public partial class Form_main
 
     private void Label_Ro_Info_Mileage_MouseEnter(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Hand;
+        Set_Hover_Cursor(sender, Cursors.Hand);
     }
 
     private void Label_Ro_Info_Mileage_MouseLeave(object sender, EventArgs e)
     {
-        if (sender is Control Hovered)
-            Hovered.Cursor = Cursors.Default;
+        Set_Hover_Cursor(sender, Cursors.Default);
     }
 
     private void MarkAsCompletedToolStripMenuItem_Click(object sender, EventArgs e)
@@ -6002,5 +5960,12 @@ public partial class Form_main
         }
         ListView_Parts.EndUpdate();
         PartsLabor = Current;
+    }
+
+    // The hand cursor over a clickable control, the default one when the mouse leaves it.
+    private static void Set_Hover_Cursor(object sender, Cursor cursor)
+    {
+        if (sender is Control Hovered)
+            Hovered.Cursor = cursor;
     }
 }
