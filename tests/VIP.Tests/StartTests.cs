@@ -17,8 +17,6 @@ namespace VIP.Tests
         // The install forms save what is typed into the settings; the tests' server comes back after.
         private static void Restore_TestServer()
         {
-            MySettings.Default.IPAddress = "localhost";
-            MySettings.Default.Port = "3306";
             MySettings.Default.MainDatabase = "vipshopmgmt";
             Local.UseTestServer();
             Mysql_GlobalData.MySQLConfig.ServerString = new Class_Mysql_Connection().ServerString;
@@ -144,13 +142,13 @@ namespace VIP.Tests
                 MyProject.Forms.Form_ClientSetupIpAddress = null;
                 var form = MyProject.Forms.Form_ClientSetupIpAddress;
                 form.Show();
-                form.TextBox_IPAddress.Text = "localhost";
-                form.TextBox_Port.Text = "3306";
+                form.TextBox_IPAddress.Text = Local.Host;
+                form.TextBox_Port.Text = Local.Port;
                 form.TextBox_Password.Text = "vip";
                 form.Button_Save.PerformClick();
                 Local.WaitFor(() => form.Button_Continue.Visible || form.Button_Save.Enabled);
                 Assert.StartsWith("Successfully Connected", form.Label_Notification.Text);
-                Assert.Equal("localhost", MySettings.Default.IPAddress);
+                Assert.Equal(Local.Host, MySettings.Default.IPAddress);
                 form.Close();
             }
             finally

@@ -19,10 +19,18 @@ namespace VIP.Tests
 
     internal static class Local
     {
-        internal const string Server = "Server=localhost;Port=3306;User Id=root;Password=vip";
+        // The tests' MariaDB (see .ci/run): root with password "vip" on this machine, on port 3306 or the
+        // one VIP_TEST_PORT names (a side-by-side run of ../shared/tools/vip-instance.sh).
+        internal static readonly string Port = Environment.GetEnvironmentVariable("VIP_TEST_PORT") ?? "3306";
+        internal static readonly string Host = Port == "3306" ? "localhost" : "127.0.0.1";
+        internal static readonly string Server = "Server=" + Host + ";Port=" + Port + ";User Id=root;Password=vip";
 
-        // The tests' MariaDB (see .ci/run): root with password "vip" on this machine.
-        internal static void UseTestServer() => MySettings.Default.Password = "vip";
+        internal static void UseTestServer()
+        {
+            MySettings.Default.IPAddress = Host;
+            MySettings.Default.Port = Port;
+            MySettings.Default.Password = "vip";
+        }
 
         // xunit runs each test under a synchronization context of its own, which hands a
         // BackgroundWorker's completion to the thread pool; the program's workers report to the
