@@ -26,10 +26,10 @@ namespace VIP
                 string documentsFolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 
                 // Get the current user config file path
-                var config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal);
+                string configPath = My.MySettings.UserConfigPath;
                 // If settings were never saved, this file may not exist yet. The copy below then
                 // throws, and the error is caught and logged.
-                Console.WriteLine("Current user.config path: " + config.FilePath);
+                Console.WriteLine("Current user.config path: " + configPath);
 
                 // Define the destination path in the Documents folder
                 string destinationDir = Path.Combine(documentsFolder, "TALRONORFolder", "SharedSecret");
@@ -41,7 +41,7 @@ namespace VIP
                     Directory.CreateDirectory(destinationDir);
                 }
                 // Copy the user.config to the destination
-                File.Copy(config.FilePath, destinationPath, true);
+                File.Copy(configPath, destinationPath, true);
                 Console.WriteLine("Config file copied to: " + destinationPath);
             }
             catch (Exception ex)
@@ -84,8 +84,7 @@ namespace VIP
                     }
                 }
                 // Get the current user config file path
-                var config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal);
-                string currentConfigPath = config.FilePath;
+                string currentConfigPath = My.MySettings.UserConfigPath;
                 // Backup the current config file
                 string backupPath = currentConfigPath + ".bak";
                 // The single .bak file is overwritten on every restore, so only the most recent

@@ -31,6 +31,8 @@ namespace VIP.My {
             var setup = new Class_ShopSetup();
             try {
                 global::System.Configuration.ConfigurationManager.OpenExeConfiguration(global::System.Configuration.ConfigurationUserLevel.PerUserRoamingAndLocal);
+                // Under Mono the settings are kept in another file, which only a read of them checks.
+                _ = global::VIP.My.MySettings.Default.ProductKey;
             }
             catch (global::System.Configuration.ConfigurationErrorsException ex) {
                 var ex1 = ex;

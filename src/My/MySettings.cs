@@ -5,6 +5,27 @@ namespace VIP.My {
 
         public static MySettings Default => defaultInstance;
 
+        // Mono's settings provider writes a setting that still has its default value as empty, so each
+        // one is set to the value it has before the save.
+        public override void Save() {
+            foreach (global::System.Configuration.SettingsProperty property in Properties)
+                this[property.Name] = this[property.Name];
+            base.Save();
+        }
+
+        // The file the per-user settings are read from and saved to: on .NET the per-user configuration;
+        // Mono's settings provider keeps its own file and says where.
+        internal static string UserConfigPath {
+            get {
+                var mono = typeof(global::System.Configuration.LocalFileSettingsProvider).Assembly.GetType("System.Configuration.CustomizableFileSettingsProvider");
+                var local = mono?.GetProperty("UserLocalFullPath", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic);
+                if (local == null)
+                    return global::System.Configuration.ConfigurationManager.OpenExeConfiguration(global::System.Configuration.ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath;
+                _ = Default.ProductKey;
+                return (string)local.GetValue(null);
+            }
+        }
+
         [global::System.Configuration.UserScopedSetting()]
         [global::System.Configuration.DefaultSettingValue("0")]
         public string Ad_CustomerID {

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using MySql.Data.MySqlClient;
 using VIP;
 using VIP.My;
@@ -23,6 +25,24 @@ namespace VIP.Tests
                 var command = new MySqlCommand("SELECT COUNT(*) FROM shop_information", connection);
                 Assert.Equal(1L, (long)command.ExecuteScalar());
             }
+        }
+
+        // A save keeps the settings that this run never read (the next start reads them back), and the
+        // copy that Restore Setup brings back is of the file the settings are read from.
+        [Fact]
+        public void Save_KeepsTheSettingsNotRead_AndTheSavedCopyIsOfThatFile()
+        {
+            var run = new MySettings();
+            run.DeviceName = "Bench 2";
+            run.Save();
+            var next = new MySettings();
+            Assert.Equal("none", next.ProductKey);
+            Assert.Equal("3000", next.Oil_Life);
+            Assert.Equal("Bench 2", next.DeviceName);
+
+            CopyRestore_Settings.SaveAndCopySettings();
+            string copy = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "TALRONORFolder", "SharedSecret", "user.config");
+            Assert.Equal(File.ReadAllText(MySettings.UserConfigPath), File.ReadAllText(copy));
         }
     }
 }
