@@ -1258,6 +1258,15 @@ namespace VIP
             Clear_Fields();
             Timer_LoadData.Start();
             Timer1.Start();
+            // A new shop has no user yet: its first one is a service writer with full control.
+            if (Is_FirstTime)
+            {
+                Button_Add_Employee_Click(sender, e);
+                FlatCombo_JobTitle.SelectedIndex = FlatCombo_JobTitle.FindString("S");
+                CheckBox_IsAdmin.Checked = true;
+                CheckBox_FullControl.Checked = true;
+                Notify("Add your first service writer, then log in with the passcode", System.Drawing.Color.DodgerBlue);
+            }
         }
 
         private void Form_Techs_Closing(object sender, CancelEventArgs e)
@@ -1340,6 +1349,11 @@ namespace VIP
             shell.Users_List = users;
             shell.SW_List = users.FindAll(u => u.UserType == "SW");
             shell.Tech_List = users.FindAll(u => u.UserType == "Tech");
+            // The first user is saved: the sign-in follows.
+            if (Is_FirstTime && ListView_Users.Items.Count > 0)
+            {
+                Close();
+            }
         }
 
         private void Clear_Fields()
@@ -1347,9 +1361,9 @@ namespace VIP
             Label_Id.Text = "ID: ";
             TextBox_Name.Text = "";
             FlatCombo_JobTitle.SelectedIndex = FlatCombo_JobTitle.Items.Count > 0 ? 0 : -1;
-            TextBox_Passcode.Text = "";
-            TextBox_Confirm.Text = "";
-            TextBox_Email.Text = "";
+            TextBox_Passcode.Text = "Passcode";
+            TextBox_Confirm.Text = "Confirm";
+            TextBox_Email.Text = "Email address (optional)";
             MaskedTextBox_Cell.Text = "";
             TextBox_Cert.Text = "";
             TextBox_HourlyRate.Text = "0.00";
@@ -1374,7 +1388,7 @@ namespace VIP
             // The list shows "Technician" and "Service Writer"; users.UserType holds "Tech" and "SW".
             user.UserType = FlatCombo_JobTitle.Text.StartsWith("Tech") ? "Tech" : "SW";
             user.Passcode = TextBox_Passcode.Text.Trim();
-            user.Email = TextBox_Email.Text.Trim();
+            user.Email = TextBox_Email.Text == "Email address (optional)" ? "" : TextBox_Email.Text.Trim();
             user.HourlyRate = Strings.Format(Conversion.Val(TextBox_HourlyRate.Text), "0.00");
             user.Parts_Commission = Strings.Format(Conversion.Val(TextBox_PartsCommission.Text), "0.00");
             user.Tires_Commission = Strings.Format(Conversion.Val(TextBox_TiresCommission.Text), "0.00");
@@ -1389,10 +1403,10 @@ namespace VIP
             return user;
         }
 
-        /// <summary>A user needs a name, a job title and a passcode typed twice the same.</summary>
+        /// <summary>A user needs a name, a job title and a 4-digit passcode (the sign-in reads four) typed twice the same.</summary>
         private bool Fields_Valid()
         {
-            string problem = TextBox_Name.Text.Trim().Length == 0 ? "Enter a Name" : FlatCombo_JobTitle.Text.Length == 0 ? "Select a Job Title" : TextBox_Passcode.Text.Trim().Length == 0 ? "Enter a Passcode" : TextBox_Passcode.Text != TextBox_Confirm.Text ? "Passcode and Confirm do not match" : "";
+            string problem = TextBox_Name.Text.Trim().Length == 0 ? "Enter a Name" : FlatCombo_JobTitle.Text.Length == 0 ? "Select a Job Title" : TextBox_Passcode.Text.Trim().Length != 4 ? "Enter a 4-digit Passcode" : TextBox_Passcode.Text != TextBox_Confirm.Text ? "Passcode and Confirm do not match" : "";
             if (problem.Length > 0)
             {
                 Notify(problem, System.Drawing.Color.Crimson);
@@ -1437,6 +1451,8 @@ namespace VIP
             Clear_Fields();
             GroupBox_Employees_Container.Show();
             GroupBox_Employees_Container.BringToFront();
+            GroupBox_Main_Employees.Show();
+            GroupBox_MoreOptions_Employees.Show();
             TextBox_Name.Focus();
         }
 
@@ -1559,6 +1575,8 @@ namespace VIP
             Button_Save.Visible = false;
             Button_Update.Visible = true;
             Button_Delete.Visible = true;
+            GroupBox_Main_Employees.Show();
+            GroupBox_MoreOptions_Employees.Show();
         }
 
         private void ListView_Users_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -1611,7 +1629,7 @@ namespace VIP
         /// <summary>Commissions apply to service writers only.</summary>
         private void FlatCombo_JobTitle_TextChanged(object sender, System.EventArgs e)
         {
-            GroupBox_Commissions.Enabled = FlatCombo_JobTitle.Text == "SW";
+            GroupBox_Commissions.Enabled = FlatCombo_JobTitle.Text == "Service Writer";
         }
 
         private void FlatCombo_JobTitle_KeyDown(object sender, KeyEventArgs e)
@@ -1888,6 +1906,7 @@ namespace VIP
         }
         private void TextBox_Email_KeyDown(object sender, KeyEventArgs e)
         {
+            Placeholder(TextBox_Email, "Email address (optional)", false);
             Next_On_Enter(e);
         }
         private void TextBox_Cert_KeyDown(object sender, KeyEventArgs e)
@@ -1932,12 +1951,26 @@ namespace VIP
         }
         private void TextBox_Passcode_GotFocus(object sender, System.EventArgs e)
         {
-            TextBox_Passcode.SelectAll();
+            Placeholder(TextBox_Passcode, "Passcode", false);
         }
 
         private void TextBox_Passcode_LostFocus(object sender, System.EventArgs e)
         {
             TextBox_Passcode.Text = TextBox_Passcode.Text.Trim();
+            Placeholder(TextBox_Passcode, "Passcode", true);
+        }
+
+        /// <summary>A box shows its name in grey while empty; it is cleared when the user enters it.</summary>
+        private static void Placeholder(TextBox box, string name, bool leaving)
+        {
+            if (leaving && box.Text.Length == 0)
+            {
+                box.Text = name;
+            }
+            else if (!leaving && box.Text == name)
+            {
+                box.Text = "";
+            }
         }
 
         private void TextBox_Passcode_TextChanged(object sender, System.EventArgs e)
@@ -1946,12 +1979,13 @@ namespace VIP
         }
         private void TextBox_Confirm_GotFocus(object sender, System.EventArgs e)
         {
-            TextBox_Confirm.SelectAll();
+            Placeholder(TextBox_Confirm, "Confirm", false);
         }
 
         private void TextBox_Confirm_LostFocus(object sender, System.EventArgs e)
         {
             TextBox_Confirm.Text = TextBox_Confirm.Text.Trim();
+            Placeholder(TextBox_Confirm, "Confirm", true);
         }
 
         private void TextBox_Confirm_TextChanged(object sender, System.EventArgs e)
@@ -1960,6 +1994,7 @@ namespace VIP
         }
         private void TextBox_Email_MouseDown(object sender, MouseEventArgs e)
         {
+            Placeholder(TextBox_Email, "Email address (optional)", false);
         }
         private void TextBox_Email_MouseMove(object sender, MouseEventArgs e)
         {

@@ -191,6 +191,18 @@ namespace VIP
             }
             Validation();
             Enable_File_Menu();
+            Show_LogIn();
+        }
+
+        // The service writers sign in; a shop with none yet adds its first one before.
+        public void Show_LogIn()
+        {
+            if (SW_List.Count == 0)
+            {
+                MyProject.Forms.Form_Employees = null;
+                MyProject.Forms.Form_Employees.Is_FirstTime = true;
+                MyProject.Forms.Form_Employees.ShowDialog();
+            }
             MyProject.Forms.Form_LogInSw = null;
             MyProject.Forms.Form_LogInSw.SW_List = SW_List;
             MyProject.Forms.Form_LogInSw.ShowDialog();

@@ -42,8 +42,7 @@ namespace VIP
         private void Button_LogIn_Click(object sender, EventArgs e)
         {
             Close();
-            My.MyProject.Forms.Form_LogInSw = null;
-            My.MyProject.Forms.Form_LogInSw.ShowDialog();
+            My.MyProject.Forms.Form_MainContainer.Show_LogIn();
         }
     }
 }
