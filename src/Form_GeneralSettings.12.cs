@@ -32,6 +32,9 @@ namespace VIP
         private void Form_GeneralSettings_Closed(object sender, EventArgs e)
         {
             Module_Keyboard_Status.Hide_VIP_Keyboard();
+            // Open_General_Settings disabled the menus while the settings were open.
+            My.MyProject.Forms.Form_MainContainer.Enable_Main_Menu();
+            My.MyProject.Forms.Form_MainContainer.Enable_File_Menu();
         }
 
         private void Timer_ClearNotification_Tick(object sender, EventArgs e)
