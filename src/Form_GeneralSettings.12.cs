@@ -479,7 +479,7 @@ namespace VIP
                 using (MySqlConnection conn = new MySqlConnection(_ServerString_vip))
                 {
                     conn.Open();
-                    MySqlCommand cmd = new MySqlCommand("UPDATE shop_fees SET Description=@Description, Method=@Method, CalculateOn=@CalculateOn, Amount=@Amount, Min_Value=@Min_Value, Max_Value=@Max_Value, TaxRate=@TaxRate, AutoApply=@AutoApply WHERE Code=@Code", conn);
+                    MySqlCommand cmd = new MySqlCommand("UPDATE shop_fees SET Description=@Description, Method=@Method, CalculateOn=@CalculateOn, Amount=@Amount, Min_Value=@Min_Value, Max_Value=@Max_Value, TaxRate=@TaxRate, AutoApply=@AutoApply, IsFee=@IsFee WHERE Code=@Code", conn);
                     cmd.Parameters.AddWithValue("@Code", Fee.Code);
                     cmd.Parameters.AddWithValue("@Description", Fee.Description ?? "");
                     cmd.Parameters.AddWithValue("@Method", Fee.Method ?? "");
@@ -489,9 +489,10 @@ namespace VIP
                     cmd.Parameters.AddWithValue("@Max_Value", Fee.Max_Value ?? "0");
                     cmd.Parameters.AddWithValue("@TaxRate", Fee.TaxRate ?? "");
                     cmd.Parameters.AddWithValue("@AutoApply", Fee.AutoApply ?? "0");
+                    cmd.Parameters.AddWithValue("@IsFee", Fee.IsFee ?? "1");
                     if (cmd.ExecuteNonQuery() == 0)
                     {
-                        cmd.CommandText = "INSERT INTO shop_fees (Code, Description, IsFee, Method, CalculateOn, Amount, Min_Value, Max_Value, TaxRate, AutoApply) VALUES (@Code, @Description, '1', @Method, @CalculateOn, @Amount, @Min_Value, @Max_Value, @TaxRate, @AutoApply)";
+                        cmd.CommandText = "INSERT INTO shop_fees (Code, Description, IsFee, Method, CalculateOn, Amount, Min_Value, Max_Value, TaxRate, AutoApply) VALUES (@Code, @Description, @IsFee, @Method, @CalculateOn, @Amount, @Min_Value, @Max_Value, @TaxRate, @AutoApply)";
                         cmd.ExecuteNonQuery();
                     }
                 }
@@ -516,6 +517,8 @@ namespace VIP
             ShopFees_ShopSupplies.Min_Value = Strings.Format(Conversion.Val(TextBox_Min_SS.Text), "0.00");
             ShopFees_ShopSupplies.Max_Value = Strings.Format(Conversion.Val(TextBox_Max_SS.Text), "0.00");
             ShopFees_ShopSupplies.AutoApply = Toggle_ShopSupplies.Checked ? "1" : "0";
+            // The totals charge shop supplies by IsFee (Fill_Calculate_Taxes_PrepareEstimate).
+            ShopFees_ShopSupplies.IsFee = ShopFees_ShopSupplies.AutoApply;
             if (!BackgroundWorker_WriteShopFees_SS.IsBusy)
             {
                 BackgroundWorker_WriteShopFees_SS.RunWorkerAsync();

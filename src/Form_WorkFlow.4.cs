@@ -412,10 +412,9 @@ namespace VIP
 
         public object MacAddress()
         {
-            // This is the value compared against Is_Busy, so it must stay in the same format as
-            // whatever is written to Is_Busy elsewhere. Only the first interface returned is used,
-            // so the result depends on adapter enumeration order.
-            return NetworkInterface.GetAllNetworkInterfaces()[0].GetPhysicalAddress().ToString();
+            // This is the value compared against Is_Busy, so it is the address the writers put
+            // there: the first active adapter that is not the loopback.
+            return My.MyProject.Forms.Form_MainContainer.GetMacAddress();
         }
     }
 }

@@ -876,7 +876,7 @@ public partial class Form_main : global::System.Windows.Forms.Form
         GroupBox_MainTitle.Name = "GroupBox_MainTitle"; GroupBox_MainTitle.Location = new System.Drawing.Point(2880, 2000); GroupBox_MainTitle.Size = new System.Drawing.Size(400, 300);
         TextBox_ShopSupplies.Name = "TextBox_ShopSupplies"; TextBox_ShopSupplies.Location = new System.Drawing.Point(5, 5); TextBox_ShopSupplies.Size = new System.Drawing.Size(150, 28);
         Label_ShopSupplies.Name = "Label_ShopSupplies"; Label_ShopSupplies.Location = new System.Drawing.Point(160, 5); Label_ShopSupplies.Size = new System.Drawing.Size(150, 28);
-        Button_PrintInvoice.Name = "Button_PrintInvoice"; Button_PrintInvoice.Location = new System.Drawing.Point(470, 8); Button_PrintInvoice.Size = new System.Drawing.Size(150, 44); Button_PrintInvoice.Text = "Print"; Button_PrintInvoice.Text = "Print";
+        Button_PrintInvoice.Name = "Button_PrintInvoice"; Button_PrintInvoice.Location = new System.Drawing.Point(470, 8); Button_PrintInvoice.Size = new System.Drawing.Size(150, 44); Button_PrintInvoice.Text = "Print"; Button_PrintInvoice.Text = "Print"; Button_PrintInvoice.Visible = false;
         Label_Customer_Rating.Name = "Label_Customer_Rating"; Label_Customer_Rating.Location = new System.Drawing.Point(5, 37); Label_Customer_Rating.Size = new System.Drawing.Size(150, 28);
         Label_update_car.Name = "Label_update_car"; Label_update_car.Location = new System.Drawing.Point(160, 37); Label_update_car.Size = new System.Drawing.Size(150, 28);
         GroupBox_ShopInfo.Name = "GroupBox_ShopInfo"; GroupBox_ShopInfo.Location = new System.Drawing.Point(10, 2310); GroupBox_ShopInfo.Size = new System.Drawing.Size(400, 300);
@@ -944,7 +944,7 @@ public partial class Form_main : global::System.Windows.Forms.Form
         LinkLabel_Generation.Name = "LinkLabel_Generation"; LinkLabel_Generation.Location = new System.Drawing.Point(315, 5); LinkLabel_Generation.Size = new System.Drawing.Size(150, 28);
         GroupBox_VIP_Type.Name = "GroupBox_VIP_Type"; GroupBox_VIP_Type.Location = new System.Drawing.Point(2060, 2620); GroupBox_VIP_Type.Size = new System.Drawing.Size(400, 300);
         GroupBox_PartsListview.Name = "GroupBox_PartsListview"; GroupBox_PartsListview.Location = new System.Drawing.Point(2470, 2620); GroupBox_PartsListview.Size = new System.Drawing.Size(400, 300);
-        Button_PayInvoice.Name = "Button_PayInvoice"; Button_PayInvoice.Location = new System.Drawing.Point(315, 8); Button_PayInvoice.Size = new System.Drawing.Size(150, 44); Button_PayInvoice.Text = "Pay Invoice"; Button_PayInvoice.Text = "Pay Invoice";
+        Button_PayInvoice.Name = "Button_PayInvoice"; Button_PayInvoice.Location = new System.Drawing.Point(315, 8); Button_PayInvoice.Size = new System.Drawing.Size(150, 44); Button_PayInvoice.Text = "Pay Invoice"; Button_PayInvoice.Text = "Pay Invoice"; Button_PayInvoice.Visible = false;
         LinkLabel_Closed.Name = "LinkLabel_Closed"; LinkLabel_Closed.Location = new System.Drawing.Point(160, 5); LinkLabel_Closed.Size = new System.Drawing.Size(150, 28);
         GroupBox_ClosedDate.Name = "GroupBox_ClosedDate"; GroupBox_ClosedDate.Location = new System.Drawing.Point(2880, 2620); GroupBox_ClosedDate.Size = new System.Drawing.Size(400, 300);
         ComboBox_Techs.Name = "ComboBox_Techs"; ComboBox_Techs.Location = new System.Drawing.Point(10, 68); ComboBox_Techs.Size = new System.Drawing.Size(200, 28);

@@ -1847,6 +1847,8 @@ public partial class Form_main
             Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1);
             // The recalculated totals are written by the autosave (Timer_AutoSave_Estimate_Tick).
             Timer_AutoSave_Estimate_Invoice.Start();
+            // The jobs are loaded: the job clock may start (LinkLabel_TimeClock_LinkClicked).
+            Allow_TimeClock = true;
         }
         else
         {
@@ -2796,6 +2798,8 @@ public partial class Form_main
             Label_Notification.Text = Conversions.ToString(e.Result);
             Timer_ClearNotification.Start();
         }
+        else
+            Continue_After_Remote_Save();
     }
 
     private void BackgroundWorker_WriteInvoice_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -2815,6 +2819,59 @@ public partial class Form_main
             Label_Notification.ForeColor = Color.Crimson;
             Label_Notification.Text = Conversions.ToString(e.Result);
             Timer_ClearNotification.Start();
+        }
+        else
+            Continue_After_Remote_Save();
+    }
+
+    // After a save asked for by a step that leaves the estimate (Remote_Save_Estimate_Invoice),
+    // that step follows, as its caller would have taken it with nothing to save.
+    private void Continue_After_Remote_Save()
+    {
+        // A screen that closed while it saved (Form_main_Closing) leads nowhere.
+        if (IsDisposed)
+            return;
+        var Container = My.MyProject.Forms.Form_MainContainer;
+        if (Remote_Update_EstimateInvoice_From_Exit)
+        {
+            Remote_Update_EstimateInvoice_From_Exit = false;
+            Container.Exit_Application();
+        }
+        else if (Remote_Update_EstimateInvoice_From_Form_Main)
+        {
+            Remote_Update_EstimateInvoice_From_Form_Main = false;
+            Container.New_Estimate_Click();
+        }
+        else if (Remote_Update_EstimateInvoice_From_Me | Remote_Update_EstimateInvoice_From_WorkFlow)
+        {
+            Remote_Update_EstimateInvoice_From_Me = false;
+            Remote_Update_EstimateInvoice_From_WorkFlow = false;
+            Container.Open_WorkFlow();
+        }
+        else if (Remote_Update_EstimateInvoice_From_Form_Customerslist)
+        {
+            Remote_Update_EstimateInvoice_From_Form_Customerslist = false;
+            Container.Show_CustomersList();
+        }
+        else if (Remote_Update_EstimateInvoice_From_Form_Vehicleslist)
+        {
+            Remote_Update_EstimateInvoice_From_Form_Vehicleslist = false;
+            Container.Show_VehiclesList();
+        }
+        else if (Remote_Update_EstimateInvoice_From_Reports)
+        {
+            Remote_Update_EstimateInvoice_From_Reports = false;
+            Container.Open_Reports();
+        }
+        else if (Remote_Update_EstimateInvoice_From_GeneralSettings)
+        {
+            Remote_Update_EstimateInvoice_From_GeneralSettings = false;
+            Container.Open_General_Settings();
+        }
+        else if (Remote_Update_EstimateInvoice_From_ShopType)
+        {
+            Remote_Update_EstimateInvoice_From_ShopType = false;
+            Container.ChangeShopType();
         }
     }
 
@@ -3151,6 +3208,22 @@ public partial class Form_main
 
     private void Button_VoiceTyping_Click(object sender, EventArgs e)
     {
+        // Black while Windows dictation (Win+H) types into the note box, as on the customers list.
+        if (Button_VoiceTyping.BackColor == Color.Black)
+        {
+            Hide_Mic();
+            return;
+        }
+        TextBox_FrontNote.Focus();
+        if (new KeyMimic().MimicWindowsKeyH())
+        {
+            Button_VoiceTyping.BackColor = Color.Black;
+            return;
+        }
+        Label_Notification.Show();
+        Label_Notification.ForeColor = Color.Orange;
+        Label_Notification.Text = "Voice typing uses Windows dictation (Win+H): not available on this system.";
+        Timer_ClearNotification.Start();
     }
 
     private void Button_extra_parts_dismiss_Click(object sender, EventArgs e)
@@ -3231,6 +3304,11 @@ public partial class Form_main
 
     private void ComboBox_Type_Parts_SelectedIndexChanged(object sender, EventArgs e)
     {
+        // A manual line takes the shop's tax rule of its type, as the labor, tire and fee paths do.
+        string Type = ComboBox_Type_Parts.Text;
+        string Rule = Type.Contains("Labor") ? Shop_SalesTax.LaborTax : Type.Contains("Tire") ? Shop_SalesTax.TiresTax : Type.Contains("Sublet") ? Shop_SalesTax.SubContractTax : Type.Contains("Fee") ? Shop_SalesTax.FeesTax : Shop_SalesTax.PartsTax;
+        if (Rule != null)
+            ComboBox_TaxRate_Parts.Text = Rule;
     }
 
     private void ComboBox_techs_SelectedIndexChanged(object sender, EventArgs e)
@@ -5392,12 +5470,7 @@ public partial class Form_main
 
     public object Get_MacAddress()
     {
-        foreach (var nic in System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces())
-        {
-            if (nic.OperationalStatus == System.Net.NetworkInformation.OperationalStatus.Up && nic.NetworkInterfaceType != System.Net.NetworkInformation.NetworkInterfaceType.Loopback)
-                return nic.GetPhysicalAddress().ToString();
-        }
-        return "none";
+        return My.MyProject.Forms.Form_MainContainer.GetMacAddress();
     }
 
     public object Get_LastRow()
@@ -5407,13 +5480,19 @@ public partial class Form_main
 
     public void Get_Last_JobID(string Type)
     {
+        // A new line starts the next job, under the last line: its JobID and Line go into
+        // Insert_AddRow, where the callers read them (a row's Line is column 20, its JobID 21).
         int last = 0;
+        int line = 0;
         foreach (ListViewItem item in ListView_Parts.Items)
         {
-            if (item.SubItems.Count > 1 && Conversion.Val(item.SubItems[1].Text) > last)
-                last = Conversions.ToInteger(Conversion.Val(item.SubItems[1].Text));
+            if (item.SubItems.Count > 21 && Conversion.Val(item.SubItems[21].Text) > last)
+                last = Conversions.ToInteger(Conversion.Val(item.SubItems[21].Text));
+            if (item.SubItems.Count > 21 && Conversion.Val(item.SubItems[20].Text) > line)
+                line = Conversions.ToInteger(Conversion.Val(item.SubItems[20].Text));
         }
-        PartsLabor.JobID = Conversions.ToString(last + 1);
+        Insert_AddRow.JobID = last + 1;
+        Insert_AddRow.Line = line + 1;
     }
 
     public object Total_Sold_Hours()

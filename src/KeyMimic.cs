@@ -19,21 +19,30 @@ namespace VIP
         [DllImport("user32.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
         private static extern void keybd_event(byte bVk, byte bScan, uint dwFlags, uint dwExtraInfo);
 
-        public void MimicWindowsKeyH()
+        /// <summary>
+        /// False where user32 is not there (Mono on Linux or macOS): no dictation panel opens.
+        /// </summary>
+        public bool MimicWindowsKeyH()
         {
+            try
+            {
+                // Press the Windows key
+                keybd_event(VK_LWIN, 0, 0, 0);
 
+                // Press the 'H' key
+                keybd_event(VK_H, 0, 0, 0);
 
-            // Press the Windows key
-            keybd_event(VK_LWIN, 0, 0, 0);
+                // Release the 'H' key
+                keybd_event(VK_H, 0, KEYEVENTF_KEYUP, 0);
 
-            // Press the 'H' key
-            keybd_event(VK_H, 0, 0, 0);
-
-            // Release the 'H' key
-            keybd_event(VK_H, 0, KEYEVENTF_KEYUP, 0);
-
-            // Release the Windows key
-            keybd_event(VK_LWIN, 0, KEYEVENTF_KEYUP, 0);  
+                // Release the Windows key
+                keybd_event(VK_LWIN, 0, KEYEVENTF_KEYUP, 0);
+                return true;
+            }
+            catch (System.Exception ex) when (ex is System.DllNotFoundException || ex is System.EntryPointNotFoundException)
+            {
+                return false;
+            }
         }
     }
 }

@@ -20,11 +20,18 @@ namespace VIP
         // Closes the mic input window
         public void CloseMicInputWindow()
         {
-            // Press the Escape key
-            keybd_event(VK_ESCAPE, 0, 0, 0);
+            try
+            {
+                // Press the Escape key
+                keybd_event(VK_ESCAPE, 0, 0, 0);
 
-            // Release the Escape key
-            keybd_event(VK_ESCAPE, 0, KEYEVENTF_KEYUP, 0);
+                // Release the Escape key
+                keybd_event(VK_ESCAPE, 0, KEYEVENTF_KEYUP, 0);
+            }
+            catch (System.Exception ex) when (ex is System.DllNotFoundException || ex is System.EntryPointNotFoundException)
+            {
+                // No user32 (Mono elsewhere than Windows): no dictation panel is open to close.
+            }
         }
     }
 }
