@@ -56,18 +56,25 @@ namespace VIP
             if (Button_PrintAsEstimate.Text == "Vehicle Inspection")
                 My.MyProject.Forms.Form_DigitalVehicleInspection.Print_Inspection();
             else
+            {
+                // The repair order's print state (lines, pages, header height) is set before each print.
+                if (Button_PrintAsEstimate.Text == "Estimate")
+                    My.MyProject.Forms.Form_main.PrepareToPrintTALRONOR3(sender, e);
                 Print(Selected_Document());
+            }
             Close();
         }
 
         private void Button_PrintAsInvoice_Click(object sender, EventArgs e)
         {
+            My.MyProject.Forms.Form_main.PrepareToPrintTALRONOR3(sender, e);
             Print(My.MyProject.Forms.Form_main.PrintDocument_InvoiceTALRONOR3);
             Close();
         }
 
         private void LinkLabel_TechAssignment_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            My.MyProject.Forms.Form_main.PrepareToPrint_TechAssignment(sender, e);
             Print(My.MyProject.Forms.Form_main.PrintDocument_TechAssignment);
             Close();
         }
@@ -75,6 +82,8 @@ namespace VIP
         public void Remote_Review_Sign(object sender, EventArgs e)
         {
             PrintDocument document = sender == Button_ReviewAndSign ? Selected_Document() : My.MyProject.Forms.Form_main.PrintDocument_InvoiceTALRONOR3;
+            if (document == My.MyProject.Forms.Form_main.PrintDocument_EstimateTALRONOR3 || document == My.MyProject.Forms.Form_main.PrintDocument_InvoiceTALRONOR3)
+                My.MyProject.Forms.Form_main.PrepareToPrintTALRONOR3(sender, e);
             using (var preview = new PrintPreviewDialog())
             {
                 preview.Document = document;

@@ -3190,14 +3190,32 @@ public partial class Form_main
 
     private void Button_print_work_order_Click(object sender, EventArgs e)
     {
+        // A remotely paid invoice shows "Close Invoice" (Close_Invoice); otherwise the button prints it.
+        Hide_Mic();
+        if (Operators.CompareString(Button_PrintInvoice.Text, "Close Invoice", false) == 0)
+        {
+            Close_Invoice();
+            return;
+        }
+        NumberOfCopies = 1;
+        Print_Invoice(sender, e);
     }
 
     private void Button_save_invoice_Click(object sender, EventArgs e)
     {
+        // A double click saves the invoice as a PDF (Documents\TALRONORFolder\Temp) and shows it.
+        Hide_Mic();
+        Preview_PDF_As_Invoice(sender, e, "none");
     }
 
     private void CheckBox_DroppedOff_CheckedChanged(object sender, EventArgs e)
     {
+        // A dropped-off estimate has Is_Estimate 2, which the workflow's dropped-off view lists.
+        string IsEstimate = CheckBox_DroppedOff.Checked ? "2" : "1";
+        if (Conversion.Val(Estimate.EstimateID) <= 0d || Conversion.Val(Invoice.InvoiceID) > 0d || Operators.CompareString(Estimate.IsEstimate, IsEstimate, false) == 0)
+            return;
+        Estimate.IsEstimate = IsEstimate;
+        Save_Estimate_Column("UPDATE estimates_list SET Is_Estimate=@Value WHERE EstimateID=@EstimateID", IsEstimate);
     }
 
     private void CheckBox_Status_MouseClick(object sender, MouseEventArgs e)
@@ -3362,6 +3380,8 @@ public partial class Form_main
 
     private void FlatCombo_Disc_Parts_SelectedIndexChanged(object sender, EventArgs e)
     {
+        // Switching between % and $ prices the line again, as typing the discount does.
+        TextBox_Disc_Parts_TextChanged(sender, e);
     }
 
     private void FlatCombo_Vendor_Labor_SelectedIndexChanged(object sender, EventArgs e)
@@ -3503,6 +3523,15 @@ public partial class Form_main
 
     private void Label_KeyTag_Click(object sender, EventArgs e)
     {
+        // The key tag hung on the customer's keys; printed in the header and footer, saved with the estimate.
+        Hide_Mic();
+        string Tag = Interaction.InputBox("Key Tag Number:", "Key Tag", (Estimate.KeyTag ?? "").Replace("____", "")).Trim();
+        if (Tag.Length == 0)
+            return;
+        Estimate.KeyTag = Tag;
+        Invoice.KeyTag = Tag;
+        Label_KeyTag.Text = "KEYTAG " + Tag;
+        Save_Estimate_Column(Conversion.Val(Invoice.InvoiceID) > 0d ? "UPDATE estimates_list SET KeyTag=@Value WHERE EstimateID=@EstimateID; UPDATE invoices_list SET KeyTag=@Value WHERE InvoiceID=@InvoiceID" : "UPDATE estimates_list SET KeyTag=@Value WHERE EstimateID=@EstimateID", Tag);
     }
 
     private void Label_KeyTag_MouseEnter(object sender, EventArgs e)
@@ -3563,6 +3592,10 @@ public partial class Form_main
 
     private void Label_Menu_Click(object sender, EventArgs e)
     {
+        // The menu set for what is open: delete for an estimate, void / refund / edit for an invoice.
+        Hide_Mic();
+        if (Label_Menu.ContextMenuStrip != null)
+            Label_Menu.ContextMenuStrip.Show(Label_Menu, new Point(0, Label_Menu.Height));
     }
 
     private void Label_Menu_MouseDown(object sender, MouseEventArgs e)
@@ -3750,7 +3783,8 @@ public partial class Form_main
 
     private void LinkLabel_AI_ReWrite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-        // Left empty: calls the online AI rewrite service (rewrites the note text); no stand-in.
+        // The AI menu: rewrite, spell check, duplicate as a new estimate.
+        ContextMenuStrip_AI.Show(LinkLabel_AI_ReWrite, new Point(0, LinkLabel_AI_ReWrite.Height));
     }
 
     private void LinkLabel_AddView_PurchaseOrder_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -3759,6 +3793,17 @@ public partial class Form_main
 
     private void LinkLabel_Add_Warranty_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
+        // Warranty_Details: "1|months|miles|starting date|mileage", read by the warranty print and Load_Notes.
+        Hide_Mic();
+        string[] Details = (Notes.Warranty_Details ?? "").Split('|');
+        string Months = Interaction.InputBox("Limited Warranty - Months:", "Limited Warranty", Details.Length > 4 ? Details[1] : "12").Trim();
+        if (Conversion.Val(Months) <= 0d)
+            return;
+        string Miles = Interaction.InputBox("Limited Warranty - Miles:", "Limited Warranty", Details.Length > 4 ? Details[2] : "12000").Trim();
+        string Mileage = Conversion.Val(Invoice.InvoiceID) > 0d ? Invoice.Mileage_In : Estimate.Mileage_In;
+        Notes.Warranty_Details = "1|" + Conversion.Val(Months) + "|" + Conversion.Val(Miles) + "|" + DateTime.Now.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "|" + Conversion.Val((Mileage ?? "").Replace(",", ""));
+        LinkLabel_Add_Warranty.Text = "Limited Warranty: " + Notes.Warranty_Details.Split('|')[1] + "/" + Notes.Warranty_Details.Split('|')[2];
+        Save_Estimate_Column("UPDATE estimate_notes SET Warranty_Details=@Value WHERE EstimateID=@EstimateID", Notes.Warranty_Details);
     }
 
     private void LinkLabel_Closed_Invoice_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -3788,6 +3833,16 @@ public partial class Form_main
 
     private void LinkLabel_DueDate_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
+        // The promise (due) date printed on the estimate and the invoice.
+        Hide_Mic();
+        string Due = Interaction.InputBox("Promise Date (MM/dd/yyyy):", "Due Date", Information.IsDate(Estimate.PromiseDate) ? Estimate.PromiseDate : DateTime.Now.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture)).Trim();
+        if (!Information.IsDate(Due))
+            return;
+        Due = Conversions.ToDate(Due).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+        Estimate.PromiseDate = Due;
+        Invoice.PromiseDate = Due;
+        LinkLabel_DueDate.Text = "Due: " + Due;
+        Save_Estimate_Column(Conversion.Val(Invoice.InvoiceID) > 0d ? "UPDATE estimates_list SET PromiseDate=@Value WHERE EstimateID=@EstimateID; UPDATE invoices_list SET PromiseDate=@Value WHERE InvoiceID=@InvoiceID" : "UPDATE estimates_list SET PromiseDate=@Value WHERE EstimateID=@EstimateID", Due);
     }
 
     private void LinkLabel_Payments_Click(object sender, EventArgs e)
@@ -4806,25 +4861,12 @@ public partial class Form_main
 
     private void ToolStripButton_FM_Email_Click(object sender, EventArgs e)
     {
-        // The quote menu's e-mail (and text) button: the quote goes as a PDF to the customer's e-mail.
+        // The Text button: a text message to the customer's cell with the estimate or invoice attached.
         Hide_Mic();
-        PrepareToPrint_Quote(sender, e);
-        string PDF;
-        try
-        {
-            PDF = Print_Document_To_PDF(PrintDocument_Quote, "QUOTE_" + Estimate.EstimateID);
-        }
-        catch (Exception ex)
-        {
-            Console.WriteLine("ToolStripButton_FM_Email_Click: " + ex.Message);
-            PDF = null;
-        }
-        My.MyProject.Forms.Form_SendEmailConfirmAppointment = null;
-        if (PDF != null)
-            My.MyProject.Forms.Form_SendEmailConfirmAppointment.Attached_PDF_File = PDF;
-        My.MyProject.Forms.Form_SendEmailConfirmAppointment.TextBox_Email_To.Text = Label_Email.Text;
-        My.MyProject.Forms.Form_SendEmailConfirmAppointment.TextBox_Email_Subject.Text = "Quote " + Conversions.ToString(FormatEstimateNumber(Estimate.EstimateID)) + " from " + My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Company;
-        My.MyProject.Forms.Form_SendEmailConfirmAppointment.ShowDialog();
+        My.MyProject.Forms.Form_NewMessage = new Form_NewMessage();
+        My.MyProject.Forms.Form_NewMessage.TextInvoice = true;
+        My.MyProject.Forms.Form_NewMessage.SelectedPhoneNumber = Label_Cell.Text;
+        My.MyProject.Forms.Form_NewMessage.ShowDialog();
     }
 
     private void ToolStripButton_FM_Email_MouseEnter(object sender, EventArgs e)
@@ -4839,9 +4881,16 @@ public partial class Form_main
 
     private void ToolStripButton_FM_Print_Click(object sender, EventArgs e)
     {
-        // The quote menu's print button: the quote of the vehicle as a PDF preview, printed from there.
+        // The Print button: the quotes as a PDF preview while they show, else Form_PrintAsEstOrInv
+        // (the estimate or the invoice, the review before signing, the tech assignment).
         Hide_Mic();
-        Preview_PDF_As_Quote(sender, e);
+        if (Quote_Selected)
+        {
+            Preview_PDF_As_Quote(sender, e);
+            return;
+        }
+        My.MyProject.Forms.Form_PrintAsEstOrInv = null;
+        My.MyProject.Forms.Form_PrintAsEstOrInv.ShowDialog();
     }
 
     private void ToolStripButton_FM_Print_MouseEnter(object sender, EventArgs e)
@@ -4856,6 +4905,16 @@ public partial class Form_main
 
     private void ToolStripButton_FM_Save_Click(object sender, EventArgs e)
     {
+        // The Email button (ToolStripButton_FM_Email): the quotes while they show, else the estimate
+        // or invoice, go as a PDF to the customer's e-mail.
+        Hide_Mic();
+        if (!Quote_Selected)
+        {
+            Email_Estimate_Invoice_Ready(sender, e);
+            return;
+        }
+        PrepareToPrint_Quote(sender, e);
+        Email_PDF(Print_Document_To_PDF(PrintDocument_Quote, "QUOTE_" + Estimate.EstimateID), "Quote " + Conversions.ToString(FormatEstimateNumber(Estimate.EstimateID)));
     }
 
     private void ToolStripButton_FM_Save_MouseEnter(object sender, EventArgs e)
@@ -4870,10 +4929,19 @@ public partial class Form_main
 
     private void ToolStripMenuItem_DeclineLaborFrom_Click(object sender, EventArgs e)
     {
+        // Wired to the menu's Delete Estimate item: confirmed in Form_Confirm, which calls DeleteEstimate.
+        Hide_Mic();
+        Module_Keyboard_Status.Hide_VIP_Keyboard();
+        My.MyProject.Forms.Form_Confirm = null;
+        My.MyProject.Forms.Form_Confirm.Label_SubTitle.Text = "Delete Selected Estimate?";
+        My.MyProject.Forms.Form_Confirm.ShowDialog();
     }
 
     private void ToolStripMenuItem_INV_Edit_Click(object sender, EventArgs e)
     {
+        // Opens the paid invoice for editing; "Close Invoice" closes it again.
+        Hide_Mic();
+        Edit_Reopen_Invoice();
     }
 
     private void ToolStripMenuItem_INV_RefundInvoice_Click(object sender, EventArgs e)
@@ -5808,7 +5876,23 @@ public partial class Form_main
             Label_VIN_Label.Text = "SER.:";
     }
     public void Go_to_SVC_History() { LinkLabel_SVC_History_Click(LinkLabel_SVC_History, EventArgs.Empty); }
-    public string Get_Oil_Viscosity() { return "none"; }
+    // The oil type of the first line that names one, read from the descriptions as Get_Oil_Brand reads the brand.
+    public string Get_Oil_Viscosity()
+    {
+        for (int Index = 0; Index <= ListView_Parts.Items.Count - 1; Index++)
+        {
+            if (Operators.CompareString(ListView_Parts.Items[Index].SubItems[2].Text.Trim(), "", false) == 0)
+                continue;
+            string Description = Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text);
+            if (Description.Contains("blend"))
+                return "SYNTHETIC BLEND";
+            if (Description.Contains("high mileage"))
+                return "HIGH MILEAGE";
+            if (Description.Contains("synthetic"))
+                return "FULL SYNTHETIC";
+        }
+        return "none";
+    }
     // On a tablet the add-parts panel gives way while a line is updated: the list grows over it and the line stays in view.
     public void Expand_Collapse_Listview_Update_TabletMode(int Index)
     {

@@ -37,7 +37,8 @@ public partial class Form_main
         string printerName = null;
         foreach (string printer in PrinterSettings.InstalledPrinters)
         {
-            if (printer.IndexOf("Print to PDF", StringComparison.OrdinalIgnoreCase) >= 0)
+            // A queue's name has no spaces: CUPS lists one named so as "Print_to_PDF".
+            if (printer.Replace('_', ' ').IndexOf("Print to PDF", StringComparison.OrdinalIgnoreCase) >= 0)
                 printerName = printer;
         }
         if (printerName == null)
@@ -128,12 +129,7 @@ public partial class Form_main
             return;
         }
         string number = isInvoice ? Conversions.ToString(FormatEstimateNumber(Invoice.InvoiceID)) : Conversions.ToString(FormatEstimateNumber(Estimate.EstimateID));
-        My.MyProject.Forms.Form_SendEmailConfirmAppointment = null;
-        if (PDF != null)
-            My.MyProject.Forms.Form_SendEmailConfirmAppointment.Attached_PDF_File = PDF;
-        My.MyProject.Forms.Form_SendEmailConfirmAppointment.TextBox_Email_To.Text = Label_Email.Text;
-        My.MyProject.Forms.Form_SendEmailConfirmAppointment.TextBox_Email_Subject.Text = (isInvoice ? "Invoice " : "Estimate ") + number + " from " + My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Company;
-        My.MyProject.Forms.Form_SendEmailConfirmAppointment.ShowDialog();
+        Email_PDF(PDF, (isInvoice ? "Invoice " : "Estimate ") + number);
     }
 
     // Form_NewPayment calls this after adding auto reminders, so the appointment counter is read

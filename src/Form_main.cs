@@ -602,18 +602,21 @@ public partial class Form_main : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			// Only ChangeUICues is hooked for this button in this file.
+			// Converting authorizes the estimate, which then becomes an invoice (Button_Authorize_Click).
 			UICuesEventHandler value2 = Button_ConvertToInvoice_ChangeUICues;
+			EventHandler value3 = Button_Authorize_Click;
 			Button button_ConvertToInvoice = _Button_ConvertToInvoice;
 			if (button_ConvertToInvoice != null)
 			{
 				button_ConvertToInvoice.ChangeUICues -= value2;
+				button_ConvertToInvoice.Click -= value3;
 			}
 			_Button_ConvertToInvoice = value;
 			button_ConvertToInvoice = _Button_ConvertToInvoice;
 			if (button_ConvertToInvoice != null)
 			{
 				button_ConvertToInvoice.ChangeUICues += value2;
+				button_ConvertToInvoice.Click += value3;
 			}
 		}
 	}
