@@ -370,7 +370,19 @@ namespace VIP
         {
             get => _Button_ShowAllCustomers;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _Button_ShowAllCustomers = value;
+            set
+            {
+                if (_Button_ShowAllCustomers != null)
+                {
+                    _Button_ShowAllCustomers.Click -= Button_show_all_customers_Click;
+                }
+
+                _Button_ShowAllCustomers = value;
+                if (_Button_ShowAllCustomers != null)
+                {
+                    _Button_ShowAllCustomers.Click += Button_show_all_customers_Click;
+                }
+            }
         }
 
         internal virtual ColumnHeader CH_Name
@@ -532,12 +544,20 @@ namespace VIP
                 if (_ListView_CustomersList != null)
                 {
                     _ListView_CustomersList.MouseUp -= ListView_CustomersList_MouseUp;
+                    _ListView_CustomersList.MouseDown -= ListView_CustomersList_MouseDown;
+                    _ListView_CustomersList.DrawColumnHeader -= listView1_DrawColumnHeader;
+                    _ListView_CustomersList.DrawItem -= listView1_DrawItem;
+                    _ListView_CustomersList.DrawSubItem -= listView1_DrawSubItem;
                 }
 
                 _ListView_CustomersList = value;
                 if (_ListView_CustomersList != null)
                 {
                     _ListView_CustomersList.MouseUp += ListView_CustomersList_MouseUp;
+                    _ListView_CustomersList.MouseDown += ListView_CustomersList_MouseDown;
+                    _ListView_CustomersList.DrawColumnHeader += listView1_DrawColumnHeader;
+                    _ListView_CustomersList.DrawItem += listView1_DrawItem;
+                    _ListView_CustomersList.DrawSubItem += listView1_DrawSubItem;
                 }
             }
         }
@@ -780,7 +800,19 @@ namespace VIP
         {
             get => _Timer_TrackMouseDown;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _Timer_TrackMouseDown = value;
+            set
+            {
+                if (_Timer_TrackMouseDown != null)
+                {
+                    _Timer_TrackMouseDown.Tick -= Timer_TrackMouseDown_Tick;
+                }
+
+                _Timer_TrackMouseDown = value;
+                if (_Timer_TrackMouseDown != null)
+                {
+                    _Timer_TrackMouseDown.Tick += Timer_TrackMouseDown_Tick;
+                }
+            }
         }
 
         internal virtual System.Windows.Forms.Timer Timer_TypingFinished

@@ -281,9 +281,17 @@ namespace VIP
             CLose_AllForms();
         }
 
+        // The customer's service history: Form_SearchInvoices_ByCustomer lists his invoices.
         public void Show_ServiceHistory(Class_Customers Customer)
         {
-            Show_Selected_Customer(Customer);
+            Load_WorkFlow_AS = "InProgress Estimates";
+            VIP.My.MyProject.Forms.Form_SearchInvoices_ByCustomer = null;
+            VIP.My.MyProject.Forms.Form_SearchInvoices_ByCustomer.Customer = Customer;
+            VIP.My.MyProject.Forms.Form_SearchInvoices_ByCustomer.WindowState = FormWindowState.Maximized;
+            VIP.My.MyProject.Forms.Form_SearchInvoices_ByCustomer.MdiParent = this;
+            VIP.My.MyProject.Forms.Form_SearchInvoices_ByCustomer.Show();
+            VIP.My.MyProject.Forms.Form_SearchInvoices_ByCustomer.Show_Archived_Invoices();
+            Close_AllForms_Auto(VIP.My.MyProject.Forms.Form_SearchInvoices_ByCustomer);
         }
 
         public void Save_Config_File()

@@ -357,12 +357,14 @@ namespace VIP
             {
                 if (_BackgroundWorker_LoadInvoices != null)
                 {
+                    _BackgroundWorker_LoadInvoices.DoWork -= BackgroundWorker_LoadInvoices_DoWork;
                     _BackgroundWorker_LoadInvoices.RunWorkerCompleted -= BackgroundWorker_LoadInvoices_RunWorkerCompleted;
                 }
 
                 _BackgroundWorker_LoadInvoices = value;
                 if (_BackgroundWorker_LoadInvoices != null)
                 {
+                    _BackgroundWorker_LoadInvoices.DoWork += BackgroundWorker_LoadInvoices_DoWork;
                     _BackgroundWorker_LoadInvoices.RunWorkerCompleted += BackgroundWorker_LoadInvoices_RunWorkerCompleted;
                 }
             }
@@ -1031,7 +1033,19 @@ namespace VIP
         {
             get => _Timer_Load_CustomerHistory;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _Timer_Load_CustomerHistory = value;
+            set
+            {
+                if (_Timer_Load_CustomerHistory != null)
+                {
+                    _Timer_Load_CustomerHistory.Tick -= Timer_Load_CustomerHistory_Tick;
+                }
+
+                _Timer_Load_CustomerHistory = value;
+                if (_Timer_Load_CustomerHistory != null)
+                {
+                    _Timer_Load_CustomerHistory.Tick += Timer_Load_CustomerHistory_Tick;
+                }
+            }
         }
 
         internal virtual Timer Timer_Monitor

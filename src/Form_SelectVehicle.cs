@@ -373,7 +373,19 @@ namespace VIP
         {
             get => _Button_Cancel_Delete;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _Button_Cancel_Delete = value;
+            set
+            {
+                if (_Button_Cancel_Delete != null)
+                {
+                    _Button_Cancel_Delete.Click -= Button_Cancel_Delete_Click;
+                }
+
+                _Button_Cancel_Delete = value;
+                if (_Button_Cancel_Delete != null)
+                {
+                    _Button_Cancel_Delete.Click += Button_Cancel_Delete_Click;
+                }
+            }
         }
 
         internal virtual System.Windows.Forms.Button Button_Clear_Search
@@ -387,7 +399,19 @@ namespace VIP
         {
             get => _Button_Delete;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _Button_Delete = value;
+            set
+            {
+                if (_Button_Delete != null)
+                {
+                    _Button_Delete.Click -= Button_Delete_Click;
+                }
+
+                _Button_Delete = value;
+                if (_Button_Delete != null)
+                {
+                    _Button_Delete.Click += Button_Delete_Click;
+                }
+            }
         }
 
         internal virtual System.Windows.Forms.Button Button_Hide
@@ -593,7 +617,19 @@ namespace VIP
         {
             get => _Timer_Load_ExistingInvoice;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _Timer_Load_ExistingInvoice = value;
+            set
+            {
+                if (_Timer_Load_ExistingInvoice != null)
+                {
+                    _Timer_Load_ExistingInvoice.Tick -= Timer_Load_ExistingInvoice_Tick;
+                }
+
+                _Timer_Load_ExistingInvoice = value;
+                if (_Timer_Load_ExistingInvoice != null)
+                {
+                    _Timer_Load_ExistingInvoice.Tick += Timer_Load_ExistingInvoice_Tick;
+                }
+            }
         }
 
         internal virtual System.Windows.Forms.Timer Timer_ReloadLastSearch
