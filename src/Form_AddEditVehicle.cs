@@ -195,6 +195,7 @@ namespace VIP
         private void Button_Save_Click(object sender, System.EventArgs e)
         {
             Prepare_Data();
+            Prepare_Activity("Vehicle info has been updated. VIN: " + Vehicle.VIN);
             if (!BackgroundWorker_UpdateVehicle.IsBusy)
             {
                 BackgroundWorker_UpdateVehicle.RunWorkerAsync();

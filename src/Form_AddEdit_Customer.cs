@@ -480,6 +480,11 @@ namespace VIP
                     Command_vip.Parameters.AddWithValue("@ReferralSource", NewCustomer.ReferralSource);
                     Command_vip.Parameters.AddWithValue("@CustomerID", NewCustomer.CustomerID);
                     Command_vip.ExecuteNonQuery();
+                    // The new name reaches the customer's estimates and invoices, as the warning tells.
+                    var Rename = new MySqlCommand("UPDATE estimates_list SET CustomerName=@Name WHERE CustomerID=@CustomerID; UPDATE invoices_list SET CustomerName=@Name WHERE CustomerID=@CustomerID", Connection_vip);
+                    Rename.Parameters.AddWithValue("@Name", NewCustomer.Name);
+                    Rename.Parameters.AddWithValue("@CustomerID", NewCustomer.CustomerID);
+                    Rename.ExecuteNonQuery();
                     var Insert_ADD_Activity = new MySqlCommand("INSERT INTO activity(EstimateID, SW_Name, Created, TimeCreated, Status) VALUES(@EstimateID,@SW_Name,@Created,@TimeCreated,@Status);", Connection_vip);
                     Insert_ADD_Activity.Parameters.AddWithValue("@EstimateID", Activity.EstimateID);
                     Insert_ADD_Activity.Parameters.AddWithValue("@SW_Name", Activity.SW_Name);
@@ -498,11 +503,9 @@ namespace VIP
 
         private void BackgroundWorker_WriteCustomerInformation_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Timer_Close shows the saved customer on the estimate screen, as after adding one.
             if (Conversion.Val(e.Result) != 0d)
-            {
-                My.MyProject.Forms.Form_main.Customer = NewCustomer;
-                Close();
-            }
+                Timer_Close.Start();
         }
 
         internal virtual System.Windows.Forms.Button Button_Cell_Label

@@ -51,7 +51,38 @@ namespace VIP
 
         private void Button_Cancel_Click(object sender, EventArgs e)
         {
+            Back_To_SelectVehicle();
             Close();
+        }
+
+        // Opened from Select Vehicle (From_Form_AddVehicle), BACK and a vehicle added alone return
+        // there with what it handed over: the customer, his list and the estimate in progress.
+        private void Back_To_SelectVehicle()
+        {
+            if (!From_Form_AddVehicle)
+                return;
+            My.MyProject.Forms.Form_SelectVehicle = null;
+            My.MyProject.Forms.Form_SelectVehicle.Adjust_Resolution();
+            My.MyProject.Forms.Form_SelectVehicle.Customer = Customer;
+            My.MyProject.Forms.Form_SelectVehicle.ListCustomers_AutoComplete_SelectVehicle = ListCustomers_AutoComplete_SelectVehicle;
+            My.MyProject.Forms.Form_SelectVehicle.Last_Index_Clicked = Last_Index_Clicked;
+            My.MyProject.Forms.Form_SelectVehicle.TechAssigned = TechAssigned;
+            My.MyProject.Forms.Form_SelectVehicle.OpenedByScheduling = OpenedByScheduling;
+            if (OpenedByForm_main)
+            {
+                My.MyProject.Forms.Form_SelectVehicle.OpenedByForm_main = true;
+                My.MyProject.Forms.Form_SelectVehicle.Inprogress_Customer = Inprogress_Customer;
+                My.MyProject.Forms.Form_SelectVehicle.Inprogress_Vehicle = Inprogress_Vehicle;
+                My.MyProject.Forms.Form_SelectVehicle.Inprogress_Estimate = Inprogress_Estimate;
+                My.MyProject.Forms.Form_SelectVehicle.Inprogress_Invoice = Inprogress_Invoice;
+                My.MyProject.Forms.Form_SelectVehicle.Inprogress_Notes = Inprogress_Notes;
+                My.MyProject.Forms.Form_SelectVehicle.Inprogress_Estimate_Authorization = Inprogress_Estimate_Authorization;
+                My.MyProject.Forms.Form_SelectVehicle.Inprogress_PartsLabor_list = Inprogress_PartsLabor_list;
+            }
+            My.MyProject.Forms.Form_SelectVehicle.WindowState = FormWindowState.Maximized;
+            My.MyProject.Forms.Form_SelectVehicle.MdiParent = My.MyProject.Forms.Form_MainContainer;
+            My.MyProject.Forms.Form_SelectVehicle.Button_Cancel.Text = "<< BACK";
+            My.MyProject.Forms.Form_SelectVehicle.Show();
         }
 
         // Saving first looks for the VIN among the saved vehicles; the check's completion adds the vehicle.
@@ -655,7 +686,10 @@ namespace VIP
             Timer_Close.Stop();
             Timer_SpinImage__Button.Stop();
             if (AutoCloseWindow)
+            {
+                Back_To_SelectVehicle();
                 Close();
+            }
         }
 
         private void Timer_SpinImage__Button_Tick(object sender, EventArgs e)

@@ -15,7 +15,7 @@ namespace VIP
         public Class_Customers CustomerA;
         public Class_Customers CustomerB;
 
-        private static readonly string[] Tables = new string[] { "vehicles_list", "estimates_list", "invoices_list", "appointments_web", "files", "vehicle_inspection", "fleet_statements" };
+        private static readonly string[] Tables = new string[] { "vehicles_list", "estimates_list", "invoices_list", "appointments_web", "appointments", "estimate_quotes", "files", "vehicle_inspection", "fleet_statements" };
 
         public Form_MergeCustomers()
         {

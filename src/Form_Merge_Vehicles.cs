@@ -14,7 +14,7 @@ namespace VIP
         public Class_Vehicles VehicleA;
         public Class_Vehicles VehicleB;
 
-        private static readonly string[] Tables = new string[] { "estimates_list", "invoices_list", "appointments_web", "files", "vehicle_inspection" };
+        private static readonly string[] Tables = new string[] { "estimates_list", "invoices_list", "appointments_web", "appointments", "estimate_quotes", "files", "vehicle_inspection" };
 
         public Form_Merge_Vehicles()
         {
