@@ -85,7 +85,7 @@ namespace VIP
                     ListBox_AddressPrediction.Items.Clear();
                     DataCollection_predictions_placeids.Clear();
                     var SearchString = TextBox_Street.Text.Trim();
-                    Newtonsoft.Json.Linq.JObject joResponse = Newtonsoft.Json.Linq.JObject.Parse(PostPhpData("https://maps.googleapis.com/maps/api/place/autocomplete/json?input=" + Uri.EscapeDataString(SearchString) + "&language=en&key=" + PKEY, PostData));
+                    Newtonsoft.Json.Linq.JObject joResponse = Newtonsoft.Json.Linq.JObject.Parse(PostPhpData(My.MySettingsProperty.Settings.Places_Server + "/maps/api/place/autocomplete/json?input=" + Uri.EscapeDataString(SearchString) + "&language=en&key=" + PKEY, PostData));
                     GooglePlacesPredictions api = null;
                     api = Newtonsoft.Json.JsonConvert.DeserializeObject<GooglePlacesPredictions>(joResponse.ToString());
                     int i = 0;
@@ -229,7 +229,7 @@ namespace VIP
                 if (key == Keys.Return && ListBox_AddressPrediction.Items.Count > 0 && ListBox_AddressPrediction.SelectedItem.ToString().Contains(","))
                 {
                     var PlaceID = DataCollection_predictions_placeids[ListBox_AddressPrediction.SelectedIndex].ToString();
-                    Newtonsoft.Json.Linq.JObject joResponse = Newtonsoft.Json.Linq.JObject.Parse(PostPhpData("https://maps.googleapis.com/maps/api/place/details/json?place_id=" + PlaceID + "&fields=formatted_address&key=" + PKEY, PostData));
+                    Newtonsoft.Json.Linq.JObject joResponse = Newtonsoft.Json.Linq.JObject.Parse(PostPhpData(My.MySettingsProperty.Settings.Places_Server + "/maps/api/place/details/json?place_id=" + PlaceID + "&fields=formatted_address&key=" + PKEY, PostData));
 
                     if (joResponse.ToString().Contains("result"))
                     {
@@ -305,7 +305,7 @@ namespace VIP
                 if (ListBox_AddressPrediction.Items.Count > 0 && ListBox_AddressPrediction.SelectedItem.ToString().Contains(","))
                 {
                     var PlaceID = DataCollection_predictions_placeids[ListBox_AddressPrediction.SelectedIndex].ToString();
-                    Newtonsoft.Json.Linq.JObject joResponse = Newtonsoft.Json.Linq.JObject.Parse(PostPhpData("https://maps.googleapis.com/maps/api/place/details/json?place_id=" + PlaceID + "&fields=formatted_address&key=" + PKEY, PostData));
+                    Newtonsoft.Json.Linq.JObject joResponse = Newtonsoft.Json.Linq.JObject.Parse(PostPhpData(My.MySettingsProperty.Settings.Places_Server + "/maps/api/place/details/json?place_id=" + PlaceID + "&fields=formatted_address&key=" + PKEY, PostData));
                     if (joResponse.ToString().Contains("result"))
                     {
                         var formattedAddr =
@@ -361,7 +361,7 @@ namespace VIP
                 if (ListBox_AddressPrediction.Items.Count > 0 && ListBox_AddressPrediction.SelectedItem.ToString().Contains(","))
                 {
                     var PlaceID = DataCollection_predictions_placeids[ListBox_AddressPrediction.SelectedIndex].ToString();
-                    Newtonsoft.Json.Linq.JObject joResponse = Newtonsoft.Json.Linq.JObject.Parse(PostPhpData("https://maps.googleapis.com/maps/api/place/details/json?place_id=" + PlaceID + "&fields=formatted_address&key=" + PKEY, PostData));
+                    Newtonsoft.Json.Linq.JObject joResponse = Newtonsoft.Json.Linq.JObject.Parse(PostPhpData(My.MySettingsProperty.Settings.Places_Server + "/maps/api/place/details/json?place_id=" + PlaceID + "&fields=formatted_address&key=" + PKEY, PostData));
                     if (joResponse.ToString().Contains("result"))
                     {
                         var formattedAddr = Newtonsoft.Json.JsonConvert.DeserializeObject<Google_Places_Details>(joResponse.SelectToken("result").ToString()).formatted_address.ToString();

@@ -25,7 +25,7 @@ namespace VIP
                     string encodedMake = Uri.EscapeDataString(make);
                     string encodedModel = Uri.EscapeDataString(model);
                     string encodedModelYear = Uri.EscapeDataString(modelYear);
-                    string url = $"https://api.nhtsa.gov/recalls/recallsByVehicle?make={encodedMake}&model={encodedModel}&modelYear={encodedModelYear}";
+                    string url = $"{My.MySettingsProperty.Settings.Recalls_Server}/recalls/recallsByVehicle?make={encodedMake}&model={encodedModel}&modelYear={encodedModelYear}";
 
                     var response = httpClient.GetAsync(url).Result;
                     response.EnsureSuccessStatusCode();

@@ -331,7 +331,7 @@ namespace VIP
                         string ADDRESS = TextBox_Street.Text.Trim();
                         // The typed street is escaped before it goes into the query string, so
                         // spaces, commas and '#' in an address cannot break the query.
-                        JObject jsonObj = JObject.Parse(PostPhpData("https://maps.googleapis.com/maps/api/place/autocomplete/json?input=" + Uri.EscapeDataString(ADDRESS) + "&language=en&key=" + API_KEY, PostData));
+                        JObject jsonObj = JObject.Parse(PostPhpData(My.MySettingsProperty.Settings.Places_Server + "/maps/api/place/autocomplete/json?input=" + Uri.EscapeDataString(ADDRESS) + "&language=en&key=" + API_KEY, PostData));
                         GooglePlacesPredictions jsonPredictions = null;
                         jsonPredictions = JsonConvert.DeserializeObject<GooglePlacesPredictions>(jsonObj.ToString());
                         int count = 0;
@@ -521,7 +521,7 @@ namespace VIP
                             if (ListBox_AddressPrediction.Items.Count > 0 && ListBox_AddressPrediction.SelectedItem.ToString().Contains(","))
                             {
                                 string placeid = DataCollection_predictions_placeids[ListBox_AddressPrediction.SelectedIndex].ToString();
-                                JObject jsonObj = JObject.Parse(PostPhpData("https://maps.googleapis.com/maps/api/place/details/json?place_id=" + placeid + "&fields=formatted_address&key=" + API_KEY, PostData));
+                                JObject jsonObj = JObject.Parse(PostPhpData(My.MySettingsProperty.Settings.Places_Server + "/maps/api/place/details/json?place_id=" + placeid + "&fields=formatted_address&key=" + API_KEY, PostData));
                                 // Checks the raw text for "result" before reading that token, so a
                                 // reply without a result leaves the fields and the prediction list
                                 // as they were.
@@ -619,7 +619,7 @@ namespace VIP
                     // Same resolution as the Enter key in PreviewKeyDown; a mouse click on a
                     // suggestion fills the address fields the same way.
                     string placeid = DataCollection_predictions_placeids[ListBox_AddressPrediction.SelectedIndex].ToString();
-                    JObject jsonObj = JObject.Parse(PostPhpData("https://maps.googleapis.com/maps/api/place/details/json?place_id=" + placeid + "&fields=formatted_address&key=" + API_KEY, PostData));
+                    JObject jsonObj = JObject.Parse(PostPhpData(My.MySettingsProperty.Settings.Places_Server + "/maps/api/place/details/json?place_id=" + placeid + "&fields=formatted_address&key=" + API_KEY, PostData));
                     if (jsonObj.ToString().Contains("result"))
                     {
                         string address = JsonConvert.DeserializeObject<Google_Places_Details>(jsonObj.SelectToken("result").ToString()).formatted_address.ToString();
@@ -685,7 +685,7 @@ namespace VIP
                     // Losing focus with a suggestion selected also commits it, so tabbing away
                     // from the list acts like choosing the entry.
                     string placeid = DataCollection_predictions_placeids[ListBox_AddressPrediction.SelectedIndex].ToString();
-                    JObject jsonObj = JObject.Parse(PostPhpData("https://maps.googleapis.com/maps/api/place/details/json?place_id=" + placeid + "&fields=formatted_address&key=" + API_KEY, PostData));
+                    JObject jsonObj = JObject.Parse(PostPhpData(My.MySettingsProperty.Settings.Places_Server + "/maps/api/place/details/json?place_id=" + placeid + "&fields=formatted_address&key=" + API_KEY, PostData));
                     if (jsonObj.ToString().Contains("result"))
                     {
                         string address = JsonConvert.DeserializeObject<Google_Places_Details>(jsonObj.SelectToken("result").ToString()).formatted_address.ToString();

@@ -430,14 +430,14 @@ namespace VIP
         {
             try
             {
-                string versionUrl = "https://updates.example/MSIX/version.txt";
+                string versionUrl = My.MySettingsProperty.Settings.Update_Server + "/MSIX/version.txt";
                 if (My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Is_64Bit)
                 {
-                    versionUrl = "https://updates.example/MSIX/version.txt";
+                    versionUrl = My.MySettingsProperty.Settings.Update_Server + "/MSIX/version.txt";
                 }
                 else
                 {
-                    versionUrl = "https://updates.example/MSIX_32bit/version.txt";
+                    versionUrl = My.MySettingsProperty.Settings.Update_Server + "/MSIX_32bit/version.txt";
                 }
 
                 using (var webClient = new WebClient())
@@ -501,13 +501,13 @@ namespace VIP
                 if (My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Is_64Bit)
                 {
                     client.DownloadFileAsync(
-                        new Uri("https://updates.example/MSIX/VIP%20Shop%20Management%20Pro.appx"),
+                        new Uri(My.MySettingsProperty.Settings.Update_Server + "/MSIX/VIP%20Shop%20Management%20Pro.appx"),
                         downloadPath);
                 }
                 else
                 {
                     client.DownloadFileAsync(
-                        new Uri("https://updates.example/MSIX_32bit/VIP%20Shop%20Management%20Pro.appx"),
+                        new Uri(My.MySettingsProperty.Settings.Update_Server + "/MSIX_32bit/VIP%20Shop%20Management%20Pro.appx"),
                         downloadPath);
                 }
 

@@ -192,7 +192,7 @@ namespace VIP
                     "&SubID=",
                     this.ShopSetup.SUBID
                 });
-                HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create("https://labor-portal.example/apps/Punch-out/Carfax/getdata_by_category_search.php");
+                HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(My.MySettingsProperty.Settings.LaborGuide_Server + "/apps/Punch-out/Carfax/getdata_by_category_search.php");
                 // The Basic header is built from the same credential pair that the Auth field also
                 // carries in the body.
                 string text5 = Convert.ToBase64String(Encoding.ASCII.GetBytes(this.Authentication.Encrpted_Username + ":" + this.Authentication.Encrpted_Password));
@@ -478,7 +478,7 @@ namespace VIP
                     "&Hours=",
                     this.Selected_LaborGuide_Entry.Hours
                 });
-                HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create("https://labor-portal.example/apps/Punch-out/Carfax/update_laborguide.php");
+                HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(My.MySettingsProperty.Settings.LaborGuide_Server + "/apps/Punch-out/Carfax/update_laborguide.php");
                 string text2 = Convert.ToBase64String(Encoding.ASCII.GetBytes(this.Authentication.Encrpted_Username + ":" + this.Authentication.Encrpted_Password));
                 httpWebRequest.Headers[HttpRequestHeader.Authorization] = string.Format("Basic {0}", text2);
                 httpWebRequest.Method = "POST";

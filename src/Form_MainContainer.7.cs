@@ -447,6 +447,7 @@ namespace VIP
         private void UpdateManuallyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             MyProject.Forms.Form_CheckForUpdate = null;
+            MyProject.Forms.Form_CheckForUpdate.Force_MSI_Update = true;
             _ = MyProject.Forms.Form_CheckForUpdate.ShowDialog();
         }
 

@@ -224,7 +224,7 @@ namespace VIP
         {
             try
             {
-                string downloadUrl = "https://www.updates.example/VIP_Pro/VIP.application";
+                string downloadUrl = My.MySettingsProperty.Settings.Migration_Server + "/VIP_Pro/VIP.application";
                 // The file goes to the Downloads folder under the user profile, and an existing
                 // VIP.application there is overwritten.
                 string tempPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + @"\Downloads", "VIP.application");
@@ -254,7 +254,7 @@ namespace VIP
             {
                 // The page is opened through the shell, so the default browser handles it. Failure
                 // to start is reported in the label instead of being thrown.
-                var process = System.Diagnostics.Process.Start("https://updates.example/Mandatory_Update.php");
+                var process = System.Diagnostics.Process.Start(My.MySettingsProperty.Settings.Update_Server + "/Mandatory_Update.php");
                 this.Label_Notification.Text = "Redirecting to the website...";
             }
             catch (Exception ex)
@@ -281,7 +281,7 @@ namespace VIP
                 {
                     try
                     {
-                        Process.Start("https://www.updates.example/VIP_Pro/VIP.application");
+                        Process.Start(My.MySettingsProperty.Settings.Migration_Server + "/VIP_Pro/VIP.application");
                         Label_Notification.Text = "Installation started successfully.";
                     }
                     catch (Exception ex)

@@ -1049,7 +1049,7 @@ namespace VIP
                 checkout_options = new checkout_options() { allow_tipping = Operators.CompareString(My.MyProject.Forms.Form_MainContainer.SquareTerminal_Settings.AllowTipping, "yes", false) == 0, merchant_support_email = ShopSetup.Email, accepted_payment_methods = new accepted_payment_methods() }
             };
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
-            var Client = new RestClient("https://connect.squareup.com/v2/online-checkout/payment-links");
+            var Client = new RestClient(My.MySettingsProperty.Settings.StandIn_Server + "/square/online-checkout/payment-links");
             var Request = new RestRequest(Method.POST);
             Request.AddHeader("Square-Version", "2023-10-18");
             Request.AddHeader("Authorization", "Bearer " + My.MyProject.Forms.Form_MainContainer.SquareTerminal.AccessToken);

@@ -346,7 +346,7 @@ namespace VIP
         {
             try
             {
-                return PostJson("https://api.oeconnection.com/repairlink/v1/pricecheck", PriceCheck, "Bearer " + Token);
+                return PostJson(My.MySettingsProperty.Settings.StandIn_Server + "/repairlink/pricecheck", PriceCheck, "Bearer " + Token);
             }
             catch (Exception ex)
             {
@@ -371,7 +371,7 @@ namespace VIP
             try
             {
                 string Basic = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(BMP_Username + ":" + BMP_Password));
-                return PostJson("https://api.bumpertobumper.com/partsbasket/checkavailability", Cart_Body, "Basic " + Basic);
+                return PostJson(My.MySettingsProperty.Settings.StandIn_Server + "/bumpertobumper/checkavailability", Cart_Body, "Basic " + Basic);
             }
             catch (Exception ex)
             {
@@ -409,7 +409,7 @@ namespace VIP
             try
             {
                 string Basic = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(Key + ":" + Password));
-                TireHub_PlaceOrderResults = PostJson("https://api.tirehub.com/orders", TireHub_Cart, "Basic " + Basic);
+                TireHub_PlaceOrderResults = PostJson(My.MySettingsProperty.Settings.StandIn_Server + "/tirehub/orders", TireHub_Cart, "Basic " + Basic);
             }
             catch (Exception ex)
             {
@@ -424,7 +424,7 @@ namespace VIP
             Allow_Place_Order = false;
             try
             {
-                Fisher_PlaceOrderResults = PostJson("https://api.fisherautoparts.com/orders", Fisher_Cart, "Basic " + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(Vendor.Username + ":" + Vendor.Password)));
+                Fisher_PlaceOrderResults = PostJson(My.MySettingsProperty.Settings.StandIn_Server + "/fisher/orders", Fisher_Cart, "Basic " + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(Vendor.Username + ":" + Vendor.Password)));
             }
             catch (Exception ex)
             {
@@ -439,7 +439,7 @@ namespace VIP
             Allow_Place_Order = false;
             try
             {
-                e.Result = PostJson("https://api.oeconnection.com/repairlink/v1/orders", RepairLink_Cart, "Bearer " + RepairLink.access_token);
+                e.Result = PostJson(My.MySettingsProperty.Settings.StandIn_Server + "/repairlink/orders", RepairLink_Cart, "Bearer " + RepairLink.access_token);
             }
             catch (Exception ex)
             {
@@ -455,7 +455,7 @@ namespace VIP
             try
             {
                 string Basic = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(BMP_Username + ":" + BMP_Password));
-                BMP_PlaceOrderResults = PostJson("https://api.bumpertobumper.com/partsbasket/placeorder", BMP_Cart, "Basic " + Basic);
+                BMP_PlaceOrderResults = PostJson(My.MySettingsProperty.Settings.StandIn_Server + "/bumpertobumper/placeorder", BMP_Cart, "Basic " + Basic);
             }
             catch (Exception ex)
             {

@@ -560,7 +560,7 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
         // This changes the TLS setting for the whole process, not just this request.
         ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
 
-        var client = new RestClient("https://azeo-api.autozone.com/auth/oauth/v2/token");
+        var client = new RestClient(My.MySettingsProperty.Settings.AutoZone_Server + "/auth/oauth/v2/token");
         var request = new RestRequest(Method.POST);
 
         request.Parameters.Clear();

@@ -50,7 +50,7 @@ namespace VIP
             // TLS 1.2 is set process-wide before each call, which changes the protocol for every
             // other request in the application too.
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-            RestClient restClient = new RestClient("https://azeo-api.autozone.com/commercial/electronic-ordering/v1/quotes");
+            RestClient restClient = new RestClient(My.MySettingsProperty.Settings.AutoZone_Server + "/commercial/electronic-ordering/v1/quotes");
             RestRequest restRequest = new RestRequest(Method.POST);
             restRequest.Parameters.Clear();
             restRequest.RequestFormat = DataFormat.Json;
@@ -67,7 +67,7 @@ namespace VIP
         {
             JObject jObject = JObject.Parse(output);
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-            RestClient restClient = new RestClient("https://azeo-api.autozone.com/commercial/electronic-ordering/v1/orders");
+            RestClient restClient = new RestClient(My.MySettingsProperty.Settings.AutoZone_Server + "/commercial/electronic-ordering/v1/orders");
             RestRequest restRequest = new RestRequest(Method.POST);
             restRequest.Parameters.Clear();
             restRequest.RequestFormat = DataFormat.Json;

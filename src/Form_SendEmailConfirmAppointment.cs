@@ -669,7 +669,7 @@ namespace VIP
 
         public string RewriteEmail(string apiKey, string emailText)
         {
-            string url = "https://api.openai.com/v1/engines/davinci-codex/completions";
+            string url = My.MySettingsProperty.Settings.AI_Server + "/v1/engines/davinci-codex/completions";
 
             var httpClient = new HttpClient();
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", apiKey);
@@ -691,7 +691,7 @@ namespace VIP
 
         public string GenerateProfessionalText(string apiKey, string inputText)
         {
-            string url = "https://api.openai.com/v1/engines/davinci-codex/completions";
+            string url = My.MySettingsProperty.Settings.AI_Server + "/v1/engines/davinci-codex/completions";
 
             HttpClient httpClient = new HttpClient();
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", apiKey);
@@ -714,7 +714,7 @@ namespace VIP
 
         public string CorrectGrammar(string text)
         {
-            string url = "https://api.grammarbot.io/v2/check";
+            string url = My.MySettingsProperty.Settings.GrammarCheck_Server + "/v2/check";
             var httpClient = new HttpClient();
             var requestBody = new JObject
             {
@@ -764,7 +764,7 @@ namespace VIP
             object correctedText;
 
             // API URL for correcting spelling
-            string url = "https://api.openai.com/v1/engines/gpt-3.5-turbo-instruct/completions"; // Use the desired AI engine
+            string url = My.MySettingsProperty.Settings.AI_Server + "/v1/engines/gpt-3.5-turbo-instruct/completions"; // Use the desired AI engine
             HttpRequestMessage httpRequestMessage = new HttpRequestMessage(HttpMethod.Post, url);
 
             // Set the request body

@@ -24,7 +24,7 @@ namespace VIP
 
         public Class_ShopSetup ShopSetup_Class;
         public Class_Authentication APP_Authentication;
-        private const string Square_Url = "https://connect.squareup.com/v2/";
+        private static string Square_Url => My.MySettingsProperty.Settings.StandIn_Server + "/square/";
         private string DeviceCode_ID = "none";
 
         // This computer's terminal: DeviceID "none" until one is paired.

@@ -33,7 +33,7 @@ public partial class Form_LaborGuide_PartNumber_List : System.Windows.Forms.Form
                     "&VIN=" + Selected_LaborGuide_Entry.VIN +
                     "&Engine=" + EngineCapacity;
 
-                var request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create("https://shopapp.example/apps/Punch-out/Carfax/update_engine_specs.php");
+                var request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(My.MySettingsProperty.Settings.EngineSpecs_Server + "/apps/Punch-out/Carfax/update_engine_specs.php");
                 string authInfo = System.Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes($"{Authentication.Encrpted_Username}:{Authentication.Encrpted_Password}"));
                 request.Headers[System.Net.HttpRequestHeader.Authorization] = string.Format("Basic {0}", authInfo);
                 request.Method = "POST";
@@ -125,7 +125,7 @@ public partial class Form_LaborGuide_PartNumber_List : System.Windows.Forms.Form
 
                     string postdata = "Auth=" + Authentication.Encrpted_Password + "&VIN=" + Selected_LaborGuide_Entry.VIN + "&Engine=" + EngineCapacity + "&SubID=" + ShopSetup.SUBID;
 
-                    var request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create("https://shopapp.example/apps/Punch-out/Carfax/getdata-engine-specs.php");
+                    var request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(My.MySettingsProperty.Settings.EngineSpecs_Server + "/apps/Punch-out/Carfax/getdata-engine-specs.php");
 
                     string authInfo = System.Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes($"{Authentication.Encrpted_Username}:{Authentication.Encrpted_Password}"));
                     request.Headers[System.Net.HttpRequestHeader.Authorization] = string.Format("Basic {0}", authInfo);

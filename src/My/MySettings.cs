@@ -13,6 +13,20 @@ namespace VIP.My {
         }
 
         [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://api.openai.com")]
+        public string AI_Server {
+            get => (string)this["AI_Server"];
+            set => this["AI_Server"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://azeo-api.autozone.com")]
+        public string AutoZone_Server {
+            get => (string)this["AutoZone_Server"];
+            set => this["AutoZone_Server"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
         [global::System.Configuration.DefaultSettingValue("True")]
         public bool CheckForUpdate {
             get => (bool)this["CheckForUpdate"];
@@ -41,6 +55,13 @@ namespace VIP.My {
         }
 
         [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://shopapp.example")]
+        public string EngineSpecs_Server {
+            get => (string)this["EngineSpecs_Server"];
+            set => this["EngineSpecs_Server"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
         [global::System.Configuration.DefaultSettingValue("False")]
         public bool Forward_Notif {
             get => (bool)this["Forward_Notif"];
@@ -52,6 +73,13 @@ namespace VIP.My {
         public string FullSytheticLife {
             get => (string)this["FullSytheticLife"];
             set => this["FullSytheticLife"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://api.grammarbot.io")]
+        public string GrammarCheck_Server {
+            get => (string)this["GrammarCheck_Server"];
+            set => this["GrammarCheck_Server"] = value;
         }
 
         [global::System.Configuration.UserScopedSetting()]
@@ -118,6 +146,13 @@ namespace VIP.My {
         }
 
         [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://labor-portal.example")]
+        public string LaborGuide_Server {
+            get => (string)this["LaborGuide_Server"];
+            set => this["LaborGuide_Server"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
         [global::System.Configuration.DefaultSettingValue("")]
         public string LastUpdateDate {
             get => (string)this["LastUpdateDate"];
@@ -146,6 +181,13 @@ namespace VIP.My {
         }
 
         [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://www.updates.example")]
+        public string Migration_Server {
+            get => (string)this["Migration_Server"];
+            set => this["Migration_Server"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
         [global::System.Configuration.DefaultSettingValue("3000")]
         public string Oil_Life {
             get => (string)this["Oil_Life"];
@@ -164,6 +206,13 @@ namespace VIP.My {
         public string Password {
             get => (string)this["Password"];
             set => this["Password"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://maps.googleapis.com")]
+        public string Places_Server {
+            get => (string)this["Places_Server"];
+            set => this["Places_Server"] = value;
         }
 
         [global::System.Configuration.UserScopedSetting()]
@@ -195,6 +244,13 @@ namespace VIP.My {
         }
 
         [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://api.nhtsa.gov")]
+        public string Recalls_Server {
+            get => (string)this["Recalls_Server"];
+            set => this["Recalls_Server"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
         [global::System.Configuration.DefaultSettingValue("False")]
         public bool ServiceWriters_SignIn {
             get => (bool)this["ServiceWriters_SignIn"];
@@ -209,6 +265,13 @@ namespace VIP.My {
         }
 
         [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("http://localhost:8765")]
+        public string StandIn_Server {
+            get => (string)this["StandIn_Server"];
+            set => this["StandIn_Server"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
         [global::System.Configuration.DefaultSettingValue("")]
         public string Status {
             get => (string)this["Status"];
@@ -220,6 +283,13 @@ namespace VIP.My {
         public string SyntheticBlendLife {
             get => (string)this["SyntheticBlendLife"];
             set => this["SyntheticBlendLife"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://updates.example")]
+        public string Update_Server {
+            get => (string)this["Update_Server"];
+            set => this["Update_Server"] = value;
         }
 
         [global::System.Configuration.UserScopedSetting()]
