@@ -544,7 +544,15 @@ public partial class Form_Checks : Form
         // Capture the default printer and tray before any selection handler swaps the document's
         // PrinterSettings. Reading them later would give whatever printer was last chosen.
         Default_Printer = Get_Printer_Name();
-        Default_PaperSource = PrintDocument_Checks.DefaultPageSettings.PaperSource;
+        try
+        {
+            Default_PaperSource = PrintDocument_Checks.DefaultPageSettings.PaperSource;
+        }
+        catch (InvalidPrinterException)
+        {
+            // No printer installed: printing ends in the form's printing error.
+            Default_PaperSource = new PaperSource();
+        }
         Load_Physical_Printers();
         Label_Name.Text = MyProject.Forms.Form_MainContainer.ShopSetup_Class.Company;
         Label_ShopCopy.Text = MyProject.Forms.Form_MainContainer.ShopSetup_Class.Company;

@@ -59,6 +59,11 @@ namespace VIP
             try
             {
                 DataGridView_Inventory.EndEdit();
+                BindingContext[Table_Inventory].EndCurrentEdit();
+                // A row left blank is no item.
+                foreach (DataRow Row in Table_Inventory.Select("", "", DataViewRowState.Added))
+                    if (Array.TrueForAll(Row.ItemArray, Value => Value is DBNull))
+                        Row.Delete();
                 Adapter.Update(Table_Inventory);
                 Label_Notification.Text = "Saved.";
             }

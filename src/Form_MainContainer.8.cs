@@ -720,10 +720,16 @@ namespace VIP
 
         private void ImportGeneralInventoryFromExcelFileToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            My.MyProject.Forms.Form_ImportCustomersExcel = null;
+            My.MyProject.Forms.Form_ImportCustomersExcel.Import_GeneralInventory = true;
+            _ = My.MyProject.Forms.Form_ImportCustomersExcel.ShowDialog();
         }
 
         private void ImportTiresInventoryFromExcelFileToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
+            My.MyProject.Forms.Form_ImportCustomersExcel = null;
+            My.MyProject.Forms.Form_ImportCustomersExcel.Import_TiresInventory = true;
+            _ = My.MyProject.Forms.Form_ImportCustomersExcel.ShowDialog();
         }
 
         private System.Drawing.Point Last_MousePosition;

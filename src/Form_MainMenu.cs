@@ -45,6 +45,7 @@ namespace VIP
                     break;
                 case "Form_Reports_Yearly":
                     My.MyProject.Forms.Form_Reports_Yearly = null;
+                    My.MyProject.Forms.Form_Reports_Yearly.SelectedYear = Conversions.ToString(DateTime.Now.Year);
                     My.MyProject.Forms.Form_Reports_Yearly.ShowDialog();
                     break;
                 case "Form_Reports_ProfitLoss":
@@ -54,23 +55,23 @@ namespace VIP
                     break;
                 case "Form_Reports_SalesTax":
                     My.MyProject.Forms.Form_Reports_SalesTax = null;
-                    Open_Child(My.MyProject.Forms.Form_Reports_SalesTax);
+                    Open_Report(My.MyProject.Forms.Form_Reports_SalesTax);
                     break;
                 case "Form_Reports_Fees":
                     My.MyProject.Forms.Form_Reports_Fees = null;
-                    Open_Child(My.MyProject.Forms.Form_Reports_Fees);
+                    Open_Report(My.MyProject.Forms.Form_Reports_Fees);
                     break;
                 case "Form_Reports_Analysis":
                     My.MyProject.Forms.Form_Reports_Analysis = null;
-                    Open_Child(My.MyProject.Forms.Form_Reports_Analysis);
+                    Open_Report(My.MyProject.Forms.Form_Reports_Analysis);
                     break;
                 case "Form_Reports_Purchase_Orders":
                     My.MyProject.Forms.Form_Reports_Purchase_Orders = null;
-                    Open_Child(My.MyProject.Forms.Form_Reports_Purchase_Orders);
+                    My.MyProject.Forms.Form_Reports_Purchase_Orders.ShowDialog();
                     break;
                 case "Form_Reports_SubContractors":
                     My.MyProject.Forms.Form_Reports_SubContractors = null;
-                    Open_Child(My.MyProject.Forms.Form_Reports_SubContractors);
+                    My.MyProject.Forms.Form_Reports_SubContractors.ShowDialog();
                     break;
                 case "Form_PurchasedParts":
                     My.MyProject.Forms.Form_PurchasedParts = null;
@@ -103,18 +104,19 @@ namespace VIP
                 case "Form_TiresInventory":
                     My.MyProject.Forms.Form_TiresInventory = null;
                     My.MyProject.Forms.Form_TiresInventory.User = User;
-                    Open_Child(My.MyProject.Forms.Form_TiresInventory);
+                    Open_Report(My.MyProject.Forms.Form_TiresInventory);
                     break;
                 case "Form_GeneralInventory":
                     My.MyProject.Forms.Form_GeneralInventory = null;
-                    Open_Child(My.MyProject.Forms.Form_GeneralInventory);
+                    Open_Report(My.MyProject.Forms.Form_GeneralInventory);
                     break;
                 case "Form_Dashboard":
                     My.MyProject.Forms.Form_Dashboard = null;
-                    Open_Child(My.MyProject.Forms.Form_Dashboard);
+                    Open_Report(My.MyProject.Forms.Form_Dashboard);
                     break;
                 case "Form_ExportToExcel":
                     My.MyProject.Forms.Form_ExportToExcel = null;
+                    My.MyProject.Forms.Form_ExportToExcel.Export_Invoices = true;
                     My.MyProject.Forms.Form_ExportToExcel.ShowDialog();
                     break;
             }
@@ -128,6 +130,21 @@ namespace VIP
             FM.MdiParent = My.MyProject.Forms.Form_MainContainer;
             FM.Show();
             My.MyProject.Forms.Form_MainContainer.Close_AllForms_Auto(FM);
+        }
+
+        // These screens only Close(); the menu comes back when they close, as the daily sheet's Close does.
+        private void Open_Report(Form FM)
+        {
+            FM.FormClosed += (s, a) =>
+            {
+                My.MyProject.Forms.Form_MainMenu = null;
+                My.MyProject.Forms.Form_MainMenu.User = User;
+                My.MyProject.Forms.Form_MainMenu.Adjust_Resolution();
+                My.MyProject.Forms.Form_MainMenu.WindowState = FormWindowState.Maximized;
+                My.MyProject.Forms.Form_MainMenu.MdiParent = My.MyProject.Forms.Form_MainContainer;
+                My.MyProject.Forms.Form_MainMenu.Show();
+            };
+            Open_Child(FM);
         }
 
         private void Button_Close_Click(object sender, EventArgs e)

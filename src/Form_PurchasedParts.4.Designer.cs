@@ -412,6 +412,10 @@ namespace VIP
 				SearchByPartNumber = false;
 				Contact_From_Search = "";
 			}
+			else
+			{
+				FlatCombo_Search_SelectedIndexChanged(FlatCombo_Search, EventArgs.Empty);
+			}
 			Label_loading.Visible = true;
 			ListView_Parts.Items.Clear();
 			ListView_Parts.BeginUpdate();

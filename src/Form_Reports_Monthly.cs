@@ -560,6 +560,7 @@ namespace VIP
         private void Button_YearlyReport_Click(object sender, EventArgs e)
         {
             VIP.My.MyProject.Forms.Form_Reports_Yearly = null;
+            VIP.My.MyProject.Forms.Form_Reports_Yearly.SelectedYear = TextBox_ChartYear.Text;
             VIP.My.MyProject.Forms.Form_Reports_Yearly.ShowDialog();
         }
 

@@ -38,9 +38,9 @@ namespace VIP
         {
             try
             {
-                DataTable table = Form_Reports_Fees.Read_Report("SELECT InvoiceID, Closed, CustomerName, SubTotal, Taxes, Total FROM invoices_list WHERE Closed BETWEEN @From AND @To AND Is_Voided <> '1' ORDER BY Closed, InvoiceID", DateTimePicker_From.Value, DateTimePicker_To.Value);
+                DataTable table = Form_Reports_Fees.Read_Report("SELECT invoices_list.InvoiceID, invoices_list.Closed, invoices_list.CustomerName, invoices_list.SubTotal, IFNULL(estimate_salestax.Tax1 + estimate_salestax.Tax2 + estimate_salestax.Tax3, 0) AS Taxable, invoices_list.Taxes, invoices_list.Total FROM invoices_list LEFT JOIN estimate_salestax ON estimate_salestax.EstimateID = invoices_list.EstimateID WHERE invoices_list.Closed BETWEEN @From AND @To AND invoices_list.Is_Voided <> '1' ORDER BY invoices_list.Closed, invoices_list.InvoiceID", DateTimePicker_From.Value, DateTimePicker_To.Value);
                 DataGridView_Report.DataSource = table;
-                Label_Total.Text = "Invoices: " + Conversions.ToString(table.Rows.Count) + "    Taxable Sales: " + Strings.Format(Form_Reports_Fees.Sum_Column(table, "SubTotal"), "0.00") + "    Sales Tax: " + Strings.Format(Form_Reports_Fees.Sum_Column(table, "Taxes"), "0.00");
+                Label_Total.Text = "Invoices: " + Conversions.ToString(table.Rows.Count) + "    Taxable Sales: " + Strings.Format(Form_Reports_Fees.Sum_Column(table, "Taxable"), "0.00") + "    Sales Tax: " + Strings.Format(Form_Reports_Fees.Sum_Column(table, "Taxes"), "0.00");
             }
             catch (MySqlException ex)
             {

@@ -19,6 +19,9 @@ namespace VIP
             ListView_Data.AllowColumnReorder = false;
             ListView_Data.HideSelection = true;
             ListView_Data.GridLines = false;
+            ListView_Data.DrawColumnHeader += (s, a) => a.DrawDefault = true;
+            ListView_Data.DrawItem += (s, a) => a.DrawDefault = true;
+            ListView_Data.DrawSubItem += (s, a) => a.DrawDefault = true;
 
             // Initialize year text
             TextBox_ChartYear.Text = SelectedYear;

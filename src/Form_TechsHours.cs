@@ -55,7 +55,7 @@ namespace VIP
         {
             try
             {
-                DataTable table = Form_Reports_Fees.Read_Report("SELECT USER_ID, Name, Type, ROUND(SUM(TIMESTAMPDIFF(MINUTE, DateTimeStart, DateTimeEnd)) / 60, 2) AS Hours, HourlyRate FROM timeclock WHERE DATE(DateTimeStart) BETWEEN @From AND @To AND DateTimeEnd IS NOT NULL AND DateTimeEnd <> '' GROUP BY USER_ID, Name, Type, HourlyRate ORDER BY Name, Type", DateTimePicker_From.Value, DateTimePicker_To.Value);
+                DataTable table = Form_Reports_Fees.Read_Report("SELECT USER_ID, Name, Type, ROUND(SUM(TIMESTAMPDIFF(MINUTE, COALESCE(STR_TO_DATE(DateTimeStart, '%Y-%m-%d %r'), DateTimeStart), COALESCE(STR_TO_DATE(DateTimeEnd, '%Y-%m-%d %r'), DateTimeEnd))) / 60, 2) AS Hours, HourlyRate FROM timeclock WHERE DATE(DateTimeStart) BETWEEN @From AND @To AND DateTimeEnd IS NOT NULL AND DateTimeEnd <> '' GROUP BY USER_ID, Name, Type, HourlyRate ORDER BY Name, Type", DateTimePicker_From.Value, DateTimePicker_To.Value);
                 DataGridView_Report.DataSource = table;
                 Label_Total.Text = "Total Hours: " + Strings.Format(Form_Reports_Fees.Sum_Column(table, "Hours"), "0.00");
             }

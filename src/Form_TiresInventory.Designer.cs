@@ -83,7 +83,7 @@ namespace VIP
             DataGridView_Tires.Size = new Size(960, 440);
             DataGridView_Tires.Name = "DataGridView_Tires";
             DataGridView_Tires.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            DataGridView_Tires.RowHeaderMouseDoubleClick += DataGridView_Tires_RowHeaderMouseDoubleClick;
+            DataGridView_Tires.CellMouseDoubleClick += DataGridView_Tires_RowHeaderMouseDoubleClick;
             Label_Notification.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             Label_Notification.Location = new Point(12, 530);
             Label_Notification.Size = new Size(700, 24);

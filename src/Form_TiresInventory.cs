@@ -64,6 +64,7 @@ namespace VIP
             try
             {
                 DataGridView_Tires.EndEdit();
+                BindingContext[Table_Tires].EndCurrentEdit();
                 Adapter.Update(Table_Tires);
                 Label_Notification.Text = "Saved.";
             }
@@ -80,7 +81,7 @@ namespace VIP
             Load_Tires();
         }
 
-        // A double click on a row's header opens that tire in Form_AddTiresInventory to update it.
+        // A double click on a row (Mono raises no row-header double click) opens that tire in Form_AddTiresInventory to update it.
         private void DataGridView_Tires_RowHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (e.RowIndex < 0 || !(DataGridView_Tires.Rows[e.RowIndex].DataBoundItem is DataRowView Row))

@@ -288,6 +288,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     {
                         if (c >= shown[s].Points.Count)
                             continue;
+                        if (Joined(shown[s]))
+                            continue;
                         DataPoint point = shown[s].Points[c];
                         float height = (float)(Math.Abs(Y(point)) / (max - min) * area.Height);
                         float top = Y(point) >= 0d ? zero - height : zero;
@@ -304,6 +306,27 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     }
                 }
             }
+            // Line and area series join their points at the middle of each slot; an area is filled down to zero.
+            for (int s = 0; s < shown.Count; s++)
+            {
+                if (!Joined(shown[s]) || shown[s].Points.Count < 2)
+                    continue;
+                PointF[] points = shown[s].Points.Select((p, c) => new PointF(area.Left + c * slot + slot / 2f, (float)(zero - Y(p) / (max - min) * area.Height))).ToArray();
+                Color color = Pick(shown[s].Color, BrightPastel[s % BrightPastel.Length]);
+                if (shown[s].ChartType == SeriesChartType.Area)
+                {
+                    var polygon = points.Concat(new[] { new PointF(points[points.Length - 1].X, zero), new PointF(points[0].X, zero) }).ToArray();
+                    using (var brush = new SolidBrush(Color.FromArgb(160, color)))
+                        g.FillPolygon(brush, polygon);
+                }
+                using (var pen = new Pen(color, 2f))
+                    g.DrawLines(pen, points);
+            }
+        }
+
+        private static bool Joined(Series series)
+        {
+            return series.ChartType == SeriesChartType.Line || series.ChartType == SeriesChartType.Area;
         }
     }
 }
