@@ -423,6 +423,7 @@ namespace VIP
         private void ManageVendorsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             MyProject.Forms.Form_VendorsMenu = null;
+            MyProject.Forms.Form_VendorsMenu.status = "active";
             _ = MyProject.Forms.Form_VendorsMenu.ShowDialog();
         }
 

@@ -26,6 +26,7 @@ namespace VIP
         private void AutoZoneToolStripMenuItem_Click(object sender, EventArgs e)
         {
             VIP.My.MyProject.Forms.Form_VendorsMenu = null;
+            VIP.My.MyProject.Forms.Form_VendorsMenu.status = "active";
             VIP.My.MyProject.Forms.Form_VendorsMenu.Timer_AutoZoneSetup.Start();
             _ = VIP.My.MyProject.Forms.Form_VendorsMenu.ShowDialog();
         }
@@ -600,6 +601,7 @@ namespace VIP
         private void BumperToBumperToolStripMenuItem_Click(object sender, EventArgs e)
         {
             VIP.My.MyProject.Forms.Form_VendorsMenu = null;
+            VIP.My.MyProject.Forms.Form_VendorsMenu.status = "active";
             VIP.My.MyProject.Forms.Form_VendorsMenu.Timer_BumperToBumperSetup.Start();
             _ = VIP.My.MyProject.Forms.Form_VendorsMenu.ShowDialog();
         }
@@ -679,6 +681,7 @@ namespace VIP
         private void FederatedAutoPartsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             VIP.My.MyProject.Forms.Form_VendorsMenu = null;
+            VIP.My.MyProject.Forms.Form_VendorsMenu.status = "active";
             VIP.My.MyProject.Forms.Form_VendorsMenu.Timer_FisherSetup.Start();
             _ = VIP.My.MyProject.Forms.Form_VendorsMenu.ShowDialog();
         }
@@ -791,6 +794,8 @@ namespace VIP
         private void NexpartToolStripMenuItem_Click(object sender, EventArgs e)
         {
             VIP.My.MyProject.Forms.Form_VendorsMenu = null;
+            VIP.My.MyProject.Forms.Form_VendorsMenu.status = "active";
+            VIP.My.MyProject.Forms.Form_VendorsMenu.Shown += (s, a) => VIP.My.MyProject.Forms.Form_VendorsMenu.Setup_Nexpart_Vendor();
             _ = VIP.My.MyProject.Forms.Form_VendorsMenu.ShowDialog();
         }
 
@@ -836,12 +841,15 @@ namespace VIP
         private void SetupAutoZoneToolStripMenuItem_Click(object sender, EventArgs e)
         {
             VIP.My.MyProject.Forms.Form_VendorsMenu = null;
+            VIP.My.MyProject.Forms.Form_VendorsMenu.status = "active";
+            VIP.My.MyProject.Forms.Form_VendorsMenu.Timer_SetupFirstCall.Start();
             _ = VIP.My.MyProject.Forms.Form_VendorsMenu.ShowDialog();
         }
 
         private void SetupPartsTechToolStripMenuItem_Click(object sender, EventArgs e)
         {
             VIP.My.MyProject.Forms.Form_VendorsMenu = null;
+            VIP.My.MyProject.Forms.Form_VendorsMenu.status = "active";
             VIP.My.MyProject.Forms.Form_VendorsMenu.Timer_PartsTech_Signup.Start();
             _ = VIP.My.MyProject.Forms.Form_VendorsMenu.ShowDialog();
         }
@@ -1025,6 +1033,7 @@ namespace VIP
         private void TireHubToolStripMenuItem_Click(object sender, EventArgs e)
         {
             VIP.My.MyProject.Forms.Form_VendorsMenu = null;
+            VIP.My.MyProject.Forms.Form_VendorsMenu.status = "active";
             VIP.My.MyProject.Forms.Form_VendorsMenu.Timer_TireHubSetup.Start();
             _ = VIP.My.MyProject.Forms.Form_VendorsMenu.ShowDialog();
         }

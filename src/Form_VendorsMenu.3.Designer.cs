@@ -1094,7 +1094,17 @@ namespace VIP
 			this.Setup_Vendor(this.Button_AddVendors.Text.Replace("Setup ", "").Replace(" Vendor", "").Trim());
 		}
 
-		private void Setup_Vendor(string VendorName)
+		// A Nexpart supplier keeps its own name; its integration type is Nexpart (Form_NexpartVendors lists those).
+		public void Setup_Nexpart_Vendor()
+		{
+			string VendorName = Interaction.InputBox("Vendor name:", "Setup Nexpart Vendor").Trim();
+			if (VendorName.Length > 0)
+			{
+				this.Setup_Vendor(VendorName, "Nexpart");
+			}
+		}
+
+		private void Setup_Vendor(string VendorName, string IntegerationType = null)
 		{
 			this.Vendor = new Class_Vendors_Direct();
 			this.Vendor.Name = VendorName;
@@ -1106,7 +1116,7 @@ namespace VIP
 			this.Vendor.Password = Interaction.InputBox("Password:", "Setup " + VendorName + " Vendor");
 			this.Vendor.AccountID = Interaction.InputBox("Account ID:", "Setup " + VendorName + " Vendor");
 			this.Vendor.Email = Interaction.InputBox("Email:", "Setup " + VendorName + " Vendor");
-			this.Vendor.IntegerationType = VendorName;
+			this.Vendor.IntegerationType = IntegerationType ?? VendorName;
 			if (!this.BackgroundWorker_Insert.IsBusy)
 			{
 				this.BackgroundWorker_Insert.RunWorkerAsync();

@@ -52,6 +52,7 @@ namespace VIP
             this.LinkLabel_Gmail = new global::System.Windows.Forms.LinkLabel();
             this.Timer_Close_OpenNexpart = new global::System.Windows.Forms.Timer(this.components);
             this.BackgroundWorker_Insert = new global::System.ComponentModel.BackgroundWorker();
+            this.BackgroundWorker_Insert.WorkerReportsProgress = true;
             this.BackgroundWorker_Insert.ProgressChanged += new global::System.ComponentModel.ProgressChangedEventHandler(BackgroundWorker_Insert_ProgressChanged);
             this.Timer_AuthorizeRepairLinK = new global::System.Windows.Forms.Timer(this.components);
             this.Timer_AuthorizeRepairLinK.Tick += new global::System.EventHandler(Timer_AuthorizeRepairLinK_Tick);

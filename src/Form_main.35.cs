@@ -3101,6 +3101,9 @@ public partial class Form_main
 
     private void Button_PlaceOrder_Click_1(object sender, EventArgs e)
     {
+        // The cart of this estimate: availability, order and its purchase order.
+        My.MyProject.Forms.Form_PlaceOrder_DirectVendor = null;
+        My.MyProject.Forms.Form_PlaceOrder_DirectVendor.ShowDialog();
     }
 
     private void Button_Status_Click(object sender, EventArgs e)
@@ -3755,6 +3758,7 @@ public partial class Form_main
 
     private void LinkLabel_AddView_PurchaseOrder_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
+        Button_PlaceOrder_Click_1(sender, e);
     }
 
     private void LinkLabel_Add_Warranty_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
