@@ -60,11 +60,9 @@ namespace VIP
             {
                 DataGridView_Inventory.EndEdit();
                 BindingContext[Table_Inventory].EndCurrentEdit();
-                // A row left blank is no item.
-                foreach (DataRow Row in Table_Inventory.Select("", "", DataViewRowState.Added))
-                    if (Array.TrueForAll(Row.ItemArray, Value => Value is DBNull))
-                        Row.Delete();
-                Adapter.Update(Table_Inventory);
+                // A row left blank (the grid's new row among them) is no item.
+                DataRow[] Changed = Table_Inventory.Select("", "", DataViewRowState.Added | DataViewRowState.ModifiedCurrent | DataViewRowState.Deleted);
+                Adapter.Update(Array.FindAll(Changed, Row => Row.RowState != DataRowState.Added || !Array.TrueForAll(Row.ItemArray, Value => Value is DBNull)));
                 Label_Notification.Text = "Saved.";
             }
             catch (Exception ex)
