@@ -705,7 +705,7 @@ public partial class Form_daily_sheet : Form
 		Label_ShopSupplies.ForeColor = System.Drawing.SystemColors.ActiveCaption;
 		Label_ShopSupplies.Location = new System.Drawing.Point(246, 497);
 		Label_ShopSupplies.Name = "Label_ShopSupplies";
-		Label_ShopSupplies.Size = new System.Drawing.Size(114, 16);
+		Label_ShopSupplies.Size = new System.Drawing.Size(114, 20);
 		Label_ShopSupplies.TabIndex = 10210;
 		Label_ShopSupplies.Text = "0.00";
 		Label_ShopSupplies.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -787,7 +787,7 @@ public partial class Form_daily_sheet : Form
 		Label_Fees.ForeColor = System.Drawing.SystemColors.ActiveCaption;
 		Label_Fees.Location = new System.Drawing.Point(246, 440);
 		Label_Fees.Name = "Label_Fees";
-		Label_Fees.Size = new System.Drawing.Size(114, 16);
+		Label_Fees.Size = new System.Drawing.Size(114, 20);
 		Label_Fees.TabIndex = 10204;
 		Label_Fees.Text = "0.00";
 		Label_Fees.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -845,7 +845,7 @@ public partial class Form_daily_sheet : Form
 		Label_LaborSell.ForeColor = System.Drawing.Color.DodgerBlue;
 		Label_LaborSell.Location = new System.Drawing.Point(246, 361);
 		Label_LaborSell.Name = "Label_LaborSell";
-		Label_LaborSell.Size = new System.Drawing.Size(114, 16);
+		Label_LaborSell.Size = new System.Drawing.Size(114, 20);
 		Label_LaborSell.TabIndex = 10200;
 		Label_LaborSell.Text = "0.00";
 		Label_LaborSell.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -938,7 +938,7 @@ public partial class Form_daily_sheet : Form
 		Label_SubletCost.ForeColor = System.Drawing.Color.FromArgb(255, 128, 255);
 		Label_SubletCost.Location = new System.Drawing.Point(246, 229);
 		Label_SubletCost.Name = "Label_SubletCost";
-		Label_SubletCost.Size = new System.Drawing.Size(114, 16);
+		Label_SubletCost.Size = new System.Drawing.Size(114, 20);
 		Label_SubletCost.TabIndex = 10191;
 		Label_SubletCost.Text = "0.00";
 		Label_SubletCost.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -1065,7 +1065,7 @@ public partial class Form_daily_sheet : Form
 		Label_TiresCost.ForeColor = System.Drawing.Color.FromArgb(255, 192, 128);
 		Label_TiresCost.Location = new System.Drawing.Point(246, 129);
 		Label_TiresCost.Name = "Label_TiresCost";
-		Label_TiresCost.Size = new System.Drawing.Size(114, 16);
+		Label_TiresCost.Size = new System.Drawing.Size(114, 20);
 		Label_TiresCost.TabIndex = 10178;
 		Label_TiresCost.Text = "0.00";
 		Label_TiresCost.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -1159,7 +1159,7 @@ public partial class Form_daily_sheet : Form
 		Label_PartsCost.ForeColor = System.Drawing.Color.LightCoral;
 		Label_PartsCost.Location = new System.Drawing.Point(246, 28);
 		Label_PartsCost.Name = "Label_PartsCost";
-		Label_PartsCost.Size = new System.Drawing.Size(114, 16);
+		Label_PartsCost.Size = new System.Drawing.Size(114, 20);
 		Label_PartsCost.TabIndex = 5;
 		Label_PartsCost.Text = "0.00";
 		Label_PartsCost.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
