@@ -59,7 +59,10 @@ namespace VIP
             try
             {
                 DataGridView_Inventory.EndEdit();
-                Adapter.Update(Table_Inventory);
+                BindingContext[Table_Inventory].EndCurrentEdit();
+                // A row left blank (the grid's new row among them) is no item.
+                DataRow[] Changed = Table_Inventory.Select("", "", DataViewRowState.Added | DataViewRowState.ModifiedCurrent | DataViewRowState.Deleted);
+                Adapter.Update(Array.FindAll(Changed, Row => Row.RowState != DataRowState.Added || !Array.TrueForAll(Row.ItemArray, Value => Value is DBNull)));
                 Label_Notification.Text = "Saved.";
             }
             catch (Exception ex)
