@@ -20,7 +20,6 @@ namespace VIP.Tests
                 CustomerID = 7, VehicleID = 8, CustomerName = name, CellPhone = "(555) 010-0199", Email = "none", Vehicle = "2015 Honda Civic",
                 Tech_Assigned = "none", Is_Confirmed = "0"
             };
-            Local.UseCalendarTables();
             // As Form_NewPayment hands the reminders of a paid invoice over.
             My.MyProject.Forms.Form_AddAppointment_Web.Auto_Send_Reminder_Method = false;
             My.MyProject.Forms.Form_AddAppointment_Web.ADD_Auto_Reminder(new List<Appointments_Web> { reminder });

@@ -8,11 +8,16 @@ using VIP.My;
 
 namespace VIP.Tests
 {
-    // The base of each test class: a test runs on the forms' thread context, and leaves no window
-    // and no started program behind, so that the next test meets the program as before its start.
+    // The base of each test class: a test runs on the forms' thread context, after the program's
+    // start has once prepared the database, and leaves no window and no started program behind, so
+    // that the next test meets the program as before its start.
     public abstract class FormsTest : IDisposable
     {
-        protected FormsTest() => Local.UseFormsThread();
+        protected FormsTest()
+        {
+            Local.UseFormsThread();
+            Local.StartOnce();
+        }
 
         public void Dispose() => Local.CloseForms();
     }
@@ -116,6 +121,23 @@ namespace VIP.Tests
             MyProject.Forms.Form_Calendar = null;
             MyProject.Forms.Form_MainContainer = null;
             Application.DoEvents();
+        }
+
+        static bool started;
+
+        // Before the first test, whichever runs first: the program's own start (the start-up load and a
+        // sign-in), which makes what it adds to a new database, such as the calendar's tables, and is
+        // then ended. Each test so meets the database as the program leaves it after its start.
+        internal static void StartOnce()
+        {
+            if (started)
+                return;
+            started = true;
+            UseTestServer();
+            SignIn();
+            var container = MyProject.Forms.Form_MainContainer;
+            WaitFor(() => !container.BackgroundWorker_Read_CalendarSettings.IsBusy);
+            CloseForms();
         }
 
         // appointments_web is a table the program makes itself, on the calendar's first use
