@@ -220,7 +220,15 @@ namespace VIP
                 // Reached when Process.Start throws, for example when the TeamViewer executable is
                 // not at that path. The user is then sent to the contact page.
                 int num = (int)Interaction.MsgBox("You need to download TeamViewer first! Click Ok to go to the download page.", MsgBoxStyle.Information, "Download TeamViewer");
-                _ = System.Diagnostics.Process.Start("https://shop-software.example/contact.php");
+                try
+                {
+                    _ = System.Diagnostics.Process.Start("https://shop-software.example/contact.php");
+                }
+                catch (Exception)
+                {
+                    // No web browser here to show the page.
+                    Interaction.MsgBox("No web browser could open https://shop-software.example/contact.php", MsgBoxStyle.Information, "Download TeamViewer");
+                }
                 ProjectData.ClearProjectError();
             }
         }

@@ -364,6 +364,11 @@ namespace VIP
                 MyProject.Forms.Form_AuthenicationRequired.Status = Local_Status;
                 MyProject.Forms.Form_AuthenicationRequired.Timer_Status.Start();
             }
+            if (Upgrade_To_Cloud_Status)
+            {
+                Upgrade_To_Cloud_Status = false;
+                MyProject.Forms.Form_UpgradeToCloud.Status_Results(Local_Status);
+            }
         }
 
         /// <summary>Days left until ExpiresOn; zero or less means expired.</summary>
@@ -446,8 +451,8 @@ namespace VIP
 
         private void SetupOilChangeStickerPrinterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            MyProject.Forms.Form_OilChangePrintingSettings = null;
-            _ = MyProject.Forms.Form_OilChangePrintingSettings.ShowDialog();
+            MyProject.Forms.Form_OilChangePrinterSettings = null;
+            _ = MyProject.Forms.Form_OilChangePrinterSettings.ShowDialog();
         }
 
         private void UpdateDatabaseToolStripMenuItem_Click(object sender, EventArgs e)
@@ -459,6 +464,7 @@ namespace VIP
         private void UpdateManuallyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             MyProject.Forms.Form_CheckForUpdate = null;
+            MyProject.Forms.Form_CheckForUpdate.Force_MSI_Update = true;
             _ = MyProject.Forms.Form_CheckForUpdate.ShowDialog();
         }
 

@@ -65,6 +65,10 @@ namespace VIP
             {
                 Console.WriteLine("Daily backup: " + e.Error.Message);
             }
+            else if (!BackgroundWorker_Backup_To_FlashDrive.IsBusy)
+            {
+                BackgroundWorker_Backup_To_FlashDrive.RunWorkerAsync(e.Result);
+            }
         }
 
         private void BackgroundWorker_Always_Running_DoWork(object sender, DoWorkEventArgs e)
@@ -95,12 +99,27 @@ namespace VIP
             // Would call the maker's licence and subscription server; no stand-in.
         }
 
+        // The day's backup is copied to each flash drive that is plugged in.
         private void BackgroundWorker_Backup_To_FlashDrive_DoWork(object sender, DoWorkEventArgs e)
         {
+            string FileName = (string)e.Argument;
+            foreach (var Drive in System.IO.DriveInfo.GetDrives())
+            {
+                if (Drive.DriveType == System.IO.DriveType.Removable && Drive.IsReady)
+                {
+                    string Folder = System.IO.Path.Combine(Drive.RootDirectory.FullName, "VIP_Backup");
+                    System.IO.Directory.CreateDirectory(Folder);
+                    System.IO.File.Copy(FileName, System.IO.Path.Combine(Folder, System.IO.Path.GetFileName(FileName)), true);
+                }
+            }
         }
 
         private void BackgroundWorker_Backup_To_FlashDrive_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                Console.WriteLine("Flash drive backup: " + e.Error.Message);
+            }
         }
 
         private void BackgroundWorker_Backup_Update_Cloud_DoWork(object sender, DoWorkEventArgs e)
@@ -683,9 +702,70 @@ namespace VIP
             _ = VIP.My.MyProject.Forms.Form_VendorsMenu.ShowDialog();
         }
 
+        // Lets the client computers through the Windows firewall to this server's MySQL port.
         private void FirewallToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Would call Windows Firewall (netsh), Windows only; no stand-in.
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox("The firewall is set up on Windows only; on this system open port " + My.MySettingsProperty.Settings.Port + " in its own firewall.", Microsoft.VisualBasic.MsgBoxStyle.Information, "Firewall");
+                return;
+            }
+            try
+            {
+                var netsh = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("netsh", "advfirewall firewall add rule name=\"VIP MySQL\" dir=in action=allow protocol=TCP localport=" + My.MySettingsProperty.Settings.Port) { Verb = "runas", UseShellExecute = true });
+                netsh.WaitForExit();
+                Microsoft.VisualBasic.Interaction.MsgBox(netsh.ExitCode == 0 ? "Port " + My.MySettingsProperty.Settings.Port + " is open to the other computers." : "The firewall rule was not added.", Microsoft.VisualBasic.MsgBoxStyle.Information, "Firewall");
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.Critical, "Firewall");
+            }
+        }
+
+        // The server's MySQL lets the client computers sign in as this computer does.
+        private void AllowComputersToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(My.MySettingsProperty.Settings.InstallationType, "Server", false) != 0)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox("Allow the computers on the Server (the main computer).", Microsoft.VisualBasic.MsgBoxStyle.Information, "Allow Computers");
+                return;
+            }
+            try
+            {
+                using (var conn = new MySql.Data.MySqlClient.MySqlConnection(Mysql_GlobalData.MySQLConfig.ServerString + ";Allow User Variables=True"))
+                {
+                    conn.Open();
+                    var cmd = new MySql.Data.MySqlClient.MySqlCommand("SET @Account = CONCAT(QUOTE(@User), '@''%'''); SET @Sql = CONCAT('CREATE USER IF NOT EXISTS ', @Account, ' IDENTIFIED BY ', QUOTE(@Password)); PREPARE Statement FROM @Sql; EXECUTE Statement; SET @Sql = CONCAT('GRANT ALL PRIVILEGES ON *.* TO ', @Account); PREPARE Statement FROM @Sql; EXECUTE Statement; FLUSH PRIVILEGES", conn);
+                    cmd.Parameters.AddWithValue("@User", My.MySettingsProperty.Settings.UserID);
+                    cmd.Parameters.AddWithValue("@Password", My.MySettingsProperty.Settings.Password);
+                    cmd.ExecuteNonQuery();
+                }
+                Microsoft.VisualBasic.Interaction.MsgBox("The other computers of the shop can now connect to this server.", Microsoft.VisualBasic.MsgBoxStyle.Information, "Allow Computers");
+            }
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.Critical, "Allow Computers");
+            }
+        }
+
+        private void PrinterSetupToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (var Dialog = new PrintDialog())
+            {
+                Dialog.ShowDialog();
+            }
+        }
+
+        // The licence and subscription status, and the move to the cloud where it allows it.
+        private void RegisterProductToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            My.MyProject.Forms.Form_UpgradeToCloud = null;
+            _ = My.MyProject.Forms.Form_UpgradeToCloud.ShowDialog();
+        }
+
+        private void AboutVIPAutoRepairToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Microsoft.VisualBasic.Interaction.MsgBox("VIP Shop Management" + Environment.NewLine + "Version " + ShopSetup_Class.MSI_Version + Environment.NewLine + "Installation: " + My.MySettingsProperty.Settings.InstallationType, Microsoft.VisualBasic.MsgBoxStyle.Information, "About");
         }
 
         private void HowToChangeServiceWriterToolStripMenuItem_Click(object sender, EventArgs e)

@@ -426,6 +426,7 @@ namespace VIP
             this.PrinterSetupToolStripMenuItem.Name = "PrinterSetupToolStripMenuItem";
             this.PrinterSetupToolStripMenuItem.Size = new System.Drawing.Size(305, 30);
             this.PrinterSetupToolStripMenuItem.Text = "Printer Setup";
+            this.PrinterSetupToolStripMenuItem.Click += new System.EventHandler(this.PrinterSetupToolStripMenuItem_Click);
             // 
             // ShowIPAddressToolStripMenuItem_File_ShowIP
             // 
@@ -1190,6 +1191,7 @@ namespace VIP
             this.AllowComputersToolStripMenuItem.Name = "AllowComputersToolStripMenuItem";
             this.AllowComputersToolStripMenuItem.Size = new System.Drawing.Size(231, 30);
             this.AllowComputersToolStripMenuItem.Text = "Allow Computers";
+            this.AllowComputersToolStripMenuItem.Click += new System.EventHandler(this.AllowComputersToolStripMenuItem_Click);
             // 
             // FirewallToolStripMenuItem
             // 
@@ -1581,6 +1583,7 @@ namespace VIP
             this.RegisterProductToolStripMenuItem.Name = "RegisterProductToolStripMenuItem";
             this.RegisterProductToolStripMenuItem.Size = new System.Drawing.Size(351, 30);
             this.RegisterProductToolStripMenuItem.Text = "Register Product";
+            this.RegisterProductToolStripMenuItem.Click += new System.EventHandler(this.RegisterProductToolStripMenuItem_Click);
             // 
             // UpdateDatabaseToolStripMenuItem
             // 
@@ -1599,6 +1602,7 @@ namespace VIP
             this.AboutVIPAutoRepairToolStripMenuItem.Name = "AboutVIPAutoRepairToolStripMenuItem";
             this.AboutVIPAutoRepairToolStripMenuItem.Size = new System.Drawing.Size(351, 30);
             this.AboutVIPAutoRepairToolStripMenuItem.Text = "About Vip Shop Management";
+            this.AboutVIPAutoRepairToolStripMenuItem.Click += new System.EventHandler(this.AboutVIPAutoRepairToolStripMenuItem_Click);
             // 
             // SubscribeToOurChannelToolStripMenuItem
             // 

@@ -202,6 +202,13 @@ namespace VIP.My {
         }
 
         [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("False")]
+        public bool Login_RememberMe {
+            get => (bool)this["Login_RememberMe"];
+            set => this["Login_RememberMe"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
         [global::System.Configuration.DefaultSettingValue("True")]
         public bool Show_WhatsNew {
             get => (bool)this["Show_WhatsNew"];
