@@ -61,6 +61,8 @@ namespace VIP
             try
             {
                 DataGridView_Contacts.EndEdit();
+                // The grid's edit reaches the table's row only when the row's own edit ends.
+                BindingContext[Table_Contacts].EndCurrentEdit();
                 Adapter.Update(Table_Contacts);
                 Label_Notification.Text = "Saved.";
             }
