@@ -1349,8 +1349,8 @@ namespace VIP
             shell.Users_List = users;
             shell.SW_List = users.FindAll(u => u.UserType == "SW");
             shell.Tech_List = users.FindAll(u => u.UserType == "Tech");
-            // The first user is saved: the sign-in follows.
-            if (Is_FirstTime && ListView_Users.Items.Count > 0)
+            // The first service writer is saved: the sign-in follows.
+            if (Is_FirstTime && shell.SW_List.Exists(u => u.Prev_5 != "1"))
             {
                 Close();
             }

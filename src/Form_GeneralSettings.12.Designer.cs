@@ -845,71 +845,10 @@ namespace VIP
             Row(GroupBox_Matrix, null, Label_Notification_Matrix, 15, 45, 700);
             Row(GroupBox_Matrix, null, GroupBox_Parts_Matrix, 15, 70, 730, 340);
             GroupBox_Parts_Matrix.Text = "Parts";
-            Caption(GroupBox_Parts_Matrix, "From cost $", 15, 22);
-            Caption(GroupBox_Parts_Matrix, "To cost $", 185, 22);
-            Caption(GroupBox_Parts_Matrix, "Markup %", 355, 22);
-            Caption(GroupBox_Parts_Matrix, "Multiplier", 525, 22);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Start1, 15, 50, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_End1, 185, 50, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Markup1, 355, 50, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Multiplier1, 525, 50, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Start2, 15, 85, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_End2, 185, 85, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Markup2, 355, 85, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Multiplier2, 525, 85, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Start3, 15, 120, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_End3, 185, 120, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Markup3, 355, 120, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Multiplier3, 525, 120, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Start4, 15, 155, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_End4, 185, 155, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Markup4, 355, 155, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Multiplier4, 525, 155, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Start5, 15, 190, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_End5, 185, 190, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Markup5, 355, 190, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Multiplier5, 525, 190, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Start6, 15, 225, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_End6, 185, 225, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Markup6, 355, 225, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Multiplier6, 525, 225, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Start7, 15, 260, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_End7, 185, 260, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Markup7, 355, 260, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Multiplier7, 525, 260, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Start8, 15, 295, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_End8, 185, 295, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Markup8, 355, 295, 150);
-            Row(GroupBox_Parts_Matrix, null, TextBox_Multiplier8, 525, 295, 150);
+            Grid(GroupBox_Parts_Matrix, 22, new[] { "From cost $", "To cost $", "Markup %", "Multiplier" }, new[] { 15, 185, 355, 525 }, new[] { 150, 150, 150, 150 }, TextBox_Start1, TextBox_End1, TextBox_Markup1, TextBox_Multiplier1, TextBox_Start2, TextBox_End2, TextBox_Markup2, TextBox_Multiplier2, TextBox_Start3, TextBox_End3, TextBox_Markup3, TextBox_Multiplier3, TextBox_Start4, TextBox_End4, TextBox_Markup4, TextBox_Multiplier4, TextBox_Start5, TextBox_End5, TextBox_Markup5, TextBox_Multiplier5, TextBox_Start6, TextBox_End6, TextBox_Markup6, TextBox_Multiplier6, TextBox_Start7, TextBox_End7, TextBox_Markup7, TextBox_Multiplier7, TextBox_Start8, TextBox_End8, TextBox_Markup8, TextBox_Multiplier8);
             Row(GroupBox_Matrix, null, GroupBox_Tires_Matrix, 15, 70, 730, 340);
             GroupBox_Tires_Matrix.Text = "Tires";
-            Caption(GroupBox_Tires_Matrix, "From cost $", 15, 22);
-            Caption(GroupBox_Tires_Matrix, "To cost $", 185, 22);
-            Caption(GroupBox_Tires_Matrix, "Markup %", 355, 22);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_StartCost1, 15, 50, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_EndCost1, 185, 50, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_Markup1, 355, 50, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_StartCost2, 15, 85, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_EndCost2, 185, 85, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_Markup2, 355, 85, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_StartCost3, 15, 120, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_EndCost3, 185, 120, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_Markup3, 355, 120, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_StartCost4, 15, 155, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_EndCost4, 185, 155, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_Markup4, 355, 155, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_StartCost5, 15, 190, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_EndCost5, 185, 190, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_Markup5, 355, 190, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_StartCost6, 15, 225, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_EndCost6, 185, 225, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_Markup6, 355, 225, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_StartCost7, 15, 260, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_EndCost7, 185, 260, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_Markup7, 355, 260, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_StartCost8, 15, 295, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_EndCost8, 185, 295, 150);
-            Row(GroupBox_Tires_Matrix, null, TextBox_Tires_Markup8, 355, 295, 150);
+            Grid(GroupBox_Tires_Matrix, 22, new[] { "From cost $", "To cost $", "Markup %" }, new[] { 15, 185, 355 }, new[] { 150, 150, 150 }, TextBox_Tires_StartCost1, TextBox_Tires_EndCost1, TextBox_Tires_Markup1, TextBox_Tires_StartCost2, TextBox_Tires_EndCost2, TextBox_Tires_Markup2, TextBox_Tires_StartCost3, TextBox_Tires_EndCost3, TextBox_Tires_Markup3, TextBox_Tires_StartCost4, TextBox_Tires_EndCost4, TextBox_Tires_Markup4, TextBox_Tires_StartCost5, TextBox_Tires_EndCost5, TextBox_Tires_Markup5, TextBox_Tires_StartCost6, TextBox_Tires_EndCost6, TextBox_Tires_Markup6, TextBox_Tires_StartCost7, TextBox_Tires_EndCost7, TextBox_Tires_Markup7, TextBox_Tires_StartCost8, TextBox_Tires_EndCost8, TextBox_Tires_Markup8);
             Row(GroupBox_Matrix, "Save Matrix", Button_SaveMatrix, 15, 420, 250, 34);
             Row(GroupBox_Matrix, "Cancel", Button_Matrix_Cancel, 285, 420, 250, 34);
             Row(TabPage_InvoiceSettings, null, Label_Notification_InvoiceSettings, 20, 10, 900);
@@ -960,34 +899,8 @@ namespace VIP
             Row(GroupBox_LaborGuide, "Dismiss", Button_Dismiss_Labor, 840, 250, 150, 34);
             Row(GroupBox_LaborGuide, "Close", Button_Close_LaborGuide, 1005, 250, 150, 34);
             Row(GroupBox_LaborGuide, null, Label_Searching, 15, 300, 700);
-            Row(TabPage_Shopsupplies, null, Label_Notification_ShopSuppliesFees, 20, 10, 900);
-            Row(TabPage_Shopsupplies, "Charge shop supplies", Toggle_ShopSupplies, 20, 50, 90, 30);
-            Row(TabPage_Shopsupplies, null, GroupBox_SS_Main, 20, 100, 760, 260);
-            Row(GroupBox_SS_Main, "Percentage of the total", RadioButton_SS_Percentage, 15, 25, 300);
-            Row(GroupBox_SS_Main, "Fixed amount", RadioButton_SS_ActualAmount, 330, 25, 300);
-            Row(GroupBox_SS_Main, "Amount", TextBox_Amount_SS, 15, 65, 120);
-            Row(GroupBox_SS_Main, null, Label_SS_Per, 345, 68, 30);
-            Label_SS_Min.Text = "Minimum $";
-            Label_SS_Max.Text = "Maximum $";
-            Row(GroupBox_SS_Main, Label_SS_Min, TextBox_Min_SS, 15, 105, 120);
-            Row(GroupBox_SS_Main, Label_SS_Max, TextBox_Max_SS, 15, 145, 120);
-            Row(GroupBox_SS_Main, "Charge on parts", CheckBox_SS_OnParts, 15, 185, 300);
-            Row(GroupBox_SS_Main, "Reset minimum and maximum", LinkLabel_SS_Reset, 15, 220, 300, 24);
-            Row(TabPage_Shopsupplies, "Save", Button_Save_SS_Fees, 20, 380, 300, 34);
-            Row(TabPage_EPA, null, Label_Notification_EPAFees, 20, 10, 900);
-            Row(TabPage_EPA, "Charge the EPA fee", Toggle_Epa, 20, 50, 90, 30);
-            Row(TabPage_EPA, null, GroupBox_EPA_Main, 20, 100, 760, 260);
-            Row(GroupBox_EPA_Main, "Percentage of the total", RadioButton_EPA_Percentage, 15, 25, 300);
-            Row(GroupBox_EPA_Main, "Fixed amount", RadioButton_EPA_ActualAmount, 330, 25, 300);
-            Row(GroupBox_EPA_Main, "Amount", TextBox_Amount_EPA, 15, 65, 120);
-            Row(GroupBox_EPA_Main, null, Label_EPA_Per, 345, 68, 30);
-            Label_EPA_Min.Text = "Minimum $";
-            Label_EPA_Max.Text = "Maximum $";
-            Row(GroupBox_EPA_Main, Label_EPA_Min, TextBox_Min_EPA, 15, 105, 120);
-            Row(GroupBox_EPA_Main, Label_EPA_Max, TextBox_Max_EPA, 15, 145, 120);
-            Row(GroupBox_EPA_Main, "Charge on parts", CheckBox_Epa_OnParts, 15, 185, 300);
-            Row(GroupBox_EPA_Main, "Reset minimum and maximum", LinkLabel_EPA_Reset, 15, 220, 300, 24);
-            Row(TabPage_EPA, "Save", Button_Save_EPA_Fees, 20, 380, 300, 34);
+            Fee(TabPage_Shopsupplies, "shop supplies", Label_Notification_ShopSuppliesFees, Toggle_ShopSupplies, GroupBox_SS_Main, RadioButton_SS_Percentage, RadioButton_SS_ActualAmount, TextBox_Amount_SS, Label_SS_Per, Label_SS_Min, TextBox_Min_SS, Label_SS_Max, TextBox_Max_SS, CheckBox_SS_OnParts, LinkLabel_SS_Reset, Button_Save_SS_Fees);
+            Fee(TabPage_EPA, "the EPA fee", Label_Notification_EPAFees, Toggle_Epa, GroupBox_EPA_Main, RadioButton_EPA_Percentage, RadioButton_EPA_ActualAmount, TextBox_Amount_EPA, Label_EPA_Per, Label_EPA_Min, TextBox_Min_EPA, Label_EPA_Max, TextBox_Max_EPA, CheckBox_Epa_OnParts, LinkLabel_EPA_Reset, Button_Save_EPA_Fees);
             Row(TabPage_CCFees, null, Label_Notification_CCFEEs, 20, 10, 900);
             Row(TabPage_CCFees, "Charge card fees", Toggle_CCFees, 20, 50, 90, 30);
             Row(TabPage_CCFees, "Card fee in the shop %", TextBox_Amount_CCFee, 20, 90, 120);
@@ -995,36 +908,7 @@ namespace VIP
             Row(TabPage_CCFees, "Reset the card fees", LinkLabel_Reset_CC, 20, 170, 300, 24);
             Row(TabPage_CCFees, "Save", Button_Save_CCFees, 20, 230, 300, 34);
             Row(TabPage_StateFees, null, Label_Notification_StateFees, 20, 10, 900);
-            Caption(TabPage_StateFees, "On", 20, 45);
-            Caption(TabPage_StateFees, "Description", 130, 45);
-            Caption(TabPage_StateFees, "Amount $", 540, 45);
-            Caption(TabPage_StateFees, "Auto apply", 700, 45);
-            Caption(TabPage_StateFees, "Tax", 860, 45);
-            Row(TabPage_StateFees, null, Toggle_Fee004, 20, 80, 90, 30);
-            Row(TabPage_StateFees, null, TextBox_Description_Fee004, 130, 80, 390);
-            Row(TabPage_StateFees, null, TextBox_Amount_Fee004, 540, 80, 140);
-            Row(TabPage_StateFees, "Auto apply", CheckBox_AutoApply_Fee004, 700, 80, 140);
-            Row(TabPage_StateFees, null, ComboBox_Fee004, 860, 80, 100);
-            Row(TabPage_StateFees, null, Toggle_Fee007, 20, 120, 90, 30);
-            Row(TabPage_StateFees, null, TextBox_Description_Fee007, 130, 120, 390);
-            Row(TabPage_StateFees, null, TextBox_Amount_Fee007, 540, 120, 140);
-            Row(TabPage_StateFees, "Auto apply", CheckBox_AutoApply_Fee007, 700, 120, 140);
-            Row(TabPage_StateFees, null, ComboBox_Fee007, 860, 120, 100);
-            Row(TabPage_StateFees, null, Toggle_Fee010, 20, 160, 90, 30);
-            Row(TabPage_StateFees, null, TextBox_Description_Fee010, 130, 160, 390);
-            Row(TabPage_StateFees, null, TextBox_Amount_Fee010, 540, 160, 140);
-            Row(TabPage_StateFees, "Auto apply", CheckBox_AutoApply_Fee010, 700, 160, 140);
-            Row(TabPage_StateFees, null, ComboBox_Fee010, 860, 160, 100);
-            Row(TabPage_StateFees, null, Toggle_Bat001, 20, 200, 90, 30);
-            Row(TabPage_StateFees, null, TextBox_Description_Bat001, 130, 200, 390);
-            Row(TabPage_StateFees, null, TextBox_Amount_Bat001, 540, 200, 140);
-            Row(TabPage_StateFees, "Auto apply", CheckBox_AutoApply_Bat001, 700, 200, 140);
-            Row(TabPage_StateFees, null, ComboBox_Bat001, 860, 200, 100);
-            Row(TabPage_StateFees, null, Toggle_Lab001, 20, 240, 90, 30);
-            Row(TabPage_StateFees, null, TextBox_Description_Lab001, 130, 240, 390);
-            Row(TabPage_StateFees, null, TextBox_Amount_Lab001, 540, 240, 140);
-            Row(TabPage_StateFees, "Auto apply", CheckBox_AutoApply_Lab001, 700, 240, 140);
-            Row(TabPage_StateFees, null, ComboBox_Lab001, 860, 240, 100);
+            Grid(TabPage_StateFees, 45, new[] { "On", "Description", "Amount $", "Auto apply", "Tax" }, new[] { 20, 130, 540, 700, 860 }, new[] { 90, 390, 140, 140, 100 }, Toggle_Fee004, TextBox_Description_Fee004, TextBox_Amount_Fee004, CheckBox_AutoApply_Fee004, ComboBox_Fee004, Toggle_Fee007, TextBox_Description_Fee007, TextBox_Amount_Fee007, CheckBox_AutoApply_Fee007, ComboBox_Fee007, Toggle_Fee010, TextBox_Description_Fee010, TextBox_Amount_Fee010, CheckBox_AutoApply_Fee010, ComboBox_Fee010, Toggle_Bat001, TextBox_Description_Bat001, TextBox_Amount_Bat001, CheckBox_AutoApply_Bat001, ComboBox_Bat001, Toggle_Lab001, TextBox_Description_Lab001, TextBox_Amount_Lab001, CheckBox_AutoApply_Lab001, ComboBox_Lab001);
             Row(TabPage_StateFees, "Save", Button_Save_StateFees, 20, 300, 300, 34);
             Row(TabPage_EstimateFooter, null, Label_NotificationTerms1, 20, 10, 900);
             Caption(TabPage_EstimateFooter, "Estimate terms (1)", 20, 45);
@@ -1048,6 +932,7 @@ namespace VIP
             Row(TabPage_RetailFooter, null, RichTextBox_SelfCheckInTerms, 20, 305, 1400, 300);
             Row(TabPage_RetailFooter, "Save Terms", Button_SaveTerms3, 20, 623, 300, 34);
             TextBox_Extended.Multiline = true;
+            Button_SaveTerms3.Click += Button_SaveTerms3_Click;
             Row(TabPage_StatementFooter, null, Label_NotificationTerms4, 20, 10, 900);
             Caption(TabPage_StatementFooter, "Credit account statement footer", 20, 45);
             Row(TabPage_StatementFooter, null, RichTextBox_Statement, 20, 69, 1400, 400);
@@ -1086,6 +971,38 @@ namespace VIP
             Tabs.Controls.Add(Page);
         }
 
+        // A table: a header a column, then the cells row by row.
+        private static void Grid(System.Windows.Forms.Control Parent, int Y, string[] Headers, int[] X, int[] Width, params System.Windows.Forms.Control[] Cells)
+        {
+            for (int Column = 0; Column < Headers.Length; Column++)
+            {
+                Caption(Parent, Headers[Column], X[Column], Y);
+            }
+            for (int Cell = 0; Cell < Cells.Length; Cell++)
+            {
+                Row(Parent, null, Cells[Cell], X[Cell % X.Length], Y + 30 + Cell / X.Length * 36, Width[Cell % X.Length], 30);
+            }
+        }
+
+        // The shop supplies and EPA pages: whether the fee applies, how it is reckoned, its bounds.
+        private static void Fee(System.Windows.Forms.TabPage Page, string Name, System.Windows.Forms.Label Notification, Toggle Switch, System.Windows.Forms.GroupBox Group, System.Windows.Forms.RadioButton Percentage, System.Windows.Forms.RadioButton Amount, System.Windows.Forms.TextBox Value, System.Windows.Forms.Label Unit, System.Windows.Forms.Label MinCaption, System.Windows.Forms.TextBox Min, System.Windows.Forms.Label MaxCaption, System.Windows.Forms.TextBox Max, System.Windows.Forms.CheckBox OnParts, System.Windows.Forms.LinkLabel Reset, System.Windows.Forms.Button Save)
+        {
+            Row(Page, null, Notification, 20, 10, 900);
+            Row(Page, "Charge " + Name, Switch, 20, 50, 90, 30);
+            Row(Page, null, Group, 20, 100, 760, 260);
+            Row(Group, "Percentage of the total", Percentage, 15, 25, 300);
+            Row(Group, "Fixed amount", Amount, 330, 25, 300);
+            Row(Group, "Amount", Value, 15, 65, 120);
+            Row(Group, null, Unit, 345, 68, 30);
+            MinCaption.Text = "Minimum $";
+            MaxCaption.Text = "Maximum $";
+            Row(Group, MinCaption, Min, 15, 105, 120);
+            Row(Group, MaxCaption, Max, 15, 145, 120);
+            Row(Group, "Charge on parts", OnParts, 15, 185, 300);
+            Row(Group, "Reset minimum and maximum", Reset, 15, 220, 300, 24);
+            Row(Page, "Save", Save, 20, 380, 300, 34);
+        }
+
         private static void Caption(System.Windows.Forms.Control Parent, string Text, int X, int Y)
         {
             Parent.Controls.Add(new System.Windows.Forms.Label { Text = Text, Location = new System.Drawing.Point(X, Y), AutoSize = true, Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold) });
@@ -1107,6 +1024,10 @@ namespace VIP
                 Label.Size = new System.Drawing.Size(195, 22);
                 Parent.Controls.Add(Label);
                 X += 200;
+            }
+            if (Control is System.Windows.Forms.LinkLabel Link)
+            {
+                Link.LinkColor = System.Drawing.Color.DeepSkyBlue;
             }
             if (Control is System.Windows.Forms.TextBoxBase || Control is System.Windows.Forms.ComboBox || Control is System.Windows.Forms.ListView)
             {
