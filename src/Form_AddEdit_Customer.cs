@@ -501,11 +501,26 @@ namespace VIP
             }
         }
 
+        // The customers list's Save: the customer it handed in is updated, never added.
+        private void Button_Update_FromCustomersList_Click(object sender, EventArgs e)
+        {
+            CreateCustomer = false;
+            Button_Save_Click_(sender, e);
+        }
+
         private void BackgroundWorker_WriteCustomerInformation_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Timer_Close shows the saved customer on the estimate screen, as after adding one.
+            // Timer_Close shows the saved customer on the estimate screen, as after adding one; the
+            // customers list shows it in the row it handed in.
             if (Conversion.Val(e.Result) != 0d)
+            {
+                if (EditCustomer_FromCustomers_List && Customers_List_SelectedIndex >= 0)
+                {
+                    My.MyProject.Forms.Form_CustomersList.Edited_Customer = NewCustomer;
+                    My.MyProject.Forms.Form_CustomersList.Update_Customer(Customers_List_SelectedIndex);
+                }
                 Timer_Close.Start();
+            }
         }
 
         internal virtual System.Windows.Forms.Button Button_Cell_Label
@@ -568,7 +583,19 @@ namespace VIP
         {
             get => _Button_Update_FromCustomersList;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _Button_Update_FromCustomersList = value;
+            set
+            {
+                if (_Button_Update_FromCustomersList != null)
+                {
+                    _Button_Update_FromCustomersList.Click -= Button_Update_FromCustomersList_Click;
+                }
+
+                _Button_Update_FromCustomersList = value;
+                if (_Button_Update_FromCustomersList != null)
+                {
+                    _Button_Update_FromCustomersList.Click += Button_Update_FromCustomersList_Click;
+                }
+            }
         }
 
         internal virtual System.Windows.Forms.Button Button_Work_Label

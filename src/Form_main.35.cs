@@ -5563,6 +5563,10 @@ public partial class Form_main
     {
         // An invoice shows its number, its menu and the pay button; an estimate its number and
         // the authorize button. A paid invoice is shown closed.
+        // The key tag and the promise date that the prints read from these labels.
+        bool Invoiced = Conversion.Val(Invoice.InvoiceID) > 0d;
+        Label_KeyTag.Text = "KEYTAG " + ((Invoiced ? Invoice.KeyTag : Estimate.KeyTag) ?? "____").Replace("none", "____");
+        LinkLabel_DueDate.Text = Information.IsDate(Invoiced ? Invoice.PromiseDate : Estimate.PromiseDate) ? "Due: " + (Invoiced ? Invoice.PromiseDate : Estimate.PromiseDate) : "Due Date";
         if (Conversion.Val(Invoice.InvoiceID) > 0d)
         {
             Label_InvoiceEstimateNumber.Text = Conversions.ToString(Operators.ConcatenateObject("INV # ", FormatEstimateNumber(Invoice.InvoiceID)));

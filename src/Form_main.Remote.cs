@@ -31,7 +31,8 @@ public partial class Form_main
     // Form_PrintPreview read); null when no PDF printer is installed.
     private string Print_Document_To_PDF(PrintDocument Document, string Name)
     {
-        string path = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\TALRONORFolder\Temp";
+        // Joined by Path.Combine: the printer's native side takes the file name as it stands.
+        string path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "TALRONORFolder", "Temp");
         if (!System.IO.Directory.Exists(path))
             System.IO.Directory.CreateDirectory(path);
         string printerName = null;
