@@ -185,6 +185,7 @@ namespace VIP
                 return;
             }
             Set_ShopType_Currency_Flag();
+            SquareTerminal_Settings = (Class_SquareTerminal_Settings)MyProject.Forms.Form_Square_Terminal_Add.Get_Square_TerminalInfo();
             if (!BackgroundWorker_Read_CalendarSettings.IsBusy)
             {
                 BackgroundWorker_Read_CalendarSettings.RunWorkerAsync();

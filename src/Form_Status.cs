@@ -50,7 +50,7 @@ namespace VIP
                 {
                     conn.Open();
                     var cmd = new MySqlCommand(Invoice_Status
-                        ? "UPDATE invoices_list Set Status=@Status WHERE InvoiceID=@ID"
+                        ? "UPDATE invoices_list Set Status=@Status, Is_Invoiced=IF(@Status='Ready for Checkout','2',Is_Invoiced) WHERE InvoiceID=@ID"
                         : "UPDATE estimates_list Set Status=@Status WHERE EstimateID=@ID", conn);
                     cmd.Parameters.AddWithValue("@Status", Status);
                     cmd.Parameters.AddWithValue("@ID", Invoice_Status ? Invoice.InvoiceID : Estimate.EstimateID);
@@ -87,6 +87,8 @@ namespace VIP
                 My.MyProject.Forms.Form_main.Estimate.Status = Status;
                 if (Invoice_Status)
                     My.MyProject.Forms.Form_main.Invoice.Status = Status;
+                if (Invoice_Status && Status == "Ready for Checkout")
+                    My.MyProject.Forms.Form_main.Invoice.Is_Invoiced = "2";
                 My.MyProject.Forms.Form_main.Button_Status.Text = Status;
             }
             Close();

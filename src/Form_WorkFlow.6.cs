@@ -202,6 +202,7 @@ namespace VIP
 		private void ReadLoadFleetsTable(BackgroundWorker worker, DoWorkEventArgs e)
 		{
 			int totalLoaded = 0;
+			Fleet_Accounts_List.Clear();
 			using (MySqlConnection mySqlConnection = new MySqlConnection(_ServerString_vip))
 			{
 				MySqlCommand mySqlCommand = new MySqlCommand();
@@ -256,6 +257,7 @@ namespace VIP
 							{
 								listViewItem.SubItems.Add("____");
 							}
+							Fleet_Accounts_List.Add(new Fleet_Accounts_List { SMT_ID = mySqlDataReader["SMT_ID"].ToString(), CustomerID = mySqlDataReader["CustomerID"].ToString(), Created = mySqlDataReader["Created"].ToString(), Company = mySqlDataReader["Company"].ToString(), GrandTotal = mySqlDataReader["GrandTotal"].ToString(), Qty_Invoices = mySqlDataReader["Qty_Invoices"].ToString(), Payments = mySqlDataReader["Payments"].ToString(), Qty_Payments = mySqlDataReader["Qty_Payments"].ToString(), BalanceDue = mySqlDataReader["BalanceDue"].ToString(), LastPaymentDate = mySqlDataReader["LastPaymentDate"].ToString() });
 							totalLoaded = checked(totalLoaded + 1);
 							// The progress value is half the running row count, rounded to even.
 							// For example, 5 rows gives 2 and 6 rows gives 3.

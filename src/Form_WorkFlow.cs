@@ -745,6 +745,7 @@ namespace VIP
             Activate_Search = false;
             Phrase_From_Search = "";
             Panel_All.Hide();
+            Panel_Estimates_Invoices.Show();
             Button_Clear_Search.Hide();
             TextBox_Search_WF.Text = "";
         }
@@ -1087,6 +1088,7 @@ namespace VIP
                 return;
             }
             Show_All = true;
+            FlatCombo_Users.Enabled = true;
             BackgroundWorker_SearchAnything_RunWorkerCompleted(sender, e);
         }
 
