@@ -192,6 +192,18 @@ namespace VIP
             }
             Validation();
             Enable_File_Menu();
+            Show_LogIn();
+        }
+
+        // The service writers sign in; a shop with none yet adds its first one before.
+        public void Show_LogIn()
+        {
+            if (SW_List.Count == 0)
+            {
+                MyProject.Forms.Form_Employees = null;
+                MyProject.Forms.Form_Employees.Is_FirstTime = true;
+                MyProject.Forms.Form_Employees.ShowDialog();
+            }
             MyProject.Forms.Form_LogInSw = null;
             MyProject.Forms.Form_LogInSw.SW_List = SW_List;
             MyProject.Forms.Form_LogInSw.ShowDialog();
@@ -282,9 +294,17 @@ namespace VIP
             CLose_AllForms();
         }
 
+        // The customer's service history: Form_SearchInvoices_ByCustomer lists his invoices.
         public void Show_ServiceHistory(Class_Customers Customer)
         {
-            Show_Selected_Customer(Customer);
+            Load_WorkFlow_AS = "InProgress Estimates";
+            VIP.My.MyProject.Forms.Form_SearchInvoices_ByCustomer = null;
+            VIP.My.MyProject.Forms.Form_SearchInvoices_ByCustomer.Customer = Customer;
+            VIP.My.MyProject.Forms.Form_SearchInvoices_ByCustomer.WindowState = FormWindowState.Maximized;
+            VIP.My.MyProject.Forms.Form_SearchInvoices_ByCustomer.MdiParent = this;
+            VIP.My.MyProject.Forms.Form_SearchInvoices_ByCustomer.Show();
+            VIP.My.MyProject.Forms.Form_SearchInvoices_ByCustomer.Show_Archived_Invoices();
+            Close_AllForms_Auto(VIP.My.MyProject.Forms.Form_SearchInvoices_ByCustomer);
         }
 
         public void Save_Config_File()
@@ -424,6 +444,7 @@ namespace VIP
         private void ManageVendorsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             MyProject.Forms.Form_VendorsMenu = null;
+            MyProject.Forms.Form_VendorsMenu.status = "active";
             _ = MyProject.Forms.Form_VendorsMenu.ShowDialog();
         }
 
@@ -448,6 +469,7 @@ namespace VIP
         private void UpdateManuallyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             MyProject.Forms.Form_CheckForUpdate = null;
+            MyProject.Forms.Form_CheckForUpdate.Force_MSI_Update = true;
             _ = MyProject.Forms.Form_CheckForUpdate.ShowDialog();
         }
 

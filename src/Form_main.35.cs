@@ -1847,6 +1847,8 @@ public partial class Form_main
             Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1);
             // The recalculated totals are written by the autosave (Timer_AutoSave_Estimate_Tick).
             Timer_AutoSave_Estimate_Invoice.Start();
+            // The jobs are loaded: the job clock may start (LinkLabel_TimeClock_LinkClicked).
+            Allow_TimeClock = true;
         }
         else
         {
@@ -2796,6 +2798,8 @@ public partial class Form_main
             Label_Notification.Text = Conversions.ToString(e.Result);
             Timer_ClearNotification.Start();
         }
+        else
+            Continue_After_Remote_Save();
     }
 
     private void BackgroundWorker_WriteInvoice_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -2815,6 +2819,59 @@ public partial class Form_main
             Label_Notification.ForeColor = Color.Crimson;
             Label_Notification.Text = Conversions.ToString(e.Result);
             Timer_ClearNotification.Start();
+        }
+        else
+            Continue_After_Remote_Save();
+    }
+
+    // After a save asked for by a step that leaves the estimate (Remote_Save_Estimate_Invoice),
+    // that step follows, as its caller would have taken it with nothing to save.
+    private void Continue_After_Remote_Save()
+    {
+        // A screen that closed while it saved (Form_main_Closing) leads nowhere.
+        if (IsDisposed)
+            return;
+        var Container = My.MyProject.Forms.Form_MainContainer;
+        if (Remote_Update_EstimateInvoice_From_Exit)
+        {
+            Remote_Update_EstimateInvoice_From_Exit = false;
+            Container.Exit_Application();
+        }
+        else if (Remote_Update_EstimateInvoice_From_Form_Main)
+        {
+            Remote_Update_EstimateInvoice_From_Form_Main = false;
+            Container.New_Estimate_Click();
+        }
+        else if (Remote_Update_EstimateInvoice_From_Me | Remote_Update_EstimateInvoice_From_WorkFlow)
+        {
+            Remote_Update_EstimateInvoice_From_Me = false;
+            Remote_Update_EstimateInvoice_From_WorkFlow = false;
+            Container.Open_WorkFlow();
+        }
+        else if (Remote_Update_EstimateInvoice_From_Form_Customerslist)
+        {
+            Remote_Update_EstimateInvoice_From_Form_Customerslist = false;
+            Container.Show_CustomersList();
+        }
+        else if (Remote_Update_EstimateInvoice_From_Form_Vehicleslist)
+        {
+            Remote_Update_EstimateInvoice_From_Form_Vehicleslist = false;
+            Container.Show_VehiclesList();
+        }
+        else if (Remote_Update_EstimateInvoice_From_Reports)
+        {
+            Remote_Update_EstimateInvoice_From_Reports = false;
+            Container.Open_Reports();
+        }
+        else if (Remote_Update_EstimateInvoice_From_GeneralSettings)
+        {
+            Remote_Update_EstimateInvoice_From_GeneralSettings = false;
+            Container.Open_General_Settings();
+        }
+        else if (Remote_Update_EstimateInvoice_From_ShopType)
+        {
+            Remote_Update_EstimateInvoice_From_ShopType = false;
+            Container.ChangeShopType();
         }
     }
 
@@ -3101,6 +3158,9 @@ public partial class Form_main
 
     private void Button_PlaceOrder_Click_1(object sender, EventArgs e)
     {
+        // The cart of this estimate: availability, order and its purchase order.
+        My.MyProject.Forms.Form_PlaceOrder_DirectVendor = null;
+        My.MyProject.Forms.Form_PlaceOrder_DirectVendor.ShowDialog();
     }
 
     private void Button_Status_Click(object sender, EventArgs e)
@@ -3151,6 +3211,22 @@ public partial class Form_main
 
     private void Button_VoiceTyping_Click(object sender, EventArgs e)
     {
+        // Black while Windows dictation (Win+H) types into the note box, as on the customers list.
+        if (Button_VoiceTyping.BackColor == Color.Black)
+        {
+            Hide_Mic();
+            return;
+        }
+        TextBox_FrontNote.Focus();
+        if (new KeyMimic().MimicWindowsKeyH())
+        {
+            Button_VoiceTyping.BackColor = Color.Black;
+            return;
+        }
+        Label_Notification.Show();
+        Label_Notification.ForeColor = Color.Orange;
+        Label_Notification.Text = "Voice typing uses Windows dictation (Win+H): not available on this system.";
+        Timer_ClearNotification.Start();
     }
 
     private void Button_extra_parts_dismiss_Click(object sender, EventArgs e)
@@ -3190,14 +3266,32 @@ public partial class Form_main
 
     private void Button_print_work_order_Click(object sender, EventArgs e)
     {
+        // A remotely paid invoice shows "Close Invoice" (Close_Invoice); otherwise the button prints it.
+        Hide_Mic();
+        if (Operators.CompareString(Button_PrintInvoice.Text, "Close Invoice", false) == 0)
+        {
+            Close_Invoice();
+            return;
+        }
+        NumberOfCopies = 1;
+        Print_Invoice(sender, e);
     }
 
     private void Button_save_invoice_Click(object sender, EventArgs e)
     {
+        // A double click saves the invoice as a PDF (Documents\TALRONORFolder\Temp) and shows it.
+        Hide_Mic();
+        Preview_PDF_As_Invoice(sender, e, "none");
     }
 
     private void CheckBox_DroppedOff_CheckedChanged(object sender, EventArgs e)
     {
+        // A dropped-off estimate has Is_Estimate 2, which the workflow's dropped-off view lists.
+        string IsEstimate = CheckBox_DroppedOff.Checked ? "2" : "1";
+        if (Conversion.Val(Estimate.EstimateID) <= 0d || Conversion.Val(Invoice.InvoiceID) > 0d || Operators.CompareString(Estimate.IsEstimate, IsEstimate, false) == 0)
+            return;
+        Estimate.IsEstimate = IsEstimate;
+        Save_Estimate_Column("UPDATE estimates_list SET Is_Estimate=@Value WHERE EstimateID=@EstimateID", IsEstimate);
     }
 
     private void CheckBox_Status_MouseClick(object sender, MouseEventArgs e)
@@ -3231,6 +3325,11 @@ public partial class Form_main
 
     private void ComboBox_Type_Parts_SelectedIndexChanged(object sender, EventArgs e)
     {
+        // A manual line takes the shop's tax rule of its type, as the labor, tire and fee paths do.
+        string Type = ComboBox_Type_Parts.Text;
+        string Rule = Type.Contains("Labor") ? Shop_SalesTax.LaborTax : Type.Contains("Tire") ? Shop_SalesTax.TiresTax : Type.Contains("Sublet") ? Shop_SalesTax.SubContractTax : Type.Contains("Fee") ? Shop_SalesTax.FeesTax : Shop_SalesTax.PartsTax;
+        if (Rule != null)
+            ComboBox_TaxRate_Parts.Text = Rule;
     }
 
     private void ComboBox_techs_SelectedIndexChanged(object sender, EventArgs e)
@@ -3362,6 +3461,8 @@ public partial class Form_main
 
     private void FlatCombo_Disc_Parts_SelectedIndexChanged(object sender, EventArgs e)
     {
+        // Switching between % and $ prices the line again, as typing the discount does.
+        TextBox_Disc_Parts_TextChanged(sender, e);
     }
 
     private void FlatCombo_Vendor_Labor_SelectedIndexChanged(object sender, EventArgs e)
@@ -3503,6 +3604,15 @@ public partial class Form_main
 
     private void Label_KeyTag_Click(object sender, EventArgs e)
     {
+        // The key tag hung on the customer's keys; printed in the header and footer, saved with the estimate.
+        Hide_Mic();
+        string Tag = Interaction.InputBox("Key Tag Number:", "Key Tag", (Estimate.KeyTag ?? "").Replace("____", "")).Trim();
+        if (Tag.Length == 0)
+            return;
+        Estimate.KeyTag = Tag;
+        Invoice.KeyTag = Tag;
+        Label_KeyTag.Text = "KEYTAG " + Tag;
+        Save_Estimate_Column(Conversion.Val(Invoice.InvoiceID) > 0d ? "UPDATE estimates_list SET KeyTag=@Value WHERE EstimateID=@EstimateID; UPDATE invoices_list SET KeyTag=@Value WHERE InvoiceID=@InvoiceID" : "UPDATE estimates_list SET KeyTag=@Value WHERE EstimateID=@EstimateID", Tag);
     }
 
     private void Label_KeyTag_MouseEnter(object sender, EventArgs e)
@@ -3563,6 +3673,10 @@ public partial class Form_main
 
     private void Label_Menu_Click(object sender, EventArgs e)
     {
+        // The menu set for what is open: delete for an estimate, void / refund / edit for an invoice.
+        Hide_Mic();
+        if (Label_Menu.ContextMenuStrip != null)
+            Label_Menu.ContextMenuStrip.Show(Label_Menu, new Point(0, Label_Menu.Height));
     }
 
     private void Label_Menu_MouseDown(object sender, MouseEventArgs e)
@@ -3750,15 +3864,28 @@ public partial class Form_main
 
     private void LinkLabel_AI_ReWrite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-        // Left empty: calls the online AI rewrite service (rewrites the note text); no stand-in.
+        // The AI menu: rewrite, spell check, duplicate as a new estimate.
+        ContextMenuStrip_AI.Show(LinkLabel_AI_ReWrite, new Point(0, LinkLabel_AI_ReWrite.Height));
     }
 
     private void LinkLabel_AddView_PurchaseOrder_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
+        Button_PlaceOrder_Click_1(sender, e);
     }
 
     private void LinkLabel_Add_Warranty_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
+        // Warranty_Details: "1|months|miles|starting date|mileage", read by the warranty print and Load_Notes.
+        Hide_Mic();
+        string[] Details = (Notes.Warranty_Details ?? "").Split('|');
+        string Months = Interaction.InputBox("Limited Warranty - Months:", "Limited Warranty", Details.Length > 4 ? Details[1] : "12").Trim();
+        if (Conversion.Val(Months) <= 0d)
+            return;
+        string Miles = Interaction.InputBox("Limited Warranty - Miles:", "Limited Warranty", Details.Length > 4 ? Details[2] : "12000").Trim();
+        string Mileage = Conversion.Val(Invoice.InvoiceID) > 0d ? Invoice.Mileage_In : Estimate.Mileage_In;
+        Notes.Warranty_Details = "1|" + Conversion.Val(Months) + "|" + Conversion.Val(Miles) + "|" + DateTime.Now.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "|" + Conversion.Val((Mileage ?? "").Replace(",", ""));
+        LinkLabel_Add_Warranty.Text = "Limited Warranty: " + Notes.Warranty_Details.Split('|')[1] + "/" + Notes.Warranty_Details.Split('|')[2];
+        Save_Estimate_Column("UPDATE estimate_notes SET Warranty_Details=@Value WHERE EstimateID=@EstimateID", Notes.Warranty_Details);
     }
 
     private void LinkLabel_Closed_Invoice_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -3788,6 +3915,16 @@ public partial class Form_main
 
     private void LinkLabel_DueDate_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
+        // The promise (due) date printed on the estimate and the invoice.
+        Hide_Mic();
+        string Due = Interaction.InputBox("Promise Date (MM/dd/yyyy):", "Due Date", Information.IsDate(Estimate.PromiseDate) ? Estimate.PromiseDate : DateTime.Now.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture)).Trim();
+        if (!Information.IsDate(Due))
+            return;
+        Due = Conversions.ToDate(Due).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+        Estimate.PromiseDate = Due;
+        Invoice.PromiseDate = Due;
+        LinkLabel_DueDate.Text = "Due: " + Due;
+        Save_Estimate_Column(Conversion.Val(Invoice.InvoiceID) > 0d ? "UPDATE estimates_list SET PromiseDate=@Value WHERE EstimateID=@EstimateID; UPDATE invoices_list SET PromiseDate=@Value WHERE InvoiceID=@InvoiceID" : "UPDATE estimates_list SET PromiseDate=@Value WHERE EstimateID=@EstimateID", Due);
     }
 
     private void LinkLabel_Payments_Click(object sender, EventArgs e)
@@ -4806,25 +4943,12 @@ public partial class Form_main
 
     private void ToolStripButton_FM_Email_Click(object sender, EventArgs e)
     {
-        // The quote menu's e-mail (and text) button: the quote goes as a PDF to the customer's e-mail.
+        // The Text button: a text message to the customer's cell with the estimate or invoice attached.
         Hide_Mic();
-        PrepareToPrint_Quote(sender, e);
-        string PDF;
-        try
-        {
-            PDF = Print_Document_To_PDF(PrintDocument_Quote, "QUOTE_" + Estimate.EstimateID);
-        }
-        catch (Exception ex)
-        {
-            Console.WriteLine("ToolStripButton_FM_Email_Click: " + ex.Message);
-            PDF = null;
-        }
-        My.MyProject.Forms.Form_SendEmailConfirmAppointment = null;
-        if (PDF != null)
-            My.MyProject.Forms.Form_SendEmailConfirmAppointment.Attached_PDF_File = PDF;
-        My.MyProject.Forms.Form_SendEmailConfirmAppointment.TextBox_Email_To.Text = Label_Email.Text;
-        My.MyProject.Forms.Form_SendEmailConfirmAppointment.TextBox_Email_Subject.Text = "Quote " + Conversions.ToString(FormatEstimateNumber(Estimate.EstimateID)) + " from " + My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Company;
-        My.MyProject.Forms.Form_SendEmailConfirmAppointment.ShowDialog();
+        My.MyProject.Forms.Form_NewMessage = new Form_NewMessage();
+        My.MyProject.Forms.Form_NewMessage.TextInvoice = true;
+        My.MyProject.Forms.Form_NewMessage.SelectedPhoneNumber = Label_Cell.Text;
+        My.MyProject.Forms.Form_NewMessage.ShowDialog();
     }
 
     private void ToolStripButton_FM_Email_MouseEnter(object sender, EventArgs e)
@@ -4839,9 +4963,16 @@ public partial class Form_main
 
     private void ToolStripButton_FM_Print_Click(object sender, EventArgs e)
     {
-        // The quote menu's print button: the quote of the vehicle as a PDF preview, printed from there.
+        // The Print button: the quotes as a PDF preview while they show, else Form_PrintAsEstOrInv
+        // (the estimate or the invoice, the review before signing, the tech assignment).
         Hide_Mic();
-        Preview_PDF_As_Quote(sender, e);
+        if (Quote_Selected)
+        {
+            Preview_PDF_As_Quote(sender, e);
+            return;
+        }
+        My.MyProject.Forms.Form_PrintAsEstOrInv = null;
+        My.MyProject.Forms.Form_PrintAsEstOrInv.ShowDialog();
     }
 
     private void ToolStripButton_FM_Print_MouseEnter(object sender, EventArgs e)
@@ -4856,6 +4987,16 @@ public partial class Form_main
 
     private void ToolStripButton_FM_Save_Click(object sender, EventArgs e)
     {
+        // The Email button (ToolStripButton_FM_Email): the quotes while they show, else the estimate
+        // or invoice, go as a PDF to the customer's e-mail.
+        Hide_Mic();
+        if (!Quote_Selected)
+        {
+            Email_Estimate_Invoice_Ready(sender, e);
+            return;
+        }
+        PrepareToPrint_Quote(sender, e);
+        Email_PDF(Print_Document_To_PDF(PrintDocument_Quote, "QUOTE_" + Estimate.EstimateID), "Quote " + Conversions.ToString(FormatEstimateNumber(Estimate.EstimateID)));
     }
 
     private void ToolStripButton_FM_Save_MouseEnter(object sender, EventArgs e)
@@ -4870,10 +5011,19 @@ public partial class Form_main
 
     private void ToolStripMenuItem_DeclineLaborFrom_Click(object sender, EventArgs e)
     {
+        // Wired to the menu's Delete Estimate item: confirmed in Form_Confirm, which calls DeleteEstimate.
+        Hide_Mic();
+        Module_Keyboard_Status.Hide_VIP_Keyboard();
+        My.MyProject.Forms.Form_Confirm = null;
+        My.MyProject.Forms.Form_Confirm.Label_SubTitle.Text = "Delete Selected Estimate?";
+        My.MyProject.Forms.Form_Confirm.ShowDialog();
     }
 
     private void ToolStripMenuItem_INV_Edit_Click(object sender, EventArgs e)
     {
+        // Opens the paid invoice for editing; "Close Invoice" closes it again.
+        Hide_Mic();
+        Edit_Reopen_Invoice();
     }
 
     private void ToolStripMenuItem_INV_RefundInvoice_Click(object sender, EventArgs e)
@@ -5392,12 +5542,7 @@ public partial class Form_main
 
     public object Get_MacAddress()
     {
-        foreach (var nic in System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces())
-        {
-            if (nic.OperationalStatus == System.Net.NetworkInformation.OperationalStatus.Up && nic.NetworkInterfaceType != System.Net.NetworkInformation.NetworkInterfaceType.Loopback)
-                return nic.GetPhysicalAddress().ToString();
-        }
-        return "none";
+        return My.MyProject.Forms.Form_MainContainer.GetMacAddress();
     }
 
     public object Get_LastRow()
@@ -5407,13 +5552,19 @@ public partial class Form_main
 
     public void Get_Last_JobID(string Type)
     {
+        // A new line starts the next job, under the last line: its JobID and Line go into
+        // Insert_AddRow, where the callers read them (a row's Line is column 20, its JobID 21).
         int last = 0;
+        int line = 0;
         foreach (ListViewItem item in ListView_Parts.Items)
         {
-            if (item.SubItems.Count > 1 && Conversion.Val(item.SubItems[1].Text) > last)
-                last = Conversions.ToInteger(Conversion.Val(item.SubItems[1].Text));
+            if (item.SubItems.Count > 21 && Conversion.Val(item.SubItems[21].Text) > last)
+                last = Conversions.ToInteger(Conversion.Val(item.SubItems[21].Text));
+            if (item.SubItems.Count > 21 && Conversion.Val(item.SubItems[20].Text) > line)
+                line = Conversions.ToInteger(Conversion.Val(item.SubItems[20].Text));
         }
-        PartsLabor.JobID = Conversions.ToString(last + 1);
+        Insert_AddRow.JobID = last + 1;
+        Insert_AddRow.Line = line + 1;
     }
 
     public object Total_Sold_Hours()
@@ -5807,8 +5958,24 @@ public partial class Form_main
         else if (Operators.CompareString(ShopType, "HVAC", false) == 0)
             Label_VIN_Label.Text = "SER.:";
     }
-    public void Go_to_SVC_History() { LinkLabel_SVC_History_Click(LinkLabel_SVC_History, EventArgs.Empty); }
-    public string Get_Oil_Viscosity() { return "none"; }
+    public void Go_to_SVC_History() { My.MyProject.Forms.Form_MainContainer.Show_ServiceHistory(Customer); }
+    // The oil type of the first line that names one, read from the descriptions as Get_Oil_Brand reads the brand.
+    public string Get_Oil_Viscosity()
+    {
+        for (int Index = 0; Index <= ListView_Parts.Items.Count - 1; Index++)
+        {
+            if (Operators.CompareString(ListView_Parts.Items[Index].SubItems[2].Text.Trim(), "", false) == 0)
+                continue;
+            string Description = Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text);
+            if (Description.Contains("blend"))
+                return "SYNTHETIC BLEND";
+            if (Description.Contains("high mileage"))
+                return "HIGH MILEAGE";
+            if (Description.Contains("synthetic"))
+                return "FULL SYNTHETIC";
+        }
+        return "none";
+    }
     // On a tablet the add-parts panel gives way while a line is updated: the list grows over it and the line stays in view.
     public void Expand_Collapse_Listview_Update_TabletMode(int Index)
     {

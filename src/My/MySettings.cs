@@ -5,11 +5,46 @@ namespace VIP.My {
 
         public static MySettings Default => defaultInstance;
 
+        // Mono's settings provider writes a setting that still has its default value as empty, so each
+        // one is set to the value it has before the save.
+        public override void Save() {
+            foreach (global::System.Configuration.SettingsProperty property in Properties)
+                this[property.Name] = this[property.Name];
+            base.Save();
+        }
+
+        // The file the per-user settings are read from and saved to: on .NET the per-user configuration;
+        // Mono's settings provider keeps its own file and says where.
+        internal static string UserConfigPath {
+            get {
+                var mono = typeof(global::System.Configuration.LocalFileSettingsProvider).Assembly.GetType("System.Configuration.CustomizableFileSettingsProvider");
+                var local = mono?.GetProperty("UserLocalFullPath", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic);
+                if (local == null)
+                    return global::System.Configuration.ConfigurationManager.OpenExeConfiguration(global::System.Configuration.ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath;
+                _ = Default.ProductKey;
+                return (string)local.GetValue(null);
+            }
+        }
+
         [global::System.Configuration.UserScopedSetting()]
         [global::System.Configuration.DefaultSettingValue("0")]
         public string Ad_CustomerID {
             get => (string)this["Ad_CustomerID"];
             set => this["Ad_CustomerID"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://api.openai.com")]
+        public string AI_Server {
+            get => (string)this["AI_Server"];
+            set => this["AI_Server"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://azeo-api.autozone.com")]
+        public string AutoZone_Server {
+            get => (string)this["AutoZone_Server"];
+            set => this["AutoZone_Server"] = value;
         }
 
         [global::System.Configuration.UserScopedSetting()]
@@ -41,6 +76,13 @@ namespace VIP.My {
         }
 
         [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://shopapp.example")]
+        public string EngineSpecs_Server {
+            get => (string)this["EngineSpecs_Server"];
+            set => this["EngineSpecs_Server"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
         [global::System.Configuration.DefaultSettingValue("False")]
         public bool Forward_Notif {
             get => (bool)this["Forward_Notif"];
@@ -52,6 +94,13 @@ namespace VIP.My {
         public string FullSytheticLife {
             get => (string)this["FullSytheticLife"];
             set => this["FullSytheticLife"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://api.grammarbot.io")]
+        public string GrammarCheck_Server {
+            get => (string)this["GrammarCheck_Server"];
+            set => this["GrammarCheck_Server"] = value;
         }
 
         [global::System.Configuration.UserScopedSetting()]
@@ -118,6 +167,13 @@ namespace VIP.My {
         }
 
         [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://labor-portal.example")]
+        public string LaborGuide_Server {
+            get => (string)this["LaborGuide_Server"];
+            set => this["LaborGuide_Server"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
         [global::System.Configuration.DefaultSettingValue("")]
         public string LastUpdateDate {
             get => (string)this["LastUpdateDate"];
@@ -146,6 +202,13 @@ namespace VIP.My {
         }
 
         [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://www.updates.example")]
+        public string Migration_Server {
+            get => (string)this["Migration_Server"];
+            set => this["Migration_Server"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
         [global::System.Configuration.DefaultSettingValue("3000")]
         public string Oil_Life {
             get => (string)this["Oil_Life"];
@@ -164,6 +227,13 @@ namespace VIP.My {
         public string Password {
             get => (string)this["Password"];
             set => this["Password"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://maps.googleapis.com")]
+        public string Places_Server {
+            get => (string)this["Places_Server"];
+            set => this["Places_Server"] = value;
         }
 
         [global::System.Configuration.UserScopedSetting()]
@@ -195,6 +265,13 @@ namespace VIP.My {
         }
 
         [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://api.nhtsa.gov")]
+        public string Recalls_Server {
+            get => (string)this["Recalls_Server"];
+            set => this["Recalls_Server"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
         [global::System.Configuration.DefaultSettingValue("False")]
         public bool ServiceWriters_SignIn {
             get => (bool)this["ServiceWriters_SignIn"];
@@ -209,6 +286,13 @@ namespace VIP.My {
         }
 
         [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("http://localhost:8765")]
+        public string StandIn_Server {
+            get => (string)this["StandIn_Server"];
+            set => this["StandIn_Server"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
         [global::System.Configuration.DefaultSettingValue("")]
         public string Status {
             get => (string)this["Status"];
@@ -220,6 +304,13 @@ namespace VIP.My {
         public string SyntheticBlendLife {
             get => (string)this["SyntheticBlendLife"];
             set => this["SyntheticBlendLife"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://updates.example")]
+        public string Update_Server {
+            get => (string)this["Update_Server"];
+            set => this["Update_Server"] = value;
         }
 
         [global::System.Configuration.UserScopedSetting()]
