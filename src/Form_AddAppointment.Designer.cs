@@ -340,7 +340,16 @@ public partial class Form_AddAppointment : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
+			if (_TextBox_CustomerName != null)
+			{
+				_TextBox_CustomerName.TextChanged -= TextBox_Name_TextChanged;
+			}
+
 			_TextBox_CustomerName = value;
+			if (_TextBox_CustomerName != null)
+			{
+				_TextBox_CustomerName.TextChanged += TextBox_Name_TextChanged;
+			}
 		}
 	}
 
@@ -419,7 +428,16 @@ public partial class Form_AddAppointment : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
+			if (_LinkLabel_ConfirmAppointment != null)
+			{
+				_LinkLabel_ConfirmAppointment.LinkClicked -= LinkLabel_ConfirmAppointment_LinkClicked;
+			}
+
 			_LinkLabel_ConfirmAppointment = value;
+			if (_LinkLabel_ConfirmAppointment != null)
+			{
+				_LinkLabel_ConfirmAppointment.LinkClicked += LinkLabel_ConfirmAppointment_LinkClicked;
+			}
 		}
 	}
 
@@ -528,7 +546,16 @@ public partial class Form_AddAppointment : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
+			if (_CustomTextboxContainer_Delete != null)
+			{
+				_CustomTextboxContainer_Delete.Click -= CustomTextboxContainer_Delete_Click;
+			}
+
 			_CustomTextboxContainer_Delete = value;
+			if (_CustomTextboxContainer_Delete != null)
+			{
+				_CustomTextboxContainer_Delete.Click += CustomTextboxContainer_Delete_Click;
+			}
 		}
 	}
 
@@ -672,6 +699,7 @@ public partial class Form_AddAppointment : Form
 				_ListviewEx_SearchVehicles.DrawColumnHeader -= ListviewEx_SearchVehicles_DrawColumnHeader;
 				_ListviewEx_SearchVehicles.DrawItem -= ListviewEx_SearchVehicles_DrawItem;
 				_ListviewEx_SearchVehicles.DrawSubItem -= ListviewEx_SearchVehicles_DrawSubItem;
+				_ListviewEx_SearchVehicles.SelectedIndexChanged -= ListviewEx_SearchVehicles_SelectedIndexChanged;
 			}
 
 			_ListviewEx_SearchVehicles = value;
@@ -680,6 +708,7 @@ public partial class Form_AddAppointment : Form
 				_ListviewEx_SearchVehicles.DrawColumnHeader += ListviewEx_SearchVehicles_DrawColumnHeader;
 				_ListviewEx_SearchVehicles.DrawItem += ListviewEx_SearchVehicles_DrawItem;
 				_ListviewEx_SearchVehicles.DrawSubItem += ListviewEx_SearchVehicles_DrawSubItem;
+				_ListviewEx_SearchVehicles.SelectedIndexChanged += ListviewEx_SearchVehicles_SelectedIndexChanged;
 			}
 		}
 	}
@@ -789,12 +818,18 @@ public partial class Form_AddAppointment : Form
 			if (_ListviewEx_SearchCustomers != null)
 			{
 				_ListviewEx_SearchCustomers.SelectedIndexChanged -= ListviewEx_SearchCustomers_SelectedIndexChanged;
+				_ListviewEx_SearchCustomers.DrawColumnHeader -= ListviewEx_Search_DrawColumnHeader;
+				_ListviewEx_SearchCustomers.DrawItem -= ListviewEx_Search_DrawItem;
+				_ListviewEx_SearchCustomers.DrawSubItem -= ListviewEx_Search_DrawSubItem;
 			}
 
 			_ListviewEx_SearchCustomers = value;
 			if (_ListviewEx_SearchCustomers != null)
 			{
 				_ListviewEx_SearchCustomers.SelectedIndexChanged += ListviewEx_SearchCustomers_SelectedIndexChanged;
+				_ListviewEx_SearchCustomers.DrawColumnHeader += ListviewEx_Search_DrawColumnHeader;
+				_ListviewEx_SearchCustomers.DrawItem += ListviewEx_Search_DrawItem;
+				_ListviewEx_SearchCustomers.DrawSubItem += ListviewEx_Search_DrawSubItem;
 			}
 		}
 	}
@@ -805,7 +840,18 @@ public partial class Form_AddAppointment : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
+			if (_BackgroundWorker_FindCustomer_LoadSearch != null)
+			{
+				_BackgroundWorker_FindCustomer_LoadSearch.DoWork -= BackgroundWorker_FindCustomer_LoadSearch_DoWork;
+				_BackgroundWorker_FindCustomer_LoadSearch.RunWorkerCompleted -= BackgroundWorker_FindCustomer_LoadSearch_RunWorkerCompleted;
+			}
+
 			_BackgroundWorker_FindCustomer_LoadSearch = value;
+			if (_BackgroundWorker_FindCustomer_LoadSearch != null)
+			{
+				_BackgroundWorker_FindCustomer_LoadSearch.DoWork += BackgroundWorker_FindCustomer_LoadSearch_DoWork;
+				_BackgroundWorker_FindCustomer_LoadSearch.RunWorkerCompleted += BackgroundWorker_FindCustomer_LoadSearch_RunWorkerCompleted;
+			}
 		}
 	}
 
@@ -1091,171 +1137,167 @@ public partial class Form_AddAppointment : Form
 		LinkLabel_Stay = new LinkLabel();
 		SuspendLayout();
 		Label_Name.Name = "Label_Name";
-		Label_Name.Location = new System.Drawing.Point(10, 10);
-		Label_Name.Size = new System.Drawing.Size(330, 28);
+		Label_Name.Location = new System.Drawing.Point(20, 90);
+		Label_Name.Size = new System.Drawing.Size(110, 24);
 		Label_Name.Text = "Name";
 		Controls.Add(Label_Name);
 		TextBox_Title.Name = "TextBox_Title";
-		TextBox_Title.Location = new System.Drawing.Point(350, 10);
-		TextBox_Title.Size = new System.Drawing.Size(330, 28);
+		TextBox_Title.Location = new System.Drawing.Point(140, 184);
+		TextBox_Title.Size = new System.Drawing.Size(540, 24);
 		Controls.Add(TextBox_Title);
 		Button_Add.Name = "Button_Add";
-		Button_Add.Location = new System.Drawing.Point(10, 42);
-		Button_Add.Size = new System.Drawing.Size(330, 28);
+		Button_Add.Location = new System.Drawing.Point(20, 440);
+		Button_Add.Size = new System.Drawing.Size(150, 36);
 		Button_Add.Text = "Add";
 		Controls.Add(Button_Add);
 		Button_Cancel.Name = "Button_Cancel";
-		Button_Cancel.Location = new System.Drawing.Point(350, 42);
-		Button_Cancel.Size = new System.Drawing.Size(330, 28);
+		Button_Cancel.Location = new System.Drawing.Point(180, 440);
+		Button_Cancel.Size = new System.Drawing.Size(150, 36);
 		Button_Cancel.Text = "Cancel";
 		Controls.Add(Button_Cancel);
 		TextBox_CustomerName.Name = "TextBox_CustomerName";
-		TextBox_CustomerName.Location = new System.Drawing.Point(10, 74);
-		TextBox_CustomerName.Size = new System.Drawing.Size(330, 28);
+		TextBox_CustomerName.Location = new System.Drawing.Point(140, 88);
+		TextBox_CustomerName.Size = new System.Drawing.Size(330, 24);
 		Controls.Add(TextBox_CustomerName);
 		_Label2.Name = "Label2";
-		_Label2.Location = new System.Drawing.Point(350, 74);
-		_Label2.Size = new System.Drawing.Size(330, 28);
+		_Label2.Location = new System.Drawing.Point(20, 186);
+		_Label2.Size = new System.Drawing.Size(110, 24);
+		_Label2.Text = "Title";
 		Controls.Add(_Label2);
 		Button_Update.Name = "Button_Update";
 		Button_Update.Visible = false;
-		Button_Update.Location = new System.Drawing.Point(10, 106);
-		Button_Update.Size = new System.Drawing.Size(330, 28);
+		Button_Update.Location = new System.Drawing.Point(20, 440);
+		Button_Update.Size = new System.Drawing.Size(150, 36);
 		Button_Update.Text = "Update";
 		Controls.Add(Button_Update);
 		Label_Phone.Name = "Label_Phone";
-		Label_Phone.Location = new System.Drawing.Point(350, 106);
-		Label_Phone.Size = new System.Drawing.Size(330, 28);
-		Label_Phone.Text = "Phone";
+		Label_Phone.Location = new System.Drawing.Point(20, 122);
+		Label_Phone.Size = new System.Drawing.Size(110, 24);
+		Label_Phone.Text = "Cell";
 		Controls.Add(Label_Phone);
 		MaskedTextBox_Cell.Name = "MaskedTextBox_Cell";
-		MaskedTextBox_Cell.Location = new System.Drawing.Point(10, 138);
-		MaskedTextBox_Cell.Size = new System.Drawing.Size(330, 28);
+		MaskedTextBox_Cell.Location = new System.Drawing.Point(140, 120);
+		MaskedTextBox_Cell.Size = new System.Drawing.Size(200, 24);
 		Controls.Add(MaskedTextBox_Cell);
 		LinkLabel_CreateNewEstimate.Name = "LinkLabel_CreateNewEstimate";
-		LinkLabel_CreateNewEstimate.Location = new System.Drawing.Point(350, 138);
-		LinkLabel_CreateNewEstimate.Size = new System.Drawing.Size(330, 28);
-		LinkLabel_CreateNewEstimate.Text = "CreateNewEstimate";
+		LinkLabel_CreateNewEstimate.Location = new System.Drawing.Point(230, 404);
+		LinkLabel_CreateNewEstimate.Size = new System.Drawing.Size(200, 24);
+		LinkLabel_CreateNewEstimate.Text = "Create New Estimate";
 		Controls.Add(LinkLabel_CreateNewEstimate);
 		Label_Status.Name = "Label_Status";
-		Label_Status.Location = new System.Drawing.Point(10, 170);
-		Label_Status.Size = new System.Drawing.Size(330, 28);
+		Label_Status.Location = new System.Drawing.Point(480, 90);
+		Label_Status.Size = new System.Drawing.Size(150, 24);
+		Label_Status.Text = "";
 		Controls.Add(Label_Status);
 		LinkLabel_QuickEsitmate.Name = "LinkLabel_QuickEsitmate";
-		LinkLabel_QuickEsitmate.Location = new System.Drawing.Point(350, 170);
-		LinkLabel_QuickEsitmate.Size = new System.Drawing.Size(330, 28);
-		LinkLabel_QuickEsitmate.Text = "QuickEsitmate";
+		LinkLabel_QuickEsitmate.Location = new System.Drawing.Point(440, 404);
+		LinkLabel_QuickEsitmate.Size = new System.Drawing.Size(200, 24);
+		LinkLabel_QuickEsitmate.Text = "Quick Estimate";
 		Controls.Add(LinkLabel_QuickEsitmate);
 		LinkLabel_ConfirmAppointment.Name = "LinkLabel_ConfirmAppointment";
 		LinkLabel_ConfirmAppointment.Visible = false;
-		LinkLabel_ConfirmAppointment.Location = new System.Drawing.Point(10, 202);
-		LinkLabel_ConfirmAppointment.Size = new System.Drawing.Size(330, 28);
-		LinkLabel_ConfirmAppointment.Text = "ConfirmAppointment";
+		LinkLabel_ConfirmAppointment.Location = new System.Drawing.Point(20, 404);
+		LinkLabel_ConfirmAppointment.Size = new System.Drawing.Size(200, 24);
+		LinkLabel_ConfirmAppointment.Text = "Confirm Appointment";
 		Controls.Add(LinkLabel_ConfirmAppointment);
 		_GroupBox6.Name = "GroupBox6";
-		_GroupBox6.Location = new System.Drawing.Point(350, 202);
-		_GroupBox6.Size = new System.Drawing.Size(330, 28);
+		_GroupBox6.Visible = false;
 		Controls.Add(_GroupBox6);
 		_GroupBox5.Name = "GroupBox5";
-		_GroupBox5.Location = new System.Drawing.Point(10, 234);
-		_GroupBox5.Size = new System.Drawing.Size(330, 28);
+		_GroupBox5.Visible = false;
 		Controls.Add(_GroupBox5);
 		TextBox_Vehicle.Name = "TextBox_Vehicle";
-		TextBox_Vehicle.Location = new System.Drawing.Point(350, 234);
-		TextBox_Vehicle.Size = new System.Drawing.Size(330, 28);
+		TextBox_Vehicle.Location = new System.Drawing.Point(140, 152);
+		TextBox_Vehicle.Size = new System.Drawing.Size(330, 24);
 		Controls.Add(TextBox_Vehicle);
 		Label_Vehicle.Name = "Label_Vehicle";
-		Label_Vehicle.Location = new System.Drawing.Point(10, 266);
-		Label_Vehicle.Size = new System.Drawing.Size(330, 28);
+		Label_Vehicle.Location = new System.Drawing.Point(20, 154);
+		Label_Vehicle.Size = new System.Drawing.Size(110, 24);
 		Label_Vehicle.Text = "Vehicle";
 		Controls.Add(Label_Vehicle);
 		_Label6.Name = "Label6";
-		_Label6.Location = new System.Drawing.Point(350, 266);
-		_Label6.Size = new System.Drawing.Size(330, 28);
+		_Label6.Location = new System.Drawing.Point(20, 218);
+		_Label6.Size = new System.Drawing.Size(110, 24);
+		_Label6.Text = "Date";
 		Controls.Add(_Label6);
 		_Label5.Name = "Label5";
-		_Label5.Location = new System.Drawing.Point(10, 298);
-		_Label5.Size = new System.Drawing.Size(330, 28);
+		_Label5.Visible = false;
 		Controls.Add(_Label5);
 		ComboBox_TimeStart.Name = "ComboBox_TimeStart";
-		ComboBox_TimeStart.Location = new System.Drawing.Point(350, 298);
-		ComboBox_TimeStart.Size = new System.Drawing.Size(330, 28);
+		ComboBox_TimeStart.Location = new System.Drawing.Point(140, 248);
+		ComboBox_TimeStart.Size = new System.Drawing.Size(150, 24);
 		Controls.Add(ComboBox_TimeStart);
 		ComboBox_Duration.Name = "ComboBox_Duration";
-		ComboBox_Duration.Location = new System.Drawing.Point(10, 330);
-		ComboBox_Duration.Size = new System.Drawing.Size(330, 28);
+		ComboBox_Duration.Location = new System.Drawing.Point(400, 248);
+		ComboBox_Duration.Size = new System.Drawing.Size(150, 24);
 		Controls.Add(ComboBox_Duration);
 		_Label_PromisedDate.Name = "Label_PromisedDate";
-		_Label_PromisedDate.Location = new System.Drawing.Point(350, 330);
-		_Label_PromisedDate.Size = new System.Drawing.Size(330, 28);
+		_Label_PromisedDate.Visible = false;
 		Controls.Add(_Label_PromisedDate);
 		_Label7.Name = "Label7";
-		_Label7.Location = new System.Drawing.Point(10, 362);
-		_Label7.Size = new System.Drawing.Size(330, 28);
+		_Label7.Location = new System.Drawing.Point(20, 250);
+		_Label7.Size = new System.Drawing.Size(110, 24);
+		_Label7.Text = "Time";
 		Controls.Add(_Label7);
 		_Label8.Name = "Label8";
-		_Label8.Location = new System.Drawing.Point(350, 362);
-		_Label8.Size = new System.Drawing.Size(330, 28);
+		_Label8.Location = new System.Drawing.Point(310, 250);
+		_Label8.Size = new System.Drawing.Size(80, 24);
+		_Label8.Text = "Duration";
 		Controls.Add(_Label8);
 		Label_SubMenu.Name = "Label_SubMenu";
-		Label_SubMenu.Location = new System.Drawing.Point(10, 394);
-		Label_SubMenu.Size = new System.Drawing.Size(330, 28);
-		Label_SubMenu.Text = "SubMenu";
+		Label_SubMenu.Location = new System.Drawing.Point(0, 0);
+		Label_SubMenu.Size = new System.Drawing.Size(700, 6);
+		Label_SubMenu.Text = "";
 		Controls.Add(Label_SubMenu);
 		_PictureBox_SiteLogo.Name = "PictureBox_SiteLogo";
-		_PictureBox_SiteLogo.Location = new System.Drawing.Point(350, 394);
-		_PictureBox_SiteLogo.Size = new System.Drawing.Size(330, 28);
+		_PictureBox_SiteLogo.Visible = false;
 		Controls.Add(_PictureBox_SiteLogo);
 		Label_MainTitle.Name = "Label_MainTitle";
-		Label_MainTitle.Location = new System.Drawing.Point(10, 426);
-		Label_MainTitle.Size = new System.Drawing.Size(330, 28);
-		Label_MainTitle.Text = "MainTitle";
+		Label_MainTitle.Location = new System.Drawing.Point(20, 12);
+		Label_MainTitle.Size = new System.Drawing.Size(660, 30);
+		Label_MainTitle.Text = "Schedule an Appointment";
 		Controls.Add(Label_MainTitle);
 		_CustomTextboxContainer_Reason.Name = "CustomTextboxContainer_Reason";
-		_CustomTextboxContainer_Reason.Location = new System.Drawing.Point(350, 426);
-		_CustomTextboxContainer_Reason.Size = new System.Drawing.Size(330, 28);
+		_CustomTextboxContainer_Reason.Visible = false;
 		Controls.Add(_CustomTextboxContainer_Reason);
 		CustomTextboxContainer_Vehicle.Name = "CustomTextboxContainer_Vehicle";
-		CustomTextboxContainer_Vehicle.Location = new System.Drawing.Point(10, 458);
-		CustomTextboxContainer_Vehicle.Size = new System.Drawing.Size(330, 28);
+		CustomTextboxContainer_Vehicle.Visible = false;
 		Controls.Add(CustomTextboxContainer_Vehicle);
 		CustomTextboxContainer_Name.Name = "CustomTextboxContainer_Name";
-		CustomTextboxContainer_Name.Location = new System.Drawing.Point(350, 458);
-		CustomTextboxContainer_Name.Size = new System.Drawing.Size(330, 28);
+		CustomTextboxContainer_Name.Visible = false;
 		Controls.Add(CustomTextboxContainer_Name);
 		CustomTextboxContainer_Phone.Name = "CustomTextboxContainer_Phone";
-		CustomTextboxContainer_Phone.Location = new System.Drawing.Point(10, 490);
-		CustomTextboxContainer_Phone.Size = new System.Drawing.Size(330, 28);
+		CustomTextboxContainer_Phone.Visible = false;
 		Controls.Add(CustomTextboxContainer_Phone);
 		CustomTextboxContainer_Delete.Name = "CustomTextboxContainer_Delete";
 		CustomTextboxContainer_Delete.Visible = false;
-		CustomTextboxContainer_Delete.Location = new System.Drawing.Point(350, 490);
-		CustomTextboxContainer_Delete.Size = new System.Drawing.Size(330, 28);
+		CustomTextboxContainer_Delete.Location = new System.Drawing.Point(640, 440);
+		CustomTextboxContainer_Delete.Size = new System.Drawing.Size(36, 36);
 		Controls.Add(CustomTextboxContainer_Delete);
 		Label_Decode_Plate.Name = "Label_Decode_Plate";
 		Label_Decode_Plate.Visible = false;
-		Label_Decode_Plate.Location = new System.Drawing.Point(10, 522);
-		Label_Decode_Plate.Size = new System.Drawing.Size(330, 28);
+		Label_Decode_Plate.Location = new System.Drawing.Point(590, 154);
+		Label_Decode_Plate.Size = new System.Drawing.Size(90, 24);
 		Label_Decode_Plate.Text = "Decode Plate";
 		Controls.Add(Label_Decode_Plate);
 		Label_Date.Name = "Label_Date";
-		Label_Date.Location = new System.Drawing.Point(350, 522);
-		Label_Date.Size = new System.Drawing.Size(330, 28);
-		Label_Date.Text = "Date";
+		Label_Date.Location = new System.Drawing.Point(350, 48);
+		Label_Date.Size = new System.Drawing.Size(330, 24);
+		Label_Date.Text = "";
 		Controls.Add(Label_Date);
 		LinkLabel_Request_Info.Name = "LinkLabel_Request_Info";
-		LinkLabel_Request_Info.Location = new System.Drawing.Point(10, 554);
-		LinkLabel_Request_Info.Size = new System.Drawing.Size(330, 28);
+		LinkLabel_Request_Info.Location = new System.Drawing.Point(350, 122);
+		LinkLabel_Request_Info.Size = new System.Drawing.Size(200, 24);
 		LinkLabel_Request_Info.Text = "Request Info";
 		Controls.Add(LinkLabel_Request_Info);
 		Label_Notification.Name = "Label_Notification";
-		Label_Notification.Location = new System.Drawing.Point(350, 554);
-		Label_Notification.Size = new System.Drawing.Size(330, 28);
+		Label_Notification.Location = new System.Drawing.Point(20, 374);
+		Label_Notification.Size = new System.Drawing.Size(660, 24);
+		Label_Notification.Text = "";
 		Controls.Add(Label_Notification);
 		ListviewEx_SearchVehicles.Name = "ListviewEx_SearchVehicles";
-		ListviewEx_SearchVehicles.Visible = false;
-		ListviewEx_SearchVehicles.Location = new System.Drawing.Point(10, 586);
-		ListviewEx_SearchVehicles.Size = new System.Drawing.Size(330, 140);
+		ListviewEx_SearchVehicles.Location = new System.Drawing.Point(140, 178);
+		ListviewEx_SearchVehicles.Size = new System.Drawing.Size(330, 100);
 		ListviewEx_SearchVehicles.View = System.Windows.Forms.View.Details;
 		ListviewEx_SearchVehicles.FullRowSelect = true;
 		Controls.Add(ListviewEx_SearchVehicles);
@@ -1263,30 +1305,34 @@ public partial class Form_AddAppointment : Form
 		ListviewEx_SearchVehicles.Columns.Add(_ColumnHeader3);
 		ListviewEx_SearchVehicles.Columns.Add(_ColumnHeader4);
 		ListviewEx_SearchVehicles.Columns.Add(_ColumnHeader5);
+		_ColumnHeader1.Width = 0;
+		_ColumnHeader3.Width = 0;
+		_ColumnHeader4.Text = "Vehicle";
+		_ColumnHeader4.Width = 320;
 		Button_Confirm.Name = "Button_Confirm";
 		Button_Confirm.Visible = false;
-		Button_Confirm.Location = new System.Drawing.Point(10, 682);
-		Button_Confirm.Size = new System.Drawing.Size(330, 28);
-		Button_Confirm.Text = "Confirm";
+		Button_Confirm.Location = new System.Drawing.Point(340, 440);
+		Button_Confirm.Size = new System.Drawing.Size(200, 36);
+		Button_Confirm.Text = "Confirm Delete";
 		Controls.Add(Button_Confirm);
 		CustomTextboxContainer_Indicator.Name = "CustomTextboxContainer_Indicator";
-		CustomTextboxContainer_Indicator.Location = new System.Drawing.Point(350, 682);
-		CustomTextboxContainer_Indicator.Size = new System.Drawing.Size(330, 28);
+		CustomTextboxContainer_Indicator.Location = new System.Drawing.Point(20, 72);
+		CustomTextboxContainer_Indicator.Size = new System.Drawing.Size(150, 3);
 		Controls.Add(CustomTextboxContainer_Indicator);
 		Label_Type_Appt.Name = "Label_Type_Appt";
-		Label_Type_Appt.Location = new System.Drawing.Point(10, 714);
-		Label_Type_Appt.Size = new System.Drawing.Size(330, 28);
-		Label_Type_Appt.Text = "Type Appt";
+		Label_Type_Appt.Location = new System.Drawing.Point(20, 48);
+		Label_Type_Appt.Size = new System.Drawing.Size(150, 24);
+		Label_Type_Appt.Text = "Appointment";
 		Controls.Add(Label_Type_Appt);
 		Label_Type_Reminder.Name = "Label_Type_Reminder";
-		Label_Type_Reminder.Location = new System.Drawing.Point(350, 714);
-		Label_Type_Reminder.Size = new System.Drawing.Size(330, 28);
-		Label_Type_Reminder.Text = "Type Reminder";
+		Label_Type_Reminder.Location = new System.Drawing.Point(180, 48);
+		Label_Type_Reminder.Size = new System.Drawing.Size(150, 24);
+		Label_Type_Reminder.Text = "Reminder";
 		Controls.Add(Label_Type_Reminder);
 		ListviewEx_SearchCustomers.Name = "ListviewEx_SearchCustomers";
-		ListviewEx_SearchCustomers.Visible = false;
-		ListviewEx_SearchCustomers.Location = new System.Drawing.Point(10, 746);
-		ListviewEx_SearchCustomers.Size = new System.Drawing.Size(330, 140);
+		ListviewEx_SearchCustomers.Location = new System.Drawing.Point(140, 114);
+		ListviewEx_SearchCustomers.Size = new System.Drawing.Size(540, 140);
+		ListviewEx_SearchCustomers.OwnerDraw = true;
 		ListviewEx_SearchCustomers.View = System.Windows.Forms.View.Details;
 		ListviewEx_SearchCustomers.FullRowSelect = true;
 		Controls.Add(ListviewEx_SearchCustomers);
@@ -1295,82 +1341,82 @@ public partial class Form_AddAppointment : Form
 		ListviewEx_SearchCustomers.Columns.Add(_ColumnHeader_Search_Name);
 		ListviewEx_SearchCustomers.Columns.Add(_ColumnHeader_Search_Phone);
 		ListviewEx_SearchCustomers.Columns.Add(_CH_MainPhone);
+		_Column_Search_ID.Width = 0;
+		_ColumnHeader_CustomerID.Width = 0;
+		_ColumnHeader_Search_Name.Text = "Name";
+		_ColumnHeader_Search_Name.Width = 240;
+		_ColumnHeader_Search_Phone.Text = "Cell";
+		_ColumnHeader_Search_Phone.Width = 150;
+		_CH_MainPhone.Text = "Work";
+		_CH_MainPhone.Width = 140;
 		DateTimePicker_StartDate.Name = "DateTimePicker_StartDate";
-		DateTimePicker_StartDate.Location = new System.Drawing.Point(10, 842);
-		DateTimePicker_StartDate.Size = new System.Drawing.Size(330, 28);
+		DateTimePicker_StartDate.Location = new System.Drawing.Point(140, 216);
+		DateTimePicker_StartDate.Size = new System.Drawing.Size(250, 24);
 		Controls.Add(DateTimePicker_StartDate);
 		Label_Memo.Name = "Label_Memo";
-		Label_Memo.Location = new System.Drawing.Point(350, 842);
-		Label_Memo.Size = new System.Drawing.Size(330, 28);
+		Label_Memo.Location = new System.Drawing.Point(20, 314);
+		Label_Memo.Size = new System.Drawing.Size(110, 24);
 		Label_Memo.Text = "Memo";
 		Controls.Add(Label_Memo);
 		TextBox_Memo.Name = "TextBox_Memo";
-		TextBox_Memo.Location = new System.Drawing.Point(10, 874);
-		TextBox_Memo.Size = new System.Drawing.Size(330, 28);
+		TextBox_Memo.Location = new System.Drawing.Point(140, 312);
+		TextBox_Memo.Size = new System.Drawing.Size(540, 24);
 		Controls.Add(TextBox_Memo);
 		CustomTextboxContainer_NoteMemo1.Name = "CustomTextboxContainer_NoteMemo1";
-		CustomTextboxContainer_NoteMemo1.Location = new System.Drawing.Point(350, 874);
-		CustomTextboxContainer_NoteMemo1.Size = new System.Drawing.Size(330, 28);
+		CustomTextboxContainer_NoteMemo1.Visible = false;
 		Controls.Add(CustomTextboxContainer_NoteMemo1);
 		_Label1.Name = "Label1";
-		_Label1.Location = new System.Drawing.Point(10, 906);
-		_Label1.Size = new System.Drawing.Size(330, 28);
+		_Label1.Visible = false;
 		Controls.Add(_Label1);
 		_Button_EditCustomer.Name = "Button_EditCustomer";
-		_Button_EditCustomer.Location = new System.Drawing.Point(350, 906);
-		_Button_EditCustomer.Size = new System.Drawing.Size(330, 28);
+		_Button_EditCustomer.Visible = false;
 		Controls.Add(_Button_EditCustomer);
 		Button_EditVehicle.Name = "Button_EditVehicle";
-		Button_EditVehicle.Location = new System.Drawing.Point(10, 938);
-		Button_EditVehicle.Size = new System.Drawing.Size(330, 28);
-		Button_EditVehicle.Text = "EditVehicle";
+		Button_EditVehicle.Location = new System.Drawing.Point(480, 150);
+		Button_EditVehicle.Size = new System.Drawing.Size(100, 28);
+		Button_EditVehicle.Text = "Edit Vehicle";
 		Controls.Add(Button_EditVehicle);
 		LinkLabel_Hide.Name = "LinkLabel_Hide";
-		LinkLabel_Hide.Location = new System.Drawing.Point(350, 938);
-		LinkLabel_Hide.Size = new System.Drawing.Size(330, 28);
+		LinkLabel_Hide.Visible = false;
+		LinkLabel_Hide.Location = new System.Drawing.Point(640, 90);
+		LinkLabel_Hide.Size = new System.Drawing.Size(40, 24);
 		LinkLabel_Hide.Text = "Hide";
 		Controls.Add(LinkLabel_Hide);
 		_LinkLabel_IsConfirmed.Name = "LinkLabel_IsConfirmed";
-		_LinkLabel_IsConfirmed.Location = new System.Drawing.Point(10, 970);
-		_LinkLabel_IsConfirmed.Size = new System.Drawing.Size(330, 28);
+		_LinkLabel_IsConfirmed.Visible = false;
 		Controls.Add(_LinkLabel_IsConfirmed);
 		CustomTextboxContainer_IsConfirmed.Name = "CustomTextboxContainer_IsConfirmed";
-		CustomTextboxContainer_IsConfirmed.Location = new System.Drawing.Point(350, 970);
-		CustomTextboxContainer_IsConfirmed.Size = new System.Drawing.Size(330, 28);
+		CustomTextboxContainer_IsConfirmed.Visible = false;
 		Controls.Add(CustomTextboxContainer_IsConfirmed);
 		ComboBox_Techs.Name = "ComboBox_Techs";
-		ComboBox_Techs.Location = new System.Drawing.Point(10, 1002);
-		ComboBox_Techs.Size = new System.Drawing.Size(330, 28);
+		ComboBox_Techs.Location = new System.Drawing.Point(140, 280);
+		ComboBox_Techs.Size = new System.Drawing.Size(250, 24);
 		Controls.Add(ComboBox_Techs);
 		Label_AssignTech.Name = "Label_AssignTech";
-		Label_AssignTech.Location = new System.Drawing.Point(350, 1002);
-		Label_AssignTech.Size = new System.Drawing.Size(330, 28);
-		Label_AssignTech.Text = "AssignTech";
+		Label_AssignTech.Location = new System.Drawing.Point(20, 282);
+		Label_AssignTech.Size = new System.Drawing.Size(110, 24);
+		Label_AssignTech.Text = "Technician";
 		Controls.Add(Label_AssignTech);
 		_Button_next.Name = "Button_next";
-		_Button_next.Location = new System.Drawing.Point(10, 1034);
-		_Button_next.Size = new System.Drawing.Size(330, 28);
+		_Button_next.Visible = false;
 		Controls.Add(_Button_next);
 		_Button_prev.Name = "Button_prev";
-		_Button_prev.Location = new System.Drawing.Point(350, 1034);
-		_Button_prev.Size = new System.Drawing.Size(330, 28);
+		_Button_prev.Visible = false;
 		Controls.Add(_Button_prev);
 		_LinkLabel_Print.Name = "LinkLabel_Print";
-		_LinkLabel_Print.Location = new System.Drawing.Point(10, 1066);
-		_LinkLabel_Print.Size = new System.Drawing.Size(330, 28);
+		_LinkLabel_Print.Visible = false;
 		Controls.Add(_LinkLabel_Print);
 		LinkLabel_Dropoff.Name = "LinkLabel_Dropoff";
-		LinkLabel_Dropoff.Location = new System.Drawing.Point(350, 1066);
-		LinkLabel_Dropoff.Size = new System.Drawing.Size(330, 28);
-		LinkLabel_Dropoff.Text = "Dropoff";
+		LinkLabel_Dropoff.Location = new System.Drawing.Point(300, 342);
+		LinkLabel_Dropoff.Size = new System.Drawing.Size(150, 24);
+		LinkLabel_Dropoff.Text = "Drop-off Vehicle";
 		Controls.Add(LinkLabel_Dropoff);
 		LinkLabel_Stay.Name = "LinkLabel_Stay";
-		LinkLabel_Stay.Location = new System.Drawing.Point(10, 1098);
-		LinkLabel_Stay.Size = new System.Drawing.Size(330, 28);
-		LinkLabel_Stay.Text = "Stay";
+		LinkLabel_Stay.Location = new System.Drawing.Point(140, 342);
+		LinkLabel_Stay.Size = new System.Drawing.Size(150, 24);
+		LinkLabel_Stay.Text = "Stay With Vehicle";
 		Controls.Add(LinkLabel_Stay);
-		AutoScroll = true;
-		ClientSize = new System.Drawing.Size(700, 900);
+		ClientSize = new System.Drawing.Size(700, 490);
 		Name = "Form_AddAppointment";
 		Text = "AddAppointment";
 		ResumeLayout(false);

@@ -849,6 +849,7 @@ namespace VIP
             // Selected_Appointment; a new one starts at the customer name.
             if (Button_Update.Visible)
             {
+                Deactivate_Search_CustomerPhone = true;
                 APP_ID = (int)Math.Round(Conversion.Val(Selected_Appointment.ID));
                 APPT_Type = Selected_Appointment.Type;
                 LinkLabelName = Selected_Appointment.LinkLabelName;
@@ -866,6 +867,7 @@ namespace VIP
                 ComboBox_Duration.Text = Selected_Appointment.Time_Out;
                 ComboBox_Techs.Text = Selected_Appointment.Tech_Assigned;
                 Button_Add.Hide();
+                LinkLabel_ConfirmAppointment.Show();
             }
             TextBox_CustomerName.Focus();
         }

@@ -189,14 +189,27 @@ namespace VIP
             // Would call the maker's licence and subscription server; no stand-in.
         }
 
+        // Fetches the shop's texts from the text gateway; a text handed over for the first time is
+        // unread, and marks the messages as not seen.
         private void BackgroundWorker_GetMessages_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            System.Collections.Generic.List<Received_SMS> texts = TextGateway.Fetch();
+            if (texts != null && texts.Exists(t => Operators.CompareString(t.Message_Read, "0", false) == 0))
+            {
+                using (var conn = new MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip))
+                {
+                    conn.Open();
+                    new MySql.Data.MySqlClient.MySqlCommand("UPDATE sms_subscription SET Message_Seen='0' WHERE id=1", conn).ExecuteNonQuery();
+                }
+            }
         }
 
         private void BackgroundWorker_GetMessages_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            if (!BackgroundWorker_ClientCheckForSms.IsBusy)
+            {
+                BackgroundWorker_ClientCheckForSms.RunWorkerAsync();
+            }
         }
 
         private void BackgroundWorker_GetPhoneNumber_Notification_DoWork(object sender, DoWorkEventArgs e)
@@ -908,9 +921,9 @@ namespace VIP
 
         private void Timer_FetchTextMessages_Tick(object sender, EventArgs e)
         {
-            if (!BackgroundWorker_ClientCheckForSms.IsBusy)
+            if (!BackgroundWorker_GetMessages.IsBusy)
             {
-                BackgroundWorker_ClientCheckForSms.RunWorkerAsync();
+                BackgroundWorker_GetMessages.RunWorkerAsync();
             }
         }
 

@@ -184,6 +184,9 @@ namespace VIP
             Button_Send.TabIndex = 2;
             Button_Send.Text = "SEND";
             Button_Send.UseVisualStyleBackColor = false;
+            Button_Send.Click += new System.EventHandler(Button_Send_Click);
+            BackgroundWorker_SendMessage.DoWork += new System.ComponentModel.DoWorkEventHandler(BackgroundWorker_SendMessage_DoWork);
+            BackgroundWorker_SendMessage.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(BackgroundWorker_SendMessage_RunWorkerCompleted);
             // 
             // Label1
             // 

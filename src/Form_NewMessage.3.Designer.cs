@@ -1117,10 +1117,56 @@ public partial class Form_NewMessage : Form
         BackgroundWorker_Validate_RequestApproval_RunWorkerCompleted(sender, e);
     }
 
-    // Received messages are kept by the SMS gateway, which is not part of this build.
+    private void Button_Send_Click(object sender, EventArgs e)
+    {
+        if (!MaskedTextBox_Cell.MaskCompleted || Operators.CompareString(RichTextBox_NewMessage.Text.Trim(), "", false) == 0)
+        {
+            Label_Notification.Text = "Enter a cell number and a message";
+            return;
+        }
+        if (!BackgroundWorker_SendMessage.IsBusy)
+        {
+            Message_To = MaskedTextBox_Cell.Text;
+            Message = RichTextBox_NewMessage.Text.Trim();
+            Button_Send.Enabled = false;
+            BackgroundWorker_SendMessage.RunWorkerAsync();
+        }
+    }
+
+    // Sends the message through the text gateway: "success", or "subscribe" while the SMS plan is unpaid.
+    private void BackgroundWorker_SendMessage_DoWork(object sender, DoWorkEventArgs e)
+    {
+        e.Result = TextGateway.Send(Message_To, Message);
+    }
+
+    private void BackgroundWorker_SendMessage_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+    {
+        Button_Send.Enabled = true;
+        PostResults_SendMessage = e.Error != null ? e.Error.Message : Conversions.ToString(e.Result);
+        if (Operators.CompareString(PostResults_SendMessage, "success", false) == 0)
+        {
+            RichTextBox_TextMessages.AppendText(DateAndTime.Now.ToString("h:mm tt") + "  To " + Message_To + ": " + Message + "\r\n");
+            RichTextBox_NewMessage.Clear();
+            Label_Notification.Text = "Sent";
+            if (AutoClose)
+            {
+                Timer_AutoClose.Start();
+            }
+        }
+        else if (Operators.CompareString(PostResults_SendMessage, "subscribe", false) == 0)
+        {
+            Label_Notification.Text = "Texting needs an SMS plan";
+        }
+        else
+        {
+            Label_Notification.Text = "Error: " + PostResults_SendMessage;
+        }
+    }
+
+    // Counts the texts the text gateway keeps for the shop.
     private void BackgroundWorker_Read_NewMessages_DoWork(object sender, DoWorkEventArgs e)
     {
-        e.Result = 0;
+        e.Result = TextGateway.Fetch()?.Count ?? 0;
     }
 
     private void BackgroundWorker_Read_NewMessages_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

@@ -805,8 +805,8 @@ public partial class Form_Scheduling : Form
 			Slots[k].Text = "+";
 			Slots[k].AllowDrop = true;
 			Slots[k].AutoSize = false;
-			Slots[k].Location = new System.Drawing.Point(70 + k / 52 * 170, 110 + k / 4 % 13 * 56 + k % 4 * 14);
-			Slots[k].Size = new System.Drawing.Size(166, 13);
+			Slots[k].Location = new System.Drawing.Point(70 + k / 52 * 170, 110 + k / 4 % 13 * 64 + k % 4 * 16);
+			Slots[k].Size = new System.Drawing.Size(166, 15);
 			Controls.Add(Slots[k]);
 		}
 		System.Windows.Forms.Label[] Times = { Label_Time_7AM, Label_Time_8AM, Label_Time_9AM, Label_Time_10AM, Label_Time_11AM, Label_Time_12PM, Label_Time_1PM, Label_Time_2PM, Label_Time_3PM, Label_Time_4PM, Label_Time_5PM, Label_Time_6PM, Label_Time_7PM };
@@ -814,8 +814,8 @@ public partial class Form_Scheduling : Form
 		{
 			Times[k].Name = "Label_Time_" + Hours[k];
 			Times[k].Text = Hours[k];
-			Times[k].Location = new System.Drawing.Point(4, 110 + k * 56);
-			Times[k].Size = new System.Drawing.Size(62, 54);
+			Times[k].Location = new System.Drawing.Point(4, 110 + k * 64);
+			Times[k].Size = new System.Drawing.Size(62, 62);
 			Controls.Add(Times[k]);
 		}
 		System.Windows.Forms.Label[] DayNames = { Label_Monday, Label_Tuesday, Label_Wednesday, Label_Thursday, Label_Friday, Label_Saturday, Label_Sunday };

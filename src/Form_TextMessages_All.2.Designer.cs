@@ -553,7 +553,20 @@ namespace VIP
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
+                var DoWorkEventHandler = new global::System.ComponentModel.DoWorkEventHandler(BackgroundWorker_GetMessages_DoWork);
+                var RunWorkerCompletedEventHandler = new global::System.ComponentModel.RunWorkerCompletedEventHandler(BackgroundWorker_GetMessages_RunWorkerCompleted);
+                if (_BackgroundWorker_GetMessages is object)
+                {
+                    _BackgroundWorker_GetMessages.DoWork -= DoWorkEventHandler;
+                    _BackgroundWorker_GetMessages.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                }
+
                 _BackgroundWorker_GetMessages = value;
+                if (_BackgroundWorker_GetMessages is object)
+                {
+                    _BackgroundWorker_GetMessages.DoWork += DoWorkEventHandler;
+                    _BackgroundWorker_GetMessages.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                }
             }
         }
 

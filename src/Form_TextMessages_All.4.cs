@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
-using System.Net;
-using System.Text;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -83,27 +80,10 @@ namespace VIP
             }
         }
 
-        // Posts the message to the shop's SMS gateway (Webhook_URL).
+        // Sends the message through the text gateway: "success", or "subscribe" while the SMS plan is unpaid.
         private void BackgroundWorker_SendMessage_DoWork(object sender, DoWorkEventArgs e)
         {
-            try
-            {
-                using (WebClient client = new WebClient())
-                {
-                    NameValueCollection values = new NameValueCollection();
-                    values["Auth"] = Authentication.Encrpted_Password;
-                    values["SubID"] = ShopSetup.SUBID;
-                    values["To"] = Message_To;
-                    values["Message"] = Message;
-                    e.Result = Encoding.UTF8.GetString(client.UploadValues(Webhook_URL, "POST", values));
-                }
-            }
-            catch (Exception ex)
-            {
-                ProjectData.SetProjectError(ex);
-                e.Result = ex.Message;
-                ProjectData.ClearProjectError();
-            }
+            e.Result = TextGateway.Send(Message_To, Message);
         }
 
         private void BackgroundWorker_SendMessage_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -234,6 +214,31 @@ namespace VIP
             Run_NonQuery("UPDATE sms_subscription SET Message_Seen='1'", e);
         }
 
+        // Fetches the shop's texts from the text gateway (null while the SMS plan is unpaid).
+        private void BackgroundWorker_GetMessages_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = TextGateway.Fetch();
+        }
+
+        private void BackgroundWorker_GetMessages_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null || e.Result == null)
+            {
+                return;
+            }
+            All_Messages_List = (List<Received_SMS>)e.Result;
+            RichTextBox_TextMessages.Clear();
+            foreach (Received_SMS text in All_Messages_List)
+            {
+                RichTextBox_TextMessages.AppendText(text.Message_Time + (Operators.CompareString(text.Direction, "In", false) == 0 ? "  From " + text.Owner : "  To " + text.Message_To) + ": " + text.Message + "\r\n");
+            }
+            MessageCount = All_Messages_List.Count;
+            if (!BackgroundWorker_MessageSeen.IsBusy)
+            {
+                BackgroundWorker_MessageSeen.RunWorkerAsync();
+            }
+        }
+
         // ---- Notification centre (notification table) ----
         private void Run_NonQuery(string Query, DoWorkEventArgs e)
         {
@@ -358,6 +363,7 @@ namespace VIP
         // The two type labels switch between text messaging and the notification list.
         private void Label_Type_TextMessaging_Click(object sender, EventArgs e)
         {
+            Label_Container_Notifications.Hide();
             RichTextBox_All_Notifications.Hide();
             LinkLabel_ClearNotifications.Hide();
             GroupBox_Send.Show();
@@ -368,6 +374,7 @@ namespace VIP
         {
             GroupBox_Send.Hide();
             RichTextBox_TextMessages.Hide();
+            Label_Container_Notifications.Show();
             RichTextBox_All_Notifications.Show();
             RichTextBox_All_Notifications.BringToFront();
             LinkLabel_ClearNotifications.Show();
@@ -395,6 +402,8 @@ namespace VIP
 
         private void Label_Container_SelectedNumber_Click(object sender, EventArgs e)
         {
+            MaskedTextBox_Phone.Show();
+            MaskedTextBox_Phone.BringToFront();
             MaskedTextBox_Phone.Focus();
         }
 
@@ -452,6 +461,10 @@ namespace VIP
 
         private void Timer_Fetch_Tick(object sender, EventArgs e)
         {
+            if (!BackgroundWorker_GetMessages.IsBusy)
+            {
+                BackgroundWorker_GetMessages.RunWorkerAsync();
+            }
             if (!BackgroundWorker_Read_Notifications.IsBusy)
             {
                 BackgroundWorker_Read_Notifications.RunWorkerAsync();
@@ -472,6 +485,8 @@ namespace VIP
         private void Timer_Start_Tick(object sender, EventArgs e)
         {
             Timer_Start.Stop();
+            Timer_Fetch_Tick(sender, e);
+            Timer_Fetch.Start();
             Label_ReceivingSMS_Status_Click(sender, e);
             if (!BackgroundWorker_CleaningDatabase.IsBusy)
             {
