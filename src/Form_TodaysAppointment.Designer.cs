@@ -367,6 +367,11 @@ namespace VIP
                     Directory.CreateDirectory(FolderPath + @"\TALRONORFolder\Temp");
                 }
                 pdf_file = PDfile_Path_Summary(RuntimeHelpers.GetObjectValue(sender), e);
+                // No file name: no PDF printer, and the printer help was shown instead.
+                if (pdf_file == null)
+                {
+                    return;
+                }
                 string MyFilePath = FolderPath + @"\TALRONORFolder\Temp\" + pdf_file + ".pdf";
                 try
                 {
