@@ -96,6 +96,7 @@ namespace VIP
             }
             if (result.Contains("success"))
             {
+                RichTextBox_TextMessages.SelectionColor = Color.White;
                 RichTextBox_TextMessages.AppendText(DateAndTime.Now.ToString("h:mm tt") + "  To " + Message_To + ": " + Message + "\r\n");
                 RichTextBox_NewMessage.Clear();
                 Label_Notification.ForeColor = Color.LimeGreen;
@@ -230,6 +231,7 @@ namespace VIP
             RichTextBox_TextMessages.Clear();
             foreach (Received_SMS text in All_Messages_List)
             {
+                RichTextBox_TextMessages.SelectionColor = Operators.CompareString(text.Direction, "In", false) == 0 ? Color.LimeGreen : Color.White;
                 RichTextBox_TextMessages.AppendText(text.Message_Time + (Operators.CompareString(text.Direction, "In", false) == 0 ? "  From " + text.Owner : "  To " + text.Message_To) + ": " + text.Message + "\r\n");
             }
             MessageCount = All_Messages_List.Count;

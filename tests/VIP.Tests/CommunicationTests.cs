@@ -1,0 +1,145 @@
+using System;
+using System.IO;
+using System.Linq;
+using VIP;
+using Xunit;
+
+namespace VIP.Tests
+{
+    // Scheduling and customer communication: texts through the text gateway's stand-in, appointments
+    // linked to customers and deleted, the advertisement email.
+    public class CommunicationTests : FormsTest
+    {
+        static CommunicationTests() => Local.UseTestServer();
+
+        // The gateway's store in a folder of the test's own, and the shop's SMS plan as the test says;
+        // disposing puts the plan back to unpaid.
+        private sealed class Gateway : IDisposable
+        {
+            internal readonly string Folder = Path.Combine(Path.GetTempPath(), "gateway-" + Guid.NewGuid().ToString("N"));
+
+            internal Gateway(bool paid)
+            {
+                TextGateway.Folder = Folder;
+                TextGateway.Plan_Paid = paid;
+            }
+
+            public void Dispose() => TextGateway.Plan_Paid = false;
+        }
+
+        private static Form_TextMessages_All OpenTextMessages()
+        {
+            My.MyProject.Forms.Form_TextMessages_All = null;
+            var f = My.MyProject.Forms.Form_TextMessages_All;
+            f.Show();
+            return f;
+        }
+
+        [Fact]
+        public void Text_SentAndReceived_ThroughTheGateway_ClearsTheNewMessageFlag()
+        {
+            using (var gateway = new Gateway(paid: true))
+            {
+                Local.Scalar("UPDATE sms_subscription SET Message_Seen='0' WHERE id=1");
+                var f = OpenTextMessages();
+                f.MaskedTextBox_Phone.Text = "(555) 010-0142";
+                f.RichTextBox_NewMessage.Text = "Your car is ready";
+                f.Button_Send.PerformClick();
+                Local.WaitFor(() => f.Label_Notification.Text == "Sent");
+
+                string sent = File.ReadAllText(Directory.GetFiles(Path.Combine(gateway.Folder, "Sent")).Single());
+                Assert.Contains("\"Message_To\":\"(555) 010-0142\"", sent);
+                Assert.Contains("\"Message\":\"Your car is ready\"", sent);
+
+                Directory.CreateDirectory(Path.Combine(gateway.Folder, "Inbox"));
+                File.WriteAllText(Path.Combine(gateway.Folder, "Inbox", "reply.txt"), "(555) 010-0142\nOn my way");
+                f.BackgroundWorker_GetMessages.RunWorkerAsync();
+                Local.WaitFor(() => f.RichTextBox_TextMessages.Text.Contains("From (555) 010-0142: On my way") && !f.BackgroundWorker_MessageSeen.IsBusy && Local.Scalar("SELECT Message_Seen FROM sms_subscription WHERE id=1").ToString() == "1");
+
+                Assert.Contains("To (555) 010-0142: Your car is ready", f.RichTextBox_TextMessages.Text);
+                Assert.Empty(Directory.GetFiles(Path.Combine(gateway.Folder, "Inbox")));
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void Text_WithoutAPaidPlan_IsAnsweredSubscribe_AndNothingIsKept()
+        {
+            using (var gateway = new Gateway(paid: false))
+            {
+                var f = OpenTextMessages();
+                f.MaskedTextBox_Phone.Text = "(555) 010-0143";
+                f.RichTextBox_NewMessage.Text = "Hello";
+                f.Button_Send.PerformClick();
+                Local.WaitFor(() => f.Label_Notification.Text.StartsWith("Error"));
+
+                Assert.Equal("Error: subscribe", f.Label_Notification.Text);
+                Assert.False(Directory.Exists(Path.Combine(gateway.Folder, "Sent")));
+                Assert.Equal("Hello", f.RichTextBox_NewMessage.Text);
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void Appointment_ForAFoundCustomer_KeepsTheCustomerAndVehicle_AndIsDeleted()
+        {
+            Local.UseCalendarTables();
+            Local.SignIn();
+            string name = "Nora Schedule " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            int customer = Convert.ToInt32(Local.Scalar("INSERT INTO customers_list (Name, CellPhone, Hide_Customer) VALUES (@n, '(555) 010-0150', '0'); SELECT LAST_INSERT_ID()", "@n", name));
+            int vehicle = Convert.ToInt32(Local.Scalar("INSERT INTO vehicles_list (CustomerID, Year, Make, Model, Hide_Vehicle) VALUES (@c, '2016', 'Mazda', '3', '0'); SELECT LAST_INSERT_ID()", "@c", customer));
+
+            My.MyProject.Forms.Form_AddAppointment = null;
+            var add = My.MyProject.Forms.Form_AddAppointment;
+            add.timee = "9AM";
+            add.datee = "01/14/2031";
+            add.Show();
+            add.TextBox_CustomerName.Text = name;
+            Local.WaitFor(() => !add.BackgroundWorker_FindCustomer_LoadSearch.IsBusy && add.ListviewEx_SearchCustomers.Items.Count == 1);
+            add.ListviewEx_SearchCustomers.Items[0].Selected = true;
+            add.ListviewEx_SearchVehicles.Items[0].Selected = true;
+            add.TextBox_Title.Text = "Timing belt";
+            add.Button_Add.PerformClick();
+            string where = "FROM appointments_web WHERE CustomerName=@n";
+            Local.WaitFor(() => Local.Scalar("SELECT COUNT(*) " + where, "@n", name).ToString() == "1");
+
+            Assert.Equal(customer.ToString(), Local.Scalar("SELECT CustomerID " + where, "@n", name).ToString());
+            Assert.Equal(vehicle.ToString(), Local.Scalar("SELECT VehicleID " + where, "@n", name).ToString());
+            Assert.Equal("2016 Mazda 3", Local.Scalar("SELECT Vehicle " + where, "@n", name));
+
+            My.MyProject.Forms.Form_AddAppointment = null;
+            var open = My.MyProject.Forms.Form_AddAppointment;
+            // As the grid opens a booked slot.
+            open.Selected_Appointment = new AppointmentsInfo { ID = Local.Scalar("SELECT APP_ID " + where, "@n", name).ToString(), LinkLabelName = "Link_TUE_9AM_1", Type = "APPT", Name = name, Cell = "(555) 010-0150", Title = "Timing belt", Vehicle = "2016 Mazda 3", Memo = "none", CustomerID = customer.ToString(), VehicleID = vehicle.ToString(), APP_Date = "01/14/2031", Time_In = "9:00 AM", Time_Out = "45 Minutes", Tech_Assigned = "none" };
+            open.Button_Update.Show();
+            open.CustomTextboxContainer_Delete.Show();
+            open.Show();
+            typeof(System.Windows.Forms.Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(open.CustomTextboxContainer_Delete, new object[] { EventArgs.Empty });
+            Assert.True(open.Button_Confirm.Visible);
+            open.Button_Confirm.PerformClick();
+            Local.WaitFor(() => Local.Scalar("SELECT COUNT(*) " + where, "@n", name).ToString() == "0");
+        }
+
+        [Fact]
+        public void Advertisement_TakesTheSavedTemplate_AndTheCustomersAddresses()
+        {
+            Local.SignIn();
+            string email = "ad" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.com";
+            Local.Scalar("INSERT INTO customers_list (Name, Email, Hide_Customer) VALUES ('Ad Reader', @e, '0')", "@e", email);
+            using (Local.Keep("templates", "ID=1", "TEMP_8"))
+            {
+                Local.Scalar("INSERT IGNORE INTO templates (ID) VALUES (1); UPDATE templates SET TEMP_8='Spring sale~Half price wipers' WHERE ID=1");
+                My.MySettingsProperty.Settings.Ad_CustomerID = "0";
+                My.MyProject.Forms.Form_SendEmailConfirmAppointment = null;
+                var f = My.MyProject.Forms.Form_SendEmailConfirmAppointment;
+                f.SendAd = true;
+                f.Show();
+                Local.WaitFor(() => f.TextBox_Email_Subject.Text == "Spring sale" && f.Label_Notification.Text.Contains("Emails are Ready"));
+
+                Assert.StartsWith("Half price wipers", f.RichTextBox_EmailBody.Text);
+                Assert.Contains(email, (System.Collections.Generic.List<string>)typeof(Form_SendEmailConfirmAppointment).GetField("AllEmails", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f));
+                f.Close();
+            }
+        }
+    }
+}
