@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using VIP;
+using VIP.My;
+using Xunit;
+
+namespace VIP.Tests
+{
+    // The jobs that reach an outside server, each through the local replacement server
+    // (stubs/outside_server.py, started by tests/run on the port VIP_STANDIN_PORT names).
+    public class OutsideServicesTests : FormsTest
+    {
+        static OutsideServicesTests()
+        {
+            Local.UseTestServer();
+            string server = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("VIP_STANDIN_PORT") ?? "8765");
+            var settings = MySettings.Default;
+            settings.LaborGuide_Server = settings.EngineSpecs_Server = settings.Update_Server = settings.Migration_Server = server;
+            settings.AI_Server = settings.GrammarCheck_Server = settings.Recalls_Server = settings.Places_Server = server;
+            settings.AutoZone_Server = settings.StandIn_Server = server;
+        }
+
+        [Fact]
+        public void LaborGuide_SearchAfterAThumbsUp_AnswersTheVoteKept()
+        {
+            var main = Local.SignIn();
+            string model = "Model" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            main.Vehicle = new Class_Vehicles { VIN = "1HGCM82633A004352", Year = "2015", Make = "Honda", Model = model, Engine = "2.4L L4 DOHC" };
+            MyProject.Forms.Form_MainContainer.Authentication ??= new Class_Authentication { Encrpted_Username = "shop", Encrpted_Password = "key" };
+            MyProject.Forms.Form_LaborGuide_PartNumber_List = null;
+            var f = MyProject.Forms.Form_LaborGuide_PartNumber_List;
+            f.Show();
+            // The form keeps its controls in private fields, unnamed.
+            T Control<T>(string name) => (T)f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+            var list = Control<ListView>("Listview_LaborGuide");
+            var thumbsUp = Control<Button>("Button_Thumbs_Up");
+
+            void Search()
+            {
+                list.Items.Clear();
+                Control<TextBox>("TextBox_Search_PartNumber").Text = "front brake pads";
+                Control<Button>("Button_Search").PerformClick();
+                Local.WaitFor(() => list.Items.Count > 0);
+            }
+            Search();
+            var row = list.Items[0];
+            Assert.Equal(new[] { "Brake Pads", "Front", "0" }, new[] { row.SubItems[2].Text, row.SubItems[3].Text, row.SubItems[6].Text });
+            Assert.Equal("2015 Honda " + model + " 2.4L", row.SubItems[8].Text);
+
+            row.Selected = true;
+            thumbsUp.PerformClick();
+            Local.WaitFor(() => thumbsUp.Text == "👍 1");
+
+            Search();
+            Assert.Equal("1", list.Items[0].SubItems[6].Text);
+        }
+
+        [Fact]
+        public void CheckForUpdate_FromTheHelpMenu_AnswersUpToDate_WithTheBuildsOwnVersion()
+        {
+            Local.SignIn();
+            string results = null, notification = null;
+            var watch = new Timer { Interval = 50 };
+            watch.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.OfType<Form_CheckForUpdate>().FirstOrDefault();
+                if (f != null && (f.Label_Results.Text.Contains("up to date") || f.Label_Notification.Text.StartsWith("Error")))
+                {
+                    results = f.Label_Results.Text;
+                    notification = f.Label_Notification.Text;
+                    f.Close();
+                }
+            };
+            watch.Start();
+            MyProject.Forms.Form_MainContainer.CheckForUpdatesToolStripMenuItem.PerformClick();
+            watch.Stop();
+
+            Assert.Equal("", notification);
+            Assert.Equal("VIP Shop Management is up to date!", results);
+        }
+
+        [Fact]
+        public void VehicleRecalls_AreLookedUp_AndAnswered()
+        {
+            MyProject.Forms.Form_AddEditVehicle = null;
+            var f = MyProject.Forms.Form_AddEditVehicle;
+            string answer = null;
+            f.BackgroundWorker_DecodeVIN_NHTSA_Recalls.RunWorkerCompleted += (s, e) => answer = (string)e.Result;
+            using (new Local.Answer(DialogResult.OK))
+            {
+                f.BackgroundWorker_DecodeVIN_NHTSA_Recalls.RunWorkerAsync(new Dictionary<string, string> { ["make"] = "Honda", ["model"] = "Accord", ["modelYear"] = "2015" });
+                Local.WaitFor(() => answer != null);
+            }
+            Assert.Equal("No recalls found.", answer);
+        }
+
+        [Fact]
+        public void AutoZone_QuoteAnswersFromTheStock_AndAnOrderIsKeptAndTakesItsParts()
+        {
+            MyProject.Forms.Form_PlaceOrder_DirectVendor = null;
+            var f = MyProject.Forms.Form_PlaceOrder_DirectVendor;
+            f.Estimate.EstimateID = new Random().Next(100000000, 999999999).ToString();
+            var row = new ListViewItem();
+            for (int i = 1; i <= 20; i++)
+                row.SubItems.Add("");
+            row.SubItems[6].Text = row.SubItems[8].Text = "DUR";
+            row.SubItems[7].Text = "MKD1210";
+            row.SubItems[11].Text = "3";
+            f.ListView_Cart.Items.Add(row);
+
+            // The place-order button: blue checks availability, green (after a check) orders.
+            f.Button_PlaceOrder.BackColor = Color.DodgerBlue;
+            f.Request_AutoZoneToken();
+            Local.WaitFor(() => row.SubItems[13].Text != "");
+            Assert.Equal("4 in Store", row.SubItems[13].Text);
+            Assert.Equal(Color.MediumSeaGreen, f.Button_PlaceOrder.BackColor);
+
+            f.Request_AutoZoneToken();
+            Local.WaitFor(() => Local.Scalar("SELECT PoNumber FROM purchased_orders WHERE EstimateID=@E", "@E", f.Estimate.EstimateID) != null);
+            Assert.Matches("^1[0-9]{5}$", (string)Local.Scalar("SELECT PoNumber FROM purchased_orders WHERE EstimateID=@E", "@E", f.Estimate.EstimateID));
+
+            row.SubItems[13].Text = "";
+            f.Button_PlaceOrder.BackColor = Color.DodgerBlue;
+            f.Request_AutoZoneToken();
+            Local.WaitFor(() => row.SubItems[13].Text != "");
+            Assert.Equal("1 in Store 13 total available", row.SubItems[13].Text);
+        }
+    }
+}
