@@ -111,8 +111,10 @@ namespace VIP
             }
         }
 
+        // Puts the new appointment (the worker's argument) on the shop's Google Calendar.
         private void BackgroundWorker_GoogleCalendar_Add_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
+            e.Result = Add_NewEvent_GoogleCalendar((Appointments_Web)e.Argument);
         }
 
         private void BackgroundWorker_GoogleCalendar_Add_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)

@@ -485,6 +485,10 @@ namespace VIP
             // script.
             string script = "document.getElementById('new-appointment').value = " + JsonConvert.ToString(New_Appointment_Json) + ";";
             LoadData_NewAppointment(script);
+            if (!BackgroundWorker_GoogleCalendar_Add.IsBusy)
+            {
+                BackgroundWorker_GoogleCalendar_Add.RunWorkerAsync(Appointment_Data);
+            }
             // Notifications are refreshed after the new booking is sent to the page.
             Update_Notifications();
         }

@@ -656,8 +656,18 @@ namespace VIP
         {
         }
 
+        // Is_Web "1" opens the web calendar from the toolbar, "0" the in-app scheduling grid.
         private void ChooseCalendarTypeToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            string Is_Web = Microsoft.VisualBasic.Interaction.MsgBox("Use the web calendar? (No: the scheduling grid)", Microsoft.VisualBasic.MsgBoxStyle.YesNo, "Calendar Type") == Microsoft.VisualBasic.MsgBoxResult.Yes ? "1" : "0";
+            using (var conn = new MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                var cmd = new MySql.Data.MySqlClient.MySqlCommand("UPDATE calendar_settings SET Is_Web=@Is_Web WHERE ID=1", conn);
+                cmd.Parameters.AddWithValue("@Is_Web", Is_Web);
+                cmd.ExecuteNonQuery();
+            }
+            CalendarSettings.Is_Web = Is_Web;
         }
 
         private void DarkModeToolStripMenuItem_Click(object sender, EventArgs e)
