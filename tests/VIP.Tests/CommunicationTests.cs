@@ -121,6 +121,38 @@ namespace VIP.Tests
         }
 
         [Fact]
+        public void TodaysAppointments_ConfirmAll_TextsTheCustomer_AndMarksTheAppointmentConfirmed()
+        {
+            Local.UseCalendarTables();
+            Local.SignIn();
+            using (var gateway = new Gateway(paid: true))
+            {
+                string name = "Cora Confirm " + Guid.NewGuid().ToString("N").Substring(0, 8);
+                string id = Local.Scalar("INSERT INTO appointments_web (Type, Title, Start, Ends, Is_AllDay, Memo, Url, CustomerID, VehicleID, CustomerName, CellPhone, Email, Vehicle, Tech_Assigned, Is_Confirmed) VALUES ('APPT', 'Brakes', @s, @s, 0, 'none', 'none', 0, 0, @n, '(555) 010-0160', 'none', '2012 Ford Focus', 'none', '0'); SELECT LAST_INSERT_ID()", "@s", DateTime.Today.ToString("yyyy-MM-dd") + " 15:00:00", "@n", name).ToString();
+
+                // As the scheduling grid lists today.
+                My.MyProject.Forms.Form_TodaysAppointment = null;
+                var f = My.MyProject.Forms.Form_TodaysAppointment;
+                var row = new System.Windows.Forms.ListViewItem();
+                foreach (string column in new[] { id, "APPT", name, "(555) 010-0160", "Brakes", "2012 Ford Focus", "3:00 PM", "1 Hour", "none", "NO", "0", "0" })
+                    row.SubItems.Add(column);
+                f.ListView_Appointments.Items.Add(row);
+                f.SelectedDate = DateTime.Today;
+                f.TodaysDate = true;
+                f.Show();
+                f.Button_ConfirmAll.PerformClick();
+                Assert.Equal("Confirm Appointments", f.Button_ConfirmAll.Text);
+                f.Button_ConfirmAll.PerformClick();
+                f.Button_Send.PerformClick();
+                Local.WaitFor(() => Local.Scalar("SELECT Is_Confirmed FROM appointments_web WHERE APP_ID=@id", "@id", id).ToString() == "1");
+
+                string sent = File.ReadAllText(Directory.GetFiles(Path.Combine(gateway.Folder, "Sent")).Single());
+                Assert.Contains("\"Message_To\":\"(555) 010-0160\"", sent);
+                Assert.Contains("CORA", sent);
+            }
+        }
+
+        [Fact]
         public void Advertisement_TakesTheSavedTemplate_AndTheCustomersAddresses()
         {
             Local.SignIn();
