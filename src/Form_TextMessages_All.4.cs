@@ -487,7 +487,7 @@ namespace VIP
         private void Timer_Start_Tick(object sender, EventArgs e)
         {
             Timer_Start.Stop();
-            Timer_Fetch_Tick(sender, e);
+            BackgroundWorker_GetMessages.RunWorkerAsync();
             Timer_Fetch.Start();
             Label_ReceivingSMS_Status_Click(sender, e);
             if (!BackgroundWorker_CleaningDatabase.IsBusy)
