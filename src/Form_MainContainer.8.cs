@@ -234,14 +234,40 @@ namespace VIP
             }
         }
 
+        // Smart CRM: the customers whose invoice closed today are texted the shop's review request
+        // (templates.TEMP_9) through the text gateway; the result is the number sent, or its answer.
         private void BackgroundWorker_Get_CRM_Customers_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            CRM_Customers_list = new System.Collections.Generic.List<Class_Customers>();
+            using (var conn = new MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                CRM_Message = Conversions.ToString(new MySql.Data.MySqlClient.MySqlCommand("SELECT TEMP_9 FROM templates WHERE ID=1", conn).ExecuteScalar());
+                var cmd = new MySql.Data.MySqlClient.MySqlCommand("SELECT DISTINCT c.CustomerID, c.Name, c.CellPhone FROM invoices_list i JOIN customers_list c ON c.CustomerID = i.CustomerID WHERE i.Closed = @Today AND c.CellPhone <> ''", conn);
+                cmd.Parameters.AddWithValue("@Today", DateTime.Today.ToString("yyyy-MM-dd"));
+                using (var reader = cmd.ExecuteReader())
+                {
+                    while (reader.Read())
+                        CRM_Customers_list.Add(new Class_Customers { CustomerID = reader["CustomerID"].ToString(), Name = reader["Name"].ToString(), CellPhone = reader["CellPhone"].ToString() });
+                }
+            }
+            int sent = 0;
+            foreach (Class_Customers CRM_Customer in CRM_Customers_list)
+            {
+                string Result = TextGateway.Send(CRM_Customer.CellPhone, ShopSetup_Class.Company + ": " + (CRM_Message ?? "").Replace("[Name]", CRM_Customer.Name.Split(' ')[0]));
+                if (Operators.CompareString(Result, "success", false) != 0)
+                {
+                    e.Result = Result;
+                    return;
+                }
+                sent += 1;
+            }
+            e.Result = Conversions.ToString(sent) + " review requests sent";
         }
 
         private void BackgroundWorker_Get_CRM_Customers_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            Microsoft.VisualBasic.Interaction.MsgBox(e.Error != null ? e.Error.Message : Conversions.ToString(e.Result), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, "Smart CRM");
         }
 
         private void BackgroundWorker_Get_LaborGuide_Data_DoWork(object sender, DoWorkEventArgs e)
@@ -875,7 +901,10 @@ namespace VIP
 
         private void SmartCRMToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            if (!BackgroundWorker_Get_CRM_Customers.IsBusy)
+            {
+                BackgroundWorker_Get_CRM_Customers.RunWorkerAsync();
+            }
         }
 
         private void StartASquareAccountToolStripMenuItem_Click(object sender, EventArgs e)

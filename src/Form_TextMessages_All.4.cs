@@ -487,7 +487,10 @@ namespace VIP
         private void Timer_Start_Tick(object sender, EventArgs e)
         {
             Timer_Start.Stop();
-            BackgroundWorker_GetMessages.RunWorkerAsync();
+            if (!BackgroundWorker_GetMessages.IsBusy)
+            {
+                BackgroundWorker_GetMessages.RunWorkerAsync();
+            }
             Timer_Fetch.Start();
             Label_ReceivingSMS_Status_Click(sender, e);
             if (!BackgroundWorker_CleaningDatabase.IsBusy)

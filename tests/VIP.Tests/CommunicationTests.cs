@@ -53,6 +53,7 @@ namespace VIP.Tests
 
                 Directory.CreateDirectory(Path.Combine(gateway.Folder, "Inbox"));
                 File.WriteAllText(Path.Combine(gateway.Folder, "Inbox", "reply.txt"), "(555) 010-0142\nOn my way");
+                Local.WaitFor(() => !f.BackgroundWorker_GetMessages.IsBusy);
                 f.BackgroundWorker_GetMessages.RunWorkerAsync();
                 Local.WaitFor(() => f.RichTextBox_TextMessages.Text.Contains("From (555) 010-0142: On my way") && !f.BackgroundWorker_MessageSeen.IsBusy && Local.Scalar("SELECT Message_Seen FROM sms_subscription WHERE id=1").ToString() == "1");
 
