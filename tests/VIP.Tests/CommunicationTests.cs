@@ -154,6 +154,25 @@ namespace VIP.Tests
         }
 
         [Fact]
+        public void SmartCRM_TextsTheReviewRequest_ToTodaysInvoicedCustomers()
+        {
+            Local.SignIn();
+            using (var gateway = new Gateway(paid: true))
+            using (Local.Keep("templates", "ID=1", "TEMP_9"))
+            using (var dialogs = new Local.Dialogs())
+            {
+                string cell = "(555) 01" + new Random().Next(10) + "-" + new Random().Next(1000, 9999);
+                int customer = Convert.ToInt32(Local.Scalar("INSERT INTO customers_list (Name, CellPhone, Hide_Customer) VALUES ('Rex Review', @c, '0'); SELECT LAST_INSERT_ID()", "@c", cell));
+                Local.Scalar("INSERT INTO invoices_list (CustomerID, Closed) VALUES (@id, @today)", "@id", customer, "@today", DateTime.Today.ToString("yyyy-MM-dd"));
+                Local.Scalar("INSERT IGNORE INTO templates (ID) VALUES (1); UPDATE templates SET TEMP_9='Hi [Name], please review us' WHERE ID=1");
+                My.MyProject.Forms.Form_MainContainer.BackgroundWorker_Get_CRM_Customers.RunWorkerAsync();
+                Local.WaitFor(() => dialogs.Names.Count > 0);
+
+                Assert.Contains(Directory.GetFiles(Path.Combine(gateway.Folder, "Sent")).Select(File.ReadAllText), t => t.Contains("\"Message_To\":\"" + cell + "\"") && t.Contains("Hi Rex, please review us"));
+            }
+        }
+
+        [Fact]
         public void Advertisement_TakesTheSavedTemplate_AndTheCustomersAddresses()
         {
             Local.SignIn();
