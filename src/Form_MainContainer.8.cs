@@ -866,9 +866,11 @@ namespace VIP
             // Would call the maker's tablet-pairing service; no stand-in.
         }
 
+        // As the scheduling grid's quick request: the booking link is texted to a number typed in.
         private void RequestURLForAppointmentsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            VIP.My.MyProject.Forms.Form_Calendar.Request_Info_PhoneNumber = "none";
+            VIP.My.MyProject.Forms.Form_Calendar.request_information();
         }
 
         private void SetupAutoRemindersListToolStripMenuItem_Click(object sender, EventArgs e)
