@@ -134,12 +134,12 @@ namespace VIP
                 using (MySqlConnection conn = new MySqlConnection(_ServerString_vip))
                 {
                     conn.Open();
-                    MySqlCommand cmd = new MySqlCommand("SELECT Name, CellPhone FROM customers_list WHERE CellPhone <> '' ORDER BY Name", conn);
+                    MySqlCommand cmd = new MySqlCommand("SELECT CustomerID, Name, CellPhone FROM customers_list WHERE CellPhone <> '' ORDER BY Name", conn);
                     using (MySqlDataReader reader = cmd.ExecuteReader())
                     {
                         while (reader.Read())
                         {
-                            rows.Add(new string[] { reader.GetValue(0).ToString(), reader.GetValue(1).ToString() });
+                            rows.Add(new string[] { "", reader.GetValue(0).ToString(), reader.GetValue(1).ToString(), reader.GetValue(2).ToString() });
                         }
                     }
                 }
@@ -163,9 +163,8 @@ namespace VIP
             ListView_Customers.Items.Clear();
             foreach (string[] row in (List<string[]>)e.Result)
             {
-                ListViewItem item = new ListViewItem(row[0]);
-                item.SubItems.Add(row[1]);
-                ListView_Customers.Items.Add(item);
+                // The list's columns: (hidden), ID (hidden), Name, Phone Number (hidden).
+                ListView_Customers.Items.Add(new ListViewItem(row));
             }
             Label_Notification_Loading.Hide();
         }
@@ -176,9 +175,9 @@ namespace VIP
             {
                 return;
             }
-            SelectedPhoneNumber = ListView_Customers.SelectedItems[0].SubItems[1].Text;
+            SelectedPhoneNumber = ListView_Customers.SelectedItems[0].SubItems[3].Text;
             MaskedTextBox_Phone.Text = SelectedPhoneNumber;
-            Label_Container_SelectedNumber.Text = ListView_Customers.SelectedItems[0].Text + "  " + SelectedPhoneNumber;
+            Label_Container_SelectedNumber.Text = ListView_Customers.SelectedItems[0].SubItems[2].Text + "  " + SelectedPhoneNumber;
         }
 
         private void ListView_Customers_SelectedIndexChanged_1(object sender, EventArgs e)
