@@ -542,12 +542,18 @@ namespace VIP
 			if (_ListviewEx_SearchCustomers != null)
 			{
 				_ListviewEx_SearchCustomers.SelectedIndexChanged -= ListviewEx_SearchCustomers_SelectedIndexChanged;
+				_ListviewEx_SearchCustomers.DrawColumnHeader -= ListviewEx_Search_DrawColumnHeader;
+				_ListviewEx_SearchCustomers.DrawItem -= ListviewEx_Search_DrawItem;
+				_ListviewEx_SearchCustomers.DrawSubItem -= ListviewEx_Search_DrawSubItem;
 			}
 
 			_ListviewEx_SearchCustomers = value;
 			if (_ListviewEx_SearchCustomers != null)
 			{
 				_ListviewEx_SearchCustomers.SelectedIndexChanged += ListviewEx_SearchCustomers_SelectedIndexChanged;
+				_ListviewEx_SearchCustomers.DrawColumnHeader += ListviewEx_Search_DrawColumnHeader;
+				_ListviewEx_SearchCustomers.DrawItem += ListviewEx_Search_DrawItem;
+				_ListviewEx_SearchCustomers.DrawSubItem += ListviewEx_Search_DrawSubItem;
 			}
 		}
 	}
@@ -943,6 +949,7 @@ namespace VIP
 		ListviewEx_SearchCustomers.Location = new System.Drawing.Point(10, 746);
 		ListviewEx_SearchCustomers.Size = new System.Drawing.Size(330, 140);
 		ListviewEx_SearchCustomers.View = System.Windows.Forms.View.Details;
+		ListviewEx_SearchCustomers.OwnerDraw = true;
 		ListviewEx_SearchCustomers.FullRowSelect = true;
 		Controls.Add(ListviewEx_SearchCustomers);
 		ListviewEx_SearchCustomers.Columns.Add(_Column_Search_ID);
