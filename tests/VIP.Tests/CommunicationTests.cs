@@ -53,6 +53,7 @@ namespace VIP.Tests
 
                 Directory.CreateDirectory(Path.Combine(gateway.Folder, "Inbox"));
                 File.WriteAllText(Path.Combine(gateway.Folder, "Inbox", "reply.txt"), "(555) 010-0142\nOn my way");
+                Local.WaitFor(() => !f.BackgroundWorker_GetMessages.IsBusy);
                 f.BackgroundWorker_GetMessages.RunWorkerAsync();
                 Local.WaitFor(() => f.RichTextBox_TextMessages.Text.Contains("From (555) 010-0142: On my way") && !f.BackgroundWorker_MessageSeen.IsBusy && Local.Scalar("SELECT Message_Seen FROM sms_subscription WHERE id=1").ToString() == "1");
 
@@ -118,6 +119,57 @@ namespace VIP.Tests
             Assert.True(open.Button_Confirm.Visible);
             open.Button_Confirm.PerformClick();
             Local.WaitFor(() => Local.Scalar("SELECT COUNT(*) " + where, "@n", name).ToString() == "0");
+        }
+
+        [Fact]
+        public void TodaysAppointments_ConfirmAll_TextsTheCustomer_AndMarksTheAppointmentConfirmed()
+        {
+            Local.UseCalendarTables();
+            Local.SignIn();
+            using (var gateway = new Gateway(paid: true))
+            {
+                string name = "Cora Confirm " + Guid.NewGuid().ToString("N").Substring(0, 8);
+                string id = Local.Scalar("INSERT INTO appointments_web (Type, Title, Start, Ends, Is_AllDay, Memo, Url, CustomerID, VehicleID, CustomerName, CellPhone, Email, Vehicle, Tech_Assigned, Is_Confirmed) VALUES ('APPT', 'Brakes', @s, @s, 0, 'none', 'none', 0, 0, @n, '(555) 010-0160', 'none', '2012 Ford Focus', 'none', '0'); SELECT LAST_INSERT_ID()", "@s", DateTime.Today.ToString("yyyy-MM-dd") + " 15:00:00", "@n", name).ToString();
+
+                // As the scheduling grid lists today.
+                My.MyProject.Forms.Form_TodaysAppointment = null;
+                var f = My.MyProject.Forms.Form_TodaysAppointment;
+                var row = new System.Windows.Forms.ListViewItem();
+                foreach (string column in new[] { id, "APPT", name, "(555) 010-0160", "Brakes", "2012 Ford Focus", "3:00 PM", "1 Hour", "none", "NO", "0", "0" })
+                    row.SubItems.Add(column);
+                f.ListView_Appointments.Items.Add(row);
+                f.SelectedDate = DateTime.Today;
+                f.TodaysDate = true;
+                f.Show();
+                f.Button_ConfirmAll.PerformClick();
+                Assert.Equal("Confirm Appointments", f.Button_ConfirmAll.Text);
+                f.Button_ConfirmAll.PerformClick();
+                f.Button_Send.PerformClick();
+                Local.WaitFor(() => Local.Scalar("SELECT Is_Confirmed FROM appointments_web WHERE APP_ID=@id", "@id", id).ToString() == "1");
+
+                string sent = File.ReadAllText(Directory.GetFiles(Path.Combine(gateway.Folder, "Sent")).Single());
+                Assert.Contains("\"Message_To\":\"(555) 010-0160\"", sent);
+                Assert.Contains("CORA", sent);
+            }
+        }
+
+        [Fact]
+        public void SmartCRM_TextsTheReviewRequest_ToTodaysInvoicedCustomers()
+        {
+            Local.SignIn();
+            using (var gateway = new Gateway(paid: true))
+            using (Local.Keep("templates", "ID=1", "TEMP_9"))
+            using (var dialogs = new Local.Dialogs())
+            {
+                string cell = "(555) 01" + new Random().Next(10) + "-" + new Random().Next(1000, 9999);
+                int customer = Convert.ToInt32(Local.Scalar("INSERT INTO customers_list (Name, CellPhone, Hide_Customer) VALUES ('Rex Review', @c, '0'); SELECT LAST_INSERT_ID()", "@c", cell));
+                Local.Scalar("INSERT INTO invoices_list (CustomerID, Closed) VALUES (@id, @today)", "@id", customer, "@today", DateTime.Today.ToString("yyyy-MM-dd"));
+                Local.Scalar("INSERT IGNORE INTO templates (ID) VALUES (1); UPDATE templates SET TEMP_9='Hi [Name], please review us' WHERE ID=1");
+                My.MyProject.Forms.Form_MainContainer.BackgroundWorker_Get_CRM_Customers.RunWorkerAsync();
+                Local.WaitFor(() => dialogs.Names.Count > 0);
+
+                Assert.Contains(Directory.GetFiles(Path.Combine(gateway.Folder, "Sent")).Select(File.ReadAllText), t => t.Contains("\"Message_To\":\"" + cell + "\"") && t.Contains("Hi Rex, please review us"));
+            }
         }
 
         [Fact]
