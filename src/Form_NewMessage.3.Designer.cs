@@ -1085,11 +1085,11 @@ public partial class Form_NewMessage : Form
         menu.Show(LinkLabel_Custom, new System.Drawing.Point(0, LinkLabel_Custom.Height));
     }
 
-    // The approval workers talk to the program maker's approval web service, which is not part
-    // of this build: each reports that and changes nothing.
+    // The approval workers talk to the program maker's approval web service: each goes to the
+    // stand-in stubs/ApprovalServer.cs, which refuses, and changes nothing.
     private void BackgroundWorker_Validate_RequestApproval_DoWork(object sender, DoWorkEventArgs e)
     {
-        e.Result = "Approval service not available";
+        e.Result = ApprovalServer.Request_Approval();
     }
 
     private void BackgroundWorker_Validate_RequestApproval_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

@@ -388,7 +388,7 @@ namespace VIP
         {
             Allow_Place_Order = false;
             AZ_Cart = Serialize_Xml(Cart_Order("order"));
-            AutoZone_PlaceOrderResults = Conversions.ToString(PostXMLData("https://azeo.autozone.com/services/AzEoService?wsdl", AZ_Cart));
+            AutoZone_PlaceOrderResults = Conversions.ToString(PostXMLData(My.MySettingsProperty.Settings.AutoZoneSoap_Server + "/services/AzEoService?wsdl", AZ_Cart));
         }
 
         private void BackgroundWorker_AutoZone_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

@@ -148,7 +148,7 @@ namespace VIP
         {
             // This sets TLS 1.2 for the whole process, not just for this request.
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-            var _Client_Renew = new RestClient("https://api.oeconnection.com/oauth2/refreshtoken");
+            var _Client_Renew = new RestClient(My.MySettingsProperty.Settings.RepairLink_Server + "/oauth2/refreshtoken");
             var _Request_Renew = new RestRequest(Method.POST);
             _Request_Renew.Parameters.Clear();
             _Request_Renew.AddParameter("grant_type", "refresh_token");

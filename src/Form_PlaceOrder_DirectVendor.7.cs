@@ -566,7 +566,7 @@ namespace VIP
 
         void BackgroundWorker_CheckAvailability_AutoZone_DoWork(object sender, global::System.ComponentModel.DoWorkEventArgs e)
         {
-            e.Result = PostXMLData("https://azeo.autozone.com/services/AzEoService?wsdl", AZ_Availability);
+            e.Result = PostXMLData(My.MySettingsProperty.Settings.AutoZoneSoap_Server + "/services/AzEoService?wsdl", AZ_Availability);
         }
     }
 }

@@ -82,7 +82,7 @@ namespace VIP
             // Further orders are blocked while the XML post runs; the completed handler sets the
             // flag back only on the success path, so an error reply leaves it false.
             Allow_Place_Order = false;
-            e.Result = PostXMLData("https://rwd-sms.firstcallonline.com/coupa/services/order/placeOrder", FC_Cart);
+            e.Result = PostXMLData(My.MySettingsProperty.Settings.FirstCall_Server + "/coupa/services/order/placeOrder", FC_Cart);
         }
 
         public int GenerateRandomSixDigitNumber()

@@ -1432,11 +1432,11 @@ namespace VIP
 		}
 
 		// The workers below belong to account services of the program's maker (labor-guide
-		// activation, ProDemand shop key, account validation), which are not part of this build;
-		// each reports that and changes nothing.
+		// activation, ProDemand shop key, account validation): each goes to the stand-in
+		// stubs/AccountServer.cs, which refuses, and changes nothing.
 		private void BackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
 		{
-			e.Result = "Service not available";
+			e.Result = AccountServer.Request();
 		}
 
 		private void BackgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)

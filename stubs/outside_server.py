@@ -10,6 +10,8 @@ It listens on 127.0.0.1 only and serves, in the shapes the program sends and par
 - AutoZone's token, quotes and orders: a token is issued for a client id and secret, a quote answers
   from the parts this server holds (stubs/outside_server_parts.json), an order takes its parts from
   that stock and is kept;
+- AutoZone's XML service and FirstCall's orders: availability from the same stock, each order kept;
+- RepairLink's token renewal: a new token for a refresh token, client id and secret;
 - the other vendors' availability and orders (TireHub, Fisher, RepairLink, Bumper To Bumper), whose
   protocol here is this server's own: availability from the same stock, each order kept;
 - Square's paths: Square can't be had, so each call is refused with an error reply.
@@ -21,6 +23,8 @@ State (stock, orders, labor guide, engine specs) is kept as JSON files in the da
     python3 stubs/outside_server.py [--port 8765] [--data DIR] [--exe bin/Release/net48/VIP.exe]
 """
 import argparse, base64, json, os, re, secrets, shutil, threading
+import xml.etree.ElementTree as ET
+from xml.sax.saxutils import escape, quoteattr
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 from urllib.parse import parse_qs, urlsplit
 from datetime import datetime, timedelta
@@ -156,6 +160,23 @@ def autozone_order(body):
     return [{"orderDetail": {"quoteId": keep_order("AutoZone", body), "status": {"state": "ORDERED", "text": "Order placed"}}}]
 
 
+def xml_order(vendor, raw):
+    """AutoZone's XML service and FirstCall's: the program's placeorder document, answered in XML."""
+    order = ET.fromstring(re.sub(r"^\s*<\?xml[^>]*\?>", "", raw))
+    items = [(i.findtext("partno"), i.findtext("mfrcode"), int(i.findtext("quantity") or 0)) for i in order.iter("items_l")]
+    if order.findtext("ordertype") == "availability":
+        return "<availability>%s</availability>" % "".join(
+            "<partItem><catalogIds><stockNumber><azLineCode>%s</azLineCode><azPartNumber>%s</azPartNumber></stockNumber></catalogIds>"
+            "<availabilityLocations><availabilityLocation><name>Your Store</name><quantity>%d</quantity></availabilityLocation>"
+            "<availabilityLocation><name>In Network</name><quantity>%d</quantity></availabilityLocation></availabilityLocations></partItem>"
+            % (escape(c or ""), escape(n or ""), stock_of(n, c)["Store"], stock_of(n, c)["Network"]) for n, c, _ in items)
+    short = take_stock(items)
+    if vendor == "FirstCall":
+        text = short or "SUCCESSFUL order " + keep_order(vendor, raw)
+        return "<Response><Status code=%s text=%s/></Response>" % (quoteattr("400" if short else "200"), quoteattr(text))
+    return "<result><text>%s</text></result>" % escape(("Error: " + short) if short else "SUCCESS order " + keep_order(vendor, raw))
+
+
 def cart_items(body):
     """(part number, line code, quantity) of a vendor cart as the program builds it."""
     if "lineInfo_bmp" in body:
@@ -194,9 +215,9 @@ class Handler(BaseHTTPRequestHandler):
             body = {}
         auth = self.headers.get("Authorization", "")
         with lock:
-            self.route(path, query, form, body, auth)
+            self.route(path, query, form, body, auth, raw)
 
-    def route(self, path, query, form, body, auth):
+    def route(self, path, query, form, body, auth, raw):
         if path.endswith("/getdata_by_category_search.php"):
             return self.reply(labor_search(form))
         if path.endswith("/update_laborguide.php"):
@@ -232,6 +253,12 @@ class Handler(BaseHTTPRequestHandler):
             if auth[7:] not in tokens:
                 return self.reply({"errors": [{"code": "401", "title": "Unauthorized", "detail": "The access token is not valid"}]}, 401)
             return self.reply(autozone_quote(body) if path.endswith("/quotes") else autozone_order(body))
+        if path in ("/services/AzEoService", "/coupa/services/order/placeOrder"):
+            return self.reply(xml_order("AutoZone" if path.startswith("/services") else "FirstCall", raw))
+        if path == "/oauth2/refreshtoken":
+            if "" in (form.get("refresh_token", ""), form.get("client_id", ""), form.get("client_secret", "")):
+                return self.reply({"error": "invalid_grant", "error_description": "Not Found: refresh token, client id and secret are required"}, 400)
+            return self.reply({"access_token": secrets.token_hex(16), "refresh_token": secrets.token_hex(16), "expires_in": 3600})
         if path == "/repairlink/pricecheck":
             return self.reply({"PriceCheckItems": [dict(PartId=i["PartId"], QuantityAvailable=str(q), QuantityDisplay="Available" if q else "Not Available")
                                                    for i in body.get("PriceCheckItems", []) for q in [sum(map(stock_of(i["PartId"]).get, ("Store", "Network")))]]})

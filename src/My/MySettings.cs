@@ -27,6 +27,13 @@ namespace VIP.My {
         }
 
         [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://azeo.autozone.com")]
+        public string AutoZoneSoap_Server {
+            get => (string)this["AutoZoneSoap_Server"];
+            set => this["AutoZoneSoap_Server"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
         [global::System.Configuration.DefaultSettingValue("True")]
         public bool CheckForUpdate {
             get => (bool)this["CheckForUpdate"];
@@ -59,6 +66,13 @@ namespace VIP.My {
         public string EngineSpecs_Server {
             get => (string)this["EngineSpecs_Server"];
             set => this["EngineSpecs_Server"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://rwd-sms.firstcallonline.com")]
+        public string FirstCall_Server {
+            get => (string)this["FirstCall_Server"];
+            set => this["FirstCall_Server"] = value;
         }
 
         [global::System.Configuration.UserScopedSetting()]
@@ -248,6 +262,13 @@ namespace VIP.My {
         public string Recalls_Server {
             get => (string)this["Recalls_Server"];
             set => this["Recalls_Server"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://api.oeconnection.com")]
+        public string RepairLink_Server {
+            get => (string)this["RepairLink_Server"];
+            set => this["RepairLink_Server"] = value;
         }
 
         [global::System.Configuration.UserScopedSetting()]
