@@ -111,7 +111,7 @@ public partial class Form_main
     {
         send_estimate_as_email = true;
         PrepareToPrintTALRONOR3(sender, e);
-        bool isInvoice = Operators.CompareString(PrintAS, "Invoice", false) == 0;
+        bool isInvoice = Conversion.Val(Invoice.InvoiceID) > 0d;
         string PDF;
         try
         {
