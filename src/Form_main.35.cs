@@ -5879,7 +5879,8 @@ public partial class Form_main
         else if (Operators.CompareString(ShopType, "HVAC", false) == 0)
             Label_VIN_Label.Text = "SER.:";
     }
-    public void Go_to_SVC_History() { My.MyProject.Forms.Form_MainContainer.Show_ServiceHistory(Customer); }
+    // After the link's click is done: the history closes this form.
+    public void Go_to_SVC_History() { My.MyProject.Forms.Form_MainContainer.BeginInvoke(new Action<Class_Customers>(My.MyProject.Forms.Form_MainContainer.Show_ServiceHistory), Customer); }
     // The oil type of the first line that names one, read from the descriptions as Get_Oil_Brand reads the brand.
     public string Get_Oil_Viscosity()
     {
