@@ -840,6 +840,7 @@ namespace VIP
                     _ListviewInPrEx_Invoices.DrawItem -= ListviewInPrEx_Invoices_DrawItem;
                     _ListviewInPrEx_Invoices.DrawSubItem -= ListviewInPrEx_Invoices_DrawSubItem;
                     _ListviewInPrEx_Invoices.ColumnClick -= ListviewInPrEx_Invoices_ColumnClick;
+                    _ListviewInPrEx_Invoices.Click -= ListviewInPrEx_Invoices_Click;
                 }
 
                 _ListviewInPrEx_Invoices = value;
@@ -849,6 +850,7 @@ namespace VIP
                     _ListviewInPrEx_Invoices.DrawItem += ListviewInPrEx_Invoices_DrawItem;
                     _ListviewInPrEx_Invoices.DrawSubItem += ListviewInPrEx_Invoices_DrawSubItem;
                     _ListviewInPrEx_Invoices.ColumnClick += ListviewInPrEx_Invoices_ColumnClick;
+                    _ListviewInPrEx_Invoices.Click += ListviewInPrEx_Invoices_Click;
                 }
             }
         }
