@@ -398,7 +398,22 @@ namespace VIP
             e.Result = "Service not available";
         }
 
-        private void BackgroundWorker_Repair_Estimates_Invoices_DoWork(object sender, DoWorkEventArgs e) => Not_Available(e);
+        // Sets the status flags left empty on estimates and invoices to what the workflow board and the
+        // daily sheet put there when they open one (Correct_Corrupted_Estimate, Repair_FullyPaid_Invoice,
+        // Correct_Corrupted_InProgress_Invoice), and counts the rows of each kind.
+        private void BackgroundWorker_Repair_Estimates_Invoices_DoWork(object sender, DoWorkEventArgs e)
+        {
+            string Empty(string Columns) => "(IFNULL(" + Columns.Replace(",", ",'')='' OR IFNULL(") + ",'')='')";
+            string Fill(string Columns, string Value) => string.Join(",", Array.ConvertAll(Columns.Split(','), c => c + "=IF(IFNULL(" + c + ",'')=''," + Value + "," + c + ")"));
+            using (var conn = new MySqlConnection(Mysql_GlobalData.MySQLConfig.ServerString))
+            {
+                conn.Open();
+                NumberOf_Estimates = new MySqlCommand("UPDATE estimates_list SET Override_Epa='0',Override_SS='0',Is_Estimate='1',Is_Authorized='0',Is_Busy='none' WHERE " + Empty("Override_Epa,Override_SS,Is_Estimate,Is_Authorized,Is_Busy"), conn).ExecuteNonQuery();
+                NumberOf_FullyPaid_Invoices = new MySqlCommand("UPDATE invoices_list SET TimeClosed=IF(STR_TO_DATE(Closed,'%Y-%m-%d') IS NULL,TimeCreated,TimeClosed),Closed=IF(STR_TO_DATE(Closed,'%Y-%m-%d') IS NULL,Created,Closed)," + Fill("Override_Epa,Override_SS,Is_CCFees,Is_Refunded", "'0'") + ",Is_Invoiced='1',Is_Voided='0',Is_Busy='none' WHERE Is_FullyPaid='1' AND (" + Empty("Closed,Override_Epa,Override_SS,Is_CCFees,Is_Invoiced,Is_Refunded,Is_Voided,Is_Busy") + " OR STR_TO_DATE(Closed,'%Y-%m-%d') IS NULL)", conn).ExecuteNonQuery();
+                NumberOf_Inprogress_Invoices = new MySqlCommand("UPDATE invoices_list SET Closed='none',Override_Epa='0',Override_SS='0',Is_CCFees='0',Is_Invoiced='1',Is_Refunded='0',Is_Voided='0',Is_FullyPaid='0',Is_Busy='none' WHERE " + Empty("Closed,Override_Epa,Override_SS,Is_CCFees,Is_Invoiced,Is_Refunded,Is_Voided,Is_FullyPaid,Is_Busy"), conn).ExecuteNonQuery();
+            }
+            e.Result = "Repaired: " + NumberOf_Estimates + " estimates, " + NumberOf_Inprogress_Invoices + " invoices in progress, " + NumberOf_FullyPaid_Invoices + " paid invoices";
+        }
         private void BackgroundWorker_ResetSubID_DoWork(object sender, DoWorkEventArgs e) => Not_Available(e);
         private void BackgroundWorker_SMS_Import_CustomersList_DoWork(object sender, DoWorkEventArgs e) => Not_Available(e);
         private void BackgroundWorker_SMS_Import_Estimate_PartsLabor_DoWork(object sender, DoWorkEventArgs e) => Not_Available(e);
@@ -410,7 +425,11 @@ namespace VIP
         private void BackgroundWorker_Temp_Get_CustomerID_DoWork(object sender, DoWorkEventArgs e) => Not_Available(e);
         private void BackgroundWorker_Temp_Phone_Email_DoWork(object sender, DoWorkEventArgs e) => Not_Available(e);
         private void BackgroundWorker_Temp_Vehicles_DoWork(object sender, DoWorkEventArgs e) => Not_Available(e);
-        private void BackgroundWorker_Repair_Estimates_Invoices_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) => Show_Imported(e.Result);
+        private void BackgroundWorker_Repair_Estimates_Invoices_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            Label_Notification.ForeColor = e.Error == null ? Color.LimeGreen : Color.Crimson;
+            Label_Notification.Text = e.Error == null ? Conversions.ToString(e.Result) : "Error: " + e.Error.Message;
+        }
         private void BackgroundWorker_ResetSubID_DoWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) => Show_Imported(e.Result);
         private void BackgroundWorker_SMS_Import_CustomersList_DoWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) => Show_Imported(e.Result);
         private void BackgroundWorker_SMS_Import_Estimate_PartsLabor_DoWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) => Show_Imported(e.Result);

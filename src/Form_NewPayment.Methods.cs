@@ -639,6 +639,12 @@ namespace VIP
             }
             TextBox_Amount.Text = TextBox_BalanceDue.Text;
             Label_MainTitle.Text = "New Payment";
+            // A refund pays back what was paid: a payment of minus the payments.
+            if (!Is_Fleet && Conversion.Val(Invoice.Is_Refunded) == 1d)
+            {
+                TextBox_Amount.Text = Strings.Format(-Conversion.Val(Invoice.Payments), "0.00");
+                Label_MainTitle.Text = "Refund";
+            }
         }
 
         private void Form_NewPayment_Closed(object sender, EventArgs e)

@@ -2132,6 +2132,9 @@ public partial class Form_main
             Label_Notification.Text = "Invoice was Refunded";
             Timer_ClearNotification.Start();
             Update_Main_Header();
+            // The money paid goes back as a refund payment; saving it marks the invoice "Refunded" (Form_NewPayment).
+            My.MyProject.Forms.Form_NewPayment = null;
+            My.MyProject.Forms.Form_NewPayment.ShowDialog();
         }
         else
         {
