@@ -56,7 +56,7 @@ namespace VIP.Tests
 
         // Polls through the dialog's own message loop (no timer runs there under Mono) and closes
         // it, with the shadow behind it, once done() holds (or its time is up).
-        static void CloseWhen(Form dialog, Func<bool> done)
+        internal static void CloseWhen(Form dialog, Func<bool> done)
         {
             if (dialog.IsDisposed || !dialog.Visible)
                 return;

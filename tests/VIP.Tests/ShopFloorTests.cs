@@ -1,0 +1,115 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using VIP;
+using Xunit;
+
+namespace VIP.Tests
+{
+    // The workflow board's checkout and fleet views, the refund, the card entry and the local repair.
+    public class ShopFloorTests : FormsTest
+    {
+        static ShopFloorTests() => Local.UseTestServer();
+
+        [Fact]
+        public void ReadyForCheckout_PutsTheInvoiceInTheCheckoutView()
+        {
+            var main = OpenInvoice("200.00", "0.00");
+            string id = main.Invoice.InvoiceID;
+            var status = VIP.My.MyProject.Forms.Form_Status;
+            status.Invoice = main.Invoice;
+            status.Estimate = main.Estimate;
+            status.Invoice_Status = true;
+            status.Show();
+            status.Button_ReadyForCheckout.PerformClick();
+            Local.WaitFor(() => Local.Scalar("SELECT Is_Invoiced FROM invoices_list WHERE InvoiceID=@id", "@id", id).ToString() == "2");
+            Assert.Equal("Ready for Checkout", Local.Scalar("SELECT Status FROM invoices_list WHERE InvoiceID=@id", "@id", id));
+        }
+
+        [Fact]
+        public void UnpaidFleetStatements_AreListedOnTheBoard()
+        {
+            Local.SignIn();
+            using (Local.Keep("fleet_statements", "Company='Fleet Test Co'"))
+            {
+                Local.Scalar("INSERT INTO fleet_statements(CustomerID,Company,Created,TimeCreated,Qty_Invoices,GrandTotal,BalanceDue,Is_FullyPaid) VALUES(7,'Fleet Test Co','2026-12-01','9:00 AM',1,250,250,'0')");
+                var container = VIP.My.MyProject.Forms.Form_MainContainer;
+                container.Load_WorkFlow_AS = "InProgress Estimates";
+                container.Open_WorkFlow();
+                var board = VIP.My.MyProject.Forms.Form_WorkFlow;
+                Local.WaitFor(() => board.Button_FleetStatements_UnPaid.Enabled);
+                board.Button_FleetStatements_UnPaid.PerformClick();
+                Local.WaitFor(() => board.Listview_Fleets.Items.Cast<ListViewItem>().Any(row => row.SubItems[4].Text == "Fleet Test Co"));
+                Assert.Contains(board.Fleet_Accounts_List, s => s.Company == "Fleet Test Co" && Conversion.Val(s.BalanceDue) == 250);
+                Assert.True(board.Panel_Estimates_Invoices.Visible);
+            }
+        }
+
+        [Fact]
+        public void Refund_IsSavedAsAPaymentAndMarksTheInvoiceRefunded()
+        {
+            var main = OpenInvoice("90.00", "90.00");
+            string id = main.Invoice.InvoiceID;
+            Pay(() => main.Prepare_Refund(), id);
+            Assert.Equal("-90.00", Local.Scalar("SELECT Amount FROM invoice_payments WHERE InvoiceID=@id ORDER BY PaymentID DESC LIMIT 1", "@id", id).ToString());
+            Assert.Equal("Refunded", Local.Scalar("SELECT Status FROM invoices_list WHERE InvoiceID=@id", "@id", id));
+            Assert.Equal("1", Local.Scalar("SELECT Is_Refunded FROM invoices_list WHERE InvoiceID=@id", "@id", id).ToString());
+        }
+
+        [Fact]
+        public void ManualCardEntry_OpensTheCardDetails()
+        {
+            OpenInvoice("30.00", "0.00");
+            var pay = VIP.My.MyProject.Forms.Form_NewPayment;
+            pay.Show();
+            pay.GroupBox_MorePaymentsOptions.Show();
+            pay.Button_ManualEntry.PerformClick();
+            Assert.Equal("Card", pay.Payment.PaymentMethod);
+            Assert.Equal("New Payment:    30.00", pay.Label_NewPayment.Text);
+        }
+
+        [Fact]
+        public void Repair_FillsEmptyStatusFlags()
+        {
+            Local.SignIn();
+            using (Local.Keep("estimates_list", "CustomerName='Repair Test'"))
+            {
+                Local.Scalar("INSERT INTO estimates_list(CustomerName,Is_Estimate,Is_Busy) VALUES('Repair Test','1','')");
+                var tools = VIP.My.MyProject.Forms.Form_ImportCustomersExcel;
+                tools.BackgroundWorker_Repair_Estimates_Invoices.RunWorkerAsync();
+                Local.WaitFor(() => !tools.BackgroundWorker_Repair_Estimates_Invoices.IsBusy);
+                Assert.Equal("none", Local.Scalar("SELECT Is_Busy FROM estimates_list WHERE CustomerName='Repair Test'"));
+                Assert.StartsWith("Repaired: ", tools.Label_Notification.Text);
+            }
+        }
+
+        // An invoice of the given total with the given payments, open on the estimate screen.
+        static Form_main OpenInvoice(string total, string payments)
+        {
+            var main = Local.SignIn();
+            bool paid = total == payments;
+            string balance = (decimal.Parse(total) - decimal.Parse(payments)).ToString("0.00");
+            string id = Local.Scalar("INSERT INTO invoices_list(EstimateID,CustomerID,VehicleID,Created,Closed,Total,Payments,BalanceDue,Status,Is_Invoiced,Is_FullyPaid) VALUES(0,0,0,'2026-12-18','none',@t,@p,@b,@s,'1',@f); SELECT LAST_INSERT_ID()",
+                "@t", total, "@p", payments, "@b", balance, "@s", paid ? "Paid" : "Awaiting Start", "@f", paid ? "1" : "0").ToString();
+            main.Invoice = new Class_Invoice { InvoiceID = id, EstimateID = "0", CustomerID = "0", VehicleID = "0", SMT_ID = "0", Total = total, Payments = payments, BalanceDue = balance, Is_FullyPaid = paid ? "1" : "0", Is_Refunded = "0", Is_Voided = "0", Is_Invoiced = "1", Status = paid ? "Paid" : "Awaiting Start" };
+            return main;
+        }
+
+        // The payment form opens as a dialog; there the cashier takes the amount it offers in cash.
+        static void Pay(Action open, string id)
+        {
+            long before = (long)Local.Scalar("SELECT COUNT(*) FROM invoice_payments WHERE InvoiceID=@id", "@id", id);
+            using (new Local.OnShown<Form_NewPayment>(pay => pay.BeginInvoke(new Action(() =>
+            {
+                pay.Button_Cash.PerformClick();
+                pay.Button_PayCash.PerformClick();
+                PaymentTests.CloseWhen(pay, () => (long)Local.Scalar("SELECT COUNT(*) FROM invoice_payments WHERE InvoiceID=@id", "@id", id) > before && !pay.BackgroundWorker_WritePayment.IsBusy);
+            }))))
+            {
+                open();
+                Local.WaitFor(() => (long)Local.Scalar("SELECT COUNT(*) FROM invoice_payments WHERE InvoiceID=@id", "@id", id) > before);
+            }
+        }
+    }
+}
