@@ -639,6 +639,9 @@ namespace VIP
 
         private void CheckAutoFillNamesToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // The check writer, whose payee box fills in the names, amounts and memos of the checkbook.
+            My.MyProject.Forms.Form_Checks = null;
+            _ = My.MyProject.Forms.Form_Checks.ShowDialog();
         }
 
         public void Check_LastDate_Reported_To_TALRONOR()

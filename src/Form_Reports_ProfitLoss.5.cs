@@ -198,9 +198,8 @@ public partial class Form_Reports_ProfitLoss : System.Windows.Forms.Form
 
         Expenses.AccountID = Selected_AccountID;
         Is_Insert_Expense = false;
-        // The amount stays as the raw trimmed text; no numeric check happens here, so a
-        // non-numeric entry reaches the database as typed.
-        Expenses.Amount = TextBox_ExpenseAmount.Text.Trim();
+        // The amount goes to a decimal column as a number; an empty or non-numeric entry is 0.00.
+        Expenses.Amount = Strings.Format(Conversion.Val(TextBox_ExpenseAmount.Text.Trim()), "0.00");
         Expenses.PaymentType = ComboBox_PaymentType.Text;
     }
 
