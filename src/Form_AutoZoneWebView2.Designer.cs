@@ -210,8 +210,16 @@ namespace VIP
             return false;
         }
 
-        /// <summary>Writes the cart lines to shopping_cart and the estimate rows to estimate_partslabor, linked by CartID.</summary>
         private void BackgroundWorker_Insert_PartsLabor_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = Insert_Cart_And_Parts(ShoppingCart_List, PartsLabor_List, Estimate.EstimateID);
+        }
+
+        /// <summary>
+        /// Writes the cart lines to shopping_cart and the estimate rows to estimate_partslabor, linked by CartID;
+        /// gives the id of the first estimate row, or the error. The estimate screen's speed-dial import uses it too.
+        /// </summary>
+        internal static object Insert_Cart_And_Parts(List<Class_ShoppingCart> ShoppingCart_List, List<Class_PartsLabor> PartsLabor_List, string EstimateID)
         {
             using (var connection = new MySqlConnection(Mysql_GlobalData.MySQLConfig.ServerString))
             {
@@ -250,7 +258,7 @@ namespace VIP
                         if (Operators.CompareString(part.Type, "Part", false) == 0 && CartIDs.Count > 0)
                             part.CartID = CartIDs.Dequeue();
                         var command = new MySqlCommand("INSERT INTO estimate_partslabor(EstimateID,JobID,Type,Code,Line,Vendor,PartNumber,Description,Core,Cost,Sell,Qty,Disc,TaxRate,Total_Cost,Total_Sell,ProductID,CartID) VALUES(@EstimateID,@JobID,@Type,@Code,@Line,@Vendor,@PartNumber,@Description,@Core,@Cost,@Sell,@Qty,@Disc,@TaxRate,@Total_Cost,@Total_Sell,@ProductID,@CartID); SELECT LAST_INSERT_ID()", connection);
-                        command.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
+                        command.Parameters.AddWithValue("@EstimateID", EstimateID);
                         command.Parameters.AddWithValue("@JobID", part.JobID);
                         command.Parameters.AddWithValue("@Type", part.Type);
                         command.Parameters.AddWithValue("@Code", part.Code);
@@ -273,11 +281,11 @@ namespace VIP
                         if (firstID == 0)
                             firstID = id;
                     }
-                    e.Result = firstID;
+                    return firstID;
                 }
                 catch (MySqlException ex)
                 {
-                    e.Result = ex.Message;
+                    return ex.Message;
                 }
             }
         }

@@ -1001,7 +1001,7 @@ public partial class Form_MainContainer : Form, IMessageFilter
 
     public bool CarfaxHistory_IsActivated;
 
-    public Class_Authentication Authentication;
+    public Class_Authentication Authentication = new Class_Authentication();
 
     public bool VIP_JustOpened;
 

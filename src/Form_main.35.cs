@@ -504,12 +504,12 @@ public partial class Form_main
 
     private void BackgroundWorker_AddShoppingCart_SpeedDial_DoWork(object sender, DoWorkEventArgs e)
     {
-        // Left empty: calls the vendor speed-dial import; no stand-in.
+        // Left empty: the speed-dial cart lines go in with their part lines (BackgroundWorker_InsertPart_SpeedDial).
     }
 
     private void BackgroundWorker_AddShoppingCart_SpeedDial_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
-        // Left empty: calls the vendor speed-dial import; no stand-in.
+        // Left empty: nothing starts this worker.
     }
 
     private void BackgroundWorker_Add_DeclinedJob_DoWork(object sender, DoWorkEventArgs e)
@@ -1441,12 +1441,23 @@ public partial class Form_main
 
     private void BackgroundWorker_InsertPart_SpeedDial_DoWork(object sender, DoWorkEventArgs e)
     {
-        // Left empty: calls the vendor speed-dial import; no stand-in.
+        // The quote Module1 parsed: its cart lines and the estimate's part lines, linked by CartID.
+        e.Result = Form_AutoZoneWebView2.Insert_Cart_And_Parts(ShoppingCart_List, PartsLabor_list, Estimate.EstimateID);
     }
 
     private void BackgroundWorker_InsertPart_SpeedDial_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
-        // Left empty: calls the vendor speed-dial import; no stand-in.
+        if (Conversion.Val(e.Result) > 0d)
+        {
+            Load_PartsLabor(false, 0);
+        }
+        else
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = Conversions.ToString(e.Result);
+            Timer_ClearNotification.Start();
+        }
     }
 
     private void BackgroundWorker_InsertPurchaseOrder_SpeedDial_DoWork(object sender, DoWorkEventArgs e)
@@ -4699,7 +4710,10 @@ public partial class Form_main
 
     private void Timer_Import_SpeedDial_Tick(object sender, EventArgs e)
     {
-        // Left empty: calls the vendor speed-dial import (parts cart of an online catalog); no stand-in.
+        // Module1 starts the timer once a quoted part; the last start brings the whole quote in.
+        Timer_Import_SpeedDial.Stop();
+        if (!BackgroundWorker_InsertPart_SpeedDial.IsBusy)
+            BackgroundWorker_InsertPart_SpeedDial.RunWorkerAsync();
     }
 
     private void Timer_Label_Click_Tick(object sender, EventArgs e)

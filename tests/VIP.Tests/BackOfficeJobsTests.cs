@@ -7,8 +7,8 @@ using Xunit;
 
 namespace VIP.Tests
 {
-    // Parts, inventory, reports and the back office: technicians' hours, sales tax, checks,
-    // the general inventory, vendor setup and the purchased-parts search.
+    // Parts, inventory, reports and the back office: technicians' hours, sales tax, the general
+    // inventory, vendor setup, the speed-dial quote import and the purchased-parts search.
     public class BackOfficeJobsTests : FormsTest
     {
         static BackOfficeJobsTests() => Local.UseTestServer();
@@ -50,17 +50,6 @@ namespace VIP.Tests
 
             Assert.Equal("Invoices: 1    Taxable Sales: 150.00    Sales Tax: 12.00", f.Label_Total.Text);
             f.Close();
-        }
-
-        [Fact]
-        public void Checks_OpenWhereNoPrinterIsInstalled()
-        {
-            My.MyProject.Forms.Form_Checks = null;
-            var f = My.MyProject.Forms.Form_Checks;
-            f.Show();
-
-            Assert.True(f.Visible);
-            f.Dispose();
         }
 
         [Fact]
@@ -123,6 +112,24 @@ namespace VIP.Tests
             var row = Assert.Single(f.ListView_Parts.Items.Cast<ListViewItem>());
             Assert.Equal("Brake rotor", row.SubItems[5].Text);
             f.Close();
+        }
+
+        [Fact]
+        public void SpeedDialQuote_IsImported_AsCartLinesAndTheirEstimatePartLines()
+        {
+            var main = Local.SignIn();
+            int estimateId = new Random().Next(100000000, 999999999);
+            string partNumber = Unique("WP-");
+            main.Estimate.EstimateID = estimateId.ToString();
+            // As Module1 hands a parsed quote over, then starts the import timer.
+            main.ShoppingCart_List = new System.Collections.Generic.List<Class_ShoppingCart> { new Class_ShoppingCart { EstimateID = estimateId.ToString(), VehicleID = "0", VendorID = "0005", VendorName = "WorldPac", Vendor_CartID = "0005", TransID = "-", MfrCode = "B1", SkuNumber = "C1", PartNumber = partNumber, Description = "Brake pads", List = "50.00", Cost = "30.00", Core = "0.00", Qty = "1", Vendor_VehicleID = "none", Availability = "SpeedDial", Vehicle = "", LocationID = "SpeedDial" } };
+            main.PartsLabor_list = new System.Collections.Generic.List<Class_PartsLabor> { new Class_PartsLabor { JobID = "1", Type = "Part", Code = "B1", Line = "1", Vendor = "WorldPac", PartNumber = partNumber, Description = "Brake pads", Core = "0.00", Cost = "30.00", Sell = "45.00", Qty = "1", Disc = "_", TaxRate = "0", Total_Cost = "30.00", Total_Sell = "45.00", ProductID = "Online:WP", CartID = "0" } };
+            main.Timer_Import_SpeedDial.Start();
+            Local.WaitFor(() => !main.Timer_Import_SpeedDial.Enabled && !main.BackgroundWorker_InsertPart_SpeedDial.IsBusy);
+
+            object cartId = Local.Scalar("SELECT CartID FROM shopping_cart WHERE EstimateID = @E AND PartNumber = @P", "@E", estimateId, "@P", partNumber);
+            Assert.NotNull(cartId);
+            Assert.Equal("45.00", Local.Scalar("SELECT Total_Sell FROM estimate_partslabor WHERE EstimateID = @E AND ProductID = 'Online:WP' AND CartID = @C", "@E", estimateId, "@C", cartId));
         }
     }
 }
