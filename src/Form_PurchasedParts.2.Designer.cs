@@ -12,6 +12,7 @@ public partial class Form_PurchasedParts : System.Windows.Forms.Form
         Label_loading = new System.Windows.Forms.Label();
         Label_date = new System.Windows.Forms.Label();
         PrintDocument_Summary = new System.Drawing.Printing.PrintDocument();
+        PrintDocument_Summary.PrintPage += PrintDocument_Summary_PrintPage;
         Label_SubTitle = new System.Windows.Forms.Label();
         TextBox_Search = new System.Windows.Forms.TextBox();
         Button_Search = new System.Windows.Forms.Button();
