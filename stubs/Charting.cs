@@ -1,8 +1,8 @@
 // Stand-in for System.Windows.Forms.DataVisualization.Charting (the framework's chart control), whose
 // Mono copy throws on ChartAreas.Add and Series.Add. It holds only the members the program calls and
-// draws the two chart types the program uses: a pie (one slice per point of the first series) and
-// columns (the points of every series side by side per X value), each point in its own colour, the
-// series' colour or the palette's, with their labels and a legend.
+// draws the chart types the program uses: a pie (one slice per point of the first series), columns
+// (the points of every series side by side per X value), and lines and areas joining a series' points,
+// each point in its own colour, the series' colour or the palette's, with their labels and a legend.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
