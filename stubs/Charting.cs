@@ -80,7 +80,15 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         public string ChartArea { get; set; }
         public string Legend { get; set; }
-        public SeriesChartType ChartType { get; set; } = SeriesChartType.Column;
+        internal Chart Owner;
+        private SeriesChartType chartType = SeriesChartType.Column;
+
+        /// <summary>A change of type repaints the chart that holds the series.</summary>
+        public SeriesChartType ChartType
+        {
+            get { return chartType; }
+            set { chartType = value; Owner?.Invalidate(); }
+        }
         public Font Font { get; set; } = new Font("Microsoft Sans Serif", 8f);
         public Color LabelForeColor { get; set; } = Color.Black;
         public string Label { get; set; } = "";
@@ -108,6 +116,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         protected override void InsertItem(int index, T item)
         {
             base.InsertItem(index, item);
+            if (item is Series series)
+                series.Owner = chart;
             chart.Invalidate();
         }
 
@@ -321,6 +331,15 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 }
                 using (var pen = new Pen(color, 2f))
                     g.DrawLines(pen, points);
+                for (int c = 0; c < points.Length; c++)
+                {
+                    DataPoint point = shown[s].Points[c];
+                    Font font = point.Font ?? shown[s].Font;
+                    string text = LabelOf(shown[s], point);
+                    SizeF measured = g.MeasureString(text, font);
+                    using (var brush = new SolidBrush(Pick(point.LabelForeColor, shown[s].LabelForeColor)))
+                        g.DrawString(text, font, brush, points[c].X - measured.Width / 2f, points[c].Y - measured.Height);
+                }
             }
         }
 
