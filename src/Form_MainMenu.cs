@@ -132,11 +132,13 @@ namespace VIP
             My.MyProject.Forms.Form_MainContainer.Close_AllForms_Auto(FM);
         }
 
-        // These screens only Close(); the menu comes back when they close, as the daily sheet's Close does.
+        // These screens only Close(); the menu comes back when the user closes them, as the daily sheet's Close does.
         private void Open_Report(Form FM)
         {
             FM.FormClosed += (s, a) =>
             {
+                if (a.CloseReason != CloseReason.UserClosing)
+                    return;
                 My.MyProject.Forms.Form_MainMenu = null;
                 My.MyProject.Forms.Form_MainMenu.User = User;
                 My.MyProject.Forms.Form_MainMenu.Adjust_Resolution();
