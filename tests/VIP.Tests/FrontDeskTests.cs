@@ -1,0 +1,121 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using VIP;
+using Xunit;
+
+namespace VIP.Tests
+{
+    // The front desk around the estimate screen: its dropped-off state and oil type, the service
+    // history, the customers list, a customer's rename, Add Vehicle's way back to Select Vehicle.
+    public class FrontDeskTests : FormsTest
+    {
+        static FrontDeskTests() => Local.UseTestServer();
+
+        static string Unique(string name) => name + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        static Class_Customers SavedCustomer(string name)
+        {
+            Local.Scalar("INSERT INTO customers_list(Name, CellLabel, CellPhone, WorkLabel, City, CustomerType) VALUES(@n, 'Cell', '', 'Work', 'Oldtown', 'Person')", "@n", name);
+            string id = Local.Scalar("SELECT CustomerID FROM customers_list WHERE Name=@n", "@n", name).ToString();
+            return new Class_Customers { CustomerID = id, Name = name, CellLabel = "Cell", CellPhone = "", WorkLabel = "Work", City = "Oldtown", Email = "none", Customer_Memo = "none", IsFleet = "0", IsTaxExempt = "0", TaxID = "none", CustomerType = "Person", TaxClass = "Sales Tax", ReferralSource = "none" };
+        }
+
+        [Fact]
+        public void DroppedOff_Ticked_MovesTheEstimateToTheDroppedOffList()
+        {
+            var main = Local.SignIn();
+            main.Create_QuickEstimate();
+            Local.WaitFor(() => !string.IsNullOrEmpty(main.Estimate.EstimateID));
+            main.CheckBox_DroppedOff.Checked = true;
+            Assert.Equal("2", Local.Scalar("SELECT Is_Estimate FROM estimates_list WHERE EstimateID=@id", "@id", main.Estimate.EstimateID));
+            main.CheckBox_DroppedOff.Checked = false;
+            Assert.Equal("1", Local.Scalar("SELECT Is_Estimate FROM estimates_list WHERE EstimateID=@id", "@id", main.Estimate.EstimateID));
+        }
+
+        [Fact]
+        public void OilViscosity_IsReadFromTheLinesDescriptions()
+        {
+            var main = Local.SignIn();
+            ListViewItem Line(string description) => new ListViewItem(new[] { "", "1", "Part", "", "", "", description });
+            main.ListView_Parts.Items.Add(Line("Oil filter"));
+            Assert.Equal("none", main.Get_Oil_Viscosity());
+            main.ListView_Parts.Items.Add(Line("Mobil 1 Full Synthetic 5W-30"));
+            Assert.Equal("FULL SYNTHETIC", main.Get_Oil_Viscosity());
+            main.ListView_Parts.Items.Insert(0, Line("Synthetic Blend 5W-20"));
+            Assert.Equal("SYNTHETIC BLEND", main.Get_Oil_Viscosity());
+        }
+
+        [Fact]
+        public void ServiceHistory_ListsTheCustomersInvoices()
+        {
+            Local.SignIn();
+            var customer = SavedCustomer(Unique("Hal History"));
+            Local.Scalar("INSERT INTO invoices_list(CustomerID, VehicleID, Closed, VehicleInfo, Mileage_Out, Total) VALUES(@c, 0, '2026-01-02', '2015@Honda@Civic@VIN@ABC123@none', '45210', '123.45')", "@c", customer.CustomerID);
+            My.MyProject.Forms.Form_MainContainer.Show_ServiceHistory(customer);
+            var history = My.MyProject.Forms.Form_SearchInvoices_ByCustomer;
+            Local.WaitFor(() => history.ListviewInPrEx_Invoices.Items.Count == 1);
+            Assert.Equal("123.45", history.ListviewInPrEx_Invoices.Items[0].SubItems[13].Text);
+            Assert.Equal("1", history.Label_NumberOfVisits.Text);
+        }
+
+        [Fact]
+        public void CustomersList_ShowAll_ListsAndDrawsTheCustomers()
+        {
+            string name = Unique("Sam ShowAll");
+            SavedCustomer(name);
+            My.MyProject.Forms.Form_CustomersList = null;
+            var f = My.MyProject.Forms.Form_CustomersList;
+            int drawn = 0;
+            f.ListView_CustomersList.DrawSubItem += (s, e) => drawn++;
+            f.Show();
+            f.Button_ShowAllCustomers.PerformClick();
+            Local.WaitFor(() => f.ListView_CustomersList.Items.Cast<ListViewItem>().Any(item => item.SubItems[2].Text == name));
+            f.ListView_CustomersList.Refresh();
+            Local.WaitFor(() => drawn > 0);
+            f.Close();
+        }
+
+        [Fact]
+        public void EditCustomer_Rename_ReachesHisEstimatesAndInvoices()
+        {
+            string name = Unique("Ria Rename");
+            var customer = SavedCustomer(name);
+            Local.Scalar("INSERT INTO estimates_list(CustomerID, CustomerName) VALUES(@c, @n)", "@c", customer.CustomerID, "@n", name);
+            Local.Scalar("INSERT INTO invoices_list(CustomerID, CustomerName) VALUES(@c, @n)", "@c", customer.CustomerID, "@n", name);
+            My.MyProject.Forms.Form_AddEdit_Customer = null;
+            var f = My.MyProject.Forms.Form_AddEdit_Customer;
+            f.NewCustomer = customer;
+            f.Estimate = new Class_Estimate();
+            f.CheckIfCustomerExist = false;
+            f.CreateCustomer = false;
+            f.ByPass_Warning = true;
+            f.Show();
+            Local.WaitFor(() => f.TextBox_Name.Text == name);
+            f.TextBox_Name.Text = name + " Jr";
+            f.Button_Save.PerformClick();
+            Local.WaitFor(() => f.IsDisposed);
+
+            Assert.Equal(name + " Jr", Local.Scalar("SELECT CustomerName FROM estimates_list WHERE CustomerID=@c", "@c", customer.CustomerID));
+            Assert.Equal(name + " Jr", Local.Scalar("SELECT CustomerName FROM invoices_list WHERE CustomerID=@c", "@c", customer.CustomerID));
+        }
+
+        [Fact]
+        public void AddVehicle_FromSelectVehicle_BackReturnsThereWithTheCustomer()
+        {
+            Local.SignIn();
+            var customer = SavedCustomer(Unique("Bo Back"));
+            My.MyProject.Forms.Form_AddVehicle = null;
+            var f = My.MyProject.Forms.Form_AddVehicle;
+            f.From_Form_AddVehicle = true;
+            f.Customer = customer;
+            f.Vehicle = new Class_Vehicles();
+            f.Show();
+            f.Button_Cancel2.PerformClick();
+            Local.WaitFor(() => f.IsDisposed);
+            var select = My.MyProject.Forms.Form_SelectVehicle;
+            Assert.True(select.Visible);
+            Assert.Equal(customer.CustomerID, select.Customer.CustomerID);
+        }
+    }
+}
