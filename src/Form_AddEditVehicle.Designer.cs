@@ -1325,7 +1325,21 @@ namespace VIP
         {
             get => _BackgroundWorker_DecodeVIN_NHTSA;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _BackgroundWorker_DecodeVIN_NHTSA = value;
+            set
+            {
+                if (_BackgroundWorker_DecodeVIN_NHTSA != null)
+                {
+                    _BackgroundWorker_DecodeVIN_NHTSA.DoWork -= BackgroundWorker_DecodeVIN_NHTSA_DoWork;
+                    _BackgroundWorker_DecodeVIN_NHTSA.RunWorkerCompleted -= BackgroundWorker_DecodeVIN_NHTSA_RunWorkerCompleted;
+                }
+
+                _BackgroundWorker_DecodeVIN_NHTSA = value;
+                if (_BackgroundWorker_DecodeVIN_NHTSA != null)
+                {
+                    _BackgroundWorker_DecodeVIN_NHTSA.DoWork += BackgroundWorker_DecodeVIN_NHTSA_DoWork;
+                    _BackgroundWorker_DecodeVIN_NHTSA.RunWorkerCompleted += BackgroundWorker_DecodeVIN_NHTSA_RunWorkerCompleted;
+                }
+            }
         }
 
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_DecodeVIN_NHTSA_Recalls

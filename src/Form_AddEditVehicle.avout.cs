@@ -21,7 +21,20 @@ namespace VIP {
         internal virtual global::System.Windows.Forms.Timer Timer_Close { get; set; }
         internal virtual global::System.Windows.Forms.Button Button_Save { get; set; }
         internal virtual global::System.Windows.Forms.TextBox TextBox_state { get; set; }
-        internal virtual global::System.Windows.Forms.Button Button_Search { get; set; }
+        internal virtual global::System.Windows.Forms.Button Button_Search
+        {
+            get => _Button_Search;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Button_Search != null)
+                    _Button_Search.Click -= Button_Search_Click;
+                _Button_Search = value;
+                if (_Button_Search != null)
+                    _Button_Search.Click += Button_Search_Click;
+            }
+        }
+        private global::System.Windows.Forms.Button _Button_Search;
         internal virtual global::System.Windows.Forms.LinkLabel LinkLabel_AddMemo { get; set; }
         internal virtual global::System.Windows.Forms.CheckBox CheckBox_ReportToCarFax { get; set; }
         internal virtual global::System.ComponentModel.BackgroundWorker BackgroundWorker_Transfer_Unassigned_Vehicle { get; set; }

@@ -114,7 +114,8 @@ namespace VIP
         public void Prepare_Data()
         {
             Vehicle.CustomerID = Conversion.Val(Customer.CustomerID) > 0d ? Customer.CustomerID : Conversions.ToString(-1);
-            Vehicle.Year = BlankToNone(ComboBox_Year.Text.StartsWith(" ") ? "" : ComboBox_Year.Text);
+            // A year is a number; the box's prompt "Select Year:" is none.
+            Vehicle.Year = BlankToNone(Information.IsNumeric(ComboBox_Year.Text) ? ComboBox_Year.Text : "");
             Vehicle.Make = BlankToNone(ComboBox_Make.Text.StartsWith(" ") ? "" : ComboBox_Make.Text);
             Vehicle.Model = BlankToNone(ComboBox_Model.Text.StartsWith(" ") ? "" : ComboBox_Model.Text);
             Vehicle.Engine = BlankToNone(ComboBox_Engine.Text.StartsWith(" ") ? "" : ComboBox_Engine.Text);

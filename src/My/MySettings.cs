@@ -235,6 +235,13 @@ namespace VIP.My {
             get => (bool)this["VIP_TextMessaging"];
             set => this["VIP_TextMessaging"] = value;
         }
+
+        [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://vpic.nhtsa.dot.gov")]
+        public string VinDecode_Server {
+            get => (string)this["VinDecode_Server"];
+            set => this["VinDecode_Server"] = value;
+        }
     }
 
     [global::Microsoft.VisualBasic.HideModuleName()]
