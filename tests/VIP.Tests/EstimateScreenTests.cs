@@ -1,0 +1,113 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using VIP;
+using Xunit;
+
+namespace VIP.Tests
+{
+    // The estimate screen itself: leaving it saves and goes on, the tax of a manual line, the job
+    // and line of a new line, the note boxes, the job clock, the estimate lock and voice typing.
+    public class EstimateScreenTests : FormsTest
+    {
+        static EstimateScreenTests() => Local.UseTestServer();
+
+        [Fact]
+        public void LeavingAnEstimateFromTheToolbar_SavesAndReleasesIt_ThenOpensTheScreenAskedFor()
+        {
+            // The home menu's Quick Estimate, which leaves the home buttons as the toolbar's test reads them.
+            var main = Local.SignIn();
+            main.Button_QuickEstimate.PerformClick();
+            Local.WaitFor(() => !string.IsNullOrEmpty(main.Estimate.EstimateID) && !main.BackgroundWorker_ReadLoad_PartsLabor.IsBusy);
+            EstimateTests.AddLine(main, "Part:", "Oil filter", "12", "1", "N");
+            string id = main.Estimate.EstimateID;
+            var container = VIP.My.MyProject.Forms.Form_MainContainer;
+            container.Enable_Main_Menu();
+            using (new Local.Dialogs())
+            {
+                container.ToolStripButton_Reports.PerformClick();
+                Local.WaitFor(() => Application.OpenForms.OfType<Form_LoginAccessAccounting>().Any());
+            }
+            Assert.Equal("12.00", Local.Scalar("SELECT PartsSell FROM estimates_list WHERE EstimateID=@id", "@id", id).ToString());
+            Assert.Equal(main.Estimate.Total, Local.Scalar("SELECT Total FROM estimates_list WHERE EstimateID=@id", "@id", id).ToString());
+            Assert.Equal("none", Local.Scalar("SELECT Is_Busy FROM estimates_list WHERE EstimateID=@id", "@id", id).ToString());
+        }
+
+        [Fact]
+        public void ManualLaborLine_TakesTheShopsLaborTax_AndEachNewLineItsOwnJobAndLine()
+        {
+            var main = QuickEstimate(new Class_SalesTax
+            {
+                TaxRate1 = "8.000", TaxRate2 = "0.000", TaxRate3 = "5.000", PartsTax = "R1", TiresTax = "R1", LaborTax = "R3", SubContractTax = "N",
+                FeesTax = "N", EPATax = "N", ShopSuppliesTax = "N", DiscountTax = "N", ApplyTaxAfterDiscount = "yes"
+            });
+            main.ComboBox_Type_Parts.Text = "Part:";
+            Assert.Equal("R1", main.ComboBox_TaxRate_Parts.Text);
+            main.ComboBox_Type_Parts.Text = "Labor:";
+            Assert.Equal("R3", main.ComboBox_TaxRate_Parts.Text);
+            main.TextBox_Description_Parts.Text = "Replace pads";
+            main.TextBox_Sell_Parts.Text = "100";
+            main.TextBox_Qty.Text = "1.5";
+            main.Button_AddParts.PerformClick();
+            Local.WaitFor(() => main.ListView_Parts.Items.Count == 1 && !main.BackgroundWorker_ReadLoad_PartsLabor.IsBusy);
+            EstimateTests.AddLine(main, "Part:", "Brake pads", "100", "2", "R1");
+            Assert.Equal("23.50", main.Estimate.Taxes);
+            string id = main.Estimate.EstimateID;
+            Assert.Equal("R3", Local.Scalar("SELECT TaxRate FROM estimate_partslabor WHERE EstimateID=@id AND Type='Labor'", "@id", id));
+            Assert.Equal("1,1|2,2", Local.Scalar("SELECT GROUP_CONCAT(CONCAT(JobID,',',Line) ORDER BY PartsLabor_ID SEPARATOR '|') FROM estimate_partslabor WHERE EstimateID=@id", "@id", id));
+        }
+
+        [Fact]
+        public void EachNoteButton_StoresTheBoxUnderItsOwnNote()
+        {
+            var main = EstimateTests.QuickEstimate();
+            (Button button, string text)[] notes = { (main.Button_CustomerRequest, "Squeal"), (main.Button_Diagnosis, "Pads at 2mm"), (main.Button_Recommendation, "Replace pads"), (main.Button_Note, "Thank you") };
+            foreach (var (button, text) in notes)
+            {
+                button.PerformClick();
+                main.TextBox_FrontNote.Text = text;
+                typeof(Control).GetMethod("OnLostFocus", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main.TextBox_FrontNote, new object[] { EventArgs.Empty });
+                Local.WaitFor(() => !main.BackgroundWorker_WriteNotes.IsBusy);
+            }
+            Assert.Equal("Squeal|Pads at 2mm|Replace pads|Thank you", Local.Scalar("SELECT CONCAT_WS('|',Complaint,Diagnosis,Recommendation,Note) FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID));
+        }
+
+        [Fact]
+        public void JobClock_OnceTheJobsHaveLoaded_StartsTheSelectedJobsClock()
+        {
+            var main = EstimateTests.QuickEstimate();
+            EstimateTests.AddLine(main, "Labor:", "Diagnose noise", "100", "1", "N");
+            main.HighLight_SelecteJob(Convert.ToInt32(Local.Scalar("SELECT JobID FROM estimate_partslabor WHERE EstimateID=@id", "@id", main.Estimate.EstimateID)));
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main.LinkLabel_TimeClock, new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM timeclock WHERE Type='Estimate' AND USER_ID=@id", "@id", main.Estimate.EstimateID)) == 1);
+        }
+
+        [Fact]
+        public void TheWorkflowsLockCheck_ReadsTheAddressTheEstimateWasLockedWith()
+        {
+            var main = EstimateTests.QuickEstimate();
+            Assert.Equal(main.Estimate.Is_Busy, VIP.My.MyProject.Forms.Form_WorkFlow.MacAddress());
+        }
+
+        [Fact]
+        public void VoiceTyping_WithoutWindowsDictation_SaysSoAndTheProgramGoesOn()
+        {
+            var main = EstimateTests.QuickEstimate();
+            main.Button_VoiceTyping.PerformClick();
+            Assert.Contains("not available", main.Label_Notification.Text);
+            Assert.True(main.Visible);
+        }
+
+        // A quick estimate made while the given sales tax is the shop's.
+        static Form_main QuickEstimate(Class_SalesTax tax)
+        {
+            var container = VIP.My.MyProject.Forms.Form_MainContainer;
+            Local.SignIn();
+            var shopTax = container.SalesTax_Class;
+            container.SalesTax_Class = tax;
+            try { return EstimateTests.QuickEstimate(); }
+            finally { container.SalesTax_Class = shopTax; }
+        }
+    }
+}
