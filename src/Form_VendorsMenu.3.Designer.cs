@@ -909,10 +909,30 @@ namespace VIP
 				{
 					text += code.Code + "  " + code.Description + "\r\n";
 				}
-				this.Scanner.Disconnect();
+				text += "Check Engine Light: " + (this.Scanner.IsMilOn() ? "ON" : "OFF") + "\r\n";
+				// One reading of each live value; LiveDataWorker reports each to the notification label.
+				foreach (string reading in new[] { "RPM", "MPH", "TEMP", "MAF", "AIRTEMP", "AFR", "BATTERY" })
+				{
+					this.Scanner.SetCommand(reading);
+					this.Scanner.LiveDataWorker(worker);
+				}
 				a.Result = text;
 			};
-			worker.RunWorkerCompleted += (s, a) => { Interaction.MsgBox(a.Error != null ? a.Error.Message : Conversions.ToString(a.Result), MsgBoxStyle.Information, "OBDII Scanner"); };
+			worker.RunWorkerCompleted += (s, a) =>
+			{
+				string result = a.Error != null ? a.Error.Message : Conversions.ToString(a.Result);
+				if (!result.StartsWith("VIN: "))
+				{
+					Interaction.MsgBox(result, MsgBoxStyle.Information, "OBDII Scanner");
+					return;
+				}
+				// Connected: the stored codes can be erased before the adapter is let go.
+				if (Interaction.MsgBox(result + "\r\nErase the stored trouble codes?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "OBDII Scanner") == MsgBoxResult.Yes)
+				{
+					Interaction.MsgBox(this.Scanner.EraseDiagnosticCodes(), MsgBoxStyle.Information, "OBDII Scanner");
+				}
+				this.Scanner.Disconnect();
+			};
 			this.Label_Notification.Text = "Searching for OBDII MX+ device...";
 			worker.RunWorkerAsync();
 		}
