@@ -163,6 +163,13 @@ namespace VIP
 			Panel_Tires.Controls.Add(Label_Measurements_Tires);
 			Label_Notification.Name = "Label_Notification"; Label_Notification.Location = new Point(200, 46); Label_Notification.Size = new Size(180, 28); Label_Notification.Text = "Notification";
 			this.Controls.Add(Label_Notification);
+			// The tire and brake panels share one place: these two buttons switch between them.
+			var Button_TireMeasurements = new Button { Name = "Button_TireMeasurements", Location = new Point(390, 46), Size = new Size(180, 28), Text = "Tire Measurements" };
+			Button_TireMeasurements.Click += Button_TireMeasurements_Click;
+			var Button_BrakesMeasurements = new Button { Name = "Button_BrakesMeasurements", Location = new Point(580, 46), Size = new Size(180, 28), Text = "Brake Measurements" };
+			Button_BrakesMeasurements.Click += Button_BrakesMeasurements_Click;
+			this.Controls.Add(Button_TireMeasurements);
+			this.Controls.Add(Button_BrakesMeasurements);
 			Panel_Brakes.Location = new Point(10, 90); Panel_Brakes.AutoScroll = true; Panel_Brakes.Size = new Size(760, 420); Panel_Brakes.Name = "Panel_Brakes";
 			Controls.Add(Panel_Brakes);
 			Label_Measurements_Brakes.Name = "Label_Measurements_Brakes"; Label_Measurements_Brakes.Location = new Point(10, 10); Label_Measurements_Brakes.Size = new Size(175, 28); Label_Measurements_Brakes.Text = "Measurements Brakes";
