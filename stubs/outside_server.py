@@ -16,8 +16,8 @@ It listens on 127.0.0.1 only and serves, in the shapes the program sends and par
   protocol here is this server's own: availability from the same stock, each order kept;
 - Square's paths: Square can't be had, so each call is refused with an error reply.
 What would outgrow all its callers gets a plain answer that lets the program run on: the AI
-completions hand the text back as it came, the grammar check finds nothing, the recall look-up finds
-no recalls, and the address look-up offers the typed address itself.
+completions hand back the text the prompt carries, unchanged; the grammar check finds nothing; the
+recall look-up finds no recalls; the address look-up offers the typed address itself.
 State (stock, orders, labor guide, engine specs) is kept as JSON files in the data folder.
 
     python3 stubs/outside_server.py [--port 8765] [--data DIR] [--exe bin/Release/net48/VIP.exe]
@@ -238,8 +238,8 @@ class Handler(BaseHTTPRequestHandler):
         if path == "/maps/api/place/details/json":
             return self.reply({"status": "OK", "result": {"formatted_address": query.get("place_id", "")}})
         if re.fullmatch(r"/v1/engines/[^/]+/completions", path):
-            text = re.sub(r"^(Rewrite this email: |Generate professional text based on the following input: )", "", body.get("prompt", ""))
-            return self.reply({"choices": [{"text": text}]})
+            # The program's prompts put the instruction before the first ": " and the text after it.
+            return self.reply({"choices": [{"text": body.get("prompt", "").split(": ", 1)[-1]}]})
         if path == "/v2/check":
             return self.reply({"matches": []})
         if path == "/auth/oauth/v2/token":
