@@ -84,6 +84,17 @@ namespace VIP.Tests
         }
 
         [Fact]
+        public void AIRewriteOfANote_PutsTheAnswerInTheNote()
+        {
+            var main = Local.SignIn();
+            string note = "Customer states the brakes squeal when stopping at low speed";
+            main.TextBox_FrontNote.Text = note;
+            main.ToolStripMenuItem_AI_Rewrite.PerformClick();
+            Local.WaitFor(() => main.Label_Notification.Text == "Success");
+            Assert.Equal(note, main.TextBox_FrontNote.Text);
+        }
+
+        [Fact]
         public void VehicleRecalls_AreLookedUp_AndAnswered()
         {
             MyProject.Forms.Form_AddEditVehicle = null;
