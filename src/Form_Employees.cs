@@ -1563,6 +1563,7 @@ namespace VIP
             TextBox_Passcode.Text = user.Passcode;
             TextBox_Confirm.Text = user.Passcode;
             TextBox_Email.Text = user.Email;
+            Placeholder(TextBox_Email, "Email address (optional)", true);
             TextBox_HourlyRate.Text = Strings.Format(Conversion.Val(user.HourlyRate), "0.00");
             TextBox_PartsCommission.Text = Strings.Format(Conversion.Val(user.Parts_Commission), "0.00");
             TextBox_TiresCommission.Text = Strings.Format(Conversion.Val(user.Tires_Commission), "0.00");

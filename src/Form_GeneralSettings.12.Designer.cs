@@ -740,6 +740,7 @@ namespace VIP
             Page(CustomTabcontrol_Terms, TabPage_StatementFooter, "Statement Footer");
             Page(CustomTabcontrol_Terms, TabPage_FloridaState, "Florida");
             Page(CustomTabcontrol_Terms, TabPage_Warranty, "Warranty");
+            Timer_ClearNotification.Interval = 3000;
             Label_MainTitle.Dock = System.Windows.Forms.DockStyle.Top;
             Label_MainTitle.Height = 44;
             Label_MainTitle.Text = "   General Settings";
