@@ -781,7 +781,7 @@ namespace VIP
 
         private void AboutVIPAutoRepairToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Microsoft.VisualBasic.Interaction.MsgBox("VIP Shop Management" + Environment.NewLine + "Version " + ShopSetup_Class.MSI_Version + Environment.NewLine + "Installation: " + My.MySettingsProperty.Settings.InstallationType, Microsoft.VisualBasic.MsgBoxStyle.Information, "About");
+            Microsoft.VisualBasic.Interaction.MsgBox("VIP Shop Management" + Environment.NewLine + "Version " + ShopSetup_Class.Version + Environment.NewLine + "Installation: " + My.MySettingsProperty.Settings.InstallationType, Microsoft.VisualBasic.MsgBoxStyle.Information, "About");
         }
 
         private void HowToChangeServiceWriterToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1238,6 +1238,7 @@ namespace VIP
 
         public void review_us()
         {
+            // Would open the maker's review page, which the code does not name; no stand-in.
         }
     }
 }
