@@ -3750,7 +3750,15 @@ public partial class Form_main
 
     private void LinkLabel_AI_ReWrite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-        // Left empty: calls the online AI rewrite service (rewrites the note text); no stand-in.
+        // "UnDo" puts back the note from before the AI call; otherwise the AI menu (rewrite,
+        // spell check) opens under the link.
+        if (Operators.CompareString(LinkLabel_AI_ReWrite.Text, "UnDo", false) == 0)
+        {
+            TextBox_FrontNote.Text = AI_PrevText;
+            LinkLabel_AI_ReWrite.Text = "AI ReWrite";
+        }
+        else
+            ContextMenuStrip_AI.Show(LinkLabel_AI_ReWrite, new Point(0, LinkLabel_AI_ReWrite.Height));
     }
 
     private void LinkLabel_AddView_PurchaseOrder_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
