@@ -3878,8 +3878,15 @@ public partial class Form_main
 
     private void LinkLabel_AI_ReWrite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-        // The AI menu: rewrite, spell check, duplicate as a new estimate.
-        ContextMenuStrip_AI.Show(LinkLabel_AI_ReWrite, new Point(0, LinkLabel_AI_ReWrite.Height));
+        // "UnDo" puts back the note from before the AI call; otherwise the AI menu (rewrite,
+        // spell check) opens under the link.
+        if (Operators.CompareString(LinkLabel_AI_ReWrite.Text, "UnDo", false) == 0)
+        {
+            TextBox_FrontNote.Text = AI_PrevText;
+            LinkLabel_AI_ReWrite.Text = "AI ReWrite";
+        }
+        else
+            ContextMenuStrip_AI.Show(LinkLabel_AI_ReWrite, new Point(0, LinkLabel_AI_ReWrite.Height));
     }
 
     private void LinkLabel_AddView_PurchaseOrder_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
