@@ -17,7 +17,8 @@ It listens on 127.0.0.1 only and serves, in the shapes the program sends and par
 - Square's paths: Square can't be had, so each call is refused with an error reply.
 What would outgrow all its callers gets a plain answer that lets the program run on: the AI
 completions hand back the text the prompt carries, unchanged; the grammar check finds nothing; the
-recall look-up finds no recalls; the address look-up offers the typed address itself.
+recall look-up finds no recalls; the VIN decoder decodes nothing (the program then says it couldn't
+decode); the address look-up offers the typed address itself.
 State (stock, orders, labor guide, engine specs) is kept as JSON files in the data folder.
 
     python3 stubs/outside_server.py [--port 8765] [--data DIR] [--exe bin/Release/net48/VIP.exe]
@@ -230,6 +231,8 @@ class Handler(BaseHTTPRequestHandler):
             return self.reply(build_version())
         if path == "/Mandatory_Update.php":
             return self.reply("<html><body>This build is the latest: " + build_version() + "</body></html>")
+        if path.startswith("/api/vehicles/DecodeVinValues/"):
+            return self.reply({"Count": 1, "Results": [{"VIN": path.rsplit("/", 1)[-1], "ModelYear": "", "Make": "", "Model": "", "DisplacementL": "", "EngineCylinders": ""}]})
         if path == "/recalls/recallsByVehicle":
             return self.reply({"Count": 0, "Message": "Results returned successfully", "results": []})
         if path == "/maps/api/place/autocomplete/json":

@@ -14,15 +14,7 @@ namespace VIP.Tests
     // (stubs/outside_server.py, started by tests/run on the port VIP_STANDIN_PORT names).
     public class OutsideServicesTests : FormsTest
     {
-        static OutsideServicesTests()
-        {
-            Local.UseTestServer();
-            string server = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("VIP_STANDIN_PORT") ?? "8765");
-            var settings = MySettings.Default;
-            settings.LaborGuide_Server = settings.EngineSpecs_Server = settings.Update_Server = settings.Migration_Server = server;
-            settings.AI_Server = settings.GrammarCheck_Server = settings.Recalls_Server = settings.Places_Server = server;
-            settings.AutoZone_Server = settings.AutoZoneSoap_Server = settings.FirstCall_Server = settings.RepairLink_Server = settings.StandIn_Server = server;
-        }
+        static OutsideServicesTests() => Local.UseTestServer();
 
         [Fact]
         public void LaborGuide_SearchAfterAThumbsUp_AnswersTheVoteKept()

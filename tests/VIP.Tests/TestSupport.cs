@@ -35,6 +35,13 @@ namespace VIP.Tests
             MySettings.Default.IPAddress = Host;
             MySettings.Default.Port = Port;
             MySettings.Default.Password = "vip";
+            // The outside servers' addresses: the local replacement server (stubs/outside_server.py),
+            // which tests/run starts on the port VIP_STANDIN_PORT names.
+            string server = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("VIP_STANDIN_PORT") ?? "8765");
+            var settings = MySettings.Default;
+            settings.LaborGuide_Server = settings.EngineSpecs_Server = settings.Update_Server = settings.Migration_Server = server;
+            settings.AI_Server = settings.GrammarCheck_Server = settings.Recalls_Server = settings.Places_Server = settings.VinDecode_Server = server;
+            settings.AutoZone_Server = settings.AutoZoneSoap_Server = settings.FirstCall_Server = settings.RepairLink_Server = settings.StandIn_Server = server;
         }
 
         // xunit runs each test under a synchronization context of its own, which hands a
