@@ -236,6 +236,7 @@ namespace VIP
             // InitializeComponent runs last so every list, record and flag above already exists
             // when designer code or early events reach them.
             InitializeComponent();
+            Lay_Out();
         }
 
         // Form overrides dispose to clean up the component list.

@@ -34,10 +34,9 @@ namespace VIP
                         // so other controls sharing the prefix are left alone.
                         if (int.TryParse(control.Name.Substring("Label_UH_".Length), out int res))
                         {
-                            // The match uses Line alone, not Position, so if the list holds the
-                            // same Line under several positions, the first one found is used in
-                            // every group.
-                            var item = checkListItems.FirstOrDefault(comboBoxItem => comboBoxItem.Line == res.ToString());
+                            // Each group's lines are numbered from 1, so the item is matched on its
+                            // group (Position) and its Line.
+                            var item = checkListItems.FirstOrDefault(comboBoxItem => comboBoxItem.Line == res.ToString() && comboBoxItem.Position == "UH");
                             if (item != null)
                             {
                                 control.Text = item.Description.Trim().ToUpper();
@@ -51,7 +50,7 @@ namespace VIP
                     {
                         if (int.TryParse(control.Name.Substring("Label_UB_".Length), out int res))
                         {
-                            var item = checkListItems.FirstOrDefault(comboBoxItem => comboBoxItem.Line == res.ToString());
+                            var item = checkListItems.FirstOrDefault(comboBoxItem => comboBoxItem.Line == res.ToString() && comboBoxItem.Position == "UB");
                             if (item != null)
                             {
                                 control.Text = item.Description.Trim().ToUpper();
@@ -65,7 +64,7 @@ namespace VIP
                     {
                         if (int.TryParse(control.Name.Substring("Label_Ext_".Length), out int res))
                         {
-                            var item = checkListItems.FirstOrDefault(comboBoxItem => comboBoxItem.Line == res.ToString());
+                            var item = checkListItems.FirstOrDefault(comboBoxItem => comboBoxItem.Line == res.ToString() && comboBoxItem.Position == "Ext");
                             if (item != null)
                             {
                                 control.Text = item.Description.Trim().ToUpper();
@@ -80,7 +79,7 @@ namespace VIP
                     {
                         if (int.TryParse(control.Name.Substring("Label_IN_".Length), out int res))
                         {
-                            var item = checkListItems.FirstOrDefault(comboBoxItem => comboBoxItem.Line == res.ToString());
+                            var item = checkListItems.FirstOrDefault(comboBoxItem => comboBoxItem.Line == res.ToString() && comboBoxItem.Position == "IN");
                             if (item != null)
                             {
                                 control.Text = item.Description.Trim().ToUpper();

@@ -84,6 +84,39 @@ namespace VIP.Tests
             }
         }
 
+        [Fact]
+        public void Inspection_SavesItsRatingsAndNamesEachSectionsPoints()
+        {
+            var main = EstimateTests.QuickEstimate();
+            string vehicle = new Random().Next(500000, 900000).ToString();
+            for (int pass = 0; pass < 2; pass++)
+            {
+                VIP.My.MyProject.Forms.Form_DigitalVehicleInspection = null;
+                var dvi = VIP.My.MyProject.Forms.Form_DigitalVehicleInspection;
+                dvi.Vehicle = new Class_Vehicles { VehicleID = vehicle, CustomerID = "1", Year = "2015", Make = "Ford", Model = "F150", VIN = "none" };
+                dvi.Customer = new Class_Customers { CustomerID = "1", Name = "Inspection Test" };
+                dvi.Estimate = main.Estimate;
+                dvi.Invoice = main.Invoice;
+                dvi.Show();
+                Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM custom_checklist WHERE Type='DVI' AND Position='UB'")) > 0 && !dvi.BackgroundWorker_Read_CustomCheckList.IsBusy && dvi.Label_UB_1.Text != "---------------");
+                Assert.Equal("BRAKE PADS / SHOES", dvi.Label_UB_1.Text);
+                Assert.Equal("ENGINE OIL", dvi.Label_UH_1.Text);
+                if (pass == 1)
+                {
+                    var settle = System.Diagnostics.Stopwatch.StartNew();
+                    Local.WaitFor(() => settle.ElapsedMilliseconds > 3000);
+                    dvi.Button_Green_1.PerformClick();
+                    dvi.Button_Red_2.PerformClick();
+                    using (new Local.Dialogs())
+                    {
+                        dvi.Button_Exit.PerformClick();
+                        Local.WaitFor(() => Convert.ToString(Local.Scalar("SELECT CONCAT(UD_1,UD_2) FROM vi_underhood u JOIN vehicle_inspection v ON v.VI_ID=u.VI_ID WHERE v.VehicleID=@v", "@v", vehicle)) == "13");
+                    }
+                }
+                dvi.Dispose();
+            }
+        }
+
         // An invoice of the given total with the given payments, open on the estimate screen.
         static Form_main OpenInvoice(string total, string payments)
         {
