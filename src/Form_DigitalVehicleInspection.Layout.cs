@@ -42,6 +42,13 @@ namespace VIP
             Section(InnerPanel_2, "Label_UB_{0}", "Button_{1}_Ub_{0}", "LinkLabel_Menu_Ub_{0}", "FlatCombo_NoScroll_MoreOptions_UB_{0}", "CustomTextboxContainer_Label_UB_{0}", 17, Button_PassAll_UD, Button_Fail_All_UD, Button_Reset_UD, Button_Decline_UD);
             Section(InnerPanel_3, "Label_Ext_{0}", "Button_{1}_Ext_{0}", "LinkLabel_Menu_Ext_{0}", "FlatCombo_NoScroll_MoreOptions_Ext_{0}", "CustomTextboxContainer_Label_Ext_{0}", 8, Button_PassAll_Ext, Button_Fail_All_Ext, Button_Reset_Ext, Button_Decline_Ext);
             Section(InnerPanel_4, "Label_IN_{0}", "Button_{1}_Int_{0}", "LinkLabel_Menu_Int_{0}", "FlatCombo_NoScroll_MoreOptions_Int_{0}", "CustomTextboxContainer_Label_Int_{0}", 6, Button_PassAll_Int, Button_Fail_Int, Button_Reset_Int, Button_Decline_Int);
+            // Auto Fill passes every point of the section not rated yet.
+            var LinkLabel_AutoFill_UnderHood = new LinkLabel { Name = "LinkLabel_AutoFill_UnderHood" };
+            LinkLabel_AutoFill_UnderHood.LinkClicked += LinkLabel_AutoFill_UnderHood_LinkClicked;
+            In(InnerPanel_1, LinkLabel_AutoFill_UnderHood, 1200, 210, 220, 24, "Auto Fill");
+            var LinkLabel_AutoFill_Interior = new LinkLabel { Name = "LinkLabel_AutoFill_Interior" };
+            LinkLabel_AutoFill_Interior.LinkClicked += LinkLabel_AutoFill_Interior_LinkClicked;
+            In(InnerPanel_4, LinkLabel_AutoFill_Interior, 1200, 210, 220, 24, "Auto Fill");
             InnerPanel_2.Hide();
             InnerPanel_3.Hide();
             InnerPanel_4.Hide();
@@ -65,6 +72,10 @@ namespace VIP
                 Pictures[i].SizeMode = PictureBoxSizeMode.Zoom;
                 Place(Captions[i], 1690, 104 + i * 140, 210, 30, "Photo " + (i + 1));
             }
+            var Label_AddImage = new Label { Name = "Label_AddImage", ForeColor = Color.DodgerBlue, Cursor = Cursors.Hand };
+            Label_AddImage.Click += Label_AddImage_Click;
+            Place(Label_AddImage, 1690, 780, 210, 24, "Add Photo");
+            Controls.Add(Label_AddImage);
             Place(LinkLabel_DeleteImages, 1480, 810, 200, 24, "Delete Photos");
             Place(LinkLabel_New, 1690, 810, 210, 24, "New Inspection");
             Place(LinkLabel_PrintEmptyInspection, 1480, 840, 300, 24, "Print Empty Inspection");
