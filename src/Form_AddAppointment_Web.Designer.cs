@@ -799,7 +799,7 @@ namespace VIP
 		LinkLabel_CreateNewEstimate.Name = "LinkLabel_CreateNewEstimate";
 		LinkLabel_CreateNewEstimate.Location = new System.Drawing.Point(350, 138);
 		LinkLabel_CreateNewEstimate.Size = new System.Drawing.Size(330, 28);
-		LinkLabel_CreateNewEstimate.Text = "CreateNewEstimate";
+		LinkLabel_CreateNewEstimate.Text = "Create New Estimate";
 		Controls.Add(LinkLabel_CreateNewEstimate);
 		Label_Status.Name = "Label_Status";
 		Label_Status.Location = new System.Drawing.Point(10, 170);
@@ -808,12 +808,12 @@ namespace VIP
 		LinkLabel_QuickEsitmate.Name = "LinkLabel_QuickEsitmate";
 		LinkLabel_QuickEsitmate.Location = new System.Drawing.Point(350, 170);
 		LinkLabel_QuickEsitmate.Size = new System.Drawing.Size(330, 28);
-		LinkLabel_QuickEsitmate.Text = "QuickEsitmate";
+		LinkLabel_QuickEsitmate.Text = "Quick Estimate";
 		Controls.Add(LinkLabel_QuickEsitmate);
 		LinkLabel_ConfirmAppointment.Name = "LinkLabel_ConfirmAppointment";
 		LinkLabel_ConfirmAppointment.Location = new System.Drawing.Point(10, 202);
 		LinkLabel_ConfirmAppointment.Size = new System.Drawing.Size(330, 28);
-		LinkLabel_ConfirmAppointment.Text = "ConfirmAppointment";
+		LinkLabel_ConfirmAppointment.Text = "Confirm Appointment";
 		Controls.Add(LinkLabel_ConfirmAppointment);
 		_GroupBox6.Name = "GroupBox6";
 		_GroupBox6.Location = new System.Drawing.Point(350, 202);
@@ -863,7 +863,7 @@ namespace VIP
 		Label_SubMenu.Name = "Label_SubMenu";
 		Label_SubMenu.Location = new System.Drawing.Point(10, 394);
 		Label_SubMenu.Size = new System.Drawing.Size(330, 28);
-		Label_SubMenu.Text = "SubMenu";
+		Label_SubMenu.Text = "";
 		Controls.Add(Label_SubMenu);
 		_PictureBox_SiteLogo.Name = "PictureBox_SiteLogo";
 		_PictureBox_SiteLogo.Location = new System.Drawing.Point(350, 394);
@@ -872,7 +872,7 @@ namespace VIP
 		Label_MainTitle.Name = "Label_MainTitle";
 		Label_MainTitle.Location = new System.Drawing.Point(10, 426);
 		Label_MainTitle.Size = new System.Drawing.Size(330, 28);
-		Label_MainTitle.Text = "MainTitle";
+		Label_MainTitle.Text = "Appointment";
 		Controls.Add(Label_MainTitle);
 		_CustomTextboxContainer_Reason.Name = "CustomTextboxContainer_Reason";
 		_CustomTextboxContainer_Reason.Location = new System.Drawing.Point(350, 426);
@@ -981,7 +981,7 @@ namespace VIP
 		Button_EditCustomer.Name = "Button_EditCustomer";
 		Button_EditCustomer.Location = new System.Drawing.Point(350, 906);
 		Button_EditCustomer.Size = new System.Drawing.Size(330, 28);
-		Button_EditCustomer.Text = "EditCustomer";
+		Button_EditCustomer.Text = "Edit Customer";
 		Controls.Add(Button_EditCustomer);
 		_Button_EditVehicle.Name = "Button_EditVehicle";
 		_Button_EditVehicle.Location = new System.Drawing.Point(10, 938);
@@ -1005,7 +1005,7 @@ namespace VIP
 		Button_MarkAsClosed.Visible = false;
 		Button_MarkAsClosed.Location = new System.Drawing.Point(10, 1002);
 		Button_MarkAsClosed.Size = new System.Drawing.Size(330, 28);
-		Button_MarkAsClosed.Text = "MarkAsClosed";
+		Button_MarkAsClosed.Text = "Mark As Closed";
 		Controls.Add(Button_MarkAsClosed);
 		CustomTextboxContainer_Closed.Name = "CustomTextboxContainer_Closed";
 		CustomTextboxContainer_Closed.Visible = false;
@@ -1026,7 +1026,7 @@ namespace VIP
 		LinkLabel_IsConfirmed.Name = "LinkLabel_IsConfirmed";
 		LinkLabel_IsConfirmed.Location = new System.Drawing.Point(10, 1130);
 		LinkLabel_IsConfirmed.Size = new System.Drawing.Size(330, 28);
-		LinkLabel_IsConfirmed.Text = "IsConfirmed";
+		LinkLabel_IsConfirmed.Text = "Is Confirmed: NO";
 		Controls.Add(LinkLabel_IsConfirmed);
 		CustomTextboxContainer_IsConfirmed.Name = "CustomTextboxContainer_IsConfirmed";
 		CustomTextboxContainer_IsConfirmed.Location = new System.Drawing.Point(350, 1130);
@@ -1039,7 +1039,7 @@ namespace VIP
 		Label_AssignTech.Name = "Label_AssignTech";
 		Label_AssignTech.Location = new System.Drawing.Point(350, 1162);
 		Label_AssignTech.Size = new System.Drawing.Size(330, 28);
-		Label_AssignTech.Text = "AssignTech";
+		Label_AssignTech.Text = "Assign Tech";
 		Controls.Add(Label_AssignTech);
 		LinkLabel_Print.Name = "LinkLabel_Print";
 		LinkLabel_Print.Location = new System.Drawing.Point(10, 1194);
@@ -1054,7 +1054,7 @@ namespace VIP
 		LinkLabel_Dropoff.Name = "LinkLabel_Dropoff";
 		LinkLabel_Dropoff.Location = new System.Drawing.Point(10, 1226);
 		LinkLabel_Dropoff.Size = new System.Drawing.Size(330, 28);
-		LinkLabel_Dropoff.Text = "Dropoff";
+		LinkLabel_Dropoff.Text = "Drop-off";
 		Controls.Add(LinkLabel_Dropoff);
 		AutoScroll = true;
 		ClientSize = new System.Drawing.Size(700, 900);

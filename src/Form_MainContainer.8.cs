@@ -6,10 +6,11 @@ using Microsoft.VisualBasic.CompilerServices;
 namespace VIP
 {
     /// <summary>
-    /// Handlers wired in the designer whose work belongs to the maker's online services (text
-    /// messaging, web appointments, cloud backup and sign-in, Carfax, SiriusXM and usage
-    /// reporting, Square, vendor sign-ups, tutorial links) or to forms that do not exist do
-    /// nothing. The vendor setups, the technician setup and the theme items do their job.
+    /// Handlers wired in the designer whose work belongs to the maker's online services (cloud
+    /// backup and sign-in, usage reporting, Square, vendor sign-ups, tutorial links) or to forms
+    /// that do not exist do nothing. The text messages go through stubs/TextGateway.cs, the
+    /// Carfax and SiriusXM uploads through their stand-ins; the vendor setups, the technician
+    /// setup and the theme items do their job.
     /// </summary>
     public partial class Form_MainContainer : Form, IMessageFilter
     {
