@@ -2798,8 +2798,7 @@ public partial class Form_main
             Label_Notification.Text = Conversions.ToString(e.Result);
             Timer_ClearNotification.Start();
         }
-        else
-            Continue_After_Remote_Save();
+        Continue_After_Remote_Save(Conversion.Val(e.Result) == 1d);
     }
 
     private void BackgroundWorker_WriteInvoice_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -2820,59 +2819,41 @@ public partial class Form_main
             Label_Notification.Text = Conversions.ToString(e.Result);
             Timer_ClearNotification.Start();
         }
-        else
-            Continue_After_Remote_Save();
+        Continue_After_Remote_Save(Conversion.Val(e.Result) == 1d || e.Result is "Tech_Mode" or "Is_Quote_Mode" or "Quote_Selected");
     }
 
     // After a save asked for by a step that leaves the estimate (Remote_Save_Estimate_Invoice),
-    // that step follows, as its caller would have taken it with nothing to save.
-    private void Continue_After_Remote_Save()
+    // that step follows, as its caller would have taken it with nothing to save. A save that
+    // failed leaves the user on the estimate, and the step is not taken by a later save.
+    private void Continue_After_Remote_Save(bool Saved)
     {
+        bool Exit = Remote_Update_EstimateInvoice_From_Exit, Home = Remote_Update_EstimateInvoice_From_Form_Main;
+        bool WorkFlow = Remote_Update_EstimateInvoice_From_Me | Remote_Update_EstimateInvoice_From_WorkFlow;
+        bool Customers = Remote_Update_EstimateInvoice_From_Form_Customerslist, Vehicles = Remote_Update_EstimateInvoice_From_Form_Vehicleslist;
+        bool Reports = Remote_Update_EstimateInvoice_From_Reports, Settings = Remote_Update_EstimateInvoice_From_GeneralSettings, ShopType = Remote_Update_EstimateInvoice_From_ShopType;
+        Remote_Update_EstimateInvoice_From_Exit = Remote_Update_EstimateInvoice_From_Form_Main = Remote_Update_EstimateInvoice_From_Me = Remote_Update_EstimateInvoice_From_WorkFlow = false;
+        Remote_Update_EstimateInvoice_From_Form_Customerslist = Remote_Update_EstimateInvoice_From_Form_Vehicleslist = false;
+        Remote_Update_EstimateInvoice_From_Reports = Remote_Update_EstimateInvoice_From_GeneralSettings = Remote_Update_EstimateInvoice_From_ShopType = false;
         // A screen that closed while it saved (Form_main_Closing) leads nowhere.
-        if (IsDisposed)
+        if (!Saved || IsDisposed)
             return;
         var Container = My.MyProject.Forms.Form_MainContainer;
-        if (Remote_Update_EstimateInvoice_From_Exit)
-        {
-            Remote_Update_EstimateInvoice_From_Exit = false;
+        if (Exit)
             Container.Exit_Application();
-        }
-        else if (Remote_Update_EstimateInvoice_From_Form_Main)
-        {
-            Remote_Update_EstimateInvoice_From_Form_Main = false;
+        else if (Home)
             Container.New_Estimate_Click();
-        }
-        else if (Remote_Update_EstimateInvoice_From_Me | Remote_Update_EstimateInvoice_From_WorkFlow)
-        {
-            Remote_Update_EstimateInvoice_From_Me = false;
-            Remote_Update_EstimateInvoice_From_WorkFlow = false;
+        else if (WorkFlow)
             Container.Open_WorkFlow();
-        }
-        else if (Remote_Update_EstimateInvoice_From_Form_Customerslist)
-        {
-            Remote_Update_EstimateInvoice_From_Form_Customerslist = false;
+        else if (Customers)
             Container.Show_CustomersList();
-        }
-        else if (Remote_Update_EstimateInvoice_From_Form_Vehicleslist)
-        {
-            Remote_Update_EstimateInvoice_From_Form_Vehicleslist = false;
+        else if (Vehicles)
             Container.Show_VehiclesList();
-        }
-        else if (Remote_Update_EstimateInvoice_From_Reports)
-        {
-            Remote_Update_EstimateInvoice_From_Reports = false;
+        else if (Reports)
             Container.Open_Reports();
-        }
-        else if (Remote_Update_EstimateInvoice_From_GeneralSettings)
-        {
-            Remote_Update_EstimateInvoice_From_GeneralSettings = false;
+        else if (Settings)
             Container.Open_General_Settings();
-        }
-        else if (Remote_Update_EstimateInvoice_From_ShopType)
-        {
-            Remote_Update_EstimateInvoice_From_ShopType = false;
+        else if (ShopType)
             Container.ChangeShopType();
-        }
     }
 
     private void BackgroundWorker_WriteNotes_DoWork(object sender, DoWorkEventArgs e)
