@@ -98,7 +98,7 @@ namespace VIP.Tests
                 dvi.Estimate = main.Estimate;
                 dvi.Invoice = main.Invoice;
                 dvi.Show();
-                Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM custom_checklist WHERE Type='DVI' AND Position='UB'")) > 0 && !dvi.BackgroundWorker_Read_CustomCheckList.IsBusy && dvi.Label_UB_1.Text != "---------------");
+                Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM information_schema.tables WHERE table_schema=DATABASE() AND table_name='custom_checklist'")) > 0 && Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM custom_checklist WHERE Type='DVI' AND Position='UB'")) > 0 && !dvi.BackgroundWorker_Read_CustomCheckList.IsBusy && dvi.Label_UB_1.Text != "---------------");
                 Assert.Equal("BRAKE PADS / SHOES", dvi.Label_UB_1.Text);
                 Assert.Equal("ENGINE OIL", dvi.Label_UH_1.Text);
                 if (pass == 1)
