@@ -457,7 +457,7 @@ namespace VIP
                 else if (Operators.CompareString(Attached_PDF_File, "none", false) != 0 && Operators.CompareString(Attached_PDF_File, "", false) != 0) // pdf file selected
                 {
                     string filename = Attached_PDF_File;
-                    string dest_path = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\TALRONORFolder\Temp";
+                    string dest_path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "TALRONORFolder", "Temp");
                     // Attached_PDF_File holds a bare name. The file is expected in TALRONORFolder\Temp
                     // with a ".pdf" extension added here.
                     emailBody.Attachments.Add(Path.Combine(dest_path, filename + ".pdf")); // the full location of the file

@@ -117,5 +117,39 @@ namespace VIP.Tests
             Assert.True(select.Visible);
             Assert.Equal(customer.CustomerID, select.Customer.CustomerID);
         }
+
+        // Email on the estimate screen: the invoice goes as a PDF attachment through the Gmail stand-in.
+        [Fact]
+        public void Email_OfAnInvoice_IsSentWithItsPdf()
+        {
+            var main = EstimateTests.Invoiced("Water pump", "120");
+            string sent = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "TALRONORFolder", "Gmail", "Sent");
+            int before = System.IO.Directory.Exists(sent) ? System.IO.Directory.GetFiles(sent).Length : 0;
+            Form_SendEmailConfirmAppointment form = null;
+            // The program reads the sign-in's client file beside itself; under the test runner that is the runner's folder.
+            string credentials = System.IO.Path.Combine(Application.StartupPath, "credentials.json");
+            bool copied = !System.IO.File.Exists(credentials);
+            if (copied)
+                System.IO.File.Copy(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(Form_main).Assembly.Location), "credentials.json"), credentials);
+            using (new Local.OnShown<Form_SendEmailConfirmAppointment>(f =>
+            {
+                form = f;
+                f.TextBox_Email_To.Text = "owner@example.com";
+                f.Button_SendEmail.PerformClick();
+                var giveUp = new Timer { Interval = 20000 };
+                giveUp.Tick += (s, e) => { giveUp.Stop(); f.Close(); };
+                giveUp.Start();
+            }))
+            {
+                main.ToolStripButton_FM_Email.PerformClick();
+            }
+            if (copied)
+                System.IO.File.Delete(credentials);
+            Assert.Equal(" Email Sent !", form.Label_Notification.Text);
+            string eml = System.IO.File.ReadAllText(System.IO.Directory.GetFiles(sent).OrderBy(System.IO.File.GetLastWriteTime).Last());
+            Assert.Equal(before + 1, System.IO.Directory.GetFiles(sent).Length);
+            Assert.Contains("owner@example.com", eml);
+            Assert.Contains("INV_" + main.Invoice.InvoiceID, eml);
+        }
     }
 }
