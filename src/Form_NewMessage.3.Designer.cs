@@ -898,7 +898,7 @@ public partial class Form_NewMessage : Form
         {
             Label_Notification.Text = "No estimate is open";
         }
-        if (AutoClose)
+        if (Close_After_Attachement)
         {
             Timer_AutoClose2.Start();
         }

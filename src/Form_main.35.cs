@@ -4965,6 +4965,7 @@ public partial class Form_main
         My.MyProject.Forms.Form_NewMessage = new Form_NewMessage();
         My.MyProject.Forms.Form_NewMessage.TextInvoice = true;
         My.MyProject.Forms.Form_NewMessage.SelectedPhoneNumber = Label_Cell.Text;
+        My.MyProject.Forms.Form_NewMessage.AutoClose = true;
         My.MyProject.Forms.Form_NewMessage.ShowDialog();
     }
 

@@ -151,5 +151,30 @@ namespace VIP.Tests
             Assert.Contains("owner@example.com", eml);
             Assert.Contains("INV_" + main.Invoice.InvoiceID, eml);
         }
+
+        // Text on the estimate screen: the estimate goes to the cell through the text gateway, and the form closes after sending.
+        [Fact]
+        public void Text_OfAnEstimate_IsSentAndTheFormCloses()
+        {
+            var main = Local.SignIn();
+            main.Create_QuickEstimate();
+            Local.WaitFor(() => !string.IsNullOrEmpty(main.Estimate.EstimateID));
+            TextGateway.Folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gateway-" + Guid.NewGuid().ToString("N"));
+            TextGateway.Plan_Paid = true;
+            Received_SMS sent;
+            try
+            {
+                using (new Local.OnShown<Form_NewMessage>(f => f.MaskedTextBox_Cell.Text = "5550100170"))
+                using (new Local.Dialogs("SEND"))
+                    main.ToolStripButton_FM_Text.PerformClick();
+                sent = TextGateway.Fetch().Single();
+            }
+            finally
+            {
+                TextGateway.Plan_Paid = false;
+            }
+            Assert.Equal("(555) 010-0170", sent.Message_To);
+            Assert.Contains("Estimate #" + main.Estimate.EstimateID, sent.Message);
+        }
     }
 }
