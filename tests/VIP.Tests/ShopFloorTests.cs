@@ -117,6 +117,40 @@ namespace VIP.Tests
             }
         }
 
+        [Fact]
+        public void Check_AsTheFormsFirstPayment_IsSaved()
+        {
+            var main = EstimateTests.Invoiced("Brake hose", "75");
+            string id = main.Invoice.InvoiceID;
+            using (new Local.OnShown<Form_Shadow>(shadow => shadow.FM.Shown += (s, e) => shadow.FM.BeginInvoke(new Action(() =>
+            {
+                var pay = (Form_NewPayment)shadow.FM;
+                pay.TextBox_Amount.Text = "75.00";
+                pay.Button_Check.PerformClick();
+                pay.TextBox_CheckNumber.Text = "1042";
+                pay.Button_PayCheck.PerformClick();
+                var clock = System.Diagnostics.Stopwatch.StartNew();
+                PaymentTests.CloseWhen(pay, () => clock.ElapsedMilliseconds > 10000 || (long)Local.Scalar("SELECT COUNT(*) FROM invoice_payments WHERE InvoiceID=@id", "@id", id) > 0 && !pay.BackgroundWorker_WritePayment.IsBusy);
+            }))))
+            {
+                main.Button_PayInvoice.PerformClick();
+            }
+            Assert.Equal("1042", Local.Scalar("SELECT CheckNumber FROM invoice_payments WHERE InvoiceID=@id AND PaymentMethod='Check'", "@id", id));
+            Assert.Equal("75.00", Local.Scalar("SELECT Payments FROM invoices_list WHERE InvoiceID=@id", "@id", id).ToString());
+        }
+
+        [Fact]
+        public void MaintenanceAddItems_PutsTheMarkedServiceOnTheEstimate()
+        {
+            var main = EstimateTests.QuickEstimate();
+            string id = main.Estimate.EstimateID;
+            var maint = VIP.My.MyProject.Forms.Form_Maintenance;
+            maint.Show();
+            maint.Button_Green_1.BackColor = System.Drawing.Color.MediumSeaGreen;
+            maint.Button_PerformService.PerformClick();
+            Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM estimate_partslabor WHERE EstimateID=@id AND TechID='-'", "@id", id)) > 0);
+        }
+
         // An invoice of the given total with the given payments, open on the estimate screen.
         static Form_main OpenInvoice(string total, string payments)
         {
