@@ -953,7 +953,7 @@ public partial class Form_MainContainer : Form, IMessageFilter
 
     public CalendarSettings CalendarSettings;
 
-    public AutoZone_AccessToken Main_AutoZone_AccessToken;
+    public AutoZone_AccessToken Main_AutoZone_AccessToken = new AutoZone_AccessToken();
 
     public List<Class_Reminders_List> Auto_RemindersList;
 

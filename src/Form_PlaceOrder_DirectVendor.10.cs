@@ -32,8 +32,9 @@ namespace VIP
             {
                 return new Simple3Des(ForgeinKey).DecryptData(ProductKey);
             }
-            catch (System.Security.Cryptography.CryptographicException)
+            catch (Exception ex) when (ex is System.Security.Cryptography.CryptographicException || ex is ArgumentNullException)
             {
+                // A key that the maker's server never handed this shop (null) reads as none, as a bad one does.
                 return "none";
             }
         }
@@ -301,14 +302,14 @@ namespace VIP
             }
         }
 
-        /// <summary>The cart lines as the XML order items: columns 6 mfr, 7 part, 9 core, 10 cost, 11 qty, 15 list.</summary>
+        /// <summary>The cart lines as the XML order items: columns 8 mfr, 7 part, 9 core, 10 cost, 11 qty, 15 list.</summary>
         private List<items_l> Cart_Items()
         {
             var Items = new List<items_l>();
             for (int i = 0; i < ListView_Cart.Items.Count; i++)
             {
                 var Row = ListView_Cart.Items[i];
-                Items.Add(new items_l() { id = i + 1, mfrcode = Row.SubItems[6].Text, partno = Row.SubItems[7].Text, locationid = Vendor.LocationID, list = Row.SubItems[15].Text, cost = Row.SubItems[10].Text, core = Row.SubItems[9].Text, quantity = (int)Math.Round(Conversion.Val(Row.SubItems[11].Text)), comment = TextBox_Memo.Text.Trim(), basevehicleid = (int)Math.Round(Conversion.Val(Vehicle.VehicleID)), vehicledescription = Vehicle.Year + " " + Vehicle.Make + " " + Vehicle.Model });
+                Items.Add(new items_l() { id = i + 1, mfrcode = Row.SubItems[8].Text, partno = Row.SubItems[7].Text, locationid = Vendor.LocationID, list = Row.SubItems[15].Text, cost = Row.SubItems[10].Text, core = Row.SubItems[9].Text, quantity = (int)Math.Round(Conversion.Val(Row.SubItems[11].Text)), comment = TextBox_Memo.Text.Trim(), basevehicleid = (int)Math.Round(Conversion.Val(Vehicle.VehicleID)), vehicledescription = Vehicle.Year + " " + Vehicle.Make + " " + Vehicle.Model });
             }
             return Items;
         }
