@@ -104,8 +104,12 @@ namespace VIP.Tests
         [Fact]
         public void AutoZone_QuoteAnswersFromTheStock_AndAnOrderIsKeptAndTakesItsParts()
         {
+            // Opened as the estimate screen's Place Order opens it: its Load takes the shop's AutoZone token and keys.
+            Local.SignIn();
             MyProject.Forms.Form_PlaceOrder_DirectVendor = null;
             var f = MyProject.Forms.Form_PlaceOrder_DirectVendor;
+            f.Show();
+            Local.WaitFor(() => !f.Timer_Load_Cart.Enabled && !f.BackgroundWorker_Read_ShoppingCart.IsBusy);
             f.Estimate.EstimateID = new Random().Next(100000000, 999999999).ToString();
             var row = new ListViewItem();
             for (int i = 1; i <= 20; i++)
@@ -126,6 +130,8 @@ namespace VIP.Tests
             Local.WaitFor(() => Local.Scalar("SELECT PoNumber FROM purchased_orders WHERE EstimateID=@E", "@E", f.Estimate.EstimateID) != null);
             Assert.Matches("^1[0-9]{5}$", (string)Local.Scalar("SELECT PoNumber FROM purchased_orders WHERE EstimateID=@E", "@E", f.Estimate.EstimateID));
 
+            f.ListView_Cart.Items.Clear(); // an order kept reloads the cart, which holds only the lines not yet ordered
+            f.ListView_Cart.Items.Add(row);
             row.SubItems[13].Text = "";
             f.Button_PlaceOrder.BackColor = Color.DodgerBlue;
             f.Request_AutoZoneToken();
