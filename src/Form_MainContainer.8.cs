@@ -20,7 +20,11 @@ namespace VIP
 
         private void AddTerminalToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Would call Square's payment-terminal service; no stand-in.
+            // The terminal's setup: pairing asks Square (refused here, see README); tipping and currency are kept.
+            VIP.My.MyProject.Forms.Form_Square_Terminal_Add = null;
+            VIP.My.MyProject.Forms.Form_Square_Terminal_Add.ShopSetup_Class = ShopSetup_Class;
+            VIP.My.MyProject.Forms.Form_Square_Terminal_Add.APP_Authentication = Authentication;
+            _ = VIP.My.MyProject.Forms.Form_Square_Terminal_Add.ShowDialog();
         }
 
         private void AutoZoneToolStripMenuItem_Click(object sender, EventArgs e)
@@ -915,7 +919,7 @@ namespace VIP
 
         private void ManageSquareTerminalsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Would call Square's payment-terminal service; no stand-in.
+            AddTerminalToolStripMenuItem_Click(sender, e);
         }
 
         private void NexpartBuyerHubSignUpToolStripMenuItem_Click(object sender, EventArgs e)
