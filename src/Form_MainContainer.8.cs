@@ -365,24 +365,74 @@ namespace VIP
             // Would call the maker's cloud server; no stand-in.
         }
 
+        // The shop loyalty program: the customers, with their vehicles marked for Carfax, of the invoices closed in the period.
         private void BackgroundWorker_Prepair_SLP_Carfax_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call Carfax's reporting service; no stand-in.
+            e.Result = Read_Report_Records("SELECT c.Name, c.Email, c.CellPhone, v.VIN, i.Closed FROM invoices_list i JOIN vehicles_list v ON v.VehicleID = i.VehicleID JOIN customers_list c ON c.CustomerID = i.CustomerID WHERE v.ReportToCarfax = '1' AND v.VIN <> '' AND i.Is_Voided <> '1' AND DATE(i.Closed) BETWEEN @DateStart AND @DateEnd ORDER BY i.InvoiceID", CarfaxData.DateStart, CarfaxData.DateEnd);
         }
 
         private void BackgroundWorker_Prepair_SLP_Carfax_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call Carfax's reporting service; no stand-in.
+            Start_Report(e, BackgroundWorker_Report_SLP_To_Carfax, "Carfax Shop Loyalty Program");
         }
 
+        // The service history: a record an invoice closed in the period on a vehicle marked for Carfax.
         private void BackgroundWorker_PrepareCarfax_Data_For_LaborGuide_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call Carfax's reporting service; no stand-in.
+            e.Result = Read_Report_Records("SELECT v.VIN, i.Closed, i.Mileage_Out, '" + CarfaxData.OdometerMeasure + "', i.InvoiceID, '" + CarfaxData.Formatted_PhoneMain + "', (SELECT GROUP_CONCAT(p.Description SEPARATOR '; ') FROM estimate_partslabor p WHERE p.EstimateID = i.EstimateID) FROM invoices_list i JOIN vehicles_list v ON v.VehicleID = i.VehicleID WHERE v.ReportToCarfax = '1' AND v.VIN <> '' AND i.Is_Voided <> '1' AND DATE(i.Closed) BETWEEN @DateStart AND @DateEnd ORDER BY i.InvoiceID", CarfaxData.DateStart, CarfaxData.DateEnd);
         }
 
         private void BackgroundWorker_PrepareCarfax_Data_For_LaborGuide_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call Carfax's reporting service; no stand-in.
+            Start_Report(e, BackgroundWorker_ReportToCarfax_LaborGuide, "Carfax Service History");
+        }
+
+        /// <summary>
+        /// One line a row ("|" between the columns) of the query over the period @DateStart..@DateEnd.
+        /// </summary>
+        public System.Collections.Generic.List<string> Read_Report_Records(string query, string DateStart, string DateEnd)
+        {
+            var Records = new System.Collections.Generic.List<string>();
+            using (var conn = new MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip))
+            using (var cmd = new MySql.Data.MySqlClient.MySqlCommand(query, conn))
+            {
+                cmd.Parameters.AddWithValue("@DateStart", DateStart);
+                cmd.Parameters.AddWithValue("@DateEnd", DateEnd);
+                conn.Open();
+                using (var Reader = cmd.ExecuteReader())
+                {
+                    while (Reader.Read())
+                    {
+                        var Fields = new string[Reader.FieldCount];
+                        for (int i = 0; i < Fields.Length; i++)
+                            Fields[i] = Reader[i].ToString();
+                        Records.Add(string.Join("|", Fields));
+                    }
+                }
+            }
+            return Records;
+        }
+
+        // Hands the records prepared to the worker that reports them, or says why there is nothing to send.
+        private void Start_Report(RunWorkerCompletedEventArgs e, BackgroundWorker Report, string Program)
+        {
+            if (e.Error != null)
+                Microsoft.VisualBasic.Interaction.MsgBox(e.Error.Message, Microsoft.VisualBasic.MsgBoxStyle.Exclamation, Program);
+            else if (((System.Collections.Generic.List<string>)e.Result).Count == 0)
+                Microsoft.VisualBasic.Interaction.MsgBox("No invoices to report from " + CarfaxData.DateStart + " to " + CarfaxData.DateEnd + ".", Microsoft.VisualBasic.MsgBoxStyle.Information, Program);
+            else if (!Report.IsBusy)
+                Report.RunWorkerAsync(string.Join("\r\n", (System.Collections.Generic.List<string>)e.Result));
+        }
+
+        // The period of a Carfax upload: from the last date reported this session (else 30 days back) to today.
+        private void Prepare_Carfax_Period()
+        {
+            CarfaxData = CarfaxData ?? new CarFax_Data();
+            CarfaxData.DateStart = CarfaxData.LastDateReportedToCarfax ?? DateTime.Today.AddDays(-30).ToString("yyyy-MM-dd");
+            CarfaxData.DateEnd = DateTime.Today.ToString("yyyy-MM-dd");
+            string Phone = System.Text.RegularExpressions.Regex.Replace(ShopSetup_Class.PhoneMain ?? "", "[^0-9]", "");
+            if (Phone.Length > 0)
+                CarfaxData.Formatted_PhoneMain = Phone;
         }
 
         private void BackgroundWorker_PrepareMT_DoWork(object sender, DoWorkEventArgs e)
@@ -393,14 +443,15 @@ namespace VIP
         {
         }
 
+        // Enrolls the shop, by its company name, in the SiriusXM program.
         private void BackgroundWorker_PrepareXM_Data_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call SiriusXM's enrollment service; no stand-in.
+            e.Result = SiriusXMServer.Enroll(ShopSetup_Class.Company);
         }
 
         private void BackgroundWorker_PrepareXM_Data_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call SiriusXM's enrollment service; no stand-in.
+            Microsoft.VisualBasic.Interaction.MsgBox(e.Error?.Message ?? Conversions.ToString(e.Result), Microsoft.VisualBasic.MsgBoxStyle.Information, "SiriusXM Enroll");
         }
 
         private void BackgroundWorker_ReadData_ContactName_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -483,12 +534,21 @@ namespace VIP
 
         private void BackgroundWorker_ReportToCarfax_LaborGuide_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call Carfax's reporting service; no stand-in.
+            e.Result = CarfaxServer.Upload_ServiceRecords(Conversions.ToString(e.Argument));
         }
 
         private void BackgroundWorker_ReportToCarfax_LaborGuide_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call Carfax's reporting service; no stand-in.
+            Report_Answer(e, "Carfax Service History");
+        }
+
+        // Shows the server's answer; an upload taken moves the start of the next period to today.
+        private void Report_Answer(RunWorkerCompletedEventArgs e, string Program)
+        {
+            string Answer = e.Error?.Message ?? Conversions.ToString(e.Result);
+            if (e.Error == null && !Answer.StartsWith("Refused"))
+                CarfaxData.LastDateReportedToCarfax = CarfaxData.DateEnd;
+            Microsoft.VisualBasic.Interaction.MsgBox(Answer, Microsoft.VisualBasic.MsgBoxStyle.Information, Program);
         }
 
         private void BackgroundWorker_ReportToXM_DoWork(object sender, DoWorkEventArgs e)
@@ -503,22 +563,24 @@ namespace VIP
 
         private void BackgroundWorker_Report_SLP_To_Carfax_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call Carfax's reporting service; no stand-in.
+            e.Result = CarfaxServer.Upload_ServiceRecords(Conversions.ToString(e.Argument));
         }
 
         private void BackgroundWorker_Report_SLP_To_Carfax_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call Carfax's reporting service; no stand-in.
+            Report_Answer(e, "Carfax Shop Loyalty Program");
         }
 
+        // The vehicles serviced in the last 30 days, with their owners, uploaded to the SiriusXM program.
         private void BackgroundWorker_Report_XM_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call SiriusXM's enrollment service; no stand-in.
+            var Records = Read_Report_Records("SELECT v.VIN, v.Year, v.Make, v.Model, c.Name, c.Email, c.CellPhone, i.Closed FROM invoices_list i JOIN vehicles_list v ON v.VehicleID = i.VehicleID JOIN customers_list c ON c.CustomerID = i.CustomerID WHERE v.VIN <> '' AND i.Is_Voided <> '1' AND DATE(i.Closed) BETWEEN @DateStart AND @DateEnd ORDER BY i.InvoiceID", DateTime.Today.AddDays(-30).ToString("yyyy-MM-dd"), DateTime.Today.ToString("yyyy-MM-dd"));
+            e.Result = Records.Count == 0 ? "No vehicles serviced in the last 30 days." : SiriusXMServer.Upload_Vehicles(string.Join("\r\n", Records));
         }
 
         private void BackgroundWorker_Report_XM_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call SiriusXM's enrollment service; no stand-in.
+            Microsoft.VisualBasic.Interaction.MsgBox(e.Error?.Message ?? Conversions.ToString(e.Result), Microsoft.VisualBasic.MsgBoxStyle.Information, "Sirius XM Program: Upload");
         }
 
         private void BackgroundWorker_Restore_Web_Data_DoWork(object sender, DoWorkEventArgs e)
@@ -684,7 +746,9 @@ namespace VIP
 
         private void CarfaxShopLoyaltyProgramUploadDataManuallyToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Would call Carfax's reporting service; no stand-in.
+            Prepare_Carfax_Period();
+            if (!BackgroundWorker_Prepair_SLP_Carfax.IsBusy)
+                BackgroundWorker_Prepair_SLP_Carfax.RunWorkerAsync();
         }
 
         private void CashDrawerHKSystemOnlyWithUSBToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1231,7 +1295,8 @@ namespace VIP
 
         private void ToolStripMenuItem_SiriusXM_Upload_Click(object sender, EventArgs e)
         {
-            // Would call SiriusXM's enrollment service; no stand-in.
+            if (!BackgroundWorker_Report_XM.IsBusy)
+                BackgroundWorker_Report_XM.RunWorkerAsync();
         }
 
         private void ToolStripMenuItem_Theme_Click(object sender, EventArgs e)
@@ -1259,7 +1324,9 @@ namespace VIP
 
         private void UploadDataToCarfaxManuallyToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Would call Carfax's reporting service; no stand-in.
+            Prepare_Carfax_Period();
+            if (!BackgroundWorker_PrepareCarfax_Data_For_LaborGuide.IsBusy)
+                BackgroundWorker_PrepareCarfax_Data_For_LaborGuide.RunWorkerAsync();
         }
 
         private void VideoHowToConnectSquareTerminalToVIPToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1274,7 +1341,8 @@ namespace VIP
 
         private void XMSatliteToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Would call SiriusXM's enrollment service; no stand-in.
+            if (!BackgroundWorker_PrepareXM_Data.IsBusy)
+                BackgroundWorker_PrepareXM_Data.RunWorkerAsync();
         }
 
         private void backgroundWorker6_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
