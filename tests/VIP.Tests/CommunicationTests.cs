@@ -193,5 +193,30 @@ namespace VIP.Tests
                 f.Close();
             }
         }
+
+        [Fact]
+        public void CarfaxUpload_ReportsOnlyTheVehiclesMarkedForCarfax()
+        {
+            Local.SignIn();
+            string marked = "CFX" + Guid.NewGuid().ToString("N").Substring(0, 14).ToUpper(), unmarked = "NOC" + Guid.NewGuid().ToString("N").Substring(0, 14).ToUpper();
+            foreach (var (vin, flag) in new[] { (marked, "1"), (unmarked, "0") })
+            {
+                int vehicle = Convert.ToInt32(Local.Scalar("INSERT INTO vehicles_list (VIN, ReportToCarfax) VALUES (@v, @f); SELECT LAST_INSERT_ID()", "@v", vin, "@f", flag));
+                Local.Scalar("INSERT INTO invoices_list (VehicleID, Closed, Mileage_Out, Is_Voided) VALUES (@id, @today, '84000', '0')", "@id", vehicle, "@today", DateTime.Today.ToString("yyyy-MM-dd"));
+            }
+            var main = My.MyProject.Forms.Form_MainContainer;
+            System.Collections.Generic.List<string> records = null;
+            System.ComponentModel.RunWorkerCompletedEventHandler keep = (s, e) => records = (System.Collections.Generic.List<string>)e.Result;
+            main.BackgroundWorker_PrepareCarfax_Data_For_LaborGuide.RunWorkerCompleted += keep;
+            using (var dialogs = new Local.Dialogs())
+            {
+                main.UploadDataToCarfaxManuallyToolStripMenuItem.PerformClick();
+                Local.WaitFor(() => dialogs.Names.Count > 0);
+            }
+            main.BackgroundWorker_PrepareCarfax_Data_For_LaborGuide.RunWorkerCompleted -= keep;
+
+            Assert.Contains(records, r => r.StartsWith(marked + "|" + DateTime.Today.ToString("yyyy-MM-dd") + "|84000|MI|"));
+            Assert.DoesNotContain(records, r => r.StartsWith(unmarked));
+        }
     }
 }
