@@ -167,6 +167,8 @@ namespace VIP.Tests
             main.ComboBox_TaxRate_Parts.Text = tax;
             main.Button_AddParts.PerformClick();
             Local.WaitFor(() => main.ListView_Parts.Items.Count == lines + 1 && !main.BackgroundWorker_ReadLoad_PartsLabor.IsBusy);
+            // The line's totals are written by the autosave, which a save started meanwhile would skip.
+            Local.WaitFor(() => !main.Timer_AutoSave_Estimate_Invoice.Enabled && !main.BackgroundWorker_WriteEstimate.IsBusy && !main.BackgroundWorker_WriteInvoice.IsBusy);
         }
     }
 }

@@ -16,6 +16,8 @@ namespace VIP.Tests
         protected FormsTest()
         {
             Local.UseFormsThread();
+            // A job may have reset the settings (the licence screens do): each test begins on the test servers.
+            Local.UseTestServer();
             Local.StartOnce();
         }
 
