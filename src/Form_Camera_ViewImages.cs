@@ -139,6 +139,11 @@ namespace VIP
                     {
                         Directory.CreateDirectory(folder);
                         picture.Save(Path.Combine(folder, ImageName), System.Drawing.Imaging.ImageFormat.Jpeg);
+                        // The form that opened the camera writes the files row of the saved picture.
+                        if (Application.OpenForms[Form_Selected] is Form_DigitalVehicleInspection inspection)
+                            inspection.WriteCapturedImage(ImageName);
+                        else if (Application.OpenForms[Form_Selected] is Form_SuspensionCheckList suspension)
+                            suspension.WriteCapturedImage(ImageName, folder.Split('\\', '/').Last());
                     }
                     catch (Exception ex)
                     {

@@ -598,6 +598,10 @@ public partial class Form_DigitalVehicleInspection : Form
 		else
 		{
 			cameraForm = new Form_Camera_ViewImages(PictureBox1);
+			cameraForm.Form_Selected = Name;
+			cameraForm.Vehicle = Vehicle;
+			cameraForm.DVIPath = DVIPath;
+			cameraForm.ImageName = $"{DateTime.Now:yyyy-MM-dd HH-mm-ss}.jpg";
 			cameraForm.ShowDialog();
 		}
 	}
@@ -637,6 +641,10 @@ public partial class Form_DigitalVehicleInspection : Form
 		else
 		{
 			cameraForm = new Form_Camera_ViewImages(PictureBox2);
+			cameraForm.Form_Selected = Name;
+			cameraForm.Vehicle = Vehicle;
+			cameraForm.DVIPath = DVIPath;
+			cameraForm.ImageName = $"{DateTime.Now:yyyy-MM-dd HH-mm-ss}.jpg";
 			cameraForm.ShowDialog();
 		}
 	}
@@ -665,6 +673,10 @@ public partial class Form_DigitalVehicleInspection : Form
 		else
 		{
 			cameraForm = new Form_Camera_ViewImages(PictureBox3);
+			cameraForm.Form_Selected = Name;
+			cameraForm.Vehicle = Vehicle;
+			cameraForm.DVIPath = DVIPath;
+			cameraForm.ImageName = $"{DateTime.Now:yyyy-MM-dd HH-mm-ss}.jpg";
 			cameraForm.ShowDialog();
 		}
 	}
@@ -693,6 +705,10 @@ public partial class Form_DigitalVehicleInspection : Form
 		else
 		{
 			cameraForm = new Form_Camera_ViewImages(PictureBox4);
+			cameraForm.Form_Selected = Name;
+			cameraForm.Vehicle = Vehicle;
+			cameraForm.DVIPath = DVIPath;
+			cameraForm.ImageName = $"{DateTime.Now:yyyy-MM-dd HH-mm-ss}.jpg";
 			cameraForm.ShowDialog();
 		}
 	}
@@ -722,6 +738,10 @@ public partial class Form_DigitalVehicleInspection : Form
 		else
 		{
 			cameraForm = new Form_Camera_ViewImages(PictureBox5);
+			cameraForm.Form_Selected = Name;
+			cameraForm.Vehicle = Vehicle;
+			cameraForm.DVIPath = DVIPath;
+			cameraForm.ImageName = $"{DateTime.Now:yyyy-MM-dd HH-mm-ss}.jpg";
 			cameraForm.ShowDialog();
 		}
 	}
