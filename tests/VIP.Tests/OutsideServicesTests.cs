@@ -109,7 +109,8 @@ namespace VIP.Tests
             MyProject.Forms.Form_PlaceOrder_DirectVendor = null;
             var f = MyProject.Forms.Form_PlaceOrder_DirectVendor;
             f.Show();
-            Local.WaitFor(() => !f.Timer_Load_Cart.Enabled && !f.BackgroundWorker_Read_ShoppingCart.IsBusy);
+            // Its Load reads the vendors and then loads a cart, which empties the list: the test's line goes in after.
+            Local.WaitFor(() => !f.BackgroundWorker_ReadVendors.IsBusy && !f.Timer_Load_Cart.Enabled && !f.Timer_Load_NewCart.Enabled && !f.BackgroundWorker_Read_ShoppingCart.IsBusy);
             f.Estimate.EstimateID = new Random().Next(100000000, 999999999).ToString();
             var row = new ListViewItem();
             for (int i = 1; i <= 20; i++)
