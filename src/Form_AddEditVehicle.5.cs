@@ -8,8 +8,8 @@ namespace VIP
 {
     public partial class Form_AddEditVehicle
     {
-        // A 17-character entry is a VIN: NHTSA's decoder fills year, make, model and engine, then its
-        // recalls are looked up. A plate needs the plate service, which this program does not reach.
+        // A 17-character entry is a VIN: NHTSA's decoder fills year, make, model and engine, then the
+        // recalls of the vehicle in the boxes are looked up. A plate needs the plate service, which this program does not reach.
         private void Button_Search_Click(object sender, EventArgs e)
         {
             string Entry = TextBox_Decode_PlateVIN.Text.Trim().ToUpper();
@@ -52,19 +52,23 @@ namespace VIP
         private void BackgroundWorker_DecodeVIN_NHTSA_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             var fields = e.Result as Dictionary<string, string>;
-            if (fields == null || fields["Make"].Length == 0)
+            if (fields == null || (fields["ModelYear"] + fields["Make"] + fields["Model"]).Length == 0)
             {
                 Show_Decode_Result("Couldn't Decode " + Decoded_Method, Color.Orange);
                 return;
             }
-            ComboBox_Year.Text = fields["ModelYear"];
-            ComboBox_Make.Text = fields["Make"];
-            ComboBox_Model.Text = fields["Model"];
+            // A field the decoder leaves blank keeps what the box holds (typed, or the vehicle's own).
+            if (fields["ModelYear"].Length > 0)
+                ComboBox_Year.Text = fields["ModelYear"];
+            if (fields["Make"].Length > 0)
+                ComboBox_Make.Text = fields["Make"];
+            if (fields["Model"].Length > 0)
+                ComboBox_Model.Text = fields["Model"];
             if (fields["DisplacementL"].Length > 0)
                 ComboBox_Engine.Text = Conversion.Val(fields["DisplacementL"]).ToString("0.0") + "L" + (fields["EngineCylinders"].Length > 0 ? " " + fields["EngineCylinders"] + " Cyl" : "");
             Show_Decode_Result("VIN Decoded", Color.MediumSeaGreen);
             if (!BackgroundWorker_DecodeVIN_NHTSA_Recalls.IsBusy)
-                BackgroundWorker_DecodeVIN_NHTSA_Recalls.RunWorkerAsync(new Dictionary<string, string> { ["make"] = fields["Make"], ["model"] = fields["Model"], ["modelYear"] = fields["ModelYear"] });
+                BackgroundWorker_DecodeVIN_NHTSA_Recalls.RunWorkerAsync(new Dictionary<string, string> { ["make"] = ComboBox_Make.Text.Trim(), ["model"] = ComboBox_Model.Text.Trim(), ["modelYear"] = ComboBox_Year.Text.Trim() });
         }
 
         private void Show_Decode_Result(string Message, Color Colour)

@@ -17,8 +17,10 @@ It listens on 127.0.0.1 only and serves, in the shapes the program sends and par
 - Square's paths: Square can't be had, so each call is refused with an error reply.
 What would outgrow all its callers gets a plain answer that lets the program run on: the AI
 completions hand back the text the prompt carries, unchanged; the grammar check finds nothing; the
-recall look-up finds no recalls; the VIN decoder decodes nothing (the program then says it couldn't
-decode); the address look-up offers the typed address itself.
+VIN decoder decodes only the model year that the VIN's 10th character encodes (make, model and engine
+are left blank, so the vehicle form keeps what the user typed); the address look-up offers the typed
+address itself. The recall look-up answers the recalls this server holds (stubs/outside_server_recalls.json,
+sample entries) for the make, model and model year it is sent.
 State (stock, orders, labor guide, engine specs) is kept as JSON files in the data folder.
 
     python3 stubs/outside_server.py [--port 8765] [--data DIR] [--exe bin/Release/net48/VIP.exe]
@@ -96,6 +98,23 @@ def keep_order(vendor, body):
     orders.append({"Number": number, "Vendor": vendor, "Received": datetime.now().isoformat(timespec="seconds"), "Order": body})
     save("orders.json", orders)
     return number
+
+
+YEAR_CODES = "ABCDEFGHJKLMNPRSTVWXY123456789"
+
+
+def vin_model_year(vin):
+    """The model year of a VIN's 10th character; a letter in the 7th puts it in the cycle from 2010."""
+    if len(vin) != 17 or vin[9] not in YEAR_CODES:
+        return ""
+    return str(1980 + YEAR_CODES.index(vin[9]) + (30 if vin[6].isalpha() else 0))
+
+
+def recalls(q):
+    with open(os.path.join(HERE, "outside_server_recalls.json")) as f:
+        held = json.load(f)
+    found = [r for r in held if all(r[k].lower() == q.get(k[0].lower() + k[1:], "").strip().lower() for k in ("Make", "Model", "ModelYear"))]
+    return {"Count": len(found), "Message": "Results returned successfully", "results": found}
 
 
 def labor_search(f):
@@ -232,9 +251,10 @@ class Handler(BaseHTTPRequestHandler):
         if path == "/Mandatory_Update.php":
             return self.reply("<html><body>This build is the latest: " + build_version() + "</body></html>")
         if path.startswith("/api/vehicles/DecodeVinValues/"):
-            return self.reply({"Count": 1, "Results": [{"VIN": path.rsplit("/", 1)[-1], "ModelYear": "", "Make": "", "Model": "", "DisplacementL": "", "EngineCylinders": ""}]})
+            vin = path.rsplit("/", 1)[-1].upper()
+            return self.reply({"Count": 1, "Results": [{"VIN": vin, "ModelYear": vin_model_year(vin), "Make": "", "Model": "", "DisplacementL": "", "EngineCylinders": ""}]})
         if path == "/recalls/recallsByVehicle":
-            return self.reply({"Count": 0, "Message": "Results returned successfully", "results": []})
+            return self.reply(recalls(query))
         if path == "/maps/api/place/autocomplete/json":
             typed = query.get("input", "")
             return self.reply({"status": "OK", "predictions": [{"description": typed, "place_id": typed}] if typed else []})

@@ -87,18 +87,25 @@ namespace VIP.Tests
         }
 
         [Fact]
-        public void VehicleRecalls_AreLookedUp_AndAnswered()
+        public void VinEnteredOnAVehicle_DecodesItsYear_AndLooksUpTheRecallsOfTheVehicleInTheBoxes()
         {
             MyProject.Forms.Form_AddEditVehicle = null;
             var f = MyProject.Forms.Form_AddEditVehicle;
+            f.Show();
+            Local.WaitFor(() => !f.BackgroundWorker_Load_Make.IsBusy);
+            f.ComboBox_Year.Text = "";
+            f.ComboBox_Make.Text = "Honda";
+            f.ComboBox_Model.Text = "Accord";
             string answer = null;
             f.BackgroundWorker_DecodeVIN_NHTSA_Recalls.RunWorkerCompleted += (s, e) => answer = (string)e.Result;
             using (new Local.Answer(DialogResult.OK))
             {
-                f.BackgroundWorker_DecodeVIN_NHTSA_Recalls.RunWorkerAsync(new Dictionary<string, string> { ["make"] = "Honda", ["model"] = "Accord", ["modelYear"] = "2015" });
+                f.TextBox_Decode_PlateVIN.Text = "1HGCM82633A004352";
+                f.Button_Search.PerformClick();
                 Local.WaitFor(() => answer != null);
             }
-            Assert.Equal("No recalls found.", answer);
+            Assert.Equal("2003", f.ComboBox_Year.Text);
+            Assert.StartsWith("AIR BAGS: Sample recall", answer);
         }
 
         [Fact]
