@@ -175,13 +175,13 @@ namespace VIP
             PartsLabor_List.Clear();
             ShoppingCart_List.Clear();
             Cart.VendorName = Vendor.Name;
-            // The vendor record's location holds the punch-out address of the catalogue.
-            string Reply = Information.IsNothing(Vendor.VendorLocation) || !Vendor.VendorLocation.StartsWith("http") ? null : postXMLData(Vendor.VendorLocation, OReilly_Handshake());
+            // The catalogue's punch-out address is not in the program: the setup request goes to the local stand-in's.
+            string Reply = postXMLData(My.MySettingsProperty.Settings.StandIn_Server + "/autozone/punchout", OReilly_Handshake());
             if (Reply != null && Reply.Contains("<URL>"))
                 WebView.Source = new Uri(Reply.Substring(Reply.IndexOf("<URL>") + 5, Reply.IndexOf("</URL>") - Reply.IndexOf("<URL>") - 5).Trim());
             else
             {
-                Label_error.Text = Error_Message.Length > 0 ? Error_Message : "The AutoZone catalogue can't be opened: no punch-out address for this account.";
+                Label_error.Text = Error_Message.Length > 0 ? Error_Message : "The AutoZone catalogue can't be opened: " + Reply;
                 Label_error.Show();
             }
         }

@@ -3,11 +3,16 @@
 // browser is not rebuilt here: the control shows no page and runs no script. It holds only the members
 // the program calls and raises CoreWebView2InitializationCompleted and NavigationCompleted the way the
 // real control does, so the forms' code around the browser runs. ExecuteScriptAsync answers "null",
-// WebView2's answer for a script without a result. WebMessageReceived is never raised, as no page posts.
+// WebView2's answer for a script without a result. A page of this machine (the local replacement
+// server, stubs/outside_server.py) is fetched as plain text: its links are shown, each a LinkLabel that
+// navigates, and a literal chrome.webview.postMessage("...") call in it is raised as WebMessageReceived,
+// the way a page's script posts to the program. No other script runs and nothing else is drawn.
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Net;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -49,10 +54,40 @@ namespace Microsoft.Web.WebView2.WinForms
                 var args = new CoreWebView2NavigationCompletedEventArgs(true);
                 var context = SynchronizationContext.Current;
                 if (context != null)
-                    context.Post(_ => NavigationCompleted?.Invoke(this, args), null);
+                    context.Post(_ => { NavigationCompleted?.Invoke(this, args); Load_Page(); }, null);
                 else
                     NavigationCompleted?.Invoke(this, args);
             }
+        }
+
+        /// <summary>Shows the links of a page of this machine and raises the message its script posts.</summary>
+        private void Load_Page()
+        {
+            Controls.Clear();
+            if (source == null || !source.IsLoopback || !source.Scheme.StartsWith("http"))
+                return;
+            string page;
+            try
+            {
+                using (var client = new WebClient())
+                    page = client.DownloadString(source);
+            }
+            catch (WebException)
+            {
+                return;
+            }
+            int top = 10;
+            foreach (Match link in Regex.Matches(page, "<a href=\"([^\"]*)\">(.*?)</a>", RegexOptions.Singleline))
+            {
+                var target = new Uri(source, WebUtility.HtmlDecode(link.Groups[1].Value));
+                var label = new LinkLabel { Text = WebUtility.HtmlDecode(link.Groups[2].Value), AutoSize = true, Location = new Point(10, top) };
+                label.LinkClicked += (s, e) => Source = target;
+                Controls.Add(label);
+                top += label.PreferredHeight + 10;
+            }
+            Match message = Regex.Match(page, "chrome\\.webview\\.postMessage\\(\"([^\"]*)\"\\)");
+            if (message.Success)
+                WebMessageReceived?.Invoke(this, new CoreWebView2WebMessageReceivedEventArgs(message.Groups[1].Value));
         }
 
         /// <summary>Creates CoreWebView2 once and raises CoreWebView2InitializationCompleted.</summary>

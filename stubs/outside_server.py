@@ -14,6 +14,10 @@ It listens on 127.0.0.1 only and serves, in the shapes the program sends and par
 - RepairLink's token renewal: a new token for a refresh token, client id and secret;
 - the other vendors' availability and orders (TireHub, Fisher, RepairLink, Bumper To Bumper), whose
   protocol here is this server's own: availability from the same stock, each order kept;
+- AutoZone's punch-out catalogue (its protocol here is this server's own, in cXML): a setup request
+  signed by an account opens a session whose catalogue page links each part held; the part picked is
+  handed back as the cart (a PunchOutOrderMessage, cxml-urlencoded) that the page posts to the program
+  (chrome.webview.postMessage, which the WebView2 stand-in raises);
 - Square's paths: Square can't be had, so each call is refused with an error reply.
 What would outgrow all its callers gets a plain answer that lets the program run on: the AI
 completions hand back the text the prompt carries, unchanged; the grammar check finds nothing; the
@@ -25,16 +29,17 @@ State (stock, orders, labor guide, engine specs) is kept as JSON files in the da
 
     python3 stubs/outside_server.py [--port 8765] [--data DIR] [--exe bin/Release/net48/VIP.exe]
 """
-import argparse, base64, json, os, re, secrets, shutil, threading
+import argparse, base64, html, json, os, re, secrets, shutil, threading
 import xml.etree.ElementTree as ET
 from xml.sax.saxutils import escape, quoteattr
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
-from urllib.parse import parse_qs, urlsplit
+from urllib.parse import parse_qs, quote, quote_plus, urlsplit
 from datetime import datetime, timedelta
 
 HERE = os.path.dirname(os.path.abspath(__file__))
 lock = threading.Lock()
 tokens = set()
+punchouts = {}
 
 
 def load(name, default):
@@ -212,6 +217,46 @@ def vendor_order(vendor, body):
     return {"orderNumber": keep_order(vendor, body)}
 
 
+def punchout_setup(raw, host):
+    """A cXML PunchOutSetupRequest: the account that signs it gets a session and the catalogue's address."""
+    request = ET.fromstring(re.sub(r"^\s*<\?xml[^>]*\?>", "", raw))
+    identity = request.findtext("Header/Sender/Credential/Identity") or ""
+    if identity.strip() in ("", "none") or (request.findtext("Header/Sender/Credential/SharedSecret") or "none") == "none":
+        return '<cXML><Response><Status code="401" text="Unauthorized: the account and its password are required"/></Response></cXML>'
+    extrinsic = {e.get("name"): (e.text or "").strip() for e in request.iter("Extrinsic")}
+    session = secrets.token_hex(8)
+    punchouts[session] = {"Identity": identity, "BuyerCookie": request.findtext(".//BuyerCookie") or "",
+                          "Vehicle": " ".join(extrinsic.get(k, "") for k in ("year", "make", "model")).strip()}
+    return ('<cXML><Response><Status code="200" text="OK"/><PunchOutSetupResponse><StartPage><URL>http://%s/autozone/catalog?session=%s</URL>'
+            "</StartPage></PunchOutSetupResponse></Response></cXML>" % (host, session))
+
+
+def punchout_catalog(session):
+    links = "".join('<li><a href="/autozone/cart?session=%s&amp;line=%s&amp;part=%s">%s %s %s: $%.2f, %d in store</a></li>'
+                    % (session, quote(p["LineCode"]), quote(p["PartNumber"]), html.escape(p["Description"]), html.escape(p["LineCode"]),
+                       html.escape(p["PartNumber"]), p.get("Cost", 0), p["Store"]) for p in load("stock.json", []))
+    return "<html><body><h1>Parts for %s</h1><ul>%s</ul></body></html>" % (html.escape(punchouts[session]["Vehicle"]), links)
+
+
+def punchout_cart(session, line_code, part_number):
+    """The part picked, as the cart the catalogue's checkout posts to the program."""
+    part, who = stock_of(part_number, line_code), punchouts[session]
+    cart = ('<?xml version="1.0" encoding="UTF-8"?><cXML payloadID="%s" timestamp="%s"><Header>'
+            '<From><Credential domain="DUNS"><Identity>AutoZone</Identity></Credential></From>'
+            '<To><Credential domain="DUNS"><Identity>%s</Identity></Credential></To>'
+            '<Sender><Credential domain="DUNS"><Identity>AutoZone</Identity></Credential></Sender></Header>'
+            '<Message><PunchOutOrderMessage><BuyerCookie>%s</BuyerCookie><ItemIn quantity="1"><ItemID>'
+            '<SupplierPartID>%s:%s</SupplierPartID><SupplierPartAuxiliaryID>%s</SupplierPartAuxiliaryID></ItemID>'
+            '<ItemDetail><UnitPrice><Money currency="USD">%.2f</Money></UnitPrice><Description>%s</Description>'
+            '<Extrinsic name="msrpPrice">%.2f</Extrinsic><Extrinsic name="vehicle">%s</Extrinsic></ItemDetail></ItemIn>'
+            "</PunchOutOrderMessage></Message></cXML>"
+            % (secrets.token_hex(8), datetime.now().isoformat(timespec="seconds"), escape(who["Identity"]), escape(who["BuyerCookie"]),
+               escape(part["LineCode"]), escape(part["PartNumber"]), escape(part["LineCode"] + part["PartNumber"]),
+               part.get("Cost", 0), escape(part.get("Description", part["PartNumber"])), part.get("List", 0), escape(who["Vehicle"])))
+    return ('<html><body><p>Checking out %s</p><script>window.chrome.webview.postMessage("cxml-urlencoded=%s")</script></body></html>'
+            % (html.escape(part.get("Description", part["PartNumber"])), quote_plus(cart)))
+
+
 class Handler(BaseHTTPRequestHandler):
     def reply(self, value, status=200):
         data = (value if isinstance(value, str) else json.dumps(value)).encode()
@@ -294,6 +339,14 @@ class Handler(BaseHTTPRequestHandler):
             return self.reply({"Status": "SUCCESS", "Data": answer} if "orderNumber" in answer else answer)
         if path in ("/tirehub/orders", "/fisher/orders", "/repairlink/orders"):
             return self.reply(vendor_order(path.split("/")[1], body))
+        if path == "/autozone/punchout":
+            return self.reply(punchout_setup(raw, self.headers.get("Host", "127.0.0.1:%d" % ARGS.port)))
+        if path in ("/autozone/catalog", "/autozone/cart"):
+            if query.get("session") not in punchouts:
+                return self.reply("No such catalogue session", 404)
+            if path == "/autozone/catalog":
+                return self.reply(punchout_catalog(query["session"]))
+            return self.reply(punchout_cart(query["session"], query.get("line"), query.get("part")))
         if path.startswith("/square/"):
             return self.reply({"errors": [{"code": "UNAVAILABLE", "detail": "Square is not available on this machine"}]}, 503)
         self.reply("Not found: " + path, 404)

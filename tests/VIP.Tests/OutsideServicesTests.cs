@@ -146,5 +146,25 @@ namespace VIP.Tests
             Local.WaitFor(() => row.SubItems[13].Text != "");
             Assert.Equal("1 in Store 13 total available", row.SubItems[13].Text);
         }
+
+        [Fact]
+        public void AutoZoneCatalogue_APartPicked_IsWrittenToTheCartAndTheEstimate()
+        {
+            // Opened as the vendors menu opens it, for the estimate on the estimate screen.
+            var main = Local.SignIn();
+            main.Estimate.EstimateID = new Random().Next(100000000, 999999999).ToString();
+            MyProject.Forms.Form_AutoZoneWebView2 = null;
+            var f = MyProject.Forms.Form_AutoZoneWebView2;
+            f.Vendor = new Class_Vendors_Direct { ID = "1", Name = "AutoZone", Username = "shop1", Password = "secret1" };
+            f.Show();
+            Local.WaitFor(() => f.WebView.Controls.OfType<LinkLabel>().Any());
+            var brakePads = f.WebView.Controls.OfType<LinkLabel>().First(l => l.Text.Contains("MKD1210"));
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(brakePads, new object[] { new LinkLabelLinkClickedEventArgs(brakePads.Links[0]) });
+
+            Local.WaitFor(() => Local.Scalar("SELECT CartID FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID) != null);
+            object cartID = Local.Scalar("SELECT CartID FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID);
+            Assert.Equal("DUR MKD1210 32.50 54.99 1", Convert.ToString(Local.Scalar("SELECT CONCAT_WS(' ', MfrCode, PartNumber, Cost, List, Qty) FROM shopping_cart WHERE CartID=@C", "@C", cartID)));
+            Assert.Equal("Part MKD1210 Online:AZ", Convert.ToString(Local.Scalar("SELECT CONCAT_WS(' ', Type, PartNumber, ProductID) FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID)));
+        }
     }
 }
