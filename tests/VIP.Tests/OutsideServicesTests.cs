@@ -87,18 +87,25 @@ namespace VIP.Tests
         }
 
         [Fact]
-        public void VehicleRecalls_AreLookedUp_AndAnswered()
+        public void VinEnteredOnAVehicle_DecodesItsYear_AndLooksUpTheRecallsOfTheVehicleInTheBoxes()
         {
             MyProject.Forms.Form_AddEditVehicle = null;
             var f = MyProject.Forms.Form_AddEditVehicle;
+            f.Show();
+            Local.WaitFor(() => !f.BackgroundWorker_Load_Make.IsBusy);
+            f.ComboBox_Year.Text = "";
+            f.ComboBox_Make.Text = "Honda";
+            f.ComboBox_Model.Text = "Accord";
             string answer = null;
             f.BackgroundWorker_DecodeVIN_NHTSA_Recalls.RunWorkerCompleted += (s, e) => answer = (string)e.Result;
             using (new Local.Answer(DialogResult.OK))
             {
-                f.BackgroundWorker_DecodeVIN_NHTSA_Recalls.RunWorkerAsync(new Dictionary<string, string> { ["make"] = "Honda", ["model"] = "Accord", ["modelYear"] = "2015" });
+                f.TextBox_Decode_PlateVIN.Text = "1HGCM82633A004352";
+                f.Button_Search.PerformClick();
                 Local.WaitFor(() => answer != null);
             }
-            Assert.Equal("No recalls found.", answer);
+            Assert.Equal("2003", f.ComboBox_Year.Text);
+            Assert.StartsWith("AIR BAGS: Sample recall", answer);
         }
 
         [Fact]
@@ -138,6 +145,26 @@ namespace VIP.Tests
             f.Request_AutoZoneToken();
             Local.WaitFor(() => row.SubItems[13].Text != "");
             Assert.Equal("1 in Store 13 total available", row.SubItems[13].Text);
+        }
+
+        [Fact]
+        public void AutoZoneCatalogue_APartPicked_IsWrittenToTheCartAndTheEstimate()
+        {
+            // Opened as the vendors menu opens it, for the estimate on the estimate screen.
+            var main = Local.SignIn();
+            main.Estimate.EstimateID = new Random().Next(100000000, 999999999).ToString();
+            MyProject.Forms.Form_AutoZoneWebView2 = null;
+            var f = MyProject.Forms.Form_AutoZoneWebView2;
+            f.Vendor = new Class_Vendors_Direct { ID = "1", Name = "AutoZone", Username = "shop1", Password = "secret1" };
+            f.Show();
+            Local.WaitFor(() => f.WebView.Controls.OfType<LinkLabel>().Any());
+            var brakePads = f.WebView.Controls.OfType<LinkLabel>().First(l => l.Text.Contains("MKD1210"));
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(brakePads, new object[] { new LinkLabelLinkClickedEventArgs(brakePads.Links[0]) });
+
+            Local.WaitFor(() => Local.Scalar("SELECT CartID FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID) != null);
+            object cartID = Local.Scalar("SELECT CartID FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID);
+            Assert.Equal("DUR MKD1210 32.50 54.99 1", Convert.ToString(Local.Scalar("SELECT CONCAT_WS(' ', MfrCode, PartNumber, Cost, List, Qty) FROM shopping_cart WHERE CartID=@C", "@C", cartID)));
+            Assert.Equal("Part MKD1210 Online:AZ", Convert.ToString(Local.Scalar("SELECT CONCAT_WS(' ', Type, PartNumber, ProductID) FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID)));
         }
     }
 }
