@@ -995,7 +995,7 @@ namespace VIP
         {
             Customer.Name = TextBox_CustomerName.Text.Trim();
             Customer.CellPhone = MaskedTextBox_Cell.Text;
-            if (DecrptedVehicle.Year == null)
+            if (!ADD_Vehicle_If_Needed())
                 DecrptedVehicle.Year = "error";
             if (!BackgroundWorker_AddCustomerVehicle.IsBusy)
                 BackgroundWorker_AddCustomerVehicle.RunWorkerAsync();

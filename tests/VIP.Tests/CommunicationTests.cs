@@ -81,6 +81,18 @@ namespace VIP.Tests
             }
         }
 
+        // As the grid opens an empty slot, with a name typed in.
+        private static Form_AddAppointment OpenAddAppointment(string time, string date, string name)
+        {
+            My.MyProject.Forms.Form_AddAppointment = null;
+            var add = My.MyProject.Forms.Form_AddAppointment;
+            add.timee = time;
+            add.datee = date;
+            add.Show();
+            add.TextBox_CustomerName.Text = name;
+            return add;
+        }
+
         [Fact]
         public void Appointment_ForAFoundCustomer_KeepsTheCustomerAndVehicle_AndIsDeleted()
         {
@@ -90,12 +102,7 @@ namespace VIP.Tests
             int customer = Convert.ToInt32(Local.Scalar("INSERT INTO customers_list (Name, CellPhone, Hide_Customer) VALUES (@n, '(555) 010-0150', '0'); SELECT LAST_INSERT_ID()", "@n", name));
             int vehicle = Convert.ToInt32(Local.Scalar("INSERT INTO vehicles_list (CustomerID, Year, Make, Model, Hide_Vehicle) VALUES (@c, '2016', 'Mazda', '3', '0'); SELECT LAST_INSERT_ID()", "@c", customer));
 
-            My.MyProject.Forms.Form_AddAppointment = null;
-            var add = My.MyProject.Forms.Form_AddAppointment;
-            add.timee = "9AM";
-            add.datee = "01/14/2031";
-            add.Show();
-            add.TextBox_CustomerName.Text = name;
+            var add = OpenAddAppointment("9AM", "01/14/2031", name);
             Local.WaitFor(() => !add.BackgroundWorker_FindCustomer_LoadSearch.IsBusy && add.ListviewEx_SearchCustomers.Items.Count == 1);
             add.ListviewEx_SearchCustomers.Items[0].Selected = true;
             add.ListviewEx_SearchVehicles.Items[0].Selected = true;
@@ -119,6 +126,26 @@ namespace VIP.Tests
             Assert.True(open.Button_Confirm.Visible);
             open.Button_Confirm.PerformClick();
             Local.WaitFor(() => Local.Scalar("SELECT COUNT(*) " + where, "@n", name).ToString() == "0");
+        }
+
+        [Fact]
+        public void Appointment_ForANewCustomerWithACellAndNoVehicle_MakesTheCustomer_AndNoEmptyVehicle()
+        {
+            Local.UseCalendarTables();
+            Local.SignIn();
+            string name = "Bea Newcar " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var add = OpenAddAppointment("10AM", "01/15/2031", name);
+            Local.WaitFor(() => !add.BackgroundWorker_FindCustomer_LoadSearch.IsBusy && add.Label_Status.Text == "Status: New Customer");
+            add.MaskedTextBox_Cell.Text = "5550100160";
+            add.TextBox_Title.Text = "Tires";
+            add.Button_Add.PerformClick();
+            string where = "FROM appointments_web WHERE CustomerName=@n";
+            Local.WaitFor(() => Local.Scalar("SELECT COUNT(*) " + where, "@n", name).ToString() == "1");
+
+            object customer = Local.Scalar("SELECT CustomerID FROM customers_list WHERE Name=@n AND CellPhone='(555) 010-0160'", "@n", name);
+            Assert.Equal(customer.ToString(), Local.Scalar("SELECT CustomerID " + where, "@n", name).ToString());
+            Assert.Equal("0", Local.Scalar("SELECT VehicleID " + where, "@n", name).ToString());
+            Assert.Equal("0", Local.Scalar("SELECT COUNT(*) FROM vehicles_list WHERE CustomerID=@c", "@c", customer).ToString());
         }
 
         [Fact]
