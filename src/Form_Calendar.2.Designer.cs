@@ -189,7 +189,33 @@ namespace VIP
 
                         if (Cellphone.Length > 0)
                         {
+                            DateTime Start = Conversions.ToDate(withBlock[i].Start);
+                            string Name = Strings.UCase(withBlock[i].CustomerName.Trim().Split(' ')[0]);
+                            var Reminder = new Send_SMS_Email() { APP_ID = withBlock[i].ID, Name = withBlock[i].CustomerName, SMS_To = Cellphone, Is_Confirmed = withBlock[i].Is_Confirmed };
+                            Reminder.Message = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Company + ": " + new SMS_Reminders().Reminder_Message.Replace("[Name]", Name).Replace("[Date]", Start.ToString("dddd MMMM d") + " At " + Start.ToString("h:mm tt"));
+                            SMS_Email_List.Add(Reminder);
+                            Console.WriteLine("Auto Reminder to " + Cellphone + ": " + TextGateway.Send(Cellphone, Reminder.Message));
                         }
+                    }
+                }
+            }
+            // Sent for today: the next calendar load sends tomorrow's reminders again only on another day.
+            if (Operators.ConditionalCompareObjectEqual(e.Result, "1", false))
+            {
+                CalendarSettings.AutoSendReminders_Date = DateTime.Now.ToString("yyyy-MM-dd");
+                using (var conn = new MySqlConnection(_ServerString_vip))
+                {
+                    try
+                    {
+                        conn.Open();
+                        var cmd = new MySqlCommand("Update calendar_settings Set AutoSendReminders_Date= @AutoSendReminders_Date WHERE ID= @ID", conn);
+                        cmd.Parameters.AddWithValue("@AutoSendReminders_Date", CalendarSettings.AutoSendReminders_Date);
+                        cmd.Parameters.AddWithValue("@ID", CalendarSettings.ID);
+                        cmd.ExecuteNonQuery();
+                    }
+                    catch (MySqlException ex)
+                    {
+                        Console.WriteLine("Error: " + ex.Message);
                     }
                 }
             }

@@ -110,6 +110,7 @@ namespace VIP
 			this.BackgroundWorker_GoogleCalendar_Add = new BackgroundWorker();
 			this.BackgroundWorker_Update_Calendar_Table = new BackgroundWorker();
 			this.BackgroundWorker_Turn_AutoSendReminders_OnOff = new BackgroundWorker();
+			this.BackgroundWorker_Auto_Send_APPTs_Reminders = new BackgroundWorker();
 			((ISupportInitialize)this.WebView).BeginInit();
 			base.SuspendLayout();
 			this.WebView.AllowExternalDrop = true;
@@ -581,6 +582,9 @@ namespace VIP
 
 		[AccessedThroughProperty("BackgroundWorker_Turn_AutoSendReminders_OnOff")]
 		private BackgroundWorker _BackgroundWorker_Turn_AutoSendReminders_OnOff;
+
+		[AccessedThroughProperty("BackgroundWorker_Auto_Send_APPTs_Reminders")]
+		private BackgroundWorker _BackgroundWorker_Auto_Send_APPTs_Reminders;
 
 		public bool Reopen_Calendar;
 

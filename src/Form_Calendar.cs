@@ -182,6 +182,20 @@ namespace VIP
             }
         }
 
+        // Texts tomorrow's appointments their reminders (Auto Reminders); made once, with the form.
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Auto_Send_APPTs_Reminders
+        {
+            get => _BackgroundWorker_Auto_Send_APPTs_Reminders;
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _BackgroundWorker_Auto_Send_APPTs_Reminders = value;
+                _BackgroundWorker_Auto_Send_APPTs_Reminders.DoWork += BackgroundWorker_Auto_Send_APPTs_Reminders_DoWork;
+                _BackgroundWorker_Auto_Send_APPTs_Reminders.RunWorkerCompleted += BackgroundWorker_Auto_Send_APPTs_Reminders_RunWorkerCompleted;
+            }
+        }
+
         internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker_Turn_AutoSendReminders_OnOff
         {
             get => _BackgroundWorker_Turn_AutoSendReminders_OnOff;
@@ -659,6 +673,13 @@ namespace VIP
                 if (!BackgroundWorker_Read_Notification.IsBusy)
                 {
                     BackgroundWorker_Read_Notification.RunWorkerAsync();
+                }
+                // Auto Reminders: when they are on, the computer that turned them on texts
+                // tomorrow's appointments once a day.
+                if (Conversion.Val(CalendarSettings.AutoSendReminders) == 1d & CalendarSettings.AutoSendReminders_Type == MAC & CalendarSettings.AutoSendReminders_Date != DateTime.Now.ToString("yyyy-MM-dd") && !BackgroundWorker_Auto_Send_APPTs_Reminders.IsBusy)
+                {
+                    SelectedDate = DateTime.Now.AddDays(1);
+                    BackgroundWorker_Auto_Send_APPTs_Reminders.RunWorkerAsync();
                 }
             }
             // Any error that happen like Column missing for AutoSend Reminders

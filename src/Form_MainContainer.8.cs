@@ -1038,7 +1038,8 @@ namespace VIP
 
         private void SetupAutoRemindersListToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            // Nothing in the program names this list's editor or where it is kept: Auto_RemindersList,
+            // which the payment form matches against the invoice's parts, is never filled.
         }
 
         private void SetupAutoZoneToolStripMenuItem_Click(object sender, EventArgs e)

@@ -306,6 +306,8 @@ namespace VIP
 
         private void Form_Scheduling_Shown(object sender, EventArgs e)
         {
+            // As the web calendar: Auto Send Reminders names this computer as the one that sends.
+            MAC = Conversions.ToString(My.MyProject.Forms.Form_MainContainer.GetMacAddress());
             Timer_TurnOffDoubleBufferred.Start();
         }
 
