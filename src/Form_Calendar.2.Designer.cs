@@ -119,6 +119,7 @@ namespace VIP
 
         private void BackgroundWorker_GoogleCalendar_Add_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            Console.WriteLine("Google Calendar: " + Conversions.ToString(e.Result));
         }
 
 

@@ -514,8 +514,9 @@ namespace VIP
                 var service = new CalendarService(new BaseClientService.Initializer() { HttpClientInitializer = credential, ApplicationName = "VIP Shop Management" });
                 var LocalTimeZone = TimeZoneInfo.Local;
                 // Google Calendar expects IANA time zone names, so the Windows zone ID is
-                // converted. "001" asks for the default territory mapping.
-                string Tzid = TimeZoneConverter.TZConvert.WindowsToIana(LocalTimeZone.Id, "001");
+                // converted. "001" asks for the default territory mapping. Under Mono the local
+                // zone's ID is an IANA name already.
+                string Tzid = TimeZoneConverter.TZConvert.TryWindowsToIana(LocalTimeZone.Id, "001", out string IanaId) ? IanaId : LocalTimeZone.Id;
 
                 string Email = Appointment_Data.Email;
 

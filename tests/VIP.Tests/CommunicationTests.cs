@@ -172,6 +172,36 @@ namespace VIP.Tests
         }
 
         [Fact]
+        public void WebAppointment_IsPutOnTheGoogleCalendar_WithItsTimeAndText()
+        {
+            Local.UseCalendarTables();
+            Local.SignIn();
+            var container = My.MyProject.Forms.Form_MainContainer;
+            container.CalendarSettings.Is_Web = "1";
+            container.Load_Calendar();
+            string title = "Alignment " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            // As the web calendar opens a day's slot.
+            My.MyProject.Forms.Form_AddAppointment_Web = null;
+            var add = My.MyProject.Forms.Form_AddAppointment_Web;
+            add.StartEvent = "2031-01-16T09:00:00";
+            add.Show();
+            add.TextBox_Title.Text = title;
+            // The sign-in reads its client file beside the program; under the test runner, the runner's folder.
+            string credentials = Path.Combine(System.Windows.Forms.Application.StartupPath, "credentials.json");
+            bool copied = !File.Exists(credentials);
+            if (copied)
+                File.Copy(Path.Combine(Path.GetDirectoryName(typeof(Form_main).Assembly.Location), "credentials.json"), credentials);
+            add.Button_Add.PerformClick();
+            string calendar = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "TALRONORFolder", "GoogleCalendar", "user.json");
+            Local.WaitFor(() => !My.MyProject.Forms.Form_Calendar.BackgroundWorker_GoogleCalendar_Add.IsBusy && File.Exists(calendar) && File.ReadAllText(calendar).Contains(title));
+            if (copied)
+                File.Delete(credentials);
+
+            var kept = Newtonsoft.Json.Linq.JArray.Parse(File.ReadAllText(calendar)).Single(e => (string)e["Summary"] == title);
+            Assert.Equal(new DateTime(2031, 1, 16, 9, 0, 0), TimeZoneInfo.ConvertTimeFromUtc((DateTime)kept["Start"]["DateTime"], TimeZoneInfo.Local));
+        }
+
+        [Fact]
         public void TodaysAppointments_ConfirmAll_TextsTheCustomer_AndMarksTheAppointmentConfirmed()
         {
             Local.UseCalendarTables();
