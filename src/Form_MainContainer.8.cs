@@ -447,10 +447,14 @@ namespace VIP
         {
         }
 
-        // Enrolls the shop, by its company name, in the SiriusXM program.
+        // Enrolls the shop in the SiriusXM program: the shop's own details go as the dealer that
+        // SiriusXM's enrollment service (VipEnrollment) takes; its answer's messages are shown.
         private void BackgroundWorker_PrepareXM_Data_DoWork(object sender, DoWorkEventArgs e)
         {
-            e.Result = SiriusXMServer.Enroll(ShopSetup_Class.Company);
+            var Dealer = new VipEnrollment.DealerEntity { BusinessName = ShopSetup_Class.Company, BusinessAddress = ShopSetup_Class.Street, BusinessCity = ShopSetup_Class.City, BusinessState = ShopSetup_Class.State, BusinessZip = ShopSetup_Class.Zip, BusinessPhone = ShopSetup_Class.PhoneMain, AuthContactPhone = ShopSetup_Class.PhoneMain, AuthContactEmail = ShopSetup_Class.Email };
+            VipEnrollment.Enrollment_v2Soap Enrollment = new SiriusXMServer();
+            VipEnrollment.EnrollmentResult Result = Enrollment.Enroll(new VipEnrollment.EnrollRequest(new VipEnrollment.Enrollment_v2_Authentication(), Dealer)).EnrollResult;
+            e.Result = string.Join("\r\n", Result.Messages ?? new string[0]);
         }
 
         private void BackgroundWorker_PrepareXM_Data_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
