@@ -155,8 +155,8 @@ namespace VIP.Tests
             Local.SignIn();
             var container = My.MyProject.Forms.Form_MainContainer;
             DateTime tomorrow = DateTime.Today.AddDays(1);
-            string name = "Rita Remind " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Local.Scalar("INSERT INTO appointments_web (Type, Title, Start, Ends, Is_AllDay, CustomerID, VehicleID, CustomerName, CellPhone, Vehicle, Memo, Is_Confirmed, Tech_Assigned) VALUES ('APPT', 'Brakes', @s, @e, '0', '0', '0', @n, '(555) 010-0170', 'none', 'none', '0', 'none')", "@s", tomorrow.AddHours(9).ToString("yyyy-MM-dd HH:mm:ss"), "@e", tomorrow.AddHours(10).ToString("yyyy-MM-dd HH:mm:ss"), "@n", name);
+            string cell = "(555) 017-" + new Random().Next(10000).ToString("0000");
+            Local.Scalar("INSERT INTO appointments_web (Type, Title, Start, Ends, Is_AllDay, CustomerID, VehicleID, CustomerName, CellPhone, Vehicle, Memo, Is_Confirmed, Tech_Assigned) VALUES ('APPT', 'Brakes', @s, @e, '0', '0', '0', 'Rita Remind', @c, 'none', 'none', '0', 'none')", "@s", tomorrow.AddHours(9).ToString("yyyy-MM-dd HH:mm:ss"), "@e", tomorrow.AddHours(10).ToString("yyyy-MM-dd HH:mm:ss"), "@c", cell);
             using (Local.Keep("calendar_settings", "ID=1", "AutoSendReminders", "AutoSendReminders_Type", "AutoSendReminders_Date"))
             using (var gateway = new Gateway(paid: true))
             {
@@ -166,7 +166,7 @@ namespace VIP.Tests
                 container.Load_Calendar();
                 Local.WaitFor(() => Local.Scalar("SELECT AutoSendReminders_Date FROM calendar_settings WHERE ID=1").ToString() == DateTime.Today.ToString("yyyy-MM-dd"));
 
-                string[] sent = Directory.GetFiles(Path.Combine(gateway.Folder, "Sent")).Select(File.ReadAllText).Where(t => t.Contains("(555) 010-0170")).ToArray();
+                string[] sent = Directory.GetFiles(Path.Combine(gateway.Folder, "Sent")).Select(File.ReadAllText).Where(t => t.Contains(cell)).ToArray();
                 Assert.Contains("Hi RITA, this is a reminder of your appointment " + tomorrow.ToString("dddd MMMM d") + " At 9:00 AM.", Assert.Single(sent));
             }
         }
