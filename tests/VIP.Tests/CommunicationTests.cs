@@ -81,6 +81,18 @@ namespace VIP.Tests
             }
         }
 
+        // As the grid opens an empty slot, with a name typed in.
+        private static Form_AddAppointment OpenAddAppointment(string time, string date, string name)
+        {
+            My.MyProject.Forms.Form_AddAppointment = null;
+            var add = My.MyProject.Forms.Form_AddAppointment;
+            add.timee = time;
+            add.datee = date;
+            add.Show();
+            add.TextBox_CustomerName.Text = name;
+            return add;
+        }
+
         [Fact]
         public void Appointment_ForAFoundCustomer_KeepsTheCustomerAndVehicle_AndIsDeleted()
         {
@@ -90,12 +102,7 @@ namespace VIP.Tests
             int customer = Convert.ToInt32(Local.Scalar("INSERT INTO customers_list (Name, CellPhone, Hide_Customer) VALUES (@n, '(555) 010-0150', '0'); SELECT LAST_INSERT_ID()", "@n", name));
             int vehicle = Convert.ToInt32(Local.Scalar("INSERT INTO vehicles_list (CustomerID, Year, Make, Model, Hide_Vehicle) VALUES (@c, '2016', 'Mazda', '3', '0'); SELECT LAST_INSERT_ID()", "@c", customer));
 
-            My.MyProject.Forms.Form_AddAppointment = null;
-            var add = My.MyProject.Forms.Form_AddAppointment;
-            add.timee = "9AM";
-            add.datee = "01/14/2031";
-            add.Show();
-            add.TextBox_CustomerName.Text = name;
+            var add = OpenAddAppointment("9AM", "01/14/2031", name);
             Local.WaitFor(() => !add.BackgroundWorker_FindCustomer_LoadSearch.IsBusy && add.ListviewEx_SearchCustomers.Items.Count == 1);
             add.ListviewEx_SearchCustomers.Items[0].Selected = true;
             add.ListviewEx_SearchVehicles.Items[0].Selected = true;
@@ -119,6 +126,79 @@ namespace VIP.Tests
             Assert.True(open.Button_Confirm.Visible);
             open.Button_Confirm.PerformClick();
             Local.WaitFor(() => Local.Scalar("SELECT COUNT(*) " + where, "@n", name).ToString() == "0");
+        }
+
+        [Fact]
+        public void Appointment_ForANewCustomerWithACellAndNoVehicle_MakesTheCustomer_AndNoEmptyVehicle()
+        {
+            Local.UseCalendarTables();
+            Local.SignIn();
+            string name = "Bea Newcar " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var add = OpenAddAppointment("10AM", "01/15/2031", name);
+            Local.WaitFor(() => !add.BackgroundWorker_FindCustomer_LoadSearch.IsBusy && add.Label_Status.Text == "Status: New Customer");
+            add.MaskedTextBox_Cell.Text = "5550100160";
+            add.TextBox_Title.Text = "Tires";
+            add.Button_Add.PerformClick();
+            string where = "FROM appointments_web WHERE CustomerName=@n";
+            Local.WaitFor(() => Local.Scalar("SELECT COUNT(*) " + where, "@n", name).ToString() == "1");
+
+            object customer = Local.Scalar("SELECT CustomerID FROM customers_list WHERE Name=@n AND CellPhone='(555) 010-0160'", "@n", name);
+            Assert.Equal(customer.ToString(), Local.Scalar("SELECT CustomerID " + where, "@n", name).ToString());
+            Assert.Equal("0", Local.Scalar("SELECT VehicleID " + where, "@n", name).ToString());
+            Assert.Equal("0", Local.Scalar("SELECT COUNT(*) FROM vehicles_list WHERE CustomerID=@c", "@c", customer).ToString());
+        }
+
+        [Fact]
+        public void AutoReminders_OnForThisComputer_TextTomorrowsAppointments_AndMarkTheDaySent()
+        {
+            Local.UseCalendarTables();
+            Local.SignIn();
+            var container = My.MyProject.Forms.Form_MainContainer;
+            DateTime tomorrow = DateTime.Today.AddDays(1);
+            string cell = "(555) 017-" + new Random().Next(10000).ToString("0000");
+            Local.Scalar("INSERT INTO appointments_web (Type, Title, Start, Ends, Is_AllDay, CustomerID, VehicleID, CustomerName, CellPhone, Vehicle, Memo, Is_Confirmed, Tech_Assigned) VALUES ('APPT', 'Brakes', @s, @e, '0', '0', '0', 'Rita Remind', @c, 'none', 'none', '0', 'none')", "@s", tomorrow.AddHours(9).ToString("yyyy-MM-dd HH:mm:ss"), "@e", tomorrow.AddHours(10).ToString("yyyy-MM-dd HH:mm:ss"), "@c", cell);
+            using (Local.Keep("calendar_settings", "ID=1", "AutoSendReminders", "AutoSendReminders_Type", "AutoSendReminders_Date"))
+            using (var gateway = new Gateway(paid: true))
+            {
+                Local.Scalar("UPDATE calendar_settings SET AutoSendReminders='1', AutoSendReminders_Type=@mac, AutoSendReminders_Date='none' WHERE ID=1", "@mac", container.GetMacAddress());
+                // As the toolbar opens the web calendar.
+                container.CalendarSettings.Is_Web = "1";
+                container.Load_Calendar();
+                Local.WaitFor(() => Local.Scalar("SELECT AutoSendReminders_Date FROM calendar_settings WHERE ID=1").ToString() == DateTime.Today.ToString("yyyy-MM-dd"));
+
+                string[] sent = Directory.GetFiles(Path.Combine(gateway.Folder, "Sent")).Select(File.ReadAllText).Where(t => t.Contains(cell)).ToArray();
+                Assert.Contains("Hi RITA, this is a reminder of your appointment " + tomorrow.ToString("dddd MMMM d") + " At 9:00 AM.", Assert.Single(sent));
+            }
+        }
+
+        [Fact]
+        public void WebAppointment_IsPutOnTheGoogleCalendar_WithItsTimeAndText()
+        {
+            Local.UseCalendarTables();
+            Local.SignIn();
+            var container = My.MyProject.Forms.Form_MainContainer;
+            container.CalendarSettings.Is_Web = "1";
+            container.Load_Calendar();
+            string title = "Alignment " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            // As the web calendar opens a day's slot.
+            My.MyProject.Forms.Form_AddAppointment_Web = null;
+            var add = My.MyProject.Forms.Form_AddAppointment_Web;
+            add.StartEvent = "2031-01-16T09:00:00";
+            add.Show();
+            add.TextBox_Title.Text = title;
+            // The sign-in reads its client file beside the program; under the test runner, the runner's folder.
+            string credentials = Path.Combine(System.Windows.Forms.Application.StartupPath, "credentials.json");
+            bool copied = !File.Exists(credentials);
+            if (copied)
+                File.Copy(Path.Combine(Path.GetDirectoryName(typeof(Form_main).Assembly.Location), "credentials.json"), credentials);
+            add.Button_Add.PerformClick();
+            string calendar = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "TALRONORFolder", "GoogleCalendar", "user.json");
+            Local.WaitFor(() => !My.MyProject.Forms.Form_Calendar.BackgroundWorker_GoogleCalendar_Add.IsBusy && File.Exists(calendar) && File.ReadAllText(calendar).Contains(title));
+            if (copied)
+                File.Delete(credentials);
+
+            var kept = Newtonsoft.Json.Linq.JArray.Parse(File.ReadAllText(calendar)).Single(e => (string)e["Summary"] == title);
+            Assert.Equal(new DateTime(2031, 1, 16, 9, 0, 0), TimeZoneInfo.ConvertTimeFromUtc((DateTime)kept["Start"]["DateTime"], TimeZoneInfo.Local));
         }
 
         [Fact]
