@@ -597,6 +597,7 @@ public partial class Form_main : global::System.Windows.Forms.Form
         CustomTextboxContainer_LastMileage = new CustomTextboxContainer();
         Timer_Show_GroupBox_Notifications = new System.Windows.Forms.Timer(components);
         Timer_Hide_GroupBox_Notifications = new System.Windows.Forms.Timer(components);
+        Timer_Hide_GroupBox_Notifications.Interval = 30000;
         Button_GroupBox_Notification_Close = new System.Windows.Forms.Button();
         CustomTextboxContainer_LastMileage_Data = new CustomTextboxContainer();
         CustomTextboxContainer_LastMileageRecorded = new CustomTextboxContainer();

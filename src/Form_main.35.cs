@@ -4915,6 +4915,32 @@ public partial class Form_main
 
     private void Timer_Show_GroupBox_Notifications_Tick(object sender, EventArgs e)
     {
+        // Started as an oil line is shown (Load_ListView_PartsOnly): an oil grade or type on the estimate
+        // shows in the notifications panel with the filter line's part number and the oil line's quantity;
+        // a click on one of them opens the sticker (CustomTextboxContainer_Oil*_Data_Click).
+        Timer_Show_GroupBox_Notifications.Stop();
+        Group_Notificatoins.OilViscosity = (Get_Oil_Brand() + " " + Get_Oil_Viscosity().Replace("none", "")).Trim();
+        if (Operators.CompareString(Group_Notificatoins.OilViscosity, "", false) == 0)
+            return;
+        Group_Notificatoins.OilFilter = "";
+        Group_Notificatoins.OilCapacity = "";
+        foreach (ListViewItem Item in ListView_Parts.Items)
+        {
+            if (Item.SubItems.Count < 11 || Operators.CompareString(Item.SubItems[2].Text, "Part", false) != 0)
+                continue;
+            string Description = Strings.LCase(Item.SubItems[6].Text);
+            if (Description.Contains("filter") && Group_Notificatoins.OilFilter.Length == 0)
+                Group_Notificatoins.OilFilter = Item.SubItems[5].Text.Replace("none", "").Trim().Length == 0 ? Item.SubItems[6].Text : Item.SubItems[5].Text;
+            else if (Description.Contains("oil") && Group_Notificatoins.OilCapacity.Length == 0)
+                Group_Notificatoins.OilCapacity = Item.SubItems[10].Text;
+        }
+        CustomTextboxContainer_OilViscosity_Data.Text = Group_Notificatoins.OilViscosity;
+        CustomTextboxContainer_OilFilter_Data.Text = Group_Notificatoins.OilFilter;
+        CustomTextboxContainer_OilCapacity_Data.Text = Group_Notificatoins.OilCapacity;
+        // Back where the layout places it until it is closed or the hide timer parks it again.
+        GroupBox_Notifications.Top = 55;
+        GroupBox_Notifications.BringToFront();
+        Timer_Hide_GroupBox_Notifications.Start();
     }
 
     private void Timer_TurnOffDoubleBufferred_Tick(object sender, EventArgs e)

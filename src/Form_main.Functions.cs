@@ -334,6 +334,8 @@ public partial class Form_main
 
         Enforce_NewJob = false;
         Show_Selected_Job();
+        if (Strings.LCase(PartsLabor.Description).Contains("oil"))
+            Timer_Show_GroupBox_Notifications.Start();
     }
 
     public object Get_Tech_PayType(int ID)

@@ -46,6 +46,23 @@ namespace VIP.Tests
             Assert.Equal("SYNTHETIC BLEND", main.Get_Oil_Viscosity());
         }
 
+        // An oil change put on the estimate shows the notifications panel with its oil fields; a click on one opens the sticker.
+        [Fact]
+        public void OilChange_OnTheEstimate_ShowsTheNotificationsPanel_WhoseOilFieldOpensTheSticker()
+        {
+            var main = EstimateTests.QuickEstimate();
+            EstimateTests.AddLine(main, "Part:", "Castrol 5W-30 Full Synthetic Oil", "9", "5", "N");
+            EstimateTests.AddLine(main, "Part:", "Oil Filter", "8", "1", "N");
+            Local.WaitFor(() => main.GroupBox_Notifications.Top >= 0 && main.CustomTextboxContainer_OilFilter_Data.Text == "Oil Filter");
+            Assert.Equal("Castrol 5W-30 FULL SYNTHETIC", main.CustomTextboxContainer_OilViscosity_Data.Text);
+            Assert.Equal("5", main.CustomTextboxContainer_OilCapacity_Data.Text);
+            Form_PrintOilChangeSticker sticker = null;
+            using (new Local.OnShown<Form_PrintOilChangeSticker>(f => { sticker = f; f.Close(); }))
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main.CustomTextboxContainer_OilViscosity_Data, new object[] { EventArgs.Empty });
+            Assert.Equal("Castrol 5W-30", sticker.TextBox_OilBrand_Weight.Text);
+            Assert.Equal(-5000, main.GroupBox_Notifications.Top);
+        }
+
         [Fact]
         public void ServiceHistory_ListsTheCustomersInvoices()
         {
