@@ -776,6 +776,7 @@ namespace VIP
                 if (_MaskedTextBox_Cell != null)
                 {
                     _MaskedTextBox_Cell.GotFocus -= MaskedTextBox_cell_gotfocus;
+                    _MaskedTextBox_Cell.Click -= MaskedTextBox_cell_gotfocus;
                     _MaskedTextBox_Cell.TextChanged -= MaskedTextBox_Cell_TextChanged;
                     _MaskedTextBox_Cell.LostFocus -= MaskedTextBox_Cell_LostFocus;
                 }
@@ -784,6 +785,7 @@ namespace VIP
                 if (_MaskedTextBox_Cell != null)
                 {
                     _MaskedTextBox_Cell.GotFocus += MaskedTextBox_cell_gotfocus;
+                    _MaskedTextBox_Cell.Click += MaskedTextBox_cell_gotfocus;
                     _MaskedTextBox_Cell.TextChanged += MaskedTextBox_Cell_TextChanged;
                     _MaskedTextBox_Cell.LostFocus += MaskedTextBox_Cell_LostFocus;
                 }
@@ -799,6 +801,7 @@ namespace VIP
                 if (_MaskedTextBox_work != null)
                 {
                     _MaskedTextBox_work.GotFocus -= MaskedTextBox_work_gotfocus;
+                    _MaskedTextBox_work.Click -= MaskedTextBox_work_gotfocus;
                     _MaskedTextBox_work.LostFocus -= MaskedTextBox_work_LostFocus;
                 }
 
@@ -806,6 +809,7 @@ namespace VIP
                 if (_MaskedTextBox_work != null)
                 {
                     _MaskedTextBox_work.GotFocus += MaskedTextBox_work_gotfocus;
+                    _MaskedTextBox_work.Click += MaskedTextBox_work_gotfocus;
                     _MaskedTextBox_work.LostFocus += MaskedTextBox_work_LostFocus;
                 }
             }

@@ -27,6 +27,10 @@ namespace VIP
             ComboBox_Make.SelectedIndexChanged += ComboBox_Make_SelectedIndexChanged;
             ComboBox_Model.SelectedIndexChanged += ComboBox_Model_SelectedIndexChanged;
             ComboBox_Engine.SelectedIndexChanged += (s, a) => Engine_Selected = ComboBox_Engine.Text;
+            // A box's prompt ("Select Year:", " Select Or Type Make", " Select Model") gives way when the box is entered, so what is typed is the value.
+            ComboBox_Year.Enter += (s, a) => { if (!Information.IsNumeric(ComboBox_Year.Text)) ComboBox_Year.Text = ""; };
+            ComboBox_Make.Enter += (s, a) => { if (ComboBox_Make.Text.StartsWith(" ")) ComboBox_Make.Text = ""; };
+            ComboBox_Model.Enter += (s, a) => { if (ComboBox_Model.Text.StartsWith(" ")) ComboBox_Model.Text = ""; };
             List_Years = new List<string>();
             List_Makes = new List<Class_Makes>();
             List_Models = new List<Class_Models>();

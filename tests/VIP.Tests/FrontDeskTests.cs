@@ -135,6 +135,36 @@ namespace VIP.Tests
             Assert.Equal(customer.CustomerID, select.Customer.CustomerID);
         }
 
+        // New customer and vehicle as a user clicks into the boxes: the empty cell box starts at its first digit,
+        // and a vehicle box's prompt gives way, so the typed year and make are saved.
+        [Fact]
+        public void NewCustomerAndVehicle_ClickedBoxes_TakeWhatIsTyped()
+        {
+            Local.SignIn();
+            var raise = (Action<Control, string>)((box, name) => typeof(Control).GetMethod(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty }));
+            My.MyProject.Forms.Form_AddCustomer = null;
+            var newCustomer = My.MyProject.Forms.Form_AddCustomer;
+            newCustomer.Show();
+            newCustomer.MaskedTextBox_Cell.SelectionStart = 14;
+            raise(newCustomer.MaskedTextBox_Cell, "OnClick");
+            Assert.Equal(1, newCustomer.MaskedTextBox_Cell.SelectionStart);
+            newCustomer.Close();
+            My.MyProject.Forms.Form_AddVehicle = null;
+            var f = My.MyProject.Forms.Form_AddVehicle;
+            f.Customer = SavedCustomer(Unique("Val Vehicle"));
+            f.Vehicle = new Class_Vehicles();
+            f.Show();
+            Local.WaitFor(() => f.ComboBox_Make.Text == " Select Or Type Make");
+            raise(f.ComboBox_Year, "OnEnter");
+            raise(f.ComboBox_Make, "OnEnter");
+            f.ComboBox_Year.SelectedText = "2015";
+            f.ComboBox_Make.SelectedText = "Honda";
+            f.Prepare_Data();
+            f.Close();
+            Assert.Equal("2015", f.Vehicle.Year);
+            Assert.Equal("Honda", f.Vehicle.Make);
+        }
+
         // Email on the estimate screen: the invoice goes as a PDF attachment through the Gmail stand-in.
         [Fact]
         public void Email_OfAnInvoice_IsSentWithItsPdf()
