@@ -46,6 +46,23 @@ namespace VIP.Tests
             Assert.Equal("SYNTHETIC BLEND", main.Get_Oil_Viscosity());
         }
 
+        // An oil change put on the estimate shows the notifications panel with its oil fields; a click on one opens the sticker.
+        [Fact]
+        public void OilChange_OnTheEstimate_ShowsTheNotificationsPanel_WhoseOilFieldOpensTheSticker()
+        {
+            var main = EstimateTests.QuickEstimate();
+            EstimateTests.AddLine(main, "Part:", "Castrol 5W-30 Full Synthetic Oil", "9", "5", "N");
+            EstimateTests.AddLine(main, "Part:", "Oil Filter", "8", "1", "N");
+            Local.WaitFor(() => main.GroupBox_Notifications.Top >= 0 && main.CustomTextboxContainer_OilFilter_Data.Text == "Oil Filter");
+            Assert.Equal("Castrol 5W-30 FULL SYNTHETIC", main.CustomTextboxContainer_OilViscosity_Data.Text);
+            Assert.Equal("5", main.CustomTextboxContainer_OilCapacity_Data.Text);
+            Form_PrintOilChangeSticker sticker = null;
+            using (new Local.OnShown<Form_PrintOilChangeSticker>(f => { sticker = f; f.Close(); }))
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main.CustomTextboxContainer_OilViscosity_Data, new object[] { EventArgs.Empty });
+            Assert.Equal("Castrol 5W-30", sticker.TextBox_OilBrand_Weight.Text);
+            Assert.Equal(-5000, main.GroupBox_Notifications.Top);
+        }
+
         [Fact]
         public void ServiceHistory_ListsTheCustomersInvoices()
         {
@@ -116,6 +133,36 @@ namespace VIP.Tests
             var select = My.MyProject.Forms.Form_SelectVehicle;
             Assert.True(select.Visible);
             Assert.Equal(customer.CustomerID, select.Customer.CustomerID);
+        }
+
+        // New customer and vehicle as a user clicks into the boxes: the empty cell box starts at its first digit,
+        // and a vehicle box's prompt gives way, so the typed year and make are saved.
+        [Fact]
+        public void NewCustomerAndVehicle_ClickedBoxes_TakeWhatIsTyped()
+        {
+            Local.SignIn();
+            var raise = (Action<Control, string>)((box, name) => typeof(Control).GetMethod(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty }));
+            My.MyProject.Forms.Form_AddCustomer = null;
+            var newCustomer = My.MyProject.Forms.Form_AddCustomer;
+            newCustomer.Show();
+            newCustomer.MaskedTextBox_Cell.SelectionStart = 14;
+            raise(newCustomer.MaskedTextBox_Cell, "OnClick");
+            Assert.Equal(1, newCustomer.MaskedTextBox_Cell.SelectionStart);
+            newCustomer.Close();
+            My.MyProject.Forms.Form_AddVehicle = null;
+            var f = My.MyProject.Forms.Form_AddVehicle;
+            f.Customer = SavedCustomer(Unique("Val Vehicle"));
+            f.Vehicle = new Class_Vehicles();
+            f.Show();
+            Local.WaitFor(() => f.ComboBox_Make.Text == " Select Or Type Make");
+            raise(f.ComboBox_Year, "OnEnter");
+            raise(f.ComboBox_Make, "OnEnter");
+            f.ComboBox_Year.SelectedText = "2015";
+            f.ComboBox_Make.SelectedText = "Honda";
+            f.Prepare_Data();
+            f.Close();
+            Assert.Equal("2015", f.Vehicle.Year);
+            Assert.Equal("Honda", f.Vehicle.Make);
         }
 
         // Email on the estimate screen: the invoice goes as a PDF attachment through the Gmail stand-in.
