@@ -417,6 +417,7 @@ public partial class Form_NewPayment : Form
 	private void Button_Send_To_Fleet_Click(object sender, EventArgs e)
 	{
 		Prepare_Fleet_Statement();
+		Prepare_Activity("Invoice # " + Invoice.InvoiceID + " has been Posted to Fleet Account");
 		if (!BackgroundWorker_Update_Fleet.IsBusy)
 		{
 			BackgroundWorker_Update_Fleet.RunWorkerAsync();

@@ -204,6 +204,7 @@ namespace VIP
             // The statement is prepared even when the insert worker is busy, in which case no
             // insert starts for this click.
             Prepare_Fleet_Statement();
+            Prepare_Activity("Invoice # " + Invoice.InvoiceID + " has been Posted to Fleet Account");
             if (!BackgroundWorker_Insert_Fleet.IsBusy)
             {
                 BackgroundWorker_Insert_Fleet.RunWorkerAsync();
