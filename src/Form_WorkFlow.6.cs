@@ -373,6 +373,8 @@ namespace VIP
 						CustomTextboxContainer_Statement.Refresh();
 						Search_Fleet_Invoices = true;
 						Timer_FleetInvoices.Start();
+						Label_CloseFleet_Menu.Show();
+						Timer_CloseStatement.Start();
 					}
 				}
 				catch (Exception ex)

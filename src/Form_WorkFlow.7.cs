@@ -180,7 +180,7 @@ namespace VIP
 						string text11 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[1].Text;
 						string text12 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[6].Text;
 						string text13 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[7].Text;
-						string text14 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[8].Text + " " + ListView_Invoices_Fleet.Items[PrintCounter].SubItems[9].Text + " " + ListView_Invoices_Fleet.Items[PrintCounter].SubItems[10].Text;
+						string text14 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[9].Text + " " + ListView_Invoices_Fleet.Items[PrintCounter].SubItems[10].Text + " " + ListView_Invoices_Fleet.Items[PrintCounter].SubItems[11].Text;
 						// Joins the three vehicle columns and cuts anything over 35 characters to
 						// its first 34. A 40-character vehicle prints as 34; one of exactly 35
 						// prints whole.
@@ -189,12 +189,12 @@ namespace VIP
 							text14 = text14.Substring(0, 34);
 						}
 						string text15 = text14;
-						string text16 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[11].Text;
-						string text17 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[13].Text;
-						string text18 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[14].Text;
-						string text19 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[15].Text;
-						string text20 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[16].Text;
-						string text21 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[17].Text;
+						string text16 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[12].Text;
+						string text17 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[14].Text;
+						string text18 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[15].Text;
+						string text19 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[16].Text;
+						string text20 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[17].Text;
+						string text21 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[18].Text;
 						// All columns share PrintedYaxis as their top edge. It moves down 20 units
 						// per row and goes back to 180 for the first row of each new page.
 						Rectangle layoutRectangle = new Rectangle(20, PrintedYaxis, 550, 20);
@@ -403,6 +403,48 @@ namespace VIP
 			// Footer for invoice pages and for payment pages that end by a page break.
 			e.Graphics.DrawString("VIP", font4, Brushes.Black, 427f, 798f);
 			e.Graphics.DrawString("Page: " + Conversions.ToString(NumberOfPages) + "  |  SMT: " + FleetAccount.SMTID + "  |  Printed On: " + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"), font3, Brushes.Black, 450f, 800f);
+		}
+		// Before each print or preview of the open statement: its pages start over, and the account
+		// figures, payments and customer that they print are those of Fleet_Statement.
+		private void PrintDocument_Statement_BeginPrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+		{
+			PrintCounter = -1;
+			PrintCounter_Payments = -1;
+			NumberOfPages = 0;
+			NoOfLinesPerPage = 0;
+			NumberofLines_Payments = 0;
+			PrintedYaxis = 180;
+			Print_FleetPayments = false;
+			Start_Printing_Payments = false;
+			Stop_Printing_Invoices = false;
+			FleetAccount = new Print_FleetAccount_Data { SMTID = Conversions.ToString(FormatInvoiceNumber(Fleet_Statement.SMT_ID)), CustomerID = Fleet_Statement.CustomerID, NumberOfInvoices = ListView_Invoices_Fleet.Items.Count, NumberOfPayments = FleetPayments_List.Count, GrandTotal = Fleet_Statement.GrandTotal, Payments = Fleet_Statement.Payments, BalanceDue = Fleet_Statement.BalanceDue };
+			MultiplePayments.Clear();
+			foreach (Fleet_Payment payment in FleetPayments_List)
+				MultiplePayments.Add(payment.DatePaid + "|" + payment.PaymentMethod + "|" + payment.Last4Digits + "|" + payment.AuthNumber + "|" + payment.CheckNumber + "|" + Strings.Format(Conversion.Val(payment.Amount), "0.00"));
+			Customer_Print = new Class_Customers();
+			using (MySql.Data.MySqlClient.MySqlConnection connection = new MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip))
+			{
+				connection.Open();
+				MySql.Data.MySqlClient.MySqlCommand command = new MySql.Data.MySqlClient.MySqlCommand("SELECT * FROM customers_list WHERE CustomerID=@CustomerID", connection);
+				command.Parameters.AddWithValue("@CustomerID", Conversion.Val(Fleet_Statement.CustomerID));
+				using (MySql.Data.MySqlClient.MySqlDataReader reader = command.ExecuteReader())
+				{
+					if (reader.Read())
+					{
+						Customer_Print.Name = reader["Name"].ToString();
+						Customer_Print.Street = reader["Street"].ToString();
+						Customer_Print.City = reader["City"].ToString();
+						Customer_Print.State = reader["State"].ToString();
+						Customer_Print.Zip = reader["Zip"].ToString();
+						Customer_Print.CellLabel = reader["CellLabel"].ToString();
+						Customer_Print.CellPhone = reader["CellPhone"].ToString();
+						Customer_Print.WorkLabel = reader["WorkLabel"].ToString();
+						Customer_Print.WorkPhone = reader["WorkPhone"].ToString();
+						Customer_Print.Email = reader["Email"].ToString();
+						Customer_Print.TaxID = reader["TaxID"].ToString();
+					}
+				}
+			}
 		}
 		private void ToolStripButton_FM_Print_Click(object sender, EventArgs e)
 		{

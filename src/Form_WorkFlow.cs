@@ -944,6 +944,9 @@ namespace VIP
                 ListView_Invoices_Fleet.Items.Add(itm);
             }
             ListView_Invoices_Fleet.EndUpdate();
+            Label_OrderNumbers.Text = Conversions.ToString(ListView_Invoices_Fleet.Items.Count);
+            Label_GrandTotal.Text = ShopSetup.Currency + " " + Strings.Format(Conversion.Val(Fleet_Statement.GrandTotal), "0.00");
+            Label_BalanceDue.Text = ShopSetup.Currency + " " + Strings.Format(Conversion.Val(Fleet_Statement.BalanceDue), "0.00");
             Search_Fleet_Invoices = false;
         }
 

@@ -1140,15 +1140,18 @@ namespace VIP
             set
             {
                 System.Drawing.Printing.PrintPageEventHandler PrintPageEventHandler = PrintDocument_Statement_PrintPage;
+                System.Drawing.Printing.PrintEventHandler BeginPrintEventHandler = PrintDocument_Statement_BeginPrint;
                 if (_PrintDocument_Statement is not null)
                 {
                     _PrintDocument_Statement.PrintPage -= PrintPageEventHandler;
+                    _PrintDocument_Statement.BeginPrint -= BeginPrintEventHandler;
                 }
 
                 _PrintDocument_Statement = value;
                 if (_PrintDocument_Statement is not null)
                 {
                     _PrintDocument_Statement.PrintPage += PrintPageEventHandler;
+                    _PrintDocument_Statement.BeginPrint += BeginPrintEventHandler;
                 }
             }
         }

@@ -41,6 +41,42 @@ namespace VIP.Tests
             Assert.Equal(1L, Local.Scalar("SELECT COUNT(*) FROM activity WHERE Status=@s", "@s", "Invoice # " + second + " has been Posted to Fleet Account"));
         }
 
+        // The board's open statement: its own totals below the list, its invoice page and its
+        // payments page printed with the account's customer, and Close Statement starting the next.
+        [Fact]
+        public void OpenStatement_ShowsItsTotalsPrintsAndCloses()
+        {
+            Local.SignIn();
+            string company = "Fleet Board " + new Random().Next(100000, 999999);
+            string customer = Local.Scalar("INSERT INTO customers_list(Name,Street,City,State,Zip,CellLabel,CellPhone,WorkLabel,WorkPhone,Email,TaxID,IsFleet,Hide_Customer) VALUES(@n,'1 Main St','Oldtown','TX','75001','Cell','5551234567','Work','','none','none','1','0'); SELECT LAST_INSERT_ID()", "@n", company).ToString();
+            string smt = Local.Scalar("INSERT INTO fleet_statements(CustomerID,Company,Created,TimeCreated,Closed,TimeClosed,Qty_Invoices,GrandTotal,Payments,Qty_Payments,BalanceDue,LastPaymentDate,Is_FullyPaid) VALUES(@c,@n,'2026-12-01','9:00 AM','none','none',1,120,20,1,100,'2026-12-02','0'); SELECT LAST_INSERT_ID()", "@c", customer, "@n", company).ToString();
+            Local.Scalar("INSERT INTO invoices_list(EstimateID,CustomerID,VehicleID,SMT_ID,Created,Closed,CustomerName,VehicleInfo,Total,Payments,BalanceDue,Status,Is_Invoiced,Is_FullyPaid,Is_Voided,Is_Busy) VALUES(0,@c,0,@s,'2026-12-01','2026-12-01',@n,'2018@Ford@Transit@VIN1@PLATE1@U1',120,20,100,'Posted to Fleet','3','0','0','0')", "@c", customer, "@s", smt, "@n", company);
+            Local.Scalar("INSERT INTO fleet_payments(SMT_ID,InvoiceID,Merchant,PaymentMethod,Amount,CashChange,CheckNumber,Card,EntryMethod,Last4Digits,AuthNumber,DatePaid,TimePaid,Memo,Status) VALUES(@s,0,'Manual','Cash',20,'0.00','-','-','-','-','-','2026-12-02','9:00 AM','','')", "@s", smt);
+            var container = VIP.My.MyProject.Forms.Form_MainContainer;
+            container.Load_WorkFlow_AS = "InProgress Estimates";
+            container.Open_WorkFlow();
+            var board = VIP.My.MyProject.Forms.Form_WorkFlow;
+            Local.WaitFor(() => board.Button_FleetStatements_UnPaid.Enabled);
+            board.Button_FleetStatements_UnPaid.PerformClick();
+            Local.WaitFor(() => board.Listview_Fleets.Items.Cast<ListViewItem>().Any(row => row.SubItems[4].Text == company));
+            var statement = board.Listview_Fleets.Items.Cast<ListViewItem>().First(row => row.SubItems[4].Text == company);
+            statement.Selected = true;
+            statement.Focused = true;
+            board.Timer_OpenFleetAccount.Start();
+            Local.WaitFor(() => board.Button_CloseStatement.Visible && board.ListView_Invoices_Fleet.Items.Count == 1);
+            Assert.EndsWith("120.00", board.Label_GrandTotal.Text);
+            Assert.EndsWith("100.00", board.Label_BalanceDue.Text);
+
+            var pages = new System.Drawing.Printing.PreviewPrintController();
+            board.PrintDocument_Statement.PrintController = pages;
+            board.PrintDocument_Statement.Print();
+            Assert.Equal(2, pages.GetPreviewPageInfo().Length);
+
+            board.Button_CloseStatement.PerformClick();
+            Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM fleet_statements WHERE CustomerID=@c", "@c", customer)) == 2);
+            Assert.NotEqual("none", Local.Scalar("SELECT Closed FROM fleet_statements WHERE SMT_ID=@s", "@s", smt).ToString());
+        }
+
         // The invoice open on main, made a fleet customer's, goes on a new statement (Create Fleet
         // Statement) or, after Post To Fleet Account has read the open one, on that (Send To Fleet).
         static string Post(Form_main main, string customer, bool toOpenStatement)
