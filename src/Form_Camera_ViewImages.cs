@@ -138,7 +138,10 @@ namespace VIP
                     try
                     {
                         Directory.CreateDirectory(folder);
-                        picture.Save(Path.Combine(folder, ImageName), System.Drawing.Imaging.ImageFormat.Jpeg);
+                        // Written through a stream: the folder may be a Windows path, which the
+                        // runtime's file API maps and the image encoder's own file open does not.
+                        using (var file = File.Create(Path.Combine(folder, ImageName)))
+                            picture.Save(file, System.Drawing.Imaging.ImageFormat.Jpeg);
                         // The form that opened the camera writes the files row of the saved picture.
                         if (Application.OpenForms[Form_Selected] is Form_DigitalVehicleInspection inspection)
                             inspection.WriteCapturedImage(ImageName);
@@ -151,6 +154,7 @@ namespace VIP
                         Label_Notification.ForeColor = Color.Crimson;
                         Label_Notification.Text = "Error: " + ex.Message;
                         ProjectData.ClearProjectError();
+                        return;
                     }
                 }
                 PictureBox_Image.Image = picture;

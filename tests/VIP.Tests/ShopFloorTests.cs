@@ -118,6 +118,46 @@ namespace VIP.Tests
         }
 
         [Fact]
+        public void InspectionPhoto_PickedInTheCameraDialog_IsSavedWithItsFilesRow()
+        {
+            var main = EstimateTests.QuickEstimate();
+            string picked = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "inspection-photo.png");
+            using (var bitmap = new System.Drawing.Bitmap(40, 30))
+                bitmap.Save(picked, System.Drawing.Imaging.ImageFormat.Png);
+            VIP.My.MyProject.Forms.Form_DigitalVehicleInspection = null;
+            var dvi = VIP.My.MyProject.Forms.Form_DigitalVehicleInspection;
+            dvi.Vehicle = new Class_Vehicles { VehicleID = "0", CustomerID = "1", Year = "2015", Make = "Ford", Model = "F150", VIN = "none" };
+            dvi.Customer = new Class_Customers { CustomerID = "1", Name = "Photo Test" };
+            dvi.Estimate = main.Estimate;
+            dvi.Invoice = main.Invoice;
+            dvi.Show();
+            Form_Camera_ViewImages camera = null;
+            // The user presses Capture, types the picture's path in the file dialog and opens it, then closes the camera.
+            using (new Local.OnShown<Form_Camera_ViewImages>(shown => shown.BeginInvoke(new Action(() =>
+            {
+                camera = shown;
+                shown.Button_Capture.PerformClick();
+                shown.Close();
+            }))))
+            using (new Local.OnShown<Form>(dialog =>
+            {
+                if (dialog.GetType().Name != "DialogForm")
+                    return;
+                var all = new System.Collections.Generic.List<Control>();
+                void Walk(Control parent) { foreach (Control child in parent.Controls) { all.Add(child); Walk(child); } }
+                Walk(dialog);
+                all.OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = picked;
+                all.OfType<Button>().First(button => button.Text.Replace("&", "") == "Open").PerformClick();
+            }))
+            {
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(dvi.PictureBox1, new object[] { EventArgs.Empty });
+            }
+            Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM files WHERE EstimateID=@id AND FileName=@name AND Is_Profile='2'", "@id", main.Estimate.EstimateID, "@name", camera.ImageName)) == 1);
+            Assert.True(System.IO.File.Exists(System.IO.Path.Combine(camera.DVIPath.Replace('\\', '/'), camera.ImageName)));
+            Assert.Equal("Photo Saved", camera.Label_Notification.Text);
+        }
+
+        [Fact]
         public void Check_AsTheFormsFirstPayment_IsSaved()
         {
             var main = EstimateTests.Invoiced("Brake hose", "75");
