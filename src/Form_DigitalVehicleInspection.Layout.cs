@@ -49,6 +49,10 @@ namespace VIP
             var LinkLabel_AutoFill_Interior = new LinkLabel { Name = "LinkLabel_AutoFill_Interior" };
             LinkLabel_AutoFill_Interior.LinkClicked += LinkLabel_AutoFill_Interior_LinkClicked;
             In(InnerPanel_4, LinkLabel_AutoFill_Interior, 1200, 210, 220, 24, "Auto Fill");
+            // The under body's brake and tire measurements (LinkLabel1_LinkClicked opens them).
+            var LinkLabel1 = new LinkLabel { Name = "LinkLabel1" };
+            LinkLabel1.LinkClicked += LinkLabel1_LinkClicked;
+            In(InnerPanel_2, LinkLabel1, 1200, 210, 260, 24, "Brake & Tire Measurements");
             InnerPanel_2.Hide();
             InnerPanel_3.Hide();
             InnerPanel_4.Hide();

@@ -182,6 +182,7 @@ namespace VIP
             // InitializeComponent runs last, so every field above already holds its starting value
             // when designer code creates controls and raises any events they fire during setup.
             InitializeComponent();
+            Lay_Out();
         }
 
         // Form overrides dispose to clean up the component list.
