@@ -32,6 +32,9 @@ public partial class Form_BrakesTiresMeasurement : Form
 
     private void Form_BrakesTiresMeasurement_Load(object sender, EventArgs e)
     {
+        // The readings are kept in the estimate's diagnosis note ("Send to Diagnosis"): the note box
+        // shows that note while this form reads and writes it.
+        VIP.My.MyProject.Forms.Form_main.Show_Diagnosis_Note();
         Adjust_Resolution();
         VIP.Core.DropShadow dropShadow = new VIP.Core.DropShadow();
         dropShadow.ApplyShadows(this);

@@ -249,6 +249,7 @@ namespace VIP
 		{
 			// This call is required by the designer.
 			InitializeComponent();
+			Lay_Out();
 			// Handlers are attached after InitializeComponent so every control exists before the
 			// load handler resizes or reads them.
 			this.Load += Form_BrakesTiresMeasurement_Load;

@@ -52,7 +52,7 @@ namespace VIP
             // The under body's brake and tire measurements (LinkLabel1_LinkClicked opens them).
             var LinkLabel1 = new LinkLabel { Name = "LinkLabel1" };
             LinkLabel1.LinkClicked += LinkLabel1_LinkClicked;
-            In(InnerPanel_2, LinkLabel1, 1200, 210, 260, 24, "Brake & Tire Measurements");
+            In(InnerPanel_2, LinkLabel1, 1200, 210, 260, 24, "Brake and Tire Measurements");
             InnerPanel_2.Hide();
             InnerPanel_3.Hide();
             InnerPanel_4.Hide();

@@ -438,6 +438,13 @@ public partial class Form_ServiceCheckList : global::System.Windows.Forms.Form
 		}
 		else
 		{
+			// The ratings are saved, and the list the job prints is made from them as DONE makes it.
+			Prepare_VehicleInspection();
+			if (!BackgroundWorker_UpdateData.IsBusy)
+			{
+				BackgroundWorker_UpdateData.RunWorkerAsync();
+			}
+			Prepare_CheckList();
 			Close();
 			global::VIP.My.MyProject.Forms.Form_main.Printed_Service_Checklist_List = Printed_Service_Checklist_List;
 			global::VIP.My.MyProject.Forms.Form_main.Prepare_And_Attach_Service_List();

@@ -5438,10 +5438,12 @@ public partial class Form_main
 
     private void Timer_Focus_FrontTextBox_Tick(object sender, EventArgs e)
     {
-        // Form_BrakesTiresMeasurement starts this when it closes: the note box takes the focus back.
+        // Form_BrakesTiresMeasurement starts this when it closes: the note box takes the focus back,
+        // and the readings that form wrote into it are saved under its note.
         Timer_Focus_FrontTextBox.Stop();
         TextBox_FrontNote.Focus();
         TextBox_FrontNote.SelectionStart = TextBox_FrontNote.TextLength;
+        TextBox_FrontNote_LostFocus(sender, e);
     }
 
     private void Timer_Hide_Groupbox_ShopInformation_Tick(object sender, EventArgs e)

@@ -6,8 +6,9 @@ using Microsoft.VisualBasic;
 namespace VIP;
 
 // The estimate screen's openers of the service checklist and the suspension checklist, beside
-// Vehicle Inspection: both read the estimate and vehicle on screen (Form_ServiceCheckList attaches
-// its list to this job, Form_SuspensionCheckList keys its rows and photos to this estimate).
+// Vehicle Inspection, and the note the brake and tire readings go to. Both checklists read the
+// estimate and vehicle on screen (Form_ServiceCheckList attaches its list to this job,
+// Form_SuspensionCheckList keys its rows and photos to this estimate).
 public partial class Form_main
 {
     private Label _Label_ServiceCheckList;
@@ -39,6 +40,13 @@ public partial class Form_main
             if (_Label_SuspensionCheckList != null)
                 _Label_SuspensionCheckList.Click += Label_SuspensionCheckList_Click;
         }
+    }
+
+    // Form_BrakesTiresMeasurement keeps its readings in the diagnosis note: the note box shows it.
+    // (The estimate screen lies under the inspection's dialog then, so its button takes no click.)
+    public void Show_Diagnosis_Note()
+    {
+        Button_Diagnosis_Click(Button_Diagnosis, EventArgs.Empty);
     }
 
     private void Label_ServiceCheckList_Click(object sender, EventArgs e)

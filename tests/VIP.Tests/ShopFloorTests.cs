@@ -158,6 +158,41 @@ namespace VIP.Tests
         }
 
         [Fact]
+        public void TireReadings_SentToDiagnosis_AreSavedInTheEstimatesDiagnosisNote()
+        {
+            var main = EstimateTests.QuickEstimate();
+            var measure = VIP.My.MyProject.Forms.Form_BrakesTiresMeasurement;
+            measure.Show();
+            measure.TextBox_LF_Tire.Text = "3";
+            measure.TextBox_RF_Tire.Text = "8";
+            measure.TextBox_LR_Tire.Text = "8";
+            measure.TextBox_RR_Tire.Text = "9";
+            measure.Button_Submit_Tire.PerformClick();
+            Local.WaitFor(() => Convert.ToString(Local.Scalar("SELECT Diagnosis FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID)).Contains("LF Tire: 3/32"));
+            Assert.DoesNotContain("Tire", Convert.ToString(Local.Scalar("SELECT Complaint FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID)));
+        }
+
+        [Fact]
+        public void ServiceChecklist_PassedAndAttached_IsALineOfTheJob()
+        {
+            var main = EstimateTests.QuickEstimate();
+            main.Vehicle = new Class_Vehicles { VehicleID = new Random().Next(500000, 900000).ToString(), CustomerID = "1", Year = "2015", Make = "Ford", Model = "F150", VIN = "none" };
+            using (new Local.OnShown<Form_ServiceCheckList>(list => list.BeginInvoke(new Action(() =>
+            {
+                Local.WaitFor(() => list.Label_Description_1.Text == "ENGINE OIL" && !list.BackgroundWorker_ReadData.IsBusy && !list.BackgroundWorker_InsertData.IsBusy);
+                list.Button_PassAll.PerformClick();
+                list.Button_Attach.PerformClick();
+            }))))
+            {
+                typeof(Form_main).GetMethod("Label_ServiceCheckList_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
+            }
+            Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM estimate_partslabor WHERE EstimateID=@id AND Type='Embed' AND Code='Checklist'", "@id", main.Estimate.EstimateID)) == 1);
+            Assert.Equal(10, main.Printed_Service_Checklist_List.Count);
+            Assert.StartsWith("ENGINE OIL♪PASS♫", main.Printed_Service_Checklist_List[0]);
+            Local.WaitFor(() => Convert.ToString(Local.Scalar("SELECT u.UD_1 FROM vi_underhood u JOIN vehicle_inspection v ON v.VI_ID=u.VI_ID WHERE v.VehicleID=@v", "@v", main.Vehicle.VehicleID)) == "1");
+        }
+
+        [Fact]
         public void Check_AsTheFormsFirstPayment_IsSaved()
         {
             var main = EstimateTests.Invoiced("Brake hose", "75");
