@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
+using static VIP.Form_Layout;
 
 namespace VIP
 {
@@ -82,14 +83,6 @@ namespace VIP
             Place(Button_Submit_Brakes, 10, 340, 240, 44, null);
             Place(Button_Reset_Brakes, 260, 340, 200, 44, "Reset");
             ResumeLayout();
-        }
-
-        private static void Place(Control Child, int X, int Y, int Width, int Height, string Text)
-        {
-            Child.Location = new Point(X, Y);
-            Child.Size = new Size(Width, Height);
-            if (Text != null)
-                Child.Text = Text;
         }
     }
 }

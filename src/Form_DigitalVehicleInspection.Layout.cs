@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
+using static VIP.Form_Layout;
 
 namespace VIP
 {
@@ -97,13 +98,13 @@ namespace VIP
             for (int n = 1; n <= Rows; n++)
             {
                 int y = 8 + (n - 1) * 48;
-                In(Panel, Find(string.Format(Name, n)), 10, y, 420, 40, null);
-                In(Panel, Find(string.Format(Status, n)), 440, y, 290, 40, "");
+                In(Panel, Find(this, string.Format(Name, n)), 10, y, 420, 40, null);
+                In(Panel, Find(this, string.Format(Status, n)), 440, y, 290, 40, "");
                 string[] Colors = { "Green", "Yellow", "Red" };
                 Color[] Borders = { Color.MediumSeaGreen, Color.Orange, Color.Crimson };
                 for (int c = 0; c < 3; c++)
                 {
-                    var Button = Find(string.Format(Rating, n, Colors[c])) as Button;
+                    var Button = Find(this, string.Format(Rating, n, Colors[c])) as Button;
                     In(Panel, Button, 440 + c * 100, y, 90, 40, "");
                     if (Button != null)
                     {
@@ -113,38 +114,17 @@ namespace VIP
                         Button.BackColor = Color.White;
                     }
                 }
-                In(Panel, Find(string.Format(Menu, n)), 750, y + 10, 90, 24, "Options");
-                In(Panel, Find(string.Format(Options, n)), 850, y, 300, 40, null);
+                In(Panel, Find(this, string.Format(Menu, n)), 750, y + 10, 90, 24, "Options");
+                In(Panel, Find(this, string.Format(Options, n)), 850, y, 300, 40, null);
             }
             for (int n = 1; n <= Rows; n++)
             {
-                Find(string.Format(Status, n))?.Hide();
-                Find(string.Format(Options, n))?.Hide();
+                Find(this, string.Format(Status, n))?.Hide();
+                Find(this, string.Format(Options, n))?.Hide();
             }
             string[] Texts = { "Pass All", "Fail All", "Reset", "Decline" };
             for (int i = 0; i < Actions.Length; i++)
                 In(Panel, Actions[i], 1200, 8 + i * 48, 220, 40, Texts[i]);
-        }
-
-        private Control Find(string Name)
-        {
-            Control[] Found = Controls.Find(Name, true);
-            return Found.Length > 0 ? Found[0] : null;
-        }
-
-        private void In(Control Parent, Control Child, int X, int Y, int Width, int Height, string Text)
-        {
-            if (Child == null)
-                return;
-            Parent.Controls.Add(Child);
-            Place(Child, X, Y, Width, Height, Text);
-        }
-
-        private static void Place(Control Child, int X, int Y, int Width, int Height, string Text)
-        {
-            Child.Bounds = new Rectangle(X, Y, Width, Height);
-            if (Text != null)
-                Child.Text = Text;
         }
     }
 }

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
+using static VIP.Form_Layout;
 
 namespace VIP
 {
@@ -30,11 +31,11 @@ namespace VIP
             {
                 int x = n <= 10 ? 0 : 690;
                 int y = 4 + (n - 1) % 10 * 60;
-                In(Find("Label_Description_" + n), x + 10, y, 300, 52, null);
+                In(InnerPanel_1, Find(this, "Label_Description_" + n), x + 10, y, 300, 52, null);
                 for (int c = 0; c < 3; c++)
                 {
-                    var Rating = Find("Button_" + Colors[c] + "_" + n) as Button;
-                    In(Rating, x + 320 + c * 80, y, 72, 52, "");
+                    var Rating = Find(this, "Button_" + Colors[c] + "_" + n) as Button;
+                    In(InnerPanel_1, Rating, x + 320 + c * 80, y, 72, 52, "");
                     if (Rating != null)
                     {
                         Rating.FlatStyle = FlatStyle.Flat;
@@ -43,50 +44,25 @@ namespace VIP
                         Rating.BackColor = Color.White;
                     }
                 }
-                In(Find("CustomTextboxContainer_Label_" + n), x + 320, y, 232, 52, "");
-                In(Find("LinkLabel_Menu_" + n), x + 570, y + 16, 90, 24, "Options");
-                In(Find("FlatCombo_NoScroll_MoreOptions_" + n), x + 320, y, 240, 52, null);
-                In(Find("TextBox_Description_" + n), x + 10, y + 12, 300, 30, null);
-                In(Find("Button_Save_" + n), x + 320, y + 8, 110, 40, "Save");
-                In(Find("Button_Cancel_" + n), x + 440, y + 8, 110, 40, "Cancel");
+                In(InnerPanel_1, Find(this, "CustomTextboxContainer_Label_" + n), x + 320, y, 232, 52, "");
+                In(InnerPanel_1, Find(this, "LinkLabel_Menu_" + n), x + 570, y + 16, 90, 24, "Options");
+                In(InnerPanel_1, Find(this, "FlatCombo_NoScroll_MoreOptions_" + n), x + 320, y, 240, 52, null);
+                In(InnerPanel_1, Find(this, "TextBox_Description_" + n), x + 10, y + 12, 300, 30, null);
+                In(InnerPanel_1, Find(this, "Button_Save_" + n), x + 320, y + 8, 110, 40, "Save");
+                In(InnerPanel_1, Find(this, "Button_Cancel_" + n), x + 440, y + 8, 110, 40, "Cancel");
                 foreach (string Hidden in new[] { "CustomTextboxContainer_Label_", "FlatCombo_NoScroll_MoreOptions_", "TextBox_Description_", "Button_Save_", "Button_Cancel_" })
-                    Find(Hidden + n)?.Hide();
+                    Find(this, Hidden + n)?.Hide();
             }
             Button[] Actions = { Button_PassAll, Button_Fail_All, Button_Reset, Button_Decline, Button_PerformService };
             string[] Texts = { "Pass All", "Fail All", "Reset", "Decline", "Perform Service" };
             for (int i = 0; i < Actions.Length; i++)
                 Place(Actions[i], 10 + i * 230, 730, 220, 50, Texts[i]);
             Place(Panel_Menu, 10, 790, 1380, 70, null);
-            Panel_Menu.Controls.Add(Button_Attach);
-            Panel_Menu.Controls.Add(Button_Close_Detach);
-            Panel_Menu.Controls.Add(Button_Hide);
-            Place(Button_Attach, 10, 10, 300, 50, "Attach To Job");
-            Place(Button_Close_Detach, 320, 10, 300, 50, "Close");
-            Place(Button_Hide, 630, 10, 200, 50, "Hide");
+            In(Panel_Menu, Button_Attach, 10, 10, 300, 50, "Attach To Job");
+            In(Panel_Menu, Button_Close_Detach, 320, 10, 300, 50, "Close");
+            In(Panel_Menu, Button_Hide, 630, 10, 200, 50, "Hide");
             Panel_Menu.BringToFront();
             ResumeLayout();
-        }
-
-        private void In(Control Child, int X, int Y, int Width, int Height, string Text)
-        {
-            if (Child == null)
-                return;
-            InnerPanel_1.Controls.Add(Child);
-            Place(Child, X, Y, Width, Height, Text);
-        }
-
-        private static void Place(Control Child, int X, int Y, int Width, int Height, string Text)
-        {
-            Child.Location = new Point(X, Y);
-            Child.Size = new Size(Width, Height);
-            if (Text != null)
-                Child.Text = Text;
-        }
-
-        private Control Find(string Name)
-        {
-            Control[] Found = Controls.Find(Name, true);
-            return Found.Length > 0 ? Found[0] : null;
         }
     }
 }

@@ -183,6 +183,7 @@ namespace VIP
             // InitializeComponent runs last, so every field above already holds its starting value
             // when controls are created and their events are wired.
             InitializeComponent();
+            Lay_Out();
         }
     }
 }

@@ -179,7 +179,8 @@ namespace VIP.Tests
             main.Vehicle = new Class_Vehicles { VehicleID = new Random().Next(500000, 900000).ToString(), CustomerID = "1", Year = "2015", Make = "Ford", Model = "F150", VIN = "none" };
             using (new Local.OnShown<Form_ServiceCheckList>(list => list.BeginInvoke(new Action(() =>
             {
-                Local.WaitFor(() => list.Label_Description_1.Text == "ENGINE OIL" && !list.BackgroundWorker_ReadData.IsBusy && !list.BackgroundWorker_InsertData.IsBusy);
+                var settle = System.Diagnostics.Stopwatch.StartNew();
+                Local.WaitFor(() => settle.ElapsedMilliseconds > 3000 && list.Label_Description_1.Text == "ENGINE OIL" && !list.BackgroundWorker_ReadData.IsBusy && !list.BackgroundWorker_InsertData.IsBusy);
                 list.Button_PassAll.PerformClick();
                 list.Button_Attach.PerformClick();
             }))))
@@ -190,6 +191,29 @@ namespace VIP.Tests
             Assert.Equal(10, main.Printed_Service_Checklist_List.Count);
             Assert.StartsWith("ENGINE OIL♪PASS♫", main.Printed_Service_Checklist_List[0]);
             Local.WaitFor(() => Convert.ToString(Local.Scalar("SELECT u.UD_1 FROM vi_underhood u JOIN vehicle_inspection v ON v.VI_ID=u.VI_ID WHERE v.VehicleID=@v", "@v", main.Vehicle.VehicleID)) == "1");
+        }
+
+        [Fact]
+        public void SuspensionChecklist_AWheelPassed_IsSavedUnderThatWheel()
+        {
+            var main = EstimateTests.QuickEstimate();
+            main.Vehicle = new Class_Vehicles { VehicleID = new Random().Next(500000, 900000).ToString(), CustomerID = "1", Year = "2015", Make = "Ford", Model = "F150", VIN = "none" };
+            using (new Local.OnShown<Form_SuspensionCheckList>(list => list.BeginInvoke(new Action(() =>
+            {
+                Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM vi_underbody b JOIN vehicle_inspection v ON v.VI_ID=b.VI_ID WHERE v.VehicleID=@v AND b.Type='SUSPENSION'", "@v", main.Vehicle.VehicleID)) == 4
+                    && !list.BackgroundWorker_ReadData.IsBusy && !list.BackgroundWorker_UpdateDatabase_Table_vi_underbody.IsBusy);
+                var settle = System.Diagnostics.Stopwatch.StartNew();
+                Local.WaitFor(() => settle.ElapsedMilliseconds > 3000 && !list.BackgroundWorker_ReadData.IsBusy && !list.BackgroundWorker_InsertData.IsBusy);
+                list.Button_LF.PerformClick();
+                list.Button_PassAll.PerformClick();
+                list.Button_Close.PerformClick();
+                Local.WaitFor(() => list.Button_Close.Text == "Close");
+                list.Close();
+            }))))
+            {
+                typeof(Form_main).GetMethod("Label_SuspensionCheckList_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
+            }
+            Local.WaitFor(() => Convert.ToString(Local.Scalar("SELECT b.UB_1 FROM vi_underbody b JOIN vehicle_inspection v ON v.VI_ID=b.VI_ID WHERE v.VehicleID=@v AND b.Type='SUSPENSION' AND b.Position='LF'", "@v", main.Vehicle.VehicleID)) == "1");
         }
 
         [Fact]
