@@ -302,7 +302,11 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                if (_Button_menu != null)
+                    _Button_menu.Click -= Button_menu_Click;
                 _Button_menu = value;
+                if (_Button_menu != null)
+                    _Button_menu.Click += Button_menu_Click;
             }
         }
 
@@ -428,7 +432,11 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                if (_Button_tires != null)
+                    _Button_tires.Click -= Button_tires_Click;
                 _Button_tires = value;
+                if (_Button_tires != null)
+                    _Button_tires.Click += Button_tires_Click;
             }
         }
 
@@ -500,7 +508,11 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                if (_Button_exhuast != null)
+                    _Button_exhuast.Click -= Button_exhuast_Click;
                 _Button_exhuast = value;
+                if (_Button_exhuast != null)
+                    _Button_exhuast.Click += Button_exhuast_Click;
             }
         }
 
@@ -1564,7 +1576,11 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                if (_ToolStripButton_FM_Print != null)
+                    _ToolStripButton_FM_Print.Click -= Button2_Click;
                 _ToolStripButton_FM_Print = value;
+                if (_ToolStripButton_FM_Print != null)
+                    _ToolStripButton_FM_Print.Click += Button2_Click;
             }
         }
 

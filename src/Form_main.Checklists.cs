@@ -13,6 +13,7 @@ public partial class Form_main
 {
     private Label _Label_ServiceCheckList;
     private Label _Label_SuspensionCheckList;
+    private Label _Label_InspectionChecklist;
 
     internal virtual Label Label_ServiceCheckList
     {
@@ -47,6 +48,34 @@ public partial class Form_main
     public void Show_Diagnosis_Note()
     {
         Button_Diagnosis_Click(Button_Diagnosis, EventArgs.Empty);
+    }
+
+    internal virtual Label Label_InspectionChecklist
+    {
+        get => _Label_InspectionChecklist;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            if (_Label_InspectionChecklist != null)
+                _Label_InspectionChecklist.Click -= Label_InspectionChecklist_Click;
+            _Label_InspectionChecklist = value;
+            if (_Label_InspectionChecklist != null)
+                _Label_InspectionChecklist.Click += Label_InspectionChecklist_Click;
+        }
+    }
+
+    // The printed inspection checklist (brakes, suspension, exhaust, tires, ... a category at a time).
+    private void Label_InspectionChecklist_Click(object sender, EventArgs e)
+    {
+        Hide_Mic();
+        if (Conversion.Val(Vehicle.VehicleID) == 0d || Conversion.Val(Estimate.EstimateID) == 0d)
+            return;
+        My.MyProject.Forms.Form_VehicleInspectionTalronor = null;
+        My.MyProject.Forms.Form_VehicleInspectionTalronor.Vehicle = Vehicle;
+        My.MyProject.Forms.Form_VehicleInspectionTalronor.Customer = Customer;
+        My.MyProject.Forms.Form_VehicleInspectionTalronor.Estimate = Estimate;
+        My.MyProject.Forms.Form_VehicleInspectionTalronor.Invoice = Invoice;
+        My.MyProject.Forms.Form_VehicleInspectionTalronor.ShowDialog();
     }
 
     private void Label_ServiceCheckList_Click(object sender, EventArgs e)

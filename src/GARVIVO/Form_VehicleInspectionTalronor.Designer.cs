@@ -907,7 +907,7 @@ namespace VIP
 			this.ToolStripButton_FM_Print.Margin = new global::System.Windows.Forms.Padding(22, 1, 0, 2);
 			this.ToolStripButton_FM_Print.Name = "ToolStripButton_FM_Print";
 			this.ToolStripButton_FM_Print.Size = new global::System.Drawing.Size(80, 40);
-			this.ToolStripButton_FM_Print.Text = "New Estimate:";
+			this.ToolStripButton_FM_Print.Text = "Print";
 			this.ToolStripButton_FM_Print.ToolTipText = "Print Inspection";
 			//
 			//ToolStripButton_FM_SMS
