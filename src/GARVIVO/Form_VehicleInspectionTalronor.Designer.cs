@@ -899,7 +899,7 @@ namespace VIP
 			//
 			this.ToolStripButton_FM_Print.AutoSize = false;
 			this.ToolStripButton_FM_Print.BackColor = global::System.Drawing.Color.Transparent;
-			this.ToolStripButton_FM_Print.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+			this.ToolStripButton_FM_Print.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
 			this.ToolStripButton_FM_Print.ForeColor = global::System.Drawing.SystemColors.ActiveCaption;
 			this.ToolStripButton_FM_Print.Image = global::VIP.My.Resources.Resources.print_icon;
 			this.ToolStripButton_FM_Print.ImageScaling = global::System.Windows.Forms.ToolStripItemImageScaling.None;
