@@ -899,7 +899,7 @@ namespace VIP
 			//
 			this.ToolStripButton_FM_Print.AutoSize = false;
 			this.ToolStripButton_FM_Print.BackColor = global::System.Drawing.Color.Transparent;
-			this.ToolStripButton_FM_Print.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+			this.ToolStripButton_FM_Print.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
 			this.ToolStripButton_FM_Print.ForeColor = global::System.Drawing.SystemColors.ActiveCaption;
 			this.ToolStripButton_FM_Print.Image = global::VIP.My.Resources.Resources.print_icon;
 			this.ToolStripButton_FM_Print.ImageScaling = global::System.Windows.Forms.ToolStripItemImageScaling.None;
@@ -907,7 +907,7 @@ namespace VIP
 			this.ToolStripButton_FM_Print.Margin = new global::System.Windows.Forms.Padding(22, 1, 0, 2);
 			this.ToolStripButton_FM_Print.Name = "ToolStripButton_FM_Print";
 			this.ToolStripButton_FM_Print.Size = new global::System.Drawing.Size(80, 40);
-			this.ToolStripButton_FM_Print.Text = "New Estimate:";
+			this.ToolStripButton_FM_Print.Text = "Print";
 			this.ToolStripButton_FM_Print.ToolTipText = "Print Inspection";
 			//
 			//ToolStripButton_FM_SMS

@@ -118,6 +118,105 @@ namespace VIP.Tests
         }
 
         [Fact]
+        public void InspectionPhoto_PickedInTheCameraDialog_IsSavedWithItsFilesRow()
+        {
+            var main = EstimateTests.QuickEstimate();
+            string picked = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "inspection-photo.png");
+            using (var bitmap = new System.Drawing.Bitmap(40, 30))
+                bitmap.Save(picked, System.Drawing.Imaging.ImageFormat.Png);
+            VIP.My.MyProject.Forms.Form_DigitalVehicleInspection = null;
+            var dvi = VIP.My.MyProject.Forms.Form_DigitalVehicleInspection;
+            dvi.Vehicle = new Class_Vehicles { VehicleID = "0", CustomerID = "1", Year = "2015", Make = "Ford", Model = "F150", VIN = "none" };
+            dvi.Customer = new Class_Customers { CustomerID = "1", Name = "Photo Test" };
+            dvi.Estimate = main.Estimate;
+            dvi.Invoice = main.Invoice;
+            dvi.Show();
+            Form_Camera_ViewImages camera = null;
+            // The user presses Capture, types the picture's path in the file dialog and opens it, then closes the camera.
+            using (new Local.OnShown<Form_Camera_ViewImages>(shown => shown.BeginInvoke(new Action(() =>
+            {
+                camera = shown;
+                shown.Button_Capture.PerformClick();
+                shown.Close();
+            }))))
+            using (new Local.OnShown<Form>(dialog =>
+            {
+                if (dialog.GetType().Name != "DialogForm")
+                    return;
+                var all = new System.Collections.Generic.List<Control>();
+                void Walk(Control parent) { foreach (Control child in parent.Controls) { all.Add(child); Walk(child); } }
+                Walk(dialog);
+                all.OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = picked;
+                all.OfType<Button>().First(button => button.Text.Replace("&", "") == "Open").PerformClick();
+            }))
+            {
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(dvi.PictureBox1, new object[] { EventArgs.Empty });
+            }
+            Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM files WHERE EstimateID=@id AND FileName=@name AND Is_Profile='2'", "@id", main.Estimate.EstimateID, "@name", camera.ImageName)) == 1);
+            Assert.True(System.IO.File.Exists(System.IO.Path.Combine(camera.DVIPath.Replace('\\', '/'), camera.ImageName)));
+            Assert.Equal("Photo Saved", camera.Label_Notification.Text);
+        }
+
+        [Fact]
+        public void TireReadings_SentToDiagnosis_AreSavedInTheEstimatesDiagnosisNote()
+        {
+            var main = EstimateTests.QuickEstimate();
+            var measure = VIP.My.MyProject.Forms.Form_BrakesTiresMeasurement;
+            measure.Show();
+            measure.TextBox_LF_Tire.Text = "3";
+            measure.TextBox_RF_Tire.Text = "8";
+            measure.TextBox_LR_Tire.Text = "8";
+            measure.TextBox_RR_Tire.Text = "9";
+            measure.Button_Submit_Tire.PerformClick();
+            Local.WaitFor(() => Convert.ToString(Local.Scalar("SELECT Diagnosis FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID)).Contains("LF Tire: 3/32"));
+            Assert.DoesNotContain("Tire", Convert.ToString(Local.Scalar("SELECT Complaint FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID)));
+        }
+
+        [Fact]
+        public void ServiceChecklist_PassedAndAttached_IsALineOfTheJob()
+        {
+            var main = EstimateTests.QuickEstimate();
+            main.Vehicle = new Class_Vehicles { VehicleID = new Random().Next(500000, 900000).ToString(), CustomerID = "1", Year = "2015", Make = "Ford", Model = "F150", VIN = "none" };
+            using (new Local.OnShown<Form_ServiceCheckList>(list => list.BeginInvoke(new Action(() =>
+            {
+                var settle = System.Diagnostics.Stopwatch.StartNew();
+                Local.WaitFor(() => settle.ElapsedMilliseconds > 3000 && list.Label_Description_1.Text == "ENGINE OIL" && !list.BackgroundWorker_ReadData.IsBusy && !list.BackgroundWorker_InsertData.IsBusy);
+                list.Button_PassAll.PerformClick();
+                list.Button_Attach.PerformClick();
+            }))))
+            {
+                typeof(Form_main).GetMethod("Label_ServiceCheckList_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
+            }
+            Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM estimate_partslabor WHERE EstimateID=@id AND Type='Embed' AND Code='Checklist'", "@id", main.Estimate.EstimateID)) == 1);
+            Assert.Equal(10, main.Printed_Service_Checklist_List.Count);
+            Assert.StartsWith("ENGINE OIL♪PASS♫", main.Printed_Service_Checklist_List[0]);
+            Local.WaitFor(() => Convert.ToString(Local.Scalar("SELECT u.UD_1 FROM vi_underhood u JOIN vehicle_inspection v ON v.VI_ID=u.VI_ID WHERE v.VehicleID=@v", "@v", main.Vehicle.VehicleID)) == "1");
+        }
+
+        [Fact]
+        public void SuspensionChecklist_AWheelPassed_IsSavedUnderThatWheel()
+        {
+            var main = EstimateTests.QuickEstimate();
+            main.Vehicle = new Class_Vehicles { VehicleID = new Random().Next(500000, 900000).ToString(), CustomerID = "1", Year = "2015", Make = "Ford", Model = "F150", VIN = "none" };
+            using (new Local.OnShown<Form_SuspensionCheckList>(list => list.BeginInvoke(new Action(() =>
+            {
+                Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM vi_underbody b JOIN vehicle_inspection v ON v.VI_ID=b.VI_ID WHERE v.VehicleID=@v AND b.Type='SUSPENSION'", "@v", main.Vehicle.VehicleID)) == 4
+                    && !list.BackgroundWorker_ReadData.IsBusy && !list.BackgroundWorker_UpdateDatabase_Table_vi_underbody.IsBusy);
+                var settle = System.Diagnostics.Stopwatch.StartNew();
+                Local.WaitFor(() => settle.ElapsedMilliseconds > 3000 && !list.BackgroundWorker_ReadData.IsBusy && !list.BackgroundWorker_InsertData.IsBusy);
+                list.Button_LF.PerformClick();
+                list.Button_PassAll.PerformClick();
+                list.Button_Close.PerformClick();
+                Local.WaitFor(() => list.Button_Close.Text == "Close");
+                list.Close();
+            }))))
+            {
+                typeof(Form_main).GetMethod("Label_SuspensionCheckList_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
+            }
+            Local.WaitFor(() => Convert.ToString(Local.Scalar("SELECT b.UB_1 FROM vi_underbody b JOIN vehicle_inspection v ON v.VI_ID=b.VI_ID WHERE v.VehicleID=@v AND b.Type='SUSPENSION' AND b.Position='LF'", "@v", main.Vehicle.VehicleID)) == "1");
+        }
+
+        [Fact]
         public void Check_AsTheFormsFirstPayment_IsSaved()
         {
             var main = EstimateTests.Invoiced("Brake hose", "75");
