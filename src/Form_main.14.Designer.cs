@@ -261,6 +261,9 @@ public partial class Form_main : global::System.Windows.Forms.Form
         Timer8 = new System.Windows.Forms.Timer(components);
         GroupBox_ArchiveEstimate = new System.Windows.Forms.Panel();
         Label_VehicleInspection = new System.Windows.Forms.Label();
+        Label_ServiceCheckList = new System.Windows.Forms.Label();
+        Label_SuspensionCheckList = new System.Windows.Forms.Label();
+        Label_InspectionChecklist = new System.Windows.Forms.Label();
         Timer11 = new System.Windows.Forms.Timer(components);
         GroupBox_VI = new System.Windows.Forms.Panel();
         GroupBox_APPT = new System.Windows.Forms.Panel();
@@ -1228,6 +1231,12 @@ public partial class Form_main : global::System.Windows.Forms.Form
         Controls.Add(GroupBox_Admin);
         Controls.Add(GroupBox_ArchiveEstimate);
         GroupBox_ArchiveEstimate.Controls.Add(Label_VehicleInspection);
+        Label_ServiceCheckList.Name = "Label_ServiceCheckList"; Label_ServiceCheckList.Location = new System.Drawing.Point(1630, 1010); Label_ServiceCheckList.Size = new System.Drawing.Size(270, 36); Label_ServiceCheckList.Text = "Service Checklist";
+        Label_SuspensionCheckList.Name = "Label_SuspensionCheckList"; Label_SuspensionCheckList.Location = new System.Drawing.Point(1630, 1050); Label_SuspensionCheckList.Size = new System.Drawing.Size(270, 36); Label_SuspensionCheckList.Text = "Suspension Checklist";
+        Label_InspectionChecklist.Name = "Label_InspectionChecklist"; Label_InspectionChecklist.Location = new System.Drawing.Point(1630, 1090); Label_InspectionChecklist.Size = new System.Drawing.Size(270, 36); Label_InspectionChecklist.Text = "Inspection Checklist";
+        Controls.Add(Label_ServiceCheckList);
+        Controls.Add(Label_SuspensionCheckList);
+        Controls.Add(Label_InspectionChecklist);
         Controls.Add(GroupBox_VI);
         Controls.Add(GroupBox_APPT);
         GroupBox_APPT.Controls.Add(Label_Youtube);
