@@ -1300,6 +1300,7 @@ public partial class Form_AddAppointment : Form
 		ListviewEx_SearchVehicles.Size = new System.Drawing.Size(330, 100);
 		ListviewEx_SearchVehicles.View = System.Windows.Forms.View.Details;
 		ListviewEx_SearchVehicles.FullRowSelect = true;
+		ListviewEx_SearchVehicles.Visible = false;
 		Controls.Add(ListviewEx_SearchVehicles);
 		ListviewEx_SearchVehicles.Columns.Add(_ColumnHeader1);
 		ListviewEx_SearchVehicles.Columns.Add(_ColumnHeader3);
@@ -1335,6 +1336,7 @@ public partial class Form_AddAppointment : Form
 		ListviewEx_SearchCustomers.OwnerDraw = true;
 		ListviewEx_SearchCustomers.View = System.Windows.Forms.View.Details;
 		ListviewEx_SearchCustomers.FullRowSelect = true;
+		ListviewEx_SearchCustomers.Visible = false;
 		Controls.Add(ListviewEx_SearchCustomers);
 		ListviewEx_SearchCustomers.Columns.Add(_Column_Search_ID);
 		ListviewEx_SearchCustomers.Columns.Add(_ColumnHeader_CustomerID);

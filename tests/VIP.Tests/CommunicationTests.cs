@@ -122,6 +122,8 @@ namespace VIP.Tests
             open.Button_Update.Show();
             open.CustomTextboxContainer_Delete.Show();
             open.Show();
+            // The search lists lie over the vehicle, title and date until a search fills them.
+            Assert.False(open.ListviewEx_SearchCustomers.Visible || open.ListviewEx_SearchVehicles.Visible);
             typeof(System.Windows.Forms.Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(open.CustomTextboxContainer_Delete, new object[] { EventArgs.Empty });
             Assert.True(open.Button_Confirm.Visible);
             open.Button_Confirm.PerformClick();
