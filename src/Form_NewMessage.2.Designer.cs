@@ -128,6 +128,7 @@ namespace VIP
             Button_close.TabIndex = 5049;
             Button_close.Text = "X";
             Button_close.UseVisualStyleBackColor = false;
+            Button_close.Click += Button_close_Click;
             // 
             // RichTextBox_TextMessages
             // 

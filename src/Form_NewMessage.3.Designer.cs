@@ -917,6 +917,11 @@ public partial class Form_NewMessage : Form
         Label_Notification.Text = "Statement attached";
     }
 
+    private void Button_close_Click(object sender, EventArgs e)
+    {
+        Close();
+    }
+
     private void Timer_AutoClose_Tick(object sender, EventArgs e)
     {
         Timer_AutoClose.Stop();

@@ -82,6 +82,17 @@ namespace VIP.Tests
         }
 
         // As the grid opens an empty slot, with a name typed in.
+        [Fact]
+        public void TextForm_ClosesOnItsX()
+        {
+            Local.SignIn();
+            My.MyProject.Forms.Form_NewMessage = null;
+            var f = My.MyProject.Forms.Form_NewMessage;
+            f.Show();
+            ((System.Windows.Forms.Button)f.Controls["Button_close"]).PerformClick();
+            Assert.True(f.IsDisposed);
+        }
+
         private static Form_AddAppointment OpenAddAppointment(string time, string date, string name)
         {
             My.MyProject.Forms.Form_AddAppointment = null;
