@@ -354,6 +354,8 @@ namespace VIP
         /// </summary>
         public void Open_Day(int Day)
         {
+            // A fresh form each time, as the web calendar opens it: the last run's buttons and texts stay on a kept one.
+            My.MyProject.Forms.Form_TodaysAppointment = null;
             var Form = My.MyProject.Forms.Form_TodaysAppointment;
             Form.ListView_Appointments.Items.Clear();
             ICollection[] Lists = AllSlotLists();

@@ -247,6 +247,18 @@ namespace VIP.Tests
         }
 
         [Fact]
+        public void TodaysAppointments_FromTheGrid_OpenAnew()
+        {
+            Local.UseCalendarTables();
+            Local.SignIn();
+            My.MyProject.Forms.Form_TodaysAppointment.Button_ConfirmAll.Text = "---";
+            string caption = null;
+            using (new Local.OnShown<Form_TodaysAppointment>(f => { caption = f.Button_ConfirmAll.Text; f.Close(); }))
+                new Form_Scheduling().Open_Day(0);
+            Assert.Equal("Select Appointments", caption);
+        }
+
+        [Fact]
         public void SmartCRM_TextsTheReviewRequest_ToTodaysInvoicedCustomers()
         {
             Local.SignIn();
