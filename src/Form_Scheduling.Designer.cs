@@ -839,6 +839,7 @@ public partial class Form_Scheduling : Form
 		MaskedTextBox_Cell.Name = "MaskedTextBox_Cell";
 		MaskedTextBox_Cell.Location = new System.Drawing.Point(1270, 140);
 		MaskedTextBox_Cell.Size = new System.Drawing.Size(240, 24);
+		MaskedTextBox_Cell.Mask = "(999) 000-0000";
 		Controls.Add(MaskedTextBox_Cell);
 		CustomTextboxContainer_Search.Name = "CustomTextboxContainer_Search";
 		CustomTextboxContainer_Search.Location = new System.Drawing.Point(1270, 170);
@@ -895,10 +896,12 @@ public partial class Form_Scheduling : Form
 		Label_Holiday2.Name = "Label_Holiday2";
 		Label_Holiday2.Location = new System.Drawing.Point(1270, 200);
 		Label_Holiday2.Size = new System.Drawing.Size(240, 24);
+		Label_Holiday2.ForeColor = System.Drawing.Color.White;
 		Controls.Add(Label_Holiday2);
 		Label_Holiday1.Name = "Label_Holiday1";
 		Label_Holiday1.Location = new System.Drawing.Point(1270, 230);
 		Label_Holiday1.Size = new System.Drawing.Size(240, 24);
+		Label_Holiday1.ForeColor = System.Drawing.Color.White;
 		Controls.Add(Label_Holiday1);
 		Label_Holidays.Name = "Label_Holidays";
 		Label_Holidays.Location = new System.Drawing.Point(1270, 260);
@@ -977,6 +980,12 @@ public partial class Form_Scheduling : Form
 		ListviewEx_SearchCustomers.View = System.Windows.Forms.View.Details;
 		ListviewEx_SearchCustomers.FullRowSelect = true;
 		ListviewEx_SearchCustomers.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { Column_Search_ID, ColumnHeader_CustomerID, CH_Name });
+		ListviewEx_SearchCustomers.ForeColor = System.Drawing.Color.White;
+		Column_Search_ID.Text = "#";
+		Column_Search_ID.Width = 30;
+		ColumnHeader_CustomerID.Width = 0;
+		CH_Name.Text = "Customer";
+		CH_Name.Width = 200;
 		AutoScroll = true;
 		ClientSize = new System.Drawing.Size(1520, 848);
 		Name = "Form_Scheduling";

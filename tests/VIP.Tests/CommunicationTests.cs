@@ -247,6 +247,17 @@ namespace VIP.Tests
         }
 
         [Fact]
+        public void Grid_TheDigitsOfACellTypedInItsSearch_StartTheSearch()
+        {
+            Local.SignIn();
+            var grid = new Form_Scheduling();
+            grid.MaskedTextBox_Cell.Text = "5550100190";
+            Assert.Equal("(555) 010-0190", grid.MaskedTextBox_Cell.Text);
+            Assert.True(grid.BackgroundWorker_SearchByPhone.IsBusy);
+            Local.WaitFor(() => !grid.BackgroundWorker_SearchByPhone.IsBusy);
+        }
+
+        [Fact]
         public void TodaysAppointments_FromTheGrid_OpenAnew()
         {
             Local.UseCalendarTables();
