@@ -540,7 +540,7 @@ namespace VIP
         private void MaskedTextBox_Phone_text(object sender, EventArgs e)
         {
             // A full "(ddd) ddd-dddd" number looks the customer up.
-            if (MaskedTextBox_Cell.Text.Trim().Length == 14 && !BackgroundWorker_SearchByPhone.IsBusy)
+            if (MaskedTextBox_Cell.MaskCompleted && !BackgroundWorker_SearchByPhone.IsBusy)
             {
                 PhoneNumber = MaskedTextBox_Cell.Text;
                 BackgroundWorker_SearchByPhone.RunWorkerAsync();
@@ -573,7 +573,9 @@ namespace VIP
             My.MyProject.Forms.Form_AddAppointment = null;
             My.MyProject.Forms.Form_AddAppointment.Customer.CustomerID = Item.SubItems[1].Text;
             My.MyProject.Forms.Form_AddAppointment.TextBox_CustomerName.Text = Item.SubItems[Item.SubItems.Count - 1].Text;
-            My.MyProject.Forms.Form_AddAppointment.MaskedTextBox_Cell.Text = PhoneNumber;
+            // The form masks the cell as it loads, and under Mono a mask set empties the box: the number goes in once it shows.
+            string Cell = PhoneNumber;
+            My.MyProject.Forms.Form_AddAppointment.Shown += (s, a) => My.MyProject.Forms.Form_AddAppointment.MaskedTextBox_Cell.Text = Cell;
             My.MyProject.Forms.Form_AddAppointment.timee = Slot_Hours[Math.Max(0, Math.Min(12, DateTime.Now.Hour - 6))];
             My.MyProject.Forms.Form_AddAppointment.datee = DateTime.Now.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
             My.MyProject.Forms.Form_AddAppointment.ShowDialog();

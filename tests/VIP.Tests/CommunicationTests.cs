@@ -247,14 +247,15 @@ namespace VIP.Tests
         }
 
         [Fact]
-        public void Grid_TheDigitsOfACellTypedInItsSearch_StartTheSearch()
+        public void Grid_ACellTypedInItsSearch_FindsTheCustomer()
         {
             Local.SignIn();
+            string name = "Phil Phone " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Local.Scalar("INSERT INTO customers_list (Name, CellPhone, Hide_Customer) VALUES (@n, '(555) 010-0190', '0')", "@n", name);
             var grid = new Form_Scheduling();
             grid.MaskedTextBox_Cell.Text = "5550100190";
-            Assert.Equal("(555) 010-0190", grid.MaskedTextBox_Cell.Text);
-            Assert.True(grid.BackgroundWorker_SearchByPhone.IsBusy);
-            Local.WaitFor(() => !grid.BackgroundWorker_SearchByPhone.IsBusy);
+            Local.WaitFor(() => !grid.BackgroundWorker_SearchByPhone.IsBusy && grid.ListviewEx_SearchCustomers.Items.Count > 0);
+            Assert.Equal(name, grid.ListviewEx_SearchCustomers.Items[0].SubItems[2].Text);
         }
 
         [Fact]
