@@ -361,6 +361,7 @@ public partial class Form_AddAppointment : Form
 		Module_Keyboard_Status.Hide_VIP_Keyboard();
 		CustomTextboxContainer_Indicator.Left = Label_Type_Reminder.Left;
 		Label_MainTitle.Text = "                  Set a Reminder";
+		APPT_Type = "Reminder";
 		LinkLabel_ConfirmAppointment.Text = "Send Reminder";
 		TextBox_Title.Focus();
 	}
@@ -380,6 +381,7 @@ public partial class Form_AddAppointment : Form
 		Module_Keyboard_Status.Hide_VIP_Keyboard();
 		CustomTextboxContainer_Indicator.Left = Label_Type_Appt.Left;
 		Label_MainTitle.Text = "                  Schedule an Appointment";
+		APPT_Type = "APPT";
 		TextBox_Title.Focus();
 	}
 }

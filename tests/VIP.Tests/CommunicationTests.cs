@@ -142,6 +142,20 @@ namespace VIP.Tests
         }
 
         [Fact]
+        public void Appointment_SetAsAReminder_IsKeptAsAReminder()
+        {
+            Local.UseCalendarTables();
+            Local.SignIn();
+            string name = "Rhea Reminder " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var add = OpenAddAppointment("11AM", "01/17/2031", name);
+            typeof(System.Windows.Forms.Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(add.Label_Type_Reminder, new object[] { EventArgs.Empty });
+            add.TextBox_Title.Text = "Tire rotation due";
+            add.Button_Add.PerformClick();
+            Local.WaitFor(() => Local.Scalar("SELECT COUNT(*) FROM appointments_web WHERE CustomerName=@n", "@n", name).ToString() == "1");
+            Assert.Equal("Reminder", Local.Scalar("SELECT Type FROM appointments_web WHERE CustomerName=@n", "@n", name));
+        }
+
+        [Fact]
         public void Appointment_ForANewCustomerWithACellAndNoVehicle_MakesTheCustomer_AndNoEmptyVehicle()
         {
             Local.UseCalendarTables();
