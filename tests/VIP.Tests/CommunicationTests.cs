@@ -82,6 +82,17 @@ namespace VIP.Tests
         }
 
         // As the grid opens an empty slot, with a name typed in.
+        [Fact]
+        public void TextForm_ClosesOnItsX()
+        {
+            Local.SignIn();
+            My.MyProject.Forms.Form_NewMessage = null;
+            var f = My.MyProject.Forms.Form_NewMessage;
+            f.Show();
+            ((System.Windows.Forms.Button)f.Controls["Button_close"]).PerformClick();
+            Assert.True(f.IsDisposed);
+        }
+
         private static Form_AddAppointment OpenAddAppointment(string time, string date, string name)
         {
             My.MyProject.Forms.Form_AddAppointment = null;
@@ -122,10 +133,26 @@ namespace VIP.Tests
             open.Button_Update.Show();
             open.CustomTextboxContainer_Delete.Show();
             open.Show();
+            // The search lists lie over the vehicle, title and date until a search fills them.
+            Assert.False(open.ListviewEx_SearchCustomers.Visible || open.ListviewEx_SearchVehicles.Visible);
             typeof(System.Windows.Forms.Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(open.CustomTextboxContainer_Delete, new object[] { EventArgs.Empty });
             Assert.True(open.Button_Confirm.Visible);
             open.Button_Confirm.PerformClick();
             Local.WaitFor(() => Local.Scalar("SELECT COUNT(*) " + where, "@n", name).ToString() == "0");
+        }
+
+        [Fact]
+        public void Appointment_SetAsAReminder_IsKeptAsAReminder()
+        {
+            Local.UseCalendarTables();
+            Local.SignIn();
+            string name = "Rhea Reminder " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var add = OpenAddAppointment("11AM", "01/17/2031", name);
+            typeof(System.Windows.Forms.Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(add.Label_Type_Reminder, new object[] { EventArgs.Empty });
+            add.TextBox_Title.Text = "Tire rotation due";
+            add.Button_Add.PerformClick();
+            Local.WaitFor(() => Local.Scalar("SELECT COUNT(*) FROM appointments_web WHERE CustomerName=@n", "@n", name).ToString() == "1");
+            Assert.Equal("Reminder", Local.Scalar("SELECT Type FROM appointments_web WHERE CustomerName=@n", "@n", name));
         }
 
         [Fact]
@@ -231,6 +258,30 @@ namespace VIP.Tests
                 Assert.Contains("\"Message_To\":\"(555) 010-0160\"", sent);
                 Assert.Contains("CORA", sent);
             }
+        }
+
+        [Fact]
+        public void Grid_ACellTypedInItsSearch_FindsTheCustomer()
+        {
+            Local.SignIn();
+            string name = "Phil Phone " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Local.Scalar("INSERT INTO customers_list (Name, CellPhone, Hide_Customer) VALUES (@n, '(555) 010-0190', '0')", "@n", name);
+            var grid = new Form_Scheduling();
+            grid.MaskedTextBox_Cell.Text = "5550100190";
+            Local.WaitFor(() => !grid.BackgroundWorker_SearchByPhone.IsBusy && grid.ListviewEx_SearchCustomers.Items.Count > 0);
+            Assert.Equal(name, grid.ListviewEx_SearchCustomers.Items[0].SubItems[2].Text);
+        }
+
+        [Fact]
+        public void TodaysAppointments_FromTheGrid_OpenAnew()
+        {
+            Local.UseCalendarTables();
+            Local.SignIn();
+            My.MyProject.Forms.Form_TodaysAppointment.Button_ConfirmAll.Text = "---";
+            string caption = null;
+            using (new Local.OnShown<Form_TodaysAppointment>(f => { caption = f.Button_ConfirmAll.Text; f.Close(); }))
+                new Form_Scheduling().Open_Day(0);
+            Assert.Equal("Select Appointments", caption);
         }
 
         [Fact]
