@@ -26,6 +26,7 @@ namespace VIP
             {
                 Label_Notification_SalesTax.ForeColor = Color.MediumSeaGreen;
                 Label_Notification_SalesTax.Text = "Success";
+                My.MyProject.Forms.Form_MainContainer.SalesTax_Class = LocalSalesTax;
                 Button_Save_SalesTax.BackColor = Color.BlueViolet;
                 // Button_Save_SalesTax_Click checks the button text to choose what to do, so this
                 // text has to match the string compared there exactly.
