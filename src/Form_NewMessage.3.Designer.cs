@@ -885,11 +885,17 @@ public partial class Form_NewMessage : Form
     private void Label_Em7_MouseLeave(object sender, EventArgs e) => Label_Em_MouseLeave(sender, e);
     private void Label_Em9_MouseLeave(object sender, EventArgs e) => Label_Em_MouseLeave(sender, e);
 
-    // Attach adds the estimate's number (or the fleet statement's) to the message.
+    // Attach adds the invoice's number, else the estimate's (or the fleet statement's), to the message.
     private void LinkLabel_Attach_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
         string EstimateID = My.MyProject.Forms.Form_main.Estimate.EstimateID;
-        if (Conversion.Val(EstimateID) > 0.0)
+        string InvoiceID = My.MyProject.Forms.Form_main.Invoice.InvoiceID;
+        if (Conversion.Val(InvoiceID) > 0.0)
+        {
+            RichTextBox_NewMessage.AppendText((RichTextBox_NewMessage.TextLength > 0 ? " " : "") + "Invoice #" + My.MyProject.Forms.Form_main.FormatEstimateNumber(InvoiceID));
+            Label_Notification.Text = "Invoice attached";
+        }
+        else if (Conversion.Val(EstimateID) > 0.0)
         {
             RichTextBox_NewMessage.AppendText((RichTextBox_NewMessage.TextLength > 0 ? " " : "") + "Estimate #" + EstimateID);
             Label_Notification.Text = "Estimate attached";
