@@ -195,9 +195,12 @@ namespace VIP
             Show_LogIn();
         }
 
-        // The service writers sign in; a shop with none yet adds its first one before.
+        // The service writers sign in; a shop with none yet adds its first one before. The welcome
+        // page of a new installation gives way, as its own Log In button does.
         public void Show_LogIn()
         {
+            foreach (var Welcome in Application.OpenForms.OfType<Form_WelcomePage>().ToList())
+                Welcome.Close();
             if (SW_List.Count == 0)
             {
                 MyProject.Forms.Form_Employees = null;
