@@ -206,22 +206,67 @@ namespace VIP.Tests
             var main = Local.SignIn();
             main.Create_QuickEstimate();
             Local.WaitFor(() => !string.IsNullOrEmpty(main.Estimate.EstimateID));
-            TextGateway.Folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gateway-" + Guid.NewGuid().ToString("N"));
-            TextGateway.Plan_Paid = true;
-            Received_SMS sent;
+            var sent = Texted(main, "5550100170");
+            Assert.Equal("(555) 010-0170", sent.Message_To);
+            Assert.Contains("Estimate #" + main.Estimate.EstimateID, sent.Message);
+        }
+
+        // The rate saved in General Settings is the one the next estimate taxes with, without a restart.
+        [Fact]
+        public void SalesTax_SavedInGeneralSettings_TaxesTheNextEstimate()
+        {
+            using var keep = Local.Keep("shop_information", "id=1", "Tax1", "TaxOnParts", "ApplyTaxAfterDiscount");
+            Local.SignIn();
+            var container = My.MyProject.Forms.Form_MainContainer;
+            var shopTax = container.SalesTax_Class;
             try
             {
-                using (new Local.OnShown<Form_NewMessage>(f => f.MaskedTextBox_Cell.Text = "5550100170"))
+                container.Open_General_Settings();
+                var form = My.MyProject.Forms.Form_GeneralSettings;
+                Local.WaitFor(() => !form.Timer_ShowGeneralSettings.Enabled && !form.BackgroundWorker_ReadSalesTax.IsBusy);
+                form.CustomTabcontrol_GeneralSettings.SelectedTab = form.TabPage_Tax;
+                form.TextBox_TaxRate1.Text = "9.5";
+                form.CheckBox_TaxParts.Checked = true;
+                form.CheckBox_ApplyTaxAfterDiscount.Checked = true;
+                form.Button_Save_SalesTax.PerformClick();
+                Local.WaitFor(() => !form.BackgroundWorker_WriteSalesTax.IsBusy);
+                form.Close();
+                var main = EstimateTests.QuickEstimate();
+                EstimateTests.AddLine(main, "Part:", "Wiper blade", "100", "1", "R1");
+                Assert.Equal("9.50", main.Estimate.Taxes);
+            }
+            finally
+            {
+                container.SalesTax_Class = shopTax;
+            }
+        }
+
+        // Text on an invoice names the invoice, not the estimate it came from.
+        [Fact]
+        public void Text_OfAnInvoice_NamesTheInvoice()
+        {
+            var main = EstimateTests.Invoiced("Brake pads", "80");
+            var sent = Texted(main, "5550100171");
+            Assert.Contains("Invoice #" + main.FormatEstimateNumber(main.Invoice.InvoiceID), sent.Message);
+            Assert.DoesNotContain("Estimate #", sent.Message);
+        }
+
+        // The estimate screen's Text button, sent to cell through the text gateway (paid for the test only).
+        static Received_SMS Texted(Form_main main, string cell)
+        {
+            TextGateway.Folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gateway-" + Guid.NewGuid().ToString("N"));
+            TextGateway.Plan_Paid = true;
+            try
+            {
+                using (new Local.OnShown<Form_NewMessage>(f => f.MaskedTextBox_Cell.Text = cell))
                 using (new Local.Dialogs("SEND"))
                     main.ToolStripButton_FM_Text.PerformClick();
-                sent = TextGateway.Fetch().Single();
+                return TextGateway.Fetch().Single();
             }
             finally
             {
                 TextGateway.Plan_Paid = false;
             }
-            Assert.Equal("(555) 010-0170", sent.Message_To);
-            Assert.Contains("Estimate #" + main.Estimate.EstimateID, sent.Message);
         }
     }
 }
