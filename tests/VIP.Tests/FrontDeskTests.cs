@@ -211,6 +211,20 @@ namespace VIP.Tests
             Assert.Contains("Estimate #" + main.Estimate.EstimateID, sent.Message);
         }
 
+        // The sign-in that follows a new installation takes the welcome page away, so the estimate screen opens in its place.
+        [Fact]
+        public void SignIn_AfterTheInstallation_ClosesTheWelcomePage()
+        {
+            Local.SignIn();
+            var container = My.MyProject.Forms.Form_MainContainer;
+            var welcome = My.MyProject.Forms.Form_WelcomePage;
+            welcome.MdiParent = container;
+            welcome.Show();
+            using (new Local.Dialogs("none"))
+                container.Show_LogIn();
+            Assert.True(welcome.IsDisposed);
+        }
+
         // The rate saved in General Settings is the one the next estimate taxes with, without a restart.
         [Fact]
         public void SalesTax_SavedInGeneralSettings_TaxesTheNextEstimate()
