@@ -850,7 +850,7 @@ CREATE TABLE IF NOT EXISTS shop_information (
   TaxOnEpa VARCHAR(10) DEFAULT 'N',
   TaxOnShopSupplies VARCHAR(10) DEFAULT 'N',
   TaxOnDiscount VARCHAR(10) DEFAULT 'N',
-  ApplyTaxAfterDiscount VARCHAR(10) DEFAULT 'no',
+  ApplyTaxAfterDiscount VARCHAR(10) DEFAULT 'yes',
   Enforce_Password VARCHAR(10) DEFAULT '0',
   Theme VARCHAR(10) DEFAULT '0',
   Company VARCHAR(255) DEFAULT '',

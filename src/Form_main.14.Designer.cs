@@ -1151,7 +1151,7 @@ public partial class Form_main : global::System.Windows.Forms.Form
         Button_Concern.Name = "Button_Concern"; Button_Concern.Location = new System.Drawing.Point(160, 37); Button_Concern.Size = new System.Drawing.Size(150, 28);
         Button_Fee.Name = "Button_Fee"; Button_Fee.Location = new System.Drawing.Point(315, 37); Button_Fee.Size = new System.Drawing.Size(150, 28);
         Button_Sublet.Name = "Button_Sublet"; Button_Sublet.Location = new System.Drawing.Point(5, 69); Button_Sublet.Size = new System.Drawing.Size(150, 28);
-        Panel_Ro_Info.Name = "Panel_Ro_Info"; Panel_Ro_Info.Location = new System.Drawing.Point(1650, 3550); Panel_Ro_Info.Size = new System.Drawing.Size(400, 300);
+        Panel_Ro_Info.Name = "Panel_Ro_Info"; Panel_Ro_Info.Location = new System.Drawing.Point(1650, 3550); Panel_Ro_Info.Size = new System.Drawing.Size(400, 300); Panel_Ro_Info.Visible = false;
         Label_Ro_Info_Mileage.Name = "Label_Ro_Info_Mileage"; Label_Ro_Info_Mileage.Location = new System.Drawing.Point(5, 5); Label_Ro_Info_Mileage.Size = new System.Drawing.Size(150, 28);
         Label_Ro_Info_Customer_Vehicle.Name = "Label_Ro_Info_Customer_Vehicle"; Label_Ro_Info_Customer_Vehicle.Location = new System.Drawing.Point(160, 5); Label_Ro_Info_Customer_Vehicle.Size = new System.Drawing.Size(150, 28);
         Label_Listview_Header_Expand_All.Name = "Label_Listview_Header_Expand_All"; Label_Listview_Header_Expand_All.Location = new System.Drawing.Point(315, 5); Label_Listview_Header_Expand_All.Size = new System.Drawing.Size(150, 28);
