@@ -152,7 +152,10 @@ namespace VIP
             try
             {
                 // FM must be set before the backdrop is shown. If it is null or already visible,
-                // the exception is swallowed and no dialog opens.
+                // the exception is swallowed and no dialog opens. Once shown, the dialog is raised
+                // above the backdrop, as Windows does when it activates it (under X with no window
+                // manager, a dialog made before the backdrop would stay beneath it).
+                FM.Shown += (s, a) => FM.BringToFront();
                 FM.ShowDialog();
             }
             catch (Exception ex)
