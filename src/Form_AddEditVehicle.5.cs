@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Windows.Forms;
 using Microsoft.VisualBasic;
 
 namespace VIP
@@ -26,8 +27,8 @@ namespace VIP
             Show_Decode_Result("Couldn't Decode " + Decoded_Method, Color.Orange);
         }
 
-        // Result: the decoded fields, or the error's text.
-        private void BackgroundWorker_DecodeVIN_NHTSA_DoWork(object sender, DoWorkEventArgs e)
+        // Result: the decoded fields, or the error's text. Form_AddVehicle's search decodes a VIN through it too.
+        internal static void BackgroundWorker_DecodeVIN_NHTSA_DoWork(object sender, DoWorkEventArgs e)
         {
             try
             {
@@ -51,24 +52,32 @@ namespace VIP
 
         private void BackgroundWorker_DecodeVIN_NHTSA_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            var fields = e.Result as Dictionary<string, string>;
-            if (fields == null || (fields["ModelYear"] + fields["Make"] + fields["Model"]).Length == 0)
+            if (!Fill_Decoded(e.Result, ComboBox_Year, ComboBox_Make, ComboBox_Model, ComboBox_Engine))
             {
                 Show_Decode_Result("Couldn't Decode " + Decoded_Method, Color.Orange);
                 return;
             }
-            // A field the decoder leaves blank keeps what the box holds (typed, or the vehicle's own).
-            if (fields["ModelYear"].Length > 0)
-                ComboBox_Year.Text = fields["ModelYear"];
-            if (fields["Make"].Length > 0)
-                ComboBox_Make.Text = fields["Make"];
-            if (fields["Model"].Length > 0)
-                ComboBox_Model.Text = fields["Model"];
-            if (fields["DisplacementL"].Length > 0)
-                ComboBox_Engine.Text = Conversion.Val(fields["DisplacementL"]).ToString("0.0") + "L" + (fields["EngineCylinders"].Length > 0 ? " " + fields["EngineCylinders"] + " Cyl" : "");
             Show_Decode_Result("VIN Decoded", Color.MediumSeaGreen);
             if (!BackgroundWorker_DecodeVIN_NHTSA_Recalls.IsBusy)
                 BackgroundWorker_DecodeVIN_NHTSA_Recalls.RunWorkerAsync(new Dictionary<string, string> { ["make"] = ComboBox_Make.Text.Trim(), ["model"] = ComboBox_Model.Text.Trim(), ["modelYear"] = ComboBox_Year.Text.Trim() });
+        }
+
+        // Fills the boxes from a decode; false when nothing was decoded. A field the decoder leaves
+        // blank keeps what the box holds (typed, or the vehicle's own).
+        internal static bool Fill_Decoded(object Result, Control Year, Control Make, Control Model, Control Engine)
+        {
+            var fields = Result as Dictionary<string, string>;
+            if (fields == null || (fields["ModelYear"] + fields["Make"] + fields["Model"]).Length == 0)
+                return false;
+            if (fields["ModelYear"].Length > 0)
+                Year.Text = fields["ModelYear"];
+            if (fields["Make"].Length > 0)
+                Make.Text = fields["Make"];
+            if (fields["Model"].Length > 0)
+                Model.Text = fields["Model"];
+            if (fields["DisplacementL"].Length > 0)
+                Engine.Text = Conversion.Val(fields["DisplacementL"]).ToString("0.0") + "L" + (fields["EngineCylinders"].Length > 0 ? " " + fields["EngineCylinders"] + " Cyl" : "");
+            return true;
         }
 
         private void Show_Decode_Result(string Message, Color Colour)

@@ -21,6 +21,8 @@ namespace VIP
             Button_Cancel.Click += Button_Cancel_Click;
             Button_Cancel2.Click += Button_Cancel_Click;
             Button_Search.Click += Button_Search_Click;
+            BackgroundWorker_DecodePlateVin.DoWork += BackgroundWorker_DecodePlateVin_DoWork;
+            BackgroundWorker_DecodePlateVin.RunWorkerCompleted += BackgroundWorker_DecodePlateVin_RunWorkerCompleted;
             Timer_Close.Tick += Timer_Close_Tick;
             Timer_ClearNotification.Tick += Timer_ClearNotification_Tick;
             ComboBox_Year.SelectedIndexChanged += ComboBox_Year_SelectedIndexChanged;
@@ -639,10 +641,27 @@ namespace VIP
             {
                 TextBox_PlateNumber.Text = Entry;
                 Decoded_Method = "Plate Number";
+                SelectedState = TextBox_State.Text;
             }
+            if (!BackgroundWorker_DecodePlateVin.IsBusy)
+                BackgroundWorker_DecodePlateVin.RunWorkerAsync(Entry);
+        }
+
+        // A VIN goes to the vehicle editor's decoder (VinDecode_Server), a plate to the plate service.
+        private void BackgroundWorker_DecodePlateVin_DoWork(object sender, DoWorkEventArgs e)
+        {
+            if (Decoded_Method == "VIN")
+                Form_AddEditVehicle.BackgroundWorker_DecodeVIN_NHTSA_DoWork(sender, e);
+            else
+                e.Result = PlateDecoder.Decode((string)e.Argument, SelectedState);
+        }
+
+        private void BackgroundWorker_DecodePlateVin_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            bool Decoded = Form_AddEditVehicle.Fill_Decoded(e.Result, ComboBox_Year, ComboBox_Make, ComboBox_Model, ComboBox_Engine);
             Label_Notification.Show();
-            Label_Notification.ForeColor = Color.Orange;
-            Label_Notification.Text = "Couldn't Decode " + Decoded_Method;
+            Label_Notification.ForeColor = Decoded ? Color.MediumSeaGreen : Color.Orange;
+            Label_Notification.Text = Decoded ? "VIN Decoded" : "Couldn't Decode " + Decoded_Method;
             Timer_ClearNotification.Start();
         }
 
