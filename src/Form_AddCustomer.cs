@@ -545,7 +545,14 @@ namespace VIP
         {
             get => _Button_Close_Done;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _Button_Close_Done = value;
+            set
+            {
+                if (_Button_Close_Done != null)
+                    _Button_Close_Done.Click -= Button_Close_Done_1;
+                _Button_Close_Done = value;
+                if (_Button_Close_Done != null)
+                    _Button_Close_Done.Click += Button_Close_Done_1;
+            }
         }
 
         internal virtual System.Windows.Forms.Button Button_Save
@@ -575,7 +582,14 @@ namespace VIP
         {
             get => _CheckBox_Add_Customers_Only;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _CheckBox_Add_Customers_Only = value;
+            set
+            {
+                if (_CheckBox_Add_Customers_Only != null)
+                    _CheckBox_Add_Customers_Only.CheckedChanged -= CheckBox_customer_only_CheckedChanged;
+                _CheckBox_Add_Customers_Only = value;
+                if (_CheckBox_Add_Customers_Only != null)
+                    _CheckBox_Add_Customers_Only.CheckedChanged += CheckBox_customer_only_CheckedChanged;
+            }
         }
 
         internal virtual CustomTextboxContainer CustomTextboxContainer_City

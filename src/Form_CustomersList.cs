@@ -506,7 +506,12 @@ namespace VIP
         {
             get => _LinkLabel_Export_ToExcel;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _LinkLabel_Export_ToExcel = value;
+            set
+            {
+                _LinkLabel_Export_ToExcel = value;
+                // The link opens the export and print menu under it.
+                _LinkLabel_Export_ToExcel.LinkClicked += (sender, e) => ContextMenuStrip_SelectedJob.Show(_LinkLabel_Export_ToExcel, 0, _LinkLabel_Export_ToExcel.Height);
+            }
         }
 
         internal virtual LinkLabel LinkLabel_MergeCustomers
@@ -548,6 +553,8 @@ namespace VIP
                     _ListView_CustomersList.DrawColumnHeader -= listView1_DrawColumnHeader;
                     _ListView_CustomersList.DrawItem -= listView1_DrawItem;
                     _ListView_CustomersList.DrawSubItem -= listView1_DrawSubItem;
+                    _ListView_CustomersList.ColumnClick -= ListView1_ColumnClick;
+                    _ListView_CustomersList.KeyDown -= ListView1_KeyDown;
                 }
 
                 _ListView_CustomersList = value;
@@ -558,6 +565,8 @@ namespace VIP
                     _ListView_CustomersList.DrawColumnHeader += listView1_DrawColumnHeader;
                     _ListView_CustomersList.DrawItem += listView1_DrawItem;
                     _ListView_CustomersList.DrawSubItem += listView1_DrawSubItem;
+                    _ListView_CustomersList.ColumnClick += ListView1_ColumnClick;
+                    _ListView_CustomersList.KeyDown += ListView1_KeyDown;
                 }
             }
         }

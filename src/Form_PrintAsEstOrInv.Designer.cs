@@ -15,6 +15,7 @@ namespace VIP
         internal Button Button_PrintAsInvoice;
         internal Button Button_ReviewAndSign;
         internal LinkLabel LinkLabel_TechAssignment;
+        internal LinkLabel LinkLabel_Warranty;
         internal Button Button_Close;
 
         [DebuggerNonUserCode()]
@@ -40,6 +41,7 @@ namespace VIP
             Button_PrintAsInvoice = new Button();
             Button_ReviewAndSign = new Button();
             LinkLabel_TechAssignment = new LinkLabel();
+            LinkLabel_Warranty = new LinkLabel();
             Button_Close = new Button();
             SuspendLayout();
             Label_MainTitle.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold);
@@ -78,19 +80,25 @@ namespace VIP
             LinkLabel_TechAssignment.Name = "LinkLabel_TechAssignment";
             LinkLabel_TechAssignment.Text = "Print Tech Assignment";
             LinkLabel_TechAssignment.LinkClicked += LinkLabel_TechAssignment_LinkClicked;
-            Button_Close.Location = new Point(12, 224);
+            LinkLabel_Warranty.Location = new Point(12, 220);
+            LinkLabel_Warranty.Size = new Size(300, 20);
+            LinkLabel_Warranty.Name = "LinkLabel_Warranty";
+            LinkLabel_Warranty.Text = "Print Limited Warranty";
+            LinkLabel_Warranty.LinkClicked += LinkLabel_Warranty_LinkClicked;
+            Button_Close.Location = new Point(12, 248);
             Button_Close.Size = new Size(300, 32);
             Button_Close.Name = "Button_Close";
             Button_Close.Text = "Close";
             Button_Close.Click += Button_Close_Click;
             AutoScaleDimensions = new SizeF(6f, 13f);
             AutoScaleMode = AutoScaleMode.Font;
-            ClientSize = new Size(324, 266);
+            ClientSize = new Size(324, 290);
             Controls.Add(Label_MainTitle);
             Controls.Add(Button_PrintAsEstimate);
             Controls.Add(Button_PrintAsInvoice);
             Controls.Add(Button_ReviewAndSign);
             Controls.Add(LinkLabel_TechAssignment);
+            Controls.Add(LinkLabel_Warranty);
             Controls.Add(Button_Close);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterScreen;

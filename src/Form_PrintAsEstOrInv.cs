@@ -7,7 +7,7 @@ namespace VIP
 {
     /// <summary>
     /// Asks what to print. From the estimate screen it prints the repair order as an estimate or
-    /// an invoice, or the tech assignment; Form_WorkFlow renames the first button "Statement" for
+    /// an invoice, the tech assignment or the limited warranty; Form_WorkFlow renames the first button "Statement" for
     /// a fleet statement and Form_DigitalVehicleInspection "Vehicle Inspection" for the
     /// inspection. The review button (and Remote_Review_Sign, which the payment screen calls)
     /// shows the document on screen for the customer to check before signing.
@@ -23,6 +23,8 @@ namespace VIP
         {
             // Only the estimate screen prints both ways; the other callers rename the first button.
             Button_PrintAsInvoice.Visible = Button_PrintAsEstimate.Text == "Estimate";
+            // The warranty prints once the repair order holds one (Add Warranty).
+            LinkLabel_Warranty.Visible = Button_PrintAsInvoice.Visible && (My.MyProject.Forms.Form_main.Notes?.Warranty_Details ?? "").Contains("|");
         }
 
         // The document the first button stands for.
@@ -76,6 +78,13 @@ namespace VIP
         {
             My.MyProject.Forms.Form_main.PrepareToPrint_TechAssignment(sender, e);
             Print(My.MyProject.Forms.Form_main.PrintDocument_TechAssignment);
+            Close();
+        }
+
+        private void LinkLabel_Warranty_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            My.MyProject.Forms.Form_main.PrepareToPrint_Warranty(sender, e);
+            Print(My.MyProject.Forms.Form_main.PrintDocument_Warranty);
             Close();
         }
 

@@ -373,9 +373,11 @@ namespace VIP
         }
 
         /// <summary>
-        /// True if any installed printer name contains the case-sensitive text "Microsoft Print to
-        /// PDF". Every printer is scanned, even after a match.
+        /// True if any installed printer's name holds "Print to PDF" (a CUPS queue's underscores read
+        /// as spaces), kept in PDF_Printer. Every printer is scanned, even after a match.
         /// </summary>
+        private string PDF_Printer;
+
         public object search_for_pdf_printer()
         {
             bool flag = false;
@@ -385,8 +387,11 @@ namespace VIP
                 enumerator = PrinterSettings.InstalledPrinters.GetEnumerator();
                 while (enumerator.MoveNext())
                 {
-                    if (Conversions.ToString(enumerator.Current).ToString().Contains("Microsoft Print to PDF"))
+                    if (Conversions.ToString(enumerator.Current).Replace('_', ' ').IndexOf("Print to PDF", StringComparison.OrdinalIgnoreCase) >= 0)
+                    {
                         flag = true;
+                        PDF_Printer = Conversions.ToString(enumerator.Current);
+                    }
                 }
             }
             finally
@@ -435,7 +440,7 @@ namespace VIP
             string str2 = str1 + "_" + Conversions.ToString(DateTime.Now.Hour) + Conversions.ToString(DateTime.Now.Minute) + Conversions.ToString(DateTime.Now.Second);
             PrinterSettings pdfPathSummary = new PrinterSettings();
             if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(search_for_pdf_printer()), true, false))
-                pdfPathSummary.PrinterName = "Microsoft Print To PDF";
+                pdfPathSummary.PrinterName = PDF_Printer;
             else
             {
                 My.MyProject.Forms.Form_AddPrinterAsPDF = null;

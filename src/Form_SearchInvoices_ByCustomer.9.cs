@@ -46,5 +46,43 @@ namespace VIP
                 }
             }
         }
+
+        // The customers by name (every customer with Show All) or by phone, listed by the completed
+        // handler the vehicle search shares: the count found, "No Match Found" or the error's text.
+        private void BackgroundWorker_FindItem_ByDescription_DoWork(object sender, DoWorkEventArgs e)
+        {
+            Find_Customers(e, ShowAllCustomers ? "" : " AND Name LIKE CONCAT('%', @Value, '%')", CustomerName_From_Search);
+        }
+
+        private void BackgroundWorker_FindCustomer_ByPhone_DoWork(object sender, DoWorkEventArgs e)
+        {
+            Find_Customers(e, " AND (CellPhone = @Value OR WorkPhone = @Value)", PhoneNumber);
+        }
+
+        private void Find_Customers(DoWorkEventArgs e, string Where, string Value)
+        {
+            ListCustomers_AutoComplete.Clear();
+            e.Result = "No Match Found";
+            using (var connection = new MySqlConnection(_ServerString_vip))
+            {
+                try
+                {
+                    connection.Open();
+                    var command = new MySqlCommand("SELECT * FROM customers_list WHERE Hide_Customer = '0'" + Where + " ORDER BY Name ASC", connection);
+                    command.Parameters.AddWithValue("@Value", Value);
+                    using (var reader = command.ExecuteReader())
+                    {
+                        while (reader.Read())
+                            ListCustomers_AutoComplete.Add(Form_CustomersList.Read_Customer(reader));
+                    }
+                    if (ListCustomers_AutoComplete.Count > 0)
+                        e.Result = ListCustomers_AutoComplete.Count;
+                }
+                catch (MySqlException ex)
+                {
+                    e.Result = ex.Message;
+                }
+            }
+        }
     }
 }

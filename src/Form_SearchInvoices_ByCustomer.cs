@@ -339,14 +339,40 @@ namespace VIP
         {
             get => _BackgroundWorker_FindCustomer_ByPhone;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _BackgroundWorker_FindCustomer_ByPhone = value;
+            set
+            {
+                if (_BackgroundWorker_FindCustomer_ByPhone != null)
+                {
+                    _BackgroundWorker_FindCustomer_ByPhone.DoWork -= BackgroundWorker_FindCustomer_ByPhone_DoWork;
+                    _BackgroundWorker_FindCustomer_ByPhone.RunWorkerCompleted -= BackgroundWorker_SearchBy_Vehicle_RunWorkerCompleted;
+                }
+                _BackgroundWorker_FindCustomer_ByPhone = value;
+                if (_BackgroundWorker_FindCustomer_ByPhone != null)
+                {
+                    _BackgroundWorker_FindCustomer_ByPhone.DoWork += BackgroundWorker_FindCustomer_ByPhone_DoWork;
+                    _BackgroundWorker_FindCustomer_ByPhone.RunWorkerCompleted += BackgroundWorker_SearchBy_Vehicle_RunWorkerCompleted;
+                }
+            }
         }
 
         internal virtual BackgroundWorker BackgroundWorker_FindItem_ByDescription
         {
             get => _BackgroundWorker_FindItem_ByDescription;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _BackgroundWorker_FindItem_ByDescription = value;
+            set
+            {
+                if (_BackgroundWorker_FindItem_ByDescription != null)
+                {
+                    _BackgroundWorker_FindItem_ByDescription.DoWork -= BackgroundWorker_FindItem_ByDescription_DoWork;
+                    _BackgroundWorker_FindItem_ByDescription.RunWorkerCompleted -= BackgroundWorker_SearchBy_Vehicle_RunWorkerCompleted;
+                }
+                _BackgroundWorker_FindItem_ByDescription = value;
+                if (_BackgroundWorker_FindItem_ByDescription != null)
+                {
+                    _BackgroundWorker_FindItem_ByDescription.DoWork += BackgroundWorker_FindItem_ByDescription_DoWork;
+                    _BackgroundWorker_FindItem_ByDescription.RunWorkerCompleted += BackgroundWorker_SearchBy_Vehicle_RunWorkerCompleted;
+                }
+            }
         }
 
         internal virtual BackgroundWorker BackgroundWorker_LoadInvoices
@@ -451,14 +477,32 @@ namespace VIP
         {
             get => _Button_Close;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _Button_Close = value;
+            set
+            {
+                if (_Button_Close != null)
+                    _Button_Close.Click -= Button_Close_Click;
+                _Button_Close = value;
+                if (_Button_Close != null)
+                    _Button_Close.Click += Button_Close_Click;
+            }
         }
 
         internal virtual Button Button_ShowAllCustomers
         {
             get => _Button_ShowAllCustomers;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _Button_ShowAllCustomers = value;
+            set
+            {
+                if (_Button_ShowAllCustomers != null)
+                {
+                    _Button_ShowAllCustomers.Click -= Button_show_all_customers_Click;
+                }
+                _Button_ShowAllCustomers = value;
+                if (_Button_ShowAllCustomers != null)
+                {
+                    _Button_ShowAllCustomers.Click += Button_show_all_customers_Click;
+                }
+            }
         }
 
         internal virtual ColumnHeader CH2_Cost
@@ -818,12 +862,18 @@ namespace VIP
                 if (_ListView_PartsLaborList != null)
                 {
                     _ListView_PartsLaborList.DrawSubItem -= ListView_PartsLaborList_DrawSubItem;
+                    _ListView_PartsLaborList.ColumnClick -= ListView_CustomersList_ColumnClick;
+                    _ListView_PartsLaborList.SelectedIndexChanged -= ListView1_SelectedIndexChanged;
+                    _ListView_PartsLaborList.KeyDown -= ListView1_KeyDown;
                 }
 
                 _ListView_PartsLaborList = value;
                 if (_ListView_PartsLaborList != null)
                 {
                     _ListView_PartsLaborList.DrawSubItem += ListView_PartsLaborList_DrawSubItem;
+                    _ListView_PartsLaborList.ColumnClick += ListView_CustomersList_ColumnClick;
+                    _ListView_PartsLaborList.SelectedIndexChanged += ListView1_SelectedIndexChanged;
+                    _ListView_PartsLaborList.KeyDown += ListView1_KeyDown;
                 }
             }
         }
@@ -864,12 +914,16 @@ namespace VIP
                 if (_MaskedTextBox_phone != null)
                 {
                     _MaskedTextBox_phone.Click -= MaskedTextBox_phone_Click;
+                    _MaskedTextBox_phone.TextChanged -= MaskedTextBox_cell_text;
+                    _MaskedTextBox_phone.GotFocus -= MaskedTextBox_cell_gotfocus;
                 }
 
                 _MaskedTextBox_phone = value;
                 if (_MaskedTextBox_phone != null)
                 {
                     _MaskedTextBox_phone.Click += MaskedTextBox_phone_Click;
+                    _MaskedTextBox_phone.TextChanged += MaskedTextBox_cell_text;
+                    _MaskedTextBox_phone.GotFocus += MaskedTextBox_cell_gotfocus;
                 }
             }
         }
@@ -930,7 +984,14 @@ namespace VIP
         {
             get => _PrintDocument_Summary;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _PrintDocument_Summary = value;
+            set
+            {
+                if (_PrintDocument_Summary != null)
+                    _PrintDocument_Summary.PrintPage -= PrintDocument_Statement_PrintPage;
+                _PrintDocument_Summary = value;
+                if (_PrintDocument_Summary != null)
+                    _PrintDocument_Summary.PrintPage += PrintDocument_Statement_PrintPage;
+            }
         }
 
         internal virtual string ServerString_vip
@@ -969,7 +1030,20 @@ namespace VIP
         {
             get => _TextBox_Search_WF_Items;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set => _TextBox_Search_WF_Items = value;
+            set
+            {
+                if (_TextBox_Search_WF_Items != null)
+                {
+                    _TextBox_Search_WF_Items.TextChanged -= TextBox_name_TextChanged;
+                    _TextBox_Search_WF_Items.KeyDown -= TextBox_Search_KeyDown;
+                }
+                _TextBox_Search_WF_Items = value;
+                if (_TextBox_Search_WF_Items != null)
+                {
+                    _TextBox_Search_WF_Items.TextChanged += TextBox_name_TextChanged;
+                    _TextBox_Search_WF_Items.KeyDown += TextBox_Search_KeyDown;
+                }
+            }
         }
 
         internal virtual Timer Timer1

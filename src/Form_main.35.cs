@@ -22,7 +22,17 @@ public partial class Form_main
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
+            if (_BackgroundWorker_ChangeCoreStatus != null)
+            {
+                _BackgroundWorker_ChangeCoreStatus.DoWork -= BackgroundWorker_ChangeCoreStatus_DoWork;
+                _BackgroundWorker_ChangeCoreStatus.RunWorkerCompleted -= BackgroundWorker_ChangeCoreStatus_RunWorkerCompleted;
+            }
             _BackgroundWorker_ChangeCoreStatus = value;
+            if (_BackgroundWorker_ChangeCoreStatus != null)
+            {
+                _BackgroundWorker_ChangeCoreStatus.DoWork += BackgroundWorker_ChangeCoreStatus_DoWork;
+                _BackgroundWorker_ChangeCoreStatus.RunWorkerCompleted += BackgroundWorker_ChangeCoreStatus_RunWorkerCompleted;
+            }
         }
     }
 
