@@ -510,7 +510,7 @@ namespace VIP
             {
                 _LinkLabel_Export_ToExcel = value;
                 // The link opens the export and print menu under it.
-                _LinkLabel_Export_ToExcel.LinkClicked += (sender, e) => ContextMenuStrip_SelectedJob.Show(_LinkLabel_Export_ToExcel, 0, _LinkLabel_Export_ToExcel.Height);
+                _LinkLabel_Export_ToExcel.Click += (sender, e) => ContextMenuStrip_SelectedJob.Show(_LinkLabel_Export_ToExcel, 0, _LinkLabel_Export_ToExcel.Height);
             }
         }
 
