@@ -451,7 +451,8 @@ namespace VIP
             Prepare_Print();
             // Routes output to a file in Documents\TALRONORFolder\Temp instead of paper.
             pdfPathSummary.PrintToFile = true;
-            pdfPathSummary.PrintFileName = Path.Combine(folderPath + "\\TALRONORFolder\\Temp", str2 + ".pdf");
+            // Joined by Path.Combine: the printer's native side takes the file name as it stands.
+            pdfPathSummary.PrintFileName = Path.Combine(folderPath, "TALRONORFolder", "Temp", str2 + ".pdf");
             PrintDocument_Summary.PrinterSettings = pdfPathSummary;
             try
             {

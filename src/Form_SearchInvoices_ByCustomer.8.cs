@@ -28,6 +28,8 @@ namespace VIP {
             // 1 when the caller begins at 0.
             NumberOfPages = (NumberOfPages + 1);
             ShopSetup = VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
+            // The estimate screen's phone line below reads its own shop setup, set only when it has loaded.
+            VIP.My.MyProject.Forms.Form_main.ShopSetup ??= ShopSetup;
             StringFormat drawFormatLeft = new StringFormat();
             drawFormatLeft.Alignment = StringAlignment.Near;
             StringFormat drawFormatCenter = new StringFormat();
