@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 
 namespace VIP
@@ -47,42 +48,51 @@ namespace VIP
             }
         }
 
-        // The customers by name (every customer with Show All) or by phone, listed by the completed
-        // handler the vehicle search shares: the count found, "No Match Found" or the error's text.
+        // The lines of the customer's invoices whose description holds the search text (every line
+        // with Show All), each handed to the list as it is read.
         private void BackgroundWorker_FindItem_ByDescription_DoWork(object sender, DoWorkEventArgs e)
         {
-            Find_Customers(e, ShowAllCustomers ? "" : " AND Name LIKE CONCAT('%', @Value, '%')", CustomerName_From_Search);
-        }
-
-        private void BackgroundWorker_FindCustomer_ByPhone_DoWork(object sender, DoWorkEventArgs e)
-        {
-            Find_Customers(e, " AND (CellPhone = @Value OR WorkPhone = @Value)", PhoneNumber);
-        }
-
-        private void Find_Customers(DoWorkEventArgs e, string Where, string Value)
-        {
-            ListCustomers_AutoComplete.Clear();
-            e.Result = "No Match Found";
+            var worker = (BackgroundWorker)sender;
+            ListPartsLaborFeesSublet.Clear();
             using (var connection = new MySqlConnection(_ServerString_vip))
             {
                 try
                 {
                     connection.Open();
-                    var command = new MySqlCommand("SELECT * FROM customers_list WHERE Hide_Customer = '0'" + Where + " ORDER BY Name ASC", connection);
-                    command.Parameters.AddWithValue("@Value", Value);
+                    var command = new MySqlCommand("SELECT i.InvoiceID, i.Closed, i.VehicleInfo, i.Mileage_Out, v.VIN, p.Type, p.Description, p.Vendor, p.Tech, p.Cost, p.Sell, p.Qty, p.Total_Sell FROM estimate_partslabor p JOIN invoices_list i ON i.EstimateID = p.EstimateID LEFT JOIN vehicles_list v ON v.VehicleID = i.VehicleID WHERE i.CustomerID = @CustomerID" + (ShowAllCustomers ? "" : " AND p.Description LIKE CONCAT('%', @Description, '%')") + " ORDER BY i.InvoiceID DESC", connection);
+                    command.Parameters.AddWithValue("@CustomerID", Customer.CustomerID);
+                    command.Parameters.AddWithValue("@Description", CustomerName_From_Search);
                     using (var reader = command.ExecuteReader())
                     {
                         while (reader.Read())
-                            ListCustomers_AutoComplete.Add(Form_CustomersList.Read_Customer(reader));
+                        {
+                            var item = new Class_PartsLaborFeesSublet_History
+                            {
+                                InvoiceID = reader["InvoiceID"].ToString(), Closed = reader["Closed"].ToString(), Type = reader["Type"].ToString(),
+                                Description = reader["Description"].ToString(), Vendor = reader["Vendor"].ToString(), Technion = reader["Tech"].ToString(),
+                                Cost = reader["Cost"].ToString(), Sell = reader["Sell"].ToString(), Qty = reader["Qty"].ToString(), Total_Sell = reader["Total_Sell"].ToString(),
+                                Vehicle = reader["VehicleInfo"].ToString(), VIN = reader["VIN"].ToString(), Mileage_Out = reader["Mileage_Out"].ToString()
+                            };
+                            ListPartsLaborFeesSublet.Add(item);
+                            worker.ReportProgress(0, new ListViewItem(new[] { "", My.MyProject.Forms.Form_main.FormatEstimateNumber(item.InvoiceID).ToString(), item.Closed, item.Type, item.Description, item.Vendor, item.Technion, item.Cost, item.Sell, item.Qty, item.Total_Sell, item.Vehicle, item.VIN, item.Mileage_Out }));
+                        }
                     }
-                    if (ListCustomers_AutoComplete.Count > 0)
-                        e.Result = ListCustomers_AutoComplete.Count;
+                    e.Result = ListPartsLaborFeesSublet.Count;
                 }
                 catch (MySqlException ex)
                 {
                     e.Result = ex.Message;
                 }
             }
+        }
+
+        private void BackgroundWorker_FindItem_ByDescription_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            ShowAllCustomers = false;
+            Label_Loading.Hide();
+            ListView_PartsLaborList.Show();
+            ListView_PartsLaborList.BringToFront();
+            Label_Notification.Text = "# OF Items: " + e.Result;
         }
     }
 }

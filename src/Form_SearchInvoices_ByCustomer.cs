@@ -339,20 +339,7 @@ namespace VIP
         {
             get => _BackgroundWorker_FindCustomer_ByPhone;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set
-            {
-                if (_BackgroundWorker_FindCustomer_ByPhone != null)
-                {
-                    _BackgroundWorker_FindCustomer_ByPhone.DoWork -= BackgroundWorker_FindCustomer_ByPhone_DoWork;
-                    _BackgroundWorker_FindCustomer_ByPhone.RunWorkerCompleted -= BackgroundWorker_SearchBy_Vehicle_RunWorkerCompleted;
-                }
-                _BackgroundWorker_FindCustomer_ByPhone = value;
-                if (_BackgroundWorker_FindCustomer_ByPhone != null)
-                {
-                    _BackgroundWorker_FindCustomer_ByPhone.DoWork += BackgroundWorker_FindCustomer_ByPhone_DoWork;
-                    _BackgroundWorker_FindCustomer_ByPhone.RunWorkerCompleted += BackgroundWorker_SearchBy_Vehicle_RunWorkerCompleted;
-                }
-            }
+            set => _BackgroundWorker_FindCustomer_ByPhone = value;
         }
 
         internal virtual BackgroundWorker BackgroundWorker_FindItem_ByDescription
@@ -364,13 +351,16 @@ namespace VIP
                 if (_BackgroundWorker_FindItem_ByDescription != null)
                 {
                     _BackgroundWorker_FindItem_ByDescription.DoWork -= BackgroundWorker_FindItem_ByDescription_DoWork;
-                    _BackgroundWorker_FindItem_ByDescription.RunWorkerCompleted -= BackgroundWorker_SearchBy_Vehicle_RunWorkerCompleted;
+                    _BackgroundWorker_FindItem_ByDescription.RunWorkerCompleted -= BackgroundWorker_FindItem_ByDescription_RunWorkerCompleted;
+                    _BackgroundWorker_FindItem_ByDescription.ProgressChanged -= BackgroundWorker1_ProgressChanged;
                 }
                 _BackgroundWorker_FindItem_ByDescription = value;
                 if (_BackgroundWorker_FindItem_ByDescription != null)
                 {
                     _BackgroundWorker_FindItem_ByDescription.DoWork += BackgroundWorker_FindItem_ByDescription_DoWork;
-                    _BackgroundWorker_FindItem_ByDescription.RunWorkerCompleted += BackgroundWorker_SearchBy_Vehicle_RunWorkerCompleted;
+                    _BackgroundWorker_FindItem_ByDescription.RunWorkerCompleted += BackgroundWorker_FindItem_ByDescription_RunWorkerCompleted;
+                    _BackgroundWorker_FindItem_ByDescription.ProgressChanged += BackgroundWorker1_ProgressChanged;
+                    _BackgroundWorker_FindItem_ByDescription.WorkerReportsProgress = true;
                 }
             }
         }
@@ -864,7 +854,6 @@ namespace VIP
                     _ListView_PartsLaborList.DrawSubItem -= ListView_PartsLaborList_DrawSubItem;
                     _ListView_PartsLaborList.ColumnClick -= ListView_CustomersList_ColumnClick;
                     _ListView_PartsLaborList.SelectedIndexChanged -= ListView1_SelectedIndexChanged;
-                    _ListView_PartsLaborList.KeyDown -= ListView1_KeyDown;
                 }
 
                 _ListView_PartsLaborList = value;
@@ -873,7 +862,6 @@ namespace VIP
                     _ListView_PartsLaborList.DrawSubItem += ListView_PartsLaborList_DrawSubItem;
                     _ListView_PartsLaborList.ColumnClick += ListView_CustomersList_ColumnClick;
                     _ListView_PartsLaborList.SelectedIndexChanged += ListView1_SelectedIndexChanged;
-                    _ListView_PartsLaborList.KeyDown += ListView1_KeyDown;
                 }
             }
         }
@@ -914,16 +902,12 @@ namespace VIP
                 if (_MaskedTextBox_phone != null)
                 {
                     _MaskedTextBox_phone.Click -= MaskedTextBox_phone_Click;
-                    _MaskedTextBox_phone.TextChanged -= MaskedTextBox_cell_text;
-                    _MaskedTextBox_phone.GotFocus -= MaskedTextBox_cell_gotfocus;
                 }
 
                 _MaskedTextBox_phone = value;
                 if (_MaskedTextBox_phone != null)
                 {
                     _MaskedTextBox_phone.Click += MaskedTextBox_phone_Click;
-                    _MaskedTextBox_phone.TextChanged += MaskedTextBox_cell_text;
-                    _MaskedTextBox_phone.GotFocus += MaskedTextBox_cell_gotfocus;
                 }
             }
         }
