@@ -1323,11 +1323,15 @@ public partial class Form_AddAppointment : Form
 		Label_Type_Appt.Name = "Label_Type_Appt";
 		Label_Type_Appt.Location = new System.Drawing.Point(20, 48);
 		Label_Type_Appt.Size = new System.Drawing.Size(150, 24);
+		Label_Type_Appt.BackColor = System.Drawing.Color.DimGray;
+		Label_Type_Appt.ForeColor = System.Drawing.Color.White;
 		Label_Type_Appt.Text = "Appointment";
 		Controls.Add(Label_Type_Appt);
 		Label_Type_Reminder.Name = "Label_Type_Reminder";
 		Label_Type_Reminder.Location = new System.Drawing.Point(180, 48);
 		Label_Type_Reminder.Size = new System.Drawing.Size(150, 24);
+		Label_Type_Reminder.BackColor = System.Drawing.Color.DimGray;
+		Label_Type_Reminder.ForeColor = System.Drawing.Color.White;
 		Label_Type_Reminder.Text = "Reminder";
 		Controls.Add(Label_Type_Reminder);
 		ListviewEx_SearchCustomers.Name = "ListviewEx_SearchCustomers";
