@@ -227,9 +227,9 @@ namespace VIP
             LinkLabel_ClearChat.BackColor = System.Drawing.Color.FromArgb(31, 31, 31);
             LinkLabel_ClearChat.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             LinkLabel_ClearChat.LinkColor = System.Drawing.Color.Crimson;
-            LinkLabel_ClearChat.Location = new System.Drawing.Point(828, 261);
+            LinkLabel_ClearChat.Location = new System.Drawing.Point(832, 263);
             LinkLabel_ClearChat.Name = "LinkLabel_ClearChat";
-            LinkLabel_ClearChat.Size = new System.Drawing.Size(51, 25);
+            LinkLabel_ClearChat.Size = new System.Drawing.Size(42, 20);
             LinkLabel_ClearChat.TabIndex = 5057;
             LinkLabel_ClearChat.TabStop = true;
             LinkLabel_ClearChat.Text = "Clear";
@@ -876,9 +876,9 @@ namespace VIP
             LinkLabel_Custom.Cursor = System.Windows.Forms.Cursors.Hand;
             LinkLabel_Custom.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             LinkLabel_Custom.LinkColor = System.Drawing.Color.Salmon;
-            LinkLabel_Custom.Location = new System.Drawing.Point(698, 345);
+            LinkLabel_Custom.Location = new System.Drawing.Point(746, 348);
             LinkLabel_Custom.Name = "LinkLabel_Custom";
-            LinkLabel_Custom.Size = new System.Drawing.Size(181, 32);
+            LinkLabel_Custom.Size = new System.Drawing.Size(84, 26);
             LinkLabel_Custom.TabIndex = 10333;
             LinkLabel_Custom.TabStop = true;
             LinkLabel_Custom.Text = "Custom";

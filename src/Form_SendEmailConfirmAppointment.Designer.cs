@@ -334,9 +334,9 @@ namespace VIP
             LinkLabel_AI_SpellCheck.BackColor = System.Drawing.Color.Transparent;
             LinkLabel_AI_SpellCheck.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             LinkLabel_AI_SpellCheck.LinkColor = System.Drawing.Color.DarkViolet;
-            LinkLabel_AI_SpellCheck.Location = new System.Drawing.Point(560, 709);
+            LinkLabel_AI_SpellCheck.Location = new System.Drawing.Point(590, 712);
             LinkLabel_AI_SpellCheck.Name = "LinkLabel_AI_SpellCheck";
-            LinkLabel_AI_SpellCheck.Size = new System.Drawing.Size(146, 24);
+            LinkLabel_AI_SpellCheck.Size = new System.Drawing.Size(85, 18);
             LinkLabel_AI_SpellCheck.TabIndex = 10179;
             LinkLabel_AI_SpellCheck.TabStop = true;
             LinkLabel_AI_SpellCheck.Text = "AI - Request";

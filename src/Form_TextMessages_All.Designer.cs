@@ -273,9 +273,9 @@ namespace VIP
             LinkLabel_ClearChat.BackColor = System.Drawing.Color.FromArgb(31, 31, 31);
             LinkLabel_ClearChat.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             LinkLabel_ClearChat.LinkColor = System.Drawing.Color.Crimson;
-            LinkLabel_ClearChat.Location = new System.Drawing.Point(1145, 557);
+            LinkLabel_ClearChat.Location = new System.Drawing.Point(1149, 558);
             LinkLabel_ClearChat.Name = "LinkLabel_ClearChat";
-            LinkLabel_ClearChat.Size = new System.Drawing.Size(51, 23);
+            LinkLabel_ClearChat.Size = new System.Drawing.Size(42, 20);
             LinkLabel_ClearChat.TabIndex = 5001;
             LinkLabel_ClearChat.TabStop = true;
             LinkLabel_ClearChat.Text = "Clear";
@@ -876,9 +876,9 @@ namespace VIP
             LinkLabel_ClearNotifications.BackColor = System.Drawing.Color.FromArgb(31, 31, 31);
             LinkLabel_ClearNotifications.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             LinkLabel_ClearNotifications.LinkColor = System.Drawing.Color.Crimson;
-            LinkLabel_ClearNotifications.Location = new System.Drawing.Point(1038, 678);
+            LinkLabel_ClearNotifications.Location = new System.Drawing.Point(1063, 679);
             LinkLabel_ClearNotifications.Name = "LinkLabel_ClearNotifications";
-            LinkLabel_ClearNotifications.Size = new System.Drawing.Size(115, 23);
+            LinkLabel_ClearNotifications.Size = new System.Drawing.Size(65, 20);
             LinkLabel_ClearNotifications.TabIndex = 10330;
             LinkLabel_ClearNotifications.TabStop = true;
             LinkLabel_ClearNotifications.Text = "Show All";
