@@ -698,8 +698,11 @@ namespace VIP
            Label_ZipCode.Text = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Zip_Label;
            // Both phone boxes get the same mask, so cell and work numbers always follow one
            // regional format.
+           // Under Mono a mask set empties the box: a cell handed in before the form loads is put back.
+           string Cell = MaskedTextBox_Cell.Text;
            MaskedTextBox_Cell.Mask = Conversions.ToString(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.PhoneMask);
            MaskedTextBox_work.Mask = Conversions.ToString(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.PhoneMask);
+           MaskedTextBox_Cell.Text = Cell;
            // Only colons are stripped from the vehicle label, so a label like "Vehicle:" reads
            // "Save and Add Vehicle".
            Button_Save.Text = "Save and Add " + My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Vehicle_Label.Replace(":",""); ;

@@ -4880,7 +4880,9 @@ public partial class Form_main
         My.MyProject.Forms.Form_AddAppointment.Customer.CustomerID = Customer.CustomerID;
         My.MyProject.Forms.Form_AddAppointment.Vehicle.VehicleID = Vehicle.VehicleID;
         My.MyProject.Forms.Form_AddAppointment.TextBox_CustomerName.Text = Customer.Name;
-        My.MyProject.Forms.Form_AddAppointment.MaskedTextBox_Cell.Text = Customer.CellPhone;
+        // The form masks the cell as it loads, and under Mono a mask set empties the box: the number goes in once it shows.
+        string Cell = Customer.CellPhone;
+        My.MyProject.Forms.Form_AddAppointment.Shown += (s, a) => My.MyProject.Forms.Form_AddAppointment.MaskedTextBox_Cell.Text = Cell;
         My.MyProject.Forms.Form_AddAppointment.timee = DateTime.Today.AddHours(Math.Max(7, Math.Min(19, DateTime.Now.Hour))).ToString("htt", System.Globalization.CultureInfo.InvariantCulture);
         My.MyProject.Forms.Form_AddAppointment.datee = DateTime.Now.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
         My.MyProject.Forms.Form_AddAppointment.ShowDialog();
