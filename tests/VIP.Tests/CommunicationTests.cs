@@ -156,6 +156,23 @@ namespace VIP.Tests
         }
 
         [Fact]
+        public void Appointment_FromTheEstimateScreen_TakesTheCustomersCell()
+        {
+            Local.UseCalendarTables();
+            var main = Local.SignIn();
+            main.Customer.Name = "Cara Estimate";
+            main.Customer.CellPhone = "(555) 010-0170";
+            string cell = null;
+            // As the estimate screen's Schedule chooser starts it.
+            using (new Local.OnShown<Form_AddAppointment>(f => { Local.WaitFor(() => f.MaskedTextBox_Cell.MaskCompleted); cell = f.MaskedTextBox_Cell.Text; f.Close(); }))
+            {
+                main.Timer_OpenReminderAppointment.Start();
+                Local.WaitFor(() => cell != null);
+            }
+            Assert.Equal("(555) 010-0170", cell);
+        }
+
+        [Fact]
         public void Appointment_ForANewCustomerWithACellAndNoVehicle_MakesTheCustomer_AndNoEmptyVehicle()
         {
             Local.UseCalendarTables();
