@@ -175,6 +175,7 @@ namespace VIP
             Button_Status.ForeColor = Color.White;
             Button_Status.Text = Strings.Space(3) + "Status:" + Strings.Space(3) + "Paid";
             TextBox_FrontNote.ReadOnly = true;
+            Label_Menu.ContextMenuStrip = ContextMenuStrip_PaidInvoices;
             // A remotely paid invoice shows "Close Invoice" so the user can finalize it. Otherwise
             // the button simply prints.
             if (Remotely_Paid)
@@ -240,6 +241,7 @@ namespace VIP
         {
             Invoice.Is_FullyPaid = Conversions.ToString(0);
             Label_Closing.Text = "Closing:";
+            Label_Menu.ContextMenuStrip = ContextMenuStrip_UnPaidInvoices;
             Button_PrintInvoice.Hide();
             LinkLabel_ClearAllParts.Enabled = true;
             LinkLabel_Authorized.Enabled = true;

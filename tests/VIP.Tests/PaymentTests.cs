@@ -36,7 +36,7 @@ namespace VIP.Tests
 
         // Pay Invoice on Form_main opens Form_NewPayment over Form_Shadow; there the cashier types
         // the amount, picks cash and pays. The dialog is closed once the payment is written.
-        static void PayCash(Form_main main, string amount)
+        internal static void PayCash(Form_main main, string amount)
         {
             string id = main.Invoice.InvoiceID;
             long before = (long)Local.Scalar("SELECT COUNT(*) FROM invoice_payments WHERE InvoiceID=@id", "@id", id);
