@@ -276,6 +276,7 @@ namespace VIP
 
             Timer_LoadComponents.Start();
             Load_LaborGuide();
+            BackgroundWorker_Create_Estimate_Quotes_Items.RunWorkerAsync();
 
             // Any inventory autocomplete, or visible control buttons, turns off the built-in
             // suggestion list, so two suggestion sources never show at once.
