@@ -703,7 +703,7 @@ public partial class Form_main
                 }
                 else
                 {
-                    command = new MySqlCommand("UPDATE invoices_list SET Closed=@Closed, TimeClosed=@TimeClosed, Is_Invoiced='2', Is_FullyPaid='1', Is_Busy='none' WHERE InvoiceID=@InvoiceID", connection);
+                    command = new MySqlCommand("UPDATE invoices_list SET Closed=@Closed, TimeClosed=@TimeClosed, Is_Invoiced='2', Is_FullyPaid='1', Status='Paid', Is_Busy='none' WHERE InvoiceID=@InvoiceID", connection);
                     command.Parameters.AddWithValue("@Closed", Strings.Format(DateTime.Now, "yyyy-MM-dd"));
                     command.Parameters.AddWithValue("@TimeClosed", DateTime.Now.ToString("h:mm tt"));
                     command.Parameters.AddWithValue("@InvoiceID", Invoice.InvoiceID);
