@@ -823,6 +823,7 @@ namespace VIP
                 Invoice.BalanceDue = TextBox_NewBalance.Text;
                 GroupBox_CCFees.Hide();
                 GroupBox_MorePaymentsOptions.Show();
+                My.MyProject.Forms.Form_main.Clear_ReLoad_PartsLabor();
             }
             else
             {
@@ -852,6 +853,7 @@ namespace VIP
             TextBox_Total.Text = Invoice.Total;
             Invoice.BalanceDue = TextBox_BalanceDue.Text;
             PartsLabor = new Class_PartsLabor();
+            My.MyProject.Forms.Form_main.Clear_ReLoad_PartsLabor();
         }
 
         private void Renew_Token()
