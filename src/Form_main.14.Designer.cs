@@ -1508,9 +1508,8 @@ public partial class Form_main : global::System.Windows.Forms.Form
         GroupBox_Extended.Controls.Add(LinkLabel_TimeClock);
         ContextMenuStrip_UnPaidInvoices.Items.Add(ToolStripSeparator12);
         ContextMenuStrip_UnPaidInvoices.Items.Add(ShowActivitiesToolStripMenuItem);
-        ContextMenuStrip_UnPaidInvoices.Items.Add(ShowActivitiesToolStripMenuItem1);
-        ContextMenuStrip_UnPaidInvoices.Items.Add(ToolStripSeparator13);
-        ContextMenuStrip_UnPaidInvoices.Items.Add(ShowActivitiesToolStripMenuItem2);
+        ContextMenuStrip_PaidInvoices.Items.Add(ShowActivitiesToolStripMenuItem1);
+        ContextMenuStrip_DeleteMenu.Items.Add(ShowActivitiesToolStripMenuItem2);
         GroupBox_Extended.Controls.Add(TableLayoutPanel_TimeClock_Controls);
         TableLayoutPanel_TimeClock_Controls.Controls.Add(Button_Stop);
         TableLayoutPanel_TimeClock_Controls.Controls.Add(Button_Pause);
