@@ -191,10 +191,25 @@ namespace VIP
             Button_Save.Click += Button_Save_Click;
         }
 
-        // Saves the edited vehicle the way Button_Update_From_VehiclesList_Click does.
+        // Saves the edited vehicle the way Button_Update_From_VehiclesList_Click does. A new vehicle
+        // (Editing_Vehicle off) is added as Form_AddVehicle adds one, then joined to the estimate
+        // through Prepare_Transfer_Unassigned_Vehicle.
         private void Button_Save_Click(object sender, System.EventArgs e)
         {
             Prepare_Data();
+            if (!Editing_Vehicle)
+            {
+                object Added = Form_AddVehicle.Insert_Vehicle(_ServerString_vip, Vehicle);
+                if (Conversion.Val(Added) == 1d)
+                    Prepare_Transfer_Unassigned_Vehicle();
+                else
+                {
+                    Label_Notification.Show();
+                    Label_Notification.ForeColor = Color.Crimson;
+                    Label_Notification.Text = "Error: " + Conversions.ToString(Added);
+                }
+                return;
+            }
             Prepare_Activity("Vehicle info has been updated. VIN: " + Vehicle.VIN);
             if (!BackgroundWorker_UpdateVehicle.IsBusy)
             {
@@ -233,6 +248,10 @@ namespace VIP
         {
             for (int year = DateTime.Now.Year + 1; year >= 1950; year--)
                 ComboBox_Year.Items.Add(Conversions.ToString(year));
+            // A box's prompt ("Select Year:", " Select Or Type Make", " Select Model") gives way when the box is entered, so what is typed is the value.
+            ComboBox_Year.Enter += (s, a) => { if (!Information.IsNumeric(ComboBox_Year.Text)) ComboBox_Year.Text = ""; };
+            ComboBox_Make.Enter += (s, a) => Clear_Prompt(ComboBox_Make);
+            ComboBox_Model.Enter += (s, a) => Clear_Prompt(ComboBox_Model);
             if ((Editing_Vehicle | EditVehicle_FromVehicles_List) && Vehicle != null)
             {
                 ComboBox_Year.Text = NoneToBlank(Vehicle.Year);

@@ -140,6 +140,13 @@ namespace VIP
 
         private void BackgroundWorker_AddVehicle_DoWork(object sender, DoWorkEventArgs e)
         {
+            e.Result = Insert_Vehicle(_ServerString_vip, Vehicle);
+        }
+
+        // Adds Vehicle to vehicles_list and sets its new VehicleID; the result is 1 or the error text.
+        // The estimate screen's vehicle editor (Form_AddEditVehicle) adds a new vehicle through it too.
+        internal static object Insert_Vehicle(string _ServerString_vip, Class_Vehicles Vehicle)
+        {
             using (var Connection_vip = new MySqlConnection(_ServerString_vip))
             {
                 try
@@ -163,12 +170,12 @@ namespace VIP
                     Command_vip.Parameters.AddWithValue("@TiresPsi", Vehicle.TiresPsi);
                     Command_vip.Parameters.AddWithValue("@ReportToCarfax", Vehicle.ReportToCarfax);
                     Vehicle.VehicleID = Conversions.ToString(Command_vip.ExecuteScalar());
-                    e.Result = 1;
+                    return 1;
                 }
                 catch (MySqlException ex)
                 {
                     Console.WriteLine("Error: " + ex.ToString());
-                    e.Result = ex.Message;
+                    return ex.Message;
                 }
             }
         }
