@@ -144,6 +144,38 @@ namespace VIP.Tests
             Assert.Equal(customer.CustomerID, Local.Scalar("SELECT CustomerID FROM vehicles_list WHERE VIN=@v", "@v", vin).ToString());
         }
 
+        [Fact]
+        public void EstimateAddVehicle_TypedVehicle_IsAddedForTheCustomerAndTakenByTheEstimate()
+        {
+            var main = EstimateTests.QuickEstimate();
+            var customer = SavedCustomer(Unique("Rae Repair"), "");
+            main.Customer = customer;
+            main.Estimate.CustomerID = customer.CustomerID;
+            string vin = Vin();
+            string year = null;
+            using (new Local.OnShown<Form_Shadow>(shadow => shadow.FM.Shown += (s, e) => shadow.FM.BeginInvoke(new Action(() =>
+            {
+                var editor = (Form_AddEditVehicle)shadow.FM;
+                Local.WaitFor(() => editor.ComboBox_Make.Text == " Select Or Type Make");
+                editor.ComboBox_Year.Focus();
+                year = editor.ComboBox_Year.Text;
+                editor.ComboBox_Year.Text = "2016";
+                editor.ComboBox_Make.Text = "Toyota";
+                editor.ComboBox_Model.Text = "Camry";
+                editor.TextBox_VIN.Text = vin;
+                editor.Button_Save.PerformClick();
+            }))))
+            {
+                main.Button_AddVehicle.PerformClick();
+                Local.WaitFor(() => main.Vehicle.VIN == vin);
+            }
+
+            // Entering the year box clears its prompt, so what is typed is the year.
+            Assert.Equal("", year);
+            object vehicleID = Local.Scalar("SELECT VehicleID FROM vehicles_list WHERE VIN=@v AND CustomerID=@c AND Year='2016' AND Make='Toyota'", "@v", vin, "@c", customer.CustomerID);
+            Assert.Equal(vehicleID.ToString(), Local.Scalar("SELECT VehicleID FROM estimates_list WHERE EstimateID=@e", "@e", main.Estimate.EstimateID).ToString());
+        }
+
         static Form_CustomersList OpenCustomersList()
         {
             My.MyProject.Forms.Form_CustomersList = null;
