@@ -95,6 +95,12 @@ namespace VIP
                 }
             }
 
+            // A box left with its prompt ("Select Year:", " Select Or Type Make" ...) holds no value.
+            if (!Information.IsNumeric(ComboBox_Year.Text))
+                ComboBox_Year.Text = "";
+            Clear_Prompt(ComboBox_Make);
+            Clear_Prompt(ComboBox_Model);
+            Clear_Prompt(ComboBox_Engine);
             if (Operators.CompareString(ComboBox_Year.Text.Trim(), "", false) == 0)
             {
                 Vehicle.Year = "none";
