@@ -1163,7 +1163,7 @@ namespace VIP
             Label_Line_Parts.Size = new System.Drawing.Size(280, 28);
             Controls.Add(Label_Line_Parts);
             GroupBox_List.Location = new System.Drawing.Point(10, 64);
-            GroupBox_List.Size = new System.Drawing.Size(1180, 260);
+            GroupBox_List.Size = new System.Drawing.Size(1180, 415);
             Controls.Add(GroupBox_List);
             GroupBox_JobsName.Location = new System.Drawing.Point(10, 10);
             GroupBox_JobsName.Size = new System.Drawing.Size(1180, 48);
@@ -1177,7 +1177,7 @@ namespace VIP
             PictureBox_SiteLogo.Location = new System.Drawing.Point(590, 1096);
             PictureBox_SiteLogo.Size = new System.Drawing.Size(280, 28);
             Controls.Add(PictureBox_SiteLogo);
-            Label_SubMenu.Location = new System.Drawing.Point(880, 1096);
+            Label_SubMenu.Location = new System.Drawing.Point(880, 10);
             Label_SubMenu.Size = new System.Drawing.Size(280, 28);
             Controls.Add(Label_SubMenu);
             Label_MainTitle.Location = new System.Drawing.Point(10, 1130);
@@ -1208,9 +1208,9 @@ namespace VIP
             Button_UpdateJobName.Location = new System.Drawing.Point(530, 8);
             Button_UpdateJobName.Size = new System.Drawing.Size(150, 32);
             GroupBox_JobsName.Controls.Add(Button_UpdateJobName);
-            Panel_Controls.Location = new System.Drawing.Point(10, 330);
+            Panel_Controls.Location = new System.Drawing.Point(0, 258);
             Panel_Controls.Size = new System.Drawing.Size(1180, 150);
-            Controls.Add(Panel_Controls);
+            GroupBox_List.Controls.Add(Panel_Controls);
             ComboBox_Codes.Location = new System.Drawing.Point(10, 88);
             ComboBox_Codes.Size = new System.Drawing.Size(200, 28);
             Panel_Controls.Controls.Add(ComboBox_Codes);
@@ -1315,6 +1315,10 @@ namespace VIP
             Label_ShopSupplies.Text = "Shop Supplies:";
             Label_Fees.Text = "Fees:";
             Label7.Text = "Total:";
+            GroupBox_List.Visible = false;
+            GroupBox_Taxes.Visible = false;
+            GroupBox_Total.Visible = false;
+            Panel_Notes.Visible = false;
             AutoScroll = true;
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
