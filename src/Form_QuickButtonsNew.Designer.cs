@@ -897,8 +897,6 @@ namespace VIP {
             TextBox_Sell_Parts.TextChanged += TextBox_Sell_Parts_TextChanged;
             TextBox_Sell_Parts.GotFocus += TextBox_Sell_Parts_GotFocus;
             TextBox_Sell_Parts.LostFocus += TextBox_Sell_Parts_LostFocus;
-            BackgroundWorker_ReadQuickButtons.DoWork += BackgroundWorker_ReadQuickButtons_DoWork;
-            BackgroundWorker_ReadQuickButtons.RunWorkerCompleted += BackgroundWorker_ReadQuickButtons_RunWorkerCompleted;
             Timer_Notification.Interval = 3000;
             ComboBox_Type_Parts.Items.AddRange(new object[] { "Part:", "Labor:", "Tire:", "Fee:" });
             ComboBox_Codes.Items.AddRange(new object[] { "none", "Smog Check", "Emission Test", "Safety Inspection", "Diagnosis", "Oil Change1", "Oil Change2", "Oil Change3", "Oil Change4", "Oil Change5", "Brakes", "Alignment", "AC Recharge", "Tires", "Ceramic Coating", "Paint Protective", "Complete Detail", "Interior Detail", "Deep Interior Detail", "Exterior Detail", "Stage 1 Exterior Detail", "Stage 2 Exterior Detail", "Stage 3 Exterior Detail", "Paint Correction", "Engine Bay Cleaning", "Scratch Removal", "Dent Removal", "Full Car Restoration", "Towing", "Shipping", "State Inspection" });
