@@ -24,7 +24,7 @@ namespace VIP.Tests
             f.Show();
             f.TextBox_Name.Text = name;
             f.Button_Save.PerformClick();
-            Local.WaitFor(() => !f.BackgroundWorker_CreateJobName.IsBusy && f.Button_Save.Enabled);
+            Local.WaitFor(() => !f.BackgroundWorker_CreateJobName.IsBusy && f.Button_Save.Enabled && f.GroupBox_List.Visible);   // the line entry shows once the name is saved
             return f;
         }
 
@@ -132,6 +132,7 @@ namespace VIP.Tests
             Assert.Equal(0, Local.Scalar("SELECT JobID FROM quick_buttons WHERE ID=6"));
             Assert.Equal(name, f.Button_6z.Text);
             f.Close();
+            Assert.Equal(name, MyProject.Forms.Form_main.Button_QuickButton6.Text);   // the estimate screen's button takes the name
         }
 
         [Fact]
