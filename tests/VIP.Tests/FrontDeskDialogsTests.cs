@@ -40,7 +40,7 @@ namespace VIP.Tests
         public void EditCustomer_FromTheEstimate_OpensAboveItsBackdropAndSaves()
         {
             var main = EstimateTests.QuickEstimate();
-            string city = "Town " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string city = "Town " + new Random().Next(10000000, 99999999);
             // The estimate's customer: a saved one, read as the estimate screen's search reads him.
             Local.Scalar("INSERT INTO customers_list(Name, CellLabel, CellPhone, WorkLabel, City) VALUES(@n, 'Cell', 'none', 'Work', 'Oldtown')", "@n", "Cal " + city);
             using (var connection = new MySqlConnection(Local.Server + ";Database=vipshopmgmt"))
