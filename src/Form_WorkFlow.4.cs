@@ -287,6 +287,7 @@ namespace VIP
                         MyProject.Forms.Form_main.Estimate_Authorization = Estimate_Authorization;
                         MyProject.Forms.Form_main.Notes = Notes;
                         MyProject.Forms.Form_main.PartsLabor_list = PartsLabor_list;
+                        MyProject.Forms.Form_main.Is_Quote_Mode = Is_Quote_Mode;
                         MyProject.Forms.Form_main.WindowState = FormWindowState.Maximized;
                         // MdiParent is set before Show so the form opens inside the main
                         // container, maximized.

@@ -92,7 +92,7 @@ namespace VIP
 						Vehicle.VehicleID = Conversions.ToString(-1);
 						Estimate.VehicleID = Conversions.ToString(-1);
 					}
-					if (Operators.CompareString(Button_DroppedOff_Estimates.Text, "Quotes:", false) == 0)
+					if (Is_Quote_Mode)
 					{
 						Label_Loading.Show();
 						Label_Loading.TextAlign = ContentAlignment.MiddleCenter;

@@ -260,7 +260,10 @@ namespace VIP
             Load_Techs();
             Load_CustomerInformation();
             Load_Vehicle_Information();
-            Load_PartsLabor(false, 0);
+            if (Is_Quote_Mode)
+                Button_NewQuote_Click(sender, e);
+            else
+                Load_PartsLabor(false, 0);
             Load_Estimate();
             Estimate_Data_OR_Invoice_Data();
             Load_Notes(sender, e, TextBox_FrontNote);
