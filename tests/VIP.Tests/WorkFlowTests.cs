@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using VIP;
@@ -21,6 +23,38 @@ namespace VIP.Tests
             container.Open_WorkFlow();
             var board = VIP.My.MyProject.Forms.Form_WorkFlow;
             Local.WaitFor(() => board.ListView_Estimates.Items.Cast<ListViewItem>().Any(row => row.SubItems.Count > 2 && Conversion.Val(row.SubItems[2].Text) == Conversion.Val(id)));
+        }
+
+        // A quote on the board's quotes view opens the estimate screen in quote mode with the
+        // vehicle's quoted lines, and its Transfer puts nothing onto an estimate of another vehicle.
+        [Fact]
+        public void Board_QuoteOpensTheVehiclesQuotedLines()
+        {
+            Local.SignIn();
+            string customer = Convert.ToString(Local.Scalar("INSERT INTO customers_list(Name) VALUES('Quote Test'); SELECT LAST_INSERT_ID()"));
+            string vehicle = Convert.ToString(Local.Scalar("INSERT INTO vehicles_list(CustomerID,Year,Make,Model) VALUES(@C,'2015','Ford','Focus'); SELECT LAST_INSERT_ID()", "@C", customer));
+            string line = "Quoted brake pads " + vehicle;
+            Local.Scalar("INSERT INTO estimate_quotes(CustomerID,VehicleID,JobID,Line,Type,Description,Sell,Qty,Total_Sell,CustomerName,Vehicle,Created) VALUES(@C,@V,1,1,'Labor',@D,'120.00','1','120.00','Quote Test','2015@Ford@Focus@none@none@none','2026-12-18')", "@C", customer, "@V", vehicle, "@D", line);
+            var container = VIP.My.MyProject.Forms.Form_MainContainer;
+            container.Load_WorkFlow_AS = "InProgress Estimates";
+            container.Open_WorkFlow();
+            var board = VIP.My.MyProject.Forms.Form_WorkFlow;
+            // The quotes load only once the board's first list has loaded: the link is clicked again until they show.
+            ListViewItem row = null;
+            Local.WaitFor(() =>
+            {
+                row = board.ListView_Estimates.Items.Cast<ListViewItem>().FirstOrDefault(item => item.SubItems.Count > 4 && item.SubItems[4].Text == vehicle);
+                if (row == null && !board.Timer_LoadQuotes.Enabled && !board.BackgroundWorker_LoadQuotes.IsBusy)
+                    typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(board.LinkLabel_ShowQuotes, new object[] { new LinkLabelLinkClickedEventArgs(null) });
+                return row != null;
+            });
+            row.Focused = true;
+            board.ListView_Estimates_Estimate_ClickMode();
+            Form_main main = null;
+            Local.WaitFor(() => (main = VIP.My.MyProject.Forms.Form_main).Quote_Selected && main.ListView_Parts.Items.Cast<ListViewItem>().Any(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(cell => cell.Text == line)));
+            main.Button_TransferQuote.PerformClick();
+            Assert.Equal(1L, Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM estimate_quotes WHERE VehicleID=@V", "@V", vehicle)));
+            Assert.Equal(0L, Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM estimate_partslabor WHERE Description=@D", "@D", line)));
         }
     }
 }
