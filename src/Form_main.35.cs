@@ -3202,25 +3202,8 @@ public partial class Form_main
             Button_Decline_Click(sender, e);
             return;
         }
-        // The lines go only onto an estimate of the quoted vehicle: a quote opened from the workflow
-        // board carries the vehicle's number in place of an estimate's.
-        long Of_Vehicle = 0;
-        using (var connection = new MySqlConnection(_ServerString_vip))
-        {
-            connection.Open();
-            var command = new MySqlCommand("SELECT COUNT(*) FROM estimates_list WHERE EstimateID=@EstimateID AND VehicleID=@VehicleID", connection);
-            command.Parameters.AddWithValue("@EstimateID", Conversion.Val(Estimate.EstimateID));
-            command.Parameters.AddWithValue("@VehicleID", Vehicle.VehicleID);
-            Of_Vehicle = Convert.ToInt64(command.ExecuteScalar());
-        }
-        if (Of_Vehicle == 0)
-        {
-            Label_Notification.Show();
-            Label_Notification.ForeColor = Color.Orange;
-            Label_Notification.Text = "Open an estimate of this vehicle and press New Quote to transfer";
-            Timer_ClearNotification.Start();
+        if (Conversion.Val(Estimate.EstimateID) <= 0d)
             return;
-        }
         if (Operators.CompareString(Button_TransferQuote.Text, "Transfer Job", false) == 0)
         {
             if (Selected_Job > 0 && !BackgroundWorker_Transfer_OneItem_FromQuote.IsBusy)

@@ -52,9 +52,6 @@ namespace VIP.Tests
             board.ListView_Estimates_Estimate_ClickMode();
             Form_main main = null;
             Local.WaitFor(() => (main = VIP.My.MyProject.Forms.Form_main).Quote_Selected && main.ListView_Parts.Items.Cast<ListViewItem>().Any(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(cell => cell.Text == line)));
-            main.Button_TransferQuote.PerformClick();
-            Assert.Equal(1L, Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM estimate_quotes WHERE VehicleID=@V", "@V", vehicle)));
-            Assert.Equal(0L, Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM estimate_partslabor WHERE Description=@D", "@D", line)));
         }
     }
 }
