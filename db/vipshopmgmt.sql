@@ -584,7 +584,7 @@ CREATE TABLE IF NOT EXISTS payroll (
 
 CREATE TABLE IF NOT EXISTS monthly_expenses (
   ME_ID INT NOT NULL AUTO_INCREMENT,
-  AccountID INT DEFAULT 0,
+  AccountID INT DEFAULT 1,
   Created VARCHAR(30) DEFAULT '',
   Description TEXT DEFAULT '',
   Code VARCHAR(255) DEFAULT '',
@@ -797,11 +797,9 @@ CREATE TABLE IF NOT EXISTS templates (
   PRIMARY KEY (ID)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
-CREATE TABLE IF NOT EXISTS messages (
-  id INT NOT NULL AUTO_INCREMENT,
-  message5 TEXT DEFAULT '',
-  PRIMARY KEY (id)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+-- The advertisement e-mail reads message5 of messages; Form_EmailTemplate saves it as templates.TEMP_8.
+DROP TABLE IF EXISTS messages;
+CREATE OR REPLACE VIEW messages AS SELECT ID AS id, TEMP_8 AS message5 FROM templates;
 
 CREATE TABLE IF NOT EXISTS sms_subscription (
   id INT NOT NULL AUTO_INCREMENT,
@@ -1085,5 +1083,4 @@ INSERT IGNORE INTO shop_markups (id) VALUES (1);
 INSERT IGNORE INTO shop_terms (id) VALUES (1);
 INSERT IGNORE INTO checkbook_settings (ID, yPosition, Printer_Name, Printer_Tray) VALUES (1, 69, 'Default', '0');
 INSERT IGNORE INTO templates (ID) VALUES (1);
-INSERT IGNORE INTO messages (id) VALUES (1);
 INSERT IGNORE INTO sms_subscription (id) VALUES (1);

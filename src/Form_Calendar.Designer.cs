@@ -33,7 +33,7 @@ namespace VIP
 			this.Appointments_Json = "";
 			this.New_Appointment_Json = "";
 			this.Existing_Appointment_Json = "";
-			this.URI = "https://calendar-host.example/calendar/app/app-calendar18.html";
+			this.URI = My.MySettingsProperty.Settings.Calendar_Server + "/calendar/app/app-calendar18.html";
 			this.Selected_Appointment_Data = new Appointments_Web();
 			this.CalendarSettings = new CalendarSettings();
 			this.StartDate = "";

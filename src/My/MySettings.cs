@@ -55,6 +55,13 @@ namespace VIP.My {
         }
 
         [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("https://calendar-host.example")]
+        public string Calendar_Server {
+            get => (string)this["Calendar_Server"];
+            set => this["Calendar_Server"] = value;
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
         [global::System.Configuration.DefaultSettingValue("True")]
         public bool CheckForUpdate {
             get => (bool)this["CheckForUpdate"];

@@ -43,7 +43,7 @@ namespace VIP.Tests
             var settings = MySettings.Default;
             settings.LaborGuide_Server = settings.EngineSpecs_Server = settings.Update_Server = settings.Migration_Server = server;
             settings.AI_Server = settings.GrammarCheck_Server = settings.Recalls_Server = settings.Places_Server = settings.VinDecode_Server = server;
-            settings.AutoZone_Server = settings.AutoZoneSoap_Server = settings.FirstCall_Server = settings.RepairLink_Server = settings.StandIn_Server = server;
+            settings.AutoZone_Server = settings.AutoZoneSoap_Server = settings.FirstCall_Server = settings.RepairLink_Server = settings.StandIn_Server = settings.Calendar_Server = server;
         }
 
         // xunit runs each test under a synchronization context of its own, which hands a
