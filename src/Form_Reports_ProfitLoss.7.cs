@@ -1262,7 +1262,7 @@ namespace VIP
             {
                 conn.Open();
                 var cmd = new MySqlCommand("CREATE TABLE IF NOT EXISTS expenses_accounts (AccountID INT NOT NULL AUTO_INCREMENT, Created VARCHAR(30) DEFAULT '', Name VARCHAR(255) DEFAULT '', Type VARCHAR(255) DEFAULT '', Detail TEXT DEFAULT '', PRIMARY KEY (AccountID)); " +
-                    "CREATE TABLE IF NOT EXISTS monthly_expenses (ME_ID INT NOT NULL AUTO_INCREMENT, AccountID INT DEFAULT 0, Created VARCHAR(30) DEFAULT '', Description TEXT DEFAULT '', Code VARCHAR(255) DEFAULT '', Amount DECIMAL(12,2) DEFAULT 0, PaymentType VARCHAR(255) DEFAULT '', TransactionID VARCHAR(255) DEFAULT 'none', TransferID INT DEFAULT 0, Type VARCHAR(255) DEFAULT '', PRIMARY KEY (ME_ID)); " +
+                    "CREATE TABLE IF NOT EXISTS monthly_expenses (ME_ID INT NOT NULL AUTO_INCREMENT, AccountID INT DEFAULT 1, Created VARCHAR(30) DEFAULT '', Description TEXT DEFAULT '', Code VARCHAR(255) DEFAULT '', Amount DECIMAL(12,2) DEFAULT 0, PaymentType VARCHAR(255) DEFAULT '', TransactionID VARCHAR(255) DEFAULT 'none', TransferID INT DEFAULT 0, Type VARCHAR(255) DEFAULT '', PRIMARY KEY (ME_ID)); " +
                     "INSERT IGNORE INTO expenses_accounts (AccountID, Name, Type) VALUES (1, 'Business', 'Business')", conn);
                 e.Result = cmd.ExecuteNonQuery();
             }

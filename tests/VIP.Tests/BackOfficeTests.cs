@@ -108,6 +108,8 @@ namespace VIP.Tests
             Assert.Equal(42.25m, Local.Scalar("SELECT Amount FROM monthly_expenses WHERE Description = @D", "@D", payee));
             Assert.Equal("Check", Local.Scalar("SELECT PaymentType FROM monthly_expenses WHERE Description = @D", "@D", payee));
             Assert.Equal("Code1004", Local.Scalar("SELECT Code FROM monthly_expenses WHERE Description = @D", "@D", payee));
+            // The profit-and-loss report reads the business account (AccountID 1).
+            Assert.Equal(1, Local.Scalar("SELECT AccountID FROM monthly_expenses WHERE Description = @D", "@D", payee));
             f.Close();
         }
 
