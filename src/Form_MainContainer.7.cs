@@ -465,6 +465,12 @@ namespace VIP
         private void SetupOilChangeStickerPrinterToolStripMenuItem_Click(object sender, EventArgs e)
         {
             MyProject.Forms.Form_OilChangePrinterSettings = null;
+            MyProject.Forms.Form_OilChangePrinterSettings.Label_Title.Text = "BROTHER TD-4520TN SETUP";
+            MyProject.Forms.Form_OilChangePrinterSettings.Label_Step1.Text = MyProject.Forms.Form_OilChangePrinterSettings.Label_Step1.Text.Replace("QL-810W", "TD-4520TN");
+            MyProject.Forms.Form_OilChangePrinterSettings.Label_Step2.Text = MyProject.Forms.Form_OilChangePrinterSettings.Label_Step2.Text.Replace("QL-810W", "TD-4520TN");
+            MyProject.Forms.Form_OilChangePrinterSettings.Label_Step4.Show();
+            MyProject.Forms.Form_OilChangePrinterSettings.LinkLabel_CustomLabel.Show();
+            MyProject.Forms.Form_OilChangePrinterSettings.LinkLabel_GettingReady.Show();
             _ = MyProject.Forms.Form_OilChangePrinterSettings.ShowDialog();
         }
 

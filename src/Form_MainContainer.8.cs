@@ -383,7 +383,7 @@ namespace VIP
         // The service history: a record an invoice closed in the period on a vehicle marked for Carfax.
         private void BackgroundWorker_PrepareCarfax_Data_For_LaborGuide_DoWork(object sender, DoWorkEventArgs e)
         {
-            e.Result = Read_Report_Records("SELECT v.VIN, i.Closed, i.Mileage_Out, '" + CarfaxData.OdometerMeasure + "', i.InvoiceID, '" + CarfaxData.Formatted_PhoneMain + "', (SELECT GROUP_CONCAT(p.Description SEPARATOR '; ') FROM estimate_partslabor p WHERE p.EstimateID = i.EstimateID) FROM invoices_list i JOIN vehicles_list v ON v.VehicleID = i.VehicleID WHERE v.ReportToCarfax = '1' AND v.VIN <> '' AND i.Is_Voided <> '1' AND DATE(i.Closed) BETWEEN @DateStart AND @DateEnd ORDER BY i.InvoiceID", CarfaxData.DateStart, CarfaxData.DateEnd);
+            e.Result = Read_Report_Records("SELECT v.VIN, i.Closed, i.Mileage_Out, @OdometerMeasure, i.InvoiceID, @PhoneMain, (SELECT GROUP_CONCAT(p.Description SEPARATOR '; ') FROM estimate_partslabor p WHERE p.EstimateID = i.EstimateID) FROM invoices_list i JOIN vehicles_list v ON v.VehicleID = i.VehicleID WHERE v.ReportToCarfax = '1' AND v.VIN <> '' AND i.Is_Voided <> '1' AND DATE(i.Closed) BETWEEN @DateStart AND @DateEnd ORDER BY i.InvoiceID", CarfaxData.DateStart, CarfaxData.DateEnd, CarfaxData.OdometerMeasure, CarfaxData.Formatted_PhoneMain);
         }
 
         private void BackgroundWorker_PrepareCarfax_Data_For_LaborGuide_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -392,9 +392,10 @@ namespace VIP
         }
 
         /// <summary>
-        /// One line a row ("|" between the columns) of the query over the period @DateStart..@DateEnd.
+        /// One line a row ("|" between the columns) of the query over the period @DateStart..@DateEnd;
+        /// a Carfax service history also takes @OdometerMeasure and @PhoneMain.
         /// </summary>
-        public System.Collections.Generic.List<string> Read_Report_Records(string query, string DateStart, string DateEnd)
+        public System.Collections.Generic.List<string> Read_Report_Records(string query, string DateStart, string DateEnd, string OdometerMeasure = null, string PhoneMain = null)
         {
             var Records = new System.Collections.Generic.List<string>();
             using (var conn = new MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip))
@@ -402,6 +403,8 @@ namespace VIP
             {
                 cmd.Parameters.AddWithValue("@DateStart", DateStart);
                 cmd.Parameters.AddWithValue("@DateEnd", DateEnd);
+                cmd.Parameters.AddWithValue("@OdometerMeasure", OdometerMeasure);
+                cmd.Parameters.AddWithValue("@PhoneMain", PhoneMain);
                 conn.Open();
                 using (var Reader = cmd.ExecuteReader())
                 {
@@ -1087,7 +1090,9 @@ namespace VIP
 
         private void StickerPrinterBrotherQL810W800InstallationToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Would call the maker's tutorial web pages; no stand-in.
+            // The guide's own wording is the QL-810W's.
+            VIP.My.MyProject.Forms.Form_OilChangePrinterSettings = null;
+            _ = VIP.My.MyProject.Forms.Form_OilChangePrinterSettings.ShowDialog();
         }
 
         private void TabletToolStripMenuItem1_Click(object sender, EventArgs e)

@@ -524,7 +524,7 @@ namespace VIP
             cs = new MySqlConnection(_ServerString_vip);
             var cmd = new MySqlCommand();
             string tsql;
-            tsql = "SELECT TEMP_8 FROM templates where ID='" + Conversions.ToString(1) + "'";
+            tsql = "SELECT message5 FROM messages where id='" + Conversions.ToString(1) + "'";
             bool completed;
             try
             {
@@ -537,23 +537,23 @@ namespace VIP
                     {
                         // A stored value of "0" means no custom message is set. Check_Body is
                         // raised and Ad_Subject and Ad_Body are left unchanged.
-                        if (Operators.CompareString(reader.GetValue(reader.GetOrdinal("TEMP_8")).ToString(), "0", false) == 0) // no value 
+                        if (Operators.CompareString(reader.GetValue(reader.GetOrdinal("message5")).ToString(), "0", false) == 0) // no value 
                         {
                             Check_Body = true;
                             break;
                         }
-                        else if (reader.GetValue(reader.GetOrdinal("TEMP_8")).ToString().Contains(@"~")) // Got Edited !
+                        else if (reader.GetValue(reader.GetOrdinal("message5")).ToString().Contains(@"~")) // Got Edited !
                         {
                             // An edited message is stored as "subject~body". Only the first two
                             // parts are used, so a '~' inside the body cuts off the rest of it.
                             // Backticks stored in place of apostrophes become typographic
                             // apostrophes again.
-                            var Text = reader.GetValue(reader.GetOrdinal("TEMP_8")).ToString().Split('~'); // split it first
+                            var Text = reader.GetValue(reader.GetOrdinal("message5")).ToString().Split('~'); // split it first
                             Ad_Subject = Text[0].Replace("`", "’");
                             Ad_Body = Text[1].Replace("`", "’");
                         }
                         else // no need to be edited (just the body)
-                            Ad_Body = reader.GetValue(reader.GetOrdinal("TEMP_8")).ToString().Replace("`", "’");
+                            Ad_Body = reader.GetValue(reader.GetOrdinal("message5")).ToString().Replace("`", "’");
                     }
                     completed = true;
                 }
