@@ -16,7 +16,7 @@ namespace VIP
     {
         private void ActivateTextToPayToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Would call Square's payment-terminal service; no stand-in.
+            // Would call Square, whose paths the local replacement server (stubs/outside_server.py) refuses; the item's code is not in the source, so it does nothing.
         }
 
         private void AddTerminalToolStripMenuItem_Click(object sender, EventArgs e)
@@ -97,12 +97,12 @@ namespace VIP
 
         private void BackgroundWorker_Auth_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Auth_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         // The day's backup is copied to each flash drive that is plugged in.
@@ -130,32 +130,32 @@ namespace VIP
 
         private void BackgroundWorker_Backup_Update_Cloud_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's cloud server; no stand-in.
+            // Would call the maker's cloud server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Backup_Update_Cloud_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's cloud server; no stand-in.
+            // Would call the maker's cloud server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Backup_Update_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's cloud server; no stand-in.
+            // Would call the maker's cloud server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Backup_Update_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's cloud server; no stand-in.
+            // Would call the maker's cloud server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_CheckSubscriptionStatus_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_CheckSubscriptionStatus_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_ClientCheckForSms_DoWork(object sender, DoWorkEventArgs e)
@@ -186,32 +186,32 @@ namespace VIP
 
         private void BackgroundWorker_Copy_TALRONOR_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Copy_TALRONOR_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Copy_Web_Data_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's cloud server; no stand-in.
+            // Would call the maker's cloud server (stand-in: stubs/SubscriptionServer.cs); only Form_CheckForUpdate's Timer_CopyWEBData starts this worker, and nothing starts that timer.
         }
 
         private void BackgroundWorker_Copy_Web_Data_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's cloud server; no stand-in.
+            // Would call the maker's cloud server (stand-in: stubs/SubscriptionServer.cs); only Form_CheckForUpdate's Timer_CopyWEBData starts this worker, and nothing starts that timer.
         }
 
         private void BackgroundWorker_DisableVIP_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_DisableVIP_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         // Fetches the shop's texts from the text gateway; a text handed over for the first time is
@@ -239,12 +239,12 @@ namespace VIP
 
         private void BackgroundWorker_GetPhoneNumber_Notification_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            // Would call the maker's text-messaging and booking gateway (stand-in: stubs/TextGateway.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_GetPhoneNumber_Notification_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            // Would call the maker's text-messaging and booking gateway (stand-in: stubs/TextGateway.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Get_Appts_DoWork(object sender, DoWorkEventArgs e)
@@ -301,72 +301,72 @@ namespace VIP
 
         private void BackgroundWorker_Get_SMS_PhoneNumber_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            // Would call the maker's text-messaging and booking gateway (stand-in: stubs/TextGateway.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Get_SMS_PhoneNumber_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            // Would call the maker's text-messaging and booking gateway (stand-in: stubs/TextGateway.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Get_SUBID_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Get_SUBID_Remotely_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Get_SUBID_Remotely_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Get_SUBID_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Get_listenerData_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            // Would call the maker's text-messaging and booking gateway (stand-in: stubs/TextGateway.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Get_listenerData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            // Would call the maker's text-messaging and booking gateway (stand-in: stubs/TextGateway.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Hunt_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Hunt_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Message_From_SMS_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            // Would call the maker's text-messaging and booking gateway (stand-in: stubs/TextGateway.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Message_From_SMS_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            // Would call the maker's text-messaging and booking gateway (stand-in: stubs/TextGateway.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Migerate_VIP_Data_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's cloud server; no stand-in.
+            // Would call the maker's cloud server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Migerate_VIP_Data_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's cloud server; no stand-in.
+            // Would call the maker's cloud server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         // The shop loyalty program: the customers, with their vehicles marked for Carfax, of the invoices closed in the period.
@@ -540,7 +540,7 @@ namespace VIP
 
         private void BackgroundWorker_Read_XM_Data_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call SiriusXM's enrollment service; no stand-in.
+            // Would call SiriusXM's enrollment service (stand-in: stubs/SiriusXMServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_ReportToCarfax_LaborGuide_DoWork(object sender, DoWorkEventArgs e)
@@ -564,12 +564,12 @@ namespace VIP
 
         private void BackgroundWorker_ReportToXM_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call SiriusXM's enrollment service; no stand-in.
+            // Would call SiriusXM's enrollment service (stand-in: stubs/SiriusXMServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_ReportToXM_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call SiriusXM's enrollment service; no stand-in.
+            // Would call SiriusXM's enrollment service (stand-in: stubs/SiriusXMServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Report_SLP_To_Carfax_DoWork(object sender, DoWorkEventArgs e)
@@ -596,27 +596,27 @@ namespace VIP
 
         private void BackgroundWorker_Restore_Web_Data_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's cloud server; no stand-in.
+            // Would call the maker's cloud server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_SendMessage_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            // Would call the maker's text-messaging and booking gateway (stand-in: stubs/TextGateway.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_SendMessage_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            // Would call the maker's text-messaging and booking gateway (stand-in: stubs/TextGateway.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_SiriusXM_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call SiriusXM's enrollment service; no stand-in.
+            // Would call SiriusXM's enrollment service (stand-in: stubs/SiriusXMServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_SiriusXM_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call SiriusXM's enrollment service; no stand-in.
+            // Would call SiriusXM's enrollment service (stand-in: stubs/SiriusXMServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_UpdateSettings_DoWork(object sender, DoWorkEventArgs e)
@@ -657,12 +657,12 @@ namespace VIP
 
         private void BackgroundWorker_Update_CRM_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            // Would call the maker's text-messaging and booking gateway (stand-in: stubs/TextGateway.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Update_CRM_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            // Would call the maker's text-messaging and booking gateway (stand-in: stubs/TextGateway.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_UploadImages_DoWork(object sender, DoWorkEventArgs e)
@@ -702,32 +702,32 @@ namespace VIP
 
         private void BackgroundWorker_Validate_Subscription_CLD_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Validate_Subscription_CLD_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Validate_Subscription_LD_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_Validate_Subscription_LD_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_WakeupCloud_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Would call the maker's cloud server; no stand-in.
+            // Would call the maker's cloud server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BackgroundWorker_WakeupCloud_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Would call the maker's cloud server; no stand-in.
+            // Would call the maker's cloud server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this worker.
         }
 
         private void BumperToBumperToolStripMenuItem_Click(object sender, EventArgs e)
@@ -747,7 +747,7 @@ namespace VIP
 
         private void BuySquareTerminalToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Would call Square's payment-terminal service; no stand-in.
+            // Would call Square, whose paths the local replacement server (stubs/outside_server.py) refuses; the item's code is not in the source, so it does nothing.
         }
 
         private void CancelRefundToolStripMenuItem_Click(object sender, EventArgs e)
@@ -817,7 +817,7 @@ namespace VIP
 
         private void DisconnectSquareTerminalToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Would call Square's payment-terminal service; no stand-in.
+            // Would call Square, whose paths the local replacement server (stubs/outside_server.py) refuses; the item's code is not in the source, so it does nothing.
         }
 
         private void DiscountToolStripMenuItem_Click(object sender, EventArgs e)
@@ -906,7 +906,7 @@ namespace VIP
 
         private void HowToConnectSquareToTerminalToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Would call Square's payment-terminal service; no stand-in.
+            // Would call the maker's tutorial web pages; no stand-in.
         }
 
         private void HowToCreateAnInvoiceToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1028,7 +1028,7 @@ namespace VIP
 
         private void RaffleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            // Would call the maker's text-messaging and booking gateway (stand-in: stubs/TextGateway.cs); the item's code is not in the source, so it does nothing.
         }
 
         private void RegisterNewTabletToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1085,7 +1085,7 @@ namespace VIP
 
         private void StartASquareAccountToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Would call Square's payment-terminal service; no stand-in.
+            // Would call Square, whose paths the local replacement server (stubs/outside_server.py) refuses; the item's code is not in the source, so it does nothing.
         }
 
         private void StickerPrinterBrotherQL810W800InstallationToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1114,22 +1114,22 @@ namespace VIP
 
         private void Timer_APPT_Subscribe_Tick(object sender, EventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            // Would call the maker's text-messaging and booking gateway (stand-in: stubs/TextGateway.cs); nothing in the code starts this timer.
         }
 
         private void Timer_AuthenticationRequired_Tick(object sender, EventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this timer.
         }
 
         private void Timer_CheckforUpdate_Tick(object sender, EventArgs e)
         {
-            // Would call the maker's update server; no stand-in.
+            // Would call the update server (served by stubs/outside_server.py); nothing in the code starts this timer.
         }
 
         private void Timer_Cloud_Inactivity_Tick(object sender, EventArgs e)
         {
-            // Would call the maker's cloud server; no stand-in.
+            // Would call the maker's cloud server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this timer.
         }
 
         private void Timer_Delay_PDF_File_Tick(object sender, EventArgs e)
@@ -1160,7 +1160,7 @@ namespace VIP
 
         private void Timer_GET_SUBID_Tick(object sender, EventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Started with the text polling once the shop has an SMS number; would ask the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs) for the subscription ID, and its code is not in the source.
         }
 
         private void Timer_GetNotifications_Tick(object sender, EventArgs e)
@@ -1173,7 +1173,7 @@ namespace VIP
 
         private void Timer_Get_LastDate_Reported_Tick(object sender, EventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this timer.
         }
 
         private void Timer_GoTo_Workflow_Tick(object sender, EventArgs e)
@@ -1189,7 +1189,7 @@ namespace VIP
 
         private void Timer_OpenCloudLogin_Tick(object sender, EventArgs e)
         {
-            // Would call the maker's cloud server; no stand-in.
+            // Would call the maker's cloud server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this timer.
         }
 
         private void Timer_OpenForm_Tick(object sender, EventArgs e)
@@ -1218,7 +1218,7 @@ namespace VIP
 
         private void Timer_SLP_Tick(object sender, EventArgs e)
         {
-            // Would call Carfax's reporting service; no stand-in.
+            // Would call Carfax's reporting service (stand-in: stubs/CarfaxServer.cs); nothing in the code starts this timer.
         }
 
         private void Timer_Save_ConfigFile_Tick(object sender, EventArgs e)
@@ -1229,12 +1229,12 @@ namespace VIP
 
         private void Timer_SendTextMessage_Tick(object sender, EventArgs e)
         {
-            // Would call the maker's text-messaging and booking gateway; no stand-in.
+            // Would call the maker's text-messaging and booking gateway (stand-in: stubs/TextGateway.cs); nothing in the code starts this timer.
         }
 
         private void Timer_SendVersion_Tick(object sender, EventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this timer.
         }
 
         private void Timer_TrackMouseDown_Tick(object sender, EventArgs e)
@@ -1243,7 +1243,7 @@ namespace VIP
 
         private void Timer_TryAgain_Tick(object sender, EventArgs e)
         {
-            // Would call the maker's cloud server; no stand-in.
+            // Would call the maker's cloud server (stand-in: stubs/SubscriptionServer.cs); nothing in the code starts this timer.
         }
 
         private void TireHubToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1319,17 +1319,17 @@ namespace VIP
 
         private void TroubleshootSquareTerminalToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            // Would call Square's payment-terminal service; no stand-in.
+            // Would call Square, whose paths the local replacement server (stubs/outside_server.py) refuses; the item's code is not in the source, so it does nothing.
         }
 
         private void TroubleshootSquareTerminalToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Would call Square's payment-terminal service; no stand-in.
+            // Would call the maker's tutorial web pages; no stand-in.
         }
 
         private void UpdateCreditCardToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); the item's code is not in the source, so it does nothing.
         }
 
         private void UpdateSettings_Tick(object sender, EventArgs e)
@@ -1345,12 +1345,12 @@ namespace VIP
 
         private void VideoHowToConnectSquareTerminalToVIPToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Would call Square's payment-terminal service; no stand-in.
+            // Would call the maker's tutorial web pages; no stand-in.
         }
 
         private void VipShopManagementToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Would call the maker's licence and subscription server; no stand-in.
+            // Would call the maker's licence and subscription server (stand-in: stubs/SubscriptionServer.cs); the item's code is not in the source, so it does nothing.
         }
 
         private void XMSatliteToolStripMenuItem_Click(object sender, EventArgs e)

@@ -1400,12 +1400,12 @@ public partial class Form_main
 
     private void BackgroundWorker_GetVehicleInfo_FromVIN_DoWork(object sender, DoWorkEventArgs e)
     {
-        // Left empty: calls the online VIN decoding service; no stand-in.
+        // Left empty: nothing starts this worker (it would call the online VIN decoder, which stubs/outside_server.py serves).
     }
 
     private void BackgroundWorker_GetVehicleInfo_FromVIN_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
-        // Left empty: calls the online VIN decoding service; no stand-in.
+        // Left empty: nothing starts this worker (it would call the online VIN decoder, which stubs/outside_server.py serves).
     }
 
     private void BackgroundWorker_HoldJob_DoWork(object sender, DoWorkEventArgs e)
@@ -2007,12 +2007,12 @@ public partial class Form_main
 
     private void BackgroundWorker_Read_Customer_Vehicles_CloudFleet_DoWork(object sender, DoWorkEventArgs e)
     {
-        // Left empty: calls the cloud fleet service (the fleet customer's vehicles); no stand-in.
+        // Left empty: nothing starts this worker (it would read the fleet customer's vehicles from the maker's cloud).
     }
 
     private void BackgroundWorker_Read_Customer_Vehicles_CloudFleet_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
-        // Left empty: calls the cloud fleet service; no stand-in.
+        // Left empty: nothing starts this worker (the maker's cloud).
     }
 
     private void BackgroundWorker_Read_Inventory_DoWork(object sender, DoWorkEventArgs e)
@@ -2314,12 +2314,12 @@ public partial class Form_main
 
     private void BackgroundWorker_SearchPlate_VIN_DoWork(object sender, DoWorkEventArgs e)
     {
-        // Left empty: calls the online plate-to-VIN decoding service; no stand-in.
+        // Left empty: nothing starts this worker (it would call the online plate-to-VIN decoder; stubs/PlateDecoder.cs is its stand-in, which Form_AddVehicle calls).
     }
 
     private void BackgroundWorker_SearchPlate_VIN_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
-        // Left empty: calls the online plate-to-VIN decoding service; no stand-in.
+        // Left empty: nothing starts this worker (it would call the online plate-to-VIN decoder; stubs/PlateDecoder.cs is its stand-in, which Form_AddVehicle calls).
     }
 
     private void BackgroundWorker_Search_PartNumber_DoWork(object sender, DoWorkEventArgs e)
@@ -4256,7 +4256,7 @@ public partial class Form_main
 
     private void PictureBox_Carfax_MouseUp(object sender, MouseEventArgs e)
     {
-        // Left empty: calls the Carfax vehicle-history service; no stand-in.
+        // Left empty: its code is not in the source (it would show the vehicle's Carfax history; stand-in: stubs/CarfaxServer.cs).
     }
 
     private void PictureBox_SearchCustomers_Click(object sender, EventArgs e)
@@ -5106,7 +5106,7 @@ public partial class Form_main
 
     private void picturebox_carfax_hover(object sender, EventArgs e)
     {
-        // Left empty: calls the Carfax vehicle-history service; no stand-in.
+        // Left empty: its code is not in the source.
     }
     private void AssignTechToolStripMenuItem_Click(object sender, EventArgs e)
     {
