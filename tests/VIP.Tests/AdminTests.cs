@@ -125,8 +125,12 @@ namespace VIP.Tests
             using (var dialogs = new Local.Dialogs())
             {
                 container.SetupOilChangeStickerPrinterToolStripMenuItem.PerformClick();
+                Assert.Equal("BROTHER TD-4520TN SETUP", MyProject.Forms.Form_OilChangePrinterSettings.Label_Title.Text);
+                Assert.StartsWith("Step 1: Install the TD-4520TN", MyProject.Forms.Form_OilChangePrinterSettings.Label_Step1.Text);
+                container.StickerPrinterBrotherQL810W800InstallationToolStripMenuItem.PerformClick();
+                Assert.Equal("BROTHER QL-810W SETUP", MyProject.Forms.Form_OilChangePrinterSettings.Label_Title.Text);
                 container.SubscribeToOurChannelToolStripMenuItem.PerformClick();
-                Assert.Equal("Form_OilChangePrinterSettings", dialogs.Names.First());
+                Assert.Equal(new[] { "Form_OilChangePrinterSettings", "Form_OilChangePrinterSettings" }, dialogs.Names.Take(2));
             }
         }
     }
