@@ -76,7 +76,7 @@ namespace VIP
             string[] LinkTexts = { "Custom label size", "Getting the printer ready", "Print an appointment card" };
             for (int i = 0; i < Links.Length; i++)
             {
-                Links[i].Font = new System.Drawing.Font("Microsoft Sans Serif", 11f, System.Drawing.FontStyle.Bold);
+                Links[i].Font = new System.Drawing.Font("Microsoft Sans Serif", 9f, System.Drawing.FontStyle.Bold);
                 Links[i].LinkColor = System.Drawing.Color.DodgerBlue;
                 Links[i].Location = new System.Drawing.Point(30 + i * 195, 265);
                 Links[i].Size = new System.Drawing.Size(190, 24);
