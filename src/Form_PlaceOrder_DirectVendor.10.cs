@@ -160,7 +160,8 @@ namespace VIP
                 try
                 {
                     SQLConn.Open();
-                    var SQLnewCmd = new MySqlCommand("INSERT INTO purchased_orders(EstimateID,VehicleID,Vehicle,VendorID,VendorName,Status,Created,TimeCreated,PoNumber, Qty,Total) VALUES(@EstimateID,@VehicleID,@Vehicle,@VendorID,@VendorName,@Status,@Created,@TimeCreated,@PoNumber,@Qty,@Total);SELECT LAST_INSERT_ID()", SQLConn);
+                    // The shop's own order from a vendor: 'Customer', the type the Purchase Orders report reads.
+                    var SQLnewCmd = new MySqlCommand("INSERT INTO purchased_orders(Type,EstimateID,VehicleID,Vehicle,VendorID,VendorName,Status,Created,TimeCreated,PoNumber, Qty,Total) VALUES('Customer',@EstimateID,@VehicleID,@Vehicle,@VendorID,@VendorName,@Status,@Created,@TimeCreated,@PoNumber,@Qty,@Total);SELECT LAST_INSERT_ID()", SQLConn);
                     Add_Parameter(SQLnewCmd, "@EstimateID", Purchased_Order.EstimateID);
                     Add_Parameter(SQLnewCmd, "@VehicleID", Purchased_Order.VehicleID);
                     Add_Parameter(SQLnewCmd, "@Vehicle", Purchased_Order.Vehicle);
@@ -175,14 +176,16 @@ namespace VIP
                     int OrderID = Conversions.ToInteger(SQLnewCmd.ExecuteScalar());
                     e.Result = OrderID;
                     var SQLcmd = new MySqlCommand { Connection = SQLConn };
+                    // The vendors' carts (Populate_*_Cart) hold each estimate line's ID in column 1, which Load_IDS
+                    // hands on as CartID: the line's row holds its cart row's CartID.
                     foreach (var Item in ShoppingCart_List)
                     {
                         SQLcmd.Parameters.Clear();
                         Add_Parameter(SQLcmd, "@OrderID", OrderID);
-                        Add_Parameter(SQLcmd, "@CartID", Item.CartID);
-                        SQLcmd.CommandText = "UPDATE shopping_cart Set IsOrdered ='1',OrderID =@OrderID WHERE CartID=@CartID";
+                        Add_Parameter(SQLcmd, "@PartsLabor_ID", Item.CartID);
+                        SQLcmd.CommandText = "UPDATE shopping_cart Set IsOrdered ='1',OrderID =@OrderID WHERE CartID=(SELECT CartID FROM estimate_partslabor WHERE PartsLabor_ID=@PartsLabor_ID)";
                         SQLcmd.ExecuteNonQuery();
-                        SQLcmd.CommandText = "UPDATE estimate_partslabor Set Tech ='Ordered', ProductID ='Ordered' WHERE CartID=@CartID";
+                        SQLcmd.CommandText = "UPDATE estimate_partslabor Set Tech ='Ordered', ProductID ='Ordered' WHERE PartsLabor_ID=@PartsLabor_ID";
                         SQLcmd.ExecuteNonQuery();
                     }
                 }
@@ -199,6 +202,8 @@ namespace VIP
             {
                 foreach (ListViewItem Row in ListView_Cart.Items)
                     Row.SubItems[14].Text = "Ordered";
+                // The estimate screen reloads its lines, now Ordered, so that no cart takes them again.
+                My.MyProject.Forms.Form_main.Load_PartsLabor(false, 0);
                 Label_Notification.ForeColor = Color.MediumSeaGreen;
                 Label_Notification.Text = "Order placed, PO # " + Purchased_Order.PoNumber;
                 Button_PlaceOrder.Text = "Exit";

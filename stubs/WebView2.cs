@@ -4,14 +4,17 @@
 // the program calls and raises CoreWebView2InitializationCompleted and NavigationCompleted the way the
 // real control does, so the forms' code around the browser runs. ExecuteScriptAsync answers "null",
 // WebView2's answer for a script without a result. A page of this machine (the local replacement
-// server, stubs/outside_server.py) is fetched as plain text: its links are shown, each a LinkLabel that
-// navigates, and a literal chrome.webview.postMessage("...") call in it is raised as WebMessageReceived,
-// the way a page's script posts to the program. No other script runs and nothing else is drawn.
+// server, stubs/outside_server.py) is fetched as plain text on a connection of its own, as a browser
+// does: its links are shown, each a LinkLabel that navigates, and a literal
+// chrome.webview.postMessage("...") call in it is raised as WebMessageReceived, the way a page's script
+// posts to the program. No other script runs and nothing else is drawn.
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
@@ -60,22 +63,28 @@ namespace Microsoft.Web.WebView2.WinForms
             }
         }
 
-        /// <summary>Shows the links of a page of this machine and raises the message its script posts.</summary>
-        private void Load_Page()
+        /// <summary>
+        /// Shows the links of a page of this machine and raises the message its script posts. The page is
+        /// fetched off the UI thread on a connection of its own, as a browser does: not through the
+        /// program's HTTP connections (System.Net's few a host), and never waiting without end.
+        /// </summary>
+        private async void Load_Page()
         {
             Controls.Clear();
-            if (source == null || !source.IsLoopback || !source.Scheme.StartsWith("http"))
+            var address = source;
+            if (address == null || !address.IsLoopback || address.Scheme != "http")
                 return;
             string page;
             try
             {
-                using (var client = new WebClient())
-                    page = client.DownloadString(source);
+                page = await Task.Run(() => Fetch_Page(address));
             }
-            catch (WebException)
+            catch (Exception ex) when (ex is IOException || ex is SocketException || ex is AggregateException || ex is TimeoutException)
             {
                 return;
             }
+            if (page == null || address != source)
+                return;
             int top = 10;
             foreach (Match link in Regex.Matches(page, "<a href=\"([^\"]*)\">(.*?)</a>", RegexOptions.Singleline))
             {
@@ -88,6 +97,23 @@ namespace Microsoft.Web.WebView2.WinForms
             Match message = Regex.Match(page, "chrome\\.webview\\.postMessage\\(\"([^\"]*)\"\\)");
             if (message.Success)
                 WebMessageReceived?.Invoke(this, new CoreWebView2WebMessageReceivedEventArgs(message.Groups[1].Value));
+        }
+
+        /// <summary>GETs the page over its own socket (HTTP/1.0, no keep-alive); null unless the answer is 200.</summary>
+        private static string Fetch_Page(Uri address)
+        {
+            using (var client = new TcpClient())
+            {
+                if (!client.ConnectAsync(address.Host, address.Port).Wait(10000))
+                    throw new TimeoutException();
+                client.ReceiveTimeout = client.SendTimeout = 10000;
+                var stream = client.GetStream();
+                byte[] request = Encoding.ASCII.GetBytes("GET " + address.PathAndQuery + " HTTP/1.0\r\nHost: " + address.Authority + "\r\nConnection: close\r\n\r\n");
+                stream.Write(request, 0, request.Length);
+                string answer = new StreamReader(stream, Encoding.UTF8).ReadToEnd();
+                int body = answer.IndexOf("\r\n\r\n");
+                return Regex.IsMatch(answer, "^HTTP/1\\.[01] 200 ") && body >= 0 ? answer.Substring(body + 4) : null;
+            }
         }
 
         /// <summary>Creates CoreWebView2 once and raises CoreWebView2InitializationCompleted.</summary>

@@ -239,7 +239,7 @@ namespace VIP
                     Stream requestStream = Request.GetRequestStream();
                     requestStream.Write(bytes, 0, bytes.Length);
                     requestStream.Close();
-                    var Response = (HttpWebResponse)Request.GetResponse();
+                    using (var Response = (HttpWebResponse)Request.GetResponse())
                     if (Response.StatusCode == HttpStatusCode.OK)
                     {
                         {
