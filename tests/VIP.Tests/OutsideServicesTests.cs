@@ -148,16 +148,22 @@ namespace VIP.Tests
         }
 
         [Fact]
-        public void AutoZoneCatalogue_APartPicked_IsWrittenToTheCartAndTheEstimate()
+        public void AutoZoneCatalogue_OpenedAgain_APartPicked_IsWrittenToTheCartAndTheEstimate()
         {
-            // Opened as the vendors menu opens it, for the estimate on the estimate screen.
+            // Opened as the vendors menu opens it, for the estimate on the estimate screen: three times, as
+            // each opening's setup request must leave the program's few connections to the server free.
             var main = Local.SignIn();
             main.Estimate.EstimateID = new Random().Next(100000000, 999999999).ToString();
-            MyProject.Forms.Form_AutoZoneWebView2 = null;
-            var f = MyProject.Forms.Form_AutoZoneWebView2;
-            f.Vendor = new Class_Vendors_Direct { ID = "1", Name = "AutoZone", Username = "shop1", Password = "secret1" };
-            f.Show();
-            Local.WaitFor(() => f.WebView.Controls.OfType<LinkLabel>().Any());
+            Form_AutoZoneWebView2 f = null;
+            for (int opening = 0; opening < 3; opening++)
+            {
+                f?.Close();
+                MyProject.Forms.Form_AutoZoneWebView2 = null;
+                f = MyProject.Forms.Form_AutoZoneWebView2;
+                f.Vendor = new Class_Vendors_Direct { ID = "1", Name = "AutoZone", Username = "shop1", Password = "secret1" };
+                f.Show();
+                Local.WaitFor(() => f.WebView.Controls.OfType<LinkLabel>().Any());
+            }
             var brakePads = f.WebView.Controls.OfType<LinkLabel>().First(l => l.Text.Contains("MKD1210"));
             typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(brakePads, new object[] { new LinkLabelLinkClickedEventArgs(brakePads.Links[0]) });
 
@@ -165,6 +171,41 @@ namespace VIP.Tests
             object cartID = Local.Scalar("SELECT CartID FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID);
             Assert.Equal("DUR MKD1210 32.50 54.99 1", Convert.ToString(Local.Scalar("SELECT CONCAT_WS(' ', MfrCode, PartNumber, Cost, List, Qty) FROM shopping_cart WHERE CartID=@C", "@C", cartID)));
             Assert.Equal("Part MKD1210 Online:AZ", Convert.ToString(Local.Scalar("SELECT CONCAT_WS(' ', Type, PartNumber, ProductID) FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID)));
+        }
+
+        [Fact]
+        public void AutoZoneOrder_OfTheEstimatesLine_MarksTheLineAndItsCartRowOrdered_AndKeepsTheOrdersTypeAndVendor()
+        {
+            using (Local.Keep("vendors_direct", "Name='AutoZone'", "Name"))
+            {
+                Local.Scalar("INSERT INTO vendors_direct(Name,IntegerationType) SELECT 'AutoZone','AutoZone' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM vendors_direct WHERE Name='AutoZone')");
+                var main = Local.SignIn();
+                string estimate = main.Estimate.EstimateID = new Random().Next(100000000, 999999999).ToString();
+                // A line the catalogue wrote: its cart row, and the line that holds the row's CartID (another ID).
+                object cart = Local.Scalar("INSERT INTO shopping_cart(EstimateID,VendorName,MfrCode,PartNumber,Cost,Qty) VALUES(@E,'AutoZone','STP','OF5','4.25','1'); SELECT LAST_INSERT_ID()", "@E", estimate);
+                object line;
+                do line = Local.Scalar("INSERT INTO estimate_partslabor(EstimateID,Type,Code,Vendor,PartNumber,Description,Cost,Sell,Qty,ProductID,CartID) VALUES(@E,'Part','STP','AutoZone','OF5','Oil filter','4.25','8.49','1','Online:AZ',@C); SELECT LAST_INSERT_ID()", "@E", estimate, "@C", cart);
+                while (Convert.ToInt64(line) == Convert.ToInt64(cart));
+                main.Load_PartsLabor(false, 0);
+                Local.WaitFor(() => !main.BackgroundWorker_ReadLoad_PartsLabor.IsBusy && main.ListView_Parts.Items.Count > 0);
+
+                // The estimate screen's Place Order, its AutoZone cart, Check Availability, then Place Order.
+                MyProject.Forms.Form_PlaceOrder_DirectVendor = null;
+                var f = MyProject.Forms.Form_PlaceOrder_DirectVendor;
+                f.Show();
+                Local.WaitFor(() => !f.BackgroundWorker_ReadVendors.IsBusy && !f.Timer_Load_Cart.Enabled && !f.BackgroundWorker_Read_ShoppingCart.IsBusy);
+                f.Button_AutoZone.PerformClick();
+                Local.WaitFor(() => f.ListView_Cart.Items.Count > 0 && f.Button_PlaceOrder.BackColor == Color.DodgerBlue);
+                f.Button_PlaceOrder.PerformClick();
+                Local.WaitFor(() => f.Button_PlaceOrder.BackColor == Color.MediumSeaGreen && f.Button_PlaceOrder.Enabled);
+                f.Button_PlaceOrder.PerformClick();
+                Local.WaitFor(() => f.Button_PlaceOrder.Text == "Exit");
+
+                object order = Local.Scalar("SELECT OrderID FROM purchased_orders WHERE EstimateID=@E", "@E", estimate);
+                Assert.Equal("Customer " + Local.Scalar("SELECT MAX(ID) FROM vendors_direct WHERE Name='AutoZone'"), Local.Scalar("SELECT CONCAT_WS(' ', Type, VendorID) FROM purchased_orders WHERE OrderID=@O", "@O", order));
+                Assert.Equal("1 " + order, Local.Scalar("SELECT CONCAT_WS(' ', IsOrdered, OrderID) FROM shopping_cart WHERE CartID=@C", "@C", cart));
+                Assert.Equal("Ordered Ordered", Local.Scalar("SELECT CONCAT_WS(' ', ProductID, Tech) FROM estimate_partslabor WHERE PartsLabor_ID=@L", "@L", line));
+            }
         }
     }
 }
