@@ -485,6 +485,11 @@ public partial class Form_BrakesTiresMeasurement : Form
     private void Button_Submit_Brakes_Click(object sender, EventArgs e)
     {
         Module_Keyboard_Status.Hide_VIP_Keyboard();
+        if (sender == Button_Submit_Brakes && Label_Measurements_Tires.Text.StartsWith("Tire Tread Depth Measurement"))
+        {
+            Send_Both_To_Diagnosis(e);
+            return;
+        }
 
         // Get current text from the front note
         string currentText = VIP.My.MyProject.Forms.Form_main.TextBox_FrontNote.Text;
@@ -543,9 +548,8 @@ public partial class Form_BrakesTiresMeasurement : Form
 
         }
 
-        // Only the brake summary is written here. The tire block is written by its own submit
-        // button.
-        Close();
+        if (sender == Button_Submit_Brakes)
+            Close();
     }
 
     private void ExtractAndFillACInspection(string text)
@@ -893,6 +897,11 @@ public partial class Form_BrakesTiresMeasurement : Form
     private void Button_Submit_Tire_Click(object sender, EventArgs e)
     {
         Module_Keyboard_Status.Hide_VIP_Keyboard();
+        if (sender == Button_Submit_Tire && Label_Measurements_Brakes.Text.StartsWith("Brake Measurements"))
+        {
+            Send_Both_To_Diagnosis(e);
+            return;
+        }
 
         // Get current text from the front note
         string currentText = VIP.My.MyProject.Forms.Form_main.TextBox_FrontNote.Text;
@@ -949,7 +958,26 @@ public partial class Form_BrakesTiresMeasurement : Form
             }
         }
 
-        Close();
+        if (sender == Button_Submit_Tire)
+            Close();
     }
 
+    // The readings of both panels go to the diagnosis note, whichever panel's button is pressed. A block is
+    // replaced from its heading to the note's end, so the block that stands first in the note is written first.
+    private void Send_Both_To_Diagnosis(EventArgs e)
+    {
+        string Note = VIP.My.MyProject.Forms.Form_main.TextBox_FrontNote.Text;
+        int Brakes = Note.IndexOf("Brake Measurements"), Tires = Note.IndexOf("Tire Tread Depth Measurement");
+        if (Brakes >= 0 && (Tires < 0 || Brakes < Tires))
+        {
+            Button_Submit_Brakes_Click(Panel_Brakes, e);
+            Button_Submit_Tire_Click(Panel_Tires, e);
+        }
+        else
+        {
+            Button_Submit_Tire_Click(Panel_Tires, e);
+            Button_Submit_Brakes_Click(Panel_Brakes, e);
+        }
+        Close();
+    }
 }

@@ -707,6 +707,13 @@ namespace VIP
         private void Button_PayCredicardOption_Click(object sender, EventArgs e)
         {
             Module_Keyboard_Status.Hide_VIP_Keyboard();
+            // The amount may be changed after the card panel opened: Button_CreditCard_Click's rule holds for the amount paid.
+            if (Conversion.Val(TextBox_Amount.Text) > Conversion.Val(TextBox_BalanceDue.Text))
+            {
+                Label_Notification.Text = "You can't enter a Payment Amount greater than Balance Due !";
+                Timer_ClearNotification.Start();
+                return;
+            }
             Button_PayCredicard.Enabled = false;
             if (!Is_Fleet)
             {

@@ -898,7 +898,8 @@ public partial class Form_main
                 command.Parameters.AddWithValue("@VehicleID", Vehicle.VehicleID);
                 command.Parameters.AddWithValue("@CustomerName", Label_Name.Text);
                 command.Parameters.AddWithValue("@Email", Label_Email.Text);
-                command.Parameters.AddWithValue("@Vehicle", Label_VehicleDescription.Text);
+                // Year@Make@Model@VIN@Plate@Unit, as the quote lines keep it and the board's quotes view splits it.
+                command.Parameters.AddWithValue("@Vehicle", Vehicle.Year.Replace("@", "") + "@" + Vehicle.Make.Replace("@", "") + "@" + Vehicle.Model.Replace("@", "") + "@" + Vehicle.VIN.Replace("@", "") + "@" + Vehicle.PlateNumber.Replace("@", "") + "@" + Vehicle.UnitNumber.Replace("@", ""));
                 command.Parameters.AddWithValue("@Created", DateTime.Now.ToString("yyyy-MM-dd"));
                 command.ExecuteNonQuery();
                 e.Result = 1;
@@ -1936,10 +1937,15 @@ public partial class Form_main
             double Paid = 0d;
             foreach (var Payment in Payments_List)
                 Paid += Conversion.Val(Payment.Amount);
-            Invoice.BalanceDue = Strings.Format(Conversion.Val(TextBox_Total.Text.Replace(ShopSetup.Currency, "").Trim()) - Paid, "0.00");
-            TextBox_BalanceDue.Text = Invoice.BalanceDue;
-            if (!BackgroundWorker_Update_Payments_BalanceDue.IsBusy)
-                BackgroundWorker_Update_Payments_BalanceDue.RunWorkerAsync();
+            // A refunded invoice keeps the credit its refund payment wrote (Form_NewPayment.Prepare_Payment);
+            // its total on screen is shown negated, so it gives no balance.
+            if (Conversion.Val(Invoice.Is_Refunded) != 1d)
+            {
+                Invoice.BalanceDue = Strings.Format(Conversion.Val(TextBox_Total.Text.Replace(ShopSetup.Currency, "").Trim()) - Paid, "0.00");
+                TextBox_BalanceDue.Text = Invoice.BalanceDue;
+                if (!BackgroundWorker_Update_Payments_BalanceDue.IsBusy)
+                    BackgroundWorker_Update_Payments_BalanceDue.RunWorkerAsync();
+            }
         }
         else
         {
@@ -4928,7 +4934,8 @@ public partial class Form_main
     private void Timer_Show_GroupBox_Notifications_Tick(object sender, EventArgs e)
     {
         // Started as an oil line is shown (Load_ListView_PartsOnly): an oil grade or type on the estimate
-        // shows in the notifications panel with the filter line's part number and the oil line's quantity;
+        // shows in the notifications panel with the oil filter line's part number and the oil line's quantity
+        // (told apart as Prepare_Part codes them: Code32 an oil filter, Code31 an oil that is no filter);
         // a click on one of them opens the sticker (CustomTextboxContainer_Oil*_Data_Click).
         Timer_Show_GroupBox_Notifications.Stop();
         Group_Notificatoins.OilViscosity = (Get_Oil_Brand() + " " + Get_Oil_Viscosity().Replace("none", "")).Trim();
@@ -4941,9 +4948,10 @@ public partial class Form_main
             if (Item.SubItems.Count < 11 || Operators.CompareString(Item.SubItems[2].Text, "Part", false) != 0)
                 continue;
             string Description = Strings.LCase(Item.SubItems[6].Text);
-            if (Description.Contains("filter") && Group_Notificatoins.OilFilter.Length == 0)
+            string Code = Item.SubItems[3].Text;
+            if ((Code == "Code32" || Description.Contains("oil filter")) && Group_Notificatoins.OilFilter.Length == 0)
                 Group_Notificatoins.OilFilter = Item.SubItems[5].Text.Replace("none", "").Trim().Length == 0 ? Item.SubItems[6].Text : Item.SubItems[5].Text;
-            else if (Description.Contains("oil") && Group_Notificatoins.OilCapacity.Length == 0)
+            else if ((Code == "Code31" || Description.Contains("oil") && !Description.Contains("filter")) && Group_Notificatoins.OilCapacity.Length == 0)
                 Group_Notificatoins.OilCapacity = Item.SubItems[10].Text;
         }
         CustomTextboxContainer_OilViscosity_Data.Text = Group_Notificatoins.OilViscosity;
