@@ -9,6 +9,20 @@ namespace VIP.Tests
     {
         static InspectionTests() => Local.UseTestServer();
 
+        // The oil panel of the estimate screen: an air filter is no oil filter, an oil filter's quantity no capacity.
+        [Fact]
+        public void OilPanel_ShowsTheOilFiltersPartAndTheOilsQuantity()
+        {
+            var main = EstimateTests.QuickEstimate();
+            EstimateTests.AddLine(main, "Part:", "Air Filter", "20", "1", "N");
+            main.TextBox_PartNumber.Text = "OF-77";
+            EstimateTests.AddLine(main, "Part:", "Oil Filter", "10", "1", "N");
+            EstimateTests.AddLine(main, "Part:", "5W-30 Full Synthetic Oil", "8", "5", "N");
+            Local.WaitFor(() => !main.Timer_Show_GroupBox_Notifications.Enabled && main.CustomTextboxContainer_OilCapacity_Data.Text.Length > 0);
+            Assert.Equal("OF-77", main.CustomTextboxContainer_OilFilter_Data.Text);
+            Assert.Equal("5", main.CustomTextboxContainer_OilCapacity_Data.Text);
+        }
+
         [Fact]
         public void OilChangeSticker_Closing_SavesTheVehiclesOilSpecs()
         {

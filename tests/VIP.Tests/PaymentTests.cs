@@ -34,6 +34,31 @@ namespace VIP.Tests
             Assert.Equal("0", Local.Scalar("SELECT Is_FullyPaid FROM invoices_list WHERE InvoiceID=@id", "@id", id).ToString());
         }
 
+        // The amount raised after the card panel opened is refused as the panel's opening refuses it.
+        [Fact]
+        public void CardPayment_OverTheBalance_IsRefused()
+        {
+            var main = EstimateTests.Invoiced("Radiator", "320");
+            string id = main.Invoice.InvoiceID;
+            string said = null;
+            using (new Local.OnShown<Form_Shadow>(shadow => shadow.FM.Shown += (s, e) => shadow.FM.BeginInvoke(new Action(() =>
+            {
+                var pay = (Form_NewPayment)shadow.FM;
+                pay.Button_Card.PerformClick();
+                pay.TextBox_Amount.Text = "400";
+                pay.Button_PayCredicard.PerformClick();
+                said = pay.Label_Notification.Text;
+                var clock = System.Diagnostics.Stopwatch.StartNew();
+                CloseWhen(pay, () => clock.ElapsedMilliseconds > 1000);
+            }))))
+            {
+                main.Button_PayInvoice.PerformClick();
+            }
+            Assert.Equal("You can't enter a Payment Amount greater than Balance Due !", said);
+            Assert.Equal(0L, (long)Local.Scalar("SELECT COUNT(*) FROM invoice_payments WHERE InvoiceID=@id", "@id", id));
+            Assert.Equal("320.00", Local.Scalar("SELECT BalanceDue FROM invoices_list WHERE InvoiceID=@id", "@id", id).ToString());
+        }
+
         // Pay Invoice on Form_main opens Form_NewPayment over Form_Shadow; there the cashier types
         // the amount, picks cash and pays. The dialog is closed once the payment is written.
         internal static void PayCash(Form_main main, string amount)

@@ -172,6 +172,39 @@ namespace VIP.Tests
             Assert.DoesNotContain("Tire", Convert.ToString(Local.Scalar("SELECT Complaint FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID)));
         }
 
+        // Tire depths typed first, then the brakes panel's Send to Diagnosis: both reach the note.
+        [Fact]
+        public void TireAndBrakeReadings_SentFromTheBrakesPanel_BothReachTheNote()
+        {
+            var main = EstimateTests.QuickEstimate();
+            var measure = VIP.My.MyProject.Forms.Form_BrakesTiresMeasurement;
+            measure.Show();
+            measure.TextBox_LF_Tire.Text = "7";
+            measure.TextBox_RF_Tire.Text = "6";
+            measure.TextBox_LR_Tire.Text = "4";
+            measure.TextBox_RR_Tire.Text = "2";
+            ((Button)measure.Controls.Find("Button_BrakesMeasurements", false)[0]).PerformClick();
+            measure.TextBox_LF_Outer.Text = "8.00";
+            measure.TextBox_LF_Rotor.Text = "26.00";
+            measure.Button_Submit_Brakes.PerformClick();
+            Local.WaitFor(() => Convert.ToString(Local.Scalar("SELECT Diagnosis FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID)).Contains("LF: Outer Pad: 8.00 mm"));
+            Assert.Contains("RR Tire: 2/32", Convert.ToString(Local.Scalar("SELECT Diagnosis FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID)));
+        }
+
+        // A refunded invoice keeps the credit its refund wrote when its payments are read again.
+        [Fact]
+        public void RefundedInvoice_PaymentsReadAgain_KeepsItsCreditBalance()
+        {
+            var main = OpenInvoice("90.00", "0.00");
+            string id = main.Invoice.InvoiceID;
+            Local.Scalar("UPDATE invoices_list SET BalanceDue='90.00', Is_Refunded='1', Status='Refunded' WHERE InvoiceID=@id", "@id", id);
+            main.Invoice.Is_Refunded = "1";
+            main.TextBox_Total.Text = "$-90.00";
+            main.Update_Remote_Payments();
+            Local.WaitFor(() => !main.BackgroundWorker_ReadPayments.IsBusy && !main.BackgroundWorker_Update_Payments_BalanceDue.IsBusy);
+            Assert.Equal("90.00", Local.Scalar("SELECT BalanceDue FROM invoices_list WHERE InvoiceID=@id", "@id", id).ToString());
+        }
+
         [Fact]
         public void ServiceChecklist_PassedAndAttached_IsALineOfTheJob()
         {

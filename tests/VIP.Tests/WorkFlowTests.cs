@@ -25,6 +25,31 @@ namespace VIP.Tests
             Local.WaitFor(() => board.ListView_Estimates.Items.Cast<ListViewItem>().Any(row => row.SubItems.Count > 2 && Conversion.Val(row.SubItems[2].Text) == Conversion.Val(id)));
         }
 
+        // A job declined on the estimate screen shows on the board's quotes view with its vehicle.
+        [Fact]
+        public void DeclinedJob_ShowsOnTheQuotesViewWithItsVehicle()
+        {
+            var main = EstimateTests.QuickEstimate();
+            string vehicle = Convert.ToString(Local.Scalar("INSERT INTO vehicles_list(CustomerID,Year,Make,Model) VALUES(0,'2016','Mazda','CX-5'); SELECT LAST_INSERT_ID()"));
+            main.Vehicle = new Class_Vehicles { VehicleID = vehicle, Year = "2016", Make = "Mazda", Model = "CX-5", VIN = "none", PlateNumber = "DQ" + vehicle, UnitNumber = "none" };
+            EstimateTests.AddLine(main, "Part:", "Declined wipers", "30", "1", "N");
+            main.Prepare_TransferJob(Convert.ToInt32(Local.Scalar("SELECT MAX(JobID) FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID)));
+            Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM estimate_quotes WHERE VehicleID=@V", "@V", vehicle)) == 1);
+            var container = VIP.My.MyProject.Forms.Form_MainContainer;
+            container.Load_WorkFlow_AS = "InProgress Estimates";
+            container.Open_WorkFlow();
+            var board = VIP.My.MyProject.Forms.Form_WorkFlow;
+            ListViewItem row = null;
+            Local.WaitFor(() =>
+            {
+                row = board.ListView_Estimates.Items.Cast<ListViewItem>().FirstOrDefault(item => item.SubItems.Count > 12 && item.SubItems[4].Text == vehicle);
+                if (row == null && !board.Timer_LoadQuotes.Enabled && !board.BackgroundWorker_LoadQuotes.IsBusy)
+                    typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(board.LinkLabel_ShowQuotes, new object[] { new LinkLabelLinkClickedEventArgs(null) });
+                return row != null;
+            });
+            Assert.Equal(new[] { "2016", "Mazda", "CX-5", "DQ" + vehicle }, new[] { row.SubItems[8].Text, row.SubItems[9].Text, row.SubItems[10].Text, row.SubItems[12].Text });
+        }
+
         // A quote on the board's quotes view opens the estimate screen in quote mode with the
         // vehicle's quoted lines, and its Transfer puts nothing onto an estimate of another vehicle.
         [Fact]
