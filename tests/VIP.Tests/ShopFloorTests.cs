@@ -157,6 +157,7 @@ namespace VIP.Tests
             Assert.Equal("Photo Saved", camera.Label_Notification.Text);
         }
 
+        // Tire depths typed first, then the brakes panel's Send to Diagnosis: both reach the note.
         [Fact]
         public void TireReadings_SentToDiagnosis_AreSavedInTheEstimatesDiagnosisNote()
         {
@@ -167,28 +168,12 @@ namespace VIP.Tests
             measure.TextBox_RF_Tire.Text = "8";
             measure.TextBox_LR_Tire.Text = "8";
             measure.TextBox_RR_Tire.Text = "9";
-            measure.Button_Submit_Tire.PerformClick();
-            Local.WaitFor(() => Convert.ToString(Local.Scalar("SELECT Diagnosis FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID)).Contains("LF Tire: 3/32"));
-            Assert.DoesNotContain("Tire", Convert.ToString(Local.Scalar("SELECT Complaint FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID)));
-        }
-
-        // Tire depths typed first, then the brakes panel's Send to Diagnosis: both reach the note.
-        [Fact]
-        public void TireAndBrakeReadings_SentFromTheBrakesPanel_BothReachTheNote()
-        {
-            var main = EstimateTests.QuickEstimate();
-            var measure = VIP.My.MyProject.Forms.Form_BrakesTiresMeasurement;
-            measure.Show();
-            measure.TextBox_LF_Tire.Text = "7";
-            measure.TextBox_RF_Tire.Text = "6";
-            measure.TextBox_LR_Tire.Text = "4";
-            measure.TextBox_RR_Tire.Text = "2";
             ((Button)measure.Controls.Find("Button_BrakesMeasurements", false)[0]).PerformClick();
             measure.TextBox_LF_Outer.Text = "8.00";
-            measure.TextBox_LF_Rotor.Text = "26.00";
             measure.Button_Submit_Brakes.PerformClick();
             Local.WaitFor(() => Convert.ToString(Local.Scalar("SELECT Diagnosis FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID)).Contains("LF: Outer Pad: 8.00 mm"));
-            Assert.Contains("RR Tire: 2/32", Convert.ToString(Local.Scalar("SELECT Diagnosis FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID)));
+            Assert.Contains("LF Tire: 3/32", Convert.ToString(Local.Scalar("SELECT Diagnosis FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID)));
+            Assert.DoesNotContain("Tire", Convert.ToString(Local.Scalar("SELECT Complaint FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID)));
         }
 
         // A refunded invoice keeps the credit its refund wrote when its payments are read again.

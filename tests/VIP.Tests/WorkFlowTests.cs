@@ -35,18 +35,7 @@ namespace VIP.Tests
             EstimateTests.AddLine(main, "Part:", "Declined wipers", "30", "1", "N");
             main.Prepare_TransferJob(Convert.ToInt32(Local.Scalar("SELECT MAX(JobID) FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID)));
             Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM estimate_quotes WHERE VehicleID=@V", "@V", vehicle)) == 1);
-            var container = VIP.My.MyProject.Forms.Form_MainContainer;
-            container.Load_WorkFlow_AS = "InProgress Estimates";
-            container.Open_WorkFlow();
-            var board = VIP.My.MyProject.Forms.Form_WorkFlow;
-            ListViewItem row = null;
-            Local.WaitFor(() =>
-            {
-                row = board.ListView_Estimates.Items.Cast<ListViewItem>().FirstOrDefault(item => item.SubItems.Count > 12 && item.SubItems[4].Text == vehicle);
-                if (row == null && !board.Timer_LoadQuotes.Enabled && !board.BackgroundWorker_LoadQuotes.IsBusy)
-                    typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(board.LinkLabel_ShowQuotes, new object[] { new LinkLabelLinkClickedEventArgs(null) });
-                return row != null;
-            });
+            var row = QuoteRow(vehicle);
             Assert.Equal(new[] { "2016", "Mazda", "CX-5", "DQ" + vehicle }, new[] { row.SubItems[8].Text, row.SubItems[9].Text, row.SubItems[10].Text, row.SubItems[12].Text });
         }
 
@@ -60,11 +49,21 @@ namespace VIP.Tests
             string vehicle = Convert.ToString(Local.Scalar("INSERT INTO vehicles_list(CustomerID,Year,Make,Model) VALUES(@C,'2015','Ford','Focus'); SELECT LAST_INSERT_ID()", "@C", customer));
             string line = "Quoted brake pads " + vehicle;
             Local.Scalar("INSERT INTO estimate_quotes(CustomerID,VehicleID,JobID,Line,Type,Description,Sell,Qty,Total_Sell,CustomerName,Vehicle,Created) VALUES(@C,@V,1,1,'Labor',@D,'120.00','1','120.00','Quote Test','2015@Ford@Focus@none@none@none','2026-12-18')", "@C", customer, "@V", vehicle, "@D", line);
+            var row = QuoteRow(vehicle);
+            row.Focused = true;
+            VIP.My.MyProject.Forms.Form_WorkFlow.ListView_Estimates_Estimate_ClickMode();
+            Form_main main = null;
+            Local.WaitFor(() => (main = VIP.My.MyProject.Forms.Form_main).Quote_Selected && main.ListView_Parts.Items.Cast<ListViewItem>().Any(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(cell => cell.Text == line)));
+        }
+
+        // The board opened from the container, on its quotes view, and the row of the vehicle's quote there.
+        // The quotes load only once the board's first list has loaded: the link is clicked again until they show.
+        static ListViewItem QuoteRow(string vehicle)
+        {
             var container = VIP.My.MyProject.Forms.Form_MainContainer;
             container.Load_WorkFlow_AS = "InProgress Estimates";
             container.Open_WorkFlow();
             var board = VIP.My.MyProject.Forms.Form_WorkFlow;
-            // The quotes load only once the board's first list has loaded: the link is clicked again until they show.
             ListViewItem row = null;
             Local.WaitFor(() =>
             {
@@ -73,10 +72,7 @@ namespace VIP.Tests
                     typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(board.LinkLabel_ShowQuotes, new object[] { new LinkLabelLinkClickedEventArgs(null) });
                 return row != null;
             });
-            row.Focused = true;
-            board.ListView_Estimates_Estimate_ClickMode();
-            Form_main main = null;
-            Local.WaitFor(() => (main = VIP.My.MyProject.Forms.Form_main).Quote_Selected && main.ListView_Parts.Items.Cast<ListViewItem>().Any(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(cell => cell.Text == line)));
+            return row;
         }
     }
 }
