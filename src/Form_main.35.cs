@@ -898,8 +898,9 @@ public partial class Form_main
                 command.Parameters.AddWithValue("@VehicleID", Vehicle.VehicleID);
                 command.Parameters.AddWithValue("@CustomerName", Label_Name.Text);
                 command.Parameters.AddWithValue("@Email", Label_Email.Text);
-                // Year@Make@Model@VIN@Plate@Unit, as the quote lines keep it and the board's quotes view splits it.
-                command.Parameters.AddWithValue("@Vehicle", Vehicle.Year.Replace("@", "") + "@" + Vehicle.Make.Replace("@", "") + "@" + Vehicle.Model.Replace("@", "") + "@" + Vehicle.VIN.Replace("@", "") + "@" + Vehicle.PlateNumber.Replace("@", "") + "@" + Vehicle.UnitNumber.Replace("@", ""));
+                // Year@Make@Model@VIN@Plate@Unit, as the quote lines keep it and the board's quotes view splits it
+                // ("none" for a quick estimate, which has no vehicle yet).
+                command.Parameters.AddWithValue("@Vehicle", Conversion.Val(Vehicle.VehicleID) > 0d ? Vehicle.Year.Replace("@", "") + "@" + Vehicle.Make.Replace("@", "") + "@" + Vehicle.Model.Replace("@", "") + "@" + Vehicle.VIN.Replace("@", "") + "@" + Vehicle.PlateNumber.Replace("@", "") + "@" + Vehicle.UnitNumber.Replace("@", "") : "none");
                 command.Parameters.AddWithValue("@Created", DateTime.Now.ToString("yyyy-MM-dd"));
                 command.ExecuteNonQuery();
                 e.Result = 1;
