@@ -157,6 +157,7 @@ namespace VIP.Tests
             Assert.Equal("Photo Saved", camera.Label_Notification.Text);
         }
 
+        // Tire depths typed first, then the brakes panel's Send to Diagnosis: both reach the note.
         [Fact]
         public void TireReadings_SentToDiagnosis_AreSavedInTheEstimatesDiagnosisNote()
         {
@@ -167,9 +168,26 @@ namespace VIP.Tests
             measure.TextBox_RF_Tire.Text = "8";
             measure.TextBox_LR_Tire.Text = "8";
             measure.TextBox_RR_Tire.Text = "9";
-            measure.Button_Submit_Tire.PerformClick();
-            Local.WaitFor(() => Convert.ToString(Local.Scalar("SELECT Diagnosis FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID)).Contains("LF Tire: 3/32"));
+            ((Button)measure.Controls.Find("Button_BrakesMeasurements", false)[0]).PerformClick();
+            measure.TextBox_LF_Outer.Text = "8.00";
+            measure.Button_Submit_Brakes.PerformClick();
+            Local.WaitFor(() => Convert.ToString(Local.Scalar("SELECT Diagnosis FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID)).Contains("LF: Outer Pad: 8.00 mm"));
+            Assert.Contains("LF Tire: 3/32", Convert.ToString(Local.Scalar("SELECT Diagnosis FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID)));
             Assert.DoesNotContain("Tire", Convert.ToString(Local.Scalar("SELECT Complaint FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID)));
+        }
+
+        // A refunded invoice keeps the credit its refund wrote when its payments are read again.
+        [Fact]
+        public void RefundedInvoice_PaymentsReadAgain_KeepsItsCreditBalance()
+        {
+            var main = OpenInvoice("90.00", "0.00");
+            string id = main.Invoice.InvoiceID;
+            Local.Scalar("UPDATE invoices_list SET BalanceDue='90.00', Is_Refunded='1', Status='Refunded' WHERE InvoiceID=@id", "@id", id);
+            main.Invoice.Is_Refunded = "1";
+            main.TextBox_Total.Text = "$-90.00";
+            main.Update_Remote_Payments();
+            Local.WaitFor(() => !main.BackgroundWorker_ReadPayments.IsBusy && !main.BackgroundWorker_Update_Payments_BalanceDue.IsBusy);
+            Assert.Equal("90.00", Local.Scalar("SELECT BalanceDue FROM invoices_list WHERE InvoiceID=@id", "@id", id).ToString());
         }
 
         [Fact]
