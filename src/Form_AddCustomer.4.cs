@@ -215,21 +215,18 @@ namespace VIP
             Label_Email_Notification.Text = "";
         }
 
-        // After a customer is added in customers-only mode the boxes are emptied for the next one.
+        // After a customer is added in customers-only mode the form is reset for the next one
+        // (Timer_ResetForm empties the boxes and enables the save button again).
         private void Timer_Reload_Tick(object sender, EventArgs e)
         {
             Timer_Reload.Stop();
-            ClearTextBox();
-            foreach (TextBox Box in new[] { TextBox_Name, TextBox_Street, TextBox_City, TextBox_State, TextBox_Zip, TextBox_Email, TextBox_Memo, TextBox_TaxID })
-                Box.Clear();
-            MaskedTextBox_Cell.Clear();
-            MaskedTextBox_work.Clear();
             DisableCustomerSearch = false;
             NewCustomer = new Class_Customers();
             NewCustomer.CustomerType = "Person";
             NewCustomer.TaxClass = "Sales Tax";
-            Label_Notification.Text = "";
-            TextBox_Name.Focus();
+            Button_Save.Image = null;
+            Button_Save.Text = "Add Customer";
+            Timer_ResetForm.Start();
         }
     }
 }

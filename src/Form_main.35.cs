@@ -5629,15 +5629,17 @@ public partial class Form_main
         double cost = 0d;
         foreach (ListViewItem item in ListView_Parts.Items)
         {
-            if (item.SubItems.Count > 14 && item.SubItems[2].Text == "Labor")
-                cost += Conversion.Val(item.SubItems[14].Text);
+            if (item.SubItems.Count > 15 && item.SubItems[2].Text == "Labor")
+                cost += Conversion.Val(item.SubItems[15].Text);
         }
         return cost;
     }
 
     public void Profitability(string LaborCost)
     {
-        LinkLabel_EstimateProfit.Text = "Profit: " + Strings.Format(Conversion.Val(TextBox_SubTotal.Text) - Conversion.Val(LaborCost), "0.00");
+        // As the reports count it: the subtotal less the parts', tires', sublet and labor costs.
+        double Cost = Conversion.Val(Estimate.PartsCost) + Conversion.Val(Estimate.TiresCost) + Conversion.Val(Estimate.SubletCost) + Conversion.Val(LaborCost);
+        LinkLabel_EstimateProfit.Text = "Profit: " + Strings.Format(Conversion.Val(TextBox_SubTotal.Text) - Cost, "0.00");
     }
 
     public object FL_Statement()
@@ -5663,10 +5665,6 @@ public partial class Form_main
 
     public void Clear_Controls(bool All)
     {
-        ListView_Parts.Items.Clear();
-        TextBox_SubTotal.Clear();
-        TextBox_Taxes.Clear();
-        TextBox_Total.Clear();
         if (All)
             Clear_Adding_Parts();
     }
