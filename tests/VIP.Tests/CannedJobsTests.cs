@@ -135,6 +135,31 @@ namespace VIP.Tests
             Assert.Equal(name, MyProject.Forms.Form_main.Button_QuickButton6.Text);   // the estimate screen's button takes the name
         }
 
+        // A press (mouse down and up) on the estimate screen's quick button 5, as the user clicks it.
+        private static void Press(Form_main main)
+        {
+            int lines = main.ListView_Parts.Items.Count;
+            var args = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
+            foreach (string handler in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(Control).GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main.Button_QuickButton5, new object[] { args });
+            Local.WaitFor(() => !main.BackgroundWorker_AddPart.IsBusy && main.ListView_Parts.Items.Count > lines);
+        }
+
+        [Fact]
+        public void QuickButton_PressedTwice_AddsLinesOneAndTwo_AndTheProfitCountsTheirCost()
+        {
+            Local.Scalar("UPDATE quick_buttons SET Name='Wiper', Type='Part', Description='Wiper Blade', Cost='8.00', Sell='24.00', Qty='1', Disc='_', TaxRate='N', Total_Sell='24.00', JobID=0 WHERE ID=5");
+            var main = QuickEstimate();
+            Press(main);
+            Press(main);
+
+            string where = " FROM estimate_partslabor WHERE EstimateID=@E";
+            Assert.Equal("1,2", Local.Scalar("SELECT GROUP_CONCAT(Line ORDER BY Line)" + where, "@E", main.Estimate.EstimateID));
+            Assert.Equal(48m, Convert.ToDecimal(Local.Scalar("SELECT SUM(Total_Sell)" + where, "@E", main.Estimate.EstimateID)));
+            Assert.Equal("48.00", main.TextBox_SubTotal.Text);
+            Assert.Equal("Profit: 32.00", main.LinkLabel_EstimateProfit.Text);   // 48 sold less 2 x 8 of parts' cost
+        }
+
         [Fact]
         public void QuickButton_WithoutAName_IsNotSaved()
         {

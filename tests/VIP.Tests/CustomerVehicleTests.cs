@@ -29,6 +29,13 @@ namespace VIP.Tests
             Assert.Equal("Springfield", Local.Scalar("SELECT City FROM customers_list WHERE Name=@n", "@n", name));
             Assert.Equal("Person", Local.Scalar("SELECT CustomerType FROM customers_list WHERE Name=@n", "@n", name));
             Assert.Equal("Cell", Local.Scalar("SELECT CellLabel FROM customers_list WHERE Name=@n", "@n", name));
+
+            // A second customer saved from the same window.
+            Local.WaitFor(() => f.Button_Save.Enabled);
+            f.TextBox_Name.Text = name + " 2";
+            f.Button_Save.PerformClick();
+            Local.WaitFor(() => f.TextBox_Name.Text == "");
+            Assert.Equal(1L, Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM customers_list WHERE Name=@n", "@n", name + " 2")));
             f.Close();
         }
 
