@@ -324,8 +324,8 @@ CREATE TABLE IF NOT EXISTS quick_buttons (
   PRIMARY KEY (ID)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- The six quick buttons of the main screen; Form_QuickButtonsNew reads all six and updates them by ID.
-INSERT IGNORE INTO quick_buttons (ID, Name) VALUES (1, 'Button 1'), (2, 'Button 2'), (3, 'Button 3'), (4, 'Button 4'), (5, 'Button 5'), (6, 'Button 6');
+-- The six quick buttons of the main screen, each a part line, not taxed, until edited; Form_QuickButtonsNew reads all six and updates them by ID.
+INSERT IGNORE INTO quick_buttons (ID, Name, Type, TaxRate) VALUES (1, 'Button 1', 'Part', 'N'), (2, 'Button 2', 'Part', 'N'), (3, 'Button 3', 'Part', 'N'), (4, 'Button 4', 'Part', 'N'), (5, 'Button 5', 'Part', 'N'), (6, 'Button 6', 'Part', 'N');
 
 CREATE TABLE IF NOT EXISTS invoice_payments (
   PaymentID INT NOT NULL AUTO_INCREMENT,
