@@ -253,18 +253,18 @@ namespace VIP.Tests
             using (var gateway = new Gateway(paid: true))
             {
                 string name = "Cora Confirm " + Guid.NewGuid().ToString("N").Substring(0, 8);
-                // At 11 PM: today's list leaves out the hours already past.
-                string id = Local.Scalar("INSERT INTO appointments_web (Type, Title, Start, Ends, Is_AllDay, Memo, Url, CustomerID, VehicleID, CustomerName, CellPhone, Email, Vehicle, Tech_Assigned, Is_Confirmed) VALUES ('APPT', 'Brakes', @s, @s, 0, 'none', 'none', 0, 0, @n, '(555) 010-0160', 'none', '2012 Ford Focus', 'none', '0'); SELECT LAST_INSERT_ID()", "@s", DateTime.Today.ToString("yyyy-MM-dd") + " 23:00:00", "@n", name).ToString();
+                // Tomorrow's list: today's leaves out the hours already past, so its test would hang on the clock.
+                string id = Local.Scalar("INSERT INTO appointments_web (Type, Title, Start, Ends, Is_AllDay, Memo, Url, CustomerID, VehicleID, CustomerName, CellPhone, Email, Vehicle, Tech_Assigned, Is_Confirmed) VALUES ('APPT', 'Brakes', @s, @s, 0, 'none', 'none', 0, 0, @n, '(555) 010-0160', 'none', '2012 Ford Focus', 'none', '0'); SELECT LAST_INSERT_ID()", "@s", DateTime.Today.AddDays(1).ToString("yyyy-MM-dd") + " 15:00:00", "@n", name).ToString();
 
-                // As the scheduling grid lists today.
+                // As the scheduling grid lists that day.
                 My.MyProject.Forms.Form_TodaysAppointment = null;
                 var f = My.MyProject.Forms.Form_TodaysAppointment;
                 var row = new System.Windows.Forms.ListViewItem();
-                foreach (string column in new[] { id, "APPT", name, "(555) 010-0160", "Brakes", "2012 Ford Focus", "11:00 PM", "1 Hour", "none", "NO", "0", "0" })
+                foreach (string column in new[] { id, "APPT", name, "(555) 010-0160", "Brakes", "2012 Ford Focus", "3:00 PM", "1 Hour", "none", "NO", "0", "0" })
                     row.SubItems.Add(column);
                 f.ListView_Appointments.Items.Add(row);
-                f.SelectedDate = DateTime.Today;
-                f.TodaysDate = true;
+                f.SelectedDate = DateTime.Today.AddDays(1);
+                f.TodaysDate = false;
                 f.Show();
                 f.Button_ConfirmAll.PerformClick();
                 Assert.Equal("Confirm Appointments", f.Button_ConfirmAll.Text);
