@@ -357,6 +357,23 @@ namespace VIP
             // A fresh form each time, as the web calendar opens it: the last run's buttons and texts stay on a kept one.
             My.MyProject.Forms.Form_TodaysAppointment = null;
             var Form = My.MyProject.Forms.Form_TodaysAppointment;
+            List_Day(Form, Day);
+            Form.ShowDialog();
+        }
+
+        /// <summary>
+        /// Today's list moved to another day ("<" or ">"): the grid reads that day's week, and the
+        /// open list shows the day, as the web calendar refills it.
+        /// </summary>
+        public void Show_Day(Form_TodaysAppointment Form, DateTime Day)
+        {
+            Prepair_Calender_Remotely(Day);
+            backgroundWorker1_RunWorkerCompleted(this, new RunWorkerCompletedEventArgs(Load_Appointments(), null, false));
+            List_Day(Form, (Day.Date - MondaySelectedDate.Date).Days);
+        }
+
+        private void List_Day(Form_TodaysAppointment Form, int Day)
+        {
             Form.ListView_Appointments.Items.Clear();
             ICollection[] Lists = AllSlotLists();
             for (int k = Day * 13; k < Day * 13 + 13; k++)
@@ -376,7 +393,6 @@ namespace VIP
             Form.SelectedDate = Date;
             Form.TodaysDate = DateTime.Compare(Date.Date, DateTime.Now.Date) == 0;
             Form.Is_Web = false;
-            Form.ShowDialog();
         }
 
         /// <summary>

@@ -563,8 +563,7 @@ namespace VIP
 			}
 			else
 			{
-				Close();
-				MyProject.Forms.Form_Scheduling.UpdateCalender_From(Day);
+				MyProject.Forms.Form_Scheduling.Show_Day(this, Day);
 			}
 		}
 

@@ -5,7 +5,8 @@
 // real control does, so the forms' code around the browser runs. ExecuteScriptAsync answers "null",
 // WebView2's answer for a script without a result. A page of this machine (the local replacement
 // server, stubs/outside_server.py) is fetched as plain text: its links are shown, each a LinkLabel that
-// navigates, and a literal chrome.webview.postMessage("...") call in it is raised as WebMessageReceived,
+// navigates (links on one line of the page side by side), and a literal chrome.webview.postMessage("...")
+// or postMessage('...') call in it is raised as WebMessageReceived,
 // the way a page's script posts to the program. No other script runs and nothing else is drawn.
 using System;
 using System.ComponentModel;
@@ -76,18 +77,27 @@ namespace Microsoft.Web.WebView2.WinForms
             {
                 return;
             }
-            int top = 10;
+            // Links on one line of the page stand side by side; each line starts a new row.
+            int top = 10, left = 10, line = 0;
             foreach (Match link in Regex.Matches(page, "<a href=\"([^\"]*)\">(.*?)</a>", RegexOptions.Singleline))
             {
+                int linkLine = page.Substring(0, link.Index).Split('\n').Length;
+                if (Controls.Count > 0 && linkLine != line)
+                {
+                    top += Controls[Controls.Count - 1].PreferredSize.Height + 10;
+                    left = 10;
+                }
+                line = linkLine;
                 var target = new Uri(source, WebUtility.HtmlDecode(link.Groups[1].Value));
-                var label = new LinkLabel { Text = WebUtility.HtmlDecode(link.Groups[2].Value), AutoSize = true, Location = new Point(10, top) };
+                var label = new LinkLabel { Text = WebUtility.HtmlDecode(link.Groups[2].Value), AutoSize = true, Location = new Point(left, top) };
                 label.LinkClicked += (s, e) => Source = target;
                 Controls.Add(label);
-                top += label.PreferredHeight + 10;
+                left += label.PreferredWidth + 20;
             }
-            Match message = Regex.Match(page, "chrome\\.webview\\.postMessage\\(\"([^\"]*)\"\\)");
+            // The message is a string literal in double quotes or, for JSON, in single quotes.
+            Match message = Regex.Match(page, "chrome\\.webview\\.postMessage\\((?:\"([^\"]*)\"|'([^']*)')\\)");
             if (message.Success)
-                WebMessageReceived?.Invoke(this, new CoreWebView2WebMessageReceivedEventArgs(message.Groups[1].Value));
+                WebMessageReceived?.Invoke(this, new CoreWebView2WebMessageReceivedEventArgs(message.Groups[1].Success ? message.Groups[1].Value : message.Groups[2].Value));
         }
 
         /// <summary>Creates CoreWebView2 once and raises CoreWebView2InitializationCompleted.</summary>

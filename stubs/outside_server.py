@@ -18,6 +18,8 @@ It listens on 127.0.0.1 only and serves, in the shapes the program sends and par
   signed by an account opens a session whose catalogue page links each part held; the part picked is
   handed back as the cart (a PunchOutOrderMessage, cxml-urlencoded) that the page posts to the program
   (chrome.webview.postMessage, which the WebView2 stand-in raises);
+- the web calendar's page (its protocol here is this server's own): a week whose slots, Sync now and the
+  previous and next week are links, each posting its message to the program (chrome.webview.postMessage);
 - Square's paths: Square can't be had, so each call is refused with an error reply.
 What would outgrow all its callers gets a plain answer that lets the program run on: the AI
 completions hand back the text the prompt carries, unchanged; the grammar check finds nothing; the
@@ -257,6 +259,34 @@ def punchout_cart(session, line_code, part_number):
             % (html.escape(part.get("Description", part["PartNumber"])), quote_plus(cart)))
 
 
+def calendar_page(query):
+    """The web calendar's week (Monday first): each hour from 7 AM to 7 PM of each day is a link whose page
+    posts a new appointment at that time; Sync now posts sync_now; the previous and next week post the
+    dates they show. A link's page is the same week, with its message posted once it loads."""
+    try:
+        monday = datetime.strptime(query.get("week", ""), "%Y-%m-%d")
+    except ValueError:
+        monday = datetime.combine(datetime.now().date(), datetime.min.time())
+    monday -= timedelta(days=monday.weekday())
+    page = "app-calendar18.html?week="
+    week = lambda days: (monday + timedelta(days=days)).strftime("%Y-%m-%d")
+    message = None
+    if "date" in query:
+        message = {"date": query["date"]}
+    elif "sync" in query:
+        message = {"sync_now": "1"}
+    elif "go" in query:
+        message = {"calendar_start_date": week(0), "calendar_end_date": week(6)}
+    rows = ['<a href="%s%s&amp;go=1">&lt; Previous week</a> <a href="%s%s&amp;sync=1">Sync now</a> <a href="%s%s&amp;go=1">Next week &gt;</a>'
+            % (page, week(-7), page, week(0), page, week(7))]
+    for hour in range(7, 20):
+        slots = [monday + timedelta(days=day, hours=hour) for day in range(7)]
+        rows.append(" ".join('<a href="%s%s&amp;date=%s">%s</a>' % (page, week(0), t.strftime("%Y-%m-%dT%H:%M:%S"),
+                                                                t.strftime("%a %m/%d ") + t.strftime("%I:%M %p").lstrip("0")) for t in slots))
+    script = "<script>window.chrome.webview.postMessage('%s')</script>" % json.dumps(message) if message else ""
+    return "<html><body><h1>Week of %s</h1>\n%s\n%s</body></html>" % (monday.strftime("%A, %B %d, %Y"), "<br>\n".join(rows), script)
+
+
 class Handler(BaseHTTPRequestHandler):
     def reply(self, value, status=200):
         data = (value if isinstance(value, str) else json.dumps(value)).encode()
@@ -347,6 +377,8 @@ class Handler(BaseHTTPRequestHandler):
             if path == "/autozone/catalog":
                 return self.reply(punchout_catalog(query["session"]))
             return self.reply(punchout_cart(query["session"], query.get("line"), query.get("part")))
+        if path == "/calendar/app/app-calendar18.html":
+            return self.reply(calendar_page(query))
         if path.startswith("/square/"):
             return self.reply({"errors": [{"code": "UNAVAILABLE", "detail": "Square is not available on this machine"}]}, 503)
         self.reply("Not found: " + path, 404)
