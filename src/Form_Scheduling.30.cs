@@ -209,6 +209,11 @@ namespace VIP
             Label_Notification.Text = Operators.CompareString(Conversions.ToString(e.Result), "1", false) == 0 ? "" : Conversions.ToString(e.Result);
             Highlight_Todays_Appointment();
             Highlight_Reminders();
+            if (Listing_Form != null)
+            {
+                List_Day(Listing_Form, (Listing_Day.Date - MondaySelectedDate.Date).Days);
+                Listing_Form = null;
+            }
         }
 
         /// <summary>
@@ -367,10 +372,14 @@ namespace VIP
         /// </summary>
         public void Show_Day(Form_TodaysAppointment Form, DateTime Day)
         {
-            Prepair_Calender_Remotely(Day);
-            backgroundWorker1_RunWorkerCompleted(this, new RunWorkerCompletedEventArgs(Load_Appointments(), null, false));
-            List_Day(Form, (Day.Date - MondaySelectedDate.Date).Days);
+            Listing_Form = Form;
+            Listing_Day = Day;
+            UpdateCalender_From(Day);
         }
+
+        // The open list that waits for its day's week to be read.
+        private Form_TodaysAppointment Listing_Form;
+        private DateTime Listing_Day;
 
         private void List_Day(Form_TodaysAppointment Form, int Day)
         {
