@@ -89,7 +89,7 @@ namespace Microsoft.Web.WebView2.WinForms
                 }
                 line = linkLine;
                 var target = new Uri(source, WebUtility.HtmlDecode(link.Groups[1].Value));
-                var label = new LinkLabel { Text = WebUtility.HtmlDecode(link.Groups[2].Value), AutoSize = true, Location = new Point(left, top) };
+                var label = new LinkLabel { Text = WebUtility.HtmlDecode(link.Groups[2].Value), AutoSize = true, Location = new Point(left, top), BackColor = DefaultBackgroundColor };
                 label.LinkClicked += (s, e) => Source = target;
                 Controls.Add(label);
                 left += label.PreferredWidth + 20;

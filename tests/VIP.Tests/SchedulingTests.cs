@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using VIP;
 using Xunit;
 
@@ -27,6 +30,62 @@ namespace VIP.Tests
 
             Assert.Equal("Oil change due", Local.Scalar("SELECT Title FROM appointments_web WHERE CustomerName=@n", "@n", name));
             Assert.Equal("8", Local.Scalar("SELECT VehicleID FROM appointments_web WHERE CustomerName=@n", "@n", name).ToString());
+        }
+
+        [Fact]
+        public void TodaysList_FromTheGrid_NextListsTheNextDay()
+        {
+            Local.UseCalendarTables();
+            Local.SignIn();
+            string name = "Ned Next " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            DateTime tomorrow = DateTime.Today.AddDays(1);
+            Local.Scalar("INSERT INTO appointments_web (Type, Title, Start, Ends, Is_AllDay, CustomerID, VehicleID, CustomerName, CellPhone, Vehicle, Memo, Is_Confirmed, Tech_Assigned) VALUES ('APPT', 'Brakes', @s, @e, '0', '0', '0', @n, 'none', 'none', 'none', '0', 'none')", "@s", tomorrow.AddHours(10).ToString("yyyy-MM-dd HH:mm:ss"), "@e", tomorrow.AddHours(11).ToString("yyyy-MM-dd HH:mm:ss"), "@n", name);
+            var grid = My.MyProject.Forms.Form_Scheduling;
+            grid.Prepair_Calender_Remotely(DateTime.Today);
+            string[] listed = null;
+            string day = null;
+            using (new Local.OnShown<Form_TodaysAppointment>(f =>
+            {
+                f.Button_next.PerformClick();
+                Local.WaitFor(() => f.SelectedDate.Date == tomorrow && !grid.BackgroundWorker_ReadData.IsBusy);
+                listed = f.ListView_Appointments.Items.Cast<ListViewItem>().Select(i => i.SubItems[3].Text).ToArray();
+                day = f.Label_Sub_MainTitle.Text;
+                f.Close();
+            }))
+                grid.Open_Day(((int)DateTime.Today.DayOfWeek + 6) % 7);
+            Assert.Contains(name, listed);
+            Assert.Equal(tomorrow.ToLongDateString(), day);
+        }
+
+        [Fact]
+        public void WebCalendar_ASlotOfItsPage_AddsTheAppointment_ToTheGoogleCalendar()
+        {
+            Local.UseCalendarTables();
+            Local.SignIn();
+            var container = My.MyProject.Forms.Form_MainContainer;
+            container.CalendarSettings.Is_Web = "1";
+            container.Load_Calendar();
+            var web = My.MyProject.Forms.Form_Calendar.WebView;
+            Local.WaitFor(() => web.Controls.Count > 90);
+            string title = "Web slot " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string credentials = Path.Combine(Application.StartupPath, "credentials.json");
+            bool copied = !File.Exists(credentials);
+            if (copied)
+                File.Copy(Path.Combine(Path.GetDirectoryName(typeof(Form_main).Assembly.Location), "credentials.json"), credentials);
+            string calendar = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "TALRONORFolder", "GoogleCalendar", "user.json");
+            // As a user clicks the page's Monday 9:00 AM slot and adds the appointment it opens.
+            var slot = web.Controls.OfType<LinkLabel>().First(l => l.Text.StartsWith("Mon ") && l.Text.EndsWith(" 9:00 AM"));
+            using (new Local.OnShown<Form_AddAppointment_Web>(f => { f.TextBox_Title.Text = title; f.Button_Add.PerformClick(); }))
+            {
+                typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(slot, new object[] { new LinkLabelLinkClickedEventArgs(slot.Links[0]) });
+                Local.WaitFor(() => File.Exists(calendar) && File.ReadAllText(calendar).Contains(title));
+            }
+            if (copied)
+                File.Delete(credentials);
+
+            var kept = Newtonsoft.Json.Linq.JArray.Parse(File.ReadAllText(calendar)).Single(e => (string)e["Summary"] == title);
+            DateTime monday = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
+            Assert.Equal(monday.AddHours(9), TimeZoneInfo.ConvertTimeFromUtc((DateTime)kept["Start"]["DateTime"], TimeZoneInfo.Local));
         }
     }
 }
