@@ -209,6 +209,11 @@ namespace VIP
             Label_Notification.Text = Operators.CompareString(Conversions.ToString(e.Result), "1", false) == 0 ? "" : Conversions.ToString(e.Result);
             Highlight_Todays_Appointment();
             Highlight_Reminders();
+            if (Listing_Form != null)
+            {
+                List_Day(Listing_Form, (Listing_Day.Date - MondaySelectedDate.Date).Days);
+                Listing_Form = null;
+            }
         }
 
         /// <summary>
@@ -357,6 +362,27 @@ namespace VIP
             // A fresh form each time, as the web calendar opens it: the last run's buttons and texts stay on a kept one.
             My.MyProject.Forms.Form_TodaysAppointment = null;
             var Form = My.MyProject.Forms.Form_TodaysAppointment;
+            List_Day(Form, Day);
+            Form.ShowDialog();
+        }
+
+        /// <summary>
+        /// Today's list moved to another day ("<" or ">"): the grid reads that day's week, and the
+        /// open list shows the day, as the web calendar refills it.
+        /// </summary>
+        public void Show_Day(Form_TodaysAppointment Form, DateTime Day)
+        {
+            Listing_Form = Form;
+            Listing_Day = Day;
+            UpdateCalender_From(Day);
+        }
+
+        // The open list that waits for its day's week to be read.
+        private Form_TodaysAppointment Listing_Form;
+        private DateTime Listing_Day;
+
+        private void List_Day(Form_TodaysAppointment Form, int Day)
+        {
             Form.ListView_Appointments.Items.Clear();
             ICollection[] Lists = AllSlotLists();
             for (int k = Day * 13; k < Day * 13 + 13; k++)
@@ -376,7 +402,6 @@ namespace VIP
             Form.SelectedDate = Date;
             Form.TodaysDate = DateTime.Compare(Date.Date, DateTime.Now.Date) == 0;
             Form.Is_Web = false;
-            Form.ShowDialog();
         }
 
         /// <summary>
