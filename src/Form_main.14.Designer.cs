@@ -1066,10 +1066,10 @@ public partial class Form_main : global::System.Windows.Forms.Form
         CheckBox_DroppedOff.Name = "CheckBox_DroppedOff"; CheckBox_DroppedOff.Location = new System.Drawing.Point(5, 10); CheckBox_DroppedOff.Size = new System.Drawing.Size(200, 28); CheckBox_DroppedOff.Text = "Dropped Off";
         Button_NextInvoice.Name = "Button_NextInvoice"; Button_NextInvoice.Location = new System.Drawing.Point(485, 8); Button_NextInvoice.Size = new System.Drawing.Size(150, 34); Button_NextInvoice.Text = "Next ►";
         Button_PrevInvoice.Name = "Button_PrevInvoice"; Button_PrevInvoice.Location = new System.Drawing.Point(330, 8); Button_PrevInvoice.Size = new System.Drawing.Size(150, 34); Button_PrevInvoice.Text = "◄ Prev";
-        GroupBox_Next_Prev.Name = "GroupBox_Next_Prev"; GroupBox_Next_Prev.Location = new System.Drawing.Point(1650, 3240); GroupBox_Next_Prev.Size = new System.Drawing.Size(400, 300);
+        GroupBox_Next_Prev.Name = "GroupBox_Next_Prev"; GroupBox_Next_Prev.Location = new System.Drawing.Point(615, 1000); GroupBox_Next_Prev.Size = new System.Drawing.Size(640, 50); GroupBox_Next_Prev.Visible = false;
         GroupBox12.Name = "GroupBox12"; GroupBox12.Location = new System.Drawing.Point(2060, 3240); GroupBox12.Size = new System.Drawing.Size(400, 300);
         LinkLabel2.Name = "LinkLabel2"; LinkLabel2.Location = new System.Drawing.Point(5, 5); LinkLabel2.Size = new System.Drawing.Size(150, 28);
-        Button_Exit.Name = "Button_Exit"; Button_Exit.Location = new System.Drawing.Point(160, 5); Button_Exit.Size = new System.Drawing.Size(150, 28);
+        Button_Exit.Name = "Button_Exit"; Button_Exit.Location = new System.Drawing.Point(5, 8); Button_Exit.Size = new System.Drawing.Size(150, 34); Button_Exit.Text = "Exit";
         TextBox_Search_FrontMenu.Name = "TextBox_Search_FrontMenu"; TextBox_Search_FrontMenu.Location = new System.Drawing.Point(180, 238); TextBox_Search_FrontMenu.Size = new System.Drawing.Size(335, 28); TextBox_Search_FrontMenu.Text = "Search Common Symptoms";
         CustomTextboxContainer_Search_FrontNote.Name = "CustomTextboxContainer_Search_FrontNote"; CustomTextboxContainer_Search_FrontNote.Location = new System.Drawing.Point(700, 236); CustomTextboxContainer_Search_FrontNote.Size = new System.Drawing.Size(0, 0);
         Label_Arrow_Rear.Name = "Label_Arrow_Rear"; Label_Arrow_Rear.Location = new System.Drawing.Point(157, 5); Label_Arrow_Rear.Size = new System.Drawing.Size(22, 34); Label_Arrow_Rear.Text = "◄";
@@ -1142,7 +1142,7 @@ public partial class Form_main : global::System.Windows.Forms.Form
         CustomTextboxContainer_SaveParts.Name = "CustomTextboxContainer_SaveParts"; CustomTextboxContainer_SaveParts.Location = new System.Drawing.Point(5, 69); CustomTextboxContainer_SaveParts.Size = new System.Drawing.Size(150, 28);
         CustomTextboxContainer_EnterMileage_IN_OUT.Name = "CustomTextboxContainer_EnterMileage_IN_OUT"; CustomTextboxContainer_EnterMileage_IN_OUT.Location = new System.Drawing.Point(160, 69); CustomTextboxContainer_EnterMileage_IN_OUT.Size = new System.Drawing.Size(150, 28);
         Label_Attachment.Name = "Label_Attachment"; Label_Attachment.Location = new System.Drawing.Point(315, 69); Label_Attachment.Size = new System.Drawing.Size(150, 28);
-        Button_MenuJobs.Name = "Button_MenuJobs"; Button_MenuJobs.Location = new System.Drawing.Point(5, 101); Button_MenuJobs.Size = new System.Drawing.Size(150, 28);
+        Button_MenuJobs.Name = "Button_MenuJobs"; Button_MenuJobs.Location = new System.Drawing.Point(415, 70); Button_MenuJobs.Size = new System.Drawing.Size(150, 28); Button_MenuJobs.Text = "Job Menu"; Button_MenuJobs.ForeColor = System.Drawing.Color.White;
         Panel_Type.Name = "Panel_Type"; Panel_Type.Location = new System.Drawing.Point(1240, 3550); Panel_Type.Size = new System.Drawing.Size(400, 300);
         Button_Note_Type.Name = "Button_Note_Type"; Button_Note_Type.Location = new System.Drawing.Point(5, 5); Button_Note_Type.Size = new System.Drawing.Size(150, 28);
         Button_Tire.Name = "Button_Tire"; Button_Tire.Location = new System.Drawing.Point(160, 5); Button_Tire.Size = new System.Drawing.Size(150, 28);
@@ -1412,7 +1412,7 @@ public partial class Form_main : global::System.Windows.Forms.Form
         Controls.Add(GroupBox_Next_Prev);
         Controls.Add(GroupBox12);
         GroupBox12.Controls.Add(LinkLabel2);
-        GroupBox12.Controls.Add(Button_Exit);
+        GroupBox_Next_Prev.Controls.Add(Button_Exit);
         ContextMenuStrip_PaidInvoices.Items.Add(ToolStripMenuItem_INV_Edit);
         ContextMenuStrip_PaidInvoices.Items.Add(ToolStripMenuItem_VoidInvoice_Paid);
         ContextMenuStrip_PaidInvoices.Items.Add(ToolStripSeparator5);
@@ -1558,7 +1558,7 @@ public partial class Form_main : global::System.Windows.Forms.Form
         Panel_ExpandCollapse.Controls.Add(CustomTextboxContainer_EnterMileage_IN_OUT);
         Panel_ExpandCollapse.Controls.Add(Label_Attachment);
         ListviewEx_Description.Columns.Add(CH_IsAuthorized);
-        Panel_ExpandCollapse.Controls.Add(Button_MenuJobs);
+        GroupBox_Extended.Controls.Add(Button_MenuJobs);
         ContextMenuStrip_SelectedJob.Items.Add(ToolStripSeparator19);
         ContextMenuStrip_SelectedJob.Items.Add(MarkAsCompletedToolStripMenuItem);
         ContextMenuStrip_SelectedJob.Items.Add(AssignTechToolStripMenuItem);

@@ -38,18 +38,18 @@ namespace VIP
             // The size of the title font follows the length of the shop name. Only "Recharge" uses
             // a separate font source, and every other setting falls back to Copperplate Gothic
             // Bold.
-            var TitleFont = new Font("Copperplate Gothic Bold", (float)Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length), FontStyle.Bold, GraphicsUnit.Point);
+            var TitleFont = new Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Bold, GraphicsUnit.Point);
             if (Operators.CompareString(ShopSetup.FontName, "Copperplate Gothic", false) == 0)
             {
-                TitleFont = new Font("Copperplate Gothic Bold", (float)Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length), FontStyle.Bold, GraphicsUnit.Point);
+                TitleFont = new Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Bold, GraphicsUnit.Point);
             }
             else if (Operators.CompareString(ShopSetup.FontName, "Recharge", false) == 0)
             {
-                TitleFont = RechargeFont.GetInstance((float)Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length), FontStyle.Regular);
+                TitleFont = RechargeFont.GetInstance(Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Regular);
             }
             else
             {
-                TitleFont = new Font("Copperplate Gothic Bold", (float)Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length), FontStyle.Bold, GraphicsUnit.Point);
+                TitleFont = new Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Bold, GraphicsUnit.Point);
             }
 
             string LaborLabel = "Labor";

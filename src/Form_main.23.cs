@@ -589,10 +589,10 @@ namespace VIP
                     int loopTo = withBlock.Items.Count - 1;
                     for (int j = 0; j <= loopTo; j++)
                     {
-                        // Fixed columns: 1 is the line type, 2 is the description and 7 is the
+                        // Fixed columns: 2 is the line type, 6 is the description and 7 is the
                         // technician. "none", "" and "-" all mean no technician. Rows with fewer
                         // than 8 subitems would throw here.
-                        if (!(withBlock.Items[j].SubItems[2].Text.Trim() == "") && withBlock.Items[j].SubItems[1].Text == "Labor" & withBlock.Items[j].SubItems[7].Text != "none" & withBlock.Items[j].SubItems[7].Text != "" & withBlock.Items[j].SubItems[7].Text != "-")
+                        if (!(withBlock.Items[j].SubItems[6].Text.Trim() == "") && withBlock.Items[j].SubItems[2].Text == "Labor" & withBlock.Items[j].SubItems[7].Text != "none" & withBlock.Items[j].SubItems[7].Text != "" & withBlock.Items[j].SubItems[7].Text != "-")
                         {
                             Estimate.TechAssigned = withBlock.Items[j].SubItems[7].Text.ToString();
                             break;
@@ -615,7 +615,7 @@ namespace VIP
                     int loopTo = withBlock.Items.Count - 1;
                     for (int j = 0; j <= loopTo; j++)
                     {
-                        if (!(withBlock.Items[j].SubItems[2].Text.Trim() == "") && withBlock.Items[j].SubItems[1].Text == "Labor" & withBlock.Items[j].SubItems[7].Text != "none" & withBlock.Items[j].SubItems[7].Text != "" & withBlock.Items[j].SubItems[7].Text != "-")
+                        if (!(withBlock.Items[j].SubItems[6].Text.Trim() == "") && withBlock.Items[j].SubItems[2].Text == "Labor" & withBlock.Items[j].SubItems[7].Text != "none" & withBlock.Items[j].SubItems[7].Text != "" & withBlock.Items[j].SubItems[7].Text != "-")
                         {
                             Invoice.TechAssigned = withBlock.Items[j].SubItems[7].Text.ToString();
                             break;

@@ -918,6 +918,8 @@ public partial class Form_main
             Label_Notification.Show();
             Label_Notification.ForeColor = Color.MediumSeaGreen;
             Label_Notification.Text = "Success";
+            // The declined job has left the estimate: no job stays selected for the clock.
+            Hide_Job_Controls();
             Clear_ReLoad_PartsLabor();
             Remote_Read_Quotes();
         }
@@ -1632,7 +1634,7 @@ public partial class Form_main
             try
             {
                 connection.Open();
-                string sql = "UPDATE estimate_partslabor SET JobID = CASE WHEN JobID=@Selected THEN @New WHEN @Selected>@New AND JobID>=@New AND JobID<@Selected THEN JobID+1 WHEN @Selected<@New AND JobID<=@New AND JobID>@Selected THEN JobID-1 ELSE JobID END WHERE EstimateID=@EstimateID";
+                string sql = "UPDATE estimate_partslabor SET JobID = CASE WHEN JobID=@Selected THEN @New WHEN @Selected>@New AND JobID>=@New AND JobID<@Selected THEN JobID+1 WHEN @Selected<@New AND JobID<=@New AND JobID>@Selected THEN JobID-1 ELSE JobID END WHERE EstimateID=@EstimateID; UPDATE timeclock SET Name = CASE WHEN Name=@Selected THEN @New WHEN @Selected>@New AND Name>=@New AND Name<@Selected THEN Name+1 WHEN @Selected<@New AND Name<=@New AND Name>@Selected THEN Name-1 ELSE Name END WHERE Type='Estimate' AND USER_ID=@EstimateID";
                 var command = new MySqlCommand(sql, connection);
                 command.Parameters.AddWithValue("@Selected", Move_Job.Selected_JobID);
                 command.Parameters.AddWithValue("@New", Move_Job.New_JobID);
@@ -1813,6 +1815,8 @@ public partial class Form_main
         }
     }
 
+    private System.Collections.Generic.List<TimeClock_Class> TimeClock_Jobs_Read;
+
     private void BackgroundWorker_ReadLoad_PartsLabor_DoWork(object sender, DoWorkEventArgs e)
     {
         // The lines of the estimate, or of the invoice made from it (both keep the EstimateID),
@@ -1837,6 +1841,17 @@ public partial class Form_main
                         Rows.Add(Row);
                     }
                 }
+                // The job clocks of the estimate, as Prepare_TimeClock_Stop, _Pause and _Delete
+                // look them up in TimeClock_Jobs by job number.
+                var Clocks = new System.Collections.Generic.List<TimeClock_Class>();
+                var clock = new MySqlCommand("SELECT * FROM timeclock WHERE Type='Estimate' AND USER_ID=@USER_ID ORDER BY ClockID", connection);
+                clock.Parameters.AddWithValue("@USER_ID", Conversions.ToString(Conversion.Val(Estimate.EstimateID)));
+                using (var rdr = clock.ExecuteReader())
+                {
+                    while (rdr.Read())
+                        Clocks.Add(new TimeClock_Class { ClockID = Convert.ToString(rdr["ClockID"]), Type = Convert.ToString(rdr["Type"]), USER_ID = Convert.ToString(rdr["USER_ID"]), UserType = Convert.ToString(rdr["UserType"]), Name = Convert.ToString(rdr["Name"]), HourlyRate = Convert.ToString(rdr["HourlyRate"]), DateTimeStart = Convert.ToString(rdr["DateTimeStart"]), DateTimeEnd = Convert.ToString(rdr["DateTimeEnd"]), ActivityName = Convert.ToString(rdr["ActivityName"]) });
+                }
+                TimeClock_Jobs_Read = Clocks;
                 e.Result = Rows;
             }
             catch (MySqlException ex)
@@ -1868,6 +1883,9 @@ public partial class Form_main
             Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, -1, -1);
             // The recalculated totals are written by the autosave (Timer_AutoSave_Estimate_Tick).
             Timer_AutoSave_Estimate_Invoice.Start();
+            TimeClock_Jobs = TimeClock_Jobs_Read;
+            if (TimeClock_Jobs.Count > 0)
+                Timer_TimeClock.Start();
             // The jobs are loaded: the job clock may start (LinkLabel_TimeClock_LinkClicked).
             Allow_TimeClock = true;
         }
@@ -1936,7 +1954,7 @@ public partial class Form_main
             double Paid = 0d;
             foreach (var Payment in Payments_List)
                 Paid += Conversion.Val(Payment.Amount);
-            Invoice.BalanceDue = Strings.Format(Conversion.Val(TextBox_Total.Text.Replace(ShopSetup.Currency, "").Trim()) - Paid, "0.00");
+            Invoice.BalanceDue = Strings.Format(Conversion.Val(Invoice.Total) - Paid, "0.00");
             TextBox_BalanceDue.Text = Invoice.BalanceDue;
             if (!BackgroundWorker_Update_Payments_BalanceDue.IsBusy)
                 BackgroundWorker_Update_Payments_BalanceDue.RunWorkerAsync();
@@ -2519,6 +2537,7 @@ public partial class Form_main
             Quote_PartsLabor_list.Clear();
             Quote_Found = false;
             Button_DoneQuote_Click(Button_DoneQuote, EventArgs.Empty);
+            Hide_Job_Controls();
         }
         else
         {
