@@ -84,6 +84,34 @@ namespace VIP.Tests
         }
 
         [Fact]
+        public void JobClock_StartedBeforeTheEstimateIsOpenedAgain_StopsWithItsStartTime()
+        {
+            var main = EstimateTests.QuickEstimate();
+            EstimateTests.AddLine(main, "Labor:", "Diagnose noise", "100", "1", "N");
+            string id = main.Estimate.EstimateID;
+            Local.Scalar("INSERT INTO timeclock(Type,USER_ID,UserType,Name,HourlyRate,DateTimeStart,DateTimeEnd,ActivityName) VALUES('Estimate',@id,'Job','1','none','2026-01-02 08:00:00 AM','none','none')", "@id", id);
+            main.Load_PartsLabor(false, 0);
+            Local.WaitFor(() => !main.BackgroundWorker_ReadLoad_PartsLabor.IsBusy);
+            main.HighLight_SelecteJob(1);
+            main.Prepare_TimeClock_Stop();
+            Local.WaitFor(() => Local.Scalar("SELECT DateTimeEnd FROM timeclock WHERE USER_ID=@id", "@id", id).ToString() != "none");
+            Assert.Equal("2026-01-02 08:00:00 AM", Local.Scalar("SELECT DateTimeStart FROM timeclock WHERE USER_ID=@id", "@id", id));
+        }
+
+        [Fact]
+        public void TheEstimatesTechnician_IsTheFirstLaborLinesTechnician()
+        {
+            var main = EstimateTests.QuickEstimate();
+            EstimateTests.AddLine(main, "Part:", "Oil filter", "12", "1", "N");
+            Local.Scalar("INSERT INTO estimate_partslabor(EstimateID,JobID,Line,Type,Description,Tech,Cost,Sell,Qty,Disc,TaxRate,Total_Cost,Total_Sell,ProductID,Core) VALUES(@id,2,2,'Labor','Brake job','Tom Tech','0','80','1','0','N','0','80','none','0')", "@id", main.Estimate.EstimateID);
+            main.Load_PartsLabor(false, 0);
+            Local.WaitFor(() => !main.BackgroundWorker_ReadLoad_PartsLabor.IsBusy && main.ListView_Parts.Items.Count > 1);
+            main.Estimate.TechAssigned = "none";
+            main.AssignTech_IF_NotAssigned_Estimate();
+            Assert.Equal("Tom Tech", main.Estimate.TechAssigned);
+        }
+
+        [Fact]
         public void TheWorkflowsLockCheck_ReadsTheAddressTheEstimateWasLockedWith()
         {
             var main = EstimateTests.QuickEstimate();
