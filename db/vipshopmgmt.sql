@@ -549,6 +549,8 @@ CREATE TABLE IF NOT EXISTS users (
   Tires_Commission DECIMAL(12,2) DEFAULT 0,
   Labor_Commission DECIMAL(12,2) DEFAULT 0,
   Hide VARCHAR(10) DEFAULT '0',
+  PayType VARCHAR(255) DEFAULT 'Hourly',
+  TechCert_1 VARCHAR(255) DEFAULT 'none',
   PRIMARY KEY (User_ID)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
