@@ -688,7 +688,7 @@ namespace VIP
         // ---- Parts and tires matrix (shop_matrix) ----
         private TextBox[][] Matrix_Rows(string Type)
         {
-            if (Operators.CompareString(Type, "Tires", false) == 0)
+            if (Operators.CompareString(Type, "Tire", false) == 0)
             {
                 return new TextBox[][] { new TextBox[] { TextBox_Tires_StartCost1, TextBox_Tires_EndCost1, TextBox_Tires_Markup1 }, new TextBox[] { TextBox_Tires_StartCost2, TextBox_Tires_EndCost2, TextBox_Tires_Markup2 }, new TextBox[] { TextBox_Tires_StartCost3, TextBox_Tires_EndCost3, TextBox_Tires_Markup3 }, new TextBox[] { TextBox_Tires_StartCost4, TextBox_Tires_EndCost4, TextBox_Tires_Markup4 }, new TextBox[] { TextBox_Tires_StartCost5, TextBox_Tires_EndCost5, TextBox_Tires_Markup5 }, new TextBox[] { TextBox_Tires_StartCost6, TextBox_Tires_EndCost6, TextBox_Tires_Markup6 }, new TextBox[] { TextBox_Tires_StartCost7, TextBox_Tires_EndCost7, TextBox_Tires_Markup7 }, new TextBox[] { TextBox_Tires_StartCost8, TextBox_Tires_EndCost8, TextBox_Tires_Markup8 } };
             }
@@ -730,7 +730,7 @@ namespace VIP
                 Show_Result(Label_Notification_Matrix, e.Result);
                 return;
             }
-            foreach (string type in new string[] { "Parts", "Tires" })
+            foreach (string type in new string[] { "Part", "Tire" })
             {
                 TextBox[][] rows = Matrix_Rows(type);
                 List<Class_Shop_Matrix> found = LocalShopMatrix_List.FindAll(m => Operators.CompareString(m.Type, type, false) == 0);
@@ -754,7 +754,7 @@ namespace VIP
         {
             Module_Keyboard_Status.Hide_VIP_Keyboard();
             LocalShopMatrix_List = new List<Class_Shop_Matrix>();
-            foreach (string type in new string[] { "Parts", "Tires" })
+            foreach (string type in new string[] { "Part", "Tire" })
             {
                 foreach (TextBox[] row in Matrix_Rows(type))
                 {
@@ -807,6 +807,11 @@ namespace VIP
             if (Conversion.Val(e.Result) == 1.0)
             {
                 Timer_HideMatrix.Start();
+                // The estimate, canned jobs, quick buttons and tires price from the container's copy.
+                if (!My.MyProject.Forms.Form_MainContainer.BackgroundWorker_Read_MatrixOnly.IsBusy)
+                {
+                    My.MyProject.Forms.Form_MainContainer.BackgroundWorker_Read_MatrixOnly.RunWorkerAsync();
+                }
             }
         }
 

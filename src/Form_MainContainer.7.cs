@@ -190,6 +190,14 @@ namespace VIP
             {
                 BackgroundWorker_Read_CalendarSettings.RunWorkerAsync();
             }
+            if (!BackgroundWorker_Read_MatrixOnly.IsBusy)
+            {
+                BackgroundWorker_Read_MatrixOnly.RunWorkerAsync();
+            }
+            if (!BackgroundWorker_Read_Vendors_Only.IsBusy)
+            {
+                BackgroundWorker_Read_Vendors_Only.RunWorkerAsync();
+            }
             Validation();
             Enable_File_Menu();
             Show_LogIn();

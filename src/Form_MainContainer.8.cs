@@ -466,12 +466,25 @@ namespace VIP
         {
         }
 
+        // The markup matrix saved in General Settings; the list keeps its object, so the forms
+        // that hold it see the brackets.
         private void BackgroundWorker_Read_MatrixOnly_DoWork(object sender, DoWorkEventArgs e)
         {
+            using (var conn = new MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                e.Result = Read_Rows<Class_Shop_Matrix>(conn, "SELECT * FROM shop_matrix ORDER BY id");
+            }
         }
 
         private void BackgroundWorker_Read_MatrixOnly_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                return;
+            }
+            ShopMatrix_Class_List.Clear();
+            ShopMatrix_Class_List.AddRange((System.Collections.Generic.List<Class_Shop_Matrix>)e.Result);
         }
 
         private void BackgroundWorker_Read_Notifications_DoWork(object sender, DoWorkEventArgs e)
@@ -527,12 +540,33 @@ namespace VIP
             }
         }
 
+        // The phone book's parts and sublet vendors, by VendorType; hidden entries stay out.
         private void BackgroundWorker_Read_Vendors_Only_DoWork(object sender, DoWorkEventArgs e)
         {
+            using (var conn = new MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip))
+            {
+                conn.Open();
+                e.Result = Read_Rows<Vendors_List>(conn, "SELECT * FROM phonebook WHERE Hide = '0' ORDER BY Name");
+            }
         }
 
         private void BackgroundWorker_Read_Vendors_Only_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                return;
+            }
+            var Vendors = (System.Collections.Generic.List<Vendors_List>)e.Result;
+            Vendors_Parts_List.Clear();
+            Vendors_Parts_List.AddRange(Vendors.FindAll(v => v.VendorType == "Parts"));
+            Vendors_Sublet_List.Clear();
+            Vendors_Sublet_List.AddRange(Vendors.FindAll(v => v.VendorType == "Sublet"));
+            // An open estimate lists them in its line's vendor boxes.
+            Form_main Estimate_Form = My.MyProject.Forms.m_Form_main;
+            if (Estimate_Form != null && !Estimate_Form.IsDisposed)
+            {
+                Estimate_Form.Load_Vendors_Parts_Sublet();
+            }
         }
 
         private void BackgroundWorker_Read_XM_Data_DoWork(object sender, DoWorkEventArgs e)

@@ -67,6 +67,7 @@ namespace VIP
                     break;
                 case "Form_Reports_Purchase_Orders":
                     My.MyProject.Forms.Form_Reports_Purchase_Orders = null;
+                    My.MyProject.Forms.Form_Reports_Purchase_Orders.Is_Reports = true;
                     My.MyProject.Forms.Form_Reports_Purchase_Orders.ShowDialog();
                     break;
                 case "Form_Reports_SubContractors":

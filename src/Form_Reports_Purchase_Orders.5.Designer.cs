@@ -347,7 +347,7 @@ namespace VIP
 				this.Purchased_Order.EntryMethod = "Manual";
 				this.Purchased_Order.EstimateID = this.Estimate.EstimateID;
 				this.Purchased_Order.VehicleID = this.Estimate.VehicleID;
-				bool flag2 = this.Estimate.VehicleInfo.Contains("@");
+				bool flag2 = (this.Estimate.VehicleInfo ?? "").Contains("@");
 				if (flag2)
 				{
 					this.Purchased_Order.Vehicle = Strings.Split(this.Estimate.VehicleInfo, "@", -1, CompareMethod.Binary)[0] + " " + Strings.Split(this.Estimate.VehicleInfo, "@", -1, CompareMethod.Binary)[1] + " " + Strings.Split(this.Estimate.VehicleInfo, "@", -1, CompareMethod.Binary)[2];
