@@ -158,6 +158,8 @@ namespace VIP
                         salesTax.ShopSuppliesTax = reader["TaxOnShopSupplies"].ToString();
                         salesTax.DiscountTax = reader["TaxOnDiscount"].ToString();
                         salesTax.ApplyTaxAfterDiscount = reader["ApplyTaxAfterDiscount"].ToString();
+                        // The logo that General Settings saves (Logo) is the one the screens and printouts draw.
+                        setup.ShopLogo_data = reader["Logo"] as byte[];
                     }
                 }
                 ShopSetup_Class = setup;

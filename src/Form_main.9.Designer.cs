@@ -102,6 +102,9 @@ public partial class Form_main : System.Windows.Forms.Form
 
 	public void Load_Logo()
 	{
+		// A shop that has saved no logo shows none, as its printouts do.
+		if (VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.ShopLogo_data == null)
+			return;
 		var memoryStream = new MemoryStream(VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.ShopLogo_data);
 		PictureBox1.BackgroundImage = Image.FromStream(memoryStream);
 		PictureBox1.BackgroundImageLayout = ImageLayout.Zoom;
