@@ -95,30 +95,6 @@ namespace VIP.Tests
         }
 
         [Fact]
-        public void PhoneBook_SavesTheCellBeingEdited()
-        {
-            Local.Scalar("INSERT INTO customers_list (Name, CellPhone, WorkPhone) VALUES ('Phone Book Test', '(555) 111-2222', '')");
-            try
-            {
-                MyProject.Forms.Form_PhoneBook = null;
-                var book = MyProject.Forms.Form_PhoneBook;
-                book.TextBox_Search.Text = "Phone Book Test";
-                book.Show();
-                book.Button_Search.PerformClick();
-                var grid = book.DataGridView_Contacts;
-                grid.CurrentCell = grid.Rows[0].Cells["WorkPhone"];
-                grid.BeginEdit(true);
-                grid.EditingControl.Text = "(555) 999-0000";
-                book.Button_Save.PerformClick();
-                Assert.Equal("(555) 999-0000", Local.Scalar("SELECT WorkPhone FROM customers_list WHERE Name='Phone Book Test'"));
-            }
-            finally
-            {
-                Local.Scalar("DELETE FROM customers_list WHERE Name='Phone Book Test'");
-            }
-        }
-
-        [Fact]
         public void Menus_OpenTheStickerPrinterSetup_AndTeamViewerLeavesTheProgramRunning()
         {
             var container = MyProject.Forms.Form_MainContainer;

@@ -61,6 +61,33 @@ namespace VIP.Tests
             f.Close();
         }
 
+        // A person's click on a button of a tab page that the test's display never laid out.
+        private static void Click(Control button) =>
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
+
+        [Fact]
+        public void MatrixSavedInGeneralSettings_PricesTheCannedJobsPartsAndTires()
+        {
+            Local.SignIn();
+            var container = MyProject.Forms.Form_MainContainer;
+            container.Open_General_Settings();
+            var settings = MyProject.Forms.Form_GeneralSettings;
+            Local.WaitFor(() => !settings.Timer_ShowGeneralSettings.Enabled && !settings.BackgroundWorker_ReadShopInformation.IsBusy);
+            settings.CustomTabcontrol_GeneralSettings.SelectedTab = settings.TabPage_PartsMarkup;
+            Click(settings.Button_TiresMatrix);
+            Local.WaitFor(() => !settings.BackgroundWorker_Create_MatrixDatabase.IsBusy && !settings.BackgroundWorker_ReadShopMatrix.IsBusy);
+            settings.TextBox_Start1.Text = "0"; settings.TextBox_End1.Text = "50"; settings.TextBox_Markup1.Text = "85"; settings.TextBox_Multiplier1.Text = "";
+            settings.TextBox_Tires_StartCost1.Text = "0"; settings.TextBox_Tires_EndCost1.Text = "100"; settings.TextBox_Tires_Markup1.Text = "35";
+            Click(settings.Button_SaveMatrix);
+            Local.WaitFor(() => container.ShopMatrix_Class_List.Any(m => m.Type == "Tire" && m.Markup == "35.00") && container.ShopMatrix_Class_List.Any(m => m.Markup == "85.00"));
+            settings.Close();
+
+            var f = NewJob(Unique("Tire Mount"));
+            Assert.Equal("35.00", f.Matrix_Markup(80, "", "Tire"));
+            Assert.Equal("85.00", f.Matrix_Markup(10, "", "Part"));
+            f.Close();
+        }
+
         [Fact]
         public void CannedJob_WithoutAName_IsNotSaved()
         {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace VIP.Tests
 {
-    // The vehicles list, the phone book, the expenses, the dashboard and the merge of two customers:
+    // The vehicles list, the phone book (phonebook), the expenses, the dashboard and the merge of two customers:
     // lists read from the tables, edited in their grid and saved back.
     public class ListsTests : FormsTest
     {
@@ -46,21 +46,34 @@ namespace VIP.Tests
         }
 
         [Fact]
-        public void PhoneBook_SearchByName_ListsTheContact_AndSaveWritesTheEditedEmail()
+        public void PhoneBook_SavedVendors_FillTheContainersPartsAndSubletLists_AndAnEditKeepsTheEntry()
         {
-            string name = Unique("Phone Book");
-            int customerId = Customer(name, "5551230000");
+            string parts = Unique("Parts Vendor"), sublet = Unique("Sublet Shop");
+            Local.SignIn();
+            var container = MyProject.Forms.Form_MainContainer;
             MyProject.Forms.Form_PhoneBook = null;
             var f = MyProject.Forms.Form_PhoneBook;
             f.Show();
-            f.TextBox_Search.Text = name;
-            f.Button_Search.PerformClick();
-
-            Assert.Equal("1 contact(s)", f.Label_Notification.Text);
-            RowOf(f.DataGridView_Contacts, "CustomerID", customerId)["Email"] = "owner@example.com";
+            f.TextBox_Name.Text = parts;
+            f.TextBox_Phone.Text = "555-222-3333";
             f.Button_Save.PerformClick();
-            Assert.Equal("Saved.", f.Label_Notification.Text);
-            Assert.Equal("owner@example.com", Local.Scalar("SELECT Email FROM customers_list WHERE CustomerID=@C", "@C", customerId));
+            Local.WaitFor(() => container.Vendors_Parts_List.Any(v => v.Name == parts));
+            f.Button_New.PerformClick();
+            f.ComboBox_VendorType.Text = "Sublet";
+            f.TextBox_Name.Text = sublet;
+            f.Button_Save.PerformClick();
+            Local.WaitFor(() => container.Vendors_Sublet_List.Any(v => v.Name == sublet));
+            Assert.DoesNotContain(container.Vendors_Parts_List, v => v.Name == sublet);
+
+            // A row picked from the list is edited in place, not added again.
+            f.TextBox_Search.Text = parts;
+            f.Button_Search.PerformClick();
+            Assert.Equal("1 contact(s)", f.Label_Notification.Text);
+            typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f.DataGridView_Contacts, new object[] { new DataGridViewCellEventArgs(0, 0) });
+            f.TextBox_Email.Text = "orders@example.com";
+            f.Button_Save.PerformClick();
+            Assert.Equal("orders@example.com", Local.Scalar("SELECT Email FROM phonebook WHERE Name=@N", "@N", parts));
+            Assert.Equal(1L, Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM phonebook WHERE Name=@N", "@N", parts)));
             f.Close();
         }
 

@@ -156,31 +156,39 @@ namespace VIP.Tests
         }
 
         [Fact]
-        public void PurchaseOrdersReport_ListsTheVendorsOrdersOfThePeriod()
+        public void PurchaseOrdersReport_FromTheReportsMenu_ListsTheVendorsOrderOfToday_AndSavesItsEdit()
         {
             string vendor = "Vendor " + Guid.NewGuid().ToString("N").Substring(0, 8);
             string po = "PO-" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            string today = DateTime.Today.ToString("yyyy-MM-dd");
-            Local.Scalar("INSERT INTO purchased_orders (Type, EstimateID, VehicleID, Vehicle, VendorID, VendorName, Status, Created, TimeCreated, PoNumber, Qty, Total, EntryMethod) VALUES ('Customer', 0, 0, 'none', 'V1', @V, 'Ordered', @D, '9:00 AM', @PO, '2', 88.5, 'Manual')",
-                "@V", vendor, "@D", today, "@PO", po);
-            My.MyProject.Forms.Form_MainContainer.Vendors_Parts_List = new List<Vendors_List> { new Vendors_List { Name = vendor } };
-            using (var logo = new MemoryStream())
+            // As a vendor order records it (no Type): a customer's order.
+            int id = Convert.ToInt32(Local.Scalar("INSERT INTO purchased_orders (EstimateID, VehicleID, Vehicle, VendorID, VendorName, Status, Created, TimeCreated, PoNumber, Qty, Total) VALUES (0, 0, 'none', 'V1', @V, 'Ordered', @D, '9:00 AM', @PO, '2', 88.5); SELECT LAST_INSERT_ID()",
+                "@V", vendor, "@D", DateTime.Today.ToString("yyyy-MM-dd"), "@PO", po));
+            var container = My.MyProject.Forms.Form_MainContainer;
+            var phoneBookVendor = new Vendors_List { Name = vendor };
+            container.Vendors_Parts_List.Insert(0, phoneBookVendor);
+            container.ShopSetup_Class.ShopLogo_data = null;   // a shop that saved no logo
+            My.MyProject.Forms.Form_MainMenu = null;
+            var menu = My.MyProject.Forms.Form_MainMenu;
+            menu.Show();
+            string[] row = null;
+            using (new Local.OnShown<Form_Reports_Purchase_Orders>(f =>
             {
-                new System.Drawing.Bitmap(4, 4).Save(logo, System.Drawing.Imaging.ImageFormat.Png);
-                My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.ShopLogo_data = logo.ToArray();
+                Local.WaitFor(() => f.ListView_PoNumbers.Items.Count > 0);
+                row = f.ListView_PoNumbers.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text).ToArray();
+                f.ListView_PoNumbers.Items[0].Focused = true;
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f.ListView_PoNumbers, new object[] { EventArgs.Empty });
+                f.TextBox_Total_Sell.Text = "90.00";
+                f.Button_UpdateParts.PerformClick();
+                Local.WaitFor(() => !f.BackgroundWorker_Update.IsBusy);
+                f.Close();
+            }))
+            {
+                menu.Button_Reports_Purchase_Orders.PerformClick();
             }
-
-            My.MyProject.Forms.Form_Reports_Purchase_Orders = null;
-            var f = My.MyProject.Forms.Form_Reports_Purchase_Orders;
-            f.Is_Reports = true;
-            f.Show();
-            Local.WaitFor(() => f.ListView_PoNumbers.Items.Count > 0);
-
-            var row = f.ListView_PoNumbers.Items.Cast<ListViewItem>().Single(r => r.SubItems[3].Text == po);
-            Assert.Equal(vendor, row.SubItems[2].Text);
-            Assert.Equal("88.50", row.SubItems[9].Text);
-            Assert.Equal("Ordered", row.SubItems[10].Text);
-            f.Close();
+            container.Vendors_Parts_List.Remove(phoneBookVendor);
+            Assert.Equal(new[] { vendor, po }, new[] { row[2], row[3] });
+            Assert.Equal("88.50", row[9]);
+            Assert.Equal(90m, Local.Scalar("SELECT Total FROM purchased_orders WHERE OrderID=@I", "@I", id));
         }
 
         [Fact]
