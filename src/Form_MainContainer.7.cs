@@ -158,6 +158,8 @@ namespace VIP
                         salesTax.ShopSuppliesTax = reader["TaxOnShopSupplies"].ToString();
                         salesTax.DiscountTax = reader["TaxOnDiscount"].ToString();
                         salesTax.ApplyTaxAfterDiscount = reader["ApplyTaxAfterDiscount"].ToString();
+                        // The logo that General Settings saves (Logo) is the one the screens and printouts draw.
+                        setup.ShopLogo_data = reader["Logo"] as byte[];
                     }
                 }
                 ShopSetup_Class = setup;
@@ -189,6 +191,14 @@ namespace VIP
             if (!BackgroundWorker_Read_CalendarSettings.IsBusy)
             {
                 BackgroundWorker_Read_CalendarSettings.RunWorkerAsync();
+            }
+            if (!BackgroundWorker_Read_MatrixOnly.IsBusy)
+            {
+                BackgroundWorker_Read_MatrixOnly.RunWorkerAsync();
+            }
+            if (!BackgroundWorker_Read_Vendors_Only.IsBusy)
+            {
+                BackgroundWorker_Read_Vendors_Only.RunWorkerAsync();
             }
             Validation();
             Enable_File_Menu();
