@@ -710,9 +710,26 @@ CREATE TABLE IF NOT EXISTS shopping_cart (
   PRIMARY KEY (CartID)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- The phone book (Form_PhoneBook, PhoneBook_List): the shop's vendors and contacts; the Parts and Sublet
+-- entries not hidden are the vendor lists of the estimate screen and the reports.
+CREATE TABLE IF NOT EXISTS phonebook (
+  Vendor_ID INT NOT NULL AUTO_INCREMENT,
+  VendorType VARCHAR(30) DEFAULT 'Parts',
+  Name VARCHAR(255) DEFAULT '',
+  Phone VARCHAR(255) DEFAULT '',
+  Ext VARCHAR(30) DEFAULT '',
+  Fax VARCHAR(255) DEFAULT '',
+  Email VARCHAR(255) DEFAULT '',
+  Url VARCHAR(255) DEFAULT '',
+  Manager VARCHAR(255) DEFAULT '',
+  CellPhone VARCHAR(255) DEFAULT '',
+  Hide VARCHAR(10) DEFAULT '0',
+  PRIMARY KEY (Vendor_ID)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 CREATE TABLE IF NOT EXISTS purchased_orders (
   OrderID INT NOT NULL AUTO_INCREMENT,
-  Type VARCHAR(255) DEFAULT '',
+  Type VARCHAR(255) DEFAULT 'Customer',
   EstimateID INT DEFAULT 0,
   VehicleID INT DEFAULT 0,
   Vehicle VARCHAR(255) DEFAULT '',
@@ -724,7 +741,7 @@ CREATE TABLE IF NOT EXISTS purchased_orders (
   PoNumber VARCHAR(255) DEFAULT '',
   Qty VARCHAR(30) DEFAULT '',
   Total DECIMAL(12,2) DEFAULT 0,
-  EntryMethod VARCHAR(255) DEFAULT '',
+  EntryMethod VARCHAR(255) DEFAULT 'Auto',
   PRIMARY KEY (OrderID)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 

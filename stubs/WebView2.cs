@@ -84,7 +84,8 @@ namespace Microsoft.Web.WebView2.WinForms
             {
                 return;
             }
-            if (page == null || address != source)
+            // A browser closed, or gone on to another page, meanwhile shows and raises nothing.
+            if (IsDisposed || page == null || address != source)
                 return;
             // Links on one line of the page stand side by side; each line starts a new row.
             int top = 10, left = 10, line = 0;
