@@ -71,6 +71,9 @@ namespace VIP
             using (var conn = new MySqlConnection(_ServerString_vip))
             {
                 conn.Open();
+                var emailCmd = new MySqlCommand("SELECT Email FROM customers_list WHERE CustomerID=@CustomerID", conn);
+                emailCmd.Parameters.AddWithValue("@CustomerID", Found.CustomerID);
+                Email = Convert.ToString(emailCmd.ExecuteScalar());
                 var cmd = new MySqlCommand("SELECT VehicleID, Year, Make, Model FROM vehicles_list WHERE CustomerID=@CustomerID AND Hide_Vehicle='0'", conn);
                 cmd.Parameters.AddWithValue("@CustomerID", Found.CustomerID);
                 using (var reader = cmd.ExecuteReader())

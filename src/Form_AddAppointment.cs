@@ -914,6 +914,18 @@ namespace VIP
         private void BackgroundWorker_Add_DoWork(object sender, DoWorkEventArgs e)
         {
             e.Result = InsertAppointment(APPT_Start, Selected_Appointment.Ends, Selected_Appointment.Name, Selected_Appointment.Cell, Selected_Appointment.Title, Selected_Appointment.Time_In, Selected_Appointment.Time_Out, Selected_Appointment.Vehicle, Selected_Appointment.Type, Selected_Appointment.CustomerID, Selected_Appointment.VehicleID, Selected_Appointment.Memo, Selected_Appointment.Is_Confirmed, Selected_Appointment.Tech_Assigned);
+            // The linked customer's e-mail goes with the appointment (the insert leaves the column's "none").
+            if (Conversion.Val(e.Result) > 0 && Email.Length > 0 && Email != "none")
+            {
+                using (var Connection = new MySqlConnection(_ServerString_vip))
+                {
+                    Connection.Open();
+                    var Cmd = new MySqlCommand("UPDATE appointments_web SET Email=@Email WHERE APP_ID=@APP_ID", Connection);
+                    Cmd.Parameters.AddWithValue("@Email", Email);
+                    Cmd.Parameters.AddWithValue("@APP_ID", e.Result);
+                    Cmd.ExecuteNonQuery();
+                }
+            }
         }
 
         private void BackgroundWorker_Update_DoWork(object sender, DoWorkEventArgs e)

@@ -110,7 +110,7 @@ namespace VIP.Tests
             Local.UseCalendarTables();
             Local.SignIn();
             string name = "Nora Schedule " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            int customer = Convert.ToInt32(Local.Scalar("INSERT INTO customers_list (Name, CellPhone, Hide_Customer) VALUES (@n, '(555) 010-0150', '0'); SELECT LAST_INSERT_ID()", "@n", name));
+            int customer = Convert.ToInt32(Local.Scalar("INSERT INTO customers_list (Name, CellPhone, Email, Hide_Customer) VALUES (@n, '(555) 010-0150', 'nora@example.com', '0'); SELECT LAST_INSERT_ID()", "@n", name));
             int vehicle = Convert.ToInt32(Local.Scalar("INSERT INTO vehicles_list (CustomerID, Year, Make, Model, Hide_Vehicle) VALUES (@c, '2016', 'Mazda', '3', '0'); SELECT LAST_INSERT_ID()", "@c", customer));
 
             var add = OpenAddAppointment("9AM", "01/14/2031", name);
@@ -120,7 +120,8 @@ namespace VIP.Tests
             add.TextBox_Title.Text = "Timing belt";
             add.Button_Add.PerformClick();
             string where = "FROM appointments_web WHERE CustomerName=@n";
-            Local.WaitFor(() => Local.Scalar("SELECT COUNT(*) " + where, "@n", name).ToString() == "1");
+            // The found customer's e-mail goes with the appointment.
+            Local.WaitFor(() => "nora@example.com".Equals(Local.Scalar("SELECT Email " + where, "@n", name)));
 
             Assert.Equal(customer.ToString(), Local.Scalar("SELECT CustomerID " + where, "@n", name).ToString());
             Assert.Equal(vehicle.ToString(), Local.Scalar("SELECT VehicleID " + where, "@n", name).ToString());
