@@ -56,5 +56,38 @@ namespace VIP.Tests
             Assert.Contains(name, listed);
             Assert.Equal(tomorrow.ToLongDateString(), day);
         }
+
+        [Fact]
+        public void WebCalendar_ASlotOfItsPage_AddsTheAppointment_ToTheGoogleCalendar()
+        {
+            Local.UseCalendarTables();
+            Local.SignIn();
+            var container = My.MyProject.Forms.Form_MainContainer;
+            container.CalendarSettings.Is_Web = "1";
+            container.Load_Calendar();
+            var web = My.MyProject.Forms.Form_Calendar.WebView;
+            Local.WaitFor(() => web.Controls.Count > 90);
+            string title = "Web slot " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string credentials = Path.Combine(Application.StartupPath, "credentials.json");
+            bool copied = !File.Exists(credentials);
+            if (copied)
+                File.Copy(Path.Combine(Path.GetDirectoryName(typeof(Form_main).Assembly.Location), "credentials.json"), credentials);
+            string calendar = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "TALRONORFolder", "GoogleCalendar", "user.json");
+            // As a user clicks the page's Monday 9:00 AM slot and adds the appointment it opens.
+            var slot = web.Controls.OfType<LinkLabel>().First(l => l.Text.StartsWith("Mon ") && l.Text.EndsWith(" 9:00 AM"));
+            using (new Local.OnShown<Form_AddAppointment_Web>(f => { f.TextBox_Title.Text = title; f.Button_Add.PerformClick(); }))
+            {
+                typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(slot, new object[] { new LinkLabelLinkClickedEventArgs(slot.Links[0]) });
+                Local.WaitFor(() => File.Exists(calendar) && File.ReadAllText(calendar).Contains(title));
+            }
+            if (copied)
+                File.Delete(credentials);
+            // The booking's dialog was made on this test's thread; the next test gets a form of its own.
+            My.MyProject.Forms.Form_AddAppointment_Web = null;
+
+            var kept = Newtonsoft.Json.Linq.JArray.Parse(File.ReadAllText(calendar)).Single(e => (string)e["Summary"] == title);
+            DateTime monday = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
+            Assert.Equal(monday.AddHours(9), TimeZoneInfo.ConvertTimeFromUtc((DateTime)kept["Start"]["DateTime"], TimeZoneInfo.Local));
+        }
     }
 }
