@@ -52,13 +52,13 @@ namespace VIP.Tests
         internal static void UseFormsThread() => SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
 
         // Runs the message loop until done() holds: a background worker reports its completion to
-        // the form through it. Fails after ten seconds.
+        // the form through it. Fails after thirty seconds (a loaded CI machine is slow).
         internal static void WaitFor(Func<bool> done)
         {
             var clock = Stopwatch.StartNew();
             while (!done())
             {
-                if (clock.ElapsedMilliseconds > 10000)
+                if (clock.ElapsedMilliseconds > 30000)
                     throw new TimeoutException("the form did not finish");
                 Application.DoEvents();
                 Thread.Sleep(10);
