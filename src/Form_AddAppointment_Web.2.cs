@@ -293,8 +293,8 @@ public partial class Form_AddAppointment_Web : Form
 		Appointment_Data.VehicleID = (int)Math.Round(Conversion.Val(Vehicle.VehicleID));
 		Appointment_Data.CustomerName = TextBox_CustomerName.Text.Trim().Replace("'", "’");
 		Appointment_Data.CellPhone = MaskedTextBox_Cell.Text;
-		// An existing appointment keeps the e-mail it came with; the form's own is "none" unless set.
-		Appointment_Data.Email = Email != "none" ? Email : (Appointment_Data.Email ?? "").Replace("none", "");
+		// An existing appointment keeps the e-mail it came with (the form has no customer search that would set one).
+		Appointment_Data.Email = (Appointment_Data.Email ?? "").Replace("none", "");
 		Appointment_Data.Vehicle = TextBox_Vehicle.Text.Trim().Replace("'", "’");
 		Appointment_Data.Tech_Assigned = ComboBox_Techs.Text.Trim().Length > 0 ? ComboBox_Techs.Text : "none";
 	}
