@@ -176,17 +176,20 @@ namespace VIP.Tests
             Assert.DoesNotContain("Tire", Convert.ToString(Local.Scalar("SELECT Complaint FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID)));
         }
 
-        // A refunded invoice keeps the credit its refund wrote when its payments are read again.
+        // A paid invoice refunded through the program: once the refund's dialog closes and the invoice
+        // is read again, reading its payments (90, then the refund's -90) keeps the credit the refund
+        // wrote, shown as a credit.
         [Fact]
         public void RefundedInvoice_PaymentsReadAgain_KeepsItsCreditBalance()
         {
-            var main = OpenInvoice("90.00", "0.00");
+            var main = EstimateTests.Invoiced("Brake hose", "90");
             string id = main.Invoice.InvoiceID;
-            Local.Scalar("UPDATE invoices_list SET BalanceDue='90.00', Is_Refunded='1', Status='Refunded' WHERE InvoiceID=@id", "@id", id);
-            main.Invoice.Is_Refunded = "1";
-            main.TextBox_Total.Text = "$-90.00";
+            PaymentTests.PayCash(main, main.Invoice.BalanceDue);
+            Pay(() => main.Prepare_Refund(), id);
+            Local.WaitFor(() => !Application.OpenForms.OfType<Form_NewPayment>().Any() && !main.Timer_AfterVoidingInvoice.Enabled && !main.BackgroundWorker_LoadInvoiceData.IsBusy);
             main.Update_Remote_Payments();
             Local.WaitFor(() => !main.BackgroundWorker_ReadPayments.IsBusy && !main.BackgroundWorker_Update_Payments_BalanceDue.IsBusy);
+            Assert.Equal("( 90.00 )", main.TextBox_BalanceDue.Text);
             Assert.Equal("90.00", Local.Scalar("SELECT BalanceDue FROM invoices_list WHERE InvoiceID=@id", "@id", id).ToString());
         }
 
