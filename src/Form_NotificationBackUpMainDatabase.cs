@@ -3,7 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using MySql.Data.MySqlClient;
@@ -11,8 +13,9 @@ using MySql.Data.MySqlClient;
 namespace VIP
 {
     // Backs up the main database into a .sql file under Documents\TALRONORFolder\Backup: each
-    // table's CREATE TABLE and its rows as INSERT lines. With AutoBackup_Cloud (the upgrade to
-    // cloud) it starts at once and then hands the file to the cloud server.
+    // table's CREATE TABLE and its rows as INSERT lines, then each view's CREATE VIEW. With
+    // AutoBackup_Cloud (the upgrade to cloud) it starts at once and then hands the file to the
+    // cloud server.
     public partial class Form_NotificationBackUpMainDatabase
     {
         public Form_NotificationBackUpMainDatabase()
@@ -65,25 +68,33 @@ namespace VIP
             {
                 conn.Open();
                 var Tables = new System.Collections.Generic.List<string>();
-                using (var cmd = new MySqlCommand("SHOW TABLES", conn))
+                var Views = new System.Collections.Generic.List<string>();
+                using (var cmd = new MySqlCommand("SHOW FULL TABLES", conn))
                 using (var reader = cmd.ExecuteReader())
                 {
                     while (reader.Read())
-                        Tables.Add(reader.GetString(0));
+                        (reader.GetString(1) == "VIEW" ? Views : Tables).Add(reader.GetString(0));
                 }
                 writer.WriteLine("SET FOREIGN_KEY_CHECKS=0;");
-                foreach (string Table in Tables)
+                // The tables with their rows come first, then each view (messages reads templates): its
+                // definition only, which belongs to whoever loads the file.
+                foreach (string Table in Tables.Concat(Views))
                 {
                     string Name = Form_CreateMainDatabase.Quote(Table);
+                    bool Is_View = Views.Contains(Table);
                     using (var cmd = new MySqlCommand("SHOW CREATE TABLE " + Name, conn))
                     using (var reader = cmd.ExecuteReader())
                     {
                         if (reader.Read())
                         {
                             writer.WriteLine("DROP TABLE IF EXISTS " + Name + ";");
-                            writer.WriteLine(reader.GetString(1) + ";");
+                            if (Is_View)
+                                writer.WriteLine("DROP VIEW IF EXISTS " + Name + ";");
+                            writer.WriteLine((Is_View ? Regex.Replace(reader.GetString(1), " DEFINER=`[^`]*`@`[^`]*`", "") : reader.GetString(1)) + ";");
                         }
                     }
+                    if (Is_View)
+                        continue;
                     using (var cmd = new MySqlCommand("SELECT * FROM " + Name, conn))
                     using (var reader = cmd.ExecuteReader())
                     {

@@ -109,5 +109,41 @@ namespace VIP.Tests
                 Assert.Equal(new[] { "Form_OilChangePrinterSettings", "Form_OilChangePrinterSettings" }, dialogs.Names.Take(2));
             }
         }
+
+        // Backup > Back Up Now writes the shop's database to a .sql file that loads whole into an empty
+        // database (as the program's MySqlBackup.ImportFromFile loads one): the tables with their rows
+        // first, then the view messages, which reads templates, for the advertisement e-mail.
+        [Fact]
+        public void BackUpNow_WritesAFileThatLoadsIntoAnEmptyDatabase()
+        {
+            Local.SignIn();
+            string file = null;
+            using (new Local.OnShown<Form_NotificationBackUpMainDatabase>(form => form.BeginInvoke(new Action(() =>
+            {
+                form.Button_Backup.PerformClick();
+                Local.WaitFor(() => !form.BackgroundWorker_Backup.IsBusy && form.Button_Backup.Enabled);
+                file = form.Label_Results.Text.Replace("Database Backup saved: ", "");
+                form.Close();
+            }))))
+            {
+                MyProject.Forms.Form_MainContainer.ToolStripButton_BackupDatabase.PerformClick();
+            }
+            Local.Scalar("DROP DATABASE IF EXISTS backup_load; CREATE DATABASE backup_load");
+            try
+            {
+                using (var conn = new MySql.Data.MySqlClient.MySqlConnection(Local.Server + ";Database=backup_load"))
+                {
+                    conn.Open();
+                    new MySql.Data.MySqlClient.MySqlBackup(new MySql.Data.MySqlClient.MySqlCommand("", conn)).ImportFromFile(file);
+                }
+                string count = "SELECT COUNT(*) FROM information_schema.tables WHERE table_schema=@db";
+                Assert.Equal(Local.Scalar(count, "@db", "vipshopmgmt"), Local.Scalar(count, "@db", "backup_load"));
+                Assert.Equal(Local.Scalar("SELECT COUNT(*) FROM templates"), Local.Scalar("SELECT COUNT(*) FROM backup_load.messages"));
+            }
+            finally
+            {
+                Local.Scalar("DROP DATABASE backup_load");
+            }
+        }
     }
 }
