@@ -71,7 +71,7 @@ namespace VIP
             Customer = My.MyProject.Forms.Form_main.Customer;
             Vehicle = My.MyProject.Forms.Form_main.Vehicle;
             Estimate = My.MyProject.Forms.Form_main.Estimate;
-            Is_Quote = My.MyProject.Forms.Form_main.Is_Quote_Mode;
+            Is_Quote = My.MyProject.Forms.Form_main.Quote_Selected;
             Shop_SalesTax = My.MyProject.Forms.Form_MainContainer.SalesTax_Class;
             Local_PartsLaborMarkup = My.MyProject.Forms.Form_MainContainer.PartsLaborMarkup_Class;
             CurrentMileage = Conversion.Val(Estimate.Mileage_In);

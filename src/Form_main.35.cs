@@ -2823,6 +2823,13 @@ public partial class Form_main
 
     private void BackgroundWorker_WriteEstimate_DoWork(object sender, DoWorkEventArgs e)
     {
+        // A quote opened from the workflow board's quotes view (Is_Quote_Mode) is no estimate:
+        // it writes nothing, as the invoice's save of a quote (BackgroundWorker_WriteInvoice_DoWork).
+        if (Is_Quote_Mode)
+        {
+            e.Result = "Is_Quote_Mode";
+            return;
+        }
         // The estimate is saved the way the authorize path saves it before its dialog opens;
         // a plain save leaves the estimate as authorized (or not) as it was.
         string Was_Authorized = Estimate.Is_Authorized;
@@ -2840,14 +2847,14 @@ public partial class Form_main
             Label_Notification.Text = "Estimate has just opened by another Computer";
             Timer_ClearNotification.Start();
         }
-        else if (Conversion.Val(e.Result) != 1d)
+        else if (Conversion.Val(e.Result) != 1d && e.Result is not "Is_Quote_Mode")
         {
             Label_Notification.Show();
             Label_Notification.ForeColor = Color.Crimson;
             Label_Notification.Text = Conversions.ToString(e.Result);
             Timer_ClearNotification.Start();
         }
-        Continue_After_Remote_Save(Conversion.Val(e.Result) == 1d);
+        Continue_After_Remote_Save(Conversion.Val(e.Result) == 1d || e.Result is "Is_Quote_Mode");
     }
 
     private void BackgroundWorker_WriteInvoice_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -3087,7 +3094,6 @@ public partial class Form_main
     private void Button_DoneQuote_Click(object sender, EventArgs e)
     {
         Quote_Selected = false;
-        Is_Quote_Mode = false;
         GroupBox_QuoteMenu.Hide();
         Clear_ReLoad_PartsLabor();
     }
@@ -3143,10 +3149,9 @@ public partial class Form_main
     private void Button_NewQuote_Click(object sender, EventArgs e)
     {
         // Quote mode: the parts list shows the vehicle's quote lines; new lines go to estimate_quotes
-        // (Form_Maintenance reads Is_Quote_Mode) until Done is pressed.
+        // (Form_Maintenance reads Quote_Selected) until Done is pressed.
         Hide_Mic();
         Quote_Selected = true;
-        Is_Quote_Mode = true;
         GroupBox_QuoteMenu.Show();
         GroupBox_QuoteMenu.BringToFront();
         Show_Quote_Lines();
@@ -5726,7 +5731,25 @@ public partial class Form_main
             Label_InvoiceEstimateNumber.Text = Conversions.ToString(Operators.ConcatenateObject("INV # ", FormatEstimateNumber(Invoice.InvoiceID)));
             Label_Menu.ContextMenuStrip = Conversion.Val(Invoice.Is_FullyPaid) == 1d ? ContextMenuStrip_PaidInvoices : ContextMenuStrip_UnPaidInvoices;
             Button_Authorize.Hide();
-            Button_PayInvoice.Show();
+            Button_PayInvoice.Visible = Conversion.Val(Invoice.Is_FullyPaid) != 1d;
+            // Fill_Calculate_Taxes_PrepareEstimate leaves a paid or refunded invoice as it was
+            // closed: its boxes show the figures the invoice keeps.
+            if (Conversion.Val(Invoice.Is_FullyPaid) == 1d | Conversion.Val(Invoice.Is_Refunded) == 1d)
+            {
+                TextBox_PartsTotal.Text = Strings.Format(Conversion.Val(Invoice.PartsSell), "0.00");
+                TextBox_Tires.Text = Strings.Format(Conversion.Val(Invoice.TiresSell), "0.00");
+                TextBox_LaborTotal.Text = Strings.Format(Conversion.Val(Invoice.LaborSell), "0.00");
+                TextBox_Sublet.Text = Strings.Format(Conversion.Val(Invoice.SubletSell), "0.00");
+                TextBox_SubTotal.Text = Strings.Format(Conversion.Val(Invoice.SubTotal), "0.00");
+                TextBox_Fees.Text = Strings.Format(Conversion.Val(Invoice.Fees), "0.00");
+                TextBox_Epa.Text = Strings.Format(Conversion.Val(Invoice.Epa), "0.00");
+                TextBox_ShopSupplies.Text = Strings.Format(Conversion.Val(Invoice.ShopSupplies), "0.00");
+                TextBox_Discount.Text = Strings.Format(Conversion.Val(Invoice.Discount), "0.00");
+                TextBox_Taxes.Text = Strings.Format(Conversion.Val(Invoice.Taxes), "0.00");
+                TextBox_Total.Text = ShopSetup.Currency + Strings.Format(Conversion.Val(Invoice.Total), "0.00");
+                TextBox_Payments.Text = Strings.Format(Conversion.Val(Invoice.Payments), "0.00");
+                TextBox_BalanceDue.Text = Strings.Format(Conversion.Val(Invoice.BalanceDue), "0.00");
+            }
             Update_Remote_Payments();
             if (Conversion.Val(Invoice.Is_FullyPaid) == 1d)
                 Close_Invoice();
