@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using Microsoft.VisualBasic;
 using VIP;
 using Xunit;
 
@@ -74,6 +75,25 @@ namespace VIP.Tests
             Local.WaitFor(() => history.ListviewInPrEx_Invoices.Items.Count == 1);
             Assert.Equal("123.45", history.ListviewInPrEx_Invoices.Items[0].SubItems[13].Text);
             Assert.Equal("1", history.Label_NumberOfVisits.Text);
+        }
+
+        // A paid invoice opened from the service history shows the totals it keeps (the estimate
+        // screen works out no paid invoice again) and offers no payment.
+        [Fact]
+        public void ServiceHistory_PaidInvoice_ShowsItsTotals()
+        {
+            var paid = EstimateTests.Invoiced("History pump", "90");
+            PaymentTests.PayCash(paid, "90");
+            string id = paid.Invoice.InvoiceID;
+            My.MyProject.Forms.Form_MainContainer.Show_ServiceHistory(new Class_Customers { CustomerID = paid.Invoice.CustomerID });
+            var history = My.MyProject.Forms.Form_SearchInvoices_ByCustomer;
+            int row = -1;
+            Local.WaitFor(() => (row = history.ListviewInPrEx_Invoices.Items.Cast<ListViewItem>().ToList().FindIndex(item => Conversion.Val(item.SubItems[1].Text) == Conversion.Val(id))) >= 0);
+            history.ListviewInPrEx_Invoices_Peform_Item_Click(row);
+            Form_main main = null;
+            Local.WaitFor(() => (main = My.MyProject.Forms.Form_main) != paid && main.Visible && main.Invoice.InvoiceID == id && !main.BackgroundWorker_ReadLoad_PartsLabor.IsBusy && !main.BackgroundWorker_ReadPayments.IsBusy);
+            Assert.Equal(new[] { "90.00", "90.00", main.ShopSetup.Currency + "90.00", "90.00", "0.00" }, new[] { main.TextBox_PartsTotal.Text, main.TextBox_SubTotal.Text, main.TextBox_Total.Text, main.TextBox_Payments.Text, main.TextBox_BalanceDue.Text });
+            Assert.False(main.Button_PayInvoice.Visible);
         }
 
         [Fact]
