@@ -957,7 +957,7 @@ public partial class Form_MainContainer : Form, IMessageFilter
 
     public List<Class_Reminders_List> Auto_RemindersList;
 
-    public string Last_EST_INV_Opened;
+    public string Last_EST_INV_Opened = "none";
 
     public bool General_Settings_Was_Open;
 

@@ -1135,7 +1135,7 @@ namespace VIP
                 BackgroundWorker_ReadAndLoadCustomerVehicleEstimate.RunWorkerAsync();
         }
 
-        /// <summary>Opens the estimate or invoice last opened (Form_MainContainer.Last_EST_INV_Opened, e.g. "EST# 00000012").</summary>
+        /// <summary>Opens the estimate or invoice last opened (Form_MainContainer.Last_EST_INV_Opened, e.g. "EST # 00000012").</summary>
         private void LinkLabel_LastRecord_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             string Last = My.MyProject.Forms.Form_MainContainer.Last_EST_INV_Opened ?? "none";

@@ -5729,6 +5729,7 @@ public partial class Form_main
         if (Conversion.Val(Invoice.InvoiceID) > 0d)
         {
             Label_InvoiceEstimateNumber.Text = Conversions.ToString(Operators.ConcatenateObject("INV # ", FormatEstimateNumber(Invoice.InvoiceID)));
+            My.MyProject.Forms.Form_MainContainer.Last_EST_INV_Opened = Label_InvoiceEstimateNumber.Text;
             Label_Menu.ContextMenuStrip = Conversion.Val(Invoice.Is_FullyPaid) == 1d ? ContextMenuStrip_PaidInvoices : ContextMenuStrip_UnPaidInvoices;
             Button_Authorize.Hide();
             Button_PayInvoice.Visible = Conversion.Val(Invoice.Is_FullyPaid) != 1d;
@@ -5757,6 +5758,7 @@ public partial class Form_main
         else if (Conversion.Val(Estimate.EstimateID) > 0d && !Is_Quote_Mode)
         {
             Label_InvoiceEstimateNumber.Text = Conversions.ToString(Operators.ConcatenateObject("EST # ", FormatEstimateNumber(Estimate.EstimateID)));
+            My.MyProject.Forms.Form_MainContainer.Last_EST_INV_Opened = Label_InvoiceEstimateNumber.Text;
             Button_PayInvoice.Hide();
             Button_Authorize.Show();
         }

@@ -13,8 +13,10 @@ namespace VIP.Tests
     {
         static WorkFlowTests() => Local.UseTestServer();
 
+        // The board lists an estimate in progress; opened from there, it is the board's "LAST:" link
+        // when the board opens again, and the link opens it.
         [Fact]
-        public void Board_ListsAnEstimateInProgress()
+        public void Board_ListsAnEstimateInProgress_AndItsLastLinkOpensIt()
         {
             var main = EstimateTests.QuickEstimate();
             string id = main.Estimate.EstimateID;
@@ -22,7 +24,17 @@ namespace VIP.Tests
             container.Load_WorkFlow_AS = "InProgress Estimates";
             container.Open_WorkFlow();
             var board = VIP.My.MyProject.Forms.Form_WorkFlow;
-            Local.WaitFor(() => board.ListView_Estimates.Items.Cast<ListViewItem>().Any(row => row.SubItems.Count > 2 && Conversion.Val(row.SubItems[2].Text) == Conversion.Val(id)));
+            ListViewItem row = null;
+            Local.WaitFor(() => (row = board.ListView_Estimates.Items.Cast<ListViewItem>().FirstOrDefault(item => item.SubItems.Count > 2 && Conversion.Val(item.SubItems[2].Text) == Conversion.Val(id))) != null);
+            row.Focused = true;
+            board.ListView_Estimates_Estimate_ClickMode();
+            Local.WaitFor(() => (main = VIP.My.MyProject.Forms.Form_main).Visible && main.Label_InvoiceEstimateNumber.Text.StartsWith("EST # ") && Conversion.Val(main.Estimate.EstimateID) == Conversion.Val(id));
+            container.ToolStripButton_Workflow.PerformClick();
+            Local.WaitFor(() => (board = VIP.My.MyProject.Forms.Form_WorkFlow).Visible && board.LinkLabel_LastRecord.Visible);
+            Assert.Equal("LAST: " + main.Label_InvoiceEstimateNumber.Text, board.LinkLabel_LastRecord.Text);
+            VIP.My.MyProject.Forms.Form_main = null;
+            typeof(Form_WorkFlow).GetMethod("LinkLabel_LastRecord_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(board, new object[] { null, null });
+            Local.WaitFor(() => (main = VIP.My.MyProject.Forms.Form_main).Visible && main.Estimate.EstimateID == id && main.Label_InvoiceEstimateNumber.Text.StartsWith("EST # "));
         }
 
         // A job declined on the estimate screen shows on the board's quotes view with its vehicle.
