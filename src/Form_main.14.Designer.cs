@@ -1013,7 +1013,7 @@ public partial class Form_main : global::System.Windows.Forms.Form
         Label_VehicleDescription.Name = "Label_VehicleDescription"; Label_VehicleDescription.Location = new System.Drawing.Point(10, 5); Label_VehicleDescription.Size = new System.Drawing.Size(580, 26);
         Label_VIN.Name = "Label_VIN"; Label_VIN.Location = new System.Drawing.Point(10, 58); Label_VIN.Size = new System.Drawing.Size(580, 24);
         Label_Engine.Name = "Label_Engine"; Label_Engine.Location = new System.Drawing.Point(10, 32); Label_Engine.Size = new System.Drawing.Size(580, 24);
-        FlatCombo_Vendor_Sublet.Name = "FlatCombo_Vendor_Sublet"; FlatCombo_Vendor_Sublet.Location = new System.Drawing.Point(315, 133); FlatCombo_Vendor_Sublet.Size = new System.Drawing.Size(150, 28);
+        FlatCombo_Vendor_Sublet.Name = "FlatCombo_Vendor_Sublet"; FlatCombo_Vendor_Sublet.Location = new System.Drawing.Point(415, 82); FlatCombo_Vendor_Sublet.Size = new System.Drawing.Size(150, 28); FlatCombo_Vendor_Sublet.Visible = false;
         Label_ListViewParts_Header.Name = "Label_ListViewParts_Header"; Label_ListViewParts_Header.Location = new System.Drawing.Point(5, 165); Label_ListViewParts_Header.Size = new System.Drawing.Size(150, 28);
         Label_ListViewParts_Header_Total.Name = "Label_ListViewParts_Header_Total"; Label_ListViewParts_Header_Total.Location = new System.Drawing.Point(160, 165); Label_ListViewParts_Header_Total.Size = new System.Drawing.Size(150, 28);
         Label_ListViewParts_Header_Tax.Name = "Label_ListViewParts_Header_Tax"; Label_ListViewParts_Header_Tax.Location = new System.Drawing.Point(315, 165); Label_ListViewParts_Header_Tax.Size = new System.Drawing.Size(150, 28);
@@ -1356,7 +1356,7 @@ public partial class Form_main : global::System.Windows.Forms.Form
         GroupBox_VehicleInformation.Controls.Add(Label_VehicleDescription);
         GroupBox_VehicleInformation.Controls.Add(Label_VIN);
         GroupBox_VehicleInformation.Controls.Add(Label_Engine);
-        GroupBox_Add_NewVehicle.Controls.Add(FlatCombo_Vendor_Sublet);
+        Panel_Control_AddParts.Controls.Add(FlatCombo_Vendor_Sublet);
         GroupBox_Add_NewVehicle.Controls.Add(Label_ListViewParts_Header);
         GroupBox_Add_NewVehicle.Controls.Add(Label_ListViewParts_Header_Total);
         GroupBox_Add_NewVehicle.Controls.Add(Label_ListViewParts_Header_Tax);

@@ -3360,6 +3360,10 @@ public partial class Form_main
         string Rule = Type.Contains("Labor") ? Shop_SalesTax.LaborTax : Type.Contains("Tire") ? Shop_SalesTax.TiresTax : Type.Contains("Sublet") ? Shop_SalesTax.SubContractTax : Type.Contains("Fee") ? Shop_SalesTax.FeesTax : Shop_SalesTax.PartsTax;
         if (Rule != null)
             ComboBox_TaxRate_Parts.Text = Rule;
+        // A sublet line's vendor is picked from the phone book's sublet vendors, in the parts vendors' place.
+        bool Sublet = Type.Contains("Sublet");
+        FlatCombo_Vendor_Sublet.Visible = Sublet;
+        FlatCombo_Vendor_Parts.Visible = !Sublet;
     }
 
     private void ComboBox_techs_SelectedIndexChanged(object sender, EventArgs e)
@@ -5815,6 +5819,17 @@ public partial class Form_main
         FlatCombo_Vendor_Sublet.Items.Clear();
         foreach (var Vendor in Vendors_Sublet_List)
             FlatCombo_Vendor_Sublet.Items.Add(Vendor.Name);
+    }
+    // The markup of a catalogue or imported part: the shop's matrix bracket of its cost, as the canned jobs
+    // price theirs; a customer's own markup comes first, below 20.00 by the shop's small-part tiers.
+    public string Matrix_Markup(double Amount, string CustomerCustomMarkup, string Type)
+    {
+        if (Conversion.Val(CustomerCustomMarkup) > 0d)
+            return Amount < 5d ? Local_PartsLaborMarkup.LessThanFive : Amount <= 20d ? Local_PartsLaborMarkup.LessThanTwnty : Conversions.ToString(Conversion.Val(CustomerCustomMarkup));
+        foreach (var Bracket in LocalShopMatrix_List)
+            if (Bracket.Type == Type && Conversion.Val(Bracket.StartCost) <= Amount && (Bracket.EndCost == "MAX" || Conversion.Val(Bracket.EndCost) >= Amount))
+                return Type == "Tire" || Bracket.Is_Percentage == "1" ? Bracket.Markup : (Amount * Conversion.Val(Bracket.Markup)).ToString("0.00");
+        return "0.00";
     }
     public void Load_Techs()
     {
