@@ -245,7 +245,7 @@ namespace VIP
                     double Markup = Conversions.ToDouble(My.MyProject.Forms.Form_QuickButtonsNew.Smart_Markup_Parts(Conversion.Val(Cost), Customer.PartsMarkup, Local_PartsLaborMarkup.AfterMarket));
                     if (Operators.CompareString(ShopSetup.Use_Matrix, "1", false) == 0)
                     {
-                        Markup = Conversions.ToDouble(My.MyProject.Forms.Form_QuickButtonsNew.Matrix_Markup(Conversion.Val(Cost), Customer.PartsMarkup, "Part"));
+                        Markup = Conversions.ToDouble(My.MyProject.Forms.Form_main.Matrix_Markup(Conversion.Val(Cost), Customer.PartsMarkup, "Part"));
                     }
 
                     // Pricing

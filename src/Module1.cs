@@ -218,7 +218,7 @@ namespace VIP
 							bool useMatrix = Operators.CompareString(Module1.ShopSetup.Use_Matrix, "1", false) == 0;
 							if (useMatrix)
 							{
-								markup = Conversions.ToDouble(MyProject.Forms.Form_QuickButtonsNew.Matrix_Markup(Conversion.Val(price), Module1.Customer.PartsMarkup, "Part"));
+								markup = Conversions.ToDouble(MyProject.Forms.Form_main.Matrix_Markup(Conversion.Val(price), Module1.Customer.PartsMarkup, "Part"));
 							}
 							// Vendor list price replaces cost-plus-markup. Otherwise sell = cost *
 							// (1 + markup/100): cost 20.00 with markup 50 gives 30.00, and qty 2
