@@ -41,6 +41,21 @@ namespace VIP.Tests
             Assert.Equal("180.00", main.Estimate.Total);
         }
 
+        // A sublet line's vendor is picked from the phone book's sublet vendors, in the parts vendors' box's place.
+        [Fact]
+        public void SubletLine_KeepsTheSubletVendorPickedFromThePhoneBook()
+        {
+            string vendor = "Machine Shop " + new Random().Next(100000, 999999);
+            Local.Scalar("INSERT INTO phonebook(VendorType,Name) VALUES('Sublet',@N)", "@N", vendor);
+            var main = QuickEstimate();
+            Local.WaitFor(() => main.FlatCombo_Vendor_Sublet.Items.Contains(vendor));
+            main.ComboBox_Type_Parts.Text = "Sublet:";
+            Assert.True(main.FlatCombo_Vendor_Sublet.Visible && !main.FlatCombo_Vendor_Parts.Visible && main.FlatCombo_Vendor_Sublet.Parent == main.FlatCombo_Vendor_Parts.Parent);
+            main.FlatCombo_Vendor_Sublet.SelectedItem = vendor;
+            AddLine(main, "Sublet:", "Resurface heads", "150", "1", "N");
+            Assert.Equal(vendor, Local.Scalar("SELECT Vendor FROM estimate_partslabor WHERE EstimateID=@id", "@id", main.Estimate.EstimateID));
+        }
+
         // The tax rules of Form_main: a line is taxed at the shop's rate of its code, "N" lines
         // are not, a tax-exempt customer pays none, and the discount lowers the taxed base.
         [Fact]

@@ -29,6 +29,24 @@ namespace VIP.Tests
             Assert.Equal("Declined belt", Local.Scalar("SELECT Description FROM estimate_partslabor WHERE EstimateID=@id", "@id", id));
         }
 
+        // Print > Print Tech Assignment of an estimate with a vehicle: the sheet prints with the technician of its labor.
+        [Fact]
+        public void TechAssignment_OfAnEstimateWithAVehicle_PrintsWithItsTechnician()
+        {
+            string tech = "Tess Tech " + new Random().Next(100000, 999999);
+            Local.Scalar("INSERT INTO users(UserType,Name,Hide) VALUES('Tech',@N,'0')", "@N", tech);
+            var main = EstimateTests.QuickEstimate();
+            main.Vehicle = new Class_Vehicles { VehicleID = "1", Year = "2016", Make = "Mazda", Model = "CX-5", Engine = "none", VIN = "JM3KFBCM1G0123456", PlateNumber = "none", UnitNumber = "none", Color = "none", Drive = "none" };
+            main.ComboBox_Techs.SelectedItem = tech;
+            EstimateTests.AddLine(main, "Labor:", "Replace pads", "100", "1", "N");
+            main.PrepareToPrint_TechAssignment(null, EventArgs.Empty);
+            var preview = new System.Drawing.Printing.PreviewPrintController();
+            main.PrintDocument_TechAssignment.PrintController = preview;
+            main.PrintDocument_TechAssignment.Print();
+            Assert.NotEmpty(preview.GetPreviewPageInfo());
+            Assert.Equal(tech, main.Estimate.TechAssigned);
+        }
+
         [Fact]
         public void VoidInvoice_Confirmed_MarksTheInvoiceVoided()
         {

@@ -148,7 +148,7 @@ namespace VIP.Tests
         }
 
         [Fact]
-        public void AutoZoneCatalogue_OpenedAgain_APartPicked_IsWrittenToTheCartAndTheEstimate()
+        public void AutoZoneCatalogue_OpenedAgain_APartPicked_IsWrittenToTheCartAndTheEstimate_PricedByTheShopsMatrix()
         {
             // Opened as the vendors menu opens it, for the estimate on the estimate screen: three times, as
             // each opening's setup request must leave the program's few connections to the server free.
@@ -164,13 +164,18 @@ namespace VIP.Tests
                 f.Show();
                 Local.WaitFor(() => f.WebView.Controls.OfType<LinkLabel>().Any());
             }
+            // The shop prices parts by its matrix: 0 to 50.00 at 60 %.
+            var container = MyProject.Forms.Form_MainContainer;
+            Local.WaitFor(() => !container.BackgroundWorker_Read_MatrixOnly.IsBusy);
+            container.ShopSetup_Class.Use_Matrix = "1";
+            container.ShopMatrix_Class_List.Add(new Class_Shop_Matrix { Type = "Part", StartCost = "0", EndCost = "50", Markup = "60.00", Is_Percentage = "1" });
             var brakePads = f.WebView.Controls.OfType<LinkLabel>().First(l => l.Text.Contains("MKD1210"));
             typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(brakePads, new object[] { new LinkLabelLinkClickedEventArgs(brakePads.Links[0]) });
 
             Local.WaitFor(() => Local.Scalar("SELECT CartID FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID) != null);
             object cartID = Local.Scalar("SELECT CartID FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID);
             Assert.Equal("DUR MKD1210 32.50 54.99 1", Convert.ToString(Local.Scalar("SELECT CONCAT_WS(' ', MfrCode, PartNumber, Cost, List, Qty) FROM shopping_cart WHERE CartID=@C", "@C", cartID)));
-            Assert.Equal("Part MKD1210 Online:AZ", Convert.ToString(Local.Scalar("SELECT CONCAT_WS(' ', Type, PartNumber, ProductID) FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID)));
+            Assert.Equal("Part MKD1210 Online:AZ 52", Convert.ToString(Local.Scalar("SELECT CONCAT_WS(' ', Type, PartNumber, ProductID, Sell) FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID)));
         }
 
         [Fact]
