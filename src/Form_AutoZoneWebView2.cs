@@ -242,7 +242,7 @@ namespace VIP
                     double Total = 0d;
                     // When Use_Matrix is "1", the matrix markup replaces the smart markup. Both
                     // take the cost and the customer parts markup.
-                    double Markup = Conversions.ToDouble(My.MyProject.Forms.Form_QuickButtonsNew.Smart_Markup_Parts(Conversion.Val(Cost), Customer.PartsMarkup, Local_PartsLaborMarkup.AfterMarket));
+                    double Markup = Conversions.ToDouble(My.MyProject.Forms.Form_main.Smart_Markup_Parts(Conversion.Val(Cost), Customer.PartsMarkup, Local_PartsLaborMarkup.AfterMarket));
                     if (Operators.CompareString(ShopSetup.Use_Matrix, "1", false) == 0)
                     {
                         Markup = Conversions.ToDouble(My.MyProject.Forms.Form_main.Matrix_Markup(Conversion.Val(Cost), Customer.PartsMarkup, "Part"));

@@ -5845,6 +5845,17 @@ public partial class Form_main
         foreach (var Vendor in Vendors_Sublet_List)
             FlatCombo_Vendor_Sublet.Items.Add(Vendor.Name);
     }
+    // The markup percent of a catalogue or imported part while the matrix is off, by the edit row's description
+    // and type: OEM, a tire (or a tire size such as 225/65R17), the shop's under-5 and 5-to-20 tiers, else ShopMarkup.
+    public object Smart_Markup_Parts(double Cost, string CustomerCustomMarkup, string ShopMarkup)
+    {
+        string Description = TextBox_Description_Parts.Text, Before_R = Description.Split('R')[0];
+        if (Strings.LCase(Description).Contains("oem"))
+            return Conversions.ToDouble(Local_PartsLaborMarkup.OEM);
+        if (Strings.LCase(ComboBox_Type_Parts.Text).Contains("tire") || Description.Contains("R") && Description.Contains("/") && Before_R.Length >= 2 && Versioned.IsNumeric(Before_R.Substring(Before_R.Length - 2)))
+            return Conversions.ToDouble(Local_PartsLaborMarkup.Tires);
+        return Cost < 5d ? Conversions.ToDouble(Local_PartsLaborMarkup.LessThanFive) : Cost <= 20d ? Conversions.ToDouble(Local_PartsLaborMarkup.LessThanTwnty) : Conversion.Val(ShopMarkup);
+    }
     // The markup of a catalogue or imported part: the shop's matrix bracket of its cost, as the canned jobs
     // price theirs; a customer's own markup comes first, below 20.00 by the shop's small-part tiers.
     public string Matrix_Markup(double Amount, string CustomerCustomMarkup, string Type)

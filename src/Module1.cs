@@ -214,7 +214,7 @@ namespace VIP
 							double totalSell = 0.0;
 							// Matrix markup, when enabled, replaces the smart markup computed
 							// here.
-							double markup = Conversions.ToDouble(MyProject.Forms.Form_QuickButtonsNew.Smart_Markup_Parts(Conversion.Val(price), Module1.Customer.PartsMarkup, Module1.Local_PartsLaborMarkup.AfterMarket));
+							double markup = Conversions.ToDouble(MyProject.Forms.Form_main.Smart_Markup_Parts(Conversion.Val(price), Module1.Customer.PartsMarkup, Module1.Local_PartsLaborMarkup.AfterMarket));
 							bool useMatrix = Operators.CompareString(Module1.ShopSetup.Use_Matrix, "1", false) == 0;
 							if (useMatrix)
 							{

@@ -158,24 +158,49 @@ namespace VIP.Tests
             for (int opening = 0; opening < 3; opening++)
             {
                 f?.Close();
-                MyProject.Forms.Form_AutoZoneWebView2 = null;
-                f = MyProject.Forms.Form_AutoZoneWebView2;
-                f.Vendor = new Class_Vendors_Direct { ID = "1", Name = "AutoZone", Username = "shop1", Password = "secret1" };
-                f.Show();
-                Local.WaitFor(() => f.WebView.Controls.OfType<LinkLabel>().Any());
+                f = OpenAutoZoneCatalogue();
             }
             // The shop prices parts by its matrix: 0 to 50.00 at 60 %.
             var container = MyProject.Forms.Form_MainContainer;
             Local.WaitFor(() => !container.BackgroundWorker_Read_MatrixOnly.IsBusy);
             container.ShopSetup_Class.Use_Matrix = "1";
             container.ShopMatrix_Class_List.Add(new Class_Shop_Matrix { Type = "Part", StartCost = "0", EndCost = "50", Markup = "60.00", Is_Percentage = "1" });
-            var brakePads = f.WebView.Controls.OfType<LinkLabel>().First(l => l.Text.Contains("MKD1210"));
-            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(brakePads, new object[] { new LinkLabelLinkClickedEventArgs(brakePads.Links[0]) });
-
-            Local.WaitFor(() => Local.Scalar("SELECT CartID FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID) != null);
+            PickFromTheCatalogue(f, "MKD1210", main);
             object cartID = Local.Scalar("SELECT CartID FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID);
             Assert.Equal("DUR MKD1210 32.50 54.99 1", Convert.ToString(Local.Scalar("SELECT CONCAT_WS(' ', MfrCode, PartNumber, Cost, List, Qty) FROM shopping_cart WHERE CartID=@C", "@C", cartID)));
             Assert.Equal("Part MKD1210 Online:AZ 52", Convert.ToString(Local.Scalar("SELECT CONCAT_WS(' ', Type, PartNumber, ProductID, Sell) FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID)));
+        }
+
+        // While the shop prices without its matrix, a catalogue part under 20.00 takes the shop's 5-to-20 markup.
+        [Fact]
+        public void AutoZoneCatalogue_APartPicked_WithTheMatrixOff_IsPricedByTheShopsMarkupTier()
+        {
+            var main = Local.SignIn();
+            main.Estimate.EstimateID = new Random().Next(100000000, 999999999).ToString();
+            var container = MyProject.Forms.Form_MainContainer;
+            container.ShopSetup_Class.Use_Matrix = "0";
+            container.PartsLaborMarkup_Class.LessThanTwnty = "40";
+            PickFromTheCatalogue(OpenAutoZoneCatalogue(), "FA1785", main);
+            Assert.Equal("12.75 17.85", Convert.ToString(Local.Scalar("SELECT CONCAT_WS(' ', Cost, Sell) FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID)));
+        }
+
+        // The catalogue opened as the vendors menu opens it, once its page shows the parts.
+        static Form_AutoZoneWebView2 OpenAutoZoneCatalogue()
+        {
+            MyProject.Forms.Form_AutoZoneWebView2 = null;
+            var f = MyProject.Forms.Form_AutoZoneWebView2;
+            f.Vendor = new Class_Vendors_Direct { ID = "1", Name = "AutoZone", Username = "shop1", Password = "secret1" };
+            f.Show();
+            Local.WaitFor(() => f.WebView.Controls.OfType<LinkLabel>().Any());
+            return f;
+        }
+
+        // Clicks the part's link on the catalogue's page, and waits for its line on the estimate.
+        static void PickFromTheCatalogue(Form_AutoZoneWebView2 f, string partNumber, Form_main main)
+        {
+            var part = f.WebView.Controls.OfType<LinkLabel>().First(l => l.Text.Contains(partNumber));
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(part, new object[] { new LinkLabelLinkClickedEventArgs(part.Links[0]) });
+            Local.WaitFor(() => Local.Scalar("SELECT CartID FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID) != null);
         }
 
         [Fact]
