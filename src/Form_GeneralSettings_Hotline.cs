@@ -624,6 +624,7 @@ namespace VIP
             {
                 Label_Notification_PartsMarkup.ForeColor = Color.MediumSeaGreen;
                 Label_Notification_PartsMarkup.Text = "Success";
+                My.MyProject.Forms.Form_MainContainer.PartsLaborMarkup_Class = LocalPartsMarkup;
 
                 // Both sides are compared as text, so "85" and "85.00" count as different.
                 if ((Prev_Hourly_Rate ?? "") != (TextBox_HourlyRate1.Text ?? ""))

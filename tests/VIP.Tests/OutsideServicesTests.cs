@@ -171,15 +171,27 @@ namespace VIP.Tests
             Assert.Equal("Part MKD1210 Online:AZ 52", Convert.ToString(Local.Scalar("SELECT CONCAT_WS(' ', Type, PartNumber, ProductID, Sell) FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID)));
         }
 
-        // While the shop prices without its matrix, a catalogue part under 20.00 takes the shop's 5-to-20 markup.
+        // While the shop prices without its matrix, a catalogue part under 20.00 takes the 5-to-20 markup
+        // just saved in General Settings.
         [Fact]
-        public void AutoZoneCatalogue_APartPicked_WithTheMatrixOff_IsPricedByTheShopsMarkupTier()
+        public void AutoZoneCatalogue_APartPicked_WithTheMatrixOff_IsPricedByTheMarkupSavedInGeneralSettings()
         {
+            Local.SignIn();
+            var container = MyProject.Forms.Form_MainContainer;
+            using (Local.Keep("shop_markups", "id=1", "AfterMarket", "Oem", "Tires", "LessThanTwnty", "LessThanFive"))
+            {
+                container.Open_General_Settings();
+                var settings = MyProject.Forms.Form_GeneralSettings;
+                Local.WaitFor(() => !settings.Timer_ShowGeneralSettings.Enabled && !settings.BackgroundWorker_ReadPartsMarkup.IsBusy);
+                settings.CustomTabcontrol_GeneralSettings.SelectedTab = settings.TabPage_PartsMarkup;
+                settings.TextBox_20.Text = "40";
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(settings.Button_Save_PartsMarkup, new object[] { EventArgs.Empty });
+                Local.WaitFor(() => !settings.BackgroundWorker_WritePartsMarkup.IsBusy && container.PartsLaborMarkup_Class.LessThanTwnty == "40");
+                settings.Close();
+            }
             var main = Local.SignIn();
             main.Estimate.EstimateID = new Random().Next(100000000, 999999999).ToString();
-            var container = MyProject.Forms.Form_MainContainer;
             container.ShopSetup_Class.Use_Matrix = "0";
-            container.PartsLaborMarkup_Class.LessThanTwnty = "40";
             PickFromTheCatalogue(OpenAutoZoneCatalogue(), "FA1785", main);
             Assert.Equal("12.75 17.85", Convert.ToString(Local.Scalar("SELECT CONCAT_WS(' ', Cost, Sell) FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID)));
         }
