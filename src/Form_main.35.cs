@@ -5754,6 +5754,9 @@ public partial class Form_main
                 TextBox_Total.Text = ShopSetup.Currency + Strings.Format(Conversion.Val(Invoice.Total), "0.00");
                 TextBox_Payments.Text = Strings.Format(Conversion.Val(Invoice.Payments), "0.00");
                 TextBox_BalanceDue.Text = Strings.Format(Conversion.Val(Invoice.BalanceDue), "0.00");
+                // A refunded invoice shows them as the credits its refund showed.
+                if (Conversion.Val(Invoice.Is_Refunded) == 1d)
+                    Update_Payments_BalanceDue();
             }
             Update_Remote_Payments();
             if (Conversion.Val(Invoice.Is_FullyPaid) == 1d)

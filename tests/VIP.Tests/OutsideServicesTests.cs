@@ -160,11 +160,11 @@ namespace VIP.Tests
                 f?.Close();
                 f = OpenAutoZoneCatalogue();
             }
-            // The shop prices parts by its matrix: 0 to 50.00 at 60 %.
+            // The shop prices parts by its matrix: 0 to 50.00 at 60 %, before any bracket another test saved.
             var container = MyProject.Forms.Form_MainContainer;
             Local.WaitFor(() => !container.BackgroundWorker_Read_MatrixOnly.IsBusy);
             container.ShopSetup_Class.Use_Matrix = "1";
-            container.ShopMatrix_Class_List.Add(new Class_Shop_Matrix { Type = "Part", StartCost = "0", EndCost = "50", Markup = "60.00", Is_Percentage = "1" });
+            container.ShopMatrix_Class_List.Insert(0, new Class_Shop_Matrix { Type = "Part", StartCost = "0", EndCost = "50", Markup = "60.00", Is_Percentage = "1" });
             PickFromTheCatalogue(f, "MKD1210", main);
             object cartID = Local.Scalar("SELECT CartID FROM estimate_partslabor WHERE EstimateID=@E", "@E", main.Estimate.EstimateID);
             Assert.Equal("DUR MKD1210 32.50 54.99 1", Convert.ToString(Local.Scalar("SELECT CONCAT_WS(' ', MfrCode, PartNumber, Cost, List, Qty) FROM shopping_cart WHERE CartID=@C", "@C", cartID)));
