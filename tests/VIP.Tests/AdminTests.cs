@@ -82,7 +82,8 @@ namespace VIP.Tests
                 container.Open_General_Settings();
                 var settings = MyProject.Forms.Form_GeneralSettings;
                 Assert.False(container.ToolStripButton_GeneralSettings.Enabled);
-                Local.WaitFor(() => !settings.BackgroundWorker_ReadShopInformation.IsBusy);
+                // The save button takes a click once the form's timer has shown its tabs.
+                Local.WaitFor(() => !settings.Timer_ShowGeneralSettings.Enabled && !settings.BackgroundWorker_ReadShopInformation.IsBusy);
                 settings.MaskedTextBox_PhoneMain.Text = "(555) 123-4567";
                 settings.Button_Save_ShopInformation.PerformClick();
                 Local.WaitFor(() => (string)Local.Scalar("SELECT PhoneMain FROM shop_information WHERE id=1") == "(555) 123-4567");
