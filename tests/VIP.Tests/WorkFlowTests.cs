@@ -99,10 +99,12 @@ namespace VIP.Tests
             ListViewItem row = null;
             Local.WaitFor(() =>
             {
+                // The estimates' list, loaded after the board opens, would clear the quotes shown before it.
+                bool idle = !board.Timer_LoadQuotes.Enabled && !board.BackgroundWorker_LoadQuotes.IsBusy && !board.Timer_LoadEstimates.Enabled && !board.BackgroundWorker_Read_LoadEstimates.IsBusy;
                 row = board.ListView_Estimates.Items.Cast<ListViewItem>().FirstOrDefault(item => item.SubItems.Count > 4 && item.SubItems[4].Text == vehicle);
-                if (row == null && !board.Timer_LoadQuotes.Enabled && !board.BackgroundWorker_LoadQuotes.IsBusy)
+                if (row == null && idle)
                     typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(board.LinkLabel_ShowQuotes, new object[] { new LinkLabelLinkClickedEventArgs(null) });
-                return row != null;
+                return row != null && idle && board.Is_Quote_Mode;
             });
             return row;
         }
