@@ -99,8 +99,8 @@ namespace VIP.Tests
             ListViewItem row = null;
             Local.WaitFor(() =>
             {
-                // The estimates' list, loaded after the board opens, would clear the quotes shown before it.
-                bool idle = !board.Timer_LoadQuotes.Enabled && !board.BackgroundWorker_LoadQuotes.IsBusy && !board.Timer_LoadEstimates.Enabled && !board.BackgroundWorker_Read_LoadEstimates.IsBusy;
+                // The board's first list (its timer starts the estimates' load), loaded after the quotes, would clear them.
+                bool idle = !board.Timer_LoadData.Enabled && !board.Timer_LoadQuotes.Enabled && !board.BackgroundWorker_LoadQuotes.IsBusy && !board.Timer_LoadEstimates.Enabled && !board.BackgroundWorker_Read_LoadEstimates.IsBusy;
                 row = board.ListView_Estimates.Items.Cast<ListViewItem>().FirstOrDefault(item => item.SubItems.Count > 4 && item.SubItems[4].Text == vehicle);
                 if (row == null && idle)
                     typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(board.LinkLabel_ShowQuotes, new object[] { new LinkLabelLinkClickedEventArgs(null) });
