@@ -116,6 +116,7 @@ namespace VIP
                 Estimate.SW_Name = Invoice.SW_Name;
             }
 
+            AssignTech_IF_NotAssigned_Estimate();
             e.Graphics.DrawLine(pLineShop, 10, 39, 900, 39);
             e.Graphics.DrawString("Main Technician", FontTech, Brushes.Black, 15f, 45f);
             e.Graphics.DrawString("Starting Time", FontTech, Brushes.Black, 15f, 65f);
@@ -126,7 +127,6 @@ namespace VIP
 
             Conversions.ToBoolean(Local_InvoiceSettings.ShowLogo);
 
-            AssignTech_IF_NotAssigned_Estimate();
             e.Graphics.DrawLine(p, 10, 95, 810, 95);
             e.Graphics.DrawLine(p, 10, 97, 810, 97);
 
