@@ -758,12 +758,14 @@ namespace VIP
             {
                 foreach (TextBox[] row in Matrix_Rows(type))
                 {
-                    if (Conversion.Val(row[1].Text) <= 0.0)
+                    // The top bracket may stay open: "MAX" is its upper bound, as every reader of shop_matrix takes it.
+                    bool open = Operators.CompareString(row[1].Text.Trim().ToUpper(), "MAX", false) == 0;
+                    if (!open && Conversion.Val(row[1].Text) <= 0.0)
                     {
                         continue;
                     }
                     bool percentage = row.Length < 4 || Conversion.Val(row[3].Text) == 0.0;
-                    LocalShopMatrix_List.Add(new Class_Shop_Matrix() { Type = type, StartCost = Strings.Format(Conversion.Val(row[0].Text), "0.00"), EndCost = Strings.Format(Conversion.Val(row[1].Text), "0.00"), Markup = Strings.Format(Conversion.Val(percentage ? row[2].Text : row[3].Text), "0.00"), Is_Percentage = percentage ? "1" : "0" });
+                    LocalShopMatrix_List.Add(new Class_Shop_Matrix() { Type = type, StartCost = Strings.Format(Conversion.Val(row[0].Text), "0.00"), EndCost = open ? "MAX" : Strings.Format(Conversion.Val(row[1].Text), "0.00"), Markup = Strings.Format(Conversion.Val(percentage ? row[2].Text : row[3].Text), "0.00"), Is_Percentage = percentage ? "1" : "0" });
                 }
             }
             if (!BackgroundWorker_WriteShopMatrix.IsBusy)
