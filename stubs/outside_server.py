@@ -234,7 +234,7 @@ def punchout_setup(raw, host):
 
 
 def punchout_catalog(session):
-    links = "".join('<li><a href="/autozone/cart?session=%s&amp;line=%s&amp;part=%s">%s %s %s: $%.2f, %d in store</a></li>'
+    links = "\n".join('<li><a href="/autozone/cart?session=%s&amp;line=%s&amp;part=%s">%s %s %s: $%.2f, %d in store</a></li>'
                     % (session, quote(p["LineCode"]), quote(p["PartNumber"]), html.escape(p["Description"]), html.escape(p["LineCode"]),
                        html.escape(p["PartNumber"]), p.get("Cost", 0), p["Store"]) for p in load("stock.json", []))
     return "<html><body><h1>Parts for %s</h1><ul>%s</ul></body></html>" % (html.escape(punchouts[session]["Vehicle"]), links)
