@@ -2154,7 +2154,7 @@ public partial class Form_main
             try
             {
                 connection.Open();
-                var command = new MySqlCommand("UPDATE invoices_list SET Is_Refunded='1', Is_Busy='none' WHERE InvoiceID=@InvoiceID", connection);
+                var command = new MySqlCommand("UPDATE invoices_list SET Is_Busy='none' WHERE InvoiceID=@InvoiceID", connection);
                 command.Parameters.AddWithValue("@InvoiceID", Invoice.InvoiceID);
                 command.ExecuteNonQuery();
                 e.Result = 1;
@@ -2178,6 +2178,7 @@ public partial class Form_main
             Timer_ClearNotification.Start();
             Update_Main_Header();
             // The money paid goes back as a refund payment; saving it marks the invoice "Refunded" (Form_NewPayment).
+            // Closed unpaid, the invoice reads its saved state again (Timer_AfterVoidingInvoice).
             My.MyProject.Forms.Form_NewPayment = null;
             My.MyProject.Forms.Form_NewPayment.ShowDialog();
         }
