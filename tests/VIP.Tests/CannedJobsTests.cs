@@ -88,6 +88,35 @@ namespace VIP.Tests
             f.Close();
         }
 
+        // A top bracket with no upper bound, "MAX" as every reader of shop_matrix takes it, is saved, shown
+        // again when General Settings opens anew, and prices a part above the last bound on the estimate screen.
+        [Fact]
+        public void MatrixOpenTopBracket_IsSavedAsMAX_ShownAgain_AndPricesAPartAboveTheLastBound()
+        {
+            var main = Local.SignIn();
+            var container = MyProject.Forms.Form_MainContainer;
+            Form_GeneralSettings settings = null;
+            for (int opening = 0; opening < 2; opening++)
+            {
+                settings?.Close();
+                container.Open_General_Settings();
+                settings = MyProject.Forms.Form_GeneralSettings;
+                Local.WaitFor(() => !settings.Timer_ShowGeneralSettings.Enabled && !settings.BackgroundWorker_ReadShopInformation.IsBusy);
+                settings.CustomTabcontrol_GeneralSettings.SelectedTab = settings.TabPage_PartsMarkup;
+                Click(settings.Button_PartsMatrix);
+                Local.WaitFor(() => !settings.BackgroundWorker_Create_MatrixDatabase.IsBusy && !settings.BackgroundWorker_ReadShopMatrix.IsBusy);
+                if (opening > 0)
+                    break;
+                settings.TextBox_Start1.Text = "0"; settings.TextBox_End1.Text = "50"; settings.TextBox_Markup1.Text = "60"; settings.TextBox_Multiplier1.Text = "";
+                settings.TextBox_Start2.Text = "50.01"; settings.TextBox_End2.Text = "MAX"; settings.TextBox_Markup2.Text = "40"; settings.TextBox_Multiplier2.Text = "";
+                Click(settings.Button_SaveMatrix);
+                Local.WaitFor(() => !settings.BackgroundWorker_WriteShopMatrix.IsBusy && !container.BackgroundWorker_Read_MatrixOnly.IsBusy);
+            }
+            Assert.Equal("MAX", settings.TextBox_End2.Text);
+            settings.Close();
+            Assert.Equal("40.00", main.Matrix_Markup(139, "", "Part"));
+        }
+
         [Fact]
         public void CannedJob_WithoutAName_IsNotSaved()
         {

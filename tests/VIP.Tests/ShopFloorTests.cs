@@ -57,6 +57,24 @@ namespace VIP.Tests
             Assert.Equal("1", Local.Scalar("SELECT Is_Refunded FROM invoices_list WHERE InvoiceID=@id", "@id", id).ToString());
         }
 
+        // The refund's window closed without paying leaves the paid invoice as it was, in the database and,
+        // once the invoice is read again, on the screen.
+        [Fact]
+        public void RefundWindow_ClosedUnpaid_LeavesTheInvoicePaidAndNotRefunded()
+        {
+            var main = EstimateTests.Invoiced("Wiper blades", "45");
+            string id = main.Invoice.InvoiceID;
+            PaymentTests.PayCash(main, main.Invoice.BalanceDue);
+            bool shown = false;
+            using (new Local.OnShown<Form_NewPayment>(pay => pay.BeginInvoke(new Action(() => { shown = true; pay.Button_Close.PerformClick(); }))))
+            {
+                main.Prepare_Refund();
+                Local.WaitFor(() => shown && !Application.OpenForms.OfType<Form_NewPayment>().Any() && !main.Timer_AfterVoidingInvoice.Enabled && !main.BackgroundWorker_LoadInvoiceData.IsBusy);
+            }
+            Assert.Equal("0 Paid 1", Convert.ToString(Local.Scalar("SELECT CONCAT_WS(' ', Is_Refunded, Status, (SELECT COUNT(*) FROM invoice_payments p WHERE p.InvoiceID=i.InvoiceID)) FROM invoices_list i WHERE InvoiceID=@id", "@id", id)));
+            Assert.Equal("0", main.Invoice.Is_Refunded);
+        }
+
         [Fact]
         public void ManualCardEntry_OpensTheCardDetails()
         {
