@@ -1302,22 +1302,15 @@ namespace VIP
             Timer_ClearNotification.Start();
         }
 
+        // Every column of each user, as the start-up read (Form_MainContainer.Read_Rows) fills them,
+        // so the lists handed to the shell carry the technicians' certifications too.
         private static List<Users> Read_Users(string where)
         {
-            var list = new List<Users>();
             using (var conn = new MySqlConnection(MySQLConfig.ServerString))
             {
                 conn.Open();
-                var cmd = new MySqlCommand("SELECT * FROM users WHERE " + where + " ORDER BY Name", conn);
-                using (var reader = cmd.ExecuteReader())
-                {
-                    while (reader.Read())
-                    {
-                        list.Add(new Users() { User_ID = reader["User_ID"].ToString(), UserType = reader["UserType"].ToString(), Name = reader["Name"].ToString(), Email = reader["Email"].ToString(), Passcode = reader["Passcode"].ToString(), Is_Admin = reader["Is_Admin"].ToString(), Prev_1 = reader["Prev_1"].ToString(), Prev_2 = reader["Prev_2"].ToString(), Prev_3 = reader["Prev_3"].ToString(), Prev_4 = reader["Prev_4"].ToString(), Prev_5 = reader["Prev_5"].ToString(), HourlyRate = reader["HourlyRate"].ToString(), Parts_Commission = reader["Parts_Commission"].ToString(), Tires_Commission = reader["Tires_Commission"].ToString(), Labor_Commission = reader["Labor_Commission"].ToString(), Hide = reader["Hide"].ToString() });
-                    }
-                }
+                return Form_MainContainer.Read_Rows<Users>(conn, "SELECT * FROM users WHERE " + where + " ORDER BY Name");
             }
-            return list;
         }
 
         private void BackgroundWorker_ReadData_DoWork(object sender, DoWorkEventArgs e)

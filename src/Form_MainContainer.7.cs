@@ -117,7 +117,7 @@ namespace VIP
             }
         }
 
-        private static List<T> Read_Rows<T>(MySqlConnection conn, string query) where T : new()
+        internal static List<T> Read_Rows<T>(MySqlConnection conn, string query) where T : new()
         {
             var list = new List<T>();
             using (var cmd = new MySqlCommand(query, conn))

@@ -1082,8 +1082,10 @@ public partial class Form_main
             try
             {
                 connection.Open();
-                var command = new MySqlCommand("DELETE FROM estimate_quotes WHERE VehicleID=@VehicleID", connection);
+                // A job's number as the argument deletes that job's lines alone.
+                var command = new MySqlCommand("DELETE FROM estimate_quotes WHERE VehicleID=@VehicleID" + (e.Argument == null ? "" : " AND JobID=@JobID"), connection);
                 command.Parameters.AddWithValue("@VehicleID", Vehicle.VehicleID);
+                command.Parameters.AddWithValue("@JobID", e.Argument);
                 command.ExecuteNonQuery();
                 e.Result = 1;
             }
@@ -1102,10 +1104,9 @@ public partial class Form_main
             Label_Notification.Show();
             Label_Notification.ForeColor = Color.MediumSeaGreen;
             Label_Notification.Text = "Success";
-            Quote_PartsLabor_list.Clear();
-            Quote_Found = false;
-            if (Quote_Selected)
-                Show_Quote_Lines();
+            // The quote's lines as the delete left them (a job's delete keeps the other jobs).
+            Hide_Job_Controls();
+            Remote_Read_Quotes();
         }
         else
         {
@@ -1175,6 +1176,8 @@ public partial class Form_main
     {
         if (Conversion.Val(e.Result) == 1d)
         {
+            // The deleted job stays selected no longer.
+            Hide_Job_Controls();
             Load_PartsLabor(false, 0);
         }
         else
@@ -3057,6 +3060,21 @@ public partial class Form_main
 
     private void Button_DeleteQuote_Click(object sender, EventArgs e)
     {
+        // With a job selected the button reads "Delete Job": on an estimate Form_Confirm deletes it
+        // (Delete_Selected_Job), in a quote its quote lines go.
+        if (Operators.CompareString(Button_DeleteQuote.Text, "Delete Job", false) == 0 && Selected_Job > 0)
+        {
+            if (!Quote_Selected)
+            {
+                My.MyProject.Forms.Form_Confirm = null;
+                My.MyProject.Forms.Form_Confirm.Selected_Job = Selected_Job;
+                My.MyProject.Forms.Form_Confirm.Label_SubTitle.Text = "Delete Selected JOB ?";
+                My.MyProject.Forms.Form_Confirm.ShowDialog();
+            }
+            else if (Interaction.MsgBox("Delete the selected job of this quote?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Quote") == MsgBoxResult.Yes && !BackgroundWorker_DeleteQuote.IsBusy)
+                BackgroundWorker_DeleteQuote.RunWorkerAsync(Selected_Job);
+            return;
+        }
         if (Interaction.MsgBox("Delete the quote of this vehicle?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Quote") != MsgBoxResult.Yes)
             return;
         if (!BackgroundWorker_DeleteQuote.IsBusy)
@@ -3093,6 +3111,19 @@ public partial class Form_main
 
     private void Button_DoneQuote_Click(object sender, EventArgs e)
     {
+        // With a job selected the button reads "Dismiss" (Show_Job_Controls): the selection ends.
+        if (Operators.CompareString(Button_DoneQuote.Text, "Dismiss", false) == 0)
+        {
+            Hide_Job_Controls();
+            return;
+        }
+        // A quote opened from the board's quotes view has no estimate behind it: Done leaves it
+        // as the toolbar's WorkFlow does.
+        if (Is_Quote_Mode)
+        {
+            My.MyProject.Forms.Form_MainContainer.ToolStripButton_Workflow.PerformClick();
+            return;
+        }
         Quote_Selected = false;
         GroupBox_QuoteMenu.Hide();
         Clear_ReLoad_PartsLabor();
@@ -4040,7 +4071,10 @@ public partial class Form_main
         PartsLabor.SelectedRow = PartsLabor.SelectedIndex;
         int JobID = Convert.ToInt32(Conversion.Val(ListView_Parts.SelectedItems[0].SubItems[21].Text));
         if (JobID > 0)
+        {
             HighLight_SelecteJob(JobID);
+            Show_Job_Controls();
+        }
     }
 
     private void ListView_Parts_DoubleClick(object sender, EventArgs e)
@@ -5654,8 +5688,8 @@ public partial class Form_main
         double hours = 0d;
         foreach (ListViewItem item in ListView_Parts.Items)
         {
-            if (item.SubItems.Count > 9 && item.SubItems[2].Text == "Labor")
-                hours += Conversion.Val(item.SubItems[9].Text);
+            if (item.SubItems.Count > 10 && item.SubItems[2].Text == "Labor")
+                hours += Conversion.Val(item.SubItems[10].Text);
         }
         return hours;
     }
