@@ -3118,9 +3118,10 @@ public partial class Form_main
             return;
         }
         // A quote opened from the board's quotes view has no estimate behind it: Done leaves it
-        // as the toolbar's WorkFlow does.
+        // as the toolbar's WorkFlow does (which, while Quote_Selected, presses Done first).
         if (Is_Quote_Mode)
         {
+            Quote_Selected = false;
             My.MyProject.Forms.Form_MainContainer.ToolStripButton_Workflow.PerformClick();
             return;
         }

@@ -88,6 +88,26 @@ namespace VIP.Tests
             Assert.Equal("none|Awaiting Start|____", Local.Scalar("SELECT CONCAT(Closed,'|',Status,'|',KeyTag) FROM estimates_list WHERE EstimateID=@V", "@V", vehicle));
         }
 
+        // Done in a quote opened from the board's quotes view (numbered by its vehicle) goes back to the board and
+        // writes nothing, though an estimate of that number has lines.
+        [Fact]
+        public void Board_QuoteLeftByDone_GoesBackToTheBoardWritingNothing()
+        {
+            Local.SignIn();
+            string customer = Convert.ToString(Local.Scalar("INSERT INTO customers_list(Name) VALUES('Quote Done'); SELECT LAST_INSERT_ID()"));
+            string vehicle = Convert.ToString(Local.Scalar("INSERT INTO vehicles_list(CustomerID,Year,Make,Model) VALUES(@C,'2013','Ford','Focus'); SELECT LAST_INSERT_ID()", "@C", customer));
+            Local.Scalar("INSERT INTO estimate_quotes(CustomerID,VehicleID,JobID,Line,Type,Description,Sell,Qty,Total_Sell,CustomerName,Vehicle,Created) VALUES(@C,@V,1,1,'Labor','Quoted belt','60.00','1','60.00','Quote Done','2013@Ford@Focus@none@none@none','2026-12-18')", "@C", customer, "@V", vehicle);
+            Local.Scalar("REPLACE INTO estimates_list(EstimateID,Closed,Mileage_In,Mileage_Out,TechAssigned,Status,KeyTag) VALUES(@V,'none','none','none','none','Awaiting Start','____'); INSERT INTO estimate_partslabor(EstimateID,JobID,Line,Type,Description) VALUES(@V,1,1,'Part','Another estimate')", "@V", vehicle);
+            var row = QuoteRow(vehicle);
+            row.Focused = true;
+            VIP.My.MyProject.Forms.Form_WorkFlow.ListView_Estimates_Estimate_ClickMode();
+            Form_main main = null;
+            Local.WaitFor(() => (main = VIP.My.MyProject.Forms.Form_main).Quote_Selected && main.Visible && !main.BackgroundWorker_ReadLoad_DeclinedJobs_Quotes.IsBusy);
+            main.Button_DoneQuote.PerformClick();
+            Local.WaitFor(() => main.IsDisposed || !main.Visible);
+            Assert.Equal("none|Awaiting Start|____", Local.Scalar("SELECT CONCAT(Closed,'|',Status,'|',KeyTag) FROM estimates_list WHERE EstimateID=@V", "@V", vehicle));
+        }
+
         // The board opened from the container, on its quotes view, and the row of the vehicle's quote there.
         // The quotes load only once the board's first list has loaded: the link is clicked again until they show.
         static ListViewItem QuoteRow(string vehicle)
