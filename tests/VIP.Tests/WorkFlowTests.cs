@@ -68,10 +68,12 @@ namespace VIP.Tests
             Local.WaitFor(() => (main = VIP.My.MyProject.Forms.Form_main).Quote_Selected && main.ListView_Parts.Items.Cast<ListViewItem>().Any(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(cell => cell.Text == line)));
         }
 
-        // A quote left by the toolbar's WorkFlow is no estimate: the estimate whose number is the
-        // quote's (the vehicle's number) keeps its row, and the board opens again.
-        [Fact]
-        public void Board_QuoteLeftByTheToolbar_KeepsTheEstimateOfItsNumber()
+        // A quote opened from the board's quotes view is no estimate: left by the toolbar's WorkFlow or by its Done,
+        // the estimate whose number is the quote's (the vehicle's number) keeps its row, and the board opens again.
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void Board_QuoteLeftByTheToolbarOrDone_KeepsTheEstimateOfItsNumber(bool done)
         {
             Local.SignIn();
             string customer = Convert.ToString(Local.Scalar("INSERT INTO customers_list(Name) VALUES('Quote Leaver'); SELECT LAST_INSERT_ID()"));
@@ -83,27 +85,10 @@ namespace VIP.Tests
             VIP.My.MyProject.Forms.Form_WorkFlow.ListView_Estimates_Estimate_ClickMode();
             Form_main main = null;
             Local.WaitFor(() => (main = VIP.My.MyProject.Forms.Form_main).Quote_Selected && main.Visible && !main.BackgroundWorker_ReadLoad_DeclinedJobs_Quotes.IsBusy);
-            VIP.My.MyProject.Forms.Form_MainContainer.ToolStripButton_Workflow.PerformClick();
-            Local.WaitFor(() => main.IsDisposed || !main.Visible);
-            Assert.Equal("none|Awaiting Start|____", Local.Scalar("SELECT CONCAT(Closed,'|',Status,'|',KeyTag) FROM estimates_list WHERE EstimateID=@V", "@V", vehicle));
-        }
-
-        // Done in a quote opened from the board's quotes view (numbered by its vehicle) goes back to the board and
-        // writes nothing, though an estimate of that number has lines.
-        [Fact]
-        public void Board_QuoteLeftByDone_GoesBackToTheBoardWritingNothing()
-        {
-            Local.SignIn();
-            string customer = Convert.ToString(Local.Scalar("INSERT INTO customers_list(Name) VALUES('Quote Done'); SELECT LAST_INSERT_ID()"));
-            string vehicle = Convert.ToString(Local.Scalar("INSERT INTO vehicles_list(CustomerID,Year,Make,Model) VALUES(@C,'2013','Ford','Focus'); SELECT LAST_INSERT_ID()", "@C", customer));
-            Local.Scalar("INSERT INTO estimate_quotes(CustomerID,VehicleID,JobID,Line,Type,Description,Sell,Qty,Total_Sell,CustomerName,Vehicle,Created) VALUES(@C,@V,1,1,'Labor','Quoted belt','60.00','1','60.00','Quote Done','2013@Ford@Focus@none@none@none','2026-12-18')", "@C", customer, "@V", vehicle);
-            Local.Scalar("REPLACE INTO estimates_list(EstimateID,Closed,Mileage_In,Mileage_Out,TechAssigned,Status,KeyTag) VALUES(@V,'none','none','none','none','Awaiting Start','____'); INSERT INTO estimate_partslabor(EstimateID,JobID,Line,Type,Description) VALUES(@V,1,1,'Part','Another estimate')", "@V", vehicle);
-            var row = QuoteRow(vehicle);
-            row.Focused = true;
-            VIP.My.MyProject.Forms.Form_WorkFlow.ListView_Estimates_Estimate_ClickMode();
-            Form_main main = null;
-            Local.WaitFor(() => (main = VIP.My.MyProject.Forms.Form_main).Quote_Selected && main.Visible && !main.BackgroundWorker_ReadLoad_DeclinedJobs_Quotes.IsBusy);
-            main.Button_DoneQuote.PerformClick();
+            if (done)
+                main.Button_DoneQuote.PerformClick();
+            else
+                VIP.My.MyProject.Forms.Form_MainContainer.ToolStripButton_Workflow.PerformClick();
             Local.WaitFor(() => main.IsDisposed || !main.Visible);
             Assert.Equal("none|Awaiting Start|____", Local.Scalar("SELECT CONCAT(Closed,'|',Status,'|',KeyTag) FROM estimates_list WHERE EstimateID=@V", "@V", vehicle));
         }
