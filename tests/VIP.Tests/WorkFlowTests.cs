@@ -68,10 +68,12 @@ namespace VIP.Tests
             Local.WaitFor(() => (main = VIP.My.MyProject.Forms.Form_main).Quote_Selected && main.ListView_Parts.Items.Cast<ListViewItem>().Any(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(cell => cell.Text == line)));
         }
 
-        // A quote left by the toolbar's WorkFlow is no estimate: the estimate whose number is the
-        // quote's (the vehicle's number) keeps its row, and the board opens again.
-        [Fact]
-        public void Board_QuoteLeftByTheToolbar_KeepsTheEstimateOfItsNumber()
+        // A quote opened from the board's quotes view is no estimate: left by the toolbar's WorkFlow or by its Done,
+        // the estimate whose number is the quote's (the vehicle's number) keeps its row, and the board opens again.
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void Board_QuoteLeftByTheToolbarOrDone_KeepsTheEstimateOfItsNumber(bool done)
         {
             Local.SignIn();
             string customer = Convert.ToString(Local.Scalar("INSERT INTO customers_list(Name) VALUES('Quote Leaver'); SELECT LAST_INSERT_ID()"));
@@ -83,7 +85,10 @@ namespace VIP.Tests
             VIP.My.MyProject.Forms.Form_WorkFlow.ListView_Estimates_Estimate_ClickMode();
             Form_main main = null;
             Local.WaitFor(() => (main = VIP.My.MyProject.Forms.Form_main).Quote_Selected && main.Visible && !main.BackgroundWorker_ReadLoad_DeclinedJobs_Quotes.IsBusy);
-            VIP.My.MyProject.Forms.Form_MainContainer.ToolStripButton_Workflow.PerformClick();
+            if (done)
+                main.Button_DoneQuote.PerformClick();
+            else
+                VIP.My.MyProject.Forms.Form_MainContainer.ToolStripButton_Workflow.PerformClick();
             Local.WaitFor(() => main.IsDisposed || !main.Visible);
             Assert.Equal("none|Awaiting Start|____", Local.Scalar("SELECT CONCAT(Closed,'|',Status,'|',KeyTag) FROM estimates_list WHERE EstimateID=@V", "@V", vehicle));
         }
