@@ -1382,6 +1382,8 @@ namespace VIP
             user.UserType = FlatCombo_JobTitle.Text.StartsWith("Tech") ? "Tech" : "SW";
             user.Passcode = TextBox_Passcode.Text.Trim();
             user.Email = TextBox_Email.Text == "Email address (optional)" ? "" : TextBox_Email.Text.Trim();
+            // The prints show a technician's certification (Get_TechCertificationNumber); "none" is the column's default.
+            user.TechCert_1 = TextBox_Cert.Text.Trim().Length == 0 ? "none" : TextBox_Cert.Text.Trim();
             user.HourlyRate = Strings.Format(Conversion.Val(TextBox_HourlyRate.Text), "0.00");
             user.Parts_Commission = Strings.Format(Conversion.Val(TextBox_PartsCommission.Text), "0.00");
             user.Tires_Commission = Strings.Format(Conversion.Val(TextBox_TiresCommission.Text), "0.00");
@@ -1421,6 +1423,7 @@ namespace VIP
             cmd.Parameters.AddWithValue("@Prev_4", user.Prev_4);
             cmd.Parameters.AddWithValue("@Prev_5", user.Prev_5);
             cmd.Parameters.AddWithValue("@HourlyRate", user.HourlyRate);
+            cmd.Parameters.AddWithValue("@TechCert_1", user.TechCert_1 ?? "none");
             cmd.Parameters.AddWithValue("@Parts_Commission", user.Parts_Commission);
             cmd.Parameters.AddWithValue("@Tires_Commission", user.Tires_Commission);
             cmd.Parameters.AddWithValue("@Labor_Commission", user.Labor_Commission);
@@ -1437,7 +1440,7 @@ namespace VIP
             }
         }
 
-        private const string Insert_User_Sql = "INSERT INTO users(UserType, Name, Email, Passcode, Is_Admin, Prev_1, Prev_2, Prev_3, Prev_4, Prev_5, HourlyRate, Parts_Commission, Tires_Commission, Labor_Commission, Hide) VALUES(@UserType, @Name, @Email, @Passcode, @Is_Admin, @Prev_1, @Prev_2, @Prev_3, @Prev_4, @Prev_5, @HourlyRate, @Parts_Commission, @Tires_Commission, @Labor_Commission, '0'); SELECT LAST_INSERT_ID()";
+        private const string Insert_User_Sql = "INSERT INTO users(UserType, Name, Email, Passcode, Is_Admin, Prev_1, Prev_2, Prev_3, Prev_4, Prev_5, HourlyRate, Parts_Commission, Tires_Commission, Labor_Commission, TechCert_1, Hide) VALUES(@UserType, @Name, @Email, @Passcode, @Is_Admin, @Prev_1, @Prev_2, @Prev_3, @Prev_4, @Prev_5, @HourlyRate, @Parts_Commission, @Tires_Commission, @Labor_Commission, @TechCert_1, '0'); SELECT LAST_INSERT_ID()";
 
         private void Button_Add_Employee_Click(object sender, System.EventArgs e)
         {
@@ -1493,7 +1496,7 @@ namespace VIP
 
         private void BackgroundWorker_UpdateData_DoWork(object sender, DoWorkEventArgs e)
         {
-            e.Result = Run_User_Command("UPDATE users SET UserType = @UserType, Name = @Name, Email = @Email, Passcode = @Passcode, Is_Admin = @Is_Admin, Prev_1 = @Prev_1, Prev_2 = @Prev_2, Prev_3 = @Prev_3, Prev_4 = @Prev_4, HourlyRate = @HourlyRate, Parts_Commission = @Parts_Commission, Tires_Commission = @Tires_Commission, Labor_Commission = @Labor_Commission WHERE User_ID = @User_ID", (Users)e.Argument);
+            e.Result = Run_User_Command("UPDATE users SET UserType = @UserType, Name = @Name, Email = @Email, Passcode = @Passcode, Is_Admin = @Is_Admin, Prev_1 = @Prev_1, Prev_2 = @Prev_2, Prev_3 = @Prev_3, Prev_4 = @Prev_4, HourlyRate = @HourlyRate, Parts_Commission = @Parts_Commission, Tires_Commission = @Tires_Commission, Labor_Commission = @Labor_Commission, TechCert_1 = @TechCert_1 WHERE User_ID = @User_ID", (Users)e.Argument);
         }
 
         private void BackgroundWorker_UpdateData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -1557,6 +1560,7 @@ namespace VIP
             TextBox_Confirm.Text = user.Passcode;
             TextBox_Email.Text = user.Email;
             Placeholder(TextBox_Email, "Email address (optional)", true);
+            TextBox_Cert.Text = user.TechCert_1 == "none" ? "" : user.TechCert_1;
             TextBox_HourlyRate.Text = Strings.Format(Conversion.Val(user.HourlyRate), "0.00");
             TextBox_PartsCommission.Text = Strings.Format(Conversion.Val(user.Parts_Commission), "0.00");
             TextBox_TiresCommission.Text = Strings.Format(Conversion.Val(user.Tires_Commission), "0.00");

@@ -97,7 +97,7 @@ namespace VIP
                 Button_DoneQuote.Text = "Dismiss";
             }
 
-            if (Conversions.ToDouble(Estimate.EstimateID) == -1d)
+            if (Conversions.ToDouble(Estimate.EstimateID) == -1d | Is_Quote_Mode)
             {
                 Button_TransferQuote.Text = "Create New Estimate";
             }
@@ -135,9 +135,9 @@ namespace VIP
 
             ListView_Parts.Refresh();
 
-            // Runs after the defaults are restored so an unsaved estimate (ID -1) still offers to
-            // create one.
-            if (Conversions.ToDouble(Estimate.EstimateID) == -1d)
+            // Runs after the defaults are restored so an unsaved estimate (ID -1), or a quote from the
+            // board's quotes view (no estimate behind it), still offers to create one.
+            if (Conversions.ToDouble(Estimate.EstimateID) == -1d | Is_Quote_Mode)
             {
                 Button_TransferQuote.Text = "Create New Estimate";
             }

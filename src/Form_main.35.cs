@@ -804,8 +804,9 @@ public partial class Form_main
     {
         // The estimate row and its tax, notes and activity rows are written as
         // Form_SelectVehicle.BackgroundWorker_CreateEstimate_DoWork writes them. A duplicate also
-        // copies the lines of the estimate it was made from (its id comes in e.Argument).
-        string SourceID = Conversions.ToString(e.Argument);
+        // copies the lines of the estimate it was made from (its id comes in e.Argument); one made from
+        // a quote moves the quote's lines, or the job whose number comes in e.Argument.
+        string SourceID = e.Argument as string ?? "0";
         using (var connection = new MySqlConnection(_ServerString_vip))
         {
             try
@@ -844,6 +845,14 @@ public partial class Form_main
                         copy.Parameters.AddWithValue("@SourceID", SourceID);
                         copy.ExecuteNonQuery();
                     }
+                    if (e.Argument is int QuoteJob)
+                    {
+                        var move = new MySqlCommand("INSERT INTO estimate_partslabor(EstimateID,JobID,Type,Code,Line,Vendor,PartNumber,Description,Core,Cost,Sell,Qty,Disc,TaxRate,Total_Cost,Total_Sell,ProductID,CartID) SELECT @EstimateID,IF(@JobID>0,1,JobID),Type,Code,Line,Vendor,PartNumber,Description,Core,Cost,Sell,Qty,Disc,TaxRate,Total_Cost,Total_Sell,ProductID,CartID FROM estimate_quotes WHERE VehicleID=@VehicleID AND (@JobID=0 OR JobID=@JobID) ORDER BY JobID, Line, Quote_ID; DELETE FROM estimate_quotes WHERE VehicleID=@VehicleID AND (@JobID=0 OR JobID=@JobID)", connection);
+                        move.Parameters.AddWithValue("@EstimateID", NewID);
+                        move.Parameters.AddWithValue("@VehicleID", Estimate.VehicleID);
+                        move.Parameters.AddWithValue("@JobID", QuoteJob);
+                        move.ExecuteNonQuery();
+                    }
                 }
             }
             catch (MySqlException ex)
@@ -863,6 +872,10 @@ public partial class Form_main
             Activity.EstimateID = Estimate.EstimateID;
             DuplicateEstimate = false;
             DuplicateEstimate_FromInvoice = false;
+            // Made from a quote: the screen leaves the quote for the new estimate.
+            Is_Quote_Mode = false;
+            Quote_Selected = false;
+            Hide_Job_Controls();
             Label_Menu.ContextMenuStrip = ContextMenuStrip_DeleteMenu;
             Label_CreatedLabel.Text = "Created:";
             Label_Created.Text = Estimate.Created;
@@ -3185,7 +3198,8 @@ public partial class Form_main
         // (Form_Maintenance reads Quote_Selected) until Done is pressed.
         Hide_Mic();
         Quote_Selected = true;
-        GroupBox_QuoteMenu.Show();
+        // The quote's menu with its own captions (Create New Estimate in a quote from the quotes view).
+        Hide_Job_Controls();
         GroupBox_QuoteMenu.BringToFront();
         Show_Quote_Lines();
         Remote_Read_Quotes();
@@ -3263,6 +3277,13 @@ public partial class Form_main
         if (Operators.CompareString(Button_TransferQuote.Text, "Decline Job", false) == 0)
         {
             Button_Decline_Click(sender, e);
+            return;
+        }
+        // A quote from the board's quotes view (Show_Job_Controls): a new estimate of its customer
+        // and vehicle takes its lines, the clicked job's alone when one is selected.
+        if (Operators.CompareString(Button_TransferQuote.Text, "Create New Estimate", false) == 0)
+        {
+            Create_QuickEstimate();
             return;
         }
         if (Conversion.Val(Estimate.EstimateID) <= 0d)
@@ -5615,11 +5636,13 @@ public partial class Form_main
         // The estimate is prepared as Form_SelectVehicle.PrepareEstimateData prepares one. A
         // duplicate keeps the customer and vehicle of the open estimate or invoice and its lines;
         // a quick estimate has neither customer nor vehicle yet (-1, as the loading queries read it).
+        // A quote from the board's quotes view keeps its customer and vehicle, and hands its lines on.
         bool Duplicate = DuplicateEstimate | DuplicateEstimate_FromInvoice;
-        string SourceID = Duplicate ? Estimate.EstimateID : "0";
+        bool Keep = Duplicate | Is_Quote_Mode;
+        object Source = Is_Quote_Mode ? Selected_Job : Duplicate ? (object)Estimate.EstimateID : "0";
         Estimate = new Class_Estimate();
-        Estimate.CustomerID = Duplicate ? Customer.CustomerID : "-1";
-        Estimate.VehicleID = Duplicate ? Vehicle.VehicleID : "-1";
+        Estimate.CustomerID = Keep ? Customer.CustomerID : "-1";
+        Estimate.VehicleID = Keep ? Vehicle.VehicleID : "-1";
         Selected_ServiceWriter = My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter;
         Estimate.SW_ID = Selected_ServiceWriter.User_ID;
         Estimate.SW_Name = Selected_ServiceWriter.Name;
@@ -5629,8 +5652,8 @@ public partial class Form_main
         Estimate.Closed = "none";
         Estimate.PromiseDate = "none";
         Estimate.PoNumber = "none";
-        Estimate.CustomerName = Duplicate ? Customer.Name : "none";
-        Estimate.VehicleInfo = Duplicate ? Vehicle.Year.Replace("@", "") + "@" + Vehicle.Make.Replace("@", "") + "@" + Vehicle.Model.Replace("@", "") + "@" + Vehicle.VIN.Replace("@", "") + "@" + Vehicle.PlateNumber.Replace("@", "") + "@" + Vehicle.UnitNumber.Replace("@", "") : "none";
+        Estimate.CustomerName = Keep ? Customer.Name : "none";
+        Estimate.VehicleInfo = Keep ? Vehicle.Year.Replace("@", "") + "@" + Vehicle.Make.Replace("@", "") + "@" + Vehicle.Model.Replace("@", "") + "@" + Vehicle.VIN.Replace("@", "") + "@" + Vehicle.PlateNumber.Replace("@", "") + "@" + Vehicle.UnitNumber.Replace("@", "") : "none";
         Estimate.Mileage_In = "none";
         Estimate.Mileage_Out = "none";
         Estimate.TechAssigned = "";
@@ -5649,7 +5672,7 @@ public partial class Form_main
             Notes.Warranty = My.MyProject.Forms.Form_MainContainer.Terms_Class.Warranty.ToString().Trim().Replace("'", "’").Replace("|", "-").Replace("~", "-");
         Prepare_Activity(Duplicate ? "Estimate was Duplicated" : "Estimate was Created");
         ListView_Parts.Items.Clear();
-        BackgroundWorker_CreateQuickEstimate.RunWorkerAsync(SourceID);
+        BackgroundWorker_CreateQuickEstimate.RunWorkerAsync(Source);
     }
 
     public void Load_PartsLabor(bool Keep_Position, int Position)
@@ -5773,6 +5796,16 @@ public partial class Form_main
             Label_Menu.ContextMenuStrip = Conversion.Val(Invoice.Is_FullyPaid) == 1d ? ContextMenuStrip_PaidInvoices : ContextMenuStrip_UnPaidInvoices;
             Button_Authorize.Hide();
             Button_PayInvoice.Visible = Conversion.Val(Invoice.Is_FullyPaid) != 1d;
+            // Prev / Next Invoice reuse the screen: what the invoice before showed as refunded
+            // (Update_Payments_BalanceDue) or as closed (Close_Invoice) is put back first.
+            Label_Refunded.Hide();
+            Label_BalanceDue.Text = "Balance Due:";
+            LinkLabel_EstimateProfit.Text = "";
+            TextBox_Total.ForeColor = Conversion.Val(ShopSetup.Theme) > 0d ? Color.Orange : SystemColors.WindowText;
+            Disable_Vehicle_Inspection = false;
+            LinkLabel_SVC_History.Enabled = true;
+            if (Conversion.Val(Invoice.Is_FullyPaid) != 1d)
+                Open_Invoice_Controls();
             // Fill_Calculate_Taxes_PrepareEstimate leaves a paid or refunded invoice as it was
             // closed: its boxes show the figures the invoice keeps.
             if (Conversion.Val(Invoice.Is_FullyPaid) == 1d | Conversion.Val(Invoice.Is_Refunded) == 1d)
@@ -5805,6 +5838,26 @@ public partial class Form_main
             Button_PayInvoice.Hide();
             Button_Authorize.Show();
         }
+    }
+    // The controls Close_Invoice locks, as an unpaid invoice opened from a list shows them.
+    private void Open_Invoice_Controls()
+    {
+        Load_EstimateInformation();
+        LinkLabel_ClearAllParts.Enabled = true;
+        LinkLabel_Authorized.Enabled = true;
+        LinkLabel_EditCustomerInfo.Enabled = true;
+        LinkLabel_EditVehicleInfo.Enabled = true;
+        Button_NewQuote.Show();
+        Button_PlaceOrder.Show();
+        Button_PrintInvoice.Hide();
+        Button_Status.Enabled = true;
+        Button_Status.ResetForeColor();
+        Button_Status.Text = "Status";
+        TextBox_FrontNote.ReadOnly = false;
+        Label_Closing.Text = "";
+        LinkLabel_Closed_Invoice.Text = "";
+        Estimate_Invoice_Quote_Color = Color.SteelBlue;
+        GroupBox_MainTitle.ResetBackColor();
     }
     private void Start_Emailing_All_Invoices(object sender, EventArgs e) { }
     private void Create_PDF_File_Add_To_List(object sender, EventArgs e) { }

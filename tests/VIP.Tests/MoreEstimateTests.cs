@@ -126,7 +126,7 @@ namespace VIP.Tests
         }
 
         // A person's click on the line of the list whose description begins with description.
-        static void ClickLine(Form_main main, string description)
+        internal static void ClickLine(Form_main main, string description)
         {
             main.ListView_Parts.SelectedItems.Clear();
             main.ListView_Parts.Items.Cast<ListViewItem>().First(item => item.SubItems[6].Text.StartsWith(description)).Selected = true;

@@ -78,6 +78,27 @@ namespace VIP.Tests
             form.Close();
         }
 
+        // A technician's certification (the prints' "Technician Cert #") is saved, shown again when clicked, and updated.
+        [Fact]
+        public void Employees_KeepsTheTechniciansCert()
+        {
+            string name = Unique("Certified");
+            var form = Open_Employees();
+            form.Button_Add_Employee.PerformClick();
+            form.TextBox_Name.Text = name;
+            form.FlatCombo_JobTitle.SelectedIndex = form.FlatCombo_JobTitle.FindStringExact("Technician");
+            form.TextBox_Passcode.Text = form.TextBox_Confirm.Text = "5151";
+            form.TextBox_Cert.Text = "ASE-123";
+            form.Button_Save.PerformClick();
+            Local.WaitFor(() => "ASE-123".Equals(Local.Scalar("SELECT TechCert_1 FROM users WHERE Name=@Name", "@Name", name)) && !form.Timer_LoadData.Enabled && !form.BackgroundWorker_ReadData.IsBusy);
+            Select_User(form, name);
+            Assert.Equal("ASE-123", form.TextBox_Cert.Text);
+            form.TextBox_Cert.Text = "ASE-456";
+            form.Button_Update.PerformClick();
+            Local.WaitFor(() => "ASE-456".Equals(Local.Scalar("SELECT TechCert_1 FROM users WHERE Name=@Name", "@Name", name)));
+            form.Close();
+        }
+
         [Fact]
         public void Employees_DeleteHidesTheUserAndDropsItFromTheList()
         {

@@ -75,6 +75,27 @@ namespace VIP.Tests
             Assert.Equal("0", main.Invoice.Is_Refunded);
         }
 
+        // Prev Invoice from a refunded invoice to an unpaid one of the list shows the unpaid one as it is: no
+        // REFUNDED, its balance due, Pay Invoice and the buttons a closed invoice locks.
+        [Fact]
+        public void PrevInvoice_FromARefundedInvoice_ShowsTheUnpaidOneOpen()
+        {
+            var unpaid = EstimateTests.Invoiced("Unpaid belt", "50").Invoice;
+            var main = EstimateTests.Invoiced("Refunded pads", "40");
+            PaymentTests.PayCash(main, main.Invoice.BalanceDue);
+            main.Invoice.Is_Refunded = "1";
+            main.Update_Payments_BalanceDue();
+            Assert.True(main.Label_Refunded.Visible);
+            main.Fleet_Invoices_List = new[] { unpaid, main.Invoice }.Select(i => new Fleet_Invoices { InvoiceID = i.InvoiceID, EstimateID = i.EstimateID, CustomerID = i.CustomerID, VehicleID = i.VehicleID }).ToList();
+            main.CurrentIndex = 1;
+            main.GroupBox_Next_Prev.Show();
+            main.Button_PrevInvoice.PerformClick();
+            Local.WaitFor(() => main.Invoice.InvoiceID == unpaid.InvoiceID && !main.BackgroundWorker_LoadInvoiceData.IsBusy && !main.BackgroundWorker_ReadLoad_PartsLabor.IsBusy);
+            Assert.False(main.Label_Refunded.Visible);
+            Assert.Equal("Balance Due:", main.Label_BalanceDue.Text);
+            Assert.True(main.Button_PayInvoice.Visible && !main.Button_PrintInvoice.Visible && main.Button_JobsMenu.Enabled && main.Button_QuickButton1.Enabled);
+        }
+
         [Fact]
         public void ManualCardEntry_OpensTheCardDetails()
         {

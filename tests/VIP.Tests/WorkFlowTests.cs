@@ -52,9 +52,11 @@ namespace VIP.Tests
         }
 
         // A quote on the board's quotes view opens the estimate screen in quote mode with the
-        // vehicle's quoted lines, and its Transfer puts nothing onto an estimate of another vehicle.
+        // vehicle's quoted lines. It has no estimate behind it: Create New Estimate, with one job clicked, gives
+        // its customer and vehicle a new estimate holding that job alone, and puts nothing onto the estimate
+        // numbered like the vehicle.
         [Fact]
-        public void Board_QuoteOpensTheVehiclesQuotedLines()
+        public void Board_QuoteOpensTheVehiclesQuotedLines_AndMovesAClickedJobIntoANewEstimate()
         {
             Local.SignIn();
             string customer = Convert.ToString(Local.Scalar("INSERT INTO customers_list(Name) VALUES('Quote Test'); SELECT LAST_INSERT_ID()"));
@@ -66,6 +68,16 @@ namespace VIP.Tests
             VIP.My.MyProject.Forms.Form_WorkFlow.ListView_Estimates_Estimate_ClickMode();
             Form_main main = null;
             Local.WaitFor(() => (main = VIP.My.MyProject.Forms.Form_main).Quote_Selected && main.ListView_Parts.Items.Cast<ListViewItem>().Any(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(cell => cell.Text == line)));
+            Local.Scalar("INSERT INTO estimate_quotes(CustomerID,VehicleID,JobID,Line,Type,Description,Sell,Qty,Total_Sell,Created) VALUES(@C,@V,2,1,'Part','Quoted rotors','80.00','1','80.00','2026-12-18')", "@C", customer, "@V", vehicle);
+            Func<object> numberedLikeTheVehicle = () => Local.Scalar("SELECT COUNT(*) FROM estimate_partslabor WHERE EstimateID=@V", "@V", vehicle);
+            object before = numberedLikeTheVehicle();
+            Assert.Equal("Create New Estimate", main.Button_TransferQuote.Text);
+            MoreEstimateTests.ClickLine(main, line);
+            main.Button_TransferQuote.PerformClick();
+            Local.WaitFor(() => !main.Is_Quote_Mode && !main.BackgroundWorker_CreateQuickEstimate.IsBusy && !main.BackgroundWorker_ReadLoad_PartsLabor.IsBusy);
+            Assert.Equal(customer + " " + vehicle + " " + line, Local.Scalar("SELECT CONCAT_WS(' ', e.CustomerID, e.VehicleID, GROUP_CONCAT(p.Description)) FROM estimates_list e JOIN estimate_partslabor p USING(EstimateID) WHERE EstimateID=@E", "@E", main.Estimate.EstimateID));
+            Assert.Equal("Quoted rotors", Local.Scalar("SELECT GROUP_CONCAT(Description) FROM estimate_quotes WHERE VehicleID=@V", "@V", vehicle));
+            Assert.Equal(before, numberedLikeTheVehicle());
         }
 
         // A quote opened from the board's quotes view is no estimate: left by the toolbar's WorkFlow or by its Done,
