@@ -873,9 +873,13 @@ public partial class Form_main
             DuplicateEstimate = false;
             DuplicateEstimate_FromInvoice = false;
             // Made from a quote: the screen leaves the quote for the new estimate.
-            Is_Quote_Mode = false;
-            Quote_Selected = false;
-            Hide_Job_Controls();
+            if (Is_Quote_Mode)
+            {
+                Is_Quote_Mode = false;
+                Quote_Selected = false;
+                Hide_Job_Controls();
+                LinkLabel_TimeClock.Show();
+            }
             Label_Menu.ContextMenuStrip = ContextMenuStrip_DeleteMenu;
             Label_CreatedLabel.Text = "Created:";
             Label_Created.Text = Estimate.Created;
