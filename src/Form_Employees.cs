@@ -1573,6 +1573,7 @@ namespace VIP
             Button_Save.Visible = false;
             Button_Update.Visible = true;
             Button_Delete.Visible = true;
+            GroupBox_Employees_Container.BringToFront();
             GroupBox_Main_Employees.Show();
             GroupBox_MoreOptions_Employees.Show();
         }

@@ -34,6 +34,9 @@ namespace VIP
                 My.MyProject.Forms.Form_main.WindowState = FormWindowState.Maximized;
                 My.MyProject.Forms.Form_main.MdiParent = My.MyProject.Forms.Form_MainContainer;
                 My.MyProject.Forms.Form_main.Show();
+                // Hidden while the invoice is open, as the Service History hides, so the invoice's Exit shows it
+                // maximized again.
+                Hide();
             }
             else
             {

@@ -38,6 +38,9 @@ namespace VIP
                 VIP.My.MyProject.Forms.Form_main.WindowState = FormWindowState.Maximized;
                 VIP.My.MyProject.Forms.Form_main.MdiParent = (Form)VIP.My.MyProject.Forms.Form_MainContainer;
                 VIP.My.MyProject.Forms.Form_main.Show();
+                // Hidden while the invoice is open, as the Service History hides, so the invoice's Exit shows it
+                // maximized again.
+                Hide();
             }
             else
             {

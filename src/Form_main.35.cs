@@ -5806,8 +5806,12 @@ public partial class Form_main
             Label_BalanceDue.Text = "Balance Due:";
             LinkLabel_EstimateProfit.Text = "";
             TextBox_Total.ForeColor = Conversion.Val(ShopSetup.Theme) > 0d ? Color.Orange : SystemColors.WindowText;
-            Disable_Vehicle_Inspection = false;
-            LinkLabel_SVC_History.Enabled = true;
+            // What the Service History or the daily sheet turned off before Show stays off.
+            if (!(SearchInvoice_FormIsOpen | Daily_FormIsOpen))
+            {
+                Disable_Vehicle_Inspection = false;
+                LinkLabel_SVC_History.Enabled = true;
+            }
             if (Conversion.Val(Invoice.Is_FullyPaid) != 1d)
                 Open_Invoice_Controls();
             // Fill_Calculate_Taxes_PrepareEstimate leaves a paid or refunded invoice as it was
@@ -5849,8 +5853,8 @@ public partial class Form_main
         Load_EstimateInformation();
         LinkLabel_ClearAllParts.Enabled = true;
         LinkLabel_Authorized.Enabled = true;
-        LinkLabel_EditCustomerInfo.Enabled = true;
-        LinkLabel_EditVehicleInfo.Enabled = true;
+        LinkLabel_EditCustomerInfo.Enabled = !(SearchInvoice_FormIsOpen | Daily_FormIsOpen);
+        LinkLabel_EditVehicleInfo.Enabled = LinkLabel_EditCustomerInfo.Enabled;
         Button_NewQuote.Show();
         Button_PlaceOrder.Show();
         Button_PrintInvoice.Hide();

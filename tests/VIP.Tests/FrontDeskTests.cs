@@ -84,16 +84,33 @@ namespace VIP.Tests
         {
             var paid = EstimateTests.Invoiced("History pump", "90");
             PaymentTests.PayCash(paid, "90");
-            string id = paid.Invoice.InvoiceID;
-            My.MyProject.Forms.Form_MainContainer.Show_ServiceHistory(new Class_Customers { CustomerID = paid.Invoice.CustomerID });
+            var main = OpenFromServiceHistory(paid);
+            Assert.Equal(new[] { "90.00", "90.00", main.ShopSetup.Currency + "90.00", "90.00", "0.00" }, new[] { main.TextBox_PartsTotal.Text, main.TextBox_SubTotal.Text, main.TextBox_Total.Text, main.TextBox_Payments.Text, main.TextBox_BalanceDue.Text });
+            Assert.False(main.Button_PayInvoice.Visible);
+            Assert.False(main.LinkLabel_SVC_History.Enabled);
+        }
+
+        // An unpaid one stays open for payment, but its customer, vehicle and history links stay
+        // off, as the service history turned them off.
+        [Fact]
+        public void ServiceHistory_UnpaidInvoice_KeepsTheEditAndHistoryLinksOff()
+        {
+            var main = OpenFromServiceHistory(EstimateTests.Invoiced("History belt", "50"));
+            Assert.True(main.Button_PayInvoice.Visible && main.Button_JobsMenu.Enabled);
+            Assert.False(main.LinkLabel_EditCustomerInfo.Enabled || main.LinkLabel_EditVehicleInfo.Enabled || main.LinkLabel_SVC_History.Enabled);
+        }
+
+        static Form_main OpenFromServiceHistory(Form_main from)
+        {
+            string id = from.Invoice.InvoiceID;
+            My.MyProject.Forms.Form_MainContainer.Show_ServiceHistory(new Class_Customers { CustomerID = from.Invoice.CustomerID });
             var history = My.MyProject.Forms.Form_SearchInvoices_ByCustomer;
             int row = -1;
             Local.WaitFor(() => (row = history.ListviewInPrEx_Invoices.Items.Cast<ListViewItem>().ToList().FindIndex(item => Conversion.Val(item.SubItems[1].Text) == Conversion.Val(id))) >= 0);
             history.ListviewInPrEx_Invoices_Peform_Item_Click(row);
             Form_main main = null;
-            Local.WaitFor(() => (main = My.MyProject.Forms.Form_main) != paid && main.Visible && main.Invoice.InvoiceID == id && !main.BackgroundWorker_ReadLoad_PartsLabor.IsBusy && !main.BackgroundWorker_ReadPayments.IsBusy);
-            Assert.Equal(new[] { "90.00", "90.00", main.ShopSetup.Currency + "90.00", "90.00", "0.00" }, new[] { main.TextBox_PartsTotal.Text, main.TextBox_SubTotal.Text, main.TextBox_Total.Text, main.TextBox_Payments.Text, main.TextBox_BalanceDue.Text });
-            Assert.False(main.Button_PayInvoice.Visible);
+            Local.WaitFor(() => (main = My.MyProject.Forms.Form_main) != from && main.Visible && main.Invoice.InvoiceID == id && !main.BackgroundWorker_ReadLoad_PartsLabor.IsBusy && !main.BackgroundWorker_ReadPayments.IsBusy);
+            return main;
         }
 
         [Fact]

@@ -65,6 +65,29 @@ namespace VIP.Tests
             f.Close();
         }
 
+        // An invoice opened from the sheet takes its place (the sheet hides, as the service history
+        // does), keeps its customer and vehicle locked, and its Exit brings the sheet back.
+        [Fact]
+        public void DailySheet_OpensAPaidInvoice_AndItsExitBringsTheSheetBack()
+        {
+            var paid = EstimateTests.Invoiced("Daily strut", "70");
+            PaymentTests.PayCash(paid, "70");
+            string id = paid.Invoice.InvoiceID;
+            My.MyProject.Forms.Form_daily_sheet = null;
+            var f = My.MyProject.Forms.Form_daily_sheet;
+            f.User = new Users { Prev_1 = "1", Is_Admin = "1" };
+            f.Show();
+            ListViewItem row = null;
+            Local.WaitFor(() => !f.Timer_LoadInvoices.Enabled && !f.BackgroundWorker_Load_Invoices_List.IsBusy && (row = f.ListView_Invoices.Items.Cast<ListViewItem>().FirstOrDefault(item => item.SubItems[5].Text == id)) != null);
+            f.ListView_Invoices.FocusedItem = row;
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f.ListView_Invoices, new object[] { EventArgs.Empty });
+            Form_main main = null;
+            Local.WaitFor(() => (main = My.MyProject.Forms.Form_main) != paid && main.Visible && main.Invoice.InvoiceID == id && !main.BackgroundWorker_ReadLoad_PartsLabor.IsBusy);
+            Assert.False(f.Visible || main.LinkLabel_EditCustomerInfo.Enabled || main.LinkLabel_SVC_History.Enabled);
+            main.Button_Exit.PerformClick();
+            Assert.True(f.Visible);
+        }
+
         [Fact]
         public void MonthlyReport_SumsTheChosenYear_AndSkipsVoidedInvoices()
         {

@@ -90,8 +90,12 @@ namespace VIP.Tests
             form.TextBox_Passcode.Text = form.TextBox_Confirm.Text = "5151";
             form.TextBox_Cert.Text = "ASE-123";
             form.Button_Save.PerformClick();
-            Local.WaitFor(() => "ASE-123".Equals(Local.Scalar("SELECT TechCert_1 FROM users WHERE Name=@Name", "@Name", name)) && !form.Timer_LoadData.Enabled && !form.BackgroundWorker_ReadData.IsBusy);
+            Local.WaitFor(() => "ASE-123".Equals(Local.Scalar("SELECT TechCert_1 FROM users WHERE Name=@Name", "@Name", name)));
+            form.Close();
+            // Opened afresh, a click on him shows his fields in front of the Add Employee panel.
+            form = Open_Employees();
             Select_User(form, name);
+            Assert.True(form.Controls.GetChildIndex(form.GroupBox_Employees_Container) < form.Controls.GetChildIndex(form.GroupBox_AddEmployee));
             Assert.Equal("ASE-123", form.TextBox_Cert.Text);
             form.TextBox_Cert.Text = "ASE-456";
             form.Button_Update.PerformClick();
