@@ -60,7 +60,9 @@ namespace VIP.Tests
         {
             Local.SignIn();
             string customer = Convert.ToString(Local.Scalar("INSERT INTO customers_list(Name) VALUES('Quote Test'); SELECT LAST_INSERT_ID()"));
-            string vehicle = Convert.ToString(Local.Scalar("INSERT INTO vehicles_list(CustomerID,Year,Make,Model) VALUES(@C,'2015','Ford','Focus'); SELECT LAST_INSERT_ID()", "@C", customer));
+            // Numbered past every estimate, so that the new estimate can't take the vehicle's number.
+            Local.Scalar("INSERT INTO vehicles_list(VehicleID,CustomerID,Year,Make,Model) SELECT GREATEST(COALESCE(MAX(VehicleID),0),(SELECT COALESCE(MAX(EstimateID),0) FROM estimates_list))+100000,@C,'2015','Ford','Focus' FROM vehicles_list", "@C", customer);
+            string vehicle = Convert.ToString(Local.Scalar("SELECT MAX(VehicleID) FROM vehicles_list"));
             string line = "Quoted brake pads " + vehicle;
             Local.Scalar("INSERT INTO estimate_quotes(CustomerID,VehicleID,JobID,Line,Type,Description,Sell,Qty,Total_Sell,CustomerName,Vehicle,Created) VALUES(@C,@V,1,1,'Labor',@D,'120.00','1','120.00','Quote Test','2015@Ford@Focus@none@none@none','2026-12-18')", "@C", customer, "@V", vehicle, "@D", line);
             var row = QuoteRow(vehicle);
