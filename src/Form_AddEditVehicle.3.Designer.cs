@@ -454,6 +454,7 @@ namespace VIP
 			Button_Update_From_VehiclesList.Text = "---";
 			Button_Update_From_VehiclesList.Enabled = false;
 			Prepare_Data_From_Vehicle_List();
+			Prepare_Activity("Vehicle info has been updated. VIN: " + Vehicle.VIN);
 			if (!BackgroundWorker_Update_Vehicle_From_VehiclesList.IsBusy)
 			{
 				BackgroundWorker_Update_Vehicle_From_VehiclesList.RunWorkerAsync();

@@ -84,7 +84,7 @@ namespace VIP
             Estimate_Images_List = new List<Estimate_Images>();
             Mysql = new Class_Mysql();
 
-            ShopSetup = new Class_ShopSetup();
+            ShopSetup = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
             ByPass_Warning = false;
             st = "";
 
@@ -189,6 +189,13 @@ namespace VIP
             TextBox_state.LostFocus += TextBox_state_LostFocus;
             LinkLabel_AddMemo1.LinkClicked += LinkLabel2_LinkClicked_2;
             Button_Save.Click += Button_Save_Click;
+            Button_Cancel.Click += Button_Cancel_Click;
+        }
+
+        // Leaves the editor with nothing saved, as the customer editor's Cancel does.
+        private void Button_Cancel_Click(object sender, System.EventArgs e)
+        {
+            Close();
         }
 
         // Saves the edited vehicle the way Button_Update_From_VehiclesList_Click does. A new vehicle

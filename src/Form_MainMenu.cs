@@ -15,7 +15,8 @@ namespace VIP
 
         public Form_MainMenu()
         {
-            User = new Users();
+            // The user signed in at the passcode; a menu rebuilt by a report's Close keeps him.
+            User = My.MyProject.Forms.Form_MainContainer.LoggedInUser ?? new Users();
             InitializeComponent();
         }
 

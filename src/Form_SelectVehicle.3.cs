@@ -422,12 +422,11 @@ public partial class Form_SelectVehicle : Form
                 // Index 2 is the Year column, not Make, because of the empty first sub item.
                 listitem.SubItems[2].ForeColor = Color.SteelBlue;
                 listitem.SubItems.Add(Vehicles_list[i].VIN.Replace("none", "_____"));
-                // A plate holding "~" keeps only the text before the first "~", e.g. "ABC123~ON"
-                // becomes "ABC123". The trimmed value is also written back into Vehicles_list.
+                // A plate holding "~" shows only the text before the first "~", e.g. "ABC123~ON"
+                // shows "ABC123"; Vehicles_list keeps the state for the vehicle editor.
                 if (Vehicles_list[i].PlateNumber != null && Vehicles_list[i].PlateNumber.ToString().Contains("~"))
                 {
-                    Vehicles_list[i].PlateNumber = Vehicles_list[i].PlateNumber.ToString().Split('~')[0];
-                    listitem.SubItems.Add(Vehicles_list[i].PlateNumber.ToString().Replace("none", "__"));
+                    listitem.SubItems.Add(Vehicles_list[i].PlateNumber.ToString().Split('~')[0].Replace("none", "__"));
                 }
                 else
                 {

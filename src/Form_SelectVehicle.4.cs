@@ -402,7 +402,7 @@ namespace VIP
                     newItem.SubItems.Add(Vehicles_list[ctr2].Engine.Replace("none", "_____"));
                     newItem.SubItems[2].ForeColor = System.Drawing.Color.SteelBlue;
                     newItem.SubItems.Add(Vehicles_list[ctr2].VIN.Replace("none", "_____"));
-                    newItem.SubItems.Add(Vehicles_list[ctr2].PlateNumber.Replace("none", "__"));
+                    newItem.SubItems.Add(Vehicles_list[ctr2].PlateNumber.Split('~')[0].Replace("none", "__"));
                     // The size is scaled by AdjustFont. For example, 10 × 1.2 gives 12 pt. The
                     // next line rebuilds the font at that size to make it bold.
                     newItem.SubItems[6].Font = new System.Drawing.Font("Courier New", (float)(10d * Conversions.ToDouble(AdjustFont)));
@@ -475,7 +475,7 @@ namespace VIP
                     newItem.SubItems.Add(Vehicles_list_Found[ctr2].Engine.Replace("none", "_____"));
                     newItem.SubItems[2].ForeColor = System.Drawing.Color.SteelBlue;
                     newItem.SubItems.Add(Vehicles_list_Found[ctr2].VIN.Replace("none", "_____"));
-                    newItem.SubItems.Add(Vehicles_list_Found[ctr2].PlateNumber.Replace("none", "__"));
+                    newItem.SubItems.Add(Vehicles_list_Found[ctr2].PlateNumber.Split('~')[0].Replace("none", "__"));
                     newItem.SubItems[6].Font = new System.Drawing.Font("Courier New", (float)(10d * Conversions.ToDouble(AdjustFont)));
                     newItem.SubItems[6].Font = new System.Drawing.Font("Courier New", newItem.SubItems[6].Font.SizeInPoints, System.Drawing.FontStyle.Bold);
                     newItem.SubItems[6].ForeColor = System.Drawing.Color.SteelBlue;

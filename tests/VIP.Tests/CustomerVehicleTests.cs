@@ -183,6 +183,72 @@ namespace VIP.Tests
             Assert.Equal(vehicleID.ToString(), Local.Scalar("SELECT VehicleID FROM estimates_list WHERE EstimateID=@e", "@e", main.Estimate.EstimateID).ToString());
         }
 
+        static string SavedVehicle(Class_Customers customer, string vin) =>
+            Local.Scalar("INSERT INTO vehicles_list(CustomerID, VIN, Year, Make, Model, PlateNumber, Color) VALUES(@c, @v, '2015', 'Honda', 'Civic', 'HH2020~IL', 'Red'); SELECT LAST_INSERT_ID()", "@c", customer.CustomerID, "@v", vin).ToString();
+
+        static object Activities(string vin) => Local.Scalar("SELECT COUNT(*) FROM activity WHERE Status=@s", "@s", "Vehicle info has been updated. VIN: " + vin);
+
+        // Edit Vehicle on the estimate screen, left by Cancel: the editor closes and nothing is written.
+        [Fact]
+        public void EstimateEditVehicle_Cancel_ClosesTheEditorAndWritesNothing()
+        {
+            var main = EstimateTests.QuickEstimate();
+            string vin = Vin();
+            main.Vehicle = new Class_Vehicles { VehicleID = SavedVehicle(SavedCustomer(Unique("Cal Cancel"), ""), vin), VIN = vin, PlateNumber = "HH2020~IL", Color = "Red" };
+            bool cancelled = false;
+            using (new Local.OnShown<Form_Shadow>(shadow => shadow.FM.Shown += (s, e) => shadow.FM.BeginInvoke(new Action(() =>
+            {
+                var editor = (Form_AddEditVehicle)shadow.FM;
+                editor.ComboBox_Color.Text = "Blue";
+                editor.Button_Cancel.PerformClick();
+                cancelled = !editor.Visible;
+                if (!cancelled)
+                    editor.Close();
+            }))))
+            {
+                typeof(System.Windows.Forms.LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main.LinkLabel_EditVehicleInfo, new object[] { new System.Windows.Forms.LinkLabelLinkClickedEventArgs(main.LinkLabel_EditVehicleInfo.Links[0]) });
+            }
+
+            Assert.True(cancelled);
+            Assert.Equal("HH2020~IL|Red", Local.Scalar("SELECT CONCAT(PlateNumber,'|',Color) FROM vehicles_list WHERE VIN=@v", "@v", vin));
+            Assert.Equal(0L, Activities(vin));
+        }
+
+        // A long press on a vehicle of the customer's list opens it for editing; Update saves the new
+        // colour, keeps the plate's state, writes one activity row and shows the colour in the list.
+        [Fact]
+        public void VehicleList_LongPressUpdate_SavesTheColourAndKeepsThePlatesState()
+        {
+            Local.SignIn();
+            var customer = SavedCustomer(Unique("Lee List"), "");
+            string vin = Vin();
+            SavedVehicle(customer, vin);
+            My.MyProject.Forms.Form_SelectVehicle = null;
+            var list = My.MyProject.Forms.Form_SelectVehicle;
+            list.Customer = customer;
+            list.MdiParent = My.MyProject.Forms.Form_MainContainer;
+            list.Show();
+            Local.WaitFor(() => list.ListView_Vehicles.Items.Count == 1);
+            list.ListView_Vehicles.Items[0].Focused = true;
+            var raise = (Action<string>)(name => typeof(System.Windows.Forms.Control).GetMethod(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(list.ListView_Vehicles, new object[] { new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, 5, 5, 0) }));
+            raise("OnMouseDown");
+            Local.WaitFor(() => !list.Timer_TrackMouseDown.Enabled);
+            using (new Local.OnShown<Form_AddEditVehicle>(editor =>
+            {
+                editor.ComboBox_Color.Text = "Blue";
+                editor.Button_Update_From_VehiclesList.PerformClick();
+                Local.WaitFor(() => !editor.BackgroundWorker_Update_Vehicle_From_VehiclesList.IsBusy);
+                System.Windows.Forms.Application.DoEvents();
+                if (!editor.IsDisposed && editor.Visible)
+                    editor.Close();
+            }))
+                raise("OnMouseUp");
+
+            Assert.Equal("HH2020~IL|Blue", Local.Scalar("SELECT CONCAT(PlateNumber,'|',Color) FROM vehicles_list WHERE VIN=@v", "@v", vin));
+            Assert.Equal(1L, Activities(vin));
+            Local.WaitFor(() => list.ListView_Vehicles.Items.Count == 1 && list.ListView_Vehicles.Items[0].SubItems[9].Text == "Blue");
+        }
+
         static Form_CustomersList OpenCustomersList()
         {
             My.MyProject.Forms.Form_CustomersList = null;

@@ -88,6 +88,28 @@ namespace VIP.Tests
             Assert.True(f.Visible);
         }
 
+        // The admin signed in at the passcode is still named by the menu that the daily sheet's Close
+        // rebuilds, and his next daily sheet lets him pick the date method.
+        [Fact]
+        public void ReportsMenu_RebuiltByTheDailySheetsClose_KeepsTheSignedInAdmin()
+        {
+            Local.SignIn();
+            string passcode = Local.Passcode(), name = "Reports admin " + passcode;
+            Local.Scalar("INSERT INTO users (UserType, Name, Passcode, Is_Admin, Prev_1) VALUES ('SW', @N, @P, '1', '0')", "@N", name, "@P", passcode);
+            My.MyProject.Forms.Form_MainContainer.Open_Reports();
+            My.MyProject.Forms.Form_LoginAccessAccounting.TextBox_Passcode.Text = passcode;
+            Form_MainMenu menu = null;
+            Local.WaitFor(() => (menu = Application.OpenForms.OfType<Form_MainMenu>().FirstOrDefault(m => m.Visible)) != null);
+            menu.Button_daily_sheet.PerformClick();
+            var sheet = My.MyProject.Forms.Form_daily_sheet;
+            Local.WaitFor(() => !sheet.Timer_LoadInvoices.Enabled && !sheet.BackgroundWorker_Load_Invoices_List.IsBusy);
+            sheet.Button1.PerformClick();
+            menu = Application.OpenForms.OfType<Form_MainMenu>().Single(m => m.Visible);
+            Assert.Equal("Logged in: " + name, menu.Label_User.Text);
+            menu.Button_daily_sheet.PerformClick();
+            Assert.True(My.MyProject.Forms.Form_daily_sheet.FlatCombo_DateMethod.Enabled);
+        }
+
         [Fact]
         public void MonthlyReport_SumsTheChosenYear_AndSkipsVoidedInvoices()
         {
