@@ -107,7 +107,9 @@ namespace VIP.Tests
             menu = Application.OpenForms.OfType<Form_MainMenu>().Single(m => m.Visible);
             Assert.Equal("Logged in: " + name, menu.Label_User.Text);
             menu.Button_daily_sheet.PerformClick();
-            Assert.True(My.MyProject.Forms.Form_daily_sheet.FlatCombo_DateMethod.Enabled);
+            sheet = My.MyProject.Forms.Form_daily_sheet;
+            Assert.True(sheet.FlatCombo_DateMethod.Enabled);
+            Local.WaitFor(() => !sheet.Timer_LoadInvoices.Enabled && !sheet.BackgroundWorker_Load_Invoices_List.IsBusy);
         }
 
         [Fact]
