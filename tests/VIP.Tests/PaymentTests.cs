@@ -72,7 +72,7 @@ namespace VIP.Tests
                 pay.Button_Cash.PerformClick();
                 pay.Button_PayCash.PerformClick();
                 var clock = System.Diagnostics.Stopwatch.StartNew();
-                CloseWhen(pay, () => clock.ElapsedMilliseconds > 10000 || (long)Local.Scalar("SELECT COUNT(*) FROM invoice_payments WHERE InvoiceID=@id", "@id", id) > before && !pay.BackgroundWorker_WritePayment.IsBusy);
+                CloseWhen(pay, () => clock.ElapsedMilliseconds > 10000 || (long)Local.Scalar("SELECT COUNT(*) FROM invoice_payments WHERE InvoiceID=@id", "@id", id) > before && !pay.BackgroundWorker_WritePayment.IsBusy && !pay.Timer_Show_PrintGroupBox.Enabled);
             }))))
             {
                 main.Button_PayInvoice.PerformClick();
