@@ -46,15 +46,18 @@ namespace VIP.Tests
             settings.AutoZone_Server = settings.AutoZoneSoap_Server = settings.FirstCall_Server = settings.RepairLink_Server = settings.StandIn_Server = settings.Calendar_Server = server;
         }
 
-        // xunit runs each test under a synchronization context of its own, which hands a
-        // BackgroundWorker's completion to the thread pool; the program's workers report to the
-        // form's thread, so a test class calls this in its (instance) constructor.
+        // The program's workers report to the form's thread, so a test class calls this in its
+        // (instance) constructor, and WaitFor again inside the test: xunit runs the test body under
+        // a context of its own around this one, which counts each report not yet run and, when the
+        // test ends before the form has run one, waits for it on a thread that no longer pumps.
         internal static void UseFormsThread() => SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
 
         // Runs the message loop until done() holds: a background worker reports its completion to
         // the form through it. Fails after thirty seconds (a loaded CI machine is slow).
         internal static void WaitFor(Func<bool> done)
         {
+            if (!(SynchronizationContext.Current is WindowsFormsSynchronizationContext))
+                UseFormsThread();
             var clock = Stopwatch.StartNew();
             while (!done())
             {
