@@ -253,6 +253,8 @@ namespace VIP
         // Opened with a vehicle to edit, the boxes show its saved values; the year list and the makes are loaded.
         private void Form_Select_Vehicle_Load(object sender, EventArgs e)
         {
+            // Activity rows are signed by the writer who signed in, as the customer editor's are.
+            Selected_ServiceWriter = My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter;
             for (int year = DateTime.Now.Year + 1; year >= 1950; year--)
                 ComboBox_Year.Items.Add(Conversions.ToString(year));
             // A box's prompt ("Select Year:", " Select Or Type Make", " Select Model") gives way when the box is entered, so what is typed is the value.

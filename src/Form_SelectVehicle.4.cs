@@ -411,7 +411,8 @@ namespace VIP
                     newItem.SubItems[7].ForeColor = System.Drawing.Color.Orange;
                     newItem.SubItems.Add(Vehicles_list[ctr2].UnitNumber.Replace("none", "_____"));
                     newItem.SubItems.Add(Vehicles_list[ctr2].Color.Replace("none", "_____"));
-                    newItem.SubItems.Add(Vehicles_list[ctr2].ReportToCarfax);
+                    newItem.SubItems.Add(Vehicles_list[ctr2].ReportToCarfax.Replace("0", "NO").Replace("1", "YES"));
+                    newItem.SubItems[10].ForeColor = Vehicles_list[ctr2].ReportToCarfax == "0" ? System.Drawing.Color.IndianRed : System.Drawing.Color.DodgerBlue;
                     ListView_Vehicles.Items.Add(newItem);
                 }
                 ListView_Vehicles.EndUpdate();
@@ -482,8 +483,7 @@ namespace VIP
                     newItem.SubItems[7].ForeColor = System.Drawing.Color.Orange;
                     newItem.SubItems.Add(Vehicles_list_Found[ctr2].UnitNumber.Replace("none", "_____"));
                     newItem.SubItems.Add(Vehicles_list_Found[ctr2].Color.Replace("none", "_____"));
-                    // Shows 0/1 as NO/YES and colors it. The full list built on an empty search
-                    // box shows the raw value.
+                    // Shows 0/1 as NO/YES and colors it, as the full list does.
                     newItem.SubItems.Add(Vehicles_list_Found[ctr2].ReportToCarfax.Replace("0", "NO").Replace("1", "YES"));
                     if (Conversions.ToBoolean(Operators.CompareString(Vehicles_list_Found[ctr2].ReportToCarfax, "0", false) == 0))
                     {

@@ -214,6 +214,20 @@ namespace VIP.Tests
             Assert.Equal(0L, Activities(vin));
         }
 
+        // Edit Vehicle > Save on the estimate screen signs its activity row with the writer who signed in.
+        [Fact]
+        public void EstimateEditVehicle_Save_SignsTheActivityWithTheSignedInWriter()
+        {
+            var main = EstimateTests.QuickEstimate();
+            string vin = Vin();
+            main.Vehicle = new Class_Vehicles { VehicleID = SavedVehicle(SavedCustomer(Unique("Sid Signed"), ""), vin), VIN = vin, PlateNumber = "HH2020~IL", Color = "Red" };
+            using (new Local.OnShown<Form_AddEditVehicle>(editor => editor.Button_Save.PerformClick()))
+                typeof(System.Windows.Forms.LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main.LinkLabel_EditVehicleInfo, new object[] { new System.Windows.Forms.LinkLabelLinkClickedEventArgs(main.LinkLabel_EditVehicleInfo.Links[0]) });
+
+            Assert.StartsWith("Writer ", My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter.Name);
+            Assert.Equal(My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter.Name, Local.Scalar("SELECT GROUP_CONCAT(SW_Name) FROM activity WHERE Status=@s", "@s", "Vehicle info has been updated. VIN: " + vin));
+        }
+
         // A long press on a vehicle of the customer's list opens it for editing; Update saves the new
         // colour, keeps the plate's state, writes one activity row and shows the colour in the list.
         [Fact]
