@@ -96,6 +96,7 @@ namespace VIP
     internal static class CustomFont
     {
         private static System.Drawing.Text.PrivateFontCollection _pfc = null;
+        private static IntPtr _fontMem = IntPtr.Zero;
 
         public static Font GetInstance(float Size, FontStyle style)
         {
@@ -115,7 +116,7 @@ namespace VIP
                 IntPtr fontMem = Marshal.AllocCoTaskMem(My.Resources.Resources.Code39.Length);
                 Marshal.Copy(My.Resources.Resources.Code39, 0, fontMem, My.Resources.Resources.Code39.Length);
                 _pfc.AddMemoryFont(fontMem, My.Resources.Resources.Code39.Length);
-                Marshal.FreeCoTaskMem(fontMem);
+                _fontMem = fontMem;
             }
             catch (Exception ex)
             {
