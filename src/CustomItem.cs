@@ -18,7 +18,7 @@ namespace VIP
             listView.Items.Add(this);
             customButton = new Button();
             customButton.Left = this.GetBounds(ItemBoundsPortion.Entire).Left;
-            customButton.Left = this.GetBounds(ItemBoundsPortion.Entire).Left;
+            customButton.Top = this.GetBounds(ItemBoundsPortion.Entire).Top;
             customButton.Width = this.GetBounds(ItemBoundsPortion.Entire).Width;
             customButton.Text = buttonText;
             listView.Controls.Add(customButton);
