@@ -124,7 +124,7 @@ public partial class Form_AddAppointment : Form
 		{
 			ProjectData.SetProjectError(ex);
 			MySql.Data.MySqlClient.MySqlException ex2 = ex;
-			e.Result = 0;
+			e.Result = ex2.Message;
 			Console.WriteLine("Error: " + ex2.ToString());
 			mySqlConnection.Close();
 			ProjectData.ClearProjectError();
