@@ -68,7 +68,9 @@ namespace VIP
             if ((e.State & ListViewItemStates.Selected) != 0)
             {
                 var xf = new Font("Microsoft Sans Serif", (float)(10 * AdjustFont));
-                xf = new Font("Microsoft Sans Serif", xf.SizeInPoints, FontStyle.Bold);
+                using (var baseFont = xf)
+                    xf = new Font("Microsoft Sans Serif", baseFont.SizeInPoints, FontStyle.Bold);
+                xf.Dispose();
                 e.Graphics.FillRectangle(Brushes.AliceBlue, e.Bounds);
                 e.DrawFocusRectangle();
             }
@@ -146,7 +148,7 @@ namespace VIP
                         {
                             {
                                 var withBlock3 = sf;
-                                withBlock3.Alignment = StringAlignment.Far;
+                                withBlock3.Alignment = StringAlignment.Near;
                             }
 
                             TxtFlags = TextFormatFlags.VerticalCenter;
@@ -231,7 +233,9 @@ namespace VIP
             if ((e.State & ListViewItemStates.Selected) != 0)
             {
                 var xf = new Font("Microsoft Sans Serif", (float)(10 * AdjustFont));
-                xf = new Font("Microsoft Sans Serif", xf.SizeInPoints, FontStyle.Bold);
+                using (var baseFont = xf)
+                    xf = new Font("Microsoft Sans Serif", baseFont.SizeInPoints, FontStyle.Bold);
+                xf.Dispose();
                 e.Graphics.FillRectangle(Brushes.AliceBlue, e.Bounds);
                 e.DrawFocusRectangle();
             }
@@ -308,7 +312,7 @@ namespace VIP
                         {
                             {
                                 var withBlock3 = sf;
-                                withBlock3.Alignment = StringAlignment.Far;
+                                withBlock3.Alignment = StringAlignment.Near;
                             }
 
                             TxtFlags = TextFormatFlags.VerticalCenter;
