@@ -417,7 +417,7 @@ namespace VIP
             {
                 Duration = "6 Hours";
             }
-            else if (Minutes >= 500)
+            else if (Minutes >= 420)
             {
                 Duration = "All Day";
             }
