@@ -68,14 +68,14 @@ public partial class Form_AddAppointment_Web : Form
 
 	public void ADD_Auto_Reminder(List<Appointments_Web> Data_List)
 	{
-		// The old list is cleared before the field is pointed at the caller's list, so an earlier
-		// caller holding that list sees it emptied.
-		AutoSend_Reminders_Appointment_Data.Clear();
-		AutoSend_Reminders_Appointment_Data = Data_List;
-		// If the worker is still busy, the new list replaces the data it is reading and no second
-		// run is queued.
+		// If the worker is still busy, the data it is reading is left untouched, the new list is
+		// not used and no second run is queued.
 		if (!BackgroundWorker_Add_Auto_Reminder.IsBusy)
 		{
+			// The old list is cleared before the field is pointed at the caller's list, so an earlier
+			// caller holding that list sees it emptied.
+			AutoSend_Reminders_Appointment_Data.Clear();
+			AutoSend_Reminders_Appointment_Data = Data_List;
 			BackgroundWorker_Add_Auto_Reminder.RunWorkerAsync();
 		}
 	}
@@ -146,7 +146,11 @@ public partial class Form_AddAppointment_Web : Form
 		{
 			// Conversion.Val turns an error message into 0 or into a leading number, so an error
 			// normally takes the else branch. An empty batch (0) also logs as an error.
-			if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) > 0.0)
+			if (e.Error != null)
+			{
+				Console.WriteLine("Error: Auto Send Reminders : " + e.Error.Message);
+			}
+			else if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) > 0.0)
 			{
 				if (MyProject.Forms.Form_NewPayment.Visible)
 				{
