@@ -447,7 +447,9 @@ namespace VIP
                 // are not used for drawing in this method.
                 font_New = new Font("Microsoft Sans Serif", Conversions.ToSingle(10d * Conversion.Val(AdjustFont)));
                 // Draw the background for a selected item.
-                font_New = new Font("Microsoft Sans Serif", font_New.SizeInPoints, FontStyle.Bold);
+                using (Font font_Base = font_New)
+                    font_New = new Font("Microsoft Sans Serif", font_Base.SizeInPoints, FontStyle.Bold);
+                font_New.Dispose();
                 e.Graphics.FillRectangle(Brushes.AliceBlue, e.Bounds);
 
                 // Draw the focus rectangle.
@@ -500,7 +502,7 @@ namespace VIP
 
                 case HorizontalAlignment.Left:
                     {
-                        drawFormat.Alignment = StringAlignment.Far;
+                        drawFormat.Alignment = StringAlignment.Near;
                         flags = TextFormatFlags.Default | TextFormatFlags.VerticalCenter;
                         break;
                     }
@@ -555,7 +557,9 @@ namespace VIP
                 Font font_New;
                 font_New = new Font("Microsoft Sans Serif", Conversions.ToSingle(10d * Conversion.Val(AdjustFont)));
                 // Draw the background for a selected item.
-                font_New = new Font("Microsoft Sans Serif", font_New.SizeInPoints, FontStyle.Bold);
+                using (Font font_Base = font_New)
+                    font_New = new Font("Microsoft Sans Serif", font_Base.SizeInPoints, FontStyle.Bold);
+                font_New.Dispose();
                 e.Graphics.FillRectangle(Brushes.AliceBlue, e.Bounds);
 
                 // Draw the focus rectangle.
@@ -608,7 +612,7 @@ namespace VIP
 
                 case HorizontalAlignment.Left:
                     {
-                        drawFormat.Alignment = StringAlignment.Far;
+                        drawFormat.Alignment = StringAlignment.Near;
                         flags = TextFormatFlags.Default | TextFormatFlags.VerticalCenter;
                         break;
                     }
@@ -660,7 +664,9 @@ namespace VIP
                 Font font_New;
                 font_New = new Font("Microsoft Sans Serif", Conversions.ToSingle(10d * Conversion.Val(AdjustFont)));
                 // Draw the background for a selected item.
-                font_New = new Font("Microsoft Sans Serif", font_New.SizeInPoints, FontStyle.Bold);
+                using (Font font_Base = font_New)
+                    font_New = new Font("Microsoft Sans Serif", font_Base.SizeInPoints, FontStyle.Bold);
+                font_New.Dispose();
                 e.Graphics.FillRectangle(Brushes.AliceBlue, e.Bounds);
 
                 // Draw the focus rectangle.
@@ -711,7 +717,7 @@ namespace VIP
 
                 case HorizontalAlignment.Left:
                     {
-                        drawFormat.Alignment = StringAlignment.Far;
+                        drawFormat.Alignment = StringAlignment.Near;
                         flags = TextFormatFlags.Default | TextFormatFlags.VerticalCenter;
                         break;
                     }
