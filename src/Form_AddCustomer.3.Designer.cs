@@ -26,7 +26,11 @@ public partial class Form_AddCustomer : Form
 
     private void TextBox_State_TextChanged(object sender, EventArgs e)
     {
+        int stateSelStart = this.TextBox_State.SelectionStart;
+        int stateSelLength = this.TextBox_State.SelectionLength;
         this.TextBox_State.Text = Strings.UCase(this.TextBox_State.Text);
+        this.TextBox_State.SelectionStart = stateSelStart;
+        this.TextBox_State.SelectionLength = stateSelLength;
         this.Label_ZipStatus.Hide();
 
         if ((Conversion.Val(VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0.0))
@@ -48,7 +52,13 @@ public partial class Form_AddCustomer : Form
         Label_ZipStatus.Hide();
 
         if (Operators.CompareString(VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Country, "canada", false) == 0)
+        {
+            int zipSelStart = TextBox_Zip.SelectionStart;
+            int zipSelLength = TextBox_Zip.SelectionLength;
             TextBox_Zip.Text = Strings.UCase(TextBox_Zip.Text);
+            TextBox_Zip.SelectionStart = zipSelStart;
+            TextBox_Zip.SelectionLength = zipSelLength;
+        }
 
         if ((Conversion.Val(VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0.0))
         {
