@@ -182,8 +182,8 @@ public partial class Form_AddCustomer : Form
 				// e.Result.
 				Conversions.ToInteger(insertCommand.ExecuteScalar());
 			}
-			// e.Result is 1 on success and 0 on a MySqlException; the completed handler does not
-			// look at it, so the combo box is updated even after a failed save.
+			// e.Result is 1 on success and 0 on a MySqlException; the completed handler updates
+			// the combo box only when it is 1.
 			e.Result = 1;
 			mySqlConnection.Close();
 		}
@@ -218,19 +218,26 @@ public partial class Form_AddCustomer : Form
 	{
 		TextBox_Referral.Hide();
 		CustomTextboxContainer_Referral1.Hide();
-		if (UpdateReferral)
+		if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) != 1.0)
 		{
-			// The combo box is updated from the text box rather than from ReferralSource, so the
-			// apostrophes that were stripped for storage are still present in the item shown.
+			Label_Notification.Show();
+			Label_Notification.ForeColor = Color.Red;
+			Label_Notification.Text = "SQL Error ....";
+			Timer3.Start();
+		}
+		else if (UpdateReferral)
+		{
+			// The combo box is updated from ReferralSource, so the item shown matches the stored
+			// name.
 			ComboBox_Referral.Items.Remove(PrevReferralSource);
-			ComboBox_Referral.Items.Add(CultureInfo.CurrentCulture.TextInfo.ToTitleCase(TextBox_Referral.Text.Trim()));
-			ComboBox_Referral.SelectedItem = CultureInfo.CurrentCulture.TextInfo.ToTitleCase(TextBox_Referral.Text.Trim());
+			ComboBox_Referral.Items.Add(ReferralSource);
+			ComboBox_Referral.SelectedItem = ReferralSource;
 			ToolStrip_EditDelete_Menu.Hide();
 		}
 		else
 		{
-			ComboBox_Referral.Items.Add(CultureInfo.CurrentCulture.TextInfo.ToTitleCase(TextBox_Referral.Text.Trim()));
-			ComboBox_Referral.SelectedItem = CultureInfo.CurrentCulture.TextInfo.ToTitleCase(TextBox_Referral.Text.Trim());
+			ComboBox_Referral.Items.Add(ReferralSource);
+			ComboBox_Referral.SelectedItem = ReferralSource;
 		}
 		TextBox_Referral.Clear();
 		// Resetting both fields returns the next ADDRefferral call to insert mode.
@@ -359,9 +366,8 @@ public partial class Form_AddCustomer : Form
 			Label_Notification.Show();
 			Label_Notification.ForeColor = Color.MediumSeaGreen;
 			Label_Notification.Text = "Referral Successfully Removed !";
-			// Removes the item that is selected now, which may differ from the name that was
-			// deleted if the selection changed while the worker ran.
-			ComboBox_Referral.Items.Remove(ComboBox_Referral.SelectedItem.ToString());
+			// Removes the name that was captured for deletion, whatever is selected now.
+			ComboBox_Referral.Items.Remove(SelectedReferralSource);
 			Timer3.Start();
 			ToolStrip_EditDelete_Menu.Hide();
 		}
