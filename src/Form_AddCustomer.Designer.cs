@@ -361,6 +361,7 @@ public partial class Form_AddCustomer : System.Windows.Forms.Form
             Console.WriteLine("Error: " + ex.ToString());
             myboolval = false;
             MysqlConn.Close();
+            throw;
         }
         catch (IndexOutOfRangeException ex)
         {
