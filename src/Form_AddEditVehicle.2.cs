@@ -782,10 +782,12 @@ namespace VIP
             }
         }
 
+        private Bitmap SpinBitmap_Last;
+
         /// <summary>
         /// Each call turns the image a further 90 degrees, so four ticks make one full turn. A new
-        /// Bitmap is made from the current image every time, and the old image is not disposed
-        /// here.
+        /// Bitmap is made from the current image every time, and the previous one made here is
+        /// disposed once the button no longer shows it.
         /// </summary>
         public void SpinButton(Button Btn, Image Img)
         {
@@ -793,7 +795,13 @@ namespace VIP
             {
                 var Bitmap = new Bitmap(Img);
                 Bitmap.RotateFlip(RotateFlipType.Rotate90FlipNone);
+                var Old = Btn.Image;
                 Btn.Image = Bitmap;
+                if (Old != null && ReferenceEquals(Old, SpinBitmap_Last))
+                {
+                    Old.Dispose();
+                }
+                SpinBitmap_Last = Bitmap;
             }
             catch (Exception ex)
             {
