@@ -446,6 +446,8 @@ namespace VIP
 			{
 				Label_Notification.ForeColor = Color.Crimson;
 				Label_Notification.Text = Conversions.ToString(Operators.ConcatenateObject("Error: ", e.Result));
+				Button_Update_From_VehiclesList.Text = "UPDATE";
+				Button_Update_From_VehiclesList.Enabled = true;
 			}
 		}
 
