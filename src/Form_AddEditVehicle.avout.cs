@@ -123,6 +123,7 @@ namespace VIP {
                         using (var memoryStream = new global::System.IO.MemoryStream())
                         {
                             memoryStream.Write(imgBytes, 0, bytesRead);
+                            memoryStream.Position = 0;
                             // The image is decoded from a copy held in memory. This way the file
                             // itself is not held open by the Image after the FileStream closes.
                             PictureBox_CarImage.Image = global::System.Drawing.Image.FromStream(memoryStream);
@@ -541,6 +542,11 @@ namespace VIP {
                 My.MyProject.Forms.Form_main.Vehicle = Vehicle;
                 My.MyProject.Forms.Form_main.Estimate.VehicleID = Vehicle.VehicleID;
                 My.MyProject.Forms.Form_main.Estimate.VehicleInfo = Estimate.VehicleInfo;
+                if (global::Microsoft.VisualBasic.Conversion.Val(Invoice.InvoiceID) > 0d)
+                {
+                    My.MyProject.Forms.Form_main.Invoice.VehicleID = Vehicle.VehicleID;
+                    My.MyProject.Forms.Form_main.Invoice.VehicleInfo = Estimate.VehicleInfo;
+                }
                 My.MyProject.Forms.Form_main.Load_Vehicle_Information();
                 Button_Save.Image = null;
                 Button_Save.Text = "Updating ...";
@@ -581,8 +587,8 @@ namespace VIP {
             // trigger it again. It is reset only when extraction throws.
             if (TextBox_Decode_PlateVIN.Text.Contains("@") & TextBox_Decode_PlateVIN.Text.Contains(";;") & global::Microsoft.VisualBasic.Strings.UCase(TextBox_Decode_PlateVIN.Text).Contains("AAMVA36001005") && global::Microsoft.VisualBasic.Strings.UCase(TextBox_Decode_PlateVIN.Text).Contains("ZAA") & !Plate_Found) {
                 global::System.Console.WriteLine("extracting");
-                Extract_PA_Registeration(TextBox_Decode_PlateVIN.Text);
                 Plate_Found = true;
+                Extract_PA_Registeration(TextBox_Decode_PlateVIN.Text);
             }
         }
 
