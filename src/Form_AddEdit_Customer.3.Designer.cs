@@ -387,6 +387,7 @@ namespace VIP
                 }
                 else if ((NewCustomer.Rating ?? "") == "1")
                     e.Graphics.FillPolygon(Fill_Brush, pts1);
+                Fill_Brush.Dispose();
             }
         }
 
