@@ -838,10 +838,12 @@ namespace VIP
 
         public void DrawLinePoint(PaintEventArgs e)
         {
-            Pen pen = new Pen(Color.Black, 3f);
-            Point point = new Point(100, 100);
-            Point point2 = new Point(500, 100);
-            e.Graphics.DrawLine(pen, point, point2);
+            using (Pen pen = new Pen(Color.Black, 3f))
+            {
+                Point point = new Point(100, 100);
+                Point point2 = new Point(500, 100);
+                e.Graphics.DrawLine(pen, point, point2);
+            }
         }
     }
 }
