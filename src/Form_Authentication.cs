@@ -52,12 +52,11 @@ namespace VIP
 
         public void Load_Icons()
         {
-            Adjust_Resolution();
             // The icon choice depends on Is_Monitor_4k as set by the resolution helper.
             if (Is_Monitor_4k == true)
-                PictureBox_Security.Image = My.Resources.Resources.security_icon;
-            else
                 PictureBox_Security.Image = My.Resources.Resources.security_icon4k;
+            else
+                PictureBox_Security.Image = My.Resources.Resources.security_icon;
         }
     }
 }
