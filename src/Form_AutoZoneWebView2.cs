@@ -163,10 +163,11 @@ namespace VIP
                     var Vendor_SkuNumber = Conversions.ToString(((System.Xml.XmlElement)Part).SelectSingleNode("ItemID/SupplierPartAuxiliaryID").InnerText);
                     string Vehicle = "";
                     bool Core_Exist = false;
+                    List = "none";
+                    MFR = "none";
                     // Extrinsic values are matched by substring on their outer XML, so a later
-                    // match overwrites an earlier one. List and MFR are declared outside the item
-                    // loop, so a part without msrpPrice, or without ':' in its SKU, keeps the
-                    // previous part's value.
+                    // match overwrites an earlier one. List and MFR are reset for each part, so a
+                    // part without msrpPrice, or without ':' in its SKU, gets "none".
                     for (int i = 0, loopTo = Extrinsic.Count - 1; i <= loopTo; i++)
                     {
                         if (Extrinsic[i].OuterXml.ToString().Contains("msrpPrice"))
