@@ -507,6 +507,12 @@ public partial class Form_BrakesTiresMeasurement : Form
 
             foreach (var line in lines)
             {
+                // A line that is neither blank nor a brake wheel line ends the block
+                if (skipLines && !string.IsNullOrWhiteSpace(line.Trim()) && !line.Contains("Outer Pad:"))
+                {
+                    skipLines = false;
+                }
+
                 // Start skipping lines from "Brake Measurements" to the end of the block
                 if (line.Contains("Brake Measurements"))
                 {
@@ -919,6 +925,12 @@ public partial class Form_BrakesTiresMeasurement : Form
 
             foreach (var line in lines)
             {
+                // A line that is neither blank nor a tire wheel line ends the block
+                if (skipLines && !string.IsNullOrWhiteSpace(line.Trim()) && !line.Contains("Tire:"))
+                {
+                    skipLines = false;
+                }
+
                 // Start skipping lines from "Tire Tread Depth Measurement" to the end of the block
                 if (line.Contains("Tire Tread Depth Measurement"))
                 {
@@ -963,7 +975,7 @@ public partial class Form_BrakesTiresMeasurement : Form
     }
 
     // The readings of both panels go to the diagnosis note, whichever panel's button is pressed. A block is
-    // replaced from its heading to the note's end, so the block that stands first in the note is written first.
+    // replaced from its heading to a blank line or the next block; the one that stands first is written first.
     private void Send_Both_To_Diagnosis(EventArgs e)
     {
         string Note = VIP.My.MyProject.Forms.Form_main.TextBox_FrontNote.Text;
