@@ -25,7 +25,7 @@ namespace VIP
             // Get the current and new A/C inspection data
             string currentFrontNoteText = MyProject.Forms.Form_main.TextBox_FrontNote.Text;
             // The text is taken from the output label filled during the Prepare press; the reset
-            // button empties it, so a Send after reset writes an empty section.
+            // button empties it and returns the button to Prepare.
             string newACInspectionText = Label_Output_AC.Text;
             
             // Check if the Front Note already contains A/C inspection data
@@ -46,16 +46,16 @@ namespace VIP
                     if (line.Contains("A/C Inspection Checklist"))
                     {
                         // The skip runs from the header to the first blank or whitespace-only
-                        // line, which is also dropped; if no blank line follows, every remaining
-                        // line of the note is removed.
+                        // line, or to the block's last line (Compressor Engagement), which is
+                        // also dropped; a block after it stays.
                         foundACInspection = true;
                         continue; // Skip the A/C inspection header
                     }
 
                     if (foundACInspection)
                     {
-                        // Skip lines until we find an empty line (end of A/C inspection)
-                        if (string.IsNullOrWhiteSpace(line))
+                        // Skip lines until we find an empty line or the last line (end of A/C inspection)
+                        if (string.IsNullOrWhiteSpace(line) || line.Contains("Compressor Engagement:"))
                         {
                             foundACInspection = false;
                             continue;
@@ -103,8 +103,9 @@ namespace VIP
             FlatCombo_RefrigerantLevel.SelectedIndex = -1;
             FlatCombo_Hoses_Connections.SelectedIndex = -1;
             FlatCombo_CompressorEngagement.SelectedIndex = -1;
-            // The button text is not reset, so the next press still sends rather than prepares.
+            // The button text is reset, so the next press prepares rather than sends.
             Label_Output_AC.Text = string.Empty;
+            Button_Sumit_AC_Inspection.Text = "Prepare";
         }
     }
 }
