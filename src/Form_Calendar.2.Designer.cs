@@ -100,6 +100,11 @@ namespace VIP
 
         private void BackgroundWorker_SignInWithGoogle_Calendar_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (!Operators.ConditionalCompareObjectEqual(e.Result, "success", false))
+            {
+                MessageBox.Show("Error: " + Conversions.ToString(e.Result));
+                return;
+            }
             if (this.Appointments_Web_List.Count > 0)
             {
                 string Json = JsonConvert.SerializeObject(Appointments_Web_List);
@@ -442,6 +447,10 @@ await Microsoft.Web.WebView2.Core.CoreWebView2Environment.CreateAsync(userDataFo
                 {
                     this.Label_SubTitle.Hide();
                     Console.WriteLine("was already initialized");
+                }
+                else
+                {
+                    MessageBox.Show("Error: " + ex.Message);
                 }
             }
         }
