@@ -34,7 +34,7 @@ namespace VIP
             Label_SubTitle.Hide();
             try
             {
-                if (WebView.Source != null || string.Compare(WebView.Source.AbsoluteUri, URI, false) == 0)
+                if (WebView.Source != null && string.Compare(WebView.Source.AbsoluteUri, URI, false) == 0)
                 {
                     Is_Webview_Calendar = true;
                     WebView.Visible = true;
@@ -62,6 +62,8 @@ namespace VIP
                 Is_FirstTime = false;
             }
         }
+
+        private bool Pending_CalendarSettings_Save;
 
         // Get Appointments
         public void Send_Data()
@@ -195,13 +197,17 @@ namespace VIP
                 if (startTime)
                 {
                     // The new hours are kept in CalendarSettings right away. If the save worker is
-                    // already busy, this change is not written to MySQL by this request.
+                    // already busy, this change is written to MySQL once that save finishes.
                     CalendarSettings.StartTime = apptInfo["startTime"].ToString();
                     CalendarSettings.EndTime = apptInfo["endTime"].ToString();
                     // A save already running is not restarted.
                     if (!BackgroundWorker_Update_CalendarSettings.IsBusy)
                     {
                         BackgroundWorker_Update_CalendarSettings.RunWorkerAsync();
+                    }
+                    else
+                    {
+                        Pending_CalendarSettings_Save = true;
                     }
                 }
                 else
@@ -543,16 +549,16 @@ namespace VIP
 
                 var calendarEvent = new Google.Apis.Calendar.v3.Data.Event();
                 calendarEvent.Summary = Appointment_Data.Title;
-                // The start is converted from local time to UTC, then re-read from a string
-                // without an offset, and sent with the local IANA zone.
+                // The start is kept in local time, re-read from a string without an offset, and
+                // sent with the local IANA zone.
                 calendarEvent.Start = new Google.Apis.Calendar.v3.Data.EventDateTime()
                 {
-                    DateTime = Conversions.ToDate(TimeZoneInfo.ConvertTimeToUtc(Conversions.ToDate(Appointment_Data.Start), LocalTimeZone).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture)),
+                    DateTime = Conversions.ToDate(Conversions.ToDate(Appointment_Data.Start).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture)),
                     TimeZone = Tzid
                 };
                 calendarEvent.End = new Google.Apis.Calendar.v3.Data.EventDateTime()
                 {
-                    DateTime = Conversions.ToDate(TimeZoneInfo.ConvertTimeToUtc(Conversions.ToDate(Appointment_Data.Ends), LocalTimeZone).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture)),
+                    DateTime = Conversions.ToDate(Conversions.ToDate(Appointment_Data.Ends).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture)),
                     TimeZone = Tzid
                 };
                 calendarEvent.Description = string.Format("Customer Name: {0}\nPhone: {1}\nVehicle: {2}\nTech Assigned: {3}\nMemo: {4}", Appointment_Data.CustomerName, Appointment_Data.CellPhone, Appointment_Data.Vehicle, Appointment_Data.Tech_Assigned, Appointment_Data.Memo);
@@ -660,6 +666,12 @@ namespace VIP
                     // A reload already in progress is not restarted.
                     BackgroundWorker_ReadData.RunWorkerAsync();
                 }
+            }
+
+            if (Pending_CalendarSettings_Save)
+            {
+                Pending_CalendarSettings_Save = false;
+                BackgroundWorker_Update_CalendarSettings.RunWorkerAsync();
             }
         }
 
