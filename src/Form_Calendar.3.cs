@@ -362,8 +362,9 @@ namespace VIP
                 connection.Close();
                 e.Result = "1";
             }
-            catch (MySqlException)
+            catch (MySqlException ex)
             {
+                e.Result = ex.Message;
                 connection.Close();
             }
             finally
@@ -375,6 +376,12 @@ namespace VIP
 
         private void BackgroundWorker_Read_OldData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null || Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) <= 0d)
+            {
+                Interaction.MsgBox(e.Error != null ? e.Error.Message : RuntimeHelpers.GetObjectValue(e.Result));
+                return;
+            }
+
             if (Appointments_Web_List.Count > 0)
             {
                 string jsonString = JsonConvert.SerializeObject(Appointments_Web_List);
@@ -464,9 +471,10 @@ namespace VIP
         {
             if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) > 0d)
             {
+                Appointments_Web_List.Clear();
                 for (int i = 0; i < Old_Apointments_List.Count; i++)
                 {
-                    if (i > 0)
+                    if (i >= 0)
                     {
                         string date = Old_Apointments_List[i].APP_Date;
                         string time = Old_Apointments_List[i].Time_In;
