@@ -219,13 +219,19 @@ namespace VIP
                 {
                     ad.CheckForUpdateAsync();
                     CheckforUpdateResults = false;
+                    throw;
                 }
             }
         }
 
         private void BackgroundWorker_CheckForUpdate_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (CheckforUpdateResults)
+            if (e.Error is not null)
+            {
+                Label_Results.ForeColor = System.Drawing.Color.Red;
+                Label_Results.Text = "Error: " + e.Error.Message;
+            }
+            else if (CheckforUpdateResults)
             {
                 Close();
                 My.MyProject.Forms.Form_UpdateSoftwareIsAvaliable = null;
@@ -465,10 +471,10 @@ namespace VIP
         {
             if (e.Result.ToString().Length < 20 & e.Result.ToString().Contains("."))
             {
-                string currentVersion = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.MSI_Version.ToString().Replace(".", "");
-                string latestVersion = e.Result.ToString().Replace(".", "");
+                string currentVersion = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.MSI_Version.ToString();
+                string latestVersion = e.Result.ToString();
 
-                if (Operators.CompareString(latestVersion, "", false) != 0 && Conversion.Val(latestVersion) > Conversion.Val(currentVersion))
+                if (Operators.CompareString(latestVersion, "", false) != 0 && System.Version.TryParse(latestVersion, out System.Version latestParsed) && System.Version.TryParse(currentVersion, out System.Version currentParsed) && latestParsed > currentParsed)
                 {
                     Label_Results.Text = "An Update is Available !";
                     GroupBox_UpdateIsAvailable.Show();
