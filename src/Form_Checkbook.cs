@@ -68,10 +68,12 @@ namespace VIP
             e.Graphics.FillRectangle(Brushes.SteelBlue, e.Bounds);
             // The header font follows AdjustFont from Adjust_Resolution; with the default 1.0 it
             // is 11pt.
-            var headerFont = new Font("Microsoft Sans Serif", (float)(11d * Conversion.Val(AdjustFont)));
-            headerFont = new Font(headerFont, FontStyle.Bold);
-            sf.LineAlignment = StringAlignment.Center;
-            e.Graphics.DrawString(e.Header.Text, headerFont, Brushes.White, e.Bounds, sf);
+            using (var baseFont = new Font("Microsoft Sans Serif", (float)(11d * Conversion.Val(AdjustFont))))
+            using (var headerFont = new Font(baseFont, FontStyle.Bold))
+            {
+                sf.LineAlignment = StringAlignment.Center;
+                e.Graphics.DrawString(e.Header.Text, headerFont, Brushes.White, e.Bounds, sf);
+            }
         }
 
         private void ListView_Checkbook_DrawItem(object sender, DrawListViewItemEventArgs e)
@@ -81,6 +83,7 @@ namespace VIP
             if ((e.State & ListViewItemStates.Selected) != 0)
             {
                 var font = new Font("Microsoft Sans Serif", 12, FontStyle.Bold);
+                font.Dispose();
                 e.Graphics.FillRectangle(Brushes.Orange, e.Bounds);
                 e.DrawFocusRectangle();
             }
@@ -114,7 +117,7 @@ namespace VIP
 
                 case HorizontalAlignment.Left:
                     {
-                        sf.Alignment = StringAlignment.Far;
+                        sf.Alignment = StringAlignment.Near;
                         flags = TextFormatFlags.VerticalCenter;
                         break;
                     }
@@ -173,6 +176,7 @@ namespace VIP
             var myScreen = Screen.FromControl(this);
             {
                 var withBlock = CreateGraphics();
+                withBlock.Dispose();
             }
 
             var MyImageList = new ImageList();
@@ -297,10 +301,11 @@ namespace VIP
                                 };
                                 Checkbook_AutoComplete.Add(CheckList);
                                 Count += 1;
-                                // In last-30 mode the reader stops after 30 rows; because the
+                                // In last-30 mode outside the balance sheet the reader stops after
+                                // 30 rows; because the
                                 // unfiltered query sorts by CheckNumber descending, these are the
                                 // 30 highest check numbers, not the 30 most recent by date.
-                                if (ShowLast30days)
+                                if (ShowLast30days & !Is_BalanceSheet)
                                 {
                                     if (Count >= 30)
                                     {
@@ -363,9 +368,9 @@ namespace VIP
             ShowLast30days = false;
             ShowAllChecks = false;
             // Success is signalled by Result being 1; an error leaves the exception message there,
-            // and Val of a message is 0, which sends it to the error branch. A cancelled or
-            // crashed worker leaves Result null, which also reads as 0.
-            if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) > 0d)
+            // and Val of a message is 0, which sends it to the error branch. A crashed worker
+            // is detected through Error, and its message is shown instead.
+            if (e.Error == null && Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) > 0d)
             {
                 ListView_Checkbook.Items.Clear();
                 ListView_Checkbook.BeginUpdate();
@@ -379,11 +384,11 @@ namespace VIP
 
                     if (Information.IsDate(Checkbook_AutoComplete[i].Created))
                     {
-                        // The date is parsed with the invariant culture and shown as MM/dd/yyyy;
+                        // The date is parsed and shown as a short date in the current culture;
                         // Button_AddExpense_Click reads it back from column 3, so the two formats
                         // must agree.
-                        var MyDate = DateTime.Parse(Checkbook_AutoComplete[i].Created, System.Globalization.CultureInfo.InvariantCulture);
-                        item.SubItems.Add(MyDate.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture));
+                        var MyDate = DateTime.Parse(Checkbook_AutoComplete[i].Created, System.Globalization.CultureInfo.CurrentCulture);
+                        item.SubItems.Add(MyDate.ToString("d", System.Globalization.CultureInfo.CurrentCulture));
                     }
                     else
                     {
@@ -426,7 +431,7 @@ namespace VIP
             {
                 Label_TotalAmount.Text = VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Currency + " " + Strings.Format(Conversion.Val(0), "0.00");
                 Label_Notification.ForeColor = Color.Crimson;
-                Label_Notification.Text = Conversions.ToString(e.Result);
+                Label_Notification.Text = e.Error != null ? e.Error.Message : Conversions.ToString(e.Result);
                 Timer_ClearNotification.Start();
             }
 
@@ -582,7 +587,7 @@ namespace VIP
             if (Information.IsDate(ListView_Checkbook.Items[ListView_Checkbook.FocusedItem.Index].SubItems[3].Text))
             {
                 DateTime MyDate = Conversions.ToDate(ListView_Checkbook.Items[ListView_Checkbook.FocusedItem.Index].SubItems[3].Text);
-                // The date is stored as yyyy-MM-dd. Conversions.ToDate reads the shown MM/dd/yyyy
+                // The date is stored as yyyy-MM-dd. Conversions.ToDate reads the shown short date
                 // text using the current culture.
                 Expenses.Created = Strings.Format(MyDate, "yyyy-MM-dd");
                 Expenses.Description = ListView_Checkbook.Items[ListView_Checkbook.FocusedItem.Index].SubItems[4].Text.Trim().Replace("'", "’");
