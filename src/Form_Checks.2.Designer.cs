@@ -59,6 +59,9 @@ namespace VIP
             e.Graphics.DrawString(var_Amount.ToString("N2"), var_Calibri12Bold, Brushes.Black, var_Amount3, format);
             e.Graphics.DrawString(this.TextBox_AmountText.Text, var_Calibri12Bold, Brushes.Black, var_AmountWritten3, format1);
             e.Graphics.DrawString(this.TextBox_Memo.Text, var_Calibri12Bold, Brushes.Black, var_Memo3, format1);
+            var_Calibri12Bold.Dispose();
+            format.Dispose();
+            format1.Dispose();
         }
 
         public static string GetRootNumberWord(RootNumbers number)
@@ -97,6 +100,7 @@ namespace VIP
                 return "Overflow";
 
             var sb = new System.Text.StringBuilder();
+            number = Math.Round(number, 2, MidpointRounding.AwayFromZero);
             var decimalParts = number.ToString().Split(new[] { DecimalSeparator }, StringSplitOptions.None);
             sb.Append(GetNumberWords(Conversions.ToInteger(decimalParts[0])));
             if (decimalParts.Length > 1)
@@ -502,9 +506,9 @@ namespace VIP
             Module_Keyboard_Status.Hide_VIP_Keyboard();
             LinkLabel_Checkbook.Text = "View Checkbook";
             Label_Notification.Show();
-            TextBox_SelectedCheck.Text = Conversions.ToString(Conversion.Val(TextBox_SelectedCheck.Text) + 1d);
             if (!BackgroundWorker_Read_SelectedCheck.IsBusy)
             {
+                TextBox_SelectedCheck.Text = Conversions.ToString(Conversion.Val(TextBox_SelectedCheck.Text) + 1d);
                 Label_Notification.Show();
                 CheckNumber = Conversions.ToString(Conversion.Val(TextBox_SelectedCheck.Text));
                 BackgroundWorker_Read_SelectedCheck.RunWorkerAsync();
