@@ -363,7 +363,7 @@ public partial class Form_Checks : Form
     public void Adjust_Resolution()
     {
         var screenId = Screen.FromControl(MyProject.Forms.Form_MainContainer);
-        CreateGraphics();
+        CreateGraphics().Dispose();
         var resolution = screenId.Bounds.Location;
         // Centres the form over the main container, counting the menu and tool strips in the
         // height. For example, a container 1200 wide and a form 800 wide give an x offset of 200
