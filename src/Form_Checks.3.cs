@@ -76,8 +76,8 @@ namespace VIP
                                     {
                                         // Val reads leading digits, so "12A" counts as 12 and
                                         // passes, while "0", an empty value or text with no
-                                        // leading digits is rejected here. Conversions.ToInteger
-                                        // below still parses the whole raw value.
+                                        // leading digits is rejected here. The check number
+                                        // below is read from the same leading digits.
                                         if (Conversion.Val(dr.GetValue(dr.GetOrdinal("CheckNumber")).ToString()) > 0)
                                         {
                                             // YPosition is overwritten for every accepted row, so
@@ -87,7 +87,7 @@ namespace VIP
                                             YPosition = (int)Math.Round(Conversion.Val(dr.GetValue(dr.GetOrdinal("yPosition")).ToString()));
                                             var newRecord = new Checkbook
                                             {
-                                                CheckNumber = Conversions.ToInteger(dr.GetValue(dr.GetOrdinal("CheckNumber"))),
+                                                CheckNumber = (int)Math.Round(Conversion.Val(dr.GetValue(dr.GetOrdinal("CheckNumber")).ToString())),
                                                 Created = Conversions.ToString(dr.GetValue(dr.GetOrdinal("CheckDate"))),
                                                 Name = Conversions.ToString(dr.GetValue(dr.GetOrdinal("Name"))),
                                                 Amount = Conversions.ToString(dr.GetValue(dr.GetOrdinal("Amount"))),
@@ -112,8 +112,8 @@ namespace VIP
                     }
                     vipConn.Close();
                     // The completed handler only goes on when Val of the result is above 0. "1"
-                    // means success; an exception message usually evaluates to 0 and stops the
-                    // transfer with no message box.
+                    // means success; an exception message usually evaluates to 0, stops the
+                    // transfer and is shown in a message box.
                     e.Result = "1";
                 }
 
@@ -136,7 +136,7 @@ namespace VIP
             List<Checkbook> z;
             Console.WriteLine("BackgroundWorker_Transfer_ReadOld_Data: " + e.Result);
             Console.WriteLine("Old_checks_list Count : " + Conversions.ToString(Old_checks_list.Count));
-            // When the read fails, nothing is reported to the user and neither worker is started.
+            // When the read fails, the error is shown and the normal load is started.
             if (Conversion.Val(e.Result) > 0)
             {
                 if (Old_checks_list.Count > 0)
@@ -152,9 +152,8 @@ namespace VIP
                     for (int iCounter = 0; iCounter <= loopTo; iCounter++)
                     {
                         // Created holds the raw CheckDate text. It passed IsDate under the current
-                        // culture but is parsed here with the invariant culture, so a day-first
-                        // date can fail to parse or be read with day and month swapped.
-                        var dateValue = DateTime.Parse(Old_checks_list[iCounter].Created, System.Globalization.CultureInfo.InvariantCulture);
+                        // culture and is parsed here with the same culture.
+                        var dateValue = DateTime.Parse(Old_checks_list[iCounter].Created, System.Globalization.CultureInfo.CurrentCulture);
                     
                         if (iCounter == 0)
                         {
@@ -187,6 +186,12 @@ namespace VIP
                     Label_Notification.Text = "Loading ....";
                     Label_Notification.Hide();
                 }
+            }
+            else
+            {
+                Interaction.MsgBox(e.Result, MsgBoxStyle.OkOnly);
+                if (!BackgroundWorker_ReadData.IsBusy)
+                    BackgroundWorker_ReadData.RunWorkerAsync();
             }
         }
         private void BackgroundWorker_InsertTransfered_Data_DoWork(object sender, DoWorkEventArgs e)
@@ -230,11 +235,11 @@ namespace VIP
         }
         private void BackgroundWorker_InsertTransfered_Data_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // "Success" is set before the result is checked. On failure the message box shows the
-            // error text while the label still says Success.
-            Label_Notification.Text = "Success";
+            // "Success" is set only when the result is 1. On failure the message box shows the
+            // error text.
             if (Conversion.Val(e.Result) == 1d)
             {
+                Label_Notification.Text = "Success";
                 if (!BackgroundWorker_ReadData.IsBusy)
                     BackgroundWorker_ReadData.RunWorkerAsync();
             }
