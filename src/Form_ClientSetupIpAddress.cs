@@ -1253,7 +1253,14 @@ namespace VIP
 
 		private void BackgroundWorker_Connect_To_Mysql_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
-			if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) == 1d)
+			if (e.Error != null)
+			{
+				Button_Save.Enabled = true;
+				Button_Save.Text = "Save";
+				Label_Notification.ForeColor = Color.Crimson;
+				Label_Notification.Text = e.Error.Message;
+			}
+			else if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) == 1d)
 			{
 				Label_Notification.Text = "Successfully Connected to MySql Database. | Version: " + Mysql_GlobalData.MySQLConfig.MysqlVersion;
 				Button_Continue.Show();
@@ -1341,6 +1348,10 @@ namespace VIP
 				e.Result = err_type3.Message;
 				ProjectData.ClearProjectError();
 			}
+			finally
+			{
+				connectionMysql.Dispose();
+			}
 		}
 
 		private void TextBox_ip_address_TextChanged(object sender, EventArgs e)
@@ -1386,14 +1397,16 @@ namespace VIP
 			try
 			{
 				string ServerString = "Server =" + VIP.My.MySettingsProperty.Settings.IPAddress + ";Port=" + VIP.My.MySettingsProperty.Settings.Port + "; User Id =" + VIP.My.MySettingsProperty.Settings.UserID + ";Password = " + VIP.My.MySettingsProperty.Settings.Password;
-				var dbCon = new MySqlConnection(ServerString);
-				var mysql_check = new MySqlCommand("Select If(EXISTS (Select SCHEMA_NAME FROM INFORMATION_SCHEMA.SCHEMATA WHERE SCHEMA_NAME = @schemaName), 'True','False')", dbCon);
-				mysql_check.Parameters.AddWithValue("@schemaName", VIP.My.MySettingsProperty.Settings.MainDatabase);
-				dbCon.Open();
-				string Result_mysql = mysql_check.ExecuteScalar().ToString();
-				Console.WriteLine(Result_mysql);
-				dbCon.Close();
-				e.Result = Result_mysql;
+				using (var dbCon = new MySqlConnection(ServerString))
+				{
+					var mysql_check = new MySqlCommand("Select If(EXISTS (Select SCHEMA_NAME FROM INFORMATION_SCHEMA.SCHEMATA WHERE SCHEMA_NAME = @schemaName), 'True','False')", dbCon);
+					mysql_check.Parameters.AddWithValue("@schemaName", VIP.My.MySettingsProperty.Settings.MainDatabase);
+					dbCon.Open();
+					string Result_mysql = mysql_check.ExecuteScalar().ToString();
+					Console.WriteLine(Result_mysql);
+					dbCon.Close();
+					e.Result = Result_mysql;
+				}
 			}
 			catch (MySqlException rs_mysql)
 			{
@@ -1574,11 +1587,14 @@ namespace VIP
 			if (!e.Result.ToString().Contains("Cloud") && e.Result.ToString().Contains("|"))
 			{
 				string str_result = e.Result.ToString();
-				TextBox_Password.Text = str_result.Split('|')[0];
-				TextBox_Port.Text = str_result.Split('|')[1];
-				if (str_result.Contains("IP:"))
+				int ipIndex = str_result.LastIndexOf("|IP:");
+				string head = ipIndex >= 0 ? str_result.Substring(0, ipIndex) : str_result;
+				int portIndex = head.LastIndexOf('|');
+				TextBox_Password.Text = head.Substring(0, portIndex);
+				TextBox_Port.Text = head.Substring(portIndex + 1);
+				if (ipIndex >= 0)
 				{
-					string IPAddress = str_result.Split('|')[2].Replace("IP:", "");
+					string IPAddress = str_result.Substring(ipIndex + 1).Split('|')[0].Replace("IP:", "");
 					if (IPAddress.Length > 4 & IPAddress.Contains("."))
 					{
 						TextBox_IPAddress.Text = IPAddress;
