@@ -47,7 +47,7 @@ namespace VIP
         public void Adjust_Resolution()
         {
             var screenRec = Screen.FromControl(My.MyProject.Forms.Form_MainContainer);
-            CreateGraphics();
+            CreateGraphics().Dispose();
             var imgList = new ImageList();
             var imgListSmall = new ImageList();
             if (Conversions.ToBoolean(Module_Resolution.Adjust_Form_Resolution(this)))
