@@ -338,12 +338,12 @@ public partial class Form_CreateCannedJobs : Form
         Module_Keyboard_Status.Hide_VIP_Keyboard();
         if (Conversion.Val(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0d)
         {
-            CustomTextboxContainer_Name.border_color = Theme_Settings.MyTheme.CustomTextboxContainer_BorderColor_Theme;
+            CustomTextboxContainer_Name.border_color = Color.LightSkyBlue;
             CustomTextboxContainer_Name.Refresh();
         }
         else
         {
-            CustomTextboxContainer_Name.border_color = Color.LightSkyBlue;
+            CustomTextboxContainer_Name.border_color = Color.Orange;
             CustomTextboxContainer_Name.Refresh();
         }
 
