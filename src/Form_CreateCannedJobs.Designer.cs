@@ -330,7 +330,7 @@ namespace VIP
         private bool Scale_Font_Up;
         private bool Scale_Font_Down;
         [DllImport("user32", CharSet = CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        private static extern int GetAsyncKeyState(long vKey);
+        private static extern int GetAsyncKeyState(int vKey);
     
         // Control properties: each setter moves the handlers the form wires to the control.
         internal virtual System.Windows.Forms.Panel GroupBox_Total { get => _GroupBox_Total; set => _GroupBox_Total = value; }
