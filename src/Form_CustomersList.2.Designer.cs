@@ -497,7 +497,7 @@ public partial class Form_CustomersList : Form
 	public void Adjust_Resolution()
 	{
 		Screen.FromControl(this);
-		CreateGraphics();
+		CreateGraphics().Dispose();
 		ImageList imageList = new ImageList();
 		if (Operators.ConditionalCompareObjectEqual(Module_Resolution.Adjust_Form_Resolution(this), true, TextCompare: false))
 		{
@@ -637,9 +637,12 @@ public partial class Form_CustomersList : Form
 			e.DrawBackground();
 			e.Graphics.FillRectangle(Brushes.SteelBlue, e.Bounds);
 			Font font = new Font("Microsoft Sans Serif", (float)(10.0 * Conversion.Val(AdjustFont)));
-			font = new Font("Microsoft Sans Serif", font.SizeInPoints, FontStyle.Bold);
+			Font baseFont = font;
+			font = new Font("Microsoft Sans Serif", baseFont.SizeInPoints, FontStyle.Bold);
+			baseFont.Dispose();
 			if (Current_Screen.Bounds.Width == 3840 && g.DpiX == 144.0)
 			{
+				font.Dispose();
 				font = new Font("Microsoft Sans Serif", 14f, FontStyle.Bold);
 			}
 			stringFormat.LineAlignment = StringAlignment.Center;
@@ -689,7 +692,7 @@ public partial class Form_CustomersList : Form
 				flags = TextFormatFlags.Right | TextFormatFlags.VerticalCenter;
 				break;
 			case HorizontalAlignment.Left:
-				stringFormat.Alignment = StringAlignment.Far;
+				stringFormat.Alignment = StringAlignment.Near;
 				flags = TextFormatFlags.VerticalCenter;
 				break;
 			}
