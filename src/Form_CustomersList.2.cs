@@ -451,7 +451,7 @@ namespace VIP
                             {
                                 line = 0;
                                 yaxis = 74;
-                                e.HasMorePages = true;
+                                e.HasMorePages = count <= this.ListView_CustomersList.Items.Count - 1;
                                 break;
                             }
                             // Each label row takes 100 units of height: name, then line 2 at +20
@@ -467,6 +467,13 @@ namespace VIP
                     }
                     checked { ++index; }
                 }
+                pen.Dispose();
+                p1.Dispose();
+                sft1.Dispose();
+                sft2.Dispose();
+                sft3.Dispose();
+                font1.Dispose();
+                font2.Dispose();
             }
             catch (Exception ex)
             {
@@ -593,6 +600,8 @@ namespace VIP
         private void ListView1_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode != Keys.Return)
+                return;
+            if (this.ListView_CustomersList.FocusedItem == null)
                 return;
             VIP.My.MyProject.Forms.Form_SelectVehicle = null;
             VIP.My.MyProject.Forms.Form_SelectVehicle.Adjust_Resolution();
