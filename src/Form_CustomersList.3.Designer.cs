@@ -66,15 +66,19 @@ namespace VIP
                 if (System.IO.File.Exists(jpgfilePath))
                 {
                     // Load the image from the file
-                    var image1 = System.Drawing.Image.FromFile(jpgfilePath);
-                    Module_Keyboard_Status.DrawInitialsInCircle_WithImage(this.PictureBox_SW, My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter.Name, Color.White, image1, Scale_Form);
+                    using (var image1 = System.Drawing.Image.FromFile(jpgfilePath))
+                    {
+                        Module_Keyboard_Status.DrawInitialsInCircle_WithImage(this.PictureBox_SW, My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter.Name, Color.White, image1, Scale_Form);
+                    }
                     My.MyProject.Forms.Form_MainContainer.SW_tooltip.SetToolTip(this.PictureBox_SW, My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter.Name);
                 }
                 else if (System.IO.File.Exists(pngfilePath))
                 {
                     // Load the image from the file
-                    var image2 = System.Drawing.Image.FromFile(pngfilePath);
-                    Module_Keyboard_Status.DrawInitialsInCircle_WithImage(PictureBox_SW, My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter.Name, Color.White, image2, Scale_Form);
+                    using (var image2 = System.Drawing.Image.FromFile(pngfilePath))
+                    {
+                        Module_Keyboard_Status.DrawInitialsInCircle_WithImage(PictureBox_SW, My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter.Name, Color.White, image2, Scale_Form);
+                    }
                     My.MyProject.Forms.Form_MainContainer.SW_tooltip.SetToolTip(this.PictureBox_SW, My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter.Name);
                 }
                 else
@@ -138,7 +142,7 @@ namespace VIP
             var instance = CustomFont.GetInstance(16f, FontStyle.Regular);
             var obj = new StringFormat();
             obj.Alignment = StringAlignment.Center;
-            new Font("Calibri", 8f, FontStyle.Regular, GraphicsUnit.Point);
+            new Font("Calibri", 8f, FontStyle.Regular, GraphicsUnit.Point).Dispose();
             var font = new Font("Calibri", 11f, FontStyle.Regular, GraphicsUnit.Point);
             int num = 0;
             int x = 20;
@@ -191,6 +195,11 @@ namespace VIP
                 var ex2 = ex;
                 ProjectData.ClearProjectError();
             }
+            finally
+            {
+                obj.Dispose();
+                font.Dispose();
+            }
         }
         
         private void PrintCustomersMailingAddresss30LabelsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -205,6 +214,7 @@ namespace VIP
             {
                 ProjectData.SetProjectError(ex);
                 var ex2 = ex;
+                MessageBox.Show(ex2.Message);
                 ProjectData.ClearProjectError();
             }
         }
