@@ -249,6 +249,8 @@ namespace VIP
             TextBox_Search.Focus();
         }
 
+        private bool SearchBy_Vehicle_Pending;
+
         /// <summary>
         /// Input is routed by length. An untrimmed length of exactly 17 is a VIN search. A trimmed
         /// length of 3 to 16 is a plate search. Anything else only shows an error. For example, "
@@ -270,9 +272,10 @@ namespace VIP
 
                 Button_NewCustomer.Enabled = false;
 
-                // If the worker is already busy, this request is dropped. Vehicle has been
-                // replaced either way.
+                // If the worker is already busy, this request is run again when it completes.
+                // Vehicle has been replaced either way.
                 if (!BackgroundWorker_SearchBy_Vehicle.IsBusy) BackgroundWorker_SearchBy_Vehicle.RunWorkerAsync();
+                else SearchBy_Vehicle_Pending = true;
             }
             else if ((TextBox_Search.Text.Trim().Length < 17) & (TextBox_Search.Text.Trim().Length > 2))
             {
@@ -288,6 +291,7 @@ namespace VIP
                 Button_NewCustomer.Enabled = false;
 
                 if (!BackgroundWorker_SearchBy_Vehicle.IsBusy) BackgroundWorker_SearchBy_Vehicle.RunWorkerAsync();
+                else SearchBy_Vehicle_Pending = true;
             }
             else
             {
@@ -559,6 +563,13 @@ namespace VIP
         {
             Button_NewCustomer.Enabled = true;
 
+            if (SearchBy_Vehicle_Pending && sender == BackgroundWorker_SearchBy_Vehicle)
+            {
+                SearchBy_Vehicle_Pending = false;
+                Prepare_SearchBy_VIN_Plate();
+                return;
+            }
+
             // A numeric result above 0 means success. Any message string falls to the else branch
             // and is shown as it is.
             if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) > 0.0)
@@ -641,9 +652,9 @@ namespace VIP
 
             // A name typed while a worker was busy is stored in
             // CustomerName_From_Search_WhenWorkerBusy. It is replayed here only if the search box
-            // still holds that exact text and it is not "" or "none". "none" marks that nothing is
-            // pending.
-            if ((Operators.CompareString(CustomerName_From_Search_WhenWorkerBusy, "", false) != 0) & (Operators.CompareString(CustomerName_From_Search_WhenWorkerBusy, "none", false) != 0) & (Operators.CompareString(CustomerName_From_Search_WhenWorkerBusy, TextBox_Search.Text.Trim(), false) == 0))
+            // still holds that text (with typographic apostrophes) and it is not "" or "none".
+            // "none" marks that nothing is pending.
+            if ((Operators.CompareString(CustomerName_From_Search_WhenWorkerBusy, "", false) != 0) & (Operators.CompareString(CustomerName_From_Search_WhenWorkerBusy, "none", false) != 0) & (Operators.CompareString(CustomerName_From_Search_WhenWorkerBusy, TextBox_Search.Text.Trim().Replace("'", "’"), false) == 0))
             {
                 if (TextBox_Search.Text.Length > 2)
                 {
