@@ -118,6 +118,7 @@ public partial class Form_DigitalVehicleInspection : Form
 					string insertInterior = "INSERT INTO vi_interior(VI_ID) VALUES('" + Conversions.ToString(Conversion.Val(VehicleInspection.VI_ID)) + "')";
 					MySqlCommand insertInteriorCommand = new MySqlCommand(insertInterior, mySqlConnection);
 					insertInteriorCommand.ExecuteScalar();
+					e.Result = 1;
 				}
 				else
 				{
@@ -189,15 +190,16 @@ public partial class Form_DigitalVehicleInspection : Form
 
 	private void BackgroundWorker_InsertData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 	{
-		// The rows-only path never sets e.Result, so it is judged by the flag alone; the flag is
-		// cleared here so the next save takes the full insert path.
-		if (Insert_Rows_Only)
+		// The rows-only path sets e.Result to 1 on success and to the error text on failure; the
+		// flag is cleared here so the next save takes the full insert path.
+		bool rowsOnly = Insert_Rows_Only & (Conversion.Val(VehicleInspection.VI_ID) > 0.0);
+		Insert_Rows_Only = false;
+		if (rowsOnly && Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) != 0.0)
 		{
-			Insert_Rows_Only = false;
 			Label_MainTitle.ForeColor = Color.MediumSeaGreen;
 			Label_MainTitle.Text = "Success - 1";
 		}
-		else if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) != 0.0)
+		else if (!rowsOnly && Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) != 0.0)
 		{
 			// VI_ID is only set after a successful insert, which is what later lets the rows-only
 			// path and the UPDATE find this inspection.
@@ -278,14 +280,13 @@ public partial class Form_DigitalVehicleInspection : Form
 			mySqlCommand.Parameters.AddWithValue("@INT_5", Sql_Text(Interior.INT_5));
 			mySqlCommand.Parameters.AddWithValue("@INT_6", Sql_Text(Interior.INT_6));
 			mySqlCommand.Parameters.AddWithValue("@Summary", Sql_Text(Interior.Summary));
-			// VI_ID is sent as text; an empty VI_ID matches no inspection, and the update quietly
-			// does nothing.
+			// VI_ID is sent as text; an empty VI_ID matches no inspection, and the update changes
+			// no row.
 			mySqlCommand.Parameters.AddWithValue("@VI_ID", Sql_Text(VehicleInspection.VI_ID));
-			mySqlCommand.ExecuteNonQuery();
+			int rowsChanged = mySqlCommand.ExecuteNonQuery();
 			mySqlConnection.Close();
-			// 1 is set even when no row matched, because ExecuteNonQuery's row count is not
-			// checked.
-			e.Result = 1;
+			// 1 is set only when a row matched; otherwise the result is text shown as an error.
+			e.Result = rowsChanged > 0 ? (object)1 : "No inspection row was updated.";
 		}
 		catch (MySqlException ex)
 		{
@@ -321,17 +322,18 @@ public partial class Form_DigitalVehicleInspection : Form
 		{
 			Label_MainTitle.ForeColor = Color.MediumSeaGreen;
 			Label_MainTitle.Text = "Success";
+			// The menus are turned back on and the form closes only on success; on an error the
+			// red message stays visible and the entered results are kept.
+			My.MyProject.Forms.Form_MainContainer.Enable_Main_Menu();
+			My.MyProject.Forms.Form_MainContainer.Enable_File_Menu();
+			Close();
 		}
 		else
 		{
 			Label_MainTitle.ForeColor = Color.Crimson;
 			Label_MainTitle.Text = Conversions.ToString(e.Result);
+			Button_Exit.Text = "Exit";
 		}
-		// The menus are turned back on and the form closes whatever the outcome, so on an error
-		// the red message is only visible for an instant.
-		My.MyProject.Forms.Form_MainContainer.Enable_Main_Menu();
-		My.MyProject.Forms.Form_MainContainer.Enable_File_Menu();
-		Close();
 	}
 
 	public void Remote_Read_Data()
@@ -551,6 +553,12 @@ public partial class Form_DigitalVehicleInspection : Form
 			ProjectData.SetProjectError(ex);
 			ArgumentNullException ex2 = ex;
 			Console.WriteLine("An error occurred: " + ex2.Message);
+			ProjectData.ClearProjectError();
+		}
+		catch (Exception ex3)
+		{
+			ProjectData.SetProjectError(ex3);
+			Console.WriteLine("An error occurred: " + ex3.Message);
 			ProjectData.ClearProjectError();
 		}
 	}
