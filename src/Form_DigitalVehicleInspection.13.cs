@@ -273,6 +273,7 @@ public partial class Form_DigitalVehicleInspection : Form
 			{
 				graphics.DrawImage(image, 0, 0, num4, num5);
 			}
+			image.Dispose();
 			Console.WriteLine("after resizedImage.Width : " + Conversions.ToString(bitmap.Width));
 			Console.WriteLine("after resizedImage.Height : " + Conversions.ToString(bitmap.Height));
 			image2 = bitmap;
@@ -394,9 +395,14 @@ public partial class Form_DigitalVehicleInspection : Form
 
 	private void Timer_LoadImages_Tick(object sender, EventArgs e)
 	{
-		// Stopping first makes each Start trigger one reload. The IsBusy check skips the reload if
-		// a read is still running.
+		// Stopping first makes each Start trigger one reload. If a read is still running, the
+		// timer is restarted so the reload happens after that read ends.
 		Timer_LoadImages.Stop();
+		if (BackgroundWorker_ReadImages.IsBusy)
+		{
+			Timer_LoadImages.Start();
+			return;
+		}
 		Estimate_Images_List.Clear();
 		Clear_PictureBoxes();
 		if (!BackgroundWorker_ReadImages.IsBusy)
@@ -431,7 +437,10 @@ public partial class Form_DigitalVehicleInspection : Form
 					estimate_Images.Created = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Created")).ToString();
 					estimate_Images.FileName = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("FileName")).ToString();
 					estimate_Images.FileType = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("FileType")).ToString();
-					Estimate_Images_List.Add(estimate_Images);
+					Invoke((MethodInvoker)delegate
+					{
+						Estimate_Images_List.Add(estimate_Images);
+					});
 					// Result carries the row count. A count of 0 skips Load_Images, which leaves
 					// the cleared boxes showing only the add-image placeholder.
 					num = checked(num + 1);
@@ -536,10 +545,11 @@ public partial class Form_DigitalVehicleInspection : Form
 				// not kept open by the PictureBox.
 				using (FileStream fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read))
 				{
-					byte[] array = new byte[checked((int)fileStream.Length + 1)];
-					fileStream.Read(array, 0, checked((int)(fileStream.Length - 1)));
-					using MemoryStream stream = new MemoryStream();
-					stream.Write(array, 0, checked(array.Length - 1));
+					byte[] array = new byte[checked((int)fileStream.Length)];
+					fileStream.Read(array, 0, array.Length);
+					MemoryStream stream = new MemoryStream();
+					stream.Write(array, 0, array.Length);
+					stream.Position = 0;
 					targetPictureBox.Image = Image.FromStream(stream);
 					if (targetPictureBox.Image != null)
 					{
