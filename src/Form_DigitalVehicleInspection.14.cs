@@ -125,7 +125,7 @@ namespace VIP
       // is hidden.
       if (!VIP.My.MyProject.Forms.Form_main.GroupBox_AddNewCustomer.Visible)
       {
-        if (NumberOfPages == 1)
+        if (NumberOfPages == 1 && !Print_Images)
         {
           // Backticks are turned into a typographic apostrophe here and then into a plain
           // apostrophe when drawn.
@@ -197,7 +197,7 @@ namespace VIP
 
       if (VIP.My.MyProject.Forms.Form_main.GroupBox_Add_NewVehicle.Visible == false)
       {
-        if (NumberOfPages == 1)
+        if (NumberOfPages == 1 && !Print_Images)
         {
           // The vehicle block moves up to Y 180 when no customer block was printed above it, and
           // otherwise starts at Y 235. Its closing rule and barcode move with it.
@@ -299,7 +299,7 @@ namespace VIP
             // Counts every pass as a page line, whether or not an entry was drawn.
             NoOfLinesPerPage = checked(NoOfLinesPerPage + 1);
 
-            if (PrintCounter < checked(InspectionPoints_List.Count - 1))
+            if (PrintCounter < InspectionPoints_List.Count)
             {
               // Section headings are matched exactly, including the leading space and symbol. Any
               // change to the heading text in the list must be made here too, or the heading
@@ -373,6 +373,12 @@ namespace VIP
 
                 // Draw Status
                 withBlock.DrawString(sSTATUS, fontSUMMARY_STATUS, Brushes.White, rectSTATUS, sfCenter);
+                PassBrush.Dispose();
+                FixSoonBrush.Dispose();
+                FixNowBrush.Dispose();
+                GreyPenBigger.Dispose();
+                sf.Dispose();
+                sfCenter.Dispose();
               }
               else
               {
@@ -564,6 +570,14 @@ namespace VIP
       e.Graphics.DrawLine(GreyPen, 10, 1020, 810, 1020);
       e.Graphics.DrawString("VIP", fontSNAP, Brushes.Black, 20f, 1028f);
       e.Graphics.DrawString(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Page: " + Conversions.ToString(NUM_Page) + "  |  L8D: ", VIP.My.MyProject.Forms.Form_main.FormatLast8DigitVinNumber(VIP.My.MyProject.Forms.Form_main.Label_VIN.Text.Replace("_", ""))), "  |  Printed On: "), System.DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"))), fontFOOTER, Brushes.Black, 50f, 1030f);
+      fontSHOP_INFO.Dispose();
+      fontFOOTER.Dispose();
+      fontENGINE_STYLE_NUMBERS.Dispose();
+      fontNORMAL.Dispose();
+      fontSNAP.Dispose();
+      blackPen.Dispose();
+      GreyPen.Dispose();
+      WhitePen.Dispose();
     }
   }
 }
