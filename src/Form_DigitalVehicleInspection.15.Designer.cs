@@ -136,6 +136,8 @@ namespace VIP {
                     Directory.CreateDirectory(Documents + @"\TALRONORFolder\Temp");
 
                 PDF = Cleared_pdfile_path(RuntimeHelpers.GetObjectValue(sender), e);
+                if (PDF == null)
+                    return;
                 string pdfPath = Documents + @"\TALRONORFolder\Temp\" + PDF + ".pdf";
 
                 VIP.My.MyProject.Forms.Form_PrintPreview = null;
@@ -159,6 +161,8 @@ namespace VIP {
                     Directory.CreateDirectory(Documents + @"\TALRONORFolder\Temp");
 
                 PDF = pdfile_path(RuntimeHelpers.GetObjectValue(sender), e);
+                if (PDF == null)
+                    return;
                 string pdfPath = Documents + @"\TALRONORFolder\Temp\" + PDF + ".pdf";
 
                 VIP.My.MyProject.Forms.Form_PrintPreview = null;
