@@ -18,6 +18,7 @@ public partial class Form_DigitalVehicleInspection : Form
         string stateCert = Conversions.ToString(Operators.ConcatenateObject(global::VIP.My.MyProject.Forms.Form_GeneralSettings.Get_State_Cert1(ShopSetup.State), ShopSetup.Cert1));
         string stateCert2 = Conversions.ToString(Operators.ConcatenateObject(global::VIP.My.MyProject.Forms.Form_GeneralSettings.Get_State_Cert2(ShopSetup.State), ShopSetup.Cert2));
         Font font = new Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Bold, GraphicsUnit.Point);
+        font.Dispose();
         if (Operators.CompareString(ShopSetup.FontName, "Copperplate Gothic", TextCompare: false) == 0)
         {
             font = new Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Bold, GraphicsUnit.Point);
@@ -32,8 +33,8 @@ public partial class Form_DigitalVehicleInspection : Form
         }
         Font font2 = new Font("Calibri", 9f, FontStyle.Regular, GraphicsUnit.Point);
         Font font3 = new Font("Calibri", 8f, FontStyle.Regular, GraphicsUnit.Point);
-        new Font("Calibri", 13f, FontStyle.Bold, GraphicsUnit.Point);
-        new Font("Calibri", 10f, FontStyle.Regular, GraphicsUnit.Point);
+        new Font("Calibri", 13f, FontStyle.Bold, GraphicsUnit.Point).Dispose();
+        new Font("Calibri", 10f, FontStyle.Regular, GraphicsUnit.Point).Dispose();
         Font font5 = new Font("Calibri", 10f, FontStyle.Italic, GraphicsUnit.Point);
         Image backgroundImage = global::VIP.My.MyProject.Forms.Form_main.PictureBox1.BackgroundImage;
         Pen pen = new Pen(Color.FromArgb(31, 31, 31), 0.5f);
@@ -297,7 +298,7 @@ public partial class Form_DigitalVehicleInspection : Form
                 }
                 PrintCounter++;
                 NoOfLinesPerPage++;
-                if (PrintCounter < InspectionPoints_List.Count - 1)
+                if (PrintCounter < InspectionPoints_List.Count)
                 {
                     if (Operators.CompareString(InspectionPoints_List[PrintCounter].ToString(), " ♦ UNDERHOOD INSPECTION:", TextCompare: false) == 0)
                     {
@@ -373,6 +374,10 @@ public partial class Form_DigitalVehicleInspection : Form
                                 e.Graphics.DrawRectangle(pen6, 580, PrintedYaxis - 4, 200, 25);
                                 e.Graphics.DrawString(value5, statusFont, Brushes.DarkGray, (RectangleF)layoutRectangle14, stringFormat5);
                             }
+                            pen3.Dispose();
+                            pen4.Dispose();
+                            pen5.Dispose();
+                            pen6.Dispose();
                         }
                         else
                         {
@@ -394,6 +399,12 @@ public partial class Form_DigitalVehicleInspection : Form
                             }
                             e.Graphics.DrawString(value5, statusFont, Brushes.White, (RectangleF)layoutRectangle14, stringFormat5);
                         }
+                        solidBrush2.Dispose();
+                        solidBrush3.Dispose();
+                        solidBrush4.Dispose();
+                        solidBrush5.Dispose();
+                        stringFormat4.Dispose();
+                        stringFormat5.Dispose();
                     }
                     else
                     {
@@ -482,7 +493,7 @@ public partial class Form_DigitalVehicleInspection : Form
                         e.Graphics.DrawImage(image, rect);
                         e.Graphics.DrawLine(pen7, 10, 1017, 875, 1017);
                         e.Graphics.DrawString("VIP", font5, Brushes.Black, 20f, 1028f);
-                        e.Graphics.DrawString(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Page: " + Conversions.ToString(NUM_Page) + "  |  L8D: ", global::VIP.My.MyProject.Forms.Form_main.FormatLast8DigitVinNumber(((Label)global::VIP.My.MyProject.Forms.Form_main.Label_VIN).Text.Replace("_", ""))), "  |  Printed On: "), DateAndTime.Now.ToString("MM/dd/yyyy HH:mm:ss"))), font3, Brushes.Black, 50f, 1030f);
+                        e.Graphics.DrawString(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Page: " + Conversions.ToString(NUM_Page + 1) + "  |  L8D: ", global::VIP.My.MyProject.Forms.Form_main.FormatLast8DigitVinNumber(((Label)global::VIP.My.MyProject.Forms.Form_main.Label_VIN).Text.Replace("_", ""))), "  |  Printed On: "), DateAndTime.Now.ToString("MM/dd/yyyy HH:mm:ss"))), font3, Brushes.Black, 50f, 1030f);
                         printedIndicators[j] = true;
                         num3 = j;
                         flag2 = true;
@@ -532,5 +543,15 @@ public partial class Form_DigitalVehicleInspection : Form
         e.Graphics.DrawLine(footerPen, 10, 1020, 810, 1020);
         e.Graphics.DrawString("VIP", font5, Brushes.Black, 20f, 1028f);
         e.Graphics.DrawString(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Page: " + Conversions.ToString(NUM_Page) + "  |  L8D: ", global::VIP.My.MyProject.Forms.Form_main.FormatLast8DigitVinNumber(((Label)global::VIP.My.MyProject.Forms.Form_main.Label_VIN).Text.Replace("_", ""))), "  |  Printed On: "), DateAndTime.Now.ToString("MM/dd/yyyy HH:mm:ss"))), font3, Brushes.Black, 50f, 1030f);
+        if (Operators.CompareString(ShopSetup.FontName, "Recharge", TextCompare: false) != 0)
+        {
+            font.Dispose();
+        }
+        font2.Dispose();
+        font3.Dispose();
+        font5.Dispose();
+        pen.Dispose();
+        footerPen.Dispose();
+        pen2.Dispose();
     }
 }
