@@ -265,9 +265,14 @@ public partial class Form_DigitalVehicleInspection : Form
 		}
 		if (InspectionPoints_List.Count > 0)
 		{
+			TextBox_Summary.ResetForeColor();
 			if (stringBuilder.Length < 990)
 			{
 				TextBox_Summary.Text = stringBuilder.ToString();
+			}
+			else
+			{
+				TextBox_Summary.Text = stringBuilder.ToString(0, 989);
 			}
 			TextBox_Summary.Focus();
 			Button_Summary_AutoPopulate.Text = "Send to Work Order";
@@ -566,10 +571,15 @@ public partial class Form_DigitalVehicleInspection : Form
 			return;
 		}
 		InitializePictureBoxLists();
+		string pdfFile = pdfile_path(RuntimeHelpers.GetObjectValue(sender), e);
+		if (pdfFile == null)
+		{
+			return;
+		}
 		My.MyProject.Forms.Form_Email = null;
 		if (My.MyProject.Forms.Form_CustomersList.IsValidEmailFormat(My.MyProject.Forms.Form_main.Label_Email.Text))
 		{
-			My.MyProject.Forms.Form_Email!.Attached_PDF_File = pdfile_path(RuntimeHelpers.GetObjectValue(sender), e);
+			My.MyProject.Forms.Form_Email!.Attached_PDF_File = pdfFile;
 			My.MyProject.Forms.Form_Email.TextBox_Email_To.Text = My.MyProject.Forms.Form_main.Label_Email.Text;
 			My.MyProject.Forms.Form_Email.CustomerName = My.MyProject.Forms.Form_main.Label_Name.Text;
 			My.MyProject.Forms.Form_Email.Top = checked(My.MyProject.Forms.Form_Email.Top + 120);
@@ -578,7 +588,7 @@ public partial class Form_DigitalVehicleInspection : Form
 		}
 		else
 		{
-			My.MyProject.Forms.Form_Email!.Attached_PDF_File = pdfile_path(RuntimeHelpers.GetObjectValue(sender), e);
+			My.MyProject.Forms.Form_Email!.Attached_PDF_File = pdfFile;
 			My.MyProject.Forms.Form_Email.CustomerName = My.MyProject.Forms.Form_main.Label_Name.Text;
 			My.MyProject.Forms.Form_Email.EmailAs = "Inspection";
 			My.MyProject.Forms.Form_Email.Top = checked(My.MyProject.Forms.Form_Email.Top + 120);
