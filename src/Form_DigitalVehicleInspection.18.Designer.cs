@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
@@ -209,16 +210,28 @@ public partial class Form_DigitalVehicleInspection : Form
         {
             mySqlConnection.Open();
             mySqlCommand.Connection = mySqlConnection;
-            mySqlCommand.CommandText = "DELETE FROM files WHERE VehicleID=@VehicleID AND Is_Profile = '2'";
+            mySqlCommand.CommandText = "SELECT FileName FROM files WHERE VehicleID=@VehicleID AND Is_Profile = '2'";
             mySqlCommand.Parameters.AddWithValue("@VehicleID", Vehicle.VehicleID);
+            List<string> fileNames = new List<string>();
+            using (MySqlDataReader mySqlDataReader = mySqlCommand.ExecuteReader())
+            {
+                while (mySqlDataReader.Read())
+                {
+                    fileNames.Add(Convert.ToString(mySqlDataReader.GetValue(0)));
+                }
+            }
+            mySqlCommand.CommandText = "DELETE FROM files WHERE VehicleID=@VehicleID AND Is_Profile = '2'";
             mySqlCommand.ExecuteNonQuery();
             mySqlConnection.Close();
             e.Result = 1;
             try
             {
-                if (File.Exists(DriverName + "\\TALRONOR_Images\\Images\\" + ImageFile.FileName))
+                foreach (string fileName in fileNames)
                 {
-                    File.Delete(DriverName + "\\TALRONOR_Images\\Images\\" + ImageFile.FileName);
+                    if (File.Exists(DriverName + "\\TALRONOR_Images\\Images\\" + fileName))
+                    {
+                        File.Delete(DriverName + "\\TALRONOR_Images\\Images\\" + fileName);
+                    }
                 }
                 return;
             }
