@@ -77,7 +77,7 @@ namespace VIP
                 if (textBox.Text.Length > 4)
                 {
                     Control control2 = panel.Controls[string.Format("Label_Ext_{0}", text)];
-                    if (control2 != null)
+                    if (control2 != null && !BackgroundWorker_UpdateCheckList_Item.IsBusy)
                     {
                         Label label = (Label)control2;
                         label.Text = Strings.UCase(textBox.Text);
@@ -94,12 +94,15 @@ namespace VIP
                         {
                             BackgroundWorker_UpdateCheckList_Item.RunWorkerAsync();
                             panel.Controls.Remove(textBox);
+                            DisposeWithFont(textBox);
                             panel.Controls.Remove(button);
+                            BeginInvoke(new Action(() => DisposeWithFont(button)));
                             Control control3 = panel.Controls[string.Format("Button_Cancel_Ext_{0}", text)];
                             if (control3 != null)
                             {
                                 Button button2 = (Button)control3;
                                 panel.Controls.Remove(button2);
+                                DisposeWithFont(button2);
                             }
                         }
                         else
@@ -129,6 +132,7 @@ namespace VIP
             {
                 TextBox textBox = (TextBox)control;
                 panel.Controls.Remove(textBox);
+                DisposeWithFont(textBox);
             }
 
             Control control2 = panel.Controls[string.Format("Button_Save_Ext_{0}", text)];
@@ -136,15 +140,24 @@ namespace VIP
             {
                 Button button2 = (Button)control2;
                 panel.Controls.Remove(button2);
+                DisposeWithFont(button2);
             }
 
             panel.Controls.Remove(button);
+            BeginInvoke(new Action(() => DisposeWithFont(button)));
             Control control3 = panel.Controls[string.Format("Label_Ext_{0}", text)];
             if (control3 != null)
             {
                 Label label = (Label)control3;
                 label.Visible = true;
             }
+        }
+
+        private static void DisposeWithFont(Control control)
+        {
+            System.Drawing.Font font = control.Font;
+            control.Dispose();
+            font.Dispose();
         }
 
         private void Label_IN_DoubleClick(object sender, EventArgs e)
@@ -216,7 +229,7 @@ namespace VIP
                 if (textBox.Text.Length > 4)
                 {
                     Control control2 = panel.Controls[string.Format("Label_IN_{0}", text)];
-                    if (control2 != null)
+                    if (control2 != null && !BackgroundWorker_UpdateCheckList_Item.IsBusy)
                     {
                         Label label = (Label)control2;
                         label.Text = Strings.UCase(textBox.Text);
@@ -233,12 +246,15 @@ namespace VIP
                         {
                             BackgroundWorker_UpdateCheckList_Item.RunWorkerAsync();
                             panel.Controls.Remove(textBox);
+                            DisposeWithFont(textBox);
                             panel.Controls.Remove(button);
+                            BeginInvoke(new Action(() => DisposeWithFont(button)));
                             Control control3 = panel.Controls[string.Format("Button_Cancel_IN_{0}", text)];
                             if (control3 != null)
                             {
                                 Button button2 = (Button)control3;
                                 panel.Controls.Remove(button2);
+                                DisposeWithFont(button2);
                             }
                         }
                         else
@@ -268,6 +284,7 @@ namespace VIP
             {
                 TextBox textBox = (TextBox)control;
                 panel.Controls.Remove(textBox);
+                DisposeWithFont(textBox);
             }
 
             Control control2 = panel.Controls[string.Format("Button_Save_IN_{0}", text)];
@@ -275,9 +292,11 @@ namespace VIP
             {
                 Button button2 = (Button)control2;
                 panel.Controls.Remove(button2);
+                DisposeWithFont(button2);
             }
 
             panel.Controls.Remove(button);
+            BeginInvoke(new Action(() => DisposeWithFont(button)));
             Control control3 = panel.Controls[string.Format("Label_IN_{0}", text)];
             if (control3 != null)
             {
@@ -332,16 +351,23 @@ namespace VIP
             {
                 if (mySqlConnection != null)
                     mySqlConnection.Close();
-                e.Result = flag;
+                if (e.Result == null)
+                    e.Result = flag;
             }
         }
 
         private void BackgroundWorker_Write_CustomCheckList_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            if (e.Error == null && !e.Cancelled && Conversions.ToBoolean(e.Result))
+            if (e.Error == null && !e.Cancelled && e.Result is bool && (bool)e.Result)
             {
                 Label_MainTitle.ForeColor = Color.DodgerBlue;
                 Label_MainTitle.Text = "Success ... r";
+                Timer_Clear_MainTitle.Start();
+            }
+            else if (e.Error == null && !e.Cancelled && e.Result is string)
+            {
+                Label_MainTitle.ForeColor = Color.Red;
+                Label_MainTitle.Text = (string)e.Result;
                 Timer_Clear_MainTitle.Start();
             }
         }
