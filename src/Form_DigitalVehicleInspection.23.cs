@@ -367,8 +367,9 @@ public partial class Form_DigitalVehicleInspection : Form
 			{
 				// Once the SUMMARY heading has been drawn, the following lines switch to regular
 				// Calibri 10.
-				if (isSummary == true)
+				if (isSummary == true && printFont.Size != 10f)
 				{
+					printFont.Dispose();
 					printFont = new Font("Calibri", 10f, FontStyle.Regular, GraphicsUnit.Point);
 				}
 
@@ -376,9 +377,9 @@ public partial class Form_DigitalVehicleInspection : Form
 				PrintCounter += 1;
 				NoOfLinesPerPage += 1;
 				// PrintCounter is advanced before this test, so a pass that starts at index n
-				// draws item n+1. Only indices below Count-1 are drawn. An iteration that draws
+				// draws item n+1, up to the last item. An iteration that draws
 				// nothing still counts toward NoOfLinesPerPage.
-				if (PrintCounter < InspectionPoints_List.Count - 1)
+				if (PrintCounter < InspectionPoints_List.Count)
 				{
 					// Convert inspection titles to boldface and change position
 					if (Operators.CompareString(InspectionPoints_List[PrintCounter].ToString(), " ♦ UNDERHOOD INSPECTION:", false) == 0)
@@ -477,6 +478,9 @@ public partial class Form_DigitalVehicleInspection : Form
 								// Red (FIX IMMEDIATELY)
 								var redRect = new Rectangle(totalX + 2 * (segmentWidth + gap), yPos, segmentWidth, rectHeight);
 								e.Graphics.DrawRectangle(darkRedPen, redRect);
+								greenPen.Dispose();
+								orangePen.Dispose();
+								darkRedPen.Dispose();
 							}
 							else
 							{
@@ -484,6 +488,10 @@ public partial class Form_DigitalVehicleInspection : Form
 								e.Graphics.DrawRectangle(NotSeenPen, 580, this.PrintedYaxis - 4, 200, 25);
 								e.Graphics.DrawString(B, boldPrintFont, Brushes.DarkGray, PrintArea2, printFormat2);
 							}
+
+							PassPen.Dispose();
+							FlagPen.Dispose();
+							NotSeenPen.Dispose();
 						}
 						else if (Operators.CompareString(B, "PASS", false) == 0)
 						{
@@ -521,7 +529,15 @@ public partial class Form_DigitalVehicleInspection : Form
 							// Red (FIX IMMEDIATELY)
 							var redRect = new Rectangle(totalX + 2 * (segmentWidth + gap), yPos, segmentWidth, rectHeight);
 							e.Graphics.DrawRectangle(darkRedPen, redRect);
+							greenPen.Dispose();
+							orangePen.Dispose();
+							darkRedPen.Dispose();
 						}
+
+						printFormat1.Dispose();
+						printFormat2.Dispose();
+						greenBrush.Dispose();
+						orangeBrush.Dispose();
 					}
 					else
 					{
@@ -655,7 +671,7 @@ public partial class Form_DigitalVehicleInspection : Form
 						// Add separator, VIP, VIN and printload time
 						e.Graphics.DrawLine(WhiteSmokePen, 10, 1017, 875, 1017);
 						e.Graphics.DrawString("VIP", PrintFont7Ital, Brushes.Black, 20f, 1028f);
-						e.Graphics.DrawString("Page: " + Conversions.ToString(NUM_Page) + "  |  L8D: " + VIP.My.MyProject.Forms.Form_main.FormatLast8DigitVinNumber(((Label)VIP.My.MyProject.Forms.Form_main.Label_VIN).Text.Replace("_", "")) + "  |  Printed On: " + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"), PrintFont7, Brushes.Black, 50f, 1030f);
+						e.Graphics.DrawString("Page: " + Conversions.ToString(NUM_Page + 1) + "  |  L8D: " + VIP.My.MyProject.Forms.Form_main.FormatLast8DigitVinNumber(((Label)VIP.My.MyProject.Forms.Form_main.Label_VIN).Text.Replace("_", "")) + "  |  Printed On: " + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"), PrintFont7, Brushes.Black, 50f, 1030f);
 						// Mark this image as printed
 						printedIndicators[i] = true;
 						lastImageIndex = i;
@@ -723,5 +739,17 @@ public partial class Form_DigitalVehicleInspection : Form
 		e.Graphics.DrawString("VIP", PrintFont7Ital, Brushes.Black, 20f, 1028f);
 		// Display VIN and printing time
 		e.Graphics.DrawString("Page: " + Conversions.ToString(NUM_Page) + "  |  L8D: " + VIP.My.MyProject.Forms.Form_main.FormatLast8DigitVinNumber(((Label)VIP.My.MyProject.Forms.Form_main.Label_VIN).Text.Replace("_", "")) + "  |  Printed On: " + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"), PrintFont7, Brushes.Black, 50f, 1030f);
+		BlackPen.Dispose();
+		SilverPen.Dispose();
+		SilverPen2.Dispose();
+		PrintFont6.Dispose();
+		PrintFont7.Dispose();
+		PrintFont7Ital.Dispose();
+		if ((ShopSetup.FontName ?? "") != "Recharge")
+		{
+			PrintFontCompanyName.Dispose();
+		}
+
+		printFont.Dispose();
 	}
 }
