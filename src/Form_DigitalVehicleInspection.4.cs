@@ -47,7 +47,7 @@ namespace VIP
 			AdjustFont = Module_Resolution.Screen_Resolution.AdjustFont;
 			Extend_Form = Module_Resolution.Screen_Resolution.Extend_Form;
 			Screen current = Screen.FromControl(My.MyProject.Forms.Form_MainContainer);
-			CreateGraphics();
+			CreateGraphics().Dispose();
 			ImageList B_ImageList = new ImageList();
 			ImageList SM_ImageList = new ImageList();
 			Point pt = current.Bounds.Location;
@@ -389,7 +389,7 @@ namespace VIP
 				// The photo folder is built as UserProfile + Drive + "\TALRONOR_Images\Images", for
 				// example C:\Users\tech\OneDrive\TALRONOR_Images\Images, and is created if it is
 				// missing. Both branches set DVIPath from the user profile in the end. The else
-				// branch creates the folder under the prior DriverName first.
+				// branch creates the folder under the user profile as well.
 				Google_Directory = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile);
 				if (System.IO.Directory.Exists(Google_Directory + Drive))
 				{
@@ -403,11 +403,11 @@ namespace VIP
 				else
 				{
 					// This branch runs when the profile folder has no Drive subfolder. The
-					// creation uses DriverName as it stood before this method, while DVIPath below
-					// is rebuilt from Google_Directory.
-					if (!System.IO.Directory.Exists(DriverName + Drive + "\\TALRONOR_Images\\Images"))
+					// creation uses Google_Directory, the same base that DVIPath below
+					// is rebuilt from.
+					if (!System.IO.Directory.Exists(Google_Directory + Drive + "\\TALRONOR_Images\\Images"))
 					{
-						System.IO.Directory.CreateDirectory(DriverName + Drive + "\\TALRONOR_Images\\Images");
+						System.IO.Directory.CreateDirectory(Google_Directory + Drive + "\\TALRONOR_Images\\Images");
 					}
 					DriverName = Google_Directory + Drive;
 					DVIPath = DriverName + "\\TALRONOR_Images\\Images";
