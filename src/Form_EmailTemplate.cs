@@ -305,7 +305,7 @@ namespace VIP
 
         /// <summary>
         /// On success only the Estimate template is shown, because Estimate is the type selected at
-        /// start. A count other than 1 (no row, or an error message) goes to
+        /// start. A count other than 1 (but not an error message) goes to
         /// Prepare_Insert_Templates, which rewrites the whole table with defaults.
         /// </summary>
         private void BackgroundWorker_ReadData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -324,9 +324,10 @@ namespace VIP
             }
             else
             {
-                // This also runs when reading failed for a connection error, not only when the row
-                // is missing.
-                Prepare_Insert_Templates();
+                // A read that failed returns a message instead of a count and leaves the table as
+                // it is.
+                if (e.Result is int)
+                    Prepare_Insert_Templates();
                 Label_Notification.ForeColor = Color.Crimson;
                 Label_Notification.Text = Conversions.ToString(e.Result);
             }
