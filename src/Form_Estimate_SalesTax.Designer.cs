@@ -1354,7 +1354,7 @@ public class Form_Estimate_SalesTax : Form
 
       case HorizontalAlignment.Left:
         {
-          sf.Alignment = StringAlignment.Far;
+          sf.Alignment = StringAlignment.Near;
           alignFlags = TextFormatFlags.VerticalCenter;
           break;
         }
@@ -1397,7 +1397,7 @@ public class Form_Estimate_SalesTax : Form
 
   public void Adjust_Resolution()
   {
-    this.CreateGraphics();
+    this.CreateGraphics().Dispose();
     // Adjust the size
     var IL_LV = new ImageList();
     if (Conversions.ToBoolean(Module_Resolution.Adjust_Form_Resolution(this)) == true)
