@@ -405,7 +405,11 @@ namespace VIP
             get => _Timer_ClearNotification;
             set
             {
+                if (_Timer_ClearNotification != null)
+                    _Timer_ClearNotification.Tick -= Timer_ClearNotification_Tick;
                 _Timer_ClearNotification = value;
+                if (_Timer_ClearNotification != null)
+                    _Timer_ClearNotification.Tick += Timer_ClearNotification_Tick;
             }
         }
 
@@ -861,14 +865,17 @@ namespace VIP
 
                         // Close Connection
                         CN.Close();
+                        Export_Results = "success";
                         if (Data_Lines.Length > 10)
                         {
-                            Export_Customers_CSV_ToTALRONORFolder(Data_Lines);
+                            if (Conversions.ToBoolean(Export_Customers_CSV_ToTALRONORFolder(Data_Lines)) == false)
+                                Export_Results = "Unable to write the CSV file";
                         }
                     }
                     // catch white Error
                     catch (MySql.Data.MySqlClient.MySqlException ex)
                     {
+                        Export_Results = ex.Message;
                         // write to log
                         Console.WriteLine("Error: " + ex.ToString());
                         // Close Connection
@@ -882,7 +889,6 @@ namespace VIP
                         CN.Dispose();
                     }
                 }
-                Export_Results = "success";
             }
             catch (Exception ex)
             {
@@ -910,6 +916,7 @@ namespace VIP
                 {
                     // Headers
                     string Header = "\"Type\"" + "," + "\"Name\"" + "," + "\"Street\"" + "," + "\"City\"" + "," + "\"State\"" + "," + "\"ZIP\"" + "," + "\"CELL\"" + "," + "\"ALT\"" + "," + "\"EMAIL\"";
+                    System.IO.File.Delete(System.IO.Path.Combine(Path, FileName + ".csv"));
                     if (System.IO.File.Exists(System.IO.Path.Combine(Path, FileName + ".csv")) == false)
                     {
                         using (System.IO.StreamWriter sw = System.IO.File.CreateText(System.IO.Path.Combine(Path, FileName + ".csv")))
@@ -955,6 +962,7 @@ namespace VIP
                 {
                     // Headers
                     string Header = "\"Barcode\"" + "," + "\"PartNumber\"" + "," + "\"Description\"" + "," + "\"Vendor\"" + "," + "\"Location\"" + "," + "\"Cost\"" + "," + "\"Sell\"" + "," + "\"Qty_OnHand\"" + "," + "\"Is_Inventory\"";
+                    System.IO.File.Delete(System.IO.Path.Combine(Path, FileName + ".csv"));
                     if (System.IO.File.Exists(System.IO.Path.Combine(Path, FileName + ".csv")) == false)
                     {
                         using (System.IO.StreamWriter sw = System.IO.File.CreateText(System.IO.Path.Combine(Path, FileName + ".csv")))
@@ -1508,6 +1516,8 @@ namespace VIP
                     var withBlock1 = DateTimePicker_StartDate;
                     withBlock1.Value = DateTimePicker_StartDate.Value.AddDays(0 - DateTimePicker_StartDate.Value.Day + 1);
                 }
+                DateTimePicker_StartDate_ValueChanged(DateTimePicker_StartDate, EventArgs.Empty);
+                DateTimePicker_EndDate_ValueChanged(DateTimePicker_EndDate, EventArgs.Empty);
             }
         }
 
@@ -1629,6 +1639,12 @@ namespace VIP
             }
 
             EndDate = Strings.Format(DateTimePicker_EndDate.Value.Date, "yyyy-MM-dd");
+        }
+
+        private void Timer_ClearNotification_Tick(object sender, EventArgs e)
+        {
+            Timer_ClearNotification.Stop();
+            Label_Notification.Text = "";
         }
 
         private void Timer_Hide_CustomDate_Tick(object sender, EventArgs e)
@@ -1927,12 +1943,12 @@ namespace VIP
 
                         // Close Connection
                         CN.Close();
+                        Export_Results = "success";
                         if (Data_Lines.Length > 10)
                         {
-                            Export_Checks_CSV_ToTALRONORFolder(Data_Lines);
+                            if (Conversions.ToBoolean(Export_Checks_CSV_ToTALRONORFolder(Data_Lines)) == false)
+                                Export_Results = "Unable to write the CSV file";
                         }
-
-                        Export_Results = "success";
                     }
                     // catch white Error
                     catch (MySql.Data.MySqlClient.MySqlException ex)
@@ -1977,6 +1993,7 @@ namespace VIP
                 {
                     // Headers
                     string Header = "\"CHECK #\"" + "," + "\"DATE\"" + "," + "\"NAME\"" + "," + "\"AMOUNT\"" + "," + "\"MEMO\"" + "," + "\"STATUS\"";
+                    System.IO.File.Delete(System.IO.Path.Combine(Path, FileName + ".csv"));
                     if (System.IO.File.Exists(System.IO.Path.Combine(Path, FileName + ".csv")) == false)
                     {
                         using (System.IO.StreamWriter sw = System.IO.File.CreateText(System.IO.Path.Combine(Path, FileName + ".csv")))
@@ -2033,12 +2050,12 @@ namespace VIP
 
                         // Close Connection
                         CN.Close();
+                        Export_Results = "success";
                         if (Data_Lines.Length > 10)
                         {
-                            Export_GeneralInventory_CSV_ToTALRONORFolder(Data_Lines);
+                            if (Conversions.ToBoolean(Export_GeneralInventory_CSV_ToTALRONORFolder(Data_Lines)) == false)
+                                Export_Results = "Unable to write the CSV file";
                         }
-
-                        Export_Results = "success";
                     }
                     // catch white Error
                     catch (MySql.Data.MySqlClient.MySqlException ex)
@@ -2306,12 +2323,12 @@ namespace VIP
 
                         // Close Connection
                         CN.Close();
+                        Export_Results = "success";
                         if (Data_Lines.Length > 10)
                         {
-                            Export_Tires_Inventory_CSV_ToTALRONORFolder(Data_Lines);
+                            if (Conversions.ToBoolean(Export_Tires_Inventory_CSV_ToTALRONORFolder(Data_Lines)) == false)
+                                Export_Results = "Unable to write the CSV file";
                         }
-
-                        Export_Results = "success";
                     }
                     // catch white Error
                     catch (MySql.Data.MySqlClient.MySqlException ex)
@@ -2356,6 +2373,7 @@ namespace VIP
                 {
                     // Headers
                     string Header = "\"Barcode\"" + "," + "\"PartNumber\"" + "," + "\"TireSize\"" + "," + "\"Brand\"" + "," + "\"TireCondition\"" + "," + "\"Vendor\"" + "," + "\"Warranty\"" + "," + "\"Location\"" + "," + "\"Cost\"" + "," + "\"Sell\"" + "," + "\"Qty_OnHand\"" + "," + "\"Is_Inventory\"";
+                    System.IO.File.Delete(System.IO.Path.Combine(Path, FileName + ".csv"));
                     if (System.IO.File.Exists(System.IO.Path.Combine(Path, FileName + ".csv")) == false)
                     {
                         using (System.IO.StreamWriter sw = System.IO.File.CreateText(System.IO.Path.Combine(Path, FileName + ".csv")))
@@ -2488,12 +2506,12 @@ namespace VIP
 
                         // Close Connection
                         CN.Close();
+                        Export_Results = "success";
                         if (Data_Lines.Length > 10)
                         {
-                            Export_Invoices_CSV_ToTALRONORFolder(Data_Lines);
+                            if (Conversions.ToBoolean(Export_Invoices_CSV_ToTALRONORFolder(Data_Lines)) == false)
+                                Export_Results = "Unable to write the CSV file";
                         }
-
-                        Export_Results = "success";
                     }
                     // catch white Error
                     catch (MySql.Data.MySqlClient.MySqlException ex)
@@ -2543,6 +2561,7 @@ namespace VIP
                 {
                     // Headers
                     string Header = "\"INVOICE NUMBER\"" + "," + "\"CREATED\"" + "," + "\"CLOSED\"" + "," + "\"CUSTOMER NAME\"" + "," + "\"STREET\"" + "," + "\"CITY\"" + "," + "\"STATE\"" + "," + "\"ZIP\"" + "," + "\"CELL\"" + "," + "\"WORK\"" + "," + "\"EMAIL\"" + "," + "\"YEAR\"" + "," + "\"MAKE\"" + "," + "\"MODEL\"" + "," + "\"ENGINE\"" + "," + "\"VIN\"" + "," + "\"PLATE\"" + "," + "\"UNIT\"" + "," + "\"MILEAGE\"" + "," + "\"TOTAL PARTS COST\"" + "," + "\"TOTAL PARTS SELL\"" + "," + "\"TOTAL Tires COST\"" + "," + "\"TOTAL Tires SELL\"" + "," + "\"TOTAL Sublet COST\"" + "," + "\"TOTAL Sublet SELL\"" + "," + "\"TOTAL Labor\"" + "," + "\"SUBTOTAL\"" + "," + "\"Fees\"" + "," + "\"EPA\"" + "," + "\"ShopSupplies\"" + "," + "\"DISCOUNT\"" + "," + "\"SALES TAX\"" + "," + "\"TOTAL\"" + "," + "\"PAYMENTS\"" + "," + "\"BALANCE DUE\"" + "," + "\"STATUS\"";
+                    System.IO.File.Delete(System.IO.Path.Combine(Path, FileName + ".csv"));
                     if (System.IO.File.Exists(System.IO.Path.Combine(Path, FileName + ".csv")) == false)
                     {
                         using (System.IO.StreamWriter sw = System.IO.File.CreateText(System.IO.Path.Combine(Path, FileName + ".csv")))
