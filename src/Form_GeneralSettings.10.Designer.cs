@@ -89,7 +89,8 @@ namespace VIP
 		private void BackgroundWorker_ReadInvoiceFeesSettings_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
 			this.Timer_ShowFees.Start();
-			if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) == 1.0)
+			object result = (e.Error != null) ? e.Error.Message : e.Result;
+			if (Conversion.Val(RuntimeHelpers.GetObjectValue(result)) == 1.0)
 			{
 				if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) == 1.0)
 				{
@@ -229,13 +230,13 @@ namespace VIP
 			else
 			{
 				this.Label_Notification_ShopSuppliesFees.ForeColor = Color.Crimson;
-				this.Label_Notification_ShopSuppliesFees.Text = Conversions.ToString(e.Result);
+				this.Label_Notification_ShopSuppliesFees.Text = Conversions.ToString(result);
 				this.Label_Notification_EPAFees.ForeColor = Color.Crimson;
-				this.Label_Notification_EPAFees.Text = Conversions.ToString(e.Result);
+				this.Label_Notification_EPAFees.Text = Conversions.ToString(result);
 				this.Label_Notification_CCFEEs.ForeColor = Color.Crimson;
-				this.Label_Notification_CCFEEs.Text = Conversions.ToString(e.Result);
+				this.Label_Notification_CCFEEs.Text = Conversions.ToString(result);
 				this.Label_Notification_InvoiceSettings.ForeColor = Color.Crimson;
-				this.Label_Notification_InvoiceSettings.Text = Conversions.ToString(e.Result);
+				this.Label_Notification_InvoiceSettings.Text = Conversions.ToString(result);
 			}
 			this.Timer_ClearNotification.Start();
 		}
