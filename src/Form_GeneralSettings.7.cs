@@ -97,8 +97,11 @@ public partial class Form_GeneralSettings : Form
         }
     }
 
+    private string Labor_Searched_Term = "";
+
     private void BackgroundWorker_Find_Labor_LoadSearch_DoWork(object sender, DoWorkEventArgs e)
     {
+        Labor_Searched_Term = Description_From_Search;
         using var connection = new MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip);
         MySql.Data.MySqlClient.MySqlCommand myCommand = new();
         string Query;
@@ -111,7 +114,7 @@ public partial class Form_GeneralSettings : Form
             myCommand.CommandText = Query;
             // The term is wrapped in % so it matches anywhere in Description. It is passed as a
             // parameter, so quotes in the typed text do not change the query.
-            myCommand.Parameters.AddWithValue("@Description", "%" + Description_From_Search + "%");
+            myCommand.Parameters.AddWithValue("@Description", "%" + Labor_Searched_Term + "%");
             using (var myReader = myCommand.ExecuteReader())
             {
                 while (myReader.Read())
@@ -137,7 +140,7 @@ public partial class Form_GeneralSettings : Form
 
                 // The term that was searched is returned so the completed handler can detect
                 // results that no longer match the box.
-                e.Result = Description_From_Search;
+                e.Result = Labor_Searched_Term;
             }
 
             connection.Close();
@@ -203,11 +206,11 @@ public partial class Form_GeneralSettings : Form
             }
             else
             {
-                // A mismatch also covers the error case, because e.Result then holds an exception
-                // message rather than the search term.
+                // On an error e.Result holds an exception message rather than the search term; the
+                // list is cleared but no new search is started.
                 ListDescriptionAutoComplete.Clear();
                 ListviewEx_Description.Items.Clear();
-                if (!BackgroundWorker_Find_Labor_LoadSearch.IsBusy)
+                if (!BackgroundWorker_Find_Labor_LoadSearch.IsBusy && Operators.ConditionalCompareObjectEqual(e.Result, Labor_Searched_Term, false))
                 {
                     BackgroundWorker_Find_Labor_LoadSearch.RunWorkerAsync();
                 }
@@ -238,17 +241,16 @@ public partial class Form_GeneralSettings : Form
     public void Search_Labor_Description()
     {
         // Check If theres no thread active and run the command if none.
-        ListDescriptionAutoComplete.Clear();
         ListviewEx_Description.Items.Clear();
         if (!BackgroundWorker_Find_Labor_LoadSearch.IsBusy)
         {
+            ListDescriptionAutoComplete.Clear();
             Description_From_Search_WhenWorkerBusy = "none";
             BackgroundWorker_Find_Labor_LoadSearch.RunWorkerAsync();
         }
         else
         {
             Description_From_Search_WhenWorkerBusy = Description_From_Search;
-            ListDescriptionAutoComplete.Clear();
             ListviewEx_Description.Items.Clear();
         }
     }
