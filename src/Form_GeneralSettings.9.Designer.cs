@@ -108,7 +108,7 @@ namespace VIP
 
         private void BackgroundWorker_Write_CannedJob_Labor_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (Conversion.Val(e.Result) == 1d)
+            if (e.Error == null && Conversion.Val(e.Result) == 1d)
             {
                 Label_Notification_PartsMarkup.ForeColor = Color.MediumSeaGreen;
                 Label_Notification_PartsMarkup.Text = "Success";
@@ -120,7 +120,7 @@ namespace VIP
             else
             {
                 Label_Notification_PartsMarkup.ForeColor = Color.Crimson;
-                Label_Notification_PartsMarkup.Text = e.Result.ToString();
+                Label_Notification_PartsMarkup.Text = e.Error != null ? e.Error.Message : e.Result.ToString();
             }
 
             Timer_ClearNotification.Start();
@@ -184,7 +184,7 @@ namespace VIP
 
         private void BackgroundWorker_ReadPartsMarkup_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (Conversion.Val(e.Result) == 1d)
+            if (e.Error == null && Conversion.Val(e.Result) == 1d)
             {
                 Label_Notification_PartsMarkup.ForeColor = Color.MediumSeaGreen;
                 Label_Notification_PartsMarkup.Text = "Success";
@@ -207,7 +207,7 @@ namespace VIP
             else
             {
                 Label_Notification_PartsMarkup.ForeColor = Color.Crimson;
-                Label_Notification_PartsMarkup.Text = e.Result.ToString();
+                Label_Notification_PartsMarkup.Text = e.Error != null ? e.Error.Message : e.Result.ToString();
             }
 
             Timer_ClearNotification.Start();
@@ -277,7 +277,7 @@ namespace VIP
 
         private void BackgroundWorker_ReadTerms_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (Conversion.Val(e.Result) == 1d)
+            if (e.Error == null && Conversion.Val(e.Result) == 1d)
             {
                 Label_NotificationTerms1.ForeColor = Color.MediumSeaGreen;
                 Label_NotificationTerms1.Text = "Success";
@@ -345,8 +345,12 @@ namespace VIP
             }
             else
             {
-                Label_Notification_PartsMarkup.ForeColor = Color.Crimson;
-                Label_Notification_PartsMarkup.Text = e.Result.ToString();
+                string xMessage = e.Error != null ? e.Error.Message : e.Result.ToString();
+                foreach (var termsLabel in new[] { Label_NotificationTerms1, Label_NotificationTerms2, Label_NotificationTerms3, Label_NotificationTerms4, Label_NotificationTerms5, Label_NotificationTerms6 })
+                {
+                    termsLabel.ForeColor = Color.Crimson;
+                    termsLabel.Text = xMessage;
+                }
             }
 
             Timer_ClearNotification.Start();
@@ -454,7 +458,7 @@ namespace VIP
 
         private void BackgroundWorker_WriteTerms_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (Conversion.Val(e.Result) == 1d)
+            if (e.Error == null && Conversion.Val(e.Result) == 1d)
             {
                 Label_NotificationTerms1.ForeColor = Color.MediumSeaGreen;
                 Label_NotificationTerms1.Text = "Success";
@@ -476,23 +480,25 @@ namespace VIP
             }
             else
             {
+                string xMessage = e.Error != null ? e.Error.Message : e.Result.ToString();
+
                 Label_NotificationTerms1.ForeColor = Color.Crimson;
-                Label_NotificationTerms1.Text = e.Result.ToString();
+                Label_NotificationTerms1.Text = xMessage;
 
                 Label_NotificationTerms2.ForeColor = Color.Crimson;
-                Label_NotificationTerms2.Text = e.Result.ToString();
+                Label_NotificationTerms2.Text = xMessage;
 
                 Label_NotificationTerms3.ForeColor = Color.Crimson;
-                Label_NotificationTerms3.Text = e.Result.ToString();
+                Label_NotificationTerms3.Text = xMessage;
 
                 Label_NotificationTerms4.ForeColor = Color.Crimson;
-                Label_NotificationTerms4.Text = e.Result.ToString();
+                Label_NotificationTerms4.Text = xMessage;
 
                 Label_NotificationTerms5.ForeColor = Color.Crimson;
-                Label_NotificationTerms5.Text = e.Result.ToString();
+                Label_NotificationTerms5.Text = xMessage;
 
                 Label_NotificationTerms6.ForeColor = Color.Crimson;
-                Label_NotificationTerms6.Text = e.Result.ToString();
+                Label_NotificationTerms6.Text = xMessage;
             }
             Timer_ClearNotification.Start();
         }
