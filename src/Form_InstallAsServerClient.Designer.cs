@@ -588,6 +588,7 @@ namespace VIP
 			{
 				text = "Unknown";
 			}
+			graphics.Dispose();
 			if (screen.Bounds.Width > 1900)
 			{
 				Label_Notification.ForeColor = Color.MediumSeaGreen;
