@@ -25,10 +25,9 @@ namespace VIP
         /// </summary>
         public ValueTuple<string, string> ExtractStandardizedDescriptionPosition(string description)
         {
-            // Order matters: the scan stops at the first name found anywhere in the text, so an
-            // earlier, shorter name beats a later, longer one. For example, "Wheel Bearing and Hub
-            // Assembly" is caught by "Wheel Bearing" first. Duplicate names are harmless, because
-            // only the first copy can ever match.
+            // The longest name found anywhere in the text wins, and among names of equal length
+            // the earlier one wins. For example, "Wheel Bearing and Hub Assembly" beats "Wheel
+            // Bearing". Duplicate names are harmless, because only the first copy can ever match.
             string[] array = new string[] { "Control Arm", "Ball Joint", "Sway Bar Link", "Sway Bar", "Strut", "Shock", "Air Suspension", "Inner Tie Rod", "Outer Tie Rod", "CV Axle", "Drive Shaft", "Output Shaft Seal", "Catalytic Converter", "Muffler", "Exhaust Pipe", "Exhaust Manifold", "Resonator", "Flex Pipe", "ABS Module", "ABS Wheel Speed Sensor", "Air Filter", "Alternator", "Antenna", "Axle Shaft", "Backup Camera", "Ball Joint", "Battery", "Blower Motor", "Brake Booster", "Brake Caliper", "Brake Drum", "Brake Light", "Brake Master Cylinder", "Brake Pads", "Brake Rotors", "Brake Wheel Cylinder", "Brake Caliper Bracket", "Parking Brake Shoe", "Parking Brake Switch", "Brake Hardware Kit", "Bumper", "Camshaft", "Carburetor", "Catalytic Converter", "Clutch", "Coil Spring", "Control Module", "Convertible Top", "Crankshaft", "CV Boot", "CV Joint", "Dashboard", "Differential", "Diesel Exhaust Fluid Pump", "Diesel Particulate Filter", "Distributor", "Door Handle", "Door Lock", "ECU", "Electric Fan Motor", "Engine Mount", "Engine Overhaul", "EGR Valve", "Exhaust Bracket", "Exhaust Heat Shield", "Exhaust Manifold", "Exhaust Pipe", "Fan Belt", "Fender", "Flywheel", "Fuel Filter", "Fuel Injector", "Fuel Line", "Fuel Pump", "Fuel Tank", "Fuse Box", "Gauge Cluster", "Gearbox", "Glow Plug", "GPS Unit", "Grill", "Headlight", "Heater Blower Motor", "Heater Core", "Hood Latch", "Horn", "Hub Assembly", "Ignition Coil", "Ignition Switch", "Injector Pump", "Intercooler", "Intake Gasket", "Key Fob", "Leaf Spring", "Master Cylinder", "Muffler", "Oil Filter", "Oil Pan", "Oxygen Sensor", "Parking Brake", "Parking Sensor", "Piston Ring", "Power Steering Pump", "Radiator", "Radiator Fan", "Radiator Hose", "Relay", "Serpentine Belt", "Shock Absorber", "Shifter Cable", "Side Mirror", "Spark Plug", "Starter", "Starter Motor", "Steering Box", "Steering Column", "Steering Knuckle", "Steering Rack", "Steering Wheel", "Suspension Bushing", "Tail Light", "Tailpipe", "Thermostat", "Throttle Body", "Timing Belt", "Timing Chain", "Transfer Case", "Transmission Cooler", "Transmission Fluid", "Transmission Mount", "Transmission Overhaul", "Trunk Latch", "Turbo Hose", "Turbocharger", "Valve Cover", "Water Pump", "Wheel Bearing", "Window Motor", "Window Regulator", "Windshield", "Wiper Blade", "A/C Compressor", "A/C Condenser", "Air Bag", "Clock Spring", "Vacuum Pump", "Vapor Canister Purge Solenoid", "Vapor Canister Purge Solenoid Connector", "Vapor Canister Purge Valve", "Vapor Canister Purge Valve Connector", "Vapor Canister Purge Valve Hose", "Vapor Canister Vent Hose", "Evaporative Emissions System Leak Detection Pump", "Fuel Vapor Leak Detection Pump Connector", "Wheel Lock Set", "Wheel Lug Nut", "Wheel Lug Stud", "Tire Pressure Monitoring System (TPMS) Programmable Sensor", "Tire Pressure Monitoring System (TPMS) Sensor", "Tire Pressure Monitoring System (TPMS) Sensor Service Kit", "Tire Pressure Monitoring System (TPMS) Valve Kit", "A/C Compressor Kit", "A/C Compressor Replacement Service Kit", "A/C Condenser and Receiver Drier Assembly", "A/C Evaporator Core", "A/C Expansion Valve", "A/C Receiver Drier", "A/C Refrigerant Discharge Hose", "A/C Refrigerant Liquid Hose", "A/C Refrigerant Suction Hose", "A/C Service Valve Cap", "A/C System O-Ring and Gasket Kit", "Ambient Air Temperature Sensor", "Cabin Air Filter", "Cabin Air Temperature Sensor", "Blend Door Actuator", "Blower Motor", "Blower Motor Resistor", "Blower Motor Resistor Connector", "Heater Core", "Heater Hose Assembly", "Heater Pipe", "Mode Door Actuator", "Pressure Switch", "Pressure Transducer", "Recirculation Door Actuator", "Accelerator Pedal Sensor", "Brake Pedal Pad", "Cruise Control Distance Sensor Connector", "Door Belt Molding", "Door Latch Assembly", "Door Lock Actuator Motor", "Fender Flare", "Hood Ajar Indicator Switch", "Hood Latch Assembly", "Hood Lift Support", "Hood Release Handle", "Interior Panel Retainer", "Parking Aid Sensor", "Side Window Deflector", "Splash Shield Retainer", "Sun Visor Light Bulb", "Sunroof Motor", "Trailer Hitch", "Trunk Lid Lift Support", "Trunk Lining Retainer", "Trunk Lock Actuator Motor", "Undercar Shield Clip", "4WD Actuator", "CV Axle Assembly", "CV Axle Shaft", "Drive Axle Shaft", "Drive Shaft", "Wheel Bearing and Hub Assembly", "Direct Ignition Coil Boot", "Camshaft Position Sensor", "Crankshaft Position Sensor", "Crankshaft Position Sensor Connector", "Ignition Coil", "Ignition Coil Connector", "Spark Plug", "Rack and Pinion Assembly", "Steering Knuckle", "Steering Shaft", "Steering Tie Rod End", "Strut Mount", "Strut Assembly", "Strut and Coil Spring Assembly", "Stabilizer Bar Bushing Kit", "Lateral Arm", "Clutch Release Bearing and Slave Cylinder Assembly", "Manual Transmission Mount", "Transmission Filter Kit", "Transmission Oil Filter", "Transmission Oil Pan", "Washer Fluid Reservoir", "Wiper Arm", "Windshield Washer Pump", "Park Assist Camera", "Drive Belt Tensioner Assembly", "Drive Belt Idler Pulley", "Fan Assembly", "Radiator Support", "Water Outlet Tube", "Water Outlet", "Thermostat Housing", "Thermostat / Water Outlet Assembly", "Coolant Temperature Sensor", "Coolant Reservoir", "Cylinder Head", "Engine Long Block", "Cylinder Head Gasket", "Intake Manifold", "Harmonic Balancer", "Intake Manifold Gasket", "Engine Oil Filter Adapter", "Engine Oil Pressure Sensor", "Oil Pump", "Chain Tensioner", "Timing Chain", "Timing Chain Kit", "Valve Cover", "Valve Cover Gasket Set", "Variable Valve Timing (VVT) Solenoid", "Distributor", "Wire Set", "Electric Motor", "Battery Pack", "Onboard Charger", "Charge Port", "Charging Cable", "Inverter", "DC-DC Converter", "Power Distribution Unit", "Battery Management System", "Regenerative Braking Controller", "Hybrid Control Module", "Electric Motor Control Unit", "Power Control Unit", "Electric Generator", "Battery Cooling System", "Battery Heating System", "Electric Air Conditioning Compressor", "High Voltage Cables", "High Voltage Connectors", "Electric Drive Motor", "Electric Generator", "Traction Motor", "Motor Controllers", "Power Electronics Controller", "Lithium-ion Battery Pack", "Nickel-Metal Hydride (NiMH) Battery", "Ultra Capacitors", "Battery Cooling System", "Battery Heating System", "High-Voltage Battery Disconnect Unit", "AC Charger", "DC Fast Charger", "Wireless Charging Receiver", "Charge Port Door Actuator", "Charge Port Door Lock", "Inverter (DC to AC)", "Converter (AC to DC)", "DC-DC Converter", "Power Distribution Unit (PDU)", "Onboard Charger", "Vehicle Control Unit (VCU)", "Hybrid Control Module (HCM)", "Energy Management System (EMS)", "Battery Control Module (BCM)", "Motor Control Module (MCM)", "Regenerative Braking Controller", "Brake Blending System", "Energy Recovery System", "Electric Coolant Pump", "Electric Heating Element", "Electric A/C Compressor", "Thermal Management Unit", "High Voltage Junction Box", "High Voltage Cables", "High Voltage Connectors", "High Voltage Relays", "Electric Power Steering (EPS)", "Electric Oil Pump", "Electric Water Pump", "E-Pump (Electronic Pump)", "E-Drive Axle", "Electric Parking Brake (EPB)", "Electric Vacuum Pump" };
             // "Front" is tested before "Rear", so text naming both gives "Front".
             string[] array2 = new string[] { "Front", "Rear" };
@@ -40,24 +39,24 @@ namespace VIP
                 string text3 = array3[num];
                 // This is a case-insensitive substring test, not a word test, so a name inside a
                 // longer word still counts.
-                if (description.IndexOf(text3, StringComparison.OrdinalIgnoreCase) >= 0)
+                if (description.IndexOf(text3, StringComparison.OrdinalIgnoreCase) >= 0 && (text == "none" || text3.Length > text.Length))
                 {
                     text = text3;
-                    break;
                 }
             }
-            // These overrides run after the list scan and replace its result. "pad" and "rotor"
-            // are bare substrings, so any text containing them becomes a brake item, whatever the
-            // list matched. For example, "Brake Pads Rotors" gives "Brake Pads AND Rotors".
-            if (description.IndexOf("pad", StringComparison.OrdinalIgnoreCase) >= 0 && description.IndexOf("rotor", StringComparison.OrdinalIgnoreCase) >= 0)
+            // These overrides run after the list scan. "pad" and "rotor" are bare substrings, so
+            // text containing them becomes a brake item when the list found nothing or only brake
+            // pads or rotors. For example, "Brake Pads Rotors" gives "Brake Pads AND Rotors".
+            bool flag = text == "none" || text == "Brake Pads" || text == "Brake Rotors";
+            if (flag && description.IndexOf("pad", StringComparison.OrdinalIgnoreCase) >= 0 && description.IndexOf("rotor", StringComparison.OrdinalIgnoreCase) >= 0)
             {
                 text = "Brake Pads AND Rotors";
             }
-            else if (description.IndexOf("pad", StringComparison.OrdinalIgnoreCase) >= 0)
+            else if (flag && description.IndexOf("pad", StringComparison.OrdinalIgnoreCase) >= 0)
             {
                 text = "Brake Pads";
             }
-            else if (description.IndexOf("rotor", StringComparison.OrdinalIgnoreCase) >= 0)
+            else if (flag && description.IndexOf("rotor", StringComparison.OrdinalIgnoreCase) >= 0)
             {
                 text = "Brake Rotors";
             }
@@ -107,6 +106,8 @@ namespace VIP
             return new ValueTuple<string, string>(text, text2);
         }
 
+    private bool searchPending;
+
     /// <summary>
     /// The search text is normalized on the UI thread before the worker starts, because the worker
     /// reads LaborGuide.Description and Position.
@@ -114,9 +115,17 @@ namespace VIP
     public void Get_Data_By_Description()
         {
             // LaborGuide is replaced on every search. If the worker is already busy, this search
-            // is not queued: the fields are still overwritten, and the running request may send
-            // either the old or the new values depending on when it reads them.
+            // waits and runs again, with the text then in the box, once the current one finishes.
+            if (this.BackgroundWorker_Get_LaborGuide_Data.IsBusy)
+            {
+                this.searchPending = true;
+                return;
+            }
             this.LaborGuide = new Class_PartsLabor();
+            if (!this.BackgroundWorker_Update_LaborGuide_Data.IsBusy)
+            {
+                this.Selected_LaborGuide_Entry = new LaborGuideEntry();
+            }
             this.Vehicle = My.MyProject.Forms.Form_main.Vehicle;
             string text = this.TextBox_Search_PartNumber.Text.Trim();
             var valueTuple = ExtractStandardizedDescriptionPosition(text);
@@ -132,13 +141,11 @@ namespace VIP
         }
 
         /// <summary>
-        /// Runs off the UI thread. e.Result is always a string here: either the response body or an
-        /// exception message. RunWorkerCompleted tells them apart only by whether the JSON parses.
+        /// Runs off the UI thread. e.Result is the response body as a string, or the exception
+        /// itself when the request fails. RunWorkerCompleted parses only string results.
         /// </summary>
         private void BackgroundWorker_Get_LaborGuide_Data_DoWork(object sender, DoWorkEventArgs e)
         {
-            this.Selected_LaborGuide_Entry = new LaborGuideEntry();
-
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
             // Only the first six VIN characters are sent, and only for a full 17-character VIN.
@@ -169,28 +176,27 @@ namespace VIP
             try
             {
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                // The field values are joined in as they stand, with no escaping, so an '&' or '='
-                // inside a value changes how the form body splits.
+                // Each field value is URL encoded before it is joined into the form body.
                 string text3 = string.Concat(new string[]
                 {
                     "Auth=",
-                    this.Authentication.Encrpted_Password,
+                    WebUtility.UrlEncode(this.Authentication.Encrpted_Password),
                     "&VIN=",
-                    text,
+                    WebUtility.UrlEncode(text),
                     "&Year=",
-                    this.Vehicle.Year,
+                    WebUtility.UrlEncode(this.Vehicle.Year),
                     "&Make=",
-                    this.Vehicle.Make,
+                    WebUtility.UrlEncode(this.Vehicle.Make),
                     "&Model=",
-                    this.Vehicle.Model,
+                    WebUtility.UrlEncode(this.Vehicle.Model),
                     "&Engine=",
-                    empty,
+                    WebUtility.UrlEncode(empty),
                     "&Description=",
-                    this.LaborGuide.Description,
+                    WebUtility.UrlEncode(this.LaborGuide.Description),
                     "&Position=",
-                    this.LaborGuide.Position,
+                    WebUtility.UrlEncode(this.LaborGuide.Position),
                     "&SubID=",
-                    this.ShopSetup.SUBID
+                    WebUtility.UrlEncode(this.ShopSetup.SUBID)
                 });
                 HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(My.MySettingsProperty.Settings.LaborGuide_Server + "/apps/Punch-out/Carfax/getdata_by_category_search.php");
                 // The Basic header is built from the same credential pair that the Auth field also
@@ -198,34 +204,39 @@ namespace VIP
                 string text5 = Convert.ToBase64String(Encoding.ASCII.GetBytes(this.Authentication.Encrpted_Username + ":" + this.Authentication.Encrpted_Password));
                 httpWebRequest.Headers[HttpRequestHeader.Authorization] = string.Format("Basic {0}", text5);
                 httpWebRequest.Method = "POST";
-                // The body is encoded as ASCII, so any non-ASCII character in a vehicle field or
-                // description reaches the server as '?'.
+                // The body is encoded as ASCII; the field values are already URL encoded as UTF-8.
                 byte[] bytes = Encoding.ASCII.GetBytes(text3);
                 httpWebRequest.ContentType = "application/x-www-form-urlencoded";
                 httpWebRequest.ContentLength = (long)bytes.Length;
-                // Network and HTTP failures land in this inner catch, and their message becomes
-                // the result text. The outer MySqlException catch only sees what this inner one
+                // Network and HTTP failures land in this inner catch, and the exception itself
+                // becomes the result. The outer MySqlException catch only sees what this inner one
                 // lets through.
                 try
                 {
-                    Stream requestStream = httpWebRequest.GetRequestStream();
-                    requestStream.Write(bytes, 0, bytes.Length);
-                    requestStream.Close();
-                    HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
-                    Console.WriteLine(httpWebResponse.StatusDescription);
-                    Stream responseStream = httpWebResponse.GetResponseStream();
-                    StreamReader streamReader = new StreamReader(responseStream);
-                    string empty2 = streamReader.ReadToEnd();
-                    streamReader.Close();
-                    responseStream.Close();
-                    httpWebResponse.Close();
-                    e.Result = empty2.ToString();
+                    using (Stream requestStream = httpWebRequest.GetRequestStream())
+                    {
+                        requestStream.Write(bytes, 0, bytes.Length);
+                        requestStream.Close();
+                    }
+                    using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
+                    {
+                        Console.WriteLine(httpWebResponse.StatusDescription);
+                        using (Stream responseStream = httpWebResponse.GetResponseStream())
+                        using (StreamReader streamReader = new StreamReader(responseStream))
+                        {
+                            string empty2 = streamReader.ReadToEnd();
+                            streamReader.Close();
+                            responseStream.Close();
+                            httpWebResponse.Close();
+                            e.Result = empty2.ToString();
+                        }
+                    }
                 }
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
                     Exception ex2 = ex;
-                    e.Result = ex2.Message;
+                    e.Result = ex2;
                     ProjectData.ClearProjectError();
                 }
             }
@@ -342,9 +353,9 @@ namespace VIP
                                 listViewItem3.SubItems[5].ForeColor = global::System.Drawing.Color.MediumSeaGreen;
                                 listViewItem3.SubItems[6].ForeColor = global::System.Drawing.Color.PaleVioletRed;
                                 // Column 9 is green when the current vehicle's engine text
-                                // contains the normalized engine, and violet otherwise. The test
-                                // uses the vehicle's raw engine text, which is not normalized.
-                                if (this.Vehicle.Engine.ToString().Contains(text3) | Operators.CompareString(this.Vehicle.Engine.ToString(), text3, false) == 0)
+                                // contains the normalized engine, and violet otherwise. The
+                                // vehicle's engine text is upper-cased and its " L" joined first.
+                                if (Strings.UCase(this.Vehicle.Engine.ToString()).Replace(" L", "L").Contains(text3) | Operators.CompareString(Strings.UCase(this.Vehicle.Engine.ToString()).Replace(" L", "L"), text3, false) == 0)
                                 {
                                     listViewItem3.SubItems[9].ForeColor = global::System.Drawing.Color.MediumSeaGreen;
                                 }
@@ -388,11 +399,11 @@ namespace VIP
                 }
                 else
                 {
-                    // This branch runs only for a null or non-string result, because DoWork always
-                    // stores a string. Calling ToString on a null result throws into the catch
+                    // This branch runs for a failed request, whose result is the exception, and
+                    // for a null result. Calling ToString on a null result throws into the catch
                     // below.
                     this.Label_Notification.ForeColor = global::System.Drawing.Color.Crimson;
-                    this.Label_Notification.Text = "An error occurred: " + e.Result.ToString();
+                    this.Label_Notification.Text = "An error occurred: " + (e.Result is Exception ? ((Exception)e.Result).Message : e.Result.ToString());
                     Console.WriteLine("BackgroundWorker_Get_LaborGuide_Data Results: An error occurred.");
                     this.Timer_ClearNotification.Start();
                 }
@@ -406,6 +417,11 @@ namespace VIP
                 Console.WriteLine("BackgroundWorker_Get_LaborGuide_Data Results: " + ex2.Message);
                 this.Timer_ClearNotification.Start();
                 ProjectData.ClearProjectError();
+            }
+            if (this.searchPending)
+            {
+                this.searchPending = false;
+                this.Get_Data_By_Description();
             }
         }
 
@@ -454,29 +470,29 @@ namespace VIP
         }
 
         /// <summary>
-        /// Runs off the UI thread. Like the search, it always leaves a string in e.Result: the
-        /// response body or an exception message.
+        /// Runs off the UI thread. It always leaves a string in e.Result: the response body or
+        /// an exception message.
         /// </summary>
         private void BackgroundWorker_Update_LaborGuide_Data_DoWork(object sender, DoWorkEventArgs e)
         {
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             try
             {
-                // Values are joined without escaping, as in the search request.
+                // Each field value is URL encoded, as in the search request.
                 string text = string.Concat(new string[]
                 {
                     "Auth=",
-                    this.Authentication.Encrpted_Password,
+                    WebUtility.UrlEncode(this.Authentication.Encrpted_Password),
                     "&ID=",
-                    this.Selected_LaborGuide_Entry.ID,
+                    WebUtility.UrlEncode(this.Selected_LaborGuide_Entry.ID),
                     "&SubID=",
-                    this.Selected_LaborGuide_Entry.SubID,
+                    WebUtility.UrlEncode(this.Selected_LaborGuide_Entry.SubID),
                     "&ThumbsUp=",
                     this.Selected_LaborGuide_Entry.ThumbsUp,
                     "&ThumbsDown=",
                     this.Selected_LaborGuide_Entry.ThumbsDown,
                     "&Hours=",
-                    this.Selected_LaborGuide_Entry.Hours
+                    WebUtility.UrlEncode(this.Selected_LaborGuide_Entry.Hours)
                 });
                 HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(My.MySettingsProperty.Settings.LaborGuide_Server + "/apps/Punch-out/Carfax/update_laborguide.php");
                 string text2 = Convert.ToBase64String(Encoding.ASCII.GetBytes(this.Authentication.Encrpted_Username + ":" + this.Authentication.Encrpted_Password));
