@@ -559,6 +559,9 @@ namespace VIP
                 Load_Icons();
             }
             CenterToScreen();
+            imageList2.Dispose();
+            imageList1.Dispose();
+            graphicsObject.Dispose();
         }
 
         public void Load_Icons()
