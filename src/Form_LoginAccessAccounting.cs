@@ -528,6 +528,7 @@ namespace VIP
             Graphics g = CreateGraphics();
             ImageList img_list = new ImageList();
             ImageList img_list2 = new ImageList();
+            g.Dispose();
 
             if (Conversions.ToBoolean(Module_Resolution.Adjust_Form_Resolution(this)) == true)
             {
@@ -602,6 +603,7 @@ namespace VIP
         }
         private void Button_SignIn_Click_(object sender, EventArgs e)
         {
+            User = new Users();
             User.Passcode = this.TextBox_Passcode.Text.Trim();
 
             if (!BackgroundWorker_Login.IsBusy)
@@ -1101,16 +1103,16 @@ namespace VIP
 
                 if (File.Exists(imagePath1))
                 {
-                    Image picture = Image.FromFile(imagePath1);
-                    Module_Keyboard_Status.DrawInitialsInCircle_WithImage(PictureBox_SW, VIP.My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter.Name, Color.White, picture, Scale_Form);
+                    using (Image picture = Image.FromFile(imagePath1))
+                        Module_Keyboard_Status.DrawInitialsInCircle_WithImage(PictureBox_SW, VIP.My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter.Name, Color.White, picture, Scale_Form);
                     VIP.My.MyProject.Forms.Form_MainContainer.SW_tooltip.SetToolTip(PictureBox_SW, VIP.My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter.Name);
                 }
                 else if (File.Exists(imagePath2))
                 {
 
 
-                    Image picture = Image.FromFile(imagePath2);
-                    Module_Keyboard_Status.DrawInitialsInCircle_WithImage(PictureBox_SW, VIP.My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter.Name, Color.White, picture, Scale_Form);
+                    using (Image picture = Image.FromFile(imagePath2))
+                        Module_Keyboard_Status.DrawInitialsInCircle_WithImage(PictureBox_SW, VIP.My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter.Name, Color.White, picture, Scale_Form);
                     VIP.My.MyProject.Forms.Form_MainContainer.SW_tooltip.SetToolTip(PictureBox_SW, VIP.My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter.Name);
                 }
                 else
