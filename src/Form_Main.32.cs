@@ -402,7 +402,7 @@ namespace VIP
                                             // description, and any "DUR / " prefix is dropped. For
                                             // example, "Front Rotor" becomes "Front Pads &
                                             // Rotors".
-                                            PartsLabor.DescriptionOnly = PartsLabor.DescriptionOnly.Replace("Rotors", "Pads & Rotors").Replace("Rotor", "Pads & Rotors").Replace("DUR / ", "").Trim();
+                                            PartsLabor.DescriptionOnly = PartsLabor.DescriptionOnly.Replace("Rotors", "Rotor").Replace("Rotor", "Pads & Rotors").Replace("DUR / ", "").Trim();
                                         }
 
                                         Prepare_Labor_Auto(PartsLabor.DescriptionOnly);
@@ -900,8 +900,9 @@ namespace VIP
                     // frmmain_AddParts_DescriptionOnly: show
                     ListDescriptionAutoComplete.Clear();
                     ListviewEx_Description.Items.Clear();
-                    if (!BackgroundWorker_Find_Fee_LoadSearch.IsBusy)
+                    if (!BackgroundWorker_Find_Fee_LoadSearch.IsBusy && Operators.CompareString(Description_From_Search, TextBox_Description_Parts.Text.Trim(), false) != 0)
                     {
+                        Description_From_Search = TextBox_Description_Parts.Text.Trim();
                         BackgroundWorker_Find_Fee_LoadSearch.RunWorkerAsync();
                     }
                 }
