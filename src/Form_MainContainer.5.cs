@@ -80,8 +80,8 @@ namespace VIP
         }
 
         /// <summary>
-        /// With the same container name this returns the key pair that GenKey_SaveInContainer
-        /// stored. ToXmlString(true) includes the private parameters.
+        /// With the same container name this shows the key that GenKey_SaveInContainer stored.
+        /// ToXmlString(false) gives only the public parameters, so no private key is shown.
         /// </summary>
         static void GetKeyFromContainer(string containerName)
         {
@@ -95,7 +95,7 @@ namespace VIP
             using (var rsa = new System.Security.Cryptography.RSACryptoServiceProvider(cp))
             {
                 Console.WriteLine($"Key retrieved from container : \\n {rsa.ToXmlString(false)}");
-                _ = Interaction.MsgBox(rsa.ToXmlString(true), MsgBoxStyle.OkOnly);
+                _ = Interaction.MsgBox(rsa.ToXmlString(false), MsgBoxStyle.OkOnly);
             }
         }
 
@@ -286,6 +286,7 @@ namespace VIP
             catch (Exception ex)
             {
                 Console.WriteLine("ERROR: " + ex.Message);
+                _ = Interaction.MsgBox("ERROR: " + ex.Message, MsgBoxStyle.Critical);
             }
         }
 
@@ -648,7 +649,12 @@ namespace VIP
         /// </summary>
         public void Reset_MainContainer_Form()
         {
+            var oldControls = Controls.Cast<Control>().Where(c => !(c is MdiClient)).ToList();
             Controls.Clear();
+            foreach (var oldControl in oldControls)
+            {
+                oldControl.Dispose();
+            }
             InitializeComponent();
             Adjust_Resolution();
             Disable_File_Menu();
