@@ -51,8 +51,9 @@ namespace VIP
             else
             {
                 // With no second screen, the in-app calendar is loaded and the table is hidden.
-                // Show_Calendar_table still runs at the end of this method and shows it again.
+                // The method then returns, so no separate window or notice is shown.
                 this.Load_Calendar();
+                return;
             }
 
             // Maximized is set after Location, so the window fills the working area of the screen
