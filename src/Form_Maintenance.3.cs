@@ -175,11 +175,15 @@ namespace VIP
                                 // The date is reformatted only when it parses. Any other text is
                                 // shown and stored as it was read, and Load_Data then skips
                                 // colouring it.
+                                string xServiceDate = xString;
                                 if (Information.IsDate(xString))
                                 {
-                                    // The invariant culture keeps the month/day order fixed, so
-                                    // Load_Data can parse the stored text back with IsDate.
-                                    xString = Convert.ToDateTime(xString).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+                                    // The shown text keeps the month/day order fixed. The stored
+                                    // service date uses the current culture, so Load_Data can
+                                    // parse it back with IsDate.
+                                    DateTime xClosed = Convert.ToDateTime(xString);
+                                    xString = xClosed.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+                                    xServiceDate = xClosed.ToString("d", CultureInfo.CurrentCulture);
                                 }
 
                                 // Builds the label text shown for this service. A Mileage_Out of
@@ -191,7 +195,7 @@ namespace VIP
                                     SearchTerm = xxx,
                                     Results = rs,
                                     Mileage = dataReader.GetValue(dataReader.GetOrdinal("Mileage_Out")).ToString(),
-                                    LastServiceDate = xString
+                                    LastServiceDate = xServiceDate
                                 };
 
                                 Last_Invoice_Record_List.Add(xC);
@@ -235,6 +239,17 @@ namespace VIP
         {
             DateTime Today = DateTime.Now;
             return Conversions.ToString((ExpiresOn - Today).Days);
+        }
+        private bool Is_AntiFreeze_Newer(string CoolantDate)
+        {
+            foreach (var xRecord in Last_Invoice_Record_List)
+            {
+                if (Operators.CompareString(xRecord.SearchTerm, "ANTI FREEZE", false) == 0 && (!Information.IsDate(CoolantDate) || (Information.IsDate(xRecord.LastServiceDate) && Convert.ToDateTime(xRecord.LastServiceDate) >= Convert.ToDateTime(CoolantDate))))
+                {
+                    return true;
+                }
+            }
+            return false;
         }
         private void BackgroundWorker_ReadData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -302,7 +317,10 @@ namespace VIP
             // Stopping first makes the reload one-shot; otherwise the timer would rerun Load_Data
             // on every tick.
             Timer_ReLoad.Stop();
-            Load_Data();
+            if (!this.BackgroundWorker_ReadData.IsBusy)
+            {
+                Load_Data();
+            }
         }
         public void Load_Data()
         {
@@ -418,7 +436,7 @@ namespace VIP
                         }
                     }
                 }
-                else if (Operators.CompareString(Last_Invoice_Record_List[x].SearchTerm, "COOLANT", false) == 0)
+                else if (Operators.CompareString(Last_Invoice_Record_List[x].SearchTerm, "COOLANT", false) == 0 && !Is_AntiFreeze_Newer(Last_Invoice_Record_List[x].LastServiceDate))
                 {
                     LinkLabel3.Text = Last_Invoice_Record_List[x].Results;
                     string xDate = Last_Invoice_Record_List[x].LastServiceDate;
