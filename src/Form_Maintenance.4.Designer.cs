@@ -797,7 +797,7 @@ namespace VIP
 					Cost = Strings.Format((object)0, "0.00"),
 					Core = Strings.Format((object)0, "0.00"),
 					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
-					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(2)),
+					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(1)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.PartsTax,
 					Total_Cost = Strings.Format((object)0, "0.00"),
