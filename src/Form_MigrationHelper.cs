@@ -140,7 +140,8 @@ namespace VIP
                 // produces. This also avoids quoting the braces and pipes on the command line.
                 string encodedCommand = Convert.ToBase64String(Encoding.Unicode.GetBytes(unpinCommand));
 
-                var process = Process.Start(new ProcessStartInfo
+                string error;
+                using (var process = Process.Start(new ProcessStartInfo
                 {
                     FileName = "powershell.exe",
                     Arguments = $"-NoProfile -ExecutionPolicy Bypass -EncodedCommand {encodedCommand}",
@@ -148,11 +149,12 @@ namespace VIP
                     RedirectStandardOutput = true,
                     RedirectStandardError = true,
                     CreateNoWindow = true
-                });
-
-                string output = process.StandardOutput.ReadToEnd();
-                string error = process.StandardError.ReadToEnd();
-                process.WaitForExit();
+                }))
+                {
+                    string output = process.StandardOutput.ReadToEnd();
+                    error = process.StandardError.ReadToEnd();
+                    process.WaitForExit();
+                }
 
                 if (!string.IsNullOrEmpty(error))
                 {
@@ -173,7 +175,16 @@ namespace VIP
         {
             // rmdir /s removes the whole tree and /q suppresses the confirmation prompt, so the
             // hidden script never waits for input.
+            int pid;
+            using (var current = Process.GetCurrentProcess())
+            {
+                pid = current.Id;
+            }
             string batContent = "@echo off" + Environment.NewLine
+                + ":wait" + Environment.NewLine
+                + "timeout /t 1 /nobreak >nul" + Environment.NewLine
+                + "tasklist /FI \"PID eq " + pid + "\" /NH | find \"" + pid + "\" >nul" + Environment.NewLine
+                + "if not errorlevel 1 goto wait" + Environment.NewLine
                 + "REM Delete the 2.0 folder after the application is closed" + Environment.NewLine
                 + "rmdir /s /q \"%LocalAppData%\\Apps\\2.0\"";
 
@@ -211,6 +222,7 @@ namespace VIP
                 {
                     BackgroundWorker_DeleteShortCut_UnPinShortCut.RunWorkerAsync();
                 }
+                return;
             }
             else
             {
@@ -287,6 +299,7 @@ namespace VIP
                     catch (Exception ex)
                     {
                         Label_Notification.Text = "Failed to start the installation: " + ex.Message;
+                        throw;
                     }
 
                     Label_Notification.Text = "Installation started successfully.";
