@@ -481,10 +481,9 @@ public partial class Form_NewPayment : Form
 	private void BackgroundWorker_Read_FleetStatement_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 	{
 		// A zero count means the customer has no open statement, so confirming creates a new one;
-		// a positive count shows the open statement's totals. An error message string converts to
-		// 0 under Conversion.Val only when it does not start with digits, so the zero branch can
-		// also be reached on failure.
-		if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) == 0.0)
+		// a positive count shows the open statement's totals. An error message string is not a
+		// count, so it never reaches the zero branch.
+		if (e.Result is int && Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) == 0.0)
 		{
 			Button_Confirm.Enabled = true;
 			NewFleet_Statement = true;
