@@ -367,6 +367,9 @@ namespace VIP
                     }
 
                     // Save Payment Now
+                    // Nothing is kept unless every write below succeeds: closing the connection
+                    // before the Commit rolls the transaction back.
+                    var transaction = con.BeginTransaction();
                     string sqlAux;
                     sqlAux = "INSERT INTO invoice_payments(InvoiceID,Merchant_PaymentID,Merchant,PaymentMethod,Amount,CashChange,CheckNumber,Card,EntryMethod,Last4Digits,AuthNumber,FingerPrint,AID,Memo,DatePaid,TimePaid,Status) VALUES(@InvoiceID,@Merchant_PaymentID,@Merchant,@PaymentMethod,@Amount,@CashChange,@CheckNumber,@Card,@EntryMethod,@Last4Digits,@AuthNumber,@FingerPrint,@AID,@Memo,@DatePaid,@TimePaid,@Status); SELECT LAST_INSERT_ID()";
                     var cmd2 = new MySql.Data.MySqlClient.MySqlCommand(sqlAux, con);
@@ -440,6 +443,7 @@ namespace VIP
                     cmd1.Parameters.AddWithValue("@TimeCreated", Activity.TimeCreated);
                     cmd1.Parameters.AddWithValue("@Status", Activity.Status);
                     cmd1.ExecuteScalar();
+                    transaction.Commit();
                     con.Close();
                 }
                 catch (MySql.Data.MySqlClient.MySqlException errMySql)
@@ -521,6 +525,8 @@ namespace VIP
             else
             {
                 Console.WriteLine("BackgroundWorker_WritePayment Error: " + e.Result);
+                Label_Notification.ForeColor = Color.Red;
+                Label_Notification.Text = "Payment was not saved: " + Conversions.ToString(e.Result);
             }
         }
 
