@@ -65,6 +65,9 @@ namespace VIP
                         }
                     }
 
+                    // Nothing is kept unless every write below succeeds: closing the connection
+                    // before the Commit rolls the transaction back.
+                    var transaction = conn.BeginTransaction();
                     string preparedPayment = "INSERT INTO fleet_payments"
                         + "" + "(SMT_ID,Merchant_PaymentID,Merchant, PaymentMethod,Amount,CashChange,CheckNumber,Card,EntryMethod,Last4Digits,AuthNumber,FingerPrint,AID,Memo,DatePaid,TimePaid)"
                         + "" + " VALUES"
@@ -148,7 +151,7 @@ namespace VIP
                                         // Only the amount actually applied to this invoice is
                                         // taken off the running total. An amount of exactly 0 then
                                         // ends the loop below.
-                                        tmp_Total_Payments = Conversion.Val(tmp_Total_Payments) - Conversion.Val(Amount);
+                                        tmp_Total_Payments = Convert.ToDouble(Convert.ToDecimal(Conversion.Val(tmp_Total_Payments)) - Convert.ToDecimal(Conversion.Val(Amount)));
                                         // One joined UPDATE writes both the invoice row and its
                                         // statement row. It strips '*' from TechAssigned, and the
                                         // WHERE clause limits it to this statement and this
@@ -190,10 +193,9 @@ namespace VIP
                                         cmd.Parameters.AddWithValue("@SMT_ID", Conversions.ToString(Conversion.Val(Fleet_Statement.SMT_ID)));
                                         cmd.Parameters.AddWithValue("@InvoiceID", Conversions.ToString(Conversion.Val(Invoice.InvoiceID)));
                                         cmd.ExecuteNonQuery();
-                                        // Compares a double to 0 exactly. A remainder that ends up
-                                        // as a tiny non-zero fraction keeps the loop going. The
-                                        // next invoice then gets a partial payment of that
-                                        // fraction.
+                                        // Compares a double to 0 exactly. The subtraction above is
+                                        // done in decimal, so a payment that covers the balances
+                                        // exactly leaves 0 and ends the loop.
                                         if (Conversion.Val(tmp_Total_Payments) == 0d)
                                             break;
                                     }
@@ -291,6 +293,7 @@ namespace VIP
                     }
                     else
                         e.Result = "Error: Adding  Fleet payment";
+                    transaction.Commit();
                     conn.Close();
                 }
 
