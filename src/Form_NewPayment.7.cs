@@ -127,7 +127,7 @@ namespace VIP
         /// </summary>
         private void BackgroundWorker_Check_If_PaymentID_Exist_Fleet_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) == 1d)
+            if (e.Error == null && Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) == 1d)
             {
                 // Both comparisons are case-sensitive, and the non-short-circuit & evaluates both
                 // of them.
@@ -360,6 +360,9 @@ namespace VIP
                 {
                     cnn.Open();
                     Command.Connection = cnn;
+                    // Nothing is kept unless every write below succeeds: closing the connection
+                    // before the Commit rolls the transaction back.
+                    var transaction = cnn.BeginTransaction();
                     // Both IDs must match, so only the row loaded by the pending check is updated.
                     Command.CommandText = "UPDATE fleet_payments SET Merchant = @Merchant,PaymentMethod = @PaymentMethod,Card = @Card,Last4Digits = @Last4Digits,AuthNumber = @AuthNumber,FingerPrint = @FingerPrint,AID = @AID,DatePaid = @DatePaid,TimePaid = @TimePaid,Status = @Status WHERE Merchant_PaymentID = @Merchant_PaymentID AND SMT_PaymentID = @SMT_PaymentID";
                     Add_Text_Parameter(Command, "@Merchant", TTP_Payment_Fleet.Merchant);
@@ -402,7 +405,7 @@ namespace VIP
                                 e.Result = InvoicePayment_ID;
                                 if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) > 0d)
                                 {
-                                    Amount = Conversion.Val(Amount) - Conversion.Val(Amt_ToApply);
+                                    Amount = Convert.ToDouble(Convert.ToDecimal(Conversion.Val(Amount)) - Convert.ToDecimal(Conversion.Val(Amt_ToApply)));
                                     // The join lets one statement update both the invoice and its
                                     // fleet statement. The statement fields get the same values on
                                     // every pass, so repeating them per invoice changes nothing
@@ -473,6 +476,7 @@ namespace VIP
                     Add_Text_Parameter(NotificationCommand, "@Type", Notification.Type);
                     Add_Text_Parameter(NotificationCommand, "@Status", Notification.Status);
                     NotificationCommand.ExecuteScalar();
+                    transaction.Commit();
                     cnn.Close();
                 }
                 catch (MySqlException ex)
