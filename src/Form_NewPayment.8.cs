@@ -292,8 +292,8 @@ namespace VIP
 
         private void BackgroundWorker_Check_IF_AutoReminder_Exits_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Preset to "0" so that a failure which is not a MySqlException is still seen as "not
-            // ready" by the completed handler.
+            // Preset to "0", "not ready" for the completed handler. A failure which is not a
+            // MySqlException reaches that handler as e.Error instead.
             e.Result = "0";
             using MySqlConnection mySqlConnection = new MySqlConnection(_ServerString_vip);
             List<string> ListAppointments = default(List<string>);
@@ -404,7 +404,7 @@ namespace VIP
                     }
                     mySqlConnection.Close();
                     // The completed handler treats "1" as success. A MySqlException puts its
-                    // message here instead, and any other exception leaves the preset "0".
+                    // message here instead.
                     e.Result = "1";
                 }
                 catch (MySqlException ex4)
@@ -426,6 +426,11 @@ namespace VIP
 
         private void BackgroundWorker_Check_IF_AutoReminder_Exits_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                Console.WriteLine("Error: " + e.Error.Message);
+                return;
+            }
             // Any result other than "1" is logged as an error, and the lists stay as they were
             // before filtering.
             if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(e.Result), "1", TextCompare: false))
