@@ -66,6 +66,7 @@ namespace VIP
                 var ex1 = ex;
                 result = ex1.Message;
                 ProjectData.ClearProjectError();
+                PrintDocument_PayStub.PrinterSettings = new PrinterSettings() { PrinterName = DefaultPrinter, PrintToFile = false };
                 return result;
             }
 
@@ -103,7 +104,7 @@ namespace VIP
             }
 
             // Fonts
-            var Font1 = new Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Bold, GraphicsUnit.Point);
+            Font Font1;
             // Copperplate is the fallback for any unknown font name, and the size scales with the
             // company name's length.
             if (ShopSetup.FontName == "Copperplate Gothic")
@@ -240,6 +241,18 @@ namespace VIP
             e.Graphics.DrawString("Page: 1  |   Printed On: " + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"), Font3, Brushes.Black, 50f, 1030f);
             // The stub always fits on one page, so printing stops after this call.
             e.HasMorePages = false;
+            Font1.Dispose();
+            Font2.Dispose();
+            Font3.Dispose();
+            Font7.Dispose();
+            Font8.Dispose();
+            FontCustomerTitle.Dispose();
+            Font9.Dispose();
+            Font10.Dispose();
+            pen13.Dispose();
+            penIn.Dispose();
+            pen14.Dispose();
+            SalesBrush.Dispose();
         }
 
         private void Button_PrintWorkflow_Click(object sender, EventArgs e)
