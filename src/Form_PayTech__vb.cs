@@ -107,7 +107,7 @@ namespace VIP
             Payroll.User_Type = Selected_User.UserType;
             Payroll.Rate = Strings.Format(Conversion.Val(TextBox_RegRate.Text), "0.00");
             Payroll.Reg_Hours = Conversions.ToString(Conversion.Val(TextBox_RegHours.Text));
-            Payroll.OT_Rate = Strings.Format(Conversion.Val(TextBox_RegRate.Text), "0.00");
+            Payroll.OT_Rate = Strings.Format(Conversion.Val(TextBox_OtRate.Text), "0.00");
             Payroll.OT_Hours = Conversions.ToString(Conversion.Val(TextBox_OtHours.Text));
             Payroll.Sick_Pay = Conversions.ToString(Conversion.Val(TextBox_SickHours.Text));
             Payroll.Vacation_Pay = Conversions.ToString(Conversion.Val(TextBox_VacationHours.Text));
@@ -539,6 +539,14 @@ namespace VIP
                 }
 
                 pdf_file = pdfile_path(RuntimeHelpers.GetObjectValue(sender), e);
+                if (pdf_file == null || !pdf_file.StartsWith("P.S_"))
+                {
+                    if (pdf_file != null)
+                    {
+                        Interaction.MsgBox(pdf_file, MsgBoxStyle.Information, "Printing Error:");
+                    }
+                    return;
+                }
                 strfilename = strPath + @"\TALRONORFolder\Temp\" + pdf_file + ".pdf";
                 // Resetting the default instance gives each preview a new form.
                 My.MyProject.Forms.Form_PrintPreview = null;
@@ -582,6 +590,14 @@ namespace VIP
                 }
 
                 pdf_file = pdfile_path(RuntimeHelpers.GetObjectValue(sender), e);
+                if (pdf_file == null || !pdf_file.StartsWith("P.S_"))
+                {
+                    if (pdf_file != null)
+                    {
+                        Interaction.MsgBox(pdf_file, MsgBoxStyle.Information, "Printing Error:");
+                    }
+                    return;
+                }
                 strfilename = strPath + @"\TALRONORFolder\Temp\" + pdf_file + ".pdf";
                 My.MyProject.Forms.Form_PrintPreview = null;
                 My.MyProject.Forms.Form_PrintPreview.InitializeBrowser("about:blank");
