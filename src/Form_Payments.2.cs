@@ -365,9 +365,11 @@ namespace VIP
                 // a numeric string. For example "1.5" gives 15 pt, and a non-numeric value gives a
                 // 0 size, which makes Font throw.
                 Font font = new Font("Microsoft Sans Serif", (float)(10d * Conversion.Val(AdjustFont)));
-                // The second Font replaces the first without disposing it, and only the bold one
-                // is disposed in the finally block.
+                // The second Font replaces the first, which is disposed once its size is read, and
+                // the bold one is disposed in the finally block.
+                Font regularFont = font;
                 font = new Font("Microsoft Sans Serif", font.SizeInPoints, FontStyle.Bold);
+                regularFont.Dispose();
 
                 sf.LineAlignment = StringAlignment.Center;
                 try
@@ -399,6 +401,7 @@ namespace VIP
 
                 // The focus rectangle is drawn only on selected rows.
                 e.DrawFocusRectangle();
+                Font_Listview_Items.Dispose();
             }
 
             // In Details view the text is drawn per cell by DrawSubItem, so drawing it here as
@@ -432,12 +435,11 @@ namespace VIP
                             break;
                         }
 
-                    // A left-aligned header still gets a Far StringFormat alignment. That only
-                    // matters on the DrawString path, while the DrawText path uses the flags set
-                    // here.
+                    // The StringFormat is used on the DrawString path and the flags on the
+                    // DrawText path, so both keep the header's alignment.
                     case HorizontalAlignment.Left:
                         {
-                            sf.Alignment = StringAlignment.Far;
+                            sf.Alignment = StringAlignment.Near;
                             flags = TextFormatFlags.VerticalCenter;
                             break;
                         }
@@ -506,6 +508,7 @@ namespace VIP
 
             // The form is recentred after scaling because its size may have changed.
             CenterToScreen();
+            formGraphics.Dispose();
         }
 
         /// <summary>
