@@ -125,13 +125,16 @@ namespace VIP
             using (var conn = new MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip))
             {
                 MySql.Data.MySqlClient.MySqlCommand cmd = new MySql.Data.MySqlClient.MySqlCommand();
+                MySql.Data.MySqlClient.MySqlTransaction transaction = null;
                 try
                 {
                     conn.Open();
                     cmd.Connection = conn;
+                    transaction = conn.BeginTransaction();
+                    cmd.Transaction = transaction;
 
                     String paymentQuery = "INSERT INTO invoice_payments(InvoiceID,Merchant_PaymentID,Merchant,PaymentMethod,Amount,CashChange,CheckNumber,Card,EntryMethod,Last4Digits,AuthNumber,FingerPrint,AID,Memo,DatePaid,TimePaid,Status) VALUES(@InvoiceID,@Merchant_PaymentID,@Merchant,@PaymentMethod,@Amount,@CashChange,@CheckNumber,@Card,@EntryMethod,@Last4Digits,@AuthNumber,@FingerPrint,@AID,@Memo,@DatePaid,@TimePaid,@Status); SELECT LAST_INSERT_ID()";
-                    MySql.Data.MySqlClient.MySqlCommand paymentCommand = new MySql.Data.MySqlClient.MySqlCommand(paymentQuery, conn);
+                    MySql.Data.MySqlClient.MySqlCommand paymentCommand = new MySql.Data.MySqlClient.MySqlCommand(paymentQuery, conn, transaction);
                     paymentCommand.Parameters.AddWithValue("@InvoiceID", SqlValue(this.Invoice.InvoiceID));
                     paymentCommand.Parameters.AddWithValue("@Merchant_PaymentID", SqlValue(this.Payment.Merchant_PaymentID));
                     paymentCommand.Parameters.AddWithValue("@Merchant", SqlValue(this.Payment.Merchant));
@@ -170,10 +173,12 @@ namespace VIP
                         cmd.ExecuteNonQuery();
                     }
                     string activityQuery = "INSERT INTO activity(EstimateID, SW_Name, Created, TimeCreated, Status) VALUES(@EstimateID,@SW_Name,@Created,@TimeCreated,@Status);";
-                    MySql.Data.MySqlClient.MySqlCommand activityCommand = new MySql.Data.MySqlClient.MySqlCommand(activityQuery, conn);
+                    MySql.Data.MySqlClient.MySqlCommand activityCommand = new MySql.Data.MySqlClient.MySqlCommand(activityQuery, conn, transaction);
                     AddActivityParameters(activityCommand);
                     activityCommand.ExecuteScalar();
 
+                    transaction.Commit();
+                    transaction = null;
                     conn.Close();
                 }
                 catch (MySql.Data.MySqlClient.MySqlException MySqlex)
@@ -181,6 +186,16 @@ namespace VIP
                     Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(MySqlex);
                     MySql.Data.MySqlClient.MySqlException ex = MySqlex;
                     e.Result = ex.Message;
+                    try
+                    {
+                        if (transaction != null)
+                        {
+                            transaction.Rollback();
+                        }
+                    }
+                    catch (MySql.Data.MySqlClient.MySqlException)
+                    {
+                    }
                     Console.WriteLine("Error: " + ex.ToString());
                     conn.Close();
                     Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
