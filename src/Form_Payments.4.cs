@@ -71,6 +71,7 @@ namespace VIP
             string text6 = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert1(ShopSetup.State), ShopSetup.Cert1));
             string text7 = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert1(ShopSetup.State), ShopSetup.Cert2));
             Font font = new Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Bold, GraphicsUnit.Point);
+            font.Dispose();
             // Only "Recharge" selects the Recharge font; "Copperplate Gothic" and every other
             // value fall back to Copperplate Gothic Bold, sized from the company name length.
             font = ((!Operators.CompareString(ShopSetup.FontName, "Copperplate Gothic", false).Equals(0))
@@ -84,7 +85,7 @@ namespace VIP
             Font font5 = new Font("Calibri", 10f, FontStyle.Regular, GraphicsUnit.Point);
             Font font6 = new Font("Calibri", 10f, FontStyle.Italic, GraphicsUnit.Point);
             Pen pen = new Pen(Color.FromArgb(31, 31, 31), 1f);
-            _ = new Pen(Color.DarkGray, 1f);
+            new Pen(Color.DarkGray, 1f).Dispose();
             Pen pen2 = new Pen(Color.WhiteSmoke, 3f);
             e.Graphics.DrawString(text, font, Brushes.DarkSlateGray, 5f, 12f);
             e.Graphics.DrawLine(pen2, 10, 39, 630, 39);
@@ -145,14 +146,14 @@ namespace VIP
             Font font11 = new Font("Calibri", 9f, FontStyle.Regular, GraphicsUnit.Point);
             SolidBrush brush = new SolidBrush(Color.WhiteSmoke);
             Font font12 = new Font("Calibri", 10f, FontStyle.Bold, GraphicsUnit.Point);
-            _ = new Font("Calibri", 10f, FontStyle.Regular, GraphicsUnit.Point);
+            new Font("Calibri", 10f, FontStyle.Regular, GraphicsUnit.Point).Dispose();
             e.Graphics.DrawString("*" + text8 + "*", font9, Brushes.Black, rect, stringFormat3);
             e.Graphics.DrawString("*YEAR NO." + text8 + "*", font10, Brushes.Black, rect2, stringFormat4);
             Font font13 = new Font("Calibri", 9f, FontStyle.Regular, GraphicsUnit.Point);
             _ = Conversions.ToString(0);
             _ = e.MarginBounds.Left;
             _ = e.MarginBounds.Top;
-            _ = new Pen(Color.Black, 1f);
+            new Pen(Color.Black, 1f).Dispose();
             float[] dashPattern = new float[4] { 3f, 3f, 3f, 3f };
             // Makes the shared pen dashed from here on; the double rule under the header above was
             // drawn solid, and the total separator below is dashed.
@@ -170,16 +171,16 @@ namespace VIP
             {
                 Alignment = StringAlignment.Near
             };
-            _ = new Font("Arial", 30f);
+            new Font("Arial", 30f).Dispose();
             Font font14 = new Font("Calibri", 10f, FontStyle.Bold, GraphicsUnit.Point);
-            _ = new Font("Calibri", 13f, FontStyle.Bold, GraphicsUnit.Point);
-            _ = new Font("Calibri", 8f, FontStyle.Bold, GraphicsUnit.Point);
-            _ = new Font("Calibri", 13f, FontStyle.Bold, GraphicsUnit.Point);
-            _ = new Font("Calibri", 7f, FontStyle.Bold, GraphicsUnit.Point);
-            _ = new Font("Calibri", 15f, FontStyle.Bold, GraphicsUnit.Point);
-            _ = new Font("Calibri", 13f, FontStyle.Regular, GraphicsUnit.Point);
+            new Font("Calibri", 13f, FontStyle.Bold, GraphicsUnit.Point).Dispose();
+            new Font("Calibri", 8f, FontStyle.Bold, GraphicsUnit.Point).Dispose();
+            new Font("Calibri", 13f, FontStyle.Bold, GraphicsUnit.Point).Dispose();
+            new Font("Calibri", 7f, FontStyle.Bold, GraphicsUnit.Point).Dispose();
+            new Font("Calibri", 15f, FontStyle.Bold, GraphicsUnit.Point).Dispose();
+            new Font("Calibri", 13f, FontStyle.Regular, GraphicsUnit.Point).Dispose();
             _ = new Rectangle(10, 300, 810, 500);
-            _ = new Font("Aparajita", 22f, FontStyle.Bold, GraphicsUnit.Point);
+            new Font("Aparajita", 22f, FontStyle.Bold, GraphicsUnit.Point).Dispose();
             _ = new Rectangle(10, 20, 810, 10);
             _ = new Rectangle(10, 12, 810, 22);
             _ = new Rectangle(10, 44, 810, 34);
@@ -280,6 +281,12 @@ namespace VIP
             e.Graphics.DrawLine(pen3, 0, 1020, 900, 1020);
             e.Graphics.DrawString("VIP", font6, Brushes.Black, 320f, 1032f);
             e.Graphics.DrawString("Page: " + Conversions.ToString(NumberOfPages) + "  |  Printed On: " + System.DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"), font3, Brushes.Black, 350f, 1035f);
+            font.Dispose();
+            font2.Dispose(); font3.Dispose(); font4.Dispose(); font5.Dispose(); font6.Dispose(); font7.Dispose(); font8.Dispose();
+            font9.Dispose(); font10.Dispose(); font11.Dispose(); font12.Dispose(); font13.Dispose(); font14.Dispose(); font15.Dispose();
+            pen.Dispose(); pen2.Dispose(); pen3.Dispose(); brush.Dispose();
+            left.Dispose(); center.Dispose(); right.Dispose(); stringFormat.Dispose(); stringFormat2.Dispose(); stringFormat3.Dispose();
+            stringFormat4.Dispose(); stringFormat5.Dispose(); stringFormat6.Dispose(); stringFormat7.Dispose();
         }
 
         /// <summary>
