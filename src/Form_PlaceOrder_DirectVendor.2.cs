@@ -790,9 +790,11 @@ namespace VIP
                 // The header size is 10 points scaled by AdjustFont through Conversion.Val, so
                 // "1.5" gives 15 points.
                 var font = new Font("Microsoft Sans Serif", (float)(10 * Conversion.Val(AdjustFont)));
-                // This rebuilds the font at the same point size with bold added, and only this
-                // font is disposed below.
+                // This rebuilds the font at the same point size with bold added. The regular font
+                // is released at once and the bold font is disposed below.
+                var regularFont = font;
                 font = new Font("Microsoft Sans Serif", font.SizeInPoints, FontStyle.Bold);
+                regularFont.Dispose();
                 // Header text is always centred vertically, whatever its horizontal alignment.
                 stringCentered.LineAlignment = StringAlignment.Center;
                 try
@@ -862,7 +864,7 @@ namespace VIP
 
                     case HorizontalAlignment.Left:
                         {
-                            formatString.Alignment = StringAlignment.Far;
+                            formatString.Alignment = StringAlignment.Near;
                             flags = TextFormatFlags.VerticalCenter;
                             break;
                         }
