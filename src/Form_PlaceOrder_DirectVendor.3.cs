@@ -63,10 +63,11 @@ namespace VIP
                 }
                 // AdjustFont is a string read with Val; a non-numeric value gives a 0-point font,
                 // and Font throws on that. font2 only carries the size into the bold font. The
-                // first Font object is never disposed.
+                // first Font object is disposed once the bold font exists.
                 Font font = new Font("Microsoft Sans Serif", (float)(10.0 * Conversion.Val(AdjustFont)));
                 Font font2 = font;
                 font = new Font("Microsoft Sans Serif", font2.SizeInPoints, FontStyle.Bold);
+                font2.Dispose();
                 stringFormat.LineAlignment = StringAlignment.Center;
                 try
                 {
@@ -88,6 +89,7 @@ namespace VIP
             if ((e.State & ListViewItemStates.Selected) != 0)
             {
                 Font font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold);
+                font.Dispose();
                 if (MouseOverListviewEstimate)
                 {
                     e.Graphics.FillRectangle(Brushes.AliceBlue, e.Bounds);
@@ -115,10 +117,10 @@ namespace VIP
                 HorizontalAlignment textAlign = e.Header.TextAlign;
                 switch (textAlign)
                 {
-                    // Left-aligned headers still set the StringFormat to Far. That format is used
-                    // only on the negative-value path; DrawText uses the flags instead.
+                    // The StringFormat is used only on the negative-value path; DrawText uses the
+                    // flags instead, so both keep the header's alignment.
                     case HorizontalAlignment.Left:
-                        stringFormat.Alignment = StringAlignment.Far;
+                        stringFormat.Alignment = StringAlignment.Near;
                         textFormatFlags = TextFormatFlags.VerticalCenter;
                         break;
 
@@ -166,6 +168,8 @@ namespace VIP
             Graphics graphics = form.CreateGraphics();
             ImageList imageList = new ImageList();
             ImageList imageList2 = new ImageList();
+            graphics.Dispose();
+            imageList2.Dispose();
             // Adjust_Form_Resolution returns an object, compared loosely to true. All scaling is
             // skipped when it is not true, and the 4k/2k flags then keep their previous values.
             if (Operators.ConditionalCompareObjectEqual(Module_Resolution.Adjust_Form_Resolution(this), true, false))
