@@ -692,7 +692,7 @@ public partial class Form_PlaceOrder_DirectVendor : Form
                 TextBox_Memo.Text = MessageToStore.AutoZone_Message;
                 return;
             }
-            if (Label_Indicator.Left == Math.Floor((float)Button_FirstCall.Location.X + (float)Button_FirstCall.Width / 3f))
+            if (Label_Indicator.Left == Math.Floor((float)Button_TireHub.Location.X + (float)Button_TireHub.Width / 3f))
             {
                 TextBox_Memo.Text = MessageToStore.TireHub_Message;
                 return;
