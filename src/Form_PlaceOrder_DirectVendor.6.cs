@@ -164,8 +164,8 @@ namespace VIP
 
         public object ProcessResponse_RequestToken(string Json)
         {
-            // Parse JSON response
-            JObject jsonObject = JObject.Parse(Json);
+            // Parsed JSON response
+            JObject jsonObject = null;
 
             // Extract access_token
             string InnerHTML1 = "";
@@ -177,6 +177,7 @@ namespace VIP
                 // access_token is deserialized as a token.
                 if (Json.Contains("access_token"))
                 {
+                    jsonObject = JObject.Parse(Json);
                     JObJ = JsonConvert.DeserializeObject<RepairLink_AccessToken>(jsonObject.ToString());
                     RepairLink.access_token = JObJ.access_token;
                     RepairLink.refresh_token = JObJ.refresh_token;
