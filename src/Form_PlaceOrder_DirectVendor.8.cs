@@ -41,11 +41,10 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
             if (e.Result.ToString().Contains("Error"))
             {
                 var resultNode = doc.SelectSingleNode("//result");
-                // If the response says "Error" but has no result node, the method returns
-                // silently. The notification stays "Success" and the button is left as it was.
-                if (resultNode == null) return;
+                // If the response says "Error" but has no result node, the error is shown without
+                // a message and the button is reset the same way.
                 Label_Notification.ForeColor = System.Drawing.Color.Crimson;
-                string errorMessage = resultNode.SelectSingleNode("text").InnerText;
+                string errorMessage = resultNode == null ? "" : resultNode.SelectSingleNode("text").InnerText;
                 Label_Notification.Text = "Error: One or more items are not available.  " + errorMessage;
                 Button_PlaceOrder.Text = "Check Availability";
                 Button_PlaceOrder.BackColor = System.Drawing.Color.DodgerBlue;
