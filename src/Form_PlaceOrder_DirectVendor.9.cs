@@ -80,7 +80,7 @@ namespace VIP
         private void BackgroundWorker_PlaceOrder_FirstCall_DoWork(object sender, DoWorkEventArgs e)
         {
             // Further orders are blocked while the XML post runs; the completed handler sets the
-            // flag back only on the success path, so an error reply leaves it false.
+            // flag back when the reply arrives.
             Allow_Place_Order = false;
             e.Result = PostXMLData(My.MySettingsProperty.Settings.FirstCall_Server + "/coupa/services/order/placeOrder", FC_Cart);
         }
@@ -92,6 +92,7 @@ namespace VIP
 
         private void BackgroundWorker_PlaceOrder_FirstCall_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            Allow_Place_Order = true;
             try
             {
                 // The reply is only parsed as XML when it contains "Status"; anything else,
@@ -194,6 +195,15 @@ namespace VIP
 
         private void BackgroundWorker_AutoZone_CheckAvailability_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                Label_Notification.ForeColor = Color.Crimson;
+                Label_Notification.Text = "Error: " + e.Error.Message;
+                Button_PlaceOrder.BackColor = Color.DodgerBlue;
+                Button_PlaceOrder.Enabled = true;
+                Button_PlaceOrder.Text = " Check Availability";
+                return;
+            }
             Console.WriteLine(Operators.ConcatenateObject("response: ", e.Result));
             // Replies are told apart by substring: any body containing "errors" is treated as an
             // error list before the "orderDetail" test, and a body with neither leaves the button
@@ -235,14 +245,15 @@ namespace VIP
                         string partNumber = "";
                         // An item without catalogId keeps an empty line code and part number and
                         // so matches no cart row. One with neither stockNumber nor
-                        // lineCodePartNumber as an object is skipped, while a missing stockNumber
-                        // key throws and ends the whole check in the catch below.
+                        // lineCodePartNumber as an object is skipped, while a missing
+                        // lineCodePartNumber key in that case throws and ends the whole check in
+                        // the catch below.
                         JToken catalogId = lineItem["catalogId"];
                         if (catalogId != null)
                         {
                             JToken stockNumber = catalogId["stockNumber"];
                             JToken lineCodePartNumber = catalogId["lineCodePartNumber"];
-                            if (stockNumber.Type == JTokenType.Object)
+                            if (stockNumber != null && stockNumber.Type == JTokenType.Object)
                             {
                                 lineCode = stockNumber["lineCode"].ToString();
                                 partNumber = stockNumber["partNumber"].ToString();
@@ -480,9 +491,9 @@ namespace VIP
 
         private void BackgroundWorker_AutoZone_PlaceOrder_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            Console.WriteLine(Operators.ConcatenateObject("Placeing Order Response: ", e.Result));
             try
             {
+                Console.WriteLine(Operators.ConcatenateObject("Placeing Order Response: ", e.Result));
                 // A successful order reply is expected to be a JSON array whose first element has
                 // orderDetail. A reply containing both words but not an array makes JArray.Parse
                 // throw, and the catch shows the message.
