@@ -246,8 +246,10 @@ namespace VIP
 					}
 					else
 					{
-						// Without a '|', only index 4 gets column 3. Index 8 and index 18 take
-						// whatever text2 and text held from the last split, or "none".
+						// Without a '|', index 4 and index 8 get column 3, and index 18 gets
+						// "none".
+						text2 = global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[3].Text;
+						text = "none";
 						listViewItem.SubItems.Add(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[3].Text);
 					}
 					listViewItem.SubItems.Add("SKU");
@@ -314,8 +316,11 @@ namespace VIP
 					}
 					else
 					{
-						// As in the Fisher cart, text3 at index 8 and the later fields keep their
-						// last split values, or "none", for rows without a '|'.
+						// As in the Fisher cart, rows without a '|' put column 3 at index 8 and
+						// "none" in the later fields.
+						text3 = global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[3].Text;
+						text = "none";
+						text2 = "none";
 						listViewItem.SubItems.Add(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[3].Text);
 					}
 					listViewItem.SubItems.Add("SKU");
