@@ -37,15 +37,15 @@ namespace VIP {
             else
                 StringFont1 = new Drawing.Font("Copperplate Gothic Bold", Convert.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), Drawing.FontStyle.Bold);
 
-            var mFont = new Drawing.Font("Calibri", 9, Drawing.FontStyle.Regular);
-            var tinyFont = new Drawing.Font("Calibri", 8, Drawing.FontStyle.Regular);
-            var italicFont = new Drawing.Font("Calibri", 10, Drawing.FontStyle.Italic);
+            using var mFont = new Drawing.Font("Calibri", 9, Drawing.FontStyle.Regular);
+            using var tinyFont = new Drawing.Font("Calibri", 8, Drawing.FontStyle.Regular);
+            using var italicFont = new Drawing.Font("Calibri", 10, Drawing.FontStyle.Italic);
 
             var PrintImage = My.MyProject.Forms.Form_main!.PictureBox1!.BackgroundImage;
 
-            var grayPen = new Drawing.Pen(Color.FromArgb(31, 31, 31),0.5F);
-            var pen2 = new Drawing.Pen(Color.DarkGray, 1);
-            var whitePen2 = new Drawing.Pen(Color.WhiteSmoke, 3);
+            using var grayPen = new Drawing.Pen(Color.FromArgb(31, 31, 31),0.5F);
+            using var pen2 = new Drawing.Pen(Color.DarkGray, 1);
+            using var whitePen2 = new Drawing.Pen(Color.WhiteSmoke, 3);
 
             e.Graphics.DrawString(shopName, StringFont1, Drawing.Brushes.DarkSlateGray, new PointF(5F, 12F));
             e.Graphics.DrawLine(whitePen2, 10, 39, 630, 39);
@@ -417,20 +417,20 @@ namespace VIP {
                                     var pointName_rect = new Rectangle(70, PrintedYaxis, 550, 20);
                                     var pointStatus_rect = new Rectangle(580, PrintedYaxis, 200, 40);
                                     var rectangle = new RectangleF(580, PrintedYaxis - 4, 200, 25);
-                                    var BrushPassColor = new Drawing.SolidBrush(Color.MediumSeaGreen);
-                                    var BrushFixColor = new Drawing.SolidBrush(Color.DarkOrange);
-                                    var BrusheFixAsapColor = new Drawing.SolidBrush(Color.DarkGray);
-                                    var BrushNAColor = new Drawing.SolidBrush(Color.Crimson);
+                                    using var BrushPassColor = new Drawing.SolidBrush(Color.MediumSeaGreen);
+                                    using var BrushFixColor = new Drawing.SolidBrush(Color.DarkOrange);
+                                    using var BrusheFixAsapColor = new Drawing.SolidBrush(Color.DarkGray);
+                                    using var BrushNAColor = new Drawing.SolidBrush(Color.Crimson);
 
                                     e.Graphics.DrawString(PointName, StringFont, Drawing.Brushes.DimGray, pointName_rect, nftFormat);
                                     // Save-ink mode draws an outlined box with coloured text
                                     // instead of a filled box with white text. The colour mapping
                                     // is the same in both modes.
                                     if (Save_Ink) {
-                                        var savePassfilled = new Drawing.Pen(Color.Green, 1);
-                                        var saveFixfilled = new Drawing.Pen(Color.DarkOrange, 1);
-                                        var saveNAfilled = new Drawing.Pen(Color.Crimson, 1);
-                                        var saveFixAsapFilled = new Drawing.Pen(Color.DarkGray, 1);
+                                        using var savePassfilled = new Drawing.Pen(Color.Green, 1);
+                                        using var saveFixfilled = new Drawing.Pen(Color.DarkOrange, 1);
+                                        using var saveNAfilled = new Drawing.Pen(Color.Crimson, 1);
+                                        using var saveFixAsapFilled = new Drawing.Pen(Color.DarkGray, 1);
                                         if (PointStatus == "PASS") {
                                             e.Graphics.DrawRectangle(savePassfilled, 580, PrintedYaxis - 4, 200, 25);
                                             e.Graphics.DrawString(PointStatus, StringPassFont, Drawing.Brushes.Green, pointStatus_rect, ilFormat);
@@ -504,17 +504,17 @@ namespace VIP {
                                     var pointName_rect = new Rectangle(70, PrintedYaxis, 550, 20);
                                     var pointStatus_rect = new Rectangle(580, PrintedYaxis, 200, 40);
                                     var rectangle = new RectangleF(580, PrintedYaxis - 4, 200, 25);
-                                    var BrushPassColor = new Drawing.SolidBrush(Color.MediumSeaGreen);
-                                    var BrushFixColor = new Drawing.SolidBrush(Color.DarkOrange);
-                                    var BrusheFixAsapColor = new Drawing.SolidBrush(Color.DarkGray);
-                                    var BrushNAColor = new Drawing.SolidBrush(Color.Crimson);
+                                    using var BrushPassColor = new Drawing.SolidBrush(Color.MediumSeaGreen);
+                                    using var BrushFixColor = new Drawing.SolidBrush(Color.DarkOrange);
+                                    using var BrusheFixAsapColor = new Drawing.SolidBrush(Color.DarkGray);
+                                    using var BrushNAColor = new Drawing.SolidBrush(Color.Crimson);
 
                                     e.Graphics.DrawString(PointName, StringFont, Drawing.Brushes.DimGray, pointName_rect, nftFormat);
                                     if (Save_Ink) {
-                                        var savePassfilled = new Drawing.Pen(Color.Green, 1);
-                                        var saveFixfilled = new Drawing.Pen(Color.DarkOrange, 1);
-                                        var saveNAfilled = new Drawing.Pen(Color.Crimson, 1);
-                                        var saveFixAsapFilled = new Drawing.Pen(Color.DarkGray, 1);
+                                        using var savePassfilled = new Drawing.Pen(Color.Green, 1);
+                                        using var saveFixfilled = new Drawing.Pen(Color.DarkOrange, 1);
+                                        using var saveNAfilled = new Drawing.Pen(Color.Crimson, 1);
+                                        using var saveFixAsapFilled = new Drawing.Pen(Color.DarkGray, 1);
                                         if (PointStatus == "PASS") {
                                             e.Graphics.DrawRectangle(savePassfilled, 580, PrintedYaxis - 4, 200, 25);
                                             e.Graphics.DrawString(PointStatus, StringPassFont, Drawing.Brushes.Green, pointStatus_rect, ilFormat);
@@ -553,7 +553,7 @@ namespace VIP {
                                         // 25-unit shift above is kept in that case, with no image
                                         // drawn.
                                         if (System.IO.File.Exists(imgname)) {
-                                            var InspectionPointImg = System.Drawing.Image.FromFile(imgname);
+                                            using var InspectionPointImg = System.Drawing.Image.FromFile(imgname);
                                             try {
                                                 e.Graphics.DrawImage(InspectionPointImg, SignImgRect);
                                                 PrintedYaxis = PrintedYaxis + 135;
