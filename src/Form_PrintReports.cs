@@ -55,8 +55,12 @@ namespace VIP
                 }
 
                 // The name returned here has no extension and no folder; it is null when no PDF
-                // printer was found, so PathFile then ends in "\.pdf".
+                // printer was found, and then no preview is shown.
                 PDF = pdfile_path(RuntimeHelpers.GetObjectValue(sender), e);
+                if (PDF == null)
+                {
+                    return;
+                }
                 string PathFile = path + @"\TALRONORFolder\Temp\" + PDF + ".pdf";
                 // Setting the My.Forms entry to null drops the old instance, so the next access
                 // builds a fresh form with no state from an earlier preview.
@@ -85,10 +89,9 @@ namespace VIP
             //Take always the default printer
             string printer = Get_Printer_Name();
             var name = "SUS_INSP_";
-            // Hour, minute and second are not zero-padded, so 1:02:03 gives "123", the same as
-            // 12:03; two reports in the same second also share one name and the later print writes
-            // over the earlier file.
-            var filename = name + "_" + Conversions.ToString(DateTime.Now.Hour) + Conversions.ToString(DateTime.Now.Minute) + Conversions.ToString(DateTime.Now.Second);
+            // The date and a zero-padded time down to the millisecond keep each report's file name
+            // distinct, so a later print does not write over an earlier file.
+            var filename = name + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
 
             var pd = new System.Drawing.Printing.PrinterSettings();
             // search_for_pdf_printer returns a boxed bool, so the comparison goes through the VB
