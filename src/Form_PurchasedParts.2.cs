@@ -143,7 +143,7 @@ public partial class Form_PurchasedParts : Form
     public void Adjust_Resolution()
     {
         Rectangle bounds = Screen.FromControl(this).Bounds;
-        Graphics graphics = CreateGraphics();
+        using Graphics graphics = CreateGraphics();
         // The image list is never given images. Only its ImageSize is used, which sets the row
         // height of both lists.
         ImageList imageList = new ImageList();
@@ -377,9 +377,11 @@ public partial class Form_PurchasedParts : Form
         e.DrawBackground();
         e.Graphics.FillRectangle(Brushes.SteelBlue, e.Bounds);
         // The header font size follows AdjustFont. For example, 11 × 1.5 gives 16.5 pt, which is
-        // then rebuilt as bold. The first font object is not disposed.
+        // then rebuilt as bold. The first font object is disposed once the bold one is built.
         Font font = new Font("Microsoft Sans Serif", (float)(11.0 * Conversion.Val(AdjustFont)));
-        font = new Font("Microsoft Sans Serif", font.SizeInPoints, FontStyle.Bold);
+        Font sizedFont = font;
+        font = new Font("Microsoft Sans Serif", sizedFont.SizeInPoints, FontStyle.Bold);
+        sizedFont.Dispose();
         stringFormat.LineAlignment = StringAlignment.Center;
         try
         {
@@ -399,7 +401,7 @@ public partial class Form_PurchasedParts : Form
         // DrawSubItem instead of here.
         if ((e.State & ListViewItemStates.Selected) != 0)
         {
-            Font font = new Font("Microsoft Sans Serif", 14f, FontStyle.Bold);
+            using Font font = new Font("Microsoft Sans Serif", 14f, FontStyle.Bold);
             e.Graphics.FillRectangle(Brushes.Orange, e.Bounds);
             e.DrawFocusRectangle();
         }
@@ -438,9 +440,7 @@ public partial class Form_PurchasedParts : Form
                 textFormatFlags = TextFormatFlags.Right | TextFormatFlags.VerticalCenter;
                 break;
             case HorizontalAlignment.Left:
-                // Left-aligned columns use Far alignment in the red path, so negative values still
-                // draw right-aligned.
-                stringFormat.Alignment = StringAlignment.Far;
+                stringFormat.Alignment = StringAlignment.Near;
                 textFormatFlags = TextFormatFlags.VerticalCenter;
                 break;
         }
@@ -485,7 +485,9 @@ public partial class Form_PurchasedParts : Form
         // The same header drawing as the parts list, but with an orange background.
         e.Graphics.FillRectangle(Brushes.DarkOrange, e.Bounds);
         Font font = new Font("Microsoft Sans Serif", (float)(11.0 * Conversion.Val(AdjustFont)));
-        font = new Font("Microsoft Sans Serif", font.SizeInPoints, FontStyle.Bold);
+        Font sizedFont = font;
+        font = new Font("Microsoft Sans Serif", sizedFont.SizeInPoints, FontStyle.Bold);
+        sizedFont.Dispose();
         stringFormat.LineAlignment = StringAlignment.Center;
         try
         {
@@ -503,7 +505,7 @@ public partial class Form_PurchasedParts : Form
     {
         if ((e.State & ListViewItemStates.Selected) != 0)
         {
-            Font font = new Font("Microsoft Sans Serif", 14f, FontStyle.Bold);
+            using Font font = new Font("Microsoft Sans Serif", 14f, FontStyle.Bold);
             e.Graphics.FillRectangle(Brushes.Orange, e.Bounds);
             e.DrawFocusRectangle();
         }
@@ -542,7 +544,7 @@ public partial class Form_PurchasedParts : Form
                 textFormatFlags = TextFormatFlags.Right | TextFormatFlags.VerticalCenter;
                 break;
             case HorizontalAlignment.Left:
-                stringFormat.Alignment = StringAlignment.Far;
+                stringFormat.Alignment = StringAlignment.Near;
                 textFormatFlags = TextFormatFlags.VerticalCenter;
                 break;
         }
