@@ -315,7 +315,16 @@ namespace VIP
 				);
 			}
 
-			pdf_file = PDfile_Path_Summary(RuntimeHelpers.GetObjectValue(sender), e);
+			string summaryFile = PDfile_Path_Summary(RuntimeHelpers.GetObjectValue(sender), e);
+			pdf_file = summaryFile;
+			if (summaryFile == null || !summaryFile.StartsWith("Details_"))
+			{
+				if (summaryFile != null)
+				{
+					Interaction.MsgBox(summaryFile, MsgBoxStyle.Information, "Printing Error:");
+				}
+				return;
+			}
 			string URL;
 			URL = strPathJobs + "\\TALRONORFolder\\Temp\\" + pdf_file + ".pdf"; // this stores in a temp directory
 			try
@@ -350,7 +359,7 @@ namespace VIP
 
 			string old_printer_name = Get_Printer_Name();
 			string filename = "Details_";
-			string FileName = filename + "_" + Conversions.ToString(DateAndTime.Now.Hour) + Conversions.ToString(DateAndTime.Now.Minute) + Conversions.ToString(DateAndTime.Now.Second);
+			string FileName = filename + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
 			var pd = new PrinterSettings();
 			if (Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false))
 			{
