@@ -2,6 +2,7 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using VIP.My;
 
@@ -39,7 +40,7 @@ namespace VIP
                     Label_SmartMarkup.ForeColor = Color.Orange;
                 }
 
-                if (Conversion.Val(TextBox_Sell_Parts.Text) != 0)
+                if (Conversion.Val(TextBox_Sell_Parts.Text) != 0 && Conversion.Val(TextBox_Cost_Parts.Text) != 0)
                 {
                     Label_SmartMarkup.Visible = true;
                     Label_SmartMarkup.Text = "Overridden Markup : " + Strings.FormatPercent(Temp_Markup);
@@ -65,12 +66,12 @@ namespace VIP
             if (FlatCombo_Disc_Parts.Text.Contains("%") & Conversion.Val(TextBox_Disc_Parts.Text.Trim()) > 0)
             {
                 double Temp_Disc_Amount = Conversions.ToDouble(Strings.Format(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(Total_Qty) * Conversion.Val(TextBox_Disc_Parts.Text.Trim()) / 100, "0.00"));
-                TextBox_Total_Sell.Text = Strings.Format(Conversion.Val(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(Total_Qty)) - Conversion.Val(Temp_Disc_Amount), "0.00");
+                TextBox_Total_Sell.Text = (Conversion.Val(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(Total_Qty)) - Conversion.Val(Temp_Disc_Amount)).ToString("0.00", CultureInfo.InvariantCulture);
                 Disc_Amount_pub = Temp_Disc_Amount;
             }
             else
             {
-                TextBox_Total_Sell.Text = Strings.Format(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(Total_Qty) - Conversion.Val(TextBox_Disc_Parts.Text.Trim()), "0.00");
+                TextBox_Total_Sell.Text = (Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(Total_Qty) - Conversion.Val(TextBox_Disc_Parts.Text.Trim())).ToString("0.00", CultureInfo.InvariantCulture);
                 Disc_Amount_pub = Conversion.Val(TextBox_Disc_Parts.Text.Trim());
             }
 
@@ -185,16 +186,21 @@ namespace VIP
                 Total_Qty = Conversion.Val(TextBox_Qty.Text.Trim());
             }
 
+            if (ComboBox_Type_Parts.Text.Contains("Fee"))
+            {
+                Total_Qty = 1;
+            }
+
             // Compute Total
             if (FlatCombo_Disc_Parts.Text.Contains("%") & Conversion.Val(TextBox_Disc_Parts.Text.Trim()) > 0)
             {
                 double Temp_Disc_Amount = Conversions.ToDouble(Strings.Format(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(Total_Qty) * Conversion.Val(TextBox_Disc_Parts.Text.Trim()) / 100, "0.00"));
-                TextBox_Total_Sell.Text = Strings.Format(Conversion.Val(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(Total_Qty)) - Conversion.Val(Temp_Disc_Amount), "0.00");
+                TextBox_Total_Sell.Text = (Conversion.Val(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(Total_Qty)) - Conversion.Val(Temp_Disc_Amount)).ToString("0.00", CultureInfo.InvariantCulture);
                 Disc_Amount_pub = Temp_Disc_Amount;
             }
             else
             {
-                TextBox_Total_Sell.Text = Strings.Format(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(Total_Qty) - Conversion.Val(TextBox_Disc_Parts.Text.Trim()), "0.00");
+                TextBox_Total_Sell.Text = (Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(Total_Qty) - Conversion.Val(TextBox_Disc_Parts.Text.Trim())).ToString("0.00", CultureInfo.InvariantCulture);
                 Disc_Amount_pub = Conversion.Val(TextBox_Disc_Parts.Text.Trim());
             }
 
@@ -323,12 +329,12 @@ namespace VIP
             if (FlatCombo_Disc_Parts.Text.Contains("%") & Conversion.Val(TextBox_Disc_Parts.Text.Trim()) > 0)
             {
                 double Temp_Disc_Amount = Conversions.ToDouble(Strings.Format(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(Total_Qty) * Conversion.Val(TextBox_Disc_Parts.Text.Trim()) / 100, "0.00"));
-                TextBox_Total_Sell.Text = Strings.Format(Conversion.Val(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(Total_Qty)) - Conversion.Val(Temp_Disc_Amount), "0.00");
+                TextBox_Total_Sell.Text = (Conversion.Val(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(Total_Qty)) - Conversion.Val(Temp_Disc_Amount)).ToString("0.00", CultureInfo.InvariantCulture);
                 Disc_Amount_pub = Temp_Disc_Amount;
             }
             else
             {
-                TextBox_Total_Sell.Text = Strings.Format(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(Total_Qty) - Conversion.Val(TextBox_Disc_Parts.Text.Trim()), "0.00");
+                TextBox_Total_Sell.Text = (Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(Total_Qty) - Conversion.Val(TextBox_Disc_Parts.Text.Trim())).ToString("0.00", CultureInfo.InvariantCulture);
                 Disc_Amount_pub = Conversion.Val(TextBox_Disc_Parts.Text.Trim());
             }
 
