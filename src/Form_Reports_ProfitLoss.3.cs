@@ -313,7 +313,7 @@ namespace VIP
 
                     case HorizontalAlignment.Left:
                         {
-                            sf.Alignment = StringAlignment.Far;
+                            sf.Alignment = StringAlignment.Near;
                             flags = TextFormatFlags.VerticalCenter;
                             break;
                         }

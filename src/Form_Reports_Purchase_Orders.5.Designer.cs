@@ -153,7 +153,7 @@ namespace VIP
 					switch (e.Header.TextAlign)
 					{
 					case HorizontalAlignment.Left:
-						stringFormat.Alignment = StringAlignment.Far;
+						stringFormat.Alignment = StringAlignment.Near;
 						textFormatFlags = (TextFormatFlags.VerticalCenter);
 						break;
 					case HorizontalAlignment.Right:
@@ -293,7 +293,7 @@ namespace VIP
 					switch (e.Header.TextAlign)
 					{
 					case HorizontalAlignment.Left:
-						stringFormat.Alignment = StringAlignment.Far;
+						stringFormat.Alignment = StringAlignment.Near;
 						textFormatFlags = (TextFormatFlags.VerticalCenter);
 						break;
 					case HorizontalAlignment.Right:

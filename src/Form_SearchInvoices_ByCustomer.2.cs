@@ -30,7 +30,7 @@ namespace VIP
                         flags = TextFormatFlags.Right | TextFormatFlags.VerticalCenter;
                         break;
                     case HorizontalAlignment.Left:
-                        sf.Alignment = StringAlignment.Far;
+                        sf.Alignment = StringAlignment.Near;
                         flags = TextFormatFlags.VerticalCenter;
                         break;
                 }
@@ -133,7 +133,7 @@ namespace VIP
                         flags = TextFormatFlags.Right | TextFormatFlags.VerticalCenter;
                         break;
                     case HorizontalAlignment.Left:
-                        sf.Alignment = StringAlignment.Far;
+                        sf.Alignment = StringAlignment.Near;
                         flags = TextFormatFlags.VerticalCenter;
                         break;
                 }

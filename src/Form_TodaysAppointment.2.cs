@@ -944,10 +944,7 @@ namespace VIP {
                         }
                     case HorizontalAlignment.Left:
                         {
-                            // Left-aligned columns set Far alignment on the StringFormat, but that
-                            // format is only used for the negative-value path; normal text goes
-                            // through DrawText with the flags, which stay left aligned.
-                            sf.Alignment = StringAlignment.Far;
+                            sf.Alignment = StringAlignment.Near;
                             flags = TextFormatFlags.VerticalCenter;
                             break;
                         }

@@ -343,7 +343,7 @@ namespace VIP
 
                 case HorizontalAlignment.Left:
                     {
-                        sf.Alignment = StringAlignment.Far;
+                        sf.Alignment = StringAlignment.Near;
                         flags = TextFormatFlags.VerticalCenter;
                         break;
                     }
@@ -523,7 +523,7 @@ namespace VIP
 
                 case HorizontalAlignment.Left:
                     {
-                        sf.Alignment = StringAlignment.Far;
+                        sf.Alignment = StringAlignment.Near;
                         flags = TextFormatFlags.VerticalCenter;
                         break;
                     }
@@ -659,7 +659,7 @@ namespace VIP
 
                 case HorizontalAlignment.Left:
                     {
-                        sf.Alignment = StringAlignment.Far;
+                        sf.Alignment = StringAlignment.Near;
                         flags = TextFormatFlags.VerticalCenter;
                         break;
                     }
@@ -741,7 +741,7 @@ namespace VIP
 
                 case HorizontalAlignment.Left:
                     {
-                        sf.Alignment = StringAlignment.Far;
+                        sf.Alignment = StringAlignment.Near;
                         flags = TextFormatFlags.VerticalCenter;
                         break;
                     }

@@ -234,7 +234,7 @@ namespace VIP
                         textFormatFlags = TextFormatFlags.Right | TextFormatFlags.VerticalCenter;
                         break;
                     case HorizontalAlignment.Left:
-                        stringFormat.Alignment = StringAlignment.Far;
+                        stringFormat.Alignment = StringAlignment.Near;
                         textFormatFlags = TextFormatFlags.VerticalCenter;
                         break;
                 }
@@ -311,7 +311,7 @@ namespace VIP
                         textFormatFlags = TextFormatFlags.Right | TextFormatFlags.VerticalCenter;
                         break;
                     case HorizontalAlignment.Left:
-                        stringFormat.Alignment = StringAlignment.Far;
+                        stringFormat.Alignment = StringAlignment.Near;
                         textFormatFlags = TextFormatFlags.VerticalCenter;
                         break;
                 }

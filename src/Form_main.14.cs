@@ -448,10 +448,8 @@ namespace VIP
                         format.Alignment = StringAlignment.Far;
                         flags = TextFormatFlags.Right | TextFormatFlags.VerticalCenter;
                         break;
-                    // Left-aligned columns set Far, so red negative values line up on the right.
-                    // Normal text uses only VerticalCenter and is drawn left-aligned.
                     case HorizontalAlignment.Left:
-                        format.Alignment = StringAlignment.Far;
+                        format.Alignment = StringAlignment.Near;
                         flags = TextFormatFlags.VerticalCenter;
                         break;
                 }
