@@ -308,7 +308,7 @@ namespace VIP
         public void Adjust_Resolution()
         {
             var ScreenForm = Screen.FromControl((Control)My.MyProject.Forms.Form_MainContainer);
-            CreateGraphics();
+            CreateGraphics().Dispose();
             var ScreenLoc = ScreenForm.Bounds.Location;
             var images = new ImageList();
             Width = ScreenForm.Bounds.Width;

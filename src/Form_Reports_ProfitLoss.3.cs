@@ -352,8 +352,7 @@ namespace VIP
         {
             Screen CurrentScreen;
             CurrentScreen = Screen.FromControl(this);
-            // The Graphics returned here is not stored or disposed.
-            CreateGraphics();
+            CreateGraphics().Dispose();
             var iicons = new ImageList();
             var iicons_print = new ImageList();
             if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(Module_Resolution.Adjust_Form_Resolution(this), true, false)))

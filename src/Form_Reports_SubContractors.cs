@@ -219,6 +219,7 @@ public partial class Form_Reports_SubContractors : Form
     {
         var myScreen = Screen.FromControl(this);
         var myGraphics = CreateGraphics();
+        myGraphics.Dispose();
         var imageMedium = new ImageList();
         var imagelarge = new ImageList();
         // Scaling applies only when the resolution module reports an adjustment. Otherwise the

@@ -276,6 +276,7 @@ namespace VIP
 			var imgL = new System.Windows.Forms.ImageList();
 			System.Windows.Forms.Screen theScreen = System.Windows.Forms.Screen.FromControl(this);
 			var gfxGraphics = this.CreateGraphics();
+			gfxGraphics.Dispose();
 			var imgL_SweepNoCheck = new System.Windows.Forms.ImageList();
 			// Scaling fields are copied and columns resized only when the resolution module
 			// reports that it adjusted the form; otherwise widths stay at their designed size.

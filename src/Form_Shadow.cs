@@ -125,7 +125,7 @@ namespace VIP
         public void Adjust_Resolution()
         {
             Screen screen = Screen.FromControl(this);
-            _ = CreateGraphics();
+            CreateGraphics().Dispose();
             ImageList imageList = new ImageList();
             ImageList imageList2 = new ImageList();
             // The scale and font values are copied only when the resolution helper reports true.

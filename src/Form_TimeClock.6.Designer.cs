@@ -293,6 +293,7 @@ namespace VIP
             Screen screen = Screen.FromControl(this);
             Size size = screen.Bounds.Size;
             Graphics graphics = CreateGraphics();
+            graphics.Dispose();
             ImageList imageList = new ImageList();
             ImageList imageList2 = new ImageList();
             if (Operators.ConditionalCompareObjectEqual(Module_Resolution.Adjust_Form_Resolution(this), true, false))

@@ -987,6 +987,7 @@ namespace VIP {
         {
             System.Windows.Forms.Screen CurrentScreen = Screen.FromControl(this);
             Graphics graphics = CreateGraphics();
+            graphics.Dispose();
             var ImageList_Custom = new ImageList();
             var newImageList = new ImageList();
             if (Conversions.ToBoolean(Module_Resolution.Adjust_Form_Resolution(this)) == true)

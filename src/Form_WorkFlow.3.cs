@@ -83,6 +83,7 @@ namespace VIP
 			// set column width's
 			System.Windows.Forms.Screen currentScreen = Screen.FromControl(VIP.My.MyProject.Forms.Form_MainContainer);
 			Graphics graphics = this.CreateGraphics();
+			graphics.Dispose();
 			// The device check returns an object, so the comparison is done loosely against true;
 			// any result that does not equal true takes the desktop layout.
 			if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(Module_Keyboard_Status.Is_Device_Tablet_SurFacePro_7_8_9(), true, false))
@@ -202,6 +203,7 @@ namespace VIP
 			// set column width's
 			System.Windows.Forms.Screen currentScreen = Screen.FromControl(VIP.My.MyProject.Forms.Form_MainContainer);
 			Graphics graphics = this.CreateGraphics();
+			graphics.Dispose();
 			if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(Module_Keyboard_Status.Is_Device_Tablet_SurFacePro_7_8_9(), true, false))
 			{
 				ListView_Estimates.Columns[1].Width = checked((int)Math.Round(90d * Scale_Form));

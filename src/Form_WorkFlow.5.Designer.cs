@@ -86,7 +86,7 @@ namespace VIP
             }
 
             _ = Screen.FromControl(this);
-            CreateGraphics();
+            CreateGraphics().Dispose();
             if (Operators.ConditionalCompareObjectEqual(Module_Resolution.Adjust_Form_Resolution(this), true, false))
             {
                 Is_Monitor_4k = Module_Resolution.Screen_Resolution.Is_Monitor_4k;
@@ -432,7 +432,7 @@ namespace VIP
             ListView_Estimates.Items.Clear();
 
             _ = Screen.FromControl(My.MyProject.Forms.Form_MainContainer);
-            CreateGraphics();
+            CreateGraphics().Dispose();
 
 
             if (Operators.ConditionalCompareObjectEqual(Module_Keyboard_Status.Is_Device_Tablet_SurFacePro_7_8_9(), true, false))
@@ -540,7 +540,7 @@ namespace VIP
             ListView_Estimates.Items.Clear();
 
             _ = Screen.FromControl(My.MyProject.Forms.Form_MainContainer);
-            CreateGraphics();
+            CreateGraphics().Dispose();
 
             if (Operators.ConditionalCompareObjectEqual(Module_Keyboard_Status.Is_Device_Tablet_SurFacePro_7_8_9(), true, false))
             {

@@ -381,7 +381,7 @@ namespace VIP
         public void Adjust_Resolution()
         {
             Screen.FromControl(this);
-            CreateGraphics();
+            CreateGraphics().Dispose();
             ImageList imageList = new ImageList();
             new ImageList();
             if (!Operators.ConditionalCompareObjectEqual(Module_Resolution.Adjust_Form_Resolution(this), true, false))

@@ -692,6 +692,7 @@ namespace VIP
             Screen_Resolution.AdjustFont = AdjustFont;
             Screen_Resolution.Zoom_Factor = Zoom_Factor;
             // The result is true on every path, because no branch changes it after it is set.
+            gr.Dispose();
             return functionReturnValue;
 
         }

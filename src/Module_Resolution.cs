@@ -691,6 +691,7 @@ namespace VIP
             Screen_Resolution.Extend_Form = Extend_Form;
             Screen_Resolution.AdjustFont = AdjustFont;
             Screen_Resolution.Zoom_Factor = Zoom_Factor;
+            gr.Dispose();
             return Retval_1 != 0;
         }
     }
