@@ -11,7 +11,7 @@ namespace VIP {
     [DesignerGenerated]
     public partial class Form_QuickButtonsNew : Form {
         [DllImport("user32", EntryPoint = "GetAsyncKeyState", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
-        private static extern int GetAsyncKeyState(long vKey);
+        private static extern int GetAsyncKeyState(int vKey);
 
         public Form_QuickButtonsNew() {
             Load += new EventHandler(Form_QuickButtonsNew_Load);
