@@ -38,7 +38,6 @@ namespace VIP
                     IntPtr fontMem = Marshal.AllocCoTaskMem(font.Length);
                     Marshal.Copy(font, 0, fontMem, font.Length);
                     pfc.AddMemoryFont(fontMem, font.Length);
-                    Marshal.FreeCoTaskMem(fontMem);
                 }
                 catch (Exception ex)
                 {
