@@ -377,8 +377,8 @@ namespace VIP
             var Diff = Ends_Date - Start_Date;
             var Minutes = (int)Math.Round(Diff.TotalMinutes);
             var TurnAroundTime = "";
-            // Under 15 minutes, negative spans and 420 to 499 minutes match no branch and return
-            // an empty string. 500 minutes or more is "All Day".
+            // Under 15 minutes and negative spans match no branch and return
+            // an empty string. 420 minutes or more is "All Day".
             if (Minutes >= 15 & Minutes < 30)
             {
                 TurnAroundTime = "15 Minutes";
@@ -415,7 +415,7 @@ namespace VIP
             {
                 TurnAroundTime = "6 Hours";
             }
-            else if (Minutes >= 500)
+            else if (Minutes >= 420)
             {
                 TurnAroundTime = "All Day";
             }

@@ -152,9 +152,9 @@ namespace VIP
                             {
                                 durationMemo = "6 Hours";
                             }
-                            else if (totalMinutes >= 500)
+                            else if (totalMinutes >= 420)
                             {
-                                // At 500 minutes and above the label becomes "All Day", whatever
+                                // At 420 minutes and above the label becomes "All Day", whatever
                                 // the real length is.
                                 durationMemo = "All Day";
                             }
