@@ -579,7 +579,7 @@ namespace VIP
                 if (Conversions.ToBoolean(Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(ADDRefferral(), 0, false)))
                 {
                     LinkLabel_Add.Hide();
-                    ComboBox_Referral.SelectedText = System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(TextBox_Referral.Text.Trim());
+                    ComboBox_Referral.SelectedText = System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(TextBox_Referral.Text.Trim().Replace("'", ""));
                     TextBox_Referral.Hide();
                     CustomTextboxContainer_Referral1.Hide();
                 }
