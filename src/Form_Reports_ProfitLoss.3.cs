@@ -201,7 +201,8 @@ namespace VIP
                 titleFont = new Font("Microsoft Sans Serif", Conversions.ToSingle(12d * Conversion.Val(AdjustFont)));
                 // The second font keeps the scaled point size and adds bold. The first font is not
                 // disposed before this variable is reassigned.
-                titleFont = new Font("Microsoft Sans Serif", titleFont.SizeInPoints, FontStyle.Bold);
+                using (var titleFontBase = titleFont)
+                    titleFont = new Font("Microsoft Sans Serif", titleFontBase.SizeInPoints, FontStyle.Bold);
                 sf.LineAlignment = StringAlignment.Center;
                 try
                 {
@@ -226,8 +227,7 @@ namespace VIP
             // whether sub-item 1 is empty, which separates those rows from filled ones.
             if ((e.State & ListViewItemStates.Selected) != 0)
             {
-                // This font is created but never used or disposed.
-                var titleFont = new Font("Microsoft Sans Serif", 12.0F, FontStyle.Bold);
+                using var titleFont = new Font("Microsoft Sans Serif", 12.0F, FontStyle.Bold);
                 if (Conversion.Val(ShopSetup.Theme) > 0.0)
                 {
                     using (var sb = new SolidBrush(Theme_Settings.MyTheme.ListView_Parts_Theme_Scroll_Item_Color))

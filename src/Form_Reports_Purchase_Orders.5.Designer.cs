@@ -106,7 +106,8 @@ namespace VIP
 					e.DrawBackground();
 					e.Graphics.FillRectangle(Brushes.DarkOrange, e.Bounds);
 					Font font = new Font("Microsoft Sans Serif", (float)(10.0 * Conversion.Val(this.AdjustFont)));
-					font = new Font("Microsoft Sans Serif", font.SizeInPoints, FontStyle.Bold);
+					using (var fontBase = font)
+						font = new Font("Microsoft Sans Serif", fontBase.SizeInPoints, FontStyle.Bold);
 					stringFormat.LineAlignment = StringAlignment.Center;
 					try
 					{
@@ -131,7 +132,7 @@ namespace VIP
 			bool flag = (e.State & ListViewItemStates.Selected) > 0;
 			if (flag)
 			{
-				Font font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold);
+				using Font font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold);
 				e.Graphics.FillRectangle(Brushes.AliceBlue, e.Bounds);
 				e.DrawFocusRectangle();
 			}
@@ -242,7 +243,8 @@ namespace VIP
 					e.DrawBackground();
 					e.Graphics.FillRectangle(Brushes.DodgerBlue, e.Bounds);
 					Font font = new Font("Microsoft Sans Serif", (float)(10.0 * Conversion.Val(this.AdjustFont)));
-					font = new Font("Microsoft Sans Serif", font.SizeInPoints, FontStyle.Bold);
+					using (var fontBase = font)
+						font = new Font("Microsoft Sans Serif", fontBase.SizeInPoints, FontStyle.Bold);
 					stringFormat.LineAlignment = StringAlignment.Center;
 					try
 					{
@@ -270,7 +272,9 @@ namespace VIP
 				if (flag)
 				{
 					Font font = new Font("Microsoft Sans Serif", (float)(12.0 * Conversion.Val(this.AdjustFont)));
-					font = new Font("Microsoft Sans Serif", font.SizeInPoints, FontStyle.Bold);
+					using (var fontBase = font)
+						font = new Font("Microsoft Sans Serif", fontBase.SizeInPoints, FontStyle.Bold);
+					font.Dispose();
 					e.Graphics.FillRectangle(Brushes.AliceBlue, e.Bounds);
 					e.DrawFocusRectangle();
 				}

@@ -124,7 +124,8 @@ public partial class Form_Reports_SubContractors : Form
         Font font;
         // The header font follows the screen scale: AdjustFont 1.5 gives 15 pt.
         font = new Font("Microsoft Sans Serif", Conversions.ToSingle(10.0 * AdjustFont));
-        font = new Font("Microsoft Sans Serif", font.SizeInPoints, FontStyle.Bold);
+        using (var fontBase = font)
+            font = new Font("Microsoft Sans Serif", fontBase.SizeInPoints, FontStyle.Bold);
         sf.LineAlignment = StringAlignment.Center;
         try
         {
@@ -146,7 +147,7 @@ public partial class Form_Reports_SubContractors : Form
             if ((e.State & ListViewItemStates.Selected) != 0)
             {
                 // Draw the background for a selected item.
-                new Font("Microsoft Sans Serif", 12f, FontStyle.Bold);
+                new Font("Microsoft Sans Serif", 12f, FontStyle.Bold).Dispose();
                 e.Graphics.FillRectangle(Brushes.AliceBlue, e.Bounds);
 
                 // Draw the focus rectangle around the selected item.

@@ -90,7 +90,8 @@ namespace VIP
                 Font font = new Font("Microsoft Sans Serif", (float)(10d * Conversion.Val(AdjustFont)));
                 // The second Font reuses the scaled size in bold; only this second instance is
                 // disposed by the using block below.
-                font = new Font("Microsoft Sans Serif", font.SizeInPoints, FontStyle.Bold);
+                using (var fontBase = font)
+                    font = new Font("Microsoft Sans Serif", fontBase.SizeInPoints, FontStyle.Bold);
                 sf.LineAlignment = StringAlignment.Center;
 
                 using (font)

@@ -835,7 +835,8 @@ namespace VIP {
                 // The first font only supplies the family and the scaled size; the second keeps
                 // those and adds bold. With AdjustFont at "1.5" the header is 15 points; if
                 // AdjustFont does not start with a number, Val gives 0 and the size is 0.
-                headerFont = new Font((FontFamily)headerFont.FontFamily, headerFont.SizeInPoints, FontStyle.Bold); // Setby Adj Form Res
+                using (var headerFontBase = headerFont)
+                    headerFont = new Font((FontFamily)headerFontBase.FontFamily, headerFontBase.SizeInPoints, FontStyle.Bold); // Setby Adj Form Res
                 sf.LineAlignment = StringAlignment.Center;
                 // The inner finally disposes the bold font only, and the outer finally disposes
                 // the StringFormat, so both are freed even if DrawString throws.
@@ -866,7 +867,9 @@ namespace VIP {
                 if ((e.State & ListViewItemStates.Selected) != 0)
                 {
                     var headerFont = new Font("Microsoft Sans Serif", (float)(12d * Conversion.Val(AdjustFont))); // new size
-                    headerFont = new Font((FontFamily)headerFont.FontFamily, headerFont.SizeInPoints, FontStyle.Bold); // Setby Adj Form Res
+                    using (var headerFontBase = headerFont)
+                        headerFont = new Font((FontFamily)headerFontBase.FontFamily, headerFontBase.SizeInPoints, FontStyle.Bold); // Setby Adj Form Res
+                    headerFont.Dispose();
                     if (MouseOverListviewEstimate)
                     {
                         e.Graphics.FillRectangle(Brushes.AliceBlue, e.Bounds);
@@ -881,7 +884,9 @@ namespace VIP {
             {
                 // In selection mode the selected row is filled orange and gets a focus rectangle.
                 var headerFont = new Font("Microsoft Sans Serif", (float)(12d * Conversion.Val(AdjustFont)));
-                headerFont = new Font((FontFamily)headerFont.FontFamily, headerFont.SizeInPoints, FontStyle.Bold); // Setby Adj Form Res
+                using (var headerFontBase = headerFont)
+                    headerFont = new Font((FontFamily)headerFontBase.FontFamily, headerFontBase.SizeInPoints, FontStyle.Bold); // Setby Adj Form Res
+                headerFont.Dispose();
                 // Fill the entire item with the 
                 // selected color.
                 e.Graphics.FillRectangle(Brushes.Orange, e.Bounds);

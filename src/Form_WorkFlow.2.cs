@@ -299,6 +299,7 @@ namespace VIP
             // positive number.
             var f = new Font("Microsoft Sans Serif", (float)(11d * Conversion.Val(AdjustFont)));
             var boldFont = new Font("Microsoft Sans Serif", f.SizeInPoints, FontStyle.Bold);
+            f.Dispose();
             // Vertical centring applies in every alignment case, so header text sits mid-height
             // however it is aligned horizontally.
             format.LineAlignment = StringAlignment.Center;
@@ -385,6 +386,8 @@ namespace VIP
             {
                 var f = new Font("Microsoft Sans Serif", (float)(12d * Conversion.Val(AdjustFont)));
                 var boldFont = new Font("Microsoft Sans Serif", f.SizeInPoints, FontStyle.Bold);
+                f.Dispose();
+                boldFont.Dispose();
                 if (MouseOverListviewEstimate == true)
                 {
                     e.Graphics.FillRectangle(Brushes.AliceBlue, e.Bounds);
@@ -486,6 +489,7 @@ namespace VIP
             // estimates headers.
             var f = new Font("Microsoft Sans Serif", (float)(10d * Conversion.Val(AdjustFont)));
             var boldFont = new Font("Microsoft Sans Serif", f.SizeInPoints, FontStyle.Bold);
+            f.Dispose();
             format.LineAlignment = StringAlignment.Center;
             try
             {
@@ -555,6 +559,8 @@ namespace VIP
             {
                 var f = new Font("Microsoft Sans Serif", (float)(12d * Conversion.Val(AdjustFont)));
                 var boldFont = new Font("Microsoft Sans Serif", f.SizeInPoints, FontStyle.Bold);
+                f.Dispose();
+                boldFont.Dispose();
                 e.Graphics.FillRectangle(Brushes.Orange, e.Bounds);
                 e.DrawFocusRectangle();
             }
@@ -592,6 +598,7 @@ namespace VIP
                 e.Graphics.FillRectangle(Brushes.PaleVioletRed, e.Bounds);
                 var f = new Font("Microsoft Sans Serif", (float)(10d * Conversion.Val(AdjustFont)));
                 var boldFont = new Font("Microsoft Sans Serif", f.SizeInPoints, FontStyle.Bold);
+                f.Dispose();
                 format.LineAlignment = StringAlignment.Center;
                 try
                 {
@@ -614,6 +621,8 @@ namespace VIP
             {
                 var f = new Font("Microsoft Sans Serif", (float)(12d * Conversion.Val(AdjustFont)));
                 var boldFont = new Font("Microsoft Sans Serif", f.SizeInPoints, FontStyle.Bold);
+                f.Dispose();
+                boldFont.Dispose();
                 if (MouseOverListviewEstimate == true)
                 {
                     e.Graphics.FillRectangle(Brushes.AliceBlue, e.Bounds);
@@ -704,6 +713,7 @@ namespace VIP
             e.Graphics.FillRectangle(Brushes.DodgerBlue, e.Bounds);
             var f = new Font("Microsoft Sans Serif", (float)(10d * Conversion.Val(AdjustFont)));
             var boldFont = new Font("Microsoft Sans Serif", f.SizeInPoints, FontStyle.Bold);
+            f.Dispose();
             format.LineAlignment = StringAlignment.Center;
             try
             {
@@ -778,6 +788,8 @@ namespace VIP
                 {
                     var f = new Font("Microsoft Sans Serif", (float)(12d * Conversion.Val(AdjustFont)));
                     var boldFont = new Font("Microsoft Sans Serif", f.SizeInPoints, FontStyle.Bold);
+                    f.Dispose();
+                    boldFont.Dispose();
                     if (MouseOverListviewEstimate == true)
                     {
                         e.Graphics.FillRectangle(Brushes.AliceBlue, e.Bounds);
@@ -798,6 +810,8 @@ namespace VIP
                 {
                     var f = new Font("Microsoft Sans Serif", (float)(12d * Conversion.Val(AdjustFont)));
                     var boldFont = new Font("Microsoft Sans Serif", f.SizeInPoints, FontStyle.Bold);
+                    f.Dispose();
+                    boldFont.Dispose();
                     e.Graphics.FillRectangle(Brushes.Orange, e.Bounds);
                     e.DrawFocusRectangle();
                 }

@@ -142,7 +142,8 @@ namespace VIP
                 e.DrawBackground();
                 e.Graphics.FillRectangle(Brushes.SteelBlue, e.Bounds);
                 Font headerFont = new Font("Microsoft Sans Serif", (float)(13.0 * Conversion.Val(AdjustFont)));
-                headerFont = new Font("Microsoft Sans Serif", headerFont.SizeInPoints, FontStyle.Bold);
+                using (var headerFontBase = headerFont)
+                    headerFont = new Font("Microsoft Sans Serif", headerFontBase.SizeInPoints, FontStyle.Bold);
                 stringFormat.LineAlignment = StringAlignment.Center;
                 try
                 {
@@ -197,7 +198,9 @@ namespace VIP
             if ((e.State & ListViewItemStates.Selected) != 0)
             {
                 Font selectedFont = new Font("Microsoft Sans Serif", (float)(10.0 * Conversion.Val(AdjustFont)));
-                selectedFont = new Font("Microsoft Sans Serif", selectedFont.SizeInPoints, FontStyle.Bold);
+                using (var selectedFontBase = selectedFont)
+                    selectedFont = new Font("Microsoft Sans Serif", selectedFontBase.SizeInPoints, FontStyle.Bold);
+                selectedFont.Dispose();
                 e.Graphics.FillRectangle(Brushes.AliceBlue, e.Bounds);
                 e.DrawFocusRectangle();
             }
@@ -259,7 +262,7 @@ namespace VIP
         {
             if ((e.State & ListViewItemStates.Selected) != 0)
             {
-                new Font("Microsoft Sans Serif", 14f, FontStyle.Bold);
+                new Font("Microsoft Sans Serif", 14f, FontStyle.Bold).Dispose();
                 e.Graphics.FillRectangle(Brushes.Orange, e.Bounds);
                 e.DrawFocusRectangle();
             }
