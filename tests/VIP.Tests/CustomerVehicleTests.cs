@@ -39,6 +39,26 @@ namespace VIP.Tests
             f.Close();
         }
 
+        // A new referral source with an apostrophe is listed as it is stored, so Delete removes its row.
+        [Fact]
+        public void AddCustomer_ReferralWithApostrophe_IsListedAsStoredAndDeletes()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            My.MyProject.Forms.Form_AddCustomer = null;
+            var f = My.MyProject.Forms.Form_AddCustomer;
+            f.Show();
+            f.TextBox_Referral.Text = "ann's garage " + tag;
+            f.ADDRefferral();
+            Local.WaitFor(() => f.ComboBox_Referral.SelectedItem != null && f.ComboBox_Referral.SelectedItem.ToString().ToLower().Contains(tag));
+            object stored = Local.Scalar("SELECT Name FROM referral WHERE Name LIKE @t", "@t", "%" + tag);
+            Assert.Equal(stored, f.ComboBox_Referral.SelectedItem);
+
+            f.DeleteReferral();
+            Local.WaitFor(() => !f.BackgroundWorker_DeleteReferral.IsBusy && f.ComboBox_Referral.FindStringExact(stored.ToString()) < 0);
+            Assert.Equal(0L, Local.Scalar("SELECT COUNT(*) FROM referral WHERE Name LIKE @t", "@t", "%" + tag));
+            f.Close();
+        }
+
         [Fact]
         public void AddCustomer_PhoneAlreadySaved_OffersThatCustomerAndPicksHisVehicle()
         {
