@@ -203,6 +203,32 @@ namespace VIP.Tests
             Assert.Equal(vehicleID.ToString(), Local.Scalar("SELECT VehicleID FROM estimates_list WHERE EstimateID=@e", "@e", main.Estimate.EstimateID).ToString());
         }
 
+        // On an invoice, the added vehicle is taken by the invoice the screen holds as well as by the screen.
+        [Fact]
+        public void InvoiceAddVehicle_TypedVehicle_IsTakenByTheInvoiceOnTheScreen()
+        {
+            var main = EstimateTests.Invoiced("Belt", "20");
+            var customer = SavedCustomer(Unique("Ivo Invoice"), "");
+            main.Customer = customer;
+            string vin = Vin();
+            using (new Local.OnShown<Form_Shadow>(shadow => shadow.FM.Shown += (s, e) => shadow.FM.BeginInvoke(new Action(() =>
+            {
+                var editor = (Form_AddEditVehicle)shadow.FM;
+                editor.ComboBox_Make.Text = "Ford";
+                editor.TextBox_VIN.Text = vin;
+                editor.Button_Save.PerformClick();
+            }))))
+            {
+                main.Button_AddVehicle.PerformClick();
+                Local.WaitFor(() => main.Vehicle.VIN == vin);
+            }
+
+            string vehicleID = Local.Scalar("SELECT VehicleID FROM invoices_list WHERE InvoiceID=@i", "@i", main.Invoice.InvoiceID).ToString();
+            Assert.Equal(vehicleID, main.Invoice.VehicleID);
+            Assert.Equal(vehicleID, main.Estimate.VehicleID);
+            Assert.True(main.GroupBox_VehicleInformation.Enabled);
+        }
+
         static string SavedVehicle(Class_Customers customer, string vin) =>
             Local.Scalar("INSERT INTO vehicles_list(CustomerID, VIN, Year, Make, Model, PlateNumber, Color) VALUES(@c, @v, '2015', 'Honda', 'Civic', 'HH2020~IL', 'Red'); SELECT LAST_INSERT_ID()", "@c", customer.CustomerID, "@v", vin).ToString();
 
