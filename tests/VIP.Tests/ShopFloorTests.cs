@@ -215,6 +215,23 @@ namespace VIP.Tests
             Assert.DoesNotContain("Tire", Convert.ToString(Local.Scalar("SELECT Complaint FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID)));
         }
 
+        // Brakes updated on a note whose brake readings are followed, on the next line, by another line:
+        // only the brake block is replaced.
+        [Fact]
+        public void BrakeReadings_Updated_KeepTheNoteLineAfterThem()
+        {
+            var main = EstimateTests.QuickEstimate();
+            main.Notes.Diagnosis = "Brake Measurements:" + Environment.NewLine + " - LF: Outer Pad: 8.00 mm" + Environment.NewLine + "Pulls to the left";
+            var measure = VIP.My.MyProject.Forms.Form_BrakesTiresMeasurement;
+            measure.Show();
+            ((Button)measure.Controls.Find("Button_BrakesMeasurements", false)[0]).PerformClick();
+            measure.TextBox_LF_Outer.Text = "6.00";
+            measure.Button_Submit_Brakes.PerformClick();
+            Assert.Contains("Pulls to the left", main.TextBox_FrontNote.Text);
+            Assert.Contains("LF: Outer Pad: 6.00 mm", main.TextBox_FrontNote.Text);
+            Assert.DoesNotContain("8.00", main.TextBox_FrontNote.Text);
+        }
+
         // A paid invoice refunded through the program: once the refund's dialog closes and the invoice
         // is read again, reading its payments (90, then the refund's -90) keeps the credit the refund
         // wrote, shown as a credit.
