@@ -113,6 +113,21 @@ namespace VIP.Tests
             f.Close();
         }
 
+        // A month of more than 30 checks: the balance sheet lists all of them, as its label says.
+        [Fact]
+        public void Checkbook_OnTheBalanceSheet_ListsEveryCheckOfAMonthOfMoreThan30()
+        {
+            string payee = Unique("Monthly payee");
+            for (int i = 0; i < 31; i++)
+                Check(70201 + i, payee, 1, "Issued");
+            My.MyProject.Forms.Form_Reports_ProfitLoss = null;
+            My.MyProject.Forms.Form_Reports_ProfitLoss.DateTimePicker1.Value = DateTime.Today;
+
+            var f = OpenCheckbook(balanceSheet: true);
+            Assert.Equal(31, f.ListView_Checkbook.Items.Cast<ListViewItem>().Count(r => r.SubItems[4].Text == payee));
+            f.Close();
+        }
+
         [Fact]
         public void TimeClock_ClockInNow_OpensAShiftForTheEmployee_AndClockOutNowClosesIt()
         {
