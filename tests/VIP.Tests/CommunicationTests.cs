@@ -243,7 +243,7 @@ namespace VIP.Tests
                 File.Delete(credentials);
 
             var kept = Newtonsoft.Json.Linq.JArray.Parse(File.ReadAllText(calendar)).Single(e => (string)e["Summary"] == title);
-            Assert.Equal(new DateTime(2031, 1, 16, 9, 0, 0), TimeZoneInfo.ConvertTimeFromUtc((DateTime)kept["Start"]["DateTime"], TimeZoneInfo.Local));
+            Assert.Equal(new DateTime(2031, 1, 16, 9, 0, 0), (DateTime)kept["Start"]["DateTime"]);
         }
 
         [Fact]

@@ -87,7 +87,7 @@ namespace VIP.Tests
 
             var kept = Newtonsoft.Json.Linq.JArray.Parse(File.ReadAllText(calendar)).Single(e => (string)e["Summary"] == title);
             DateTime monday = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
-            Assert.Equal(monday.AddHours(9), TimeZoneInfo.ConvertTimeFromUtc((DateTime)kept["Start"]["DateTime"], TimeZoneInfo.Local));
+            Assert.Equal(monday.AddHours(9), (DateTime)kept["Start"]["DateTime"]);
         }
     }
 }
