@@ -129,6 +129,15 @@ namespace VIP.Tests
         }
 
         [Fact]
+        public void WriteCheck_AmountWithThreeDecimals_WritesTheRoundedCents()
+        {
+            My.MyProject.Forms.Form_Checks = null;
+            var f = My.MyProject.Forms.Form_Checks;
+            f.TextBox_Amount.Text = "12.345";
+            Assert.EndsWith(" 35/100", f.TextBox_AmountText.Text);
+        }
+
+        [Fact]
         public void TimeClock_ClockInNow_OpensAShiftForTheEmployee_AndClockOutNowClosesIt()
         {
             string name = Unique("Clock Tech");
