@@ -180,6 +180,29 @@ namespace VIP.Tests
         }
 
         [Fact]
+        public void ClientInstall_PortNotANumber_ShowsTheErrorAndOffersSaveAgain()
+        {
+            try
+            {
+                MyProject.Forms.Form_ClientSetupIpAddress = null;
+                var form = MyProject.Forms.Form_ClientSetupIpAddress;
+                form.Show();
+                form.TextBox_IPAddress.Text = Local.Host;
+                form.TextBox_Port.Text = "33o6";
+                form.TextBox_Password.Text = "vip";
+                form.Button_Save.PerformClick();
+                Local.WaitFor(() => form.Button_Save.Enabled);
+                Assert.Equal("Save", form.Button_Save.Text);
+                Assert.False(form.Button_Continue.Visible);
+                form.Close();
+            }
+            finally
+            {
+                Restore_TestServer();
+            }
+        }
+
+        [Fact]
         public void CreateMainDatabase_MakesTheSettingsDatabaseFromTheSchema()
         {
             string scratch = "vip_scratch_testsa";
