@@ -32,6 +32,29 @@ namespace VIP.Tests
             f.Close();
         }
 
+        // An overtime rate typed over the one the form offers is the one the payroll row keeps.
+        [Fact]
+        public void PayTech_Confirm_SavesTheOvertimeRateAsTyped()
+        {
+            Local.SignIn();
+            My.MyProject.Forms.Form_PayTech = null;
+            var f = My.MyProject.Forms.Form_PayTech;
+            f.Show();
+            f.FlatCombo_Users.SelectedIndex = 0;
+            Local.WaitFor(() => !f.BackgroundWorker_ReadData.IsBusy);
+            string user = f.Selected_User.User_ID;
+            long before = Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM payroll WHERE User_ID=@u", "@u", user));
+            f.TextBox_RegRate.Text = "20";
+            f.TextBox_RegHours.Text = "40";
+            f.TextBox_OtRate.Text = "40";
+            f.TextBox_OtHours.Text = "2";
+            f.Button_Pay.PerformClick();
+            f.Button_Confirm.PerformClick();
+            Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM payroll WHERE User_ID=@u", "@u", user)) > before);
+            Assert.Equal("40.00", Local.Scalar("SELECT OT_Rate FROM payroll WHERE User_ID=@u ORDER BY PY_ID DESC LIMIT 1", "@u", user).ToString());
+            f.Close();
+        }
+
         [Fact]
         public void SalesTaxReport_TotalsTheTaxableBases_NotTheSubtotals()
         {
