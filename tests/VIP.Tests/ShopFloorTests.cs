@@ -327,6 +327,19 @@ namespace VIP.Tests
             Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM estimate_partslabor WHERE EstimateID=@id AND TechID='-'", "@id", id)) > 0);
         }
 
+        [Fact]
+        public void MaintenanceAddItems_ABatteryReplacement_TakesOneBattery()
+        {
+            var main = EstimateTests.QuickEstimate();
+            string id = main.Estimate.EstimateID;
+            var maint = VIP.My.MyProject.Forms.Form_Maintenance;
+            maint.Show();
+            maint.Button_Green_14.BackColor = System.Drawing.Color.MediumSeaGreen;
+            maint.Button_PerformService.PerformClick();
+            Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM estimate_partslabor WHERE EstimateID=@id AND Description='Vehicle Battery'", "@id", id)) > 0);
+            Assert.Equal("1", Local.Scalar("SELECT Qty FROM estimate_partslabor WHERE EstimateID=@id AND Description='Vehicle Battery'", "@id", id).ToString());
+        }
+
         // An invoice of the given total with the given payments, open on the estimate screen.
         static Form_main OpenInvoice(string total, string payments)
         {
