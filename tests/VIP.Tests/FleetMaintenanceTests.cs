@@ -77,6 +77,44 @@ namespace VIP.Tests
             Assert.NotEqual("none", Local.Scalar("SELECT Closed FROM fleet_statements WHERE SMT_ID=@s", "@s", smt).ToString());
         }
 
+        // A cash payment on the statement that covers its first two invoices' balances exactly
+        // pays those two and stops: the third invoice gets no payment row.
+        [Fact]
+        public void StatementPayment_CoveringTheFirstBalancesExactly_LeavesTheNextInvoiceAlone()
+        {
+            Local.SignIn();
+            string company = "Fleet Pay " + new Random().Next(100000, 999999);
+            string customer = Local.Scalar("INSERT INTO customers_list(Name,Street,City,State,Zip,CellLabel,CellPhone,WorkLabel,WorkPhone,Email,TaxID,IsFleet,Hide_Customer) VALUES(@n,'1 Main St','Oldtown','TX','75001','Cell','5551234567','Work','','none','none','1','0'); SELECT LAST_INSERT_ID()", "@n", company).ToString();
+            string smt = Local.Scalar("INSERT INTO fleet_statements(CustomerID,Company,Created,TimeCreated,Closed,TimeClosed,Qty_Invoices,GrandTotal,Payments,Qty_Payments,BalanceDue,LastPaymentDate,Is_FullyPaid) VALUES(@c,@n,'2026-12-01','9:00 AM','none','none',3,51.10,0,0,51.10,'none','0'); SELECT LAST_INSERT_ID()", "@c", customer, "@n", company).ToString();
+            string[] invoices = new[] { "1.00", "0.10", "50.00" }.Select(total => Local.Scalar("INSERT INTO invoices_list(EstimateID,CustomerID,VehicleID,SMT_ID,Created,Closed,CustomerName,VehicleInfo,Total,Payments,BalanceDue,Status,Is_Invoiced,Is_FullyPaid,Is_Voided,Is_Busy) VALUES(0,@c,0,@s,'2026-12-01','2026-12-01',@n,'2018@Ford@Transit@VIN1@PLATE1@U1',@t,0,@t,'Posted to Fleet','3','0','0','0'); SELECT LAST_INSERT_ID()", "@c", customer, "@s", smt, "@n", company, "@t", total).ToString()).ToArray();
+            var container = VIP.My.MyProject.Forms.Form_MainContainer;
+            container.Load_WorkFlow_AS = "InProgress Estimates";
+            container.Open_WorkFlow();
+            var board = VIP.My.MyProject.Forms.Form_WorkFlow;
+            Local.WaitFor(() => board.Button_FleetStatements_UnPaid.Enabled);
+            board.Button_FleetStatements_UnPaid.PerformClick();
+            Local.WaitFor(() => board.Listview_Fleets.Items.Cast<ListViewItem>().Any(row => row.SubItems[4].Text == company));
+            var statement = board.Listview_Fleets.Items.Cast<ListViewItem>().First(row => row.SubItems[4].Text == company);
+            statement.Selected = true;
+            statement.Focused = true;
+            board.Timer_OpenFleetAccount.Start();
+            Local.WaitFor(() => board.Button_CloseStatement.Visible && board.ListView_Invoices_Fleet.Items.Count == 3);
+            using (new Local.OnShown<Form_NewPayment>(pay => pay.BeginInvoke(new Action(() =>
+            {
+                pay.TextBox_Amount.Text = "1.10";
+                pay.Button_Cash.PerformClick();
+                pay.Button_PayCash.PerformClick();
+                var clock = System.Diagnostics.Stopwatch.StartNew();
+                PaymentTests.CloseWhen(pay, () => clock.ElapsedMilliseconds > 20000 || Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM fleet_payments WHERE SMT_ID=@s", "@s", smt)) > 0
+                    && !pay.BackgroundWorker_Get_UnPaid_FleetInvoices.IsBusy && !pay.BackgroundWorker_Pay_Fleet_Invoices.IsBusy);
+            }))))
+            {
+                board.Button_MakePayment.PerformClick();
+            }
+            Assert.Equal("1", Local.Scalar("SELECT Is_FullyPaid FROM invoices_list WHERE InvoiceID=@id", "@id", invoices[1]).ToString());
+            Assert.Equal(0L, Local.Scalar("SELECT COUNT(*) FROM invoice_payments WHERE InvoiceID=@id", "@id", invoices[2]));
+        }
+
         // The invoice open on main, made a fleet customer's, goes on a new statement (Create Fleet
         // Statement) or, after Post To Fleet Account has read the open one, on that (Send To Fleet).
         static string Post(Form_main main, string customer, bool toOpenStatement)
