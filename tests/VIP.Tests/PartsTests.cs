@@ -47,6 +47,41 @@ namespace VIP.Tests
             f.Close();
         }
 
+        [Fact]
+        public void PurchasedParts_OfAFleetStatement_SearchedByTheInvoicesTechnician_ListsThatTechniciansLinesOnly()
+        {
+            int smt = new Random().Next(100000, 999999);
+            string tech = Unique("Tech ");
+            foreach (var (who, description) in new[] { (tech, "Brake labor"), ("Other Tech", "Oil labor") })
+            {
+                int estimateId = new Random().Next(100000000, 999999999);
+                Local.Scalar("INSERT INTO invoices_list (EstimateID, CustomerID, VehicleID, SMT_ID, TechAssigned, CustomerName, Created) VALUES (@E, 0, 0, @S, @T, 'Fleet Customer', @C)",
+                    "@E", estimateId, "@S", smt, "@T", who, "@C", DateTime.Today.ToString("yyyy-MM-dd"));
+                Local.Scalar("INSERT INTO estimate_partslabor (EstimateID, Type, Vendor, PartNumber, Description, Cost, Sell, Qty, Disc, Total_Cost, Total_Sell) VALUES (@E, 'Labor', 'none', '', @D, '0', '90', '1', '0', '0', '90')",
+                    "@E", estimateId, "@D", description);
+            }
+
+            // As the fleet statement's "View Parts" opens it; then the Labor view, searched by the invoice's technician.
+            My.MyProject.Forms.Form_PurchasedParts = null;
+            var f = My.MyProject.Forms.Form_PurchasedParts;
+            f.Is_Fleet_Statement = true;
+            f.FlatCombo_DateMethod.Items.Clear();
+            f.FlatCombo_DateMethod.Items.Add("SMT ID: " + smt);
+            f.SMT_ID = smt;
+            f.Show();
+            Local.WaitFor(() => !f.BackgroundWorker_LoadData.IsBusy && !f.Label_loading.Visible);
+            f.ComboBox_Type.SelectedItem = "Labor";
+            Local.WaitFor(() => !f.BackgroundWorker_LoadData.IsBusy && !f.Label_loading.Visible && f.ListView_Parts.Items.Count == 2);
+            f.FlatCombo_Search.SelectedItem = "Assigned INV. Technician";
+            f.TextBox_Search.Text = tech;
+            f.Button_Search.PerformClick();
+            Local.WaitFor(() => !f.Timer_Search.Enabled && !f.BackgroundWorker_LoadData.IsBusy && !f.Label_loading.Visible);
+
+            var row = Assert.Single(f.ListView_Parts.Items.Cast<ListViewItem>());
+            Assert.Equal("Brake labor", row.SubItems[5].Text);
+            f.Close();
+        }
+
         private static Form_AddTiresInventory OpenAddTire()
         {
             My.MyProject.Forms.Form_AddTiresInventory = null;
