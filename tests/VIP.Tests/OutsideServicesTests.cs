@@ -148,6 +148,34 @@ namespace VIP.Tests
         }
 
         [Fact]
+        public void FisherCart_ALineWithoutAPipeAfterOneWithIt_CarriesItsOwnPartNumber()
+        {
+            // Two estimate lines for Fisher: "part | extra", then a plain part number.
+            var main = Local.SignIn();
+            main.ListView_Parts.Items.Clear();
+            foreach (string partNumber in new[] { "BR-1 | Left", "BR-2" })
+            {
+                var line = new ListViewItem();
+                for (int i = 1; i <= 23; i++)
+                    line.SubItems.Add("");
+                line.SubItems[3].Text = partNumber;
+                line.SubItems[16].Text = "Online:FH";
+                main.ListView_Parts.Items.Add(line);
+            }
+            MyProject.Forms.Form_PlaceOrder_DirectVendor = null;
+            var f = MyProject.Forms.Form_PlaceOrder_DirectVendor;
+            f.Show();
+            Local.WaitFor(() => !f.BackgroundWorker_ReadVendors.IsBusy && !f.Timer_Load_Cart.Enabled && !f.Timer_Load_NewCart.Enabled && !f.BackgroundWorker_Read_ShoppingCart.IsBusy);
+
+            f.Button_Fisher.PerformClick();
+            Local.WaitFor(() => !f.Timer_Load_NewCart.Enabled && f.ListView_Cart.Items.Count == 2);
+            Assert.Equal("BR-2", f.ListView_Cart.Items[1].SubItems[8].Text);
+            Assert.Equal("none", f.ListView_Cart.Items[1].SubItems[18].Text);
+            f.Close();
+            main.ListView_Parts.Items.Clear();
+        }
+
+        [Fact]
         public void AutoZoneCatalogue_OpenedAgain_APartPicked_IsWrittenToTheCartAndTheEstimate_PricedByTheShopsMatrix()
         {
             // Opened as the vendors menu opens it, for the estimate on the estimate screen: three times, as
