@@ -148,6 +148,36 @@ namespace VIP.Tests
         }
 
         [Fact]
+        public void FirstCallOrder_RefusedForLackOfStock_LeavesAnotherVendorSelectable()
+        {
+            // An estimate line for O'Reilly (FirstCall) of a part that no store holds.
+            var main = Local.SignIn();
+            main.ListView_Parts.Items.Clear();
+            var line = new ListViewItem();
+            for (int i = 1; i <= 23; i++)
+                line.SubItems.Add("");
+            line.SubItems[3].Text = "DUR";
+            line.SubItems[5].Text = "NOSTOCK-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            line.SubItems[10].Text = "1";
+            line.SubItems[16].Text = "Online:FC";
+            main.ListView_Parts.Items.Add(line);
+            MyProject.Forms.Form_PlaceOrder_DirectVendor = null;
+            var f = MyProject.Forms.Form_PlaceOrder_DirectVendor;
+            f.Show();
+            Local.WaitFor(() => !f.BackgroundWorker_ReadVendors.IsBusy && !f.Timer_Load_Cart.Enabled && !f.Timer_Load_NewCart.Enabled && !f.BackgroundWorker_Read_ShoppingCart.IsBusy);
+            f.Estimate.EstimateID = new Random().Next(100000000, 999999999).ToString();
+            f.Button_FirstCall.PerformClick();
+            Local.WaitFor(() => !f.Timer_Load_NewCart.Enabled && !f.BackgroundWorker_ReadVendors.IsBusy && f.Button_PlaceOrder.Text == "Place Order");
+
+            f.Button_PlaceOrder.PerformClick();
+            Local.WaitFor(() => f.Label_Notification.Text.StartsWith("Error"));
+            f.Button_Fisher.PerformClick();
+            Assert.Equal(Color.DodgerBlue, f.Button_Fisher.ForeColor);
+            f.Close();
+            main.ListView_Parts.Items.Clear();
+        }
+
+        [Fact]
         public void FisherCart_ALineWithoutAPipeAfterOneWithIt_CarriesItsOwnPartNumber()
         {
             // Two estimate lines for Fisher: "part | extra", then a plain part number.
