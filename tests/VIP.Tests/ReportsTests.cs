@@ -256,5 +256,26 @@ namespace VIP.Tests
             Assert.Contains("\"Retail\",\"" + name + "\",\"1 Main St\",\"Town\",\"TX\",\"75001\",\"5551234\",\"\",\"a@b.c\"", csv);
             f.Close();
         }
+
+        [Fact]
+        public void ExportCustomers_RunTwice_ListsEachCustomerOnce()
+        {
+            string name = "Twice Customer " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Local.Scalar("INSERT INTO customers_list (CustomerType, Name, Hide_Customer) VALUES ('Retail', @N, '0')", "@N", name);
+            My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Company ??= "Test Shop";
+            for (int run = 0; run < 2; run++)
+            {
+                My.MyProject.Forms.Form_ExportToExcel = null;
+                var f = My.MyProject.Forms.Form_ExportToExcel;
+                f.Button_ExportTo_Excel.Text = "Export Customers Info To Excel File";
+                f.Show();
+                f.Button_ExportTo_Excel.PerformClick();
+                Local.WaitFor(() => f.Label_Notification.Text.StartsWith("Successfully Exported"));
+                f.Close();
+            }
+
+            string csv = File.ReadAllText(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\VIP\Customers\VIPSHOPMGMT_CustomerList.csv");
+            Assert.Single(csv.Split('\n'), line => line.Contains(name));
+        }
     }
 }
