@@ -196,6 +196,34 @@ namespace VIP.Tests
             Assert.Equal("Photo Saved", camera.Label_Notification.Text);
         }
 
+        [Fact]
+        public void InspectionPhotos_DeletedAll_LeaveNoFileOfTheVehicle()
+        {
+            var main = EstimateTests.QuickEstimate();
+            string vehicle = new Random().Next(500000, 900000).ToString();
+            VIP.My.MyProject.Forms.Form_DigitalVehicleInspection = null;
+            var dvi = VIP.My.MyProject.Forms.Form_DigitalVehicleInspection;
+            dvi.Vehicle = new Class_Vehicles { VehicleID = vehicle, CustomerID = "1", Year = "2015", Make = "Ford", Model = "F150", VIN = "none" };
+            dvi.Customer = new Class_Customers { CustomerID = "1", Name = "Photo Test" };
+            dvi.Estimate = main.Estimate;
+            dvi.Invoice = main.Invoice;
+            dvi.Show();
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            string folder = ((string)typeof(Form_DigitalVehicleInspection).GetField("DriverName", flags).GetValue(dvi) + "\\TALRONOR_Images\\Images").Replace('\\', '/');
+            var names = new[] { vehicle + "-1.png", vehicle + "-2.png" };
+            foreach (string name in names)
+            {
+                using (var bitmap = new System.Drawing.Bitmap(40, 30))
+                    bitmap.Save(System.IO.Path.Combine(folder, name), System.Drawing.Imaging.ImageFormat.Png);
+                Local.Scalar("INSERT INTO files (EstimateID, VehicleID, FileName, FileType, Is_Profile) VALUES (@E, @V, @N, 'png', '2')", "@E", main.Estimate.EstimateID, "@V", vehicle, "@N", name);
+            }
+            typeof(Form_DigitalVehicleInspection).GetMethod("LinkLabel_DeleteImages_LinkClicked", flags).Invoke(dvi, new object[] { null, null });
+            Local.WaitFor(() => !dvi.BackgroundWorker_DeleteALL_Images.IsBusy);
+            Assert.Equal(0L, Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM files WHERE VehicleID=@V", "@V", vehicle)));
+            Assert.All(names, name => Assert.False(System.IO.File.Exists(System.IO.Path.Combine(folder, name))));
+            dvi.Dispose();
+        }
+
         // Tire depths typed first, then the brakes panel's Send to Diagnosis: both reach the note.
         [Fact]
         public void TireReadings_SentToDiagnosis_AreSavedInTheEstimatesDiagnosisNote()
