@@ -112,6 +112,27 @@ namespace VIP.Tests
             Local.WaitFor(() => !sheet.Timer_LoadInvoices.Enabled && !sheet.BackgroundWorker_Load_Invoices_List.IsBusy);
         }
 
+        // A writer without report rights is refused, and Sign In pressed next on the emptied box
+        // lets no one in: the refused writer is not kept as the one signing in.
+        [Fact]
+        public void ReportsSignIn_AfterARefusedWriter_LetsNoOneIn()
+        {
+            Local.SignIn();
+            string admin = Local.Passcode();
+            Local.Scalar("INSERT INTO users (UserType, Name, Passcode, Is_Admin) VALUES ('SW', @N, @P, '1')", "@N", "Reports admin " + admin, "@P", admin);
+            string passcode = Local.Passcode();
+            Local.Scalar("INSERT INTO users (UserType, Name, Passcode) VALUES ('SW', @N, @P)", "@N", "Writer " + passcode, "@P", passcode);
+            My.MyProject.Forms.Form_MainContainer.Open_Reports();
+            var login = My.MyProject.Forms.Form_LoginAccessAccounting;
+            login.TextBox_Passcode.Text = passcode;
+            Local.WaitFor(() => login.Label_Notification.Text == "ACCESS DENIED");
+            Local.WaitFor(() => login.TextBox_Passcode.Text == "");
+            login.Button_SignIn.PerformClick();
+            Local.WaitFor(() => login.Label_Notification.Text == "ACCESS DENIED");
+            Local.WaitFor(() => login.Label_Notification.Text == "");
+            Assert.True(login.Visible);
+        }
+
         [Fact]
         public void MonthlyReport_SumsTheChosenYear_AndSkipsVoidedInvoices()
         {
