@@ -51,6 +51,27 @@ namespace VIP.Tests
             Assert.Equal("1", list.Items[0].SubItems[6].Text);
         }
 
+        // A part named fully ("cabin air filter", not the shorter "air filter") for a model with an
+        // '&' in its name reaches the labor guide whole.
+        [Fact]
+        public void LaborGuide_SearchForAFullPartName_OnAModelWithAnAmpersand_SendsBothWhole()
+        {
+            var main = Local.SignIn();
+            string model = "Town & Country " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            main.Vehicle = new Class_Vehicles { VIN = "2C4RC1BG5ER123456", Year = "2014", Make = "Chrysler", Model = model, Engine = "3.6L V6" };
+            MyProject.Forms.Form_MainContainer.Authentication ??= new Class_Authentication { Encrpted_Username = "shop", Encrpted_Password = "key" };
+            MyProject.Forms.Form_LaborGuide_PartNumber_List = null;
+            var f = MyProject.Forms.Form_LaborGuide_PartNumber_List;
+            f.Show();
+            T Control<T>(string name) => (T)f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+            var list = Control<ListView>("Listview_LaborGuide");
+            list.Items.Clear();
+            Control<TextBox>("TextBox_Search_PartNumber").Text = "cabin air filter";
+            Control<Button>("Button_Search").PerformClick();
+            Local.WaitFor(() => list.Items.Count > 0);
+            Assert.Equal(new[] { "Cabin Air Filter", "2014 Chrysler " + model + " 3.6L" }, new[] { list.Items[0].SubItems[2].Text, list.Items[0].SubItems[8].Text });
+        }
+
         [Fact]
         public void CheckForUpdate_FromTheHelpMenu_AnswersUpToDate_WithTheBuildsOwnVersion()
         {
