@@ -27,6 +27,27 @@ namespace VIP.Tests
             }
         }
 
+        // A vehicle with an anti freeze service and an older coolant one: the cooling line shows the
+        // newer service.
+        [Fact]
+        public void MaintenanceSchedule_ShowsTheNewerOfAntiFreezeAndCoolant()
+        {
+            var main = EstimateTests.QuickEstimate();
+            var random = new Random();
+            main.Vehicle.VehicleID = random.Next(100000000, 2000000000).ToString();
+            foreach (var (closed, description) in new[] { ("2026-10-01", "Anti Freeze flush"), ("2025-01-01", "Coolant hose") })
+            {
+                string estimate = random.Next(100000000, 2000000000).ToString();
+                Local.Scalar("INSERT INTO invoices_list(EstimateID,VehicleID,Closed,Mileage_Out) VALUES(@e,@v,@c,'50000')", "@e", estimate, "@v", main.Vehicle.VehicleID, "@c", closed);
+                Local.Scalar("INSERT INTO estimate_partslabor(EstimateID,Type,Description) VALUES(@e,'Labor',@d)", "@e", estimate, "@d", description);
+            }
+            VIP.My.MyProject.Forms.Form_Maintenance = null;
+            var maint = VIP.My.MyProject.Forms.Form_Maintenance;
+            maint.Show();
+            Local.WaitFor(() => maint.LinkLabel3.Text.StartsWith("Last Service"));
+            Assert.StartsWith("Last Service Performed on: 10/01/2026", maint.LinkLabel3.Text);
+        }
+
         [Fact]
         public void FleetStatementButtons_CreateAStatementThenSendTheNextInvoiceToIt()
         {
