@@ -6157,9 +6157,11 @@ public partial class Form_main
             string jpgfilePath = System.IO.Path.Combine(photoDirectory, "SW_" + Writer.User_ID + ".jpg");
             string pngfilePath = System.IO.Path.Combine(photoDirectory, "SW_" + Writer.User_ID + ".png");
             if (System.IO.File.Exists(jpgfilePath))
-                Module_Keyboard_Status.DrawInitialsInCircle_WithImage(PictureBox_SW, Writer.Name, Color.White, Image.FromFile(jpgfilePath), Scale_Form);
+                using (Image picture = Image.FromFile(jpgfilePath))
+                    Module_Keyboard_Status.DrawInitialsInCircle_WithImage(PictureBox_SW, Writer.Name, Color.White, picture, Scale_Form);
             else if (System.IO.File.Exists(pngfilePath))
-                Module_Keyboard_Status.DrawInitialsInCircle_WithImage(PictureBox_SW, Writer.Name, Color.White, Image.FromFile(pngfilePath), Scale_Form);
+                using (Image picture = Image.FromFile(pngfilePath))
+                    Module_Keyboard_Status.DrawInitialsInCircle_WithImage(PictureBox_SW, Writer.Name, Color.White, picture, Scale_Form);
             else
                 Module_Keyboard_Status.DrawInitialsInCircle(PictureBox_SW, Module_Keyboard_Status.GetInitials(Writer.Name), Color.DodgerBlue);
         }
