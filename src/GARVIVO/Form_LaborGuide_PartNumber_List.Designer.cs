@@ -26,12 +26,12 @@ public partial class Form_LaborGuide_PartNumber_List : System.Windows.Forms.Form
                 EngineCapacity = Find_EngineCapacity_RegEx.Groups[1].Value;
 
                 // Send this Engine string to next(last) steps of processing...
-                string postdata = "Auth=" + Authentication.Encrpted_Password +
-                    "&SubID=" + Selected_LaborGuide_Entry.SubID +
-                    "&Capacity=" + Selected_LaborGuide_Entry.Capacity +
-                    "&Viscosity=" + Selected_LaborGuide_Entry.Viscosity +
-                    "&VIN=" + Selected_LaborGuide_Entry.VIN +
-                    "&Engine=" + EngineCapacity;
+                string postdata = "Auth=" + System.Net.WebUtility.UrlEncode(Authentication.Encrpted_Password) +
+                    "&SubID=" + System.Net.WebUtility.UrlEncode(Selected_LaborGuide_Entry.SubID) +
+                    "&Capacity=" + System.Net.WebUtility.UrlEncode(Selected_LaborGuide_Entry.Capacity) +
+                    "&Viscosity=" + System.Net.WebUtility.UrlEncode(Selected_LaborGuide_Entry.Viscosity) +
+                    "&VIN=" + System.Net.WebUtility.UrlEncode(Selected_LaborGuide_Entry.VIN) +
+                    "&Engine=" + System.Net.WebUtility.UrlEncode(EngineCapacity);
 
                 var request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(My.MySettingsProperty.Settings.EngineSpecs_Server + "/apps/Punch-out/Carfax/update_engine_specs.php");
                 string authInfo = System.Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes($"{Authentication.Encrpted_Username}:{Authentication.Encrpted_Password}"));
@@ -123,7 +123,7 @@ public partial class Form_LaborGuide_PartNumber_List : System.Windows.Forms.Form
                 {
                     System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
 
-                    string postdata = "Auth=" + Authentication.Encrpted_Password + "&VIN=" + Selected_LaborGuide_Entry.VIN + "&Engine=" + EngineCapacity + "&SubID=" + ShopSetup.SUBID;
+                    string postdata = "Auth=" + System.Net.WebUtility.UrlEncode(Authentication.Encrpted_Password) + "&VIN=" + System.Net.WebUtility.UrlEncode(Selected_LaborGuide_Entry.VIN) + "&Engine=" + System.Net.WebUtility.UrlEncode(EngineCapacity) + "&SubID=" + System.Net.WebUtility.UrlEncode(ShopSetup.SUBID);
 
                     var request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(My.MySettingsProperty.Settings.EngineSpecs_Server + "/apps/Punch-out/Carfax/getdata-engine-specs.php");
 
