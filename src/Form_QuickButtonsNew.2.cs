@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
@@ -430,14 +431,14 @@ namespace VIP
                 // total and the reported discount agree. For example, sell 19.99, qty 3, 15% gives
                 // 8.9955, which is stored as 9.00, and the total is 50.97.
                 double num6 = Conversions.ToDouble(Strings.Format(Conversion.Val(this.TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(num5) * Conversion.Val(this.TextBox_Disc_Parts.Text.Trim()) / 100d, "0.00"));
-                this.TextBox_Total_Sell.Text = Strings.Format(Conversion.Val(Conversion.Val(this.TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(num5)) - Conversion.Val(num6), "0.00");
+                this.TextBox_Total_Sell.Text = (Conversion.Val(Conversion.Val(this.TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(num5)) - Conversion.Val(num6)).ToString("0.00", CultureInfo.InvariantCulture);
                 num = num6;
             }
             else
             {
                 // A flat discount is a currency amount taken off the whole line (sell × qty), not
                 // off each unit.
-                this.TextBox_Total_Sell.Text = Strings.Format(Conversion.Val(this.TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(num5) - Conversion.Val(this.TextBox_Disc_Parts.Text.Trim()), "0.00");
+                this.TextBox_Total_Sell.Text = (Conversion.Val(this.TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(num5) - Conversion.Val(this.TextBox_Disc_Parts.Text.Trim())).ToString("0.00", CultureInfo.InvariantCulture);
                 num = Conversion.Val(this.TextBox_Disc_Parts.Text.Trim());
             }
             bool flag4 = this.ComboBox_Type_Parts.Text.Contains("Part");

@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace VIP
@@ -60,12 +61,12 @@ namespace VIP
             {
                 double TDA;
                 TDA = Conversions.ToDouble(Strings.Format(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(qty) * Conversion.Val(TextBox_Disc_Parts.Text.Trim()) / 100d, "0.00"));
-                TextBox_Total_Sell.Text = Strings.Format(Conversion.Val(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(qty)) - Conversion.Val(TDA), "0.00");
+                TextBox_Total_Sell.Text = (Conversion.Val(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(qty)) - Conversion.Val(TDA)).ToString("0.00", CultureInfo.InvariantCulture);
                 DiA = TDA;
             }
             else
             {
-                TextBox_Total_Sell.Text = Strings.Format(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(qty) - Conversion.Val(TextBox_Disc_Parts.Text.Trim()), "0.00");
+                TextBox_Total_Sell.Text = (Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(qty) - Conversion.Val(TextBox_Disc_Parts.Text.Trim())).ToString("0.00", CultureInfo.InvariantCulture);
                 DiA = Conversion.Val(TextBox_Disc_Parts.Text.Trim());
             }
 
