@@ -101,8 +101,7 @@ namespace VIP
 
         /// <summary>
         /// Writes the payment row, then the invoice row, then an activity row and a notification
-        /// row. All use one connection with no transaction, so a failure partway leaves the earlier
-        /// writes in place.
+        /// row, in one transaction, so a failure partway keeps none of them.
         /// </summary>
         private void BackgroundWorker_Update_Remote_Payment_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -113,6 +112,9 @@ namespace VIP
                 {
                     conn.Open();
                     cmd.Connection = conn;
+                    // Nothing is kept unless every write below succeeds: closing the connection
+                    // before the Commit rolls the transaction back.
+                    var transaction = conn.BeginTransaction();
                     cmd.CommandText = @"UPDATE invoice_payments Set Merchant_PaymentID =@Merchant_PaymentID, Merchant =@Merchant,PaymentMethod =@PaymentMethod,  Card =@Card,EntryMethod =@EntryMethod,Last4Digits =@Last4Digits,AuthNumber =@AuthNumber,FingerPrint =@FingerPrint,AID =@AID,DatePaid =@DatePaid,TimePaid =@TimePaid,Status =@Status WHERE PaymentID=@PaymentID";
                     cmd.Parameters.AddWithValue("@Merchant_PaymentID", TTP_Payment.Merchant_PaymentID);
                     cmd.Parameters.AddWithValue("@Merchant", TTP_Payment.Merchant);
@@ -178,6 +180,7 @@ namespace VIP
                     Add_Notification2.Parameters.AddWithValue("@Type", Notification.Type);
                     Add_Notification2.Parameters.AddWithValue("@Status", Notification.Status);
                     Add_Notification2.ExecuteScalar();
+                    transaction.Commit();
                     conn.Close();
                 }
                 catch (MySqlException ex)
