@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -648,7 +649,7 @@ namespace VIP
                     // back before it is subtracted, so the total and DiscTotal agree to the cent.
                     // For example, sell 40, qty 3 and 10% give 12.00 off and a total of 108.00.
                     double Disc = Conversions.ToDouble(Strings.Format(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(TextBox_Qty.Text.Trim()) * Conversion.Val(TextBox_Disc_Parts.Text.Trim()) / 100d, "0.00"));
-                    TextBox_Total_Sell.Text = Strings.Format(Conversion.Val(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(TextBox_Qty.Text.Trim())) - Conversion.Val(Disc), "0.00");
+                    TextBox_Total_Sell.Text = (Conversion.Val(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(TextBox_Qty.Text.Trim())) - Conversion.Val(Disc)).ToString("0.00", CultureInfo.InvariantCulture);
                     DiscTotal = Disc;
                 }
                 else
@@ -656,7 +657,7 @@ namespace VIP
                     // A flat discount comes off the extended line (sell times qty) once, not per
                     // unit. For example, 40 x 3 - 5 = 115.00. Its amount is also passed on as
                     // DiscTotal.
-                    TextBox_Total_Sell.Text = Strings.Format(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(TextBox_Qty.Text.Trim()) - Conversion.Val(TextBox_Disc_Parts.Text.Trim()), "0.00");
+                    TextBox_Total_Sell.Text = (Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(TextBox_Qty.Text.Trim()) - Conversion.Val(TextBox_Disc_Parts.Text.Trim())).ToString("0.00", CultureInfo.InvariantCulture);
                     DiscTotal = Conversion.Val(TextBox_Disc_Parts.Text.Trim());
                 }
 
