@@ -187,7 +187,7 @@ namespace VIP {
 
             string NameOfCurrentDefaultPrinter = Get_Printer_Name();
             string FileName = "INSP_";
-            string PdfName = FileName + "_" + Conversions.ToString(DateTime.Now.Hour) + Conversions.ToString(DateTime.Now.Minute) + Conversions.ToString(DateTime.Now.Second);
+            string PdfName = FileName + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
             var ps = new PrinterSettings();
 
             if (Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false))
@@ -223,7 +223,7 @@ namespace VIP {
 
             string NameOfCurrentDefaultPrinter = Get_Printer_Name();
             string FileName = "INSP_CLR_";
-            string PdfName = FileName + "_" + Conversions.ToString(DateTime.Now.Hour) + Conversions.ToString(DateTime.Now.Minute) + Conversions.ToString(DateTime.Now.Second);
+            string PdfName = FileName + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
             var ps = new PrinterSettings();
 
             if (Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false))

@@ -28,9 +28,9 @@ namespace VIP
             // can be restored afterwards.
             var DefaultPrinter = Get_Printer_Name();
             string WarrantyIndex = "P.S_";
-            // The parts are not zero-padded and the index already ends in an underscore. For
-            // example, 9:05:07 gives "P.S__957".
-            string UniqeName = WarrantyIndex + "_" + Conversions.ToString(DateTime.Now.Hour) + Conversions.ToString(DateTime.Now.Minute) + Conversions.ToString(DateTime.Now.Second);
+            // The index already ends in an underscore; the date and a zero-padded time to the
+            // millisecond follow, so each stub gets its own file.
+            string UniqeName = WarrantyIndex + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
             var PdfPrinterSettings = new PrinterSettings();
             // The result is compared as an object using VB rules, so a boolean true or anything
             // that converts to true picks the built-in PDF printer.

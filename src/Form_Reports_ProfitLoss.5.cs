@@ -768,9 +768,8 @@ public partial class Form_Reports_ProfitLoss : System.Windows.Forms.Form
 
         string CurPrinter = Get_Printer_Name();
         string PREFIX = "B.S_";
-        // The name comes from the hour, minute and second without padding, so 1:02:03 gives
-        // "B.S__123", the same as 12:03 with no seconds; names can repeat across times and days.
-        string pdfFilename = PREFIX + "_" + Conversions.ToString(DateTime.Now.Hour) + Conversions.ToString(DateTime.Now.Minute) + Conversions.ToString(DateTime.Now.Second);
+        // The date and a zero-padded time to the millisecond keep each file name distinct.
+        string pdfFilename = PREFIX + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
         var pd = new PrinterSettings();
         if (Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false))
         {

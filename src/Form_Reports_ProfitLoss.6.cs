@@ -392,9 +392,8 @@ namespace VIP
 		{
 			string defaultPrinter = Get_Printer_Name();
 			string prefix = "ProfitLoss_";
-			// Hour, minute and second are joined without padding, e.g. 9:05:07 gives
-			// "ProfitLoss__957".
-			string fileName = checked(prefix + "_" + Conversions.ToString(DateTime.Now.Hour) + Conversions.ToString(DateTime.Now.Minute) + Conversions.ToString(DateTime.Now.Second));
+			// The date and a zero-padded time to the millisecond keep each file name distinct.
+			string fileName = checked(prefix + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff"));
 			string folderPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\TALRONORFolder\\Temp";
 			PrinterSettings printerSettings = new PrinterSettings();
 			if (Operators.ConditionalCompareObjectEqual(Check_If_PDF_Printer_Exist(), true, false))
@@ -431,7 +430,7 @@ namespace VIP
 			// Saved to the user's Documents folder, whereas the email copy goes under
 			// TALRONORFolder\Temp.
 			string prefix = "SMT_";
-			string fileName = checked(prefix + "_" + Conversions.ToString(DateTime.Now.Hour) + Conversions.ToString(DateTime.Now.Minute) + Conversions.ToString(DateTime.Now.Second));
+			string fileName = checked(prefix + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff"));
 			string folderPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 			PrinterSettings printerSettings = new PrinterSettings();
 			if (Operators.ConditionalCompareObjectEqual(Check_If_PDF_Printer_Exist(), true, false))

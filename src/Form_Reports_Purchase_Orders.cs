@@ -455,10 +455,8 @@ namespace VIP
 
             string current_printer_name = Get_Printer_Name();
             string pdf_file = "SalesTax_";
-            // The file name is built from hour, minute and second without padding, so two runs on
-            // different days at the same time produce the same name and the later file overwrites
-            // the earlier one.
-            string filen = pdf_file + "_" + Conversions.ToString(DateTime.Now.Hour) + Conversions.ToString(DateTime.Now.Minute) + Conversions.ToString(DateTime.Now.Second);
+            // The date and a zero-padded time to the millisecond keep each file name distinct.
+            string filen = pdf_file + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
             var settings = new PrinterSettings();
             if (Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false))
             {

@@ -566,10 +566,9 @@ public partial class Form_Reports_Yearly : Form
         // printer, so it can be restored afterwards.
         string printer_Name = Get_Printer_Name();
         string text = "Yearly_";
-        // The name is "Yearly__" plus hour, minute and second with no zero padding. At 9:05:07 it
-        // becomes "Yearly__957". Other times can produce the same digits, and the date is not part
-        // of the name.
-        string text2 = text + "_" + Conversions.ToString(DateTime.Now.Hour) + Conversions.ToString(DateTime.Now.Minute) + Conversions.ToString(DateTime.Now.Second);
+        // The name is "Yearly__" plus the date and a zero-padded time to the millisecond, so each
+        // print gets its own file.
+        string text2 = text + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
         System.Drawing.Printing.PrinterSettings printerSettings = new System.Drawing.Printing.PrinterSettings();
         // The stored object result is compared with true, and Print-to-PDF settings are applied
         // only when the printer was found.

@@ -435,9 +435,8 @@ namespace VIP
                 Directory.CreateDirectory(folderPath + "\\TALRONORFolder\\Temp");
             string Printer_Name = Get_Printer_Name();
             string str1 = "SMT_";
-            // The name is built from the hour, minute and second without zero padding. For
-            // example, 9:05:07 gives "SMT__957", so different times can produce the same name.
-            string str2 = str1 + "_" + Conversions.ToString(DateTime.Now.Hour) + Conversions.ToString(DateTime.Now.Minute) + Conversions.ToString(DateTime.Now.Second);
+            // The date and a zero-padded time to the millisecond keep each file name distinct.
+            string str2 = str1 + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
             PrinterSettings pdfPathSummary = new PrinterSettings();
             if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(search_for_pdf_printer()), true, false))
                 pdfPathSummary.PrinterName = PDF_Printer;

@@ -407,10 +407,9 @@ namespace VIP
             // The current printer name is saved so it can be put back after the PDF run.
             string Default_Printer = Get_Printer_Name();
             string Jumunto = string.Concat("Payroll_");
-            // The file name is "Payroll__" plus hour, minute and second with no zero padding. For
-            // example, 9:05:07 gives "Payroll__957". The double underscore comes from the prefix
-            // already ending in "_".
-            string created_pdf_name = string.Concat(Jumunto, "_", Conversions.ToString(System.DateTime.Now.Hour), Conversions.ToString(System.DateTime.Now.Minute), Conversions.ToString(System.DateTime.Now.Second));
+            // The file name is "Payroll__" plus the date and a zero-padded time to the millisecond.
+            // The double underscore comes from the prefix already ending in "_".
+            string created_pdf_name = string.Concat(Jumunto, "_", System.DateTime.Now.ToString("yyyyMMdd_HHmmssfff"));
 
             PrinterSettings oPS = new PrinterSettings();
             if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false)))
@@ -511,9 +510,8 @@ namespace VIP
 
             string Default_Printer = Get_Printer_Name();
             string Jumunto = string.Concat("Payroll_");
-            // The name is built the same way as in the pay checks export: "Payroll__" plus
-            // unpadded hour, minute and second.
-            string created_pdf_name = string.Concat(Jumunto, "_", Conversions.ToString(System.DateTime.Now.Hour), Conversions.ToString(System.DateTime.Now.Minute), Conversions.ToString(System.DateTime.Now.Second));
+            // The name is built the same way as in the pay checks export.
+            string created_pdf_name = string.Concat(Jumunto, "_", System.DateTime.Now.ToString("yyyyMMdd_HHmmssfff"));
 
             PrinterSettings oPS = new PrinterSettings();
             if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false)))
@@ -607,7 +605,7 @@ namespace VIP
             string Jumunto = string.Concat("Payroll_");
             // The sold hours PDF uses the same "Payroll__" prefix, so a file name alone does not
             // show which report it holds.
-            string created_pdf_name = string.Concat(Jumunto, "_", Conversions.ToString(System.DateTime.Now.Hour), Conversions.ToString(System.DateTime.Now.Minute), Conversions.ToString(System.DateTime.Now.Second));
+            string created_pdf_name = string.Concat(Jumunto, "_", System.DateTime.Now.ToString("yyyyMMdd_HHmmssfff"));
 
             PrinterSettings oPS = new PrinterSettings();
             if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false)))

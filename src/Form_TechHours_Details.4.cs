@@ -15,10 +15,9 @@ public partial class Form_TechHours_Details : global::System.Windows.Forms.Form
         string filename;
         string currentPrinter = Get_Printer_Name();
         string fElName = "SoldHours_";
-        // The time parts are joined without padding. For example, 9:05:07 gives "SoldHours__957".
-        // The double underscore comes from the prefix already ending in "_". Two runs in the same
-        // second produce the same name.
-        string fName = fElName + "_" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Hour) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Minute) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Second);
+        // The date and a zero-padded time to the millisecond follow the prefix. The double
+        // underscore comes from the prefix already ending in "_".
+        string fName = fElName + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
         string fPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\TALRONORFolder\\Temp";
         var PrinterSettings1 = new global::System.Drawing.Printing.PrinterSettings();
         // The printer check returns an object, so it is compared with VB object equality rather
@@ -72,7 +71,7 @@ public partial class Form_TechHours_Details : global::System.Windows.Forms.Form
 
         string currentPrinter = Get_Printer_Name();
         string fElName = "SoldHours_";
-        string fName = fElName + "_" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Hour) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Minute) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Second);
+        string fName = fElName + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
         // Unlike the email variant, this has no TALRONORFolder\Temp subfolder.
         string fPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
         var PrinterSettings1 = new global::System.Drawing.Printing.PrinterSettings();
@@ -454,8 +453,8 @@ public partial class Form_TechHours_Details : global::System.Windows.Forms.Form
         string filename;
         string currentPrinter = Get_Printer_Name();
         string fElName = "PayCheck_";
-        // Uses the same unpadded time suffix. For example, 14:30:05 gives "PayCheck__14305".
-        string fName = fElName + "_" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Hour) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Minute) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Second);
+        // Uses the same date and time suffix.
+        string fName = fElName + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
         string fPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\TALRONORFolder\\Temp";
         var PrinterSettings1 = new global::System.Drawing.Printing.PrinterSettings();
         if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false))
@@ -501,7 +500,7 @@ public partial class Form_TechHours_Details : global::System.Windows.Forms.Form
 
         string currentPrinter = Get_Printer_Name();
         string fElName = "PayCheck_";
-        string fName = fElName + "_" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Hour) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Minute) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Second);
+        string fName = fElName + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
         string fPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
         var PrinterSettings1 = new global::System.Drawing.Printing.PrinterSettings();
         if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false))

@@ -2042,7 +2042,7 @@ namespace VIP
         {
             string currentPrinter = Get_Printer_Name();
             string fElName = "TimeClock_";
-            string fName = fElName + "_" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Hour) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Minute) + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DateTime.Now.Second);
+            string fName = fElName + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
             var PrinterSettings1 = new global::System.Drawing.Printing.PrinterSettings();
             if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false))
             {

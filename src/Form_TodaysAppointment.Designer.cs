@@ -316,7 +316,7 @@ namespace VIP
                 }
                 string PrinterName = Get_Printer_Name();
                 string temp_Name = "SalesTax_";
-                string FileName = temp_Name + "_" + Conversions.ToString(DateTime.Now.Hour) + Conversions.ToString(DateTime.Now.Minute) + Conversions.ToString(DateTime.Now.Second);
+                string FileName = temp_Name + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
                 var _PrintDocument = new global::System.Drawing.Printing.PrinterSettings();
                 if (Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false))
                 {

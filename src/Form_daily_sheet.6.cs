@@ -257,7 +257,7 @@ namespace VIP
 
             string Printer_Name = Get_Printer_Name();
             string pdf_file_name = "B.S_";
-            string filename = pdf_file_name + "_" + Conversions.ToString(DateTime.Now.Hour) + Conversions.ToString(DateTime.Now.Minute) + Conversions.ToString(DateTime.Now.Second);
+            string filename = pdf_file_name + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
             var Print_settings = new PrinterSettings();
             if (Operators.ConditionalCompareObjectEqual(search_for_pdf_printer(), true, false))
             {
