@@ -60,10 +60,16 @@ namespace VIP
             }
             else
             {
+                // No file name: no PDF printer, and the printer help was shown instead.
+                PDF = pdfile_path(sender, e);
+                if (PDF == null)
+                {
+                    return;
+                }
                 My.MyProject.Forms.Form_Email = null;
                 if (My.MyProject.Forms.Form_CustomersList.IsValidEmailFormat(My.MyProject.Forms.Form_main.Label_Email.Text))
                 {
-                    My.MyProject.Forms.Form_Email.Attached_PDF_File = pdfile_path(sender, e);
+                    My.MyProject.Forms.Form_Email.Attached_PDF_File = PDF;
                     My.MyProject.Forms.Form_Email.TextBox_Email_To.Text = My.MyProject.Forms.Form_main.Label_Email.Text;
                     My.MyProject.Forms.Form_Email.CustomerName = My.MyProject.Forms.Form_main.Label_Name.Text;
                     My.MyProject.Forms.Form_Email.Top = checked(My.MyProject.Forms.Form_Email.Top + 120);
@@ -72,7 +78,7 @@ namespace VIP
                 }
                 else
                 {
-                    My.MyProject.Forms.Form_Email.Attached_PDF_File = pdfile_path(sender, e);
+                    My.MyProject.Forms.Form_Email.Attached_PDF_File = PDF;
                     My.MyProject.Forms.Form_Email.CustomerName = My.MyProject.Forms.Form_main.Label_Name.Text;
                     My.MyProject.Forms.Form_Email.EmailAs = "Inspection";
                     My.MyProject.Forms.Form_Email.Top = checked(My.MyProject.Forms.Form_Email.Top + 120);

@@ -717,8 +717,16 @@ public partial class Form_Reports_ProfitLoss : System.Windows.Forms.Form
             }
 
             // pdfile_path returns null when no PDF printer exists, and an exception message when
-            // printing fails; both are still used as a file name here.
+            // printing fails; then no preview is shown.
             pdf_file = pdfile_path(RuntimeHelpers.GetObjectValue(sender), e);
+            if (pdf_file == null || !pdf_file.StartsWith("B.S_"))
+            {
+                if (pdf_file != null)
+                {
+                    Interaction.MsgBox(pdf_file, MsgBoxStyle.Information, "Printing Error:");
+                }
+                return;
+            }
             string myFile = MyDocPath + "\\TALRONORFolder\\Temp\\" + pdf_file + ".pdf";
             MyProject.Forms.Form_PrintPreview = null;
             MyProject.Forms.Form_PrintPreview.InitializeBrowser("about:blank");

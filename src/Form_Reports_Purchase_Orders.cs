@@ -490,8 +490,7 @@ namespace VIP
             }
             catch (Exception ex)
             {
-                // The caller adds ".pdf" to the returned value, so on failure the exception
-                // message becomes part of the path that the preview then tries to open.
+                // On failure the exception message is returned, and the preview shows it instead.
                 functionReturnValue = ex.Message;
                 return functionReturnValue;
             }
@@ -520,9 +519,17 @@ namespace VIP
                 Directory.CreateDirectory(Default_Path + @"\TALRONORFolder\Temp");
 
 
-            // The returned value is a bare file name with no extension, or null when no PDF
-            // printer was found.
+            // The returned value is a bare file name with no extension, null when no PDF printer
+            // was found, or the error text when printing failed.
             pdf_file = PDfile_Path_Summary(RuntimeHelpers.GetObjectValue(sender), e);
+            if (pdf_file == null || !pdf_file.StartsWith("SalesTax_"))
+            {
+                if (pdf_file != null)
+                {
+                    Interaction.MsgBox(pdf_file, MsgBoxStyle.Information, "Printing Error:");
+                }
+                return;
+            }
             string File_Location = Default_Path + @"\TALRONORFolder\Temp\" + pdf_file + ".pdf";
             try
             {

@@ -498,6 +498,10 @@ public partial class Form_Reports_Yearly : Form
                 Directory.CreateDirectory(folderPath + "\\TALRONORFolder\\Temp");
             }
             pdf_file = pdfile_path(RuntimeHelpers.GetObjectValue(sender), e);
+            if (pdf_file == null)
+            {
+                return;
+            }
             string text2 = folderPath + "\\TALRONORFolder\\Temp\\" + pdf_file + ".pdf";
             // Setting the default form instance to null makes the next access create a fresh form,
             // so no earlier preview state carries over.

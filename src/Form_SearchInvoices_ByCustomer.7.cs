@@ -1,3 +1,4 @@
+using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using MySql.Data.MySqlClient;
 using System;
@@ -484,8 +485,16 @@ namespace VIP
             if (!Directory.Exists(folderPath + "\\TALRONORFolder\\Temp"))
                 Directory.CreateDirectory(folderPath + "\\TALRONORFolder\\Temp");
             // The returned value is used as a file base name. When it is null or an error message,
-            // the path built below points to a file that was not written.
+            // no file was written and no preview is shown.
             pdf_file = PDfile_Path_Summary(RuntimeHelpers.GetObjectValue(sender), e);
+            if (pdf_file == null || !pdf_file.StartsWith("SMT_"))
+            {
+                if (pdf_file != null)
+                {
+                    Interaction.MsgBox(pdf_file, MsgBoxStyle.Information, "Printing Error:");
+                }
+                return;
+            }
             string str = folderPath + "\\TALRONORFolder\\Temp\\" + pdf_file + ".pdf";
             try
             {

@@ -475,6 +475,14 @@ namespace VIP
             // The preview depends on the export having written the file under the same folder and
             // name.
             pdf_file = PDfile_Path_Summary_PayChecks(sender, e);
+            if (pdf_file == null || !pdf_file.StartsWith("Payroll_"))
+            {
+                if (pdf_file != null)
+                {
+                    Interaction.MsgBox(pdf_file, MsgBoxStyle.Information, "Printing Error:");
+                }
+                return;
+            }
             string url_pdf = folderPath + @"\TALRONORFolder\Temp\" + pdf_file + ".pdf";
             try
             {
@@ -571,6 +579,14 @@ namespace VIP
 
             // The export's return value becomes the file name opened here.
             pdf_file = PDfile_Path_Summary_TimeClock(sender, e);
+            if (pdf_file == null || !pdf_file.StartsWith("Payroll_"))
+            {
+                if (pdf_file != null)
+                {
+                    Interaction.MsgBox(pdf_file, MsgBoxStyle.Information, "Printing Error:");
+                }
+                return;
+            }
             string url_pdf = folderPath + @"\TALRONORFolder\Temp\" + pdf_file + ".pdf";
             try
             {
@@ -663,6 +679,14 @@ namespace VIP
 
             // The export is run first, and the preview opens the file it named.
             pdf_file = PDfile_Path_Summary_SoldHours(sender, e);
+            if (pdf_file == null || !pdf_file.StartsWith("Payroll_"))
+            {
+                if (pdf_file != null)
+                {
+                    Interaction.MsgBox(pdf_file, MsgBoxStyle.Information, "Printing Error:");
+                }
+                return;
+            }
             string url_pdf = folderPath + @"\TALRONORFolder\Temp\" + pdf_file + ".pdf";
             try
             {

@@ -367,9 +367,14 @@ namespace VIP
                     Directory.CreateDirectory(FolderPath + @"\TALRONORFolder\Temp");
                 }
                 pdf_file = PDfile_Path_Summary(RuntimeHelpers.GetObjectValue(sender), e);
-                // No file name: no PDF printer, and the printer help was shown instead.
-                if (pdf_file == null)
+                // No file name: no PDF printer, and the printer help was shown instead; or the
+                // printing error text, which is shown.
+                if (pdf_file == null || !pdf_file.StartsWith("SalesTax_"))
                 {
+                    if (pdf_file != null)
+                    {
+                        Interaction.MsgBox(pdf_file, MsgBoxStyle.Information, "Printing Error:");
+                    }
                     return;
                 }
                 string MyFilePath = FolderPath + @"\TALRONORFolder\Temp\" + pdf_file + ".pdf";

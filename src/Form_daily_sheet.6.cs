@@ -219,6 +219,10 @@ namespace VIP
                 }
 
                 pdf_file = pdfile_path(RuntimeHelpers.GetObjectValue(sender), e);
+                if (pdf_file == null)
+                {
+                    return;
+                }
                 string filename = Folder + @"\TALRONORFolder\Temp\" + pdf_file + ".pdf";
                 VIP.My.MyProject.Forms.Form_PrintPreview = (Form_PrintPreview)null;
                 VIP.My.MyProject.Forms.Form_PrintPreview.InitializeBrowser("about:blank");
