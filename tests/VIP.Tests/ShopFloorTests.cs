@@ -156,6 +156,32 @@ namespace VIP.Tests
             }
         }
 
+        // Exit pressed before the new inspection's row is written changes no row: the form stays open with the rating, and Exit again saves it.
+        [Fact]
+        public void Inspection_ExitBeforeItsRowIsWritten_KeepsTheFormUntilSaved()
+        {
+            var main = EstimateTests.QuickEstimate();
+            string vehicle = new Random().Next(500000, 900000).ToString();
+            VIP.My.MyProject.Forms.Form_DigitalVehicleInspection = null;
+            var dvi = VIP.My.MyProject.Forms.Form_DigitalVehicleInspection;
+            dvi.Vehicle = new Class_Vehicles { VehicleID = vehicle, CustomerID = "1", Year = "2015", Make = "Ford", Model = "F150", VIN = "none" };
+            dvi.Customer = new Class_Customers { CustomerID = "1", Name = "Inspection Test" };
+            dvi.Estimate = main.Estimate;
+            dvi.Invoice = main.Invoice;
+            dvi.Show();
+            dvi.Button_Red_1.PerformClick();
+            using (new Local.Dialogs())
+            {
+                dvi.Button_Exit.PerformClick();
+                Local.WaitFor(() => !dvi.BackgroundWorker_UpdateData.IsBusy);
+                Assert.False(dvi.IsDisposed);
+                Local.WaitFor(() => !dvi.BackgroundWorker_InsertData.IsBusy && Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM vi_underhood u JOIN vehicle_inspection v ON v.VI_ID=u.VI_ID WHERE v.VehicleID=@v", "@v", vehicle)) == 1);
+                dvi.Button_Exit.PerformClick();
+                Local.WaitFor(() => Convert.ToString(Local.Scalar("SELECT UD_1 FROM vi_underhood u JOIN vehicle_inspection v ON v.VI_ID=u.VI_ID WHERE v.VehicleID=@v", "@v", vehicle)) == "3");
+            }
+            Local.WaitFor(() => dvi.IsDisposed);
+        }
+
         [Fact]
         public void InspectionPhoto_PickedInTheCameraDialog_IsSavedWithItsFilesRow()
         {
