@@ -16,6 +16,8 @@ namespace VIP
 {
     public partial class Form_SearchInvoices_ByCustomer : Form
     {
+        private bool SearchBy_Vehicle_Pending;
+
         public void Prepare_SearchBy_VIN_Plate()
         {
             ListView_PartsLaborList.Items.Clear();
@@ -32,7 +34,7 @@ namespace VIP
                 if (!BackgroundWorker_SearchBy_Vehicle.IsBusy)
                     BackgroundWorker_SearchBy_Vehicle.RunWorkerAsync();
                 else
-                    return;
+                    SearchBy_Vehicle_Pending = true;
             }
             else if (TextBox_Search_WF_Items.Text.Trim().Length < 17 & TextBox_Search_WF_Items.Text.Trim().Length > 2)
             {
@@ -46,7 +48,7 @@ namespace VIP
                 if (!BackgroundWorker_SearchBy_Vehicle.IsBusy)
                     BackgroundWorker_SearchBy_Vehicle.RunWorkerAsync();
                 else
-                    return;
+                    SearchBy_Vehicle_Pending = true;
             }
             else
             {
@@ -178,6 +180,13 @@ namespace VIP
         private void BackgroundWorker_SearchBy_Vehicle_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             Button_AdvancedSearch.Enabled = true;
+            // A search asked for while the worker was busy is run now.
+            if (SearchBy_Vehicle_Pending)
+            {
+                SearchBy_Vehicle_Pending = false;
+                Prepare_SearchBy_VIN_Plate();
+                return;
+            }
             // Success is a positive count. The "No Match Found" text and database or index error
             // messages evaluate to 0 here and go to the else branch.
             if (Microsoft.VisualBasic.Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) > 0.0)
@@ -220,8 +229,8 @@ namespace VIP
             Label_Loading.Hide();
             // A name search typed while the worker was busy is stored in
             // CustomerName_From_Search_WhenWorkerBusy. It is replayed only if it is not empty, not
-            // "none", and still equals the search box text.
-            if (Operators.CompareString(CustomerName_From_Search_WhenWorkerBusy, "", false) != 0 & Operators.CompareString(CustomerName_From_Search_WhenWorkerBusy, "none", false) != 0 & Operators.CompareString(CustomerName_From_Search_WhenWorkerBusy, TextBox_Search_WF_Items.Text.Trim(), false) == 0)
+            // "none", and still equals the search box text (with typographic apostrophes).
+            if (Operators.CompareString(CustomerName_From_Search_WhenWorkerBusy, "", false) != 0 & Operators.CompareString(CustomerName_From_Search_WhenWorkerBusy, "none", false) != 0 & Operators.CompareString(CustomerName_From_Search_WhenWorkerBusy, TextBox_Search_WF_Items.Text.Trim().Replace("'", "’"), false) == 0)
             {
                 if (TextBox_Search_WF_Items.Text.Length > 2)
                 {
