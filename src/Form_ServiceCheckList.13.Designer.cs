@@ -113,11 +113,11 @@ namespace VIP
                     myCommand.Parameters.AddWithValue("@INT_6", SqlText(Interior.INT_6));
                     myCommand.Parameters.AddWithValue("@VI_ID", SqlText(VehicleInspection.VI_ID));
 
-                    myCommand.ExecuteNonQuery();
+                    int rowsChanged = myCommand.ExecuteNonQuery();
 
                     mySQLConn.Close();
 
-                    e.Result = 1;
+                    e.Result = rowsChanged > 0 ? (object)1 : "No inspection row was updated.";
                 }
                 catch (MySql.Data.MySqlClient.MySqlException ex)
                 {
