@@ -454,8 +454,8 @@ namespace VIP
         }
 
         /// <summary>
-        /// The label text changes before the database call is attempted. On a non-positive line or
-        /// a busy worker, the screen shows the new name even though no update was sent.
+        /// The label text changes before the database call is attempted. On a non-positive line the
+        /// screen shows the new name even though no update was sent.
         /// </summary>
         private void ButtonSave_UH_Click(object sender, EventArgs e)
         {
@@ -472,7 +472,7 @@ namespace VIP
                 // counts surrounding spaces, which are kept.
                 if (txt.Text.Length > 4)
                 {
-                    if (pnl.Controls[$"Label_UH_{lab_info}"] is Label lbl)
+                    if (pnl.Controls[$"Label_UH_{lab_info}"] is Label lbl && !BackgroundWorker_UpdateCheckList_Item.IsBusy)
                     {
                         lbl.Text = txt.Text.ToUpper();
                         lbl.Visible = true;
@@ -489,8 +489,8 @@ namespace VIP
                         if (!this.BackgroundWorker_UpdateCheckList_Item.IsBusy)
                         {
                             // The editor controls are removed only after the update has started.
-                            // When the worker is busy, the editor stays for a retry, though the
-                            // label text has already changed and the label is visible.
+                            // When the worker is busy, the editor stays for a retry and the label
+                            // keeps its old text.
                             BackgroundWorker_UpdateCheckList_Item.RunWorkerAsync();
                             pnl.Controls.Remove(txt);
                             pnl.Controls.Remove(button);
@@ -611,7 +611,7 @@ namespace VIP
             {
                 if (txt.Text.Length > 4)
                 {
-                    if (pnl.Controls[$"Label_UB_{lab_info}"] is Label lbl)
+                    if (pnl.Controls[$"Label_UB_{lab_info}"] is Label lbl && !BackgroundWorker_UpdateCheckList_Item.IsBusy)
                     {
                         lbl.Text = txt.Text.ToUpper();
                         lbl.Visible = true;
