@@ -493,10 +493,13 @@ namespace VIP
                             // keeps its old text.
                             BackgroundWorker_UpdateCheckList_Item.RunWorkerAsync();
                             pnl.Controls.Remove(txt);
+                            DisposeWithFont(txt);
                             pnl.Controls.Remove(button);
+                            BeginInvoke(new Action(() => DisposeWithFont(button)));
                             if (pnl.Controls[$"Button_Cancel_UH_{lab_info}"] is Button buttoncancel)
                             {
                                 pnl.Controls.Remove(buttoncancel);
+                                DisposeWithFont(buttoncancel);
                             }
                         }
                         else
@@ -537,13 +540,16 @@ namespace VIP
             if (pnl.Controls[$"Textbox_UH_{lab_info}"] is TextBox txt)
             {
                 pnl.Controls.Remove(txt);
+                DisposeWithFont(txt);
             }
             if (pnl.Controls[$"Button_Save_UH_{lab_info}"] is Button buttonsave)
             {
                 pnl.Controls.Remove(buttonsave);
+                DisposeWithFont(buttonsave);
             }
 
             pnl.Controls.Remove(button);
+            BeginInvoke(new Action(() => DisposeWithFont(button)));
             if (pnl.Controls[$"Label_UH_{lab_info}"] is Label lbl)
             {
                 lbl.Visible = true;
@@ -627,10 +633,13 @@ namespace VIP
                         {
                             BackgroundWorker_UpdateCheckList_Item.RunWorkerAsync();
                             pnl.Controls.Remove(txt);
+                            DisposeWithFont(txt);
                             pnl.Controls.Remove(button);
+                            BeginInvoke(new Action(() => DisposeWithFont(button)));
                             if (pnl.Controls[$"Button_Cancel_UB_{lab_info}"] is Button buttoncancel)
                             {
                                 pnl.Controls.Remove(buttoncancel);
+                                DisposeWithFont(buttoncancel);
                             }
                         }
                         else
@@ -666,13 +675,16 @@ namespace VIP
             if (pnl.Controls[$"Textbox_UB_{lab_info}"] is TextBox txt)
             {
                 pnl.Controls.Remove(txt);
+                DisposeWithFont(txt);
             }
             if (pnl.Controls[$"Button_Save_UB_{lab_info}"] is Button buttonsave)
             {
                 pnl.Controls.Remove(buttonsave);
+                DisposeWithFont(buttonsave);
             }
 
             pnl.Controls.Remove(button);
+            BeginInvoke(new Action(() => DisposeWithFont(button)));
             if (pnl.Controls[$"Label_UB_{lab_info}"] is Label lbl)
             {
                 lbl.Visible = true;
