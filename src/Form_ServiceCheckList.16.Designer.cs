@@ -195,16 +195,23 @@ public partial class Form_ServiceCheckList : Form
         finally
         {
             mySqlConnection?.Close();
-            e.Result = result;
+            if (e.Result == null)
+                e.Result = result;
         }
     }
 
     private void BackgroundWorker_Write_CustomCheckList_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
     {
-        if (e.Error == null && !e.Cancelled && Conversions.ToBoolean(e.Result))
+        if (e.Error == null && !e.Cancelled && e.Result is bool && (bool)e.Result)
         {
             Label_MainTitle.ForeColor = Color.DodgerBlue;
             Label_MainTitle.Text = "Success ... r";
+            Timer_Clear_MainTitle.Start();
+        }
+        else if (e.Error == null && !e.Cancelled && e.Result is string)
+        {
+            Label_MainTitle.ForeColor = Color.Red;
+            Label_MainTitle.Text = (string)e.Result;
             Timer_Clear_MainTitle.Start();
         }
     }
