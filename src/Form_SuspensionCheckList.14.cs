@@ -116,16 +116,16 @@ namespace VIP
                     }
                     else
                     {
-                        // When the drive folder is missing under the profile, the path is built
-                        // from the previously stored DriverName instead.
-                        if (!Directory.Exists(DriverName + Drive + "\\TALRONOR_Images\\Suspension\\" + Conversions.ToString(Conversion.Val(Vehicle.VehicleID))))
+                        // When the drive folder is missing under the profile, it is created there,
+                        // the same base that DriverName and Image_Path below are built from.
+                        if (!Directory.Exists(Google_Directory + Drive + "\\TALRONOR_Images\\Suspension\\" + Conversions.ToString(Conversion.Val(Vehicle.VehicleID))))
                         {
-                            Directory.CreateDirectory(DriverName + Drive + "\\TALRONOR_Images\\Suspension\\" + Conversions.ToString(Conversion.Val(Vehicle.VehicleID)));
+                            Directory.CreateDirectory(Google_Directory + Drive + "\\TALRONOR_Images\\Suspension\\" + Conversions.ToString(Conversion.Val(Vehicle.VehicleID)));
                         }
                         // DriverName is reset to the profile path in both branches.
                         DriverName = Google_Directory + Drive;
 
-                        Image_Path = DriverName + Drive + "\\TALRONOR_Images\\Suspension\\" + Conversions.ToString(Conversion.Val(Vehicle.VehicleID));
+                        Image_Path = DriverName + "\\TALRONOR_Images\\Suspension\\" + Conversions.ToString(Conversion.Val(Vehicle.VehicleID));
                     }
                 }
                 catch (Exception ex)
