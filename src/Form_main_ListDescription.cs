@@ -10,6 +10,8 @@ namespace VIP;
 
 public partial class Form_main : Form
 {
+    private string Part_Searched_Term = "";
+
     /// <summary>
     /// Runs on the worker thread and fills ListDescriptionAutoComplete with up to 50 matches. It
     /// reports the search text it used as the result so the completion handler can tell whether the
@@ -17,6 +19,7 @@ public partial class Form_main : Form
     /// </summary>
     private void BackgroundWorker_Find_Part_LoadSearch_DoWork(object sender, DoWorkEventArgs e)
     {
+        Part_Searched_Term = Description_From_Search;
         MySqlConnection connection = new MySqlConnection(_ServerString_vip);
         MySqlCommand command = new MySqlCommand();
         string commandText = "";
@@ -35,7 +38,7 @@ public partial class Form_main : Form
             command.CommandText = commandText;
             // Wildcards go on both sides, so "pad" becomes "%pad%" and matches anywhere in the
             // field. The term is passed as a parameter rather than spliced into the SQL.
-            command.Parameters.AddWithValue("@search", "%" + Description_From_Search + "%");
+            command.Parameters.AddWithValue("@search", "%" + Part_Searched_Term + "%");
             MySqlDataReader reader = command.ExecuteReader();
             try
             {
@@ -76,7 +79,7 @@ public partial class Form_main : Form
                 // MySqlException or a missing column, the error message becomes the result
                 // instead, and the completion handler treats it like any other result that does
                 // not match the box.
-                e.Result = Description_From_Search;
+                e.Result = Part_Searched_Term;
             }
             finally
             {
