@@ -77,8 +77,7 @@ public partial class Form_main : Form
                 }
                 // The search text becomes the result only when the read succeeds. On a
                 // MySqlException or a missing column, the error message becomes the result
-                // instead, and the completion handler treats it like any other result that does
-                // not match the box.
+                // instead, and the completion handler starts no new search for it.
                 e.Result = Part_Searched_Term;
             }
             finally
@@ -116,7 +115,8 @@ public partial class Form_main : Form
 
     /// <summary>
     /// Runs on the UI thread. Results are shown only if they were produced for the text now in the
-    /// box. Otherwise they are dropped and the search runs again for the current text.
+    /// box. Otherwise they are dropped and the search runs again for the current text, unless the
+    /// search failed.
     /// </summary>
     private void BackgroundWorker_Find_Part_LoadSearch_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
@@ -148,7 +148,7 @@ public partial class Form_main : Form
             {
                 ListDescriptionAutoComplete.Clear();
                 ListviewEx_Description.Items.Clear();
-                if (!BackgroundWorker_Find_Part_LoadSearch.IsBusy)
+                if (!BackgroundWorker_Find_Part_LoadSearch.IsBusy && Operators.ConditionalCompareObjectEqual(e.Result, Part_Searched_Term, false))
                 {
                     BackgroundWorker_Find_Part_LoadSearch.RunWorkerAsync();
                 }
