@@ -20,6 +20,7 @@ public partial class Form_main : Form
     private void BackgroundWorker_Find_Part_LoadSearch_DoWork(object sender, DoWorkEventArgs e)
     {
         Part_Searched_Term = Description_From_Search;
+        ListDescriptionAutoComplete.Clear();
         MySqlConnection connection = new MySqlConnection(_ServerString_vip);
         MySqlCommand command = new MySqlCommand();
         string commandText = "";
