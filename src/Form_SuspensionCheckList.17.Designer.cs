@@ -427,12 +427,12 @@ public partial class Form_SuspensionCheckList : Form
 			}
 			else
 			{
-				if (!Directory.Exists(DriverName + Drive + "\\TALRONOR_Images\\Suspension\\" + Conversions.ToString(Conversion.Val(Vehicle.VehicleID)) + "\\" + Position))
+				if (!Directory.Exists(Google_Directory + Drive + "\\TALRONOR_Images\\Suspension\\" + Conversions.ToString(Conversion.Val(Vehicle.VehicleID)) + "\\" + Position))
 				{
-					Directory.CreateDirectory(DriverName + Drive + "\\TALRONOR_Images\\Suspension\\" + Conversions.ToString(Conversion.Val(Vehicle.VehicleID)) + "\\" + Position);
+					Directory.CreateDirectory(Google_Directory + Drive + "\\TALRONOR_Images\\Suspension\\" + Conversions.ToString(Conversion.Val(Vehicle.VehicleID)) + "\\" + Position);
 				}
 				DriverName = Google_Directory + Drive;
-				SuspensionPath = DriverName + Drive + "\\TALRONOR_Images\\Suspension\\" + Conversions.ToString(Conversion.Val(Vehicle.VehicleID)) + "\\" + Position;
+				SuspensionPath = DriverName + "\\TALRONOR_Images\\Suspension\\" + Conversions.ToString(Conversion.Val(Vehicle.VehicleID)) + "\\" + Position;
 			}
 		}
 		catch (Exception ex)
