@@ -490,12 +490,12 @@ namespace VIP
 
             if (Conversion.Val(ShopSetup.Theme) > 0d)
             {
-                CustomTextboxContainer_Name.border_color = Theme_Settings.MyTheme.CustomTextboxContainer_BorderColor_Theme;
+                CustomTextboxContainer_Name.border_color = Color.LightSkyBlue;
                 CustomTextboxContainer_Name.Refresh();
             }
             else
             {
-                CustomTextboxContainer_Name.border_color = Color.LightSkyBlue;
+                CustomTextboxContainer_Name.border_color = Color.Orange;
                 CustomTextboxContainer_Name.Refresh();
             }
 
