@@ -105,10 +105,10 @@ namespace VIP
                     }
                     else
                     {
-                        // Non-percentage brackets multiply the amount by the markup. For example,
-                        // an amount of 12 with markup 1.5 gives "18.00". The caller still treats
-                        // the returned value as a percent.
-                        result = (Amount * Conversions.ToDouble(current.Markup)).ToString("0.00");
+                        // Non-percentage brackets multiply the amount by the markup, so the
+                        // equivalent percent is returned. For example, an amount of 12 with
+                        // markup 1.5 sells at 18, which gives "50.00".
+                        result = ((Conversions.ToDouble(current.Markup) - 1.0) * 100.0).ToString("0.00");
                     }
                     // Only the first matching bracket is used. With no match the result stays
                     // "0.00", which the caller shows as a 0 % markup.
@@ -571,8 +571,8 @@ namespace VIP
                             Label_SmartMarkup.Text = "Smart Markup : " + Conversions.ToString(num) + " %";
                         }
                         // Sell is cost plus num percent. For example, cost 40 at 25 gives 40 * 25
-                        // / 100 + 40 = "50.00". A non-percentage matrix bracket returns a dollar
-                        // amount that is still applied here as a percent.
+                        // / 100 + 40 = "50.00". A non-percentage matrix bracket returns its
+                        // equivalent percent.
                         TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(TextBox_Cost_Parts.Text) * num / 100.0 + Conversion.Val(TextBox_Cost_Parts.Text), "0.00");
                     }
                     else
