@@ -429,8 +429,8 @@ public class Form_Reminder_Appointment : Form
             Location = location;
         }
         CenterToScreen();
-        // Height comes from the primary screen even when the form sits on another monitor.
-        screenHeight = Screen.PrimaryScreen.Bounds.Height;
+        // The bottom edge comes from the screen the main container sits on.
+        screenHeight = screen.Bounds.Bottom;
         // Placing Top at the screen height starts the form just off the bottom edge, ready to
         // slide up.
         Top = screenHeight;
