@@ -18,7 +18,7 @@ namespace VIP
                     var cmd = default(MySql.Data.MySqlClient.MySqlCommand);
                     string sql = null;
                     cmd = new MySql.Data.MySqlClient.MySqlCommand();
-                    sql = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID  WHERE YEAR(invoices_list.Closed)= @SelectedYear AND invoices_list.Is_FullyPaid = '1' ";
+                    sql = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID  WHERE YEAR(invoices_list.Closed)= @SelectedYear AND invoices_list.Is_FullyPaid = '1' ORDER BY invoices_list.Closed, invoices_list.InvoiceID ";
 
                     var count = 0;
 
