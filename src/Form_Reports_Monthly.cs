@@ -216,7 +216,7 @@ namespace VIP
                         }
 
                         // 1 marks success. On failure the catch blocks set the error message
-                        // instead, and RunWorkerCompleted does not inspect either.
+                        // instead, which RunWorkerCompleted treats as a failed load.
                         e.Result = 1;
                     }
 
@@ -247,9 +247,9 @@ namespace VIP
         }
 
         /// <summary>
-        /// Runs on the UI thread after the worker. It charts whatever totals were summed even when
-        /// the load failed, which shows zeros for missing months, and re-enables the navigation
-        /// buttons disabled at start.
+        /// Runs on the UI thread after the worker. It charts the totals only when the load succeeded
+        /// and compare mode is still on; a failed load clears them and leaves compare mode. It
+        /// re-enables the navigation buttons disabled at start.
         /// </summary>
         private void BackgroundWorker_Load_Invoices_List_Previous_Year_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
@@ -260,7 +260,20 @@ namespace VIP
 
             Label_Loading.Hide();
 
-            LoadChartData_With_PreviousYear();
+            if (e.Error != null || !(e.Result is int))
+            {
+                if (e.Error != null)
+                {
+                    Interaction.MsgBox(e.Error.Message, Constants.vbOKOnly);
+                }
+                // Partial totals are discarded, so the next compare reloads them.
+                Reset_Prev_Year_Chart();
+                LoadChartData();
+            }
+            else if (Operators.CompareString(Button_Compare.Text, "Cancel", false) == 0)
+            {
+                LoadChartData_With_PreviousYear();
+            }
             Button_YearlyReport.Enabled = true;
             Button_ChartPrev.Enabled = true;
             Button_ChartNext.Enabled = true;
