@@ -50,7 +50,7 @@ namespace VIP
 			{
 				titleFont = new Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Bold, GraphicsUnit.Point);
 			}
-			titleFont = new Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Bold, GraphicsUnit.Point);
+			titleFont = titleFont ?? new Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Bold, GraphicsUnit.Point);
 			Font addressFont = new Font("Calibri", 9f, FontStyle.Regular, GraphicsUnit.Point);
 			Font footerFont = new Font("Calibri", 8f, FontStyle.Regular, GraphicsUnit.Point);
 			Font brandFont = new Font("Calibri", 10f, FontStyle.Italic, GraphicsUnit.Point);
@@ -185,6 +185,7 @@ namespace VIP
 							endFormat.Alignment = StringAlignment.Center;
 							Rectangle endRect = new Rectangle(15, y_axis, 800, 15);
 							e.Graphics.DrawString("---------------END----------------", endFont, Brushes.WhiteSmoke, endRect, endFormat);
+							endFormat.Dispose();
 						}
 						else
 						{
@@ -206,13 +207,12 @@ namespace VIP
 						lines++;
 						linesOnPage++;
 						// The page is full. Its totals block is fixed at y 915–990, so it goes on
-						// this page when at most one row remains.
+						// this page only when no row remains.
 						if (linesOnPage == 55)
 						{
-							// If the page fills with only the trailing row left (presumably the
-							// "Total Expenses:" marker), the report ends here. No further page is
-							// requested.
-							if (lines == ListView_Expenses.Items.Count | lines == checked(ListView_Expenses.Items.Count - 1))
+							// If the page fills with no row left, the report ends here. No further
+							// page is requested.
+							if (lines == ListView_Expenses.Items.Count)
 							{
 								FinalPage = true;
 								break;
@@ -288,6 +288,25 @@ namespace VIP
 				e.Graphics.DrawLine(footerPen, 0, 1020, 900, 1020);
 				e.Graphics.DrawString("VIP", brandFont, Brushes.Black, 320f, 1032f);
 				e.Graphics.DrawString("Page: " + Conversions.ToString(NumberOfPages) + "  |  Printed On: " + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"), footerFont, Brushes.Black, 350f, 1035f);
+				footerPen.Dispose();
+				linePen.Dispose();
+				titleLinePen.Dispose();
+				addressFont.Dispose();
+				footerFont.Dispose();
+				brandFont.Dispose();
+				yearFont.Dispose();
+				nearFormat.Dispose();
+				centerFormat.Dispose();
+				endFont.Dispose();
+				lineFont.Dispose();
+				titleFormat.Dispose();
+				boldFont.Dispose();
+				headerFont.Dispose();
+				headerBrush.Dispose();
+				if (Operators.CompareString(ShopSetup.FontName, "Recharge", false) != 0)
+				{
+					titleFont.Dispose();
+				}
 			}
 		}
 
@@ -444,6 +463,7 @@ namespace VIP
 				return;
 			}
 			Prepare_Printing_Data();
+			printerSettings.PrintToFile = true;
 			printerSettings.PrintFileName = Path.Combine(folderPath, fileName + ".pdf");
 			PrintDocument_Summary.PrinterSettings = printerSettings;
 			PrintDocument_Summary.Print();
