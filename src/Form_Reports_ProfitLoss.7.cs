@@ -113,7 +113,7 @@ namespace VIP
                                     {
                                         ME_ID = reader.GetValue(reader.GetOrdinal("ME_ID")).ToString(),
                                         AccountID = Conversions.ToInteger(reader.GetValue(reader.GetOrdinal("AccountID")).ToString()),
-                                        Created = "This Month",
+                                        Created = "This Year",
                                         Description = "----",
                                         TransactionID = "----",
                                         Code = reader.GetValue(reader.GetOrdinal("Code")).ToString(),
@@ -367,6 +367,7 @@ namespace VIP
                                 {
                                     Deposit_Amount += Conversion.Val(Expenses_List[i].Amount);
                                     Deposit_ID = -1;
+                                    counter = counter - 1;
                                     continue;
                                 }
 
@@ -579,15 +580,19 @@ namespace VIP
                 Button_YearlyBalanceSheet.BackColor = Color.Orange;
                 Button_YearlyBalanceSheet.Text = "Switch Back to Monthly";
                 Timer_Load_Expenses.Stop();
-                // The list and sums are cleared here as well as in DoWork, so the view is empty
-                // while the yearly load runs.
-                Expenses_List.Clear();
+                // When no yearly load is running, the list and sums are cleared here as well as in
+                // DoWork, so the view is empty while the yearly load runs.
+                if (!BackgroundWorker_ReadData_Yearly.IsBusy)
+                    Expenses_List.Clear();
                 ListView_Expenses.Items.Clear();
-                NetSales_Total = 0D;
-                PartsCost = 0D;
-                TiresCost = 0D;
-                SubletCost = 0D;
-                Taxes = 0D;
+                if (!BackgroundWorker_ReadData_Yearly.IsBusy)
+                {
+                    NetSales_Total = 0D;
+                    PartsCost = 0D;
+                    TiresCost = 0D;
+                    SubletCost = 0D;
+                    Taxes = 0D;
+                }
                 Is_Yearly_Balance_Sheet = true;
                 Label_Selected_Month.Text = "Year: " + Conversions.ToString(SelectedDate.Year);
                 Yearly_Reports = true;
