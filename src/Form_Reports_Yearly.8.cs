@@ -34,6 +34,7 @@ public partial class Form_Reports_Yearly : Form
         string text6 = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert1(ShopSetup!.State), ShopSetup!.Cert1));
         string text7 = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert2(ShopSetup!.State), ShopSetup!.Cert2));
         Font font = new Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup!.Company!.Length)), FontStyle.Bold, GraphicsUnit.Point);
+        font.Dispose();
         if (Operators.CompareString(ShopSetup!.FontName, "Copperplate Gothic", false) == 0)
         {
             font = new Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup!.Company!.Length)), FontStyle.Bold, GraphicsUnit.Point);
@@ -570,5 +571,11 @@ public partial class Form_Reports_Yearly : Form
         e.Graphics.DrawLine(pen2SoftLine, 250, 795, 900, 795);
         e.Graphics.DrawString("VIP", font6, Brushes.Black, 470, 797);
         e.Graphics.DrawString("Page: " + Conversions.ToString(NumberOfPages) + "  |  Printed On: " + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"), font3, Brushes.Black, 500, 800);
+        font2.Dispose(); font3.Dispose(); font4.Dispose(); font5.Dispose(); font6.Dispose(); font10.Dispose(); font18.Dispose(); font22.Dispose();
+        font25.Dispose(); font29.Dispose(); font30.Dispose(); font33.Dispose(); font34.Dispose(); font35.Dispose(); font36.Dispose(); font37.Dispose();
+        font38.Dispose(); font39.Dispose(); font40.Dispose(); font41.Dispose(); font42.Dispose();
+        pen.Dispose(); pen2.Dispose(); pen3.Dispose(); pen2SoftLine.Dispose(); brush3.Dispose();
+        stringFormat.Dispose(); stringFormat2.Dispose(); stringFormat3.Dispose(); stringFormat8.Dispose(); stringFormat9.Dispose(); stringFormat10.Dispose();
+        stringFormat13.Dispose(); stringFormat16.Dispose(); stringFormat17.Dispose(); stringFormat18.Dispose();
     }
 }
