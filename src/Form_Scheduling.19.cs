@@ -402,10 +402,9 @@ public partial class Form_Scheduling : Form
 	{
 		Timer_MouseDown.Stop();
 		// Sunday is found as the selected Monday plus six days. It is round-tripped through
-		// MM/dd/yyyy text into a DateTime with Conversions.ToDate.
-		DateTime dateTime = Conversions.ToDate(MondaySelectedDate.AddDays(6.0).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo));
-		// Unlike slots 1 to 3, the fourth Sunday slot starts a new booking when it is empty. That
-		// branch has no press-length check, so even a long press opens the dialog.
+		// MM/dd/yyyy text into a DateTime with DateTime.ParseExact.
+		DateTime dateTime = DateTime.ParseExact(MondaySelectedDate.AddDays(6.0).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo), "MM/dd/yyyy", CultureInfo.InvariantCulture);
+		// Unlike slots 1 to 3, the fourth Sunday slot starts a new booking when it is empty.
 		if (Link_SUN_7AM_4.Text.Contains("+"))
 		{
 			global::VIP.My.MyProject.Forms.Form_AddAppointment = null;
@@ -416,7 +415,7 @@ public partial class Form_Scheduling : Form
 			global::VIP.My.MyProject.Forms.Form_AddAppointment.datee = dateTime.AddDays(x).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo);
 			global::VIP.My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 		}
-		else if (Operators.CompareString(Link_SUN_7AM_4.Text, "+", TextCompare: false) != 0)
+		else if (milliseconds < 1000 && Operators.CompareString(Link_SUN_7AM_4.Text, "+", TextCompare: false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_SUN_7AM[3];
