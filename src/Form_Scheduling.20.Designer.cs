@@ -49,7 +49,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
 
-            else if (Link_SUN_8AM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_SUN_8AM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_SUN_8AM[3];
@@ -186,7 +186,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
 
-            else if (Link_SUN_9AM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_SUN_9AM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_SUN_9AM[3];
@@ -319,7 +319,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
 
-            else if (Link_SUN_10AM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_SUN_10AM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_SUN_10AM[3];
@@ -451,7 +451,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
 
-            else if (Link_SUN_11AM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_SUN_11AM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_SUN_11AM[3];
@@ -588,7 +588,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
 
-            else if (Link_SUN_12PM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_SUN_12PM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_SUN_12PM[3];
