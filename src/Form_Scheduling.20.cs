@@ -112,9 +112,9 @@ namespace VIP
             Timer_MouseDown.Stop();
 
             DateTime dt;
-            // This is the day after MondaySelectedDate. Formatting it with invariant "d" and
-            // parsing it back drops the time of day, leaving only the date.
-            dt = Conversions.ToDate(MondaySelectedDate.AddDays(1d).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            // This is the day after MondaySelectedDate. Taking its Date part drops the time of
+            // day, leaving only the date.
+            dt = MondaySelectedDate.AddDays(1d).Date;
 
             // If the text contains "+", the slot is free, and a new booking is opened for this day
             // at 11AM. Update and Delete keep their default state in the fresh form.
