@@ -108,7 +108,7 @@ namespace VIP
             DateTime A;
             var dateTime = MondaySelectedDate.AddDays(1.0);
             dateTime = dateTime.Date;
-            A = Conversions.ToDate(dateTime.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            A = DateTime.Parse(dateTime.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo);
             if (Link_TUE_4PM_4.Text.Contains("+"))
             {
                 MyProject.Forms.Form_AddAppointment = null;
