@@ -67,7 +67,7 @@ namespace VIP
         {
             Timer_MouseDown.Stop();
             var datFormat = MondaySelectedDate.AddDays(6).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
-            var dat = Conversions.ToDate(datFormat);
+            var dat = System.DateTime.Parse(datFormat, System.Globalization.DateTimeFormatInfo.InvariantInfo);
             if (Link_SUN_6PM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
