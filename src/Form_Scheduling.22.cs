@@ -40,7 +40,7 @@ namespace VIP
         private void Link_WED_12PM_4_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             Timer_MouseDown.Stop();
-            DateTime MondayDate = Conversions.ToDate(MondaySelectedDate.AddDays(2).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            DateTime MondayDate = DateTime.Parse(MondaySelectedDate.AddDays(2).Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo);
             if (Link_WED_12PM_4.Text.Contains("+"))
             {
                 VIP.My.MyProject.Forms.Form_AddAppointment = null;
@@ -49,7 +49,7 @@ namespace VIP
                 VIP.My.MyProject.Forms.Form_AddAppointment.datee = MondayDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 VIP.My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Link_WED_12PM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_WED_12PM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_WED_12PM[3];
