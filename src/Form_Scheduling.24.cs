@@ -186,9 +186,8 @@ namespace VIP
         {
             Timer_MouseDown.Stop();
             // MondaySelectedDate is the Monday of the shown week, and adding 3 days gives that
-            // week's Thursday. The time part is dropped through .Date and the invariant short-date
-            // string before it is parsed back into a date.
-            var _MondaySelectedDate = Conversions.ToDate(MondaySelectedDate.AddDays(3).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            // week's Thursday. The time part is dropped through .Date.
+            var _MondaySelectedDate = MondaySelectedDate.AddDays(3).Date;
             // Here the test is Contains rather than an exact match, the same test MouseDown uses,
             // so any text with "+" takes the add path.
             if (Link_THU_9AM_4.Text.Contains("+"))
