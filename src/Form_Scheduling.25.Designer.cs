@@ -12,7 +12,7 @@ namespace VIP
 		private void Link_THU_1PM_4_MouseUp(object sender, MouseEventArgs e)
 		{
 			Timer_MouseDown.Stop();
-			DateTime SelectedDateParse = (Conversions.ToDate(MondaySelectedDate.AddDays(3d).Date.ToString("d", DateTimeFormatInfo.InvariantInfo)));
+			DateTime SelectedDateParse = (DateTime.Parse(MondaySelectedDate.AddDays(3d).Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo));
 			if (Link_THU_1PM_4.Text.Contains("+"))
 			{
 				My.MyProject.Forms.Form_AddAppointment = null;
