@@ -107,10 +107,9 @@ namespace VIP
         {
             Timer_MouseDown.Stop();
             DateTime dateSelected;
-            // Monday plus 4 days is Friday. The date is written out in invariant short-date form
-            // ("d", month/day/year) and parsed back by Conversions.ToDate, so the result keeps
-            // only the calendar date at midnight.
-            dateSelected = Conversions.ToDate((MondaySelectedDate.AddDays(4).Date).ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            // Monday plus 4 days is Friday. Taking .Date keeps only the calendar date at
+            // midnight.
+            dateSelected = MondaySelectedDate.AddDays(4).Date;
 
             // Only the fourth Friday slot of each hour opens the new-appointment dialog. An empty
             // slot's text contains "+", and a click there books a new appointment instead of
@@ -137,7 +136,7 @@ namespace VIP
                 VIP.My.MyProject.Forms.Form_AddAppointment.ShowDialog();
                 
             }
-            else if (Operators.CompareString(Link_FRI_10AM_4.Text, "+", TextCompare: false) != 0)
+            else if (milliseconds < 1000 && Operators.CompareString(Link_FRI_10AM_4.Text, "+", TextCompare: false) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 // Slot 4 maps to index 3. When this label shows an appointment, ilist_FRI_10AM
