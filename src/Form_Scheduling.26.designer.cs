@@ -54,7 +54,7 @@ namespace VIP
         {
             Timer_MouseDown.Stop();
             DateTime var_date;
-            var_date = Conversions.ToDate(MondaySelectedDate.AddDays(3).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            var_date = MondaySelectedDate.AddDays(3).Date;
             if (Link_THU_6PM_4.Text.Contains("+"))
             {
                 MyProject.Forms.Form_AddAppointment = null;
@@ -188,7 +188,7 @@ namespace VIP
         {
             Timer_MouseDown.Stop();
             DateTime var_date;
-            var_date = Conversions.ToDate(MondaySelectedDate.AddDays(3).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            var_date = MondaySelectedDate.AddDays(3).Date;
             if (Link_THU_7PM_4.Text.Contains("+"))
             {
                 MyProject.Forms.Form_AddAppointment = null;
@@ -322,7 +322,7 @@ namespace VIP
         {
             Timer_MouseDown.Stop();
             DateTime var_date;
-            var_date = Conversions.ToDate(MondaySelectedDate.AddDays(4).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            var_date = MondaySelectedDate.AddDays(4).Date;
             if (Link_FRI_7AM_4.Text.Contains("+"))
             {
                 MyProject.Forms.Form_AddAppointment = null;
