@@ -106,7 +106,7 @@ namespace VIP
         private void Link_FRI_3PM_4_MouseUp(object sender, MouseEventArgs e)
         {
             Timer_MouseDown.Stop();
-            DateTime dateTime = Conversions.ToDate(this.MondaySelectedDate.AddDays(4.0).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            DateTime dateTime = this.MondaySelectedDate.AddDays(4.0).Date;
             if (this.Link_FRI_3PM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
