@@ -184,7 +184,7 @@ namespace VIP
                 }
 
                 Label_Holiday1.Text = Conversions.ToString(Operators.ConcatenateObject("Columbus Day : " + sMLKing, Check(sMLKing)));
-                Label_Holiday2.Text = "Halloween : 31th";
+                Label_Holiday2.Text = "Halloween : 31st";
             }
 
             // November 
@@ -205,7 +205,7 @@ namespace VIP
             else if (Conversions.ToDouble(sEMon) == 12d)
             {
                 Label_Holiday1.Text = "Christmas Day : 25th";
-                Label_Holiday2.Text = "New Year's Eve: 31th";
+                Label_Holiday2.Text = "New Year's Eve: 31st";
             }
         }
 
@@ -718,18 +718,18 @@ namespace VIP
         public object Check(string value)
         {
             object v;
-            // Only exactly 1, 2 and 3 get "st", "nd" and "rd". Every other value, including 0,
-            // gets "th". The value is parsed as a number, so a string that is not numeric makes
-            // the conversion throw.
-            if (Conversions.ToDouble(value) == 1d)
+            // Only 1, 21 and 31 get "st", 2 and 22 get "nd", and 3 and 23 get "rd". Every other
+            // value, including 0, gets "th". The value is parsed as a number, so a string that is
+            // not numeric makes the conversion throw.
+            if (Conversions.ToDouble(value) == 1d || Conversions.ToDouble(value) == 21d || Conversions.ToDouble(value) == 31d)
             {
                 v = "st";
             }
-            else if (Conversions.ToDouble(value) == 2d)
+            else if (Conversions.ToDouble(value) == 2d || Conversions.ToDouble(value) == 22d)
             {
                 v = "nd";
             }
-            else if (Conversions.ToDouble(value) == 3d)
+            else if (Conversions.ToDouble(value) == 3d || Conversions.ToDouble(value) == 23d)
             {
                 v = "rd";
             }
