@@ -83,7 +83,7 @@ namespace VIP
 		{
 			Timer_MouseDown.Stop();
 			global::System.DateTime date;
-			date = Conversions.ToDate(MondaySelectedDate.AddDays(5.0).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+			date = MondaySelectedDate.AddDays(5.0).Date;
 			if (Link_SAT_4PM_4.Text.Contains("+"))
 			{
 				MyProject.Forms.Form_AddAppointment = null;
@@ -226,7 +226,7 @@ namespace VIP
 		{
 			Timer_MouseDown.Stop();
 			global::System.DateTime date;
-			date = Conversions.ToDate(MondaySelectedDate.AddDays(5.0).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+			date = MondaySelectedDate.AddDays(5.0).Date;
 			if (Link_SAT_5PM_4.Text.Contains("+"))
 			{
 				MyProject.Forms.Form_AddAppointment = null;
@@ -369,7 +369,7 @@ namespace VIP
 		{
 			Timer_MouseDown.Stop();
 			global::System.DateTime date;
-			date = Conversions.ToDate(MondaySelectedDate.AddDays(5.0).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+			date = MondaySelectedDate.AddDays(5.0).Date;
 			if (Link_SAT_6PM_4.Text.Contains("+"))
 			{
 				MyProject.Forms.Form_AddAppointment = null;
@@ -512,7 +512,7 @@ namespace VIP
 		{
 			Timer_MouseDown.Stop();
 			global::System.DateTime date;
-			date = Conversions.ToDate(MondaySelectedDate.AddDays(5.0).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+			date = MondaySelectedDate.AddDays(5.0).Date;
 			if (Link_SAT_7PM_4.Text.Contains("+"))
 			{
 				MyProject.Forms.Form_AddAppointment = null;
