@@ -32,7 +32,7 @@ namespace VIP
             int currentWeek = DateAndTime.DatePart(DateInterval.WeekOfYear, DateTime.Now, FirstDayOfWeek.Monday, FirstWeekOfYear.System);
 
             // Case 1: Current Week & Current Date
-            if (selectedWeek == currentWeek && SelectedDate.Year == DateTime.Now.Year && Conversions.ToDouble(monthStr) == SelectedDate.Month)
+            if (selectedWeek == currentWeek && SelectedDate.Year == DateTime.Now.Year)
             {
                 // Sunday is checked first but maps to row 6, because the slot arrays end with
                 // Sunday; each Reset_ call recolours the other days before today's row is painted.
