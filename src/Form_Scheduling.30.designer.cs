@@ -58,7 +58,7 @@ namespace VIP
 			ResetForeBackColorDay();
 			string left = Conversions.ToString(DateTime.Now.Day);
 			string text = Conversions.ToString(DateTime.Now.Month);
-			if (!Mouse_Entered || Conversions.ToDouble(text) != SelectedDate.Month)
+			if (!Mouse_Entered || Conversions.ToDouble(text) != SelectedDate.Month || DateTime.Now.Year != SelectedDate.Year)
 			{
 				return;
 			}
