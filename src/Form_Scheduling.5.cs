@@ -182,7 +182,9 @@ namespace VIP
 			{
 				// selected item
 				var selectedFont = new System.Drawing.Font("Microsoft Sans Serif", (float)(10d * Microsoft.VisualBasic.Conversion.Val(AdjustFont)));
-				selectedFont = new System.Drawing.Font("Microsoft Sans Serif", selectedFont.SizeInPoints, System.Drawing.FontStyle.Bold);
+				var boldFont = new System.Drawing.Font("Microsoft Sans Serif", selectedFont.SizeInPoints, System.Drawing.FontStyle.Bold);
+				selectedFont.Dispose();
+				boldFont.Dispose();
 				e.Graphics.FillRectangle(System.Drawing.Brushes.AliceBlue, e.Bounds);
 				e.DrawFocusRectangle();
 			}
@@ -297,6 +299,12 @@ namespace VIP
 					ListviewEx_SearchCustomers.Columns[i].Width = (int)System.Math.Round(Microsoft.VisualBasic.Conversion.Val(ListviewEx_SearchCustomers.Columns[i].Width) * Scale_Form);
 				ListviewEx_SearchCustomers.SmallImageList = imgL;
 			}
+			else
+			{
+				imgL.Dispose();
+			}
+
+			imgL_SweepNoCheck.Dispose();
 		}
 
 		public void Adjust_If_Tablet_Mode()
