@@ -222,6 +222,7 @@ namespace VIP
             // Enum names of DayOfWeek are the fixed English identifiers whatever the UI culture,
             // so the ordinal string tests below always find a match.
             var selectedDateName = SelectedDate.DayOfWeek.ToString();
+            ResetForeBackColorDay();
 
 
             // set Monday Date picker
@@ -456,6 +457,7 @@ namespace VIP
             // Enum names of DayOfWeek are the fixed English identifiers whatever the UI culture,
             // so the ordinal tests below match.
             var selectedDateName = SelectedDate.DayOfWeek.ToString();
+            ResetForeBackColorDay();
 
 
             // set Monday Date picker
