@@ -165,16 +165,16 @@ namespace VIP
                             // The Monday date is recovered by parsing the stored StartDate string.
                             // currentDate plus 0 to 6 days then identifies the weekday.
                             DateTime currentDate = Conversions.ToDate(StartDate);
-                            // Formatting to MM/dd/yyyy and parsing it back removes the time of
-                            // day, so the date compares equal to a midnight-based currentDate. The
-                            // parse uses the current culture, unlike the earlier invariant parse.
-                            DateTime APPDate = Conversions.ToDate(Strings.Format(APPStartTime, "MM/dd/yyyy"));
+                            // The time of day is dropped, so the date compares equal to a
+                            // midnight-based currentDate.
+                            DateTime APPDate = APPStartTime.Date;
 
                             if (Information.IsDate(APPDate))
                             {
-                                // The displayed start time includes minutes and uses the current
-                                // culture's AM/PM designator. It is stored as Time_In.
-                                var time = APPStartTime.ToString("h:mm tt");
+                                // The displayed start time includes minutes and the invariant
+                                // "AM" or "PM", which the drop handlers and the booking form read
+                                // back. It is stored as Time_In.
+                                var time = APPStartTime.ToString("h:mm tt", System.Globalization.CultureInfo.InvariantCulture);
                                 // "htt" gives the hour on a 12-hour clock followed by the AM/PM
                                 // designator, with no minutes and no space. For example, 15:40
                                 // gives "3PM" and 09:05 gives "9AM". The invariant culture
