@@ -384,6 +384,7 @@ namespace VIP
             {
                 AppTime = "10AM";
                 AppDate = MondaySelectedDate.AddDays(6).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
+                Link_SUN_10AM_4.BackColor = Color.White;
                 // At least 15 pipe-separated fields are read below.
                 StartAndEnd = (e.Data.GetData(DataFormats.Text).ToString().Split('|'));
 
