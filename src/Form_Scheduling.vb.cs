@@ -1,6 +1,8 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Text.RegularExpressions;
@@ -195,17 +197,33 @@ namespace VIP
 		/// </summary>
 		public void Update_Start_End_DragDrop(int ID, string Start, string Ends)
 		{
-			// Only one save runs at a time. A drop made while the worker is still busy updates the
-			// slot on screen, but its new times are not sent.
+			// Only one save runs at a time. A drop made while the worker is still busy is queued
+			// and sent when the current save completes.
+			Form_Scheduling.DragDropArgs argument = new Form_Scheduling.DragDropArgs
+			{
+				ID = ID,
+				Start = Start,
+				Ends = Ends
+			};
 			if (!BackgroundWorker_Update_DragDrop.IsBusy)
 			{
-				Form_Scheduling.DragDropArgs argument = new Form_Scheduling.DragDropArgs
-				{
-					ID = ID,
-					Start = Start,
-					Ends = Ends
-				};
 				BackgroundWorker_Update_DragDrop.RunWorkerAsync(argument);
+			}
+			else
+			{
+				pendingDragDropUpdates.Enqueue(argument);
+				BackgroundWorker_Update_DragDrop.RunWorkerCompleted -= SendNextDragDropUpdate;
+				BackgroundWorker_Update_DragDrop.RunWorkerCompleted += SendNextDragDropUpdate;
+			}
+		}
+		
+		private readonly Queue<Form_Scheduling.DragDropArgs> pendingDragDropUpdates = new Queue<Form_Scheduling.DragDropArgs>();
+		
+		private void SendNextDragDropUpdate(object sender, RunWorkerCompletedEventArgs e)
+		{
+			if (pendingDragDropUpdates.Count > 0 && !BackgroundWorker_Update_DragDrop.IsBusy)
+			{
+				BackgroundWorker_Update_DragDrop.RunWorkerAsync(pendingDragDropUpdates.Dequeue());
 			}
 		}
 		
