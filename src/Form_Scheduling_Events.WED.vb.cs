@@ -9,7 +9,7 @@ namespace VIP
     private void Link_WED_7AM_4_MouseUp(object sender, MouseEventArgs e)
 {
         Timer_MouseDown.Stop();
-        DateTime a = Conversions.ToDate(MondaySelectedDate.AddDays(2).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+        DateTime a = MondaySelectedDate.AddDays(2).Date;
         if ((Link_WED_7AM_4.Text.Contains("+")))
         {
             My.MyProject.Forms.Form_AddAppointment = null;
