@@ -137,7 +137,7 @@ public partial class Form_Scheduling : Form
 		Timer_MouseDown.Stop();
 		// The selected date is reduced to its date part and converted to text and back. The time
 		// of day is dropped before days are added.
-		DateTime d = Conversions.ToDate(MondaySelectedDate.Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+		DateTime d = DateTime.Parse(MondaySelectedDate.Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo);
 		// This uses Contains, while the else branch compares for exact equality. Any text holding
 		// "+" goes to the add path, and only other texts reach the edit path.
 		if (Link_MON_10AM_4.Text.Contains("+"))
@@ -273,7 +273,7 @@ public partial class Form_Scheduling : Form
 		Timer_MouseDown.Stop();
 		// The date is normalised the same way as for 10AM, so only the hour string differs between
 		// the fourth-entry handlers.
-		DateTime d = Conversions.ToDate(MondaySelectedDate.Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+		DateTime d = DateTime.Parse(MondaySelectedDate.Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo);
 		if (Link_MON_11AM_4.Text.Contains("+"))
 		{
 			MyProject.Forms.Form_AddAppointment = null;
@@ -401,7 +401,7 @@ public partial class Form_Scheduling : Form
 		Timer_MouseDown.Stop();
 		// The date is normalised the same way again. The new booking carries "12PM" with the
 		// offset date.
-		DateTime d = Conversions.ToDate(MondaySelectedDate.Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+		DateTime d = DateTime.Parse(MondaySelectedDate.Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo);
 		if (Link_MON_12PM_4.Text.Contains("+"))
 		{
 			MyProject.Forms.Form_AddAppointment = null;
@@ -529,7 +529,7 @@ public partial class Form_Scheduling : Form
 		Timer_MouseDown.Stop();
 		// The fourth-entry handler for 1PM is the last one in the Monday column. The 2PM row has
 		// no fourth-entry handler, so no 2PM add path starts from this code.
-		DateTime d = Conversions.ToDate(MondaySelectedDate.Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+		DateTime d = DateTime.Parse(MondaySelectedDate.Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo);
 		if (Link_MON_1PM_4.Text.Contains("+"))
 		{
 			MyProject.Forms.Form_AddAppointment = null;
