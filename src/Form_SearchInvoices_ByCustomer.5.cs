@@ -20,6 +20,10 @@ namespace VIP
             {
                 try
                 {
+                    if (BackgroundWorker_ReadAndLoadCustomerVehicleInvoice.IsBusy)
+                    {
+                        return;
+                    }
                     // New objects are created on each pick, so nothing from an earlier invoice
                     // carries over into this load.
                     Customer = new Class_Customers();
@@ -53,9 +57,8 @@ namespace VIP
                     // load.
                     ListviewInPrEx_Invoices.SelectedItems.Clear();
                     Index = -1;
-                    // A pick made while a read is still running only changes the fields above, and
-                    // no second read starts. The running worker may then see a mix of old and new
-                    // IDs.
+                    // A pick made while a read is still running is ignored at the top, so the
+                    // running worker keeps the IDs it started with.
                     if (!BackgroundWorker_ReadAndLoadCustomerVehicleInvoice.IsBusy)
                     {
                         BackgroundWorker_ReadAndLoadCustomerVehicleInvoice.RunWorkerAsync();
@@ -234,6 +237,8 @@ namespace VIP
             else
             {
                 Interaction.MsgBox(RuntimeHelpers.GetObjectValue(e.Result));
+                Button_Close.Text = "<- Back";
+                Button_Close.Enabled = true;
             }
         }
 
