@@ -49,6 +49,7 @@ namespace VIP {
             Font fontName = new Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Bold, GraphicsUnit.Point);
             // Every path except "Recharge" ends with the same Copperplate font as the default
             // above.
+            fontName.Dispose();
             if ((Operators.CompareString(ShopSetup.FontName, "Copperplate Gothic", false) == 0)) {
                 fontName = new Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Bold, GraphicsUnit.Point);
             }
@@ -136,14 +137,14 @@ namespace VIP {
                     string[] QB_Info = Strings.Split(Customer.Email.ToString(), ",", -1, CompareMethod.Binary);
                     // InStr is 1-based, so "> 1" requires "QB" to appear after the first character
                     // of the part before the comma. Only then are both comma parts printed as
-                    // label/value pairs. Each part must contain a ":" or the [1] index throws.
+                    // label/value pairs. The part before the comma must contain a ":" or its [1] index throws.
                     if ((Strings.InStr(Strings.UCase(QB_Info[0]), "QB", CompareMethod.Binary) > 1)) {
                         string[] QB_Info1 = QB_Info[0].Split(':');
                         string[] QB_Info2 = QB_Info[1].Split(':');
                         e.Graphics.DrawString(((((QB_Info1[0].ToString().Trim() + "    :   ") 
                                         + (QB_Info1[1].ToString().Trim().ToString().Replace("none", "") + "       |       ")) 
                                         + (QB_Info2[0].ToString().Trim() + "    :    ")) 
-                                        + QB_Info2[1].ToString().Trim().ToString().Replace("none", "")), LineFont1, Brushes.Black, 430, 115);
+                                        + (QB_Info2.Length > 1 ? QB_Info2[1].ToString().Trim().ToString().Replace("none", "") : "")), LineFont1, Brushes.Black, 430, 115);
                     }
                     else {
                         string[] QB_Info1 = Customer.Email.ToString().Split(':');
@@ -216,6 +217,7 @@ namespace VIP {
                         e.Graphics.DrawString(VIN, LineFont, Brushes.Black, rect7, drawFormatCenter);
                         e.Graphics.DrawString(UntiNo, LineFont, Brushes.Black, rect8, drawFormatCenter);
                         e.Graphics.DrawString(Total, LineFont, Brushes.Black, rect9, alignTotalToRight);
+                        alignTotalToRight.Dispose();
                         // Rows are 20 units apart. This value carries over to the next call, and a
                         // page break resets it to 180, just below the column header.
                         PrintedYaxis = (PrintedYaxis + 20);
@@ -230,6 +232,8 @@ namespace VIP {
                         NoOfLinesPerPage = 0;
                         e.HasMorePages = true;
                         FinalPage = false;
+                        DisposeAll(drawFormatLeft, drawFormatCenter, drawFormatRight, SubTitleFont, ShopFont2, ColumnFont, LineFont, NoteFont, linePen, lineGrayPen, lineWhitePen, sf, SubTitleFont1, drawFormatCenter1, drawFormatCenter2, LineFont1, brush1, bigBlackFont1, regularBlackFont1);
+                        if ((Operators.CompareString(ShopSetup.FontName, "Recharge", false) != 0)) { fontName.Dispose(); }
                         return;
                     }
                     // Set on every pass that does not break, so the final iteration leaves
@@ -276,11 +280,20 @@ namespace VIP {
                 else {
                     e.Graphics.DrawLine(linePen, 10, 970, 1200, 970);
                 }
+                DisposeAll(CapionTitleBold, CapionBold, HragFontBold, FormatFontBold, MiddleFontBold, Additional_Titles, sfcustome_status, linePen_Dash, lineInvisablePen_Dash);
             }
             e.Graphics.DrawString("VIP", NoteFont, Brushes.Black, 280, 1048);
             // The footer prints on every page, including pages that skip the invoice section.
             e.Graphics.DrawString((("Page: " + (Conversions.ToString(NumberOfPages) + "  |  SMT: ")) 
                             + (Conversions.ToString(Start_Invoice) + ("  |  Printed On: " + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss")))), ShopFont2, Brushes.Black, 300, 1050);
+            DisposeAll(drawFormatLeft, drawFormatCenter, drawFormatRight, SubTitleFont, ShopFont2, ColumnFont, LineFont, NoteFont, linePen, lineGrayPen, lineWhitePen, sf, SubTitleFont1, drawFormatCenter1, drawFormatCenter2, LineFont1, brush1, bigBlackFont1, regularBlackFont1);
+            if ((Operators.CompareString(ShopSetup.FontName, "Recharge", false) != 0)) { fontName.Dispose(); }
+        }
+        
+        private static void DisposeAll(params IDisposable[] items) {
+            foreach (IDisposable item in items) {
+                item.Dispose();
+            }
         }
         
         private void ToolStripButton_FM_Print_Click(object sender, EventArgs e) {
