@@ -316,7 +316,7 @@ public partial class Form_SelectVehicle : Form
 
     /// <summary>
     /// Runs off the UI thread. e.Result is the vehicle count when the query works, or the error
-    /// text when it fails, which the completed handler reads as a number.
+    /// text when it fails, which the completed handler shows as an error.
     /// </summary>
     private void BackgroundWorker_Load_CustomerVehicles_DoWork(object sender, DoWorkEventArgs e)
     {
@@ -398,9 +398,15 @@ public partial class Form_SelectVehicle : Form
     {
         Label_loading.Hide();
         Label_Loading_Main.Hide();
-        // Val of an error message is 0 unless the text starts with digits, so a failed load shows
-        // "No Vehicles Found" just like an empty result.
-        if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) > 0d)
+        // A failed load leaves the error text as the result, which is shown as an error rather
+        // than as "No Vehicles Found".
+        if (e.Result is string)
+        {
+            Label_Notification.ForeColor = Color.Crimson;
+            Label_Notification.Text = "Error loading vehicles: " + e.Result;
+            Timer_CearNotification.Start();
+        }
+        else if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) > 0d)
         {
             ListView_Vehicles.Items.Clear();
             ListView_Vehicles.BeginUpdate();
@@ -432,11 +438,9 @@ public partial class Form_SelectVehicle : Form
                 {
                     listitem.SubItems.Add(Vehicles_list[i].PlateNumber.ToString().Replace("none", "__"));
                 }
-                // The first line sets the size scaled by AdjustFont, e.g. 10 × 1.2 = 12 points.
-                // The second line builds a bold font of that same size, because Font is immutable
-                // and has to be replaced.
-                listitem.SubItems[6].Font = new Font("Courier New", (float)(10d * Conversion.Val(AdjustFont)));
-                listitem.SubItems[6].Font = new Font("Courier New", listitem.SubItems[6].Font.SizeInPoints, FontStyle.Bold);
+                // The size is scaled by AdjustFont, e.g. 10 × 1.2 = 12 points, and the font is
+                // bold.
+                listitem.SubItems[6].Font = new Font("Courier New", (float)(10d * Conversion.Val(AdjustFont)), FontStyle.Bold);
                 listitem.SubItems[6].ForeColor = Color.SteelBlue;
                 listitem.SubItems[7].ForeColor = Color.Orange;
                 listitem.SubItems.Add(Vehicles_list[i].UnitNumber.Replace("none", "_____"));
