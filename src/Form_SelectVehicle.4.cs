@@ -187,6 +187,11 @@ namespace VIP
         /// </summary>
         private void BackgroundWorker_CreateEstimate_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error is object)
+            {
+                Label_Notification.Text = "Error: " + e.Error.Message;
+                return;
+            }
             if (Conversion.Val(e.Result) > 0d)
             {
                 GC.Collect();
@@ -374,8 +379,7 @@ namespace VIP
             }
 
             // Searches start at 3 characters. Typing while the worker is busy only updates
-            // SearchTerm, and that term is not searched until another change arrives after the
-            // worker finishes.
+            // SearchTerm, and the completed handler searches that term when the worker finishes.
             if (TextBox_SearchVehicle.Text.Length > 2)
             {
                 MouseEntered = true;
@@ -423,6 +427,8 @@ namespace VIP
             }
         }
 
+        private string SearchTerm_Searched;
+
         /// <summary>
         /// Runs off the UI thread and reads only Vehicles_list and SearchTerm. It fills
         /// Vehicles_list_Found for the completed handler, which is the only place that touches
@@ -431,14 +437,15 @@ namespace VIP
         private void BackgroundWorker_SearchVehicles_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             Vehicles_list_Found.Clear();
-            if (string.IsNullOrEmpty(SearchTerm))
+            SearchTerm_Searched = SearchTerm;
+            if (string.IsNullOrEmpty(SearchTerm_Searched))
             {
                 e.Result = 0;
                 return;
             }
             // The term and every field are lowercased, so the match ignores case. For example,
             // "2015 hon" matches through the combined year, make and model string.
-            string searchLower = Strings.LCase(SearchTerm);
+            string searchLower = Strings.LCase(SearchTerm_Searched);
             for (int ctr = 0, loopTo = Vehicles_list.Count - 1; ctr <= loopTo; ctr++)
             {
                 var v = Vehicles_list[ctr];
@@ -458,6 +465,13 @@ namespace VIP
         private void BackgroundWorker_SearchVehicles_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             Label_loading.Hide();
+            if (TextBox_SearchVehicle.Text.Length == 0)
+                return;
+            if (TextBox_SearchVehicle.Text.Length > 2 && !string.Equals(SearchTerm, SearchTerm_Searched))
+            {
+                BackgroundWorker_SearchVehicles.RunWorkerAsync();
+                return;
+            }
             // A count of 0, including an empty term, shows "No Vehicles Found" and starts the
             // timer that clears that message.
             if (Conversion.Val(e.Result) > 0d)
