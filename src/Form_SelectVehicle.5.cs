@@ -19,14 +19,16 @@ namespace VIP
         private void BackgroundWorker_GetEverything_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             // Counters are reset on every run so a reload never adds to the previous customer's
-            // figures. InProg_LastInvoicePayment_InvoiceID and InProg_First_InvoiceID are not
-            // reset here, and their "== 0" checks below depend on them starting at zero.
+            // figures. InProg_LastInvoicePayment_InvoiceID and InProg_First_InvoiceID are reset
+            // too, as their "== 0" checks below depend on them starting at zero.
             Estimates_Invoices.Clear();
 
             InProg_Invoices = 0;
             InProg_BalanceDue = 0.0;
             InProg_PastDue = 0;
             InProg_PastDue_NoPayments = 0;
+            InProg_LastInvoicePayment_InvoiceID = 0;
+            InProg_First_InvoiceID = 0;
             IsFleet = false;
 
             using (var connection = new MySqlConnection(_ServerString_vip))
@@ -120,7 +122,7 @@ namespace VIP
                     {
                         Console.WriteLine("InProg_LastInvoicePayment_InvoiceID: " + Conversions.ToString(InProg_LastInvoicePayment_InvoiceID));
 
-                        sql = "SELECT DatePaid FROM invoice_payments where InvoiceID = @InvoiceID";
+                        sql = "SELECT DatePaid FROM invoice_payments where InvoiceID = @InvoiceID ORDER BY DatePaid DESC";
 
                         command.CommandText = sql;
                         // The command is reused, so the @CustomerID parameter must be cleared
@@ -151,8 +153,7 @@ namespace VIP
                                     // -1 is a sentinel telling the completed handler to show
                                     // InProg_PastDue instead of the creation-date age.
                                     InProg_PastDue_NoPayments = -1;
-                                    // Only the first returned payment row is used; the query has
-                                    // no ORDER BY.
+                                    // Only the first returned payment row, the latest, is used.
                                     break;
                                 }
                             }
@@ -205,7 +206,7 @@ namespace VIP
         {
             // Labels are only filled when the worker returned 1; error messages and -2 leave the
             // designer text in place.
-            if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) == 1.0)
+            if (e.Error == null && Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) == 1.0)
             {
                 double LifeTimeSpend = 0d;
                 double LifeTimeCost = 0d;
