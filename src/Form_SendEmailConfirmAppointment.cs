@@ -211,14 +211,14 @@ namespace VIP
                         {
                             // A batch holds at most 100 addresses. The row that finds the list
                             // full has not been added, so its id is saved and the next run starts
-                            // just below it.
+                            // from it.
                             if (AllEmails.Count < 100)
                             {
                                 // Rows come newest-first, so a saved Ad_CustomerID of 0 means
-                                // start from the top, and otherwise only ids below it are taken.
+                                // start from the top, and otherwise only ids up to it are taken.
                                 // Each run picks up where the last batch stopped. Addresses are
                                 // lowercased and trimmed, and any containing "none" are skipped.
-                                if ((Conversion.Val(My.MySettingsProperty.Settings.Ad_CustomerID) == 0d) | (Conversion.Val(reader.GetValue(reader.GetOrdinal("CustomerID"))) < Conversion.Val(My.MySettingsProperty.Settings.Ad_CustomerID)) && IsValidEmailFormat(((string)Strings.LCase(reader.GetValue(reader.GetOrdinal("Email")).ToString().Trim()))) && !Strings.LCase(reader.GetValue(reader.GetOrdinal("Email")).ToString().Trim()).Contains("none"))
+                                if ((Conversion.Val(My.MySettingsProperty.Settings.Ad_CustomerID) == 0d) | (Conversion.Val(reader.GetValue(reader.GetOrdinal("CustomerID"))) <= Conversion.Val(My.MySettingsProperty.Settings.Ad_CustomerID)) && IsValidEmailFormat(((string)Strings.LCase(reader.GetValue(reader.GetOrdinal("Email")).ToString().Trim()))) && !Strings.LCase(reader.GetValue(reader.GetOrdinal("Email")).ToString().Trim()).Contains("none"))
                                     AllEmails.Add((string)Strings.LCase(reader.GetValue(reader.GetOrdinal("Email")).ToString().Trim()));
                             }
                             else
@@ -308,9 +308,9 @@ namespace VIP
 
         private void BackgroundWorker_SendEmail_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // A promotion batch is treated as sent even when _Email_Results holds an error
-            // message, because SendAd alone makes the condition true.
-            if ((Operators.CompareString(_Email_Results, "success", false) == 0) | SendAd)
+            // A promotion batch, like a single email, is treated as sent only when
+            // _Email_Results holds "success".
+            if (Operators.CompareString(_Email_Results, "success", false) == 0)
             {
                 Label_Notification.ForeColor = Color.MediumSpringGreen;
                 Label_per.Text = "100 %";
@@ -364,7 +364,7 @@ namespace VIP
         /// <summary>
         /// The link cycles its text through "Clear", "Redo" and any other state. EmailBody keeps
         /// the text from before the clear so that "Redo" can put it back. In the "Clear" branch the
-        /// box is cleared first, so EmailBody ends up empty.
+        /// text is saved before the box is cleared.
         /// </summary>
         private void LinkLabel_Clear_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
@@ -376,9 +376,10 @@ namespace VIP
             }
             else if (Operators.CompareString(LinkLabel_Clear.Text, "Clear", false) == 0)
             {
-                RichTextBox_EmailBody.Clear();
-                RichTextBox_EmailBody.Focus();
                 EmailBody = RichTextBox_EmailBody.Text;
+                RichTextBox_EmailBody.Clear();
+                LinkLabel_Clear.Text = "Redo";
+                RichTextBox_EmailBody.Focus();
             }
             else
             {
@@ -454,7 +455,7 @@ namespace VIP
                 // Multiple Attachments
                 if (Operators.CompareString(ImagePath, "none", false) != 0 && Operators.CompareString(ImagePath, "", false) != 0) // image selected
                     emailBody.Attachments.Add(ImagePath); // it could be .jpg or .png
-                else if (Operators.CompareString(Attached_PDF_File, "none", false) != 0 && Operators.CompareString(Attached_PDF_File, "", false) != 0) // pdf file selected
+                if (Operators.CompareString(Attached_PDF_File, "none", false) != 0 && Operators.CompareString(Attached_PDF_File, "", false) != 0) // pdf file selected
                 {
                     string filename = Attached_PDF_File;
                     string dest_path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "TALRONORFolder", "Temp");
@@ -544,11 +545,11 @@ namespace VIP
                         }
                         else if (reader.GetValue(reader.GetOrdinal("message5")).ToString().Contains(@"~")) // Got Edited !
                         {
-                            // An edited message is stored as "subject~body". Only the first two
-                            // parts are used, so a '~' inside the body cuts off the rest of it.
+                            // An edited message is stored as "subject~body". It is split at the
+                            // first '~' only, so a '~' inside the body stays part of it.
                             // Backticks stored in place of apostrophes become typographic
                             // apostrophes again.
-                            var Text = reader.GetValue(reader.GetOrdinal("message5")).ToString().Split('~'); // split it first
+                            var Text = reader.GetValue(reader.GetOrdinal("message5")).ToString().Split(new[] { '~' }, 2); // split it first
                             Ad_Subject = Text[0].Replace("`", "’");
                             Ad_Body = Text[1].Replace("`", "’");
                         }
@@ -598,7 +599,7 @@ namespace VIP
             {
                 // A path that contains ".pdf" anywhere counts as a PDF. The file goes into
                 // ImagePath without a preview, so the send attaches it as the image slot.
-                if (Path.GetFullPath(openFileDialog.FileName).Contains(".pdf"))
+                if (Path.GetFullPath(openFileDialog.FileName).ToLower().Contains(".pdf"))
                 {
                     ImagePath = Path.GetFullPath(openFileDialog.FileName);
                     LinkLabel_AddAttactment.Text = "PDF Attached";
@@ -647,6 +648,8 @@ namespace VIP
                 LinkLabel_AddAttactment.Show();
                 Button_DeleteImage.Hide();
                 ImagePath = "none";
+                if (!Information.IsNothing(PictureBox_Image.Image))
+                    PictureBox_Image.Image.Dispose();
                 PictureBox_Image.Image = null;
                 PictureBox_Image.Invalidate();
             }
@@ -844,7 +847,7 @@ namespace VIP
 
         private void BackgroundWorker_OPENAI_SpellCheck_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            string response_email_body = e.Result.ToString();
+            string response_email_body = e.Error == null ? e.Result.ToString() : Request_EmailBody;
             // A reply that still contains these prompt phrases means the model repeated the
             // request, so a fixed message is shown in place of it.
             if (response_email_body.ToString().Contains("You are a Master Auto technician, ReWrite this diagnosis") |
