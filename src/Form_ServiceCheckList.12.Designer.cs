@@ -444,6 +444,11 @@ namespace VIP
                     My.MyProject.Forms.Form_SuspensionCheckList.UPDATE_Table_VI_Underbody();
                 }
             }
+            else if (e.Result is string)
+            {
+                Remote_Prepare = false;
+                MessageBox.Show(e.Result.ToString());
+            }
             else
             {
                 UnderBody_Clicked = true;
