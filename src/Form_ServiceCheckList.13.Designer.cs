@@ -203,6 +203,8 @@ namespace VIP
                         string query_25b = "INSERT INTO vi_interior(VI_ID) VALUES('" + Conversions.ToString(Conversion.Val(VehicleInspection.VI_ID)) + "')";
                         MySql.Data.MySqlClient.MySqlCommand Command_25b = new MySql.Data.MySqlClient.MySqlCommand(query_25b, mySQLConn);
                         Command_25b.ExecuteScalar();
+
+                        e.Result = VehicleInspection.VI_ID;
                     }
                     else
                     {
