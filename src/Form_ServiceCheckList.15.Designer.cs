@@ -19,7 +19,7 @@ public partial class Form_ServiceCheckList : global::System.Windows.Forms.Form
 			UnderHood.UD_10 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(6);
 			Interior.INT_6 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(6);
 			UnderHood.UD_15 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(6);
-			UnderHood.UD_14 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(4);
+			UnderHood.UD_8 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(4);
 			UnderHood.UD_9 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(4);
 			UnderHood.UD_11 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(1);
 			UnderHood.UD_12 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(1);
@@ -212,7 +212,7 @@ public partial class Form_ServiceCheckList : global::System.Windows.Forms.Form
 			UnderHood.UD_10 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(6);
 			Interior.INT_6 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(6);
 			UnderHood.UD_15 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(9);
-			UnderHood.UD_14 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(4);
+			UnderHood.UD_8 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(4);
 			UnderHood.UD_9 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(4);
 			UnderHood.UD_11 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(1);
 			UnderHood.UD_12 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(1);
