@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -10,6 +11,8 @@ namespace VIP
 {
     public partial class Form_ServiceCheckList : Form
     {
+        private readonly Queue<Custom_Service_CheckList_Class> pendingChecklistItems = new Queue<Custom_Service_CheckList_Class>();
+
         #region "Events"
 
         #region "Middle_Labels_Area"
@@ -451,19 +454,20 @@ namespace VIP
                 // even if a caller did not convert it.
                 this.checkList_SelectedItem.Description = Strings.UCase(selected_label.Text);
                 // Line 0 or a negative line is never sent to the database. If the worker is
-                // already busy, the request is dropped, not queued. In that case the label shows
-                // the new text but the database keeps the old one.
-                if (Conversion.Val(this.checkList_SelectedItem.Line) > 0.0
-                    && !BackgroundWorker_UpdateCheckList_Item.IsBusy)
+                // already busy, the request is queued and sent when the worker completes.
+                if (Conversion.Val(this.checkList_SelectedItem.Line) > 0.0)
                 {
-                    BackgroundWorker_UpdateCheckList_Item.RunWorkerAsync();
+                    if (!BackgroundWorker_UpdateCheckList_Item.IsBusy)
+                        BackgroundWorker_UpdateCheckList_Item.RunWorkerAsync(this.checkList_SelectedItem);
+                    else
+                        pendingChecklistItems.Enqueue(this.checkList_SelectedItem);
                 }
             }
         }
 
         /// <summary>
-        /// Runs on a background thread, so it must not touch any controls. It only reads
-        /// checkList_SelectedItem, which the UI thread can replace while this is running.
+        /// Runs on a background thread, so it must not touch any controls. It only reads the
+        /// request object passed in as the worker argument.
         /// </summary>
         private void BackgroundWorker_UpdateCheckList_Item_DoWork(
             object sender,
@@ -474,7 +478,8 @@ namespace VIP
             int result = -1;
             try
             {
-                string lineToEdit = this.checkList_SelectedItem.Line;
+                var item = (Custom_Service_CheckList_Class)e.Argument;
+                string lineToEdit = item.Line;
                 // The values are sent as parameters and are never joined into the SQL text. Only
                 // 'Service' / 'Main' rows are changed, so every other checklist type or position
                 // keeps its text.
@@ -485,7 +490,7 @@ namespace VIP
                     conn.Open();
                     using (var cmd = new MySqlCommand(editQuery, conn))
                     {
-                        cmd.Parameters.AddWithValue("@Description", this.checkList_SelectedItem.Description);
+                        cmd.Parameters.AddWithValue("@Description", item.Description);
                         cmd.Parameters.AddWithValue("@Line", lineToEdit);
 
                         // This returns the number of rows affected. A value of 0, meaning no
@@ -542,6 +547,8 @@ namespace VIP
             }
             // The timer starts on every path, so every message here is cleared later.
             Timer_Clear_MainTitle.Start();
+            if (pendingChecklistItems.Count > 0 && !BackgroundWorker_UpdateCheckList_Item.IsBusy)
+                BackgroundWorker_UpdateCheckList_Item.RunWorkerAsync(pendingChecklistItems.Dequeue());
         }
 
         /// <summary>
