@@ -554,7 +554,7 @@ namespace VIP
         /// Reads the file, turns it upright from its EXIF orientation tag, and shrinks it if either
         /// side is over 2048 pixels. The source file stays locked for as long as the returned image
         /// lives when no shrink happens, because Image.FromFile keeps it open; when it shrinks, a
-        /// new Bitmap is returned and the loaded image is not disposed here.
+        /// new Bitmap is returned and the loaded image is disposed here.
         /// </summary>
         private Image ResizeImageAsNeeded(string imagePath)
         {
@@ -613,6 +613,7 @@ namespace VIP
                 {
                     graphicsImage.DrawImage(image, 0, 0, resizedWidth, resizedHeight);
                 }
+                image.Dispose();
 
                 Console.WriteLine("after resizedImage.Width : " + Conversions.ToString(resizedImage.Width));
                 Console.WriteLine("after resizedImage.Height : " + Conversions.ToString(resizedImage.Height));
@@ -653,8 +654,9 @@ namespace VIP
                 {
                     // GetTempFileName creates an empty file and returns its path. Adding the
                     // source extension gives a second path, so Save can choose the format from the
-                    // extension; the empty temp file itself is left behind.
-                    string tempPath = System.IO.Path.GetTempFileName() + System.IO.Path.GetExtension(filename);
+                    // extension; the empty temp file itself is deleted afterwards.
+                    string tempFile = System.IO.Path.GetTempFileName();
+                    string tempPath = tempFile + System.IO.Path.GetExtension(filename);
                     resizedImg.Save(tempPath);
                     // The existing file is deleted first because File.Copy without overwrite
                     // throws when the target exists.
@@ -665,6 +667,7 @@ namespace VIP
 
                     System.IO.File.Copy(tempPath, newFilePath);
                     System.IO.File.Delete(tempPath);
+                    System.IO.File.Delete(tempFile);
                 }
 
                 // If the insert worker is still busy, this insert is skipped and no message is
