@@ -32,6 +32,7 @@ namespace VIP
                     cameraForm.ImageName = imagePath;
                     cameraForm.Is_Image_View = true;
                     cameraForm.ShowDialog();
+                    cameraForm.Dispose();
                 }
                 else
                 {
