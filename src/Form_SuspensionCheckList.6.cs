@@ -791,9 +791,16 @@ namespace VIP
             Button_Red_15.Text = "";
             Button_Red_15.ForeColor = Color.Crimson;
             Button_Red_15.BackColor = Color.White;
-            // Unlike items 9 to 14, this reset writes to UnderBody_LF whatever the side flags
-            // hold, and it never touches UnderBody_RF.
-            UnderBody_LF.UB_15 = Conversions.ToString(0);
+            // As for items 9 to 14, this reset writes 0 to the record of the active side only.
+            if (UnderBody_LF_Clicked)
+            {
+                UnderBody_LF.UB_15 = Conversions.ToString(0);
+
+            }
+            else if (UnderBody_RF_Clicked)
+            {
+                UnderBody_RF.UB_15 = Conversions.ToString(0);
+            }
 
             Button_Green_15.Text = "";
             Button_Green_15.ForeColor = Color.MediumSeaGreen;
