@@ -91,6 +91,7 @@ public partial class Form_TechHours_Details : global::System.Windows.Forms.Form
 
         Prepare_Printing_Data();
 
+        PrinterSettings1.PrintToFile = true;
         PrinterSettings1.PrintFileName = global::System.IO.Path.Combine(fPath, fName + ".pdf");
         PrintDocument_SoldHours.PrinterSettings = PrinterSettings1;
         PrintDocument_SoldHours.Print();
@@ -300,11 +301,11 @@ public partial class Form_TechHours_Details : global::System.Windows.Forms.Form
                 y_axis = checked(y_axis + 15);
                 lines = checked(lines + 1);
                 Actuall_Lines = checked(Actuall_Lines + 1);
-                // Page capacity is 47 rows. Reaching it requests another page, resets y_axis to
-                // 200 for the next page's first row, and leaves the loop. This check runs before
-                // the final-row check, so the row that fills the page does not set FinalPage in
-                // the same pass.
-                if (Actuall_Lines == 47)
+                // Page capacity is 47 rows. Reaching it while items remain requests another page,
+                // resets y_axis to 200 for the next page's first row, and leaves the loop. This
+                // check runs before the final-row check, so a row that fills the page with items
+                // still left does not set FinalPage in the same pass.
+                if (Actuall_Lines == 47 && lines < ListView_Labor.Items.Count)
                 {
                     e.HasMorePages = true;
                     y_axis = 200;
@@ -521,6 +522,7 @@ public partial class Form_TechHours_Details : global::System.Windows.Forms.Form
         // state while Print() runs.
         Prepare_Printing_Data();
 
+        PrinterSettings1.PrintToFile = true;
         PrinterSettings1.PrintFileName = global::System.IO.Path.Combine(fPath, fName + ".pdf");
         PrintDocument_PayChecks.PrinterSettings = PrinterSettings1;
         PrintDocument_PayChecks.Print();
