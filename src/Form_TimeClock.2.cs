@@ -290,6 +290,10 @@ namespace VIP
             {
                 BackgroundWorker_Stop_TimeClock.RunWorkerAsync();
             }
+            else
+            {
+                Interaction.MsgBox("The previous clock out is still being saved. This end time was not saved: close the Time Clock, open it again and clock out once more.", MsgBoxStyle.OkOnly);
+            }
         }
 
         // <summary>
