@@ -306,6 +306,8 @@ namespace VIP
                 Load_Icons();
             }
 
+            imageList.Dispose();
+            imageList2.Dispose();
             CenterToScreen();
         }
 
@@ -444,9 +446,14 @@ namespace VIP
         /// </summary>
         private void FlatCombo_Users1_SelectedIndexChanged(object sender, EventArgs e)
         {
+            int selectedIndex = Users_List.FindIndex(u => u.Name == Conversions.ToString(FlatCombo_Users1.SelectedItem));
+            if (selectedIndex < 0)
+            {
+                return;
+            }
+
             GroupBox_Add1.Hide();
             GroupBox_TimeClock1.Show();
-            int selectedIndex = FlatCombo_Users1.SelectedIndex;
             Selected_User = new Users();
             Selected_User = Users_List[selectedIndex];
             Users_List.RemoveAt(selectedIndex);
