@@ -281,6 +281,11 @@ namespace VIP
  
 		private void BackgroundWorker_InsertData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				Interaction.MsgBox(e.Error.Message, MsgBoxStyle.OkOnly, null);
+				return;
+			}
 			if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) > 0.0)
 			{
 				TimeClock_Users[User_Location].ClockID = Conversions.ToString(Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)));
@@ -441,7 +446,7 @@ namespace VIP
 		public object Calc_Hours(DateTime Started, DateTime Ended)
 		{
 			TimeSpan timeSpan = Ended - Started;
-			return Strings.Format(Conversions.ToDouble(timeSpan.Hours), "00") + ":" + Strings.Format(Conversions.ToDouble(timeSpan.Minutes), "00") + ":" + Strings.Format(Conversions.ToDouble(timeSpan.Seconds), "00");
+			return Strings.Format(Math.Floor(timeSpan.TotalHours), "00") + ":" + Strings.Format(Conversions.ToDouble(timeSpan.Minutes), "00") + ":" + Strings.Format(Conversions.ToDouble(timeSpan.Seconds), "00");
 		}
  
 		public object Calc_TotalHours(DateTime Started, DateTime Ended)
