@@ -299,7 +299,8 @@ namespace VIP
         // BackgroundWorker_Read_Selected_User_Hours_DoWork(sender: Object, e: DoWorkEventArgs) Handles BackgroundWorker_Read_Selected_User_Hours.DoWork
         private void BackgroundWorker_Read_Selected_User_Hours_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            TimeClock_Users[User_Location].TotalHours = 0d;
+            int Selected_Location = User_Location;
+            TimeClock_Users[Selected_Location].TotalHours = 0d;
             string Check_Date_Str = Strings.Format(DateTime.Now, "yyyy-MM-dd");
             var SQLcon = new MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip);
 
@@ -316,9 +317,9 @@ namespace VIP
                 {
                     while (rdr.Read())
                     {
-                        if (Information.IsDate(rdr.GetValue(rdr.GetOrdinal("DateTimeEnd")).ToString()) && (TimeClock_Users[User_Location].USER_ID ?? "") == rdr.GetValue(rdr.GetOrdinal("USER_ID")).ToString())
+                        if (Information.IsDate(rdr.GetValue(rdr.GetOrdinal("DateTimeEnd")).ToString()) && (TimeClock_Users[Selected_Location].USER_ID ?? "") == rdr.GetValue(rdr.GetOrdinal("USER_ID")).ToString())
                         {
-                            TimeClock_Users[User_Location].TotalHours = Conversions.ToDouble(Operators.AddObject(TimeClock_Users[User_Location].TotalHours, Calc_TotalHours(Conversions.ToDate(rdr.GetValue(rdr.GetOrdinal("DateTimeStart")).ToString()), Conversions.ToDate(rdr.GetValue(rdr.GetOrdinal("DateTimeEnd")).ToString()))));
+                            TimeClock_Users[Selected_Location].TotalHours = Conversions.ToDouble(Operators.AddObject(TimeClock_Users[Selected_Location].TotalHours, Calc_TotalHours(Conversions.ToDate(rdr.GetValue(rdr.GetOrdinal("DateTimeStart")).ToString()), Conversions.ToDate(rdr.GetValue(rdr.GetOrdinal("DateTimeEnd")).ToString()))));
                         }
                     }
 
