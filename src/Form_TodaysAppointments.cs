@@ -147,7 +147,7 @@ namespace VIP
 
 		/// <summary>
 		/// Returns the hour part of a time string. AM times return the text before ":", so "9:15
-		/// AM" gives "9". PM hours 1 to 7 are mapped to 13 to 19, so "4:00 PM" gives "16". Any
+		/// AM" gives "9". PM hours 1 to 11 are mapped to 13 to 23, so "4:00 PM" gives "16". Any
 		/// other input returns the whole string, and the caller reads its leading number with
 		/// Conversion.Val.
 		/// </summary>
@@ -203,6 +203,14 @@ namespace VIP
 				})[0], "6", TextCompare: false) == 0)
 				{
 					return "18";
+				}
+				int pmHour = (int)Math.Round(Conversion.Val(SelectedTime.Split(new char[1]
+				{
+					':'
+				})[0]));
+				if (pmHour >= 8 && pmHour <= 11)
+				{
+					return Conversions.ToString(pmHour + 12);
 				}
 				return (Operators.CompareString(SelectedTime.Split(new char[1]
 				{
@@ -329,7 +337,7 @@ namespace VIP
 					Label_Notification.ForeColor = Color.Orange;
 					Label_Notification.Text = "There are no appointments that need to be confirmed !";
 					Button_ConfirmAll.Enabled = true;
-					Button_ConfirmAll.Text = "Confirm All Appointments";
+					Button_ConfirmAll.Text = "Confirm Appointments";
 				}
 				Timer_ClearNotification.Start();
 			}
