@@ -178,14 +178,14 @@ namespace VIP
                 // Further clean the content by removing remaining HTML tags
                 string plainText = RemoveHtmlTags(cleanedHtml);
 
-                SetRichTextBoxMargins();
-
                 // Set the clean text to the RichTextBox
                 RichTextBox_Viewer.Clear();
                 RichTextBox_Viewer.Text = plainText;
 
                 // Further sanitize any excess spacing within the RichTextBox
                 RichTextBox_Viewer.Text = System.Text.RegularExpressions.Regex.Replace(plainText, @"(\r?\n\s*){3,}", System.Environment.NewLine + System.Environment.NewLine);
+
+                SetRichTextBoxMargins();
 
                 // The viewer text is shown bold, derived from its current font.
                 RichTextBox_Viewer.Font = new System.Drawing.Font(RichTextBox_Viewer.Font, System.Drawing.FontStyle.Bold);
@@ -194,8 +194,10 @@ namespace VIP
                 RichTextBox_Viewer.Visible = true;
                 Button_IAgree.Enabled = true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Console.Write("Error: LoadPrivacyPolicy : " + ex.Message);
+                MessageBox.Show("The privacy policy could not be loaded: " + ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -246,6 +248,10 @@ namespace VIP
         private void WebView_CoreWebView2InitializationCompleted(object sender, CoreWebView2InitializationCompletedEventArgs e)
         {
             Console.WriteLine("CoreWebView2InitializationCompleted");
+            if (!e.IsSuccess)
+            {
+                return;
+            }
             // Navigation is deferred to a timer tick so the Source assignment runs after the
             // initialization handler has returned.
             Timer_LoadPolicy.Start();
