@@ -127,7 +127,7 @@ namespace VIP
 		private void Timer2_Tick(object sender, EventArgs e)
 		{
 
-			AutoType_Tick = Conversions.ToString(Conversions.ToDouble(AutoType_Tick) + Timer_AutoType.Interval);
+			tick2 = Conversions.ToString(Conversions.ToDouble(tick2) + Timer2.Interval);
 
 			// Automatically type the button name on to the title.
 			Label_item_title.Text = Strings.Left(item, len);
