@@ -58,57 +58,58 @@ namespace VIP
                             // This uses the same -1 test as the query choice, so only columns of
                             // the selected tables are read. Asking for an absent column throws
                             // IndexOutOfRangeException, which the handler below turns into an
-                            // error message.
+                            // error message. ToString reads a NULL column (DBNull) as an
+                            // empty string.
                             if (Conversions.ToDouble(Estimate.CustomerID) != -1d)
                             {
-                                Customer.CustomerType = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("CustomerType")));
-                                Customer.Name = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("Name")));
-                                Customer.Street = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("Street")));
-                                Customer.City = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("City")));
-                                Customer.State = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("State")));
-                                Customer.Zip = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("Zip")));
-                                Customer.CellLabel = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("CellLabel")));
-                                Customer.CellPhone = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("CellPhone")));
-                                Customer.WorkLabel = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("WorkLabel")));
-                                Customer.WorkPhone = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("WorkPhone")));
-                                Customer.PreferredPhone = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("PreferredPhone")));
-                                Customer.Email = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("Email")));
-                                Customer.Customer_Memo = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("Customer_Memo")));
-                                Customer.IsFleet = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("IsFleet")));
-                                Customer.IsTaxExempt = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("IsTaxExempt")));
-                                Customer.TaxID = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("TaxID")));
-                                Customer.TaxClass = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("TaxClass")));
-                                Customer.PartsMarkup = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("PartsMarkup")));
-                                Customer.LaborRate = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("LaborRate")));
-                                Customer.ReferralSource = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("ReferralSource")));
-                                Customer.Rating = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("Rating")));
+                                Customer.CustomerType = MyDataReader.GetValue(MyDataReader.GetOrdinal("CustomerType")).ToString();
+                                Customer.Name = MyDataReader.GetValue(MyDataReader.GetOrdinal("Name")).ToString();
+                                Customer.Street = MyDataReader.GetValue(MyDataReader.GetOrdinal("Street")).ToString();
+                                Customer.City = MyDataReader.GetValue(MyDataReader.GetOrdinal("City")).ToString();
+                                Customer.State = MyDataReader.GetValue(MyDataReader.GetOrdinal("State")).ToString();
+                                Customer.Zip = MyDataReader.GetValue(MyDataReader.GetOrdinal("Zip")).ToString();
+                                Customer.CellLabel = MyDataReader.GetValue(MyDataReader.GetOrdinal("CellLabel")).ToString();
+                                Customer.CellPhone = MyDataReader.GetValue(MyDataReader.GetOrdinal("CellPhone")).ToString();
+                                Customer.WorkLabel = MyDataReader.GetValue(MyDataReader.GetOrdinal("WorkLabel")).ToString();
+                                Customer.WorkPhone = MyDataReader.GetValue(MyDataReader.GetOrdinal("WorkPhone")).ToString();
+                                Customer.PreferredPhone = MyDataReader.GetValue(MyDataReader.GetOrdinal("PreferredPhone")).ToString();
+                                Customer.Email = MyDataReader.GetValue(MyDataReader.GetOrdinal("Email")).ToString();
+                                Customer.Customer_Memo = MyDataReader.GetValue(MyDataReader.GetOrdinal("Customer_Memo")).ToString();
+                                Customer.IsFleet = MyDataReader.GetValue(MyDataReader.GetOrdinal("IsFleet")).ToString();
+                                Customer.IsTaxExempt = MyDataReader.GetValue(MyDataReader.GetOrdinal("IsTaxExempt")).ToString();
+                                Customer.TaxID = MyDataReader.GetValue(MyDataReader.GetOrdinal("TaxID")).ToString();
+                                Customer.TaxClass = MyDataReader.GetValue(MyDataReader.GetOrdinal("TaxClass")).ToString();
+                                Customer.PartsMarkup = MyDataReader.GetValue(MyDataReader.GetOrdinal("PartsMarkup")).ToString();
+                                Customer.LaborRate = MyDataReader.GetValue(MyDataReader.GetOrdinal("LaborRate")).ToString();
+                                Customer.ReferralSource = MyDataReader.GetValue(MyDataReader.GetOrdinal("ReferralSource")).ToString();
+                                Customer.Rating = MyDataReader.GetValue(MyDataReader.GetOrdinal("Rating")).ToString();
                             }
 
                             // If several rows come back, each row overwrites these fields, so the
                             // last row read wins.
                             if (Conversions.ToDouble(Estimate.VehicleID) != -1d)
                             {
-                                Vehicle.Year = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("Year")));
-                                Vehicle.Make = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("Make")));
-                                Vehicle.Model = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("Model")));
-                                Vehicle.Engine = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("Engine")));
-                                Vehicle.VIN = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("VIN")));
-                                Vehicle.PlateNumber = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("PlateNumber")));
-                                Vehicle.Vehicle_Memo = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("Vehicle_Memo")));
-                                Vehicle.UnitNumber = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("UnitNumber")));
-                                Vehicle.Drive = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("Drive")));
-                                Vehicle.Trans = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("Trans")));
-                                Vehicle.TireSize = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("TireSize")));
-                                Vehicle.ProdDate = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("ProdDate")));
-                                Vehicle.Color = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("Color")));
-                                Vehicle.ReportToCarfax = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("ReportToCarfax")));
-                                Vehicle.TiresPsi = Conversions.ToString(MyDataReader.GetValue(MyDataReader.GetOrdinal("TiresPsi")));
+                                Vehicle.Year = MyDataReader.GetValue(MyDataReader.GetOrdinal("Year")).ToString();
+                                Vehicle.Make = MyDataReader.GetValue(MyDataReader.GetOrdinal("Make")).ToString();
+                                Vehicle.Model = MyDataReader.GetValue(MyDataReader.GetOrdinal("Model")).ToString();
+                                Vehicle.Engine = MyDataReader.GetValue(MyDataReader.GetOrdinal("Engine")).ToString();
+                                Vehicle.VIN = MyDataReader.GetValue(MyDataReader.GetOrdinal("VIN")).ToString();
+                                Vehicle.PlateNumber = MyDataReader.GetValue(MyDataReader.GetOrdinal("PlateNumber")).ToString();
+                                Vehicle.Vehicle_Memo = MyDataReader.GetValue(MyDataReader.GetOrdinal("Vehicle_Memo")).ToString();
+                                Vehicle.UnitNumber = MyDataReader.GetValue(MyDataReader.GetOrdinal("UnitNumber")).ToString();
+                                Vehicle.Drive = MyDataReader.GetValue(MyDataReader.GetOrdinal("Drive")).ToString();
+                                Vehicle.Trans = MyDataReader.GetValue(MyDataReader.GetOrdinal("Trans")).ToString();
+                                Vehicle.TireSize = MyDataReader.GetValue(MyDataReader.GetOrdinal("TireSize")).ToString();
+                                Vehicle.ProdDate = MyDataReader.GetValue(MyDataReader.GetOrdinal("ProdDate")).ToString();
+                                Vehicle.Color = MyDataReader.GetValue(MyDataReader.GetOrdinal("Color")).ToString();
+                                Vehicle.ReportToCarfax = MyDataReader.GetValue(MyDataReader.GetOrdinal("ReportToCarfax")).ToString();
+                                Vehicle.TiresPsi = MyDataReader.GetValue(MyDataReader.GetOrdinal("TiresPsi")).ToString();
                             }
                         }
 
                         // This empty result marks the first lookup as done. The estimate load
-                        // below always runs next and overwrites e.Result, even when this block
-                        // failed.
+                        // below runs next and overwrites e.Result. When this block fails, the
+                        // worker returns before that load.
                         e.Result = "";
                         MyDataReader.Close();
                         command.Prepare();
@@ -125,6 +126,7 @@ namespace VIP
                         e.Result = ex2.Message;
                         MySqlConn.Close();
                         ProjectData.ClearProjectError();
+                        return;
                     }
                     catch (IndexOutOfRangeException ex)
                     {
@@ -134,6 +136,7 @@ namespace VIP
                         e.Result = ex2.Message;
                         MySqlConn.Close();
                         ProjectData.ClearProjectError();
+                        return;
                     }
                     finally
                     {
