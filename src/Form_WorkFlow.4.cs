@@ -242,6 +242,13 @@ namespace VIP
             GC.Collect();
             MyProject.Forms.Form_main = null;
             MyProject.Forms.Form_main.Adjust_Resolution();
+            if (e.Error != null)
+            {
+                Label_Notification.ForeColor = Color.Crimson;
+                Label_Notification.Text = "Error: " + e.Error.Message;
+                Hide_Loading_Label();
+                return;
+            }
             if ((double)Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) == 1)
             {
                 // This must run before the checks below. It replaces null or empty flag fields
@@ -351,10 +358,10 @@ namespace VIP
             if (Strings.LCase(e.Result.ToString()).Contains("column"))
             {
                 // The same default-instance reset applies here. ShowDialog then opens a new
-                // Form_UpdateMainDatabase, and the click runs only after that dialog is closed.
+                // Form_UpdateMainDatabase, which starts the update as soon as it shows.
                 MyProject.Forms.Form_UpdateMainDatabase = null;
+                MyProject.Forms.Form_UpdateMainDatabase.ForceDatabase_Update = true;
                 MyProject.Forms.Form_UpdateMainDatabase.ShowDialog();
-                MyProject.Forms.Form_UpdateMainDatabase.Button_activate.PerformClick();
             }
             Open_Estimate_Invoice = false;
             Hide_Loading_Label();
