@@ -321,8 +321,8 @@ namespace VIP
                     listviewItem.SubItems[18].ForeColor = Color.DodgerBlue;
 
                     //-- Make Status bigger/bold
-                    listviewItem.SubItems[11].Font = new Font("Calibri", 10.0f * (float)Conversion.Val(AdjustFont));
-                    listviewItem.SubItems[11].Font = new Font("Calibri", listviewItem.SubItems[11].Font.SizeInPoints, FontStyle.Bold);
+                    listviewItem.SubItems[17].Font = new Font("Calibri", 10.0f * (float)Conversion.Val(AdjustFont));
+                    listviewItem.SubItems[17].Font = new Font("Calibri", listviewItem.SubItems[17].Font.SizeInPoints, FontStyle.Bold);
 
                     listviewItem.SubItems[16].Font = new Font("Calibri", 10.0f * (float)Conversion.Val(AdjustFont));
 
