@@ -34,6 +34,7 @@ namespace VIP
 					// SubItems[0] is the item's own empty text, so the added columns land at
 					// indices 1 to 10. The colour and total lines below depend on that order.
 					ListViewItem listViewItem = new ListViewItem();
+					listViewItem.UseItemStyleForSubItems = false;
 					listViewItem.SubItems.Add(Conversions.ToString(FormatEstimateNumber(Fleet_Accounts_List[i].SMT_ID)));
 					listViewItem.SubItems[1].ForeColor = Color.PaleVioletRed;
 					listViewItem.SubItems.Add(Fleet_Accounts_List[i].CustomerID);
