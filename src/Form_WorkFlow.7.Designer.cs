@@ -96,7 +96,7 @@ namespace VIP
 					{
 						Label_Loading.Show();
 						Label_Loading.TextAlign = ContentAlignment.MiddleCenter;
-						Label_Loading.Text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Loading Quote # ", FormatEstimateNumber(Conversions.ToString(Conversion.Val(Vehicle.VehicleID)))), "\r\n"), ListView_Estimates.Items[Estimate.SelectedIndex].SubItems[7].Text));
+						Label_Loading.Text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Loading Quote # ", FormatEstimateNumber(Conversions.ToString(Conversion.Val(Estimate.EstimateID)))), "\r\n"), ListView_Estimates.Items[Estimate.SelectedIndex].SubItems[7].Text));
 						if (!BackgroundWorker_ReadAndLoadCustomerVehicleQuote.IsBusy)
 						{
 							BackgroundWorker_ReadAndLoadCustomerVehicleQuote.RunWorkerAsync();
@@ -252,7 +252,6 @@ namespace VIP
 
 		public void Remotely_Open_FleetInvoice(Class_ShopSetup Get_ShopSetup, Class_Invoice Get_Invoice, Class_Customers Get_Customer, Class_Vehicles Get_Vehicle)
 		{
-			Interaction.MsgBox(0);
 			PartsLabor_list.Clear();
 			ShopSetup = Get_ShopSetup;
 			Estimate.EstimateID = Get_Invoice.EstimateID;
