@@ -36,6 +36,7 @@ namespace VIP
 			// Title size comes from the company name's length. The font face follows
 			// ShopSetup.FontName, and any name other than "Recharge" uses Copperplate Gothic Bold.
 			System.Drawing.Font font = new System.Drawing.Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Bold, GraphicsUnit.Point);
+			font.Dispose();
 			if (Operators.CompareString(ShopSetup.FontName, "Copperplate Gothic", false) == 0)
 			{
 				font = new System.Drawing.Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Bold, GraphicsUnit.Point);
@@ -50,11 +51,11 @@ namespace VIP
 			}
 			System.Drawing.Font font2 = new System.Drawing.Font("Calibri", 9f, FontStyle.Regular, GraphicsUnit.Point);
 			System.Drawing.Font font3 = new System.Drawing.Font("Calibri", 8f, FontStyle.Regular, GraphicsUnit.Point);
-			_ = new System.Drawing.Font("Calibri", 13f, FontStyle.Bold, GraphicsUnit.Point);
-			_ = new System.Drawing.Font("Calibri", 10f, FontStyle.Regular, GraphicsUnit.Point);
+			new System.Drawing.Font("Calibri", 13f, FontStyle.Bold, GraphicsUnit.Point).Dispose();
+			new System.Drawing.Font("Calibri", 10f, FontStyle.Regular, GraphicsUnit.Point).Dispose();
 			System.Drawing.Font font4 = new System.Drawing.Font("Calibri", 10f, FontStyle.Italic, GraphicsUnit.Point);
 			Pen pen = new Pen(Color.FromArgb(31, 31, 31), 1f);
-			_ = new Pen(Color.DarkGray, 1f);
+			new Pen(Color.DarkGray, 1f).Dispose();
 			Pen pen2 = new Pen(Color.WhiteSmoke, 3f);
 			e.Graphics.DrawString(text, font, Brushes.DarkSlateGray, 5f, 12f);
 			e.Graphics.DrawLine(pen2, 10, 39, 630, 39);
@@ -307,6 +308,7 @@ namespace VIP
 				{
 					e.Graphics.DrawLine(pen, 10, 790, 1200, 790);
 				}
+				DisposeStatementPrintObjects(font10, font11, font12, font13, font14, font15, stringFormat7, pen3, pen4);
 			}
 			// Needs all three: payments requested, the invoice pages finished, and at least one
 			// payment entry.
@@ -332,7 +334,7 @@ namespace VIP
 						// "|" still counts toward the 26 lines of the page even though nothing is
 						// drawn for it.
 						NumberofLines_Payments = checked(NumberofLines_Payments + 1);
-						if (PrintCounter_Payments < MultiplePayments.Count)
+						if (PrintCounter_Payments < MultiplePayments.Count && MultiplePayments[PrintCounter_Payments].Contains("|"))
 						{
 							// Entries must hold at least six "|"-separated fields: date, method,
 							// last 4 digits, authorization, check number, amount. Entries with no
@@ -374,7 +376,6 @@ namespace VIP
 							PrintedYaxis = 180;
 							e.Graphics.DrawLine(pen5, 10, 1020, 815, 1020);
 							e.HasMorePages = true;
-							NumberOfPages = checked(NumberOfPages + 1);
 							break;
 						}
 						e.HasMorePages = false;
@@ -386,6 +387,7 @@ namespace VIP
 					{
 						e.Graphics.DrawString("VIP", font4, Brushes.Black, 417f, 798f);
 						e.Graphics.DrawString("Page: " + Conversions.ToString(NumberOfPages) + "  |  SMT: " + FleetAccount.SMTID + "  |  Printed On: " + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"), font3, Brushes.Black, 460f, 800f);
+						DisposeStatementPrintObjects(stringFormat, stringFormat2, stringFormat3, (Operators.CompareString(ShopSetup.FontName, "Recharge", false) != 0) ? font : null, font2, font3, font4, pen, pen2, stringFormat4, stringFormat5, stringFormat6, font6, font7, brush, font8, font9);
 						return;
 					}
 				}
@@ -399,10 +401,22 @@ namespace VIP
 					e.HasMorePages = false;
 					ProjectData.ClearProjectError();
 				}
+				finally
+				{
+					DisposeStatementPrintObjects(pen5, font16, brush2, font17);
+				}
 			}
 			// Footer for invoice pages and for payment pages that end by a page break.
 			e.Graphics.DrawString("VIP", font4, Brushes.Black, 427f, 798f);
 			e.Graphics.DrawString("Page: " + Conversions.ToString(NumberOfPages) + "  |  SMT: " + FleetAccount.SMTID + "  |  Printed On: " + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"), font3, Brushes.Black, 450f, 800f);
+			DisposeStatementPrintObjects(stringFormat, stringFormat2, stringFormat3, (Operators.CompareString(ShopSetup.FontName, "Recharge", false) != 0) ? font : null, font2, font3, font4, pen, pen2, stringFormat4, stringFormat5, stringFormat6, font6, font7, brush, font8, font9);
+		}
+		private static void DisposeStatementPrintObjects(params IDisposable[] items)
+		{
+			foreach (IDisposable item in items)
+			{
+				item?.Dispose();
+			}
 		}
 		// Before each print or preview of the open statement: its pages start over, and the account
 		// figures, payments and customer that they print are those of Fleet_Statement.
