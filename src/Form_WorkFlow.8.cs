@@ -30,6 +30,7 @@ namespace VIP
                         Estimates_Invoices_Found.Add(Estimates_Invoices[i]);
                     }
                 }
+                e.Result = Estimates_Invoices_Found.Count;
                 return;
             }
             else if (Is_Searching_Fleet & !Search_Fleet_Invoices)
