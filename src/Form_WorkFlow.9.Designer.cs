@@ -39,6 +39,12 @@ public partial class Form_WorkFlow : global::System.Windows.Forms.Form
 
     private void BackgroundWorker_Reset_IsBusy_RunWorkerCompleted(object sender, global::System.ComponentModel.RunWorkerCompletedEventArgs e)
     {
+        if (e.Error != null || global::Microsoft.VisualBasic.Conversion.Val(e.Result) != 1d)
+        {
+            Label_Notification.Show();
+            Label_Notification.ForeColor = global::System.Drawing.Color.Red;
+            Label_Notification.Text = e.Error != null ? e.Error.Message : global::System.Convert.ToString(e.Result);
+        }
     }
 
     private void LinkLabel_AdvanceSearch_LinkClicked(object sender, global::System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
