@@ -334,6 +334,7 @@ namespace VIP
                         for (int i = 0, loopTo = Fleet_Accounts_List_Found.Count - 1; i <= loopTo; i++)
                         {
                             ListViewItem listItem = new ListViewItem();
+                            listItem.UseItemStyleForSubItems = false;
 
                             // The layout for this list is 1 ID, 2 customer, 3 created, 4 company,
                             // 5 grand total, 6 invoice count, 7 payments, 8 payment count, 9
