@@ -120,7 +120,8 @@ namespace VIP
                         {
                             yaxis = 35;
                             z = 0;
-                            e.HasMorePages = true;
+                            count = checked(count + 1);
+                            e.HasMorePages = count < Listview_Fleets.Items.Count;
                             break;
                         }
 
@@ -202,7 +203,8 @@ namespace VIP
                         {
                             yaxis = 35;
                             z = 0;
-                            e.HasMorePages = true;
+                            count = checked(count + 1);
+                            e.HasMorePages = count < Listview_All.Items.Count;
                             break;
                         }
 
@@ -303,7 +305,8 @@ namespace VIP
                         {
                             yaxis = 35;
                             z = 0;
-                            e.HasMorePages = true;
+                            count = checked(count + 1);
+                            e.HasMorePages = count < ListView_Estimates.Items.Count;
                             break;
                         }
 
@@ -311,6 +314,17 @@ namespace VIP
                         z = checked(z + 1);
                     }
                 }
+
+                pen.Dispose();
+                pen2.Dispose();
+                format.Dispose();
+                lineFormatm.Dispose();
+                format0.Dispose();
+                NormalFont.Dispose();
+                RegularFont.Dispose();
+                BrushClr.Dispose();
+                TimeZone.Dispose();
+                TimeZoneFont.Dispose();
             }
             catch (Exception ex)
             {
@@ -337,6 +351,12 @@ namespace VIP
             var FooterFont2 = new Font("Calibri", 10, FontStyle.Italic, GraphicsUnit.Point);
             e.Graphics.DrawString("VIP", FooterFont2, Brushes.Black, 427f, 820f);
             e.Graphics.DrawString("Page: " + Conversions.ToString(NumberOfPages) + "  |  WorkFlow  |  Printed On: " + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"), printFont1, Brushes.Black, 450f, 822f);
+            font1.Dispose();
+            printFont1.Dispose();
+            pen2ln.Dispose();
+            pen3.Dispose();
+            footerFont.Dispose();
+            FooterFont2.Dispose();
         }
         #endregion
         #region Event Handlers
