@@ -185,7 +185,7 @@ namespace VIP
             {
                 Label_LostInvoice_Notification.Show();
                 Label_LostInvoice_Notification.ForeColor = Color.Crimson;
-                Label_LostInvoice_Notification.Text = "Invoice doesn't exist or has been deleted !";
+                Label_LostInvoice_Notification.Text = e.Result is string ? Conversions.ToString(e.Result) : "Invoice doesn't exist or has been deleted !";
                 Timer_ClearNotification_LostInvoice.Start();
             }
             Timer_ClearNotification_LostInvoice.Start();
@@ -347,7 +347,7 @@ namespace VIP
             {
                 Label_LostInvoice_Notification.Show();
                 Label_LostInvoice_Notification.ForeColor = Color.Crimson;
-                Label_LostInvoice_Notification.Text = "Invoice doesn't exist or has been deleted !";
+                Label_LostInvoice_Notification.Text = e.Result is string ? Conversions.ToString(e.Result) : "Invoice doesn't exist or has been deleted !";
                 Timer_ClearNotification_LostInvoice.Start();
             }
         }
