@@ -453,14 +453,16 @@ namespace VIP
                 total_check = total_check + Conversion.Val(ListView_Invoices.Items[loopTo].SubItems[10].Text);
             }
 
+            total_all = total_cash + total_credit + total_check;
+
             decimal z_total_credit = Convert.ToDecimal(total_credit);
             decimal z_total_cash = Convert.ToDecimal(total_cash);
             decimal z_total_check = Convert.ToDecimal(total_check);
             decimal z_total_all = Convert.ToDecimal(total_all);
             decimal z_total_tax1 = Convert.ToDecimal(total_tax1);
             decimal z_total_tax2 = Convert.ToDecimal(total_tax2);
-            decimal z_parts_cost = Convert.ToDecimal(parts_sell);
-            decimal z_parts_sell = Convert.ToDecimal(parts_cost);
+            decimal z_parts_cost = Convert.ToDecimal(parts_cost);
+            decimal z_parts_sell = Convert.ToDecimal(parts_sell);
             decimal z_labor = Convert.ToDecimal(labor);
             decimal z_towing = Convert.ToDecimal(towing);
             decimal z_disposal = Convert.ToDecimal(disposal);
@@ -479,7 +481,7 @@ namespace VIP
             Label_Customer_Number.Text = Conversions.ToString(ListView_Invoices.Items.Count);
             try
             {
-                ProfitPercent = total_net_profit / total_all;
+                ProfitPercent = total_all != 0d ? total_net_profit / total_all : 0.0d;
             }
             catch (Exception ex)
             {
