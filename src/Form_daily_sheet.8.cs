@@ -37,6 +37,7 @@ public partial class Form_daily_sheet : global::System.Windows.Forms.Form
 
         // shop fonts
         global::System.Drawing.Font document_title_font = new global::System.Drawing.Font("Copperplate Gothic Bold", global::Microsoft.VisualBasic.CompilerServices.Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), global::System.Drawing.FontStyle.Bold, GraphicsUnit.Point);
+        document_title_font.Dispose();
         if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ShopSetup.FontName, "Copperplate Gothic", false) == 0)
         {
             document_title_font = new global::System.Drawing.Font("Copperplate Gothic Bold", global::Microsoft.VisualBasic.CompilerServices.Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), global::System.Drawing.FontStyle.Bold, GraphicsUnit.Point);
@@ -432,5 +433,16 @@ public partial class Form_daily_sheet : global::System.Windows.Forms.Form
         e.Graphics.DrawLine(grayPen, 300, 795, 900, 795); // bottom line
         e.Graphics.DrawString("VIP", font_italic, global::System.Drawing.Brushes.Black, 500, 797);
         e.Graphics.DrawString("Page: " + Conversions.ToString(NumberOfPages) + "  |  Printed On: " + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"), Font_shop_info8, global::System.Drawing.Brushes.Black, 530, 800);
+
+        if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ShopSetup.FontName, "Recharge", false) != 0)
+        {
+            document_title_font.Dispose();
+        }
+        Font_shop_info_normal.Dispose(); Font_shop_info8.Dispose(); Font_L.Dispose(); Font_K.Dispose(); font_italic.Dispose();
+        bold_pen.Dispose(); thin_pen.Dispose(); shadow_2.Dispose(); thin_pen2.Dispose(); grayPen.Dispose(); ll1.Dispose();
+        Font_Q.Dispose(); Font_B.Dispose(); font_item.Dispose(); font_items_totals.Dispose(); Font_L2.Dispose(); Font_L3.Dispose(); Font_L23.Dispose();
+        textFont.Dispose(); Font_B3.Dispose(); Font_G.Dispose(); Font_G2.Dispose(); Font_I.Dispose(); Font_H.Dispose(); font_grand_totals.Dispose(); font_terms.Dispose(); ff.Dispose();
+        ahq.Dispose(); ahp.Dispose(); aho.Dispose(); stringFormat.Dispose(); stringFormat2.Dispose(); stringFormat3.Dispose();
+        stringFormat32.Dispose(); stringFormat33.Dispose(); stringFormat10.Dispose(); stringFormat28.Dispose();
     }
 }
