@@ -289,7 +289,8 @@ namespace VIP
                     }
 
                     my_Connection.Close();
-                    e.Result = 1;
+                    if (string.IsNullOrEmpty(e.Result as string))
+                        e.Result = 1;
                 }
                 catch (MySqlException ex3)
                 {
