@@ -79,6 +79,7 @@ namespace VIP
             int targetControlHeight = targetControl.Height;
             var originalFont = comboBox.Font;
             var testLabel = new Label();
+            Font testFont = null;
             float testSize = originalFont.Size;
             int heightDiff = Math.Abs(targetControlHeight - comboBox.Height);
             int prevHeightDiff = heightDiff;
@@ -86,12 +87,18 @@ namespace VIP
             // Adjust font size until the ComboBox height is close to the target control's height
             while (heightDiff > 1 && testSize > 1f && testSize < 100f)
             {
-                testLabel.Font = new Font(originalFont.FontFamily, testSize);
+                var oldTestFont = testFont;
+                testFont = new Font(originalFont.FontFamily, testSize);
+                testLabel.Font = testFont;
+                oldTestFont?.Dispose();
                 testLabel.Text = "Test";
                 testLabel.AutoSize = true;
                 if (Math.Abs(testLabel.Height - targetControlHeight) < heightDiff)
                 {
+                    var oldComboFont = comboBox.Font;
                     comboBox.Font = new Font(originalFont.FontFamily, testSize);
+                    if (!ReferenceEquals(oldComboFont, originalFont))
+                        oldComboFont.Dispose();
                     heightDiff = Math.Abs(targetControlHeight - comboBox.Height);
                     if (prevHeightDiff <= heightDiff)
                         break;
@@ -107,6 +114,9 @@ namespace VIP
                     testSize += 0.5f; // Make the font larger
                 }
             }
+
+            testLabel.Dispose();
+            testFont?.Dispose();
         }
 
         private void AdjustComboBoxFontSizeToMatchTextboxHeight()
