@@ -398,6 +398,22 @@ namespace VIP
         /// </summary>
         public void Auto_Insert_BatteryFee()
         {
+            if (BackgroundWorker_Auto_InsertFee.IsBusy)
+            {
+                var saved_PartsLabor = PartsLabor;
+                var saved_Insert_AddRow = Insert_AddRow;
+                RunWorkerCompletedEventHandler retry = null;
+                retry = (s, ev) =>
+                {
+                    BackgroundWorker_Auto_InsertFee.RunWorkerCompleted -= retry;
+                    PartsLabor = saved_PartsLabor;
+                    Insert_AddRow = saved_Insert_AddRow;
+                    Auto_Insert_BatteryFee();
+                };
+                BackgroundWorker_Auto_InsertFee.RunWorkerCompleted += retry;
+                return;
+            }
+
             PartsLabor_list.Clear();
 
             // Qty is read before PartsLabor is replaced below, because the fee amount is
@@ -467,7 +483,7 @@ namespace VIP
             }
 
             // The background worker only starts when a fee was queued and it is idle. A call made
-            // while it is still running queues rows that this call never inserts.
+            // while it is still running is retried once the worker completes.
             if (PartsLabor_list.Count > 0)
             {
                 if (!BackgroundWorker_Auto_InsertFee.IsBusy)
