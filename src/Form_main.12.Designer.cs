@@ -179,18 +179,18 @@ namespace VIP
 
                     else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R1", false) == 0)
                     {
-                        Amount_Tax1 = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(TextBox_Qty.Text) * Conversion.Val(Shop_SalesTax.TaxRate1) / 100d;
+                        Amount_Tax1 = Conversion.Val(TextBox_Sell_Parts.Text) * QtyValue * Conversion.Val(Shop_SalesTax.TaxRate1) / 100d;
                     }
 
                     else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R2", false) == 0)
                     {
-                        Amount_Tax1 = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(TextBox_Qty.Text) * Conversion.Val(Shop_SalesTax.TaxRate1) / 100d;
-                        Amount_Tax2 = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(TextBox_Qty.Text) * Conversion.Val(Shop_SalesTax.TaxRate2) / 100d;
+                        Amount_Tax1 = Conversion.Val(TextBox_Sell_Parts.Text) * QtyValue * Conversion.Val(Shop_SalesTax.TaxRate1) / 100d;
+                        Amount_Tax2 = Conversion.Val(TextBox_Sell_Parts.Text) * QtyValue * Conversion.Val(Shop_SalesTax.TaxRate2) / 100d;
                     }
 
                     else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R3", false) == 0)
                     {
-                        Amt_Tire_Fees_Tax3 = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(TextBox_Qty.Text) * Conversion.Val(Shop_SalesTax.TaxRate3) / 100d;
+                        Amt_Tire_Fees_Tax3 = Conversion.Val(TextBox_Sell_Parts.Text) * QtyValue * Conversion.Val(Shop_SalesTax.TaxRate3) / 100d;
                     }
 
                     Fill_Calculate_Taxes_PrepareEstimate(0d, Conversion.Val(TextBox_Total_Sell.Text), 0d, 0d, 0d, Amt_Discounted, Amount_Tax1, Amount_Tax2, Amt_Tire_Fees_Tax3, PartsLabor.SelectedIndex, -1);
@@ -218,6 +218,22 @@ namespace VIP
                         }
                     }
 
+                    else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R1", false) == 0)
+                    {
+                        Amount_Tax1 = Conversion.Val(TextBox_Sell_Parts.Text) * QtyValue * Conversion.Val(Shop_SalesTax.TaxRate1) / 100d;
+                    }
+
+                    else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R2", false) == 0)
+                    {
+                        Amount_Tax1 = Conversion.Val(TextBox_Sell_Parts.Text) * QtyValue * Conversion.Val(Shop_SalesTax.TaxRate1) / 100d;
+                        Amount_Tax2 = Conversion.Val(TextBox_Sell_Parts.Text) * QtyValue * Conversion.Val(Shop_SalesTax.TaxRate2) / 100d;
+                    }
+
+                    else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R3", false) == 0)
+                    {
+                        Amt_Tire_Fees_Tax3 = Conversion.Val(TextBox_Sell_Parts.Text) * QtyValue * Conversion.Val(Shop_SalesTax.TaxRate3) / 100d;
+                    }
+
                     Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, Conversion.Val(TextBox_Total_Sell.Text), 0d, 0d, Amt_Discounted, Amount_Tax1, Amount_Tax2, Amt_Tire_Fees_Tax3, PartsLabor.SelectedIndex, -1);
                     return;
                 }
@@ -243,6 +259,22 @@ namespace VIP
                         }
                     }
 
+                    else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R1", false) == 0)
+                    {
+                        Amount_Tax1 = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(Shop_SalesTax.TaxRate1) / 100d;
+                    }
+
+                    else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R2", false) == 0)
+                    {
+                        Amount_Tax1 = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(Shop_SalesTax.TaxRate1) / 100d;
+                        Amount_Tax2 = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(Shop_SalesTax.TaxRate2) / 100d;
+                    }
+
+                    else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R3", false) == 0)
+                    {
+                        Amt_Tire_Fees_Tax3 = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(Shop_SalesTax.TaxRate3) / 100d;
+                    }
+
                     Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, Conversion.Val(TextBox_Total_Sell.Text), 0d, Amt_Discounted, Amount_Tax1, Amount_Tax2, Amt_Tire_Fees_Tax3, PartsLabor.SelectedIndex, -1);
                 }
 
@@ -265,6 +297,22 @@ namespace VIP
                         {
                             Amt_Tire_Fees_Tax3 = Conversion.Val(TextBox_Total_Sell.Text) * Conversion.Val(Shop_SalesTax.TaxRate3) / 100d;
                         }
+                    }
+
+                    else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R1", false) == 0)
+                    {
+                        Amount_Tax1 = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(Shop_SalesTax.TaxRate1) / 100d;
+                    }
+
+                    else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R2", false) == 0)
+                    {
+                        Amount_Tax1 = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(Shop_SalesTax.TaxRate1) / 100d;
+                        Amount_Tax2 = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(Shop_SalesTax.TaxRate2) / 100d;
+                    }
+
+                    else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R3", false) == 0)
+                    {
+                        Amt_Tire_Fees_Tax3 = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(Shop_SalesTax.TaxRate3) / 100d;
                     }
 
                     Fill_Calculate_Taxes_PrepareEstimate(0d, 0d, 0d, 0d, Conversion.Val(TextBox_Total_Sell.Text), Amt_Discounted, Amount_Tax1, Amount_Tax2, Amt_Tire_Fees_Tax3, PartsLabor.SelectedIndex, -1);
