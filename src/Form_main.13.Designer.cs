@@ -299,8 +299,7 @@ namespace VIP
           PartsLabor.Sell = "_";
           PartsLabor.Qty = "_";
         }
-
-        if (Operators.CompareString(QuickButtons_list[i].Qty, "-", false) == 0)
+        else if (Operators.CompareString(QuickButtons_list[i].Qty, "-", false) == 0)
         {
           PartsLabor.Qty = "-";
         }
