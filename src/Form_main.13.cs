@@ -571,12 +571,12 @@ namespace VIP
                         empty = "0W-20";
                         result = empty;
                     }
-                    else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-30"))
+                    else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-30") && !Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("10w-30"))
                     {
                         empty = "0W-30";
                         result = empty;
                     }
-                    else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-40"))
+                    else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-40") && !Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("10w-40"))
                     {
                         empty = "0W-40";
                         result = empty;
@@ -714,7 +714,7 @@ namespace VIP
             if (GroupBox_ControlButtons.Visible)
             {
                 VIP.My.MyProject.Forms.Form_PrintOilChangeSticker.TextBox_Mileage.Text = "";
-                VIP.My.MyProject.Forms.Form_PrintOilChangeSticker.TextBox_Mileage.Focus();
+                VIP.My.MyProject.Forms.Form_PrintOilChangeSticker.ActiveControl = VIP.My.MyProject.Forms.Form_PrintOilChangeSticker.TextBox_Mileage;
             }
             else
             {
