@@ -29,8 +29,8 @@ namespace VIP
             if (Add_CustomerInfo_FromAppointment)
             {
                 TextBox_FrontNote.Focus();
-                My.MyProject.Forms.Form_AddEdit_Customer.CustomerName_FromAppointment = Customer.Name;
-                My.MyProject.Forms.Form_AddEdit_Customer.CustomerCell_FromAppointment = Customer.CellPhone;
+                My.MyProject.Forms.Form_AddEdit_Customer.CustomerName_FromAppointment = GetCustomerNameFromAppt;
+                My.MyProject.Forms.Form_AddEdit_Customer.CustomerCell_FromAppointment = GetPhoneNumberFromAppt;
                 My.MyProject.Forms.Form_AddEdit_Customer.Estimate = Estimate;
                 My.MyProject.Forms.Form_AddEdit_Customer.IsNewCustomer = true;
                 My.MyProject.Forms.Form_Shadow = null;
