@@ -520,9 +520,14 @@ namespace VIP
         /// </summary>
         private void FlatCombo_Users2_SelectedIndexChanged(object sender, EventArgs e)
         {
+            int selectedIndex = Users_List.FindIndex(u => u.Name == Conversions.ToString(FlatCombo_Users2.SelectedItem));
+            if (selectedIndex < 0)
+            {
+                return;
+            }
+
             GroupBox_Add2.Hide();
             GroupBox_TimeClock2.Show();
-            int selectedIndex = FlatCombo_Users2.SelectedIndex;
             Selected_User = new Users();
             Selected_User = Users_List[selectedIndex];
             Users_List.RemoveAt(selectedIndex);
@@ -590,9 +595,14 @@ namespace VIP
         /// </summary>
         private void FlatCombo_Users3_SelectedIndexChanged(object sender, EventArgs e)
         {
+            int selectedIndex = Users_List.FindIndex(u => u.Name == Conversions.ToString(FlatCombo_Users3.SelectedItem));
+            if (selectedIndex < 0)
+            {
+                return;
+            }
+
             GroupBox_Add3.Hide();
             GroupBox_TimeClock3.Show();
-            int selectedIndex = FlatCombo_Users3.SelectedIndex;
             Selected_User = new Users();
             Selected_User = Users_List[selectedIndex];
             Users_List.RemoveAt(selectedIndex);
@@ -660,9 +670,14 @@ namespace VIP
         /// </summary>
         private void FlatCombo_Users4_SelectedIndexChanged(object sender, EventArgs e)
         {
+            int selectedIndex = Users_List.FindIndex(u => u.Name == Conversions.ToString(FlatCombo_Users4.SelectedItem));
+            if (selectedIndex < 0)
+            {
+                return;
+            }
+
             GroupBox_Add4.Hide();
             GroupBox_TimeClock4.Show();
-            int selectedIndex = FlatCombo_Users4.SelectedIndex;
             Selected_User = new Users();
             Selected_User = Users_List[selectedIndex];
             Users_List.RemoveAt(selectedIndex);
@@ -730,9 +745,14 @@ namespace VIP
         /// </summary>
         private void FlatCombo_Users5_SelectedIndexChanged(object sender, EventArgs e)
         {
+            int selectedIndex = Users_List.FindIndex(u => u.Name == Conversions.ToString(FlatCombo_Users5.SelectedItem));
+            if (selectedIndex < 0)
+            {
+                return;
+            }
+
             GroupBox_Add5.Hide();
             GroupBox_TimeClock5.Show();
-            int selectedIndex = FlatCombo_Users5.SelectedIndex;
             Selected_User = new Users();
             Selected_User = Users_List[selectedIndex];
             Users_List.RemoveAt(selectedIndex);
@@ -800,9 +820,14 @@ namespace VIP
         /// </summary>
         private void FlatCombo_Users6_SelectedIndexChanged(object sender, EventArgs e)
         {
+            int selectedIndex = Users_List.FindIndex(u => u.Name == Conversions.ToString(FlatCombo_Users6.SelectedItem));
+            if (selectedIndex < 0)
+            {
+                return;
+            }
+
             GroupBox_Add6.Hide();
             GroupBox_TimeClock6.Show();
-            int selectedIndex = FlatCombo_Users6.SelectedIndex;
             Selected_User = new Users();
             Selected_User = Users_List[selectedIndex];
             Users_List.RemoveAt(selectedIndex);
@@ -870,9 +895,14 @@ namespace VIP
         /// </summary>
         private void FlatCombo_Users7_SelectedIndexChanged(object sender, EventArgs e)
         {
+            int selectedIndex = Users_List.FindIndex(u => u.Name == Conversions.ToString(FlatCombo_Users7.SelectedItem));
+            if (selectedIndex < 0)
+            {
+                return;
+            }
+
             GroupBox_Add7.Hide();
             GroupBox_TimeClock7.Show();
-            int selectedIndex = FlatCombo_Users7.SelectedIndex;
             Selected_User = new Users();
             Selected_User = Users_List[selectedIndex];
             Users_List.RemoveAt(selectedIndex);
@@ -940,9 +970,14 @@ namespace VIP
         /// </summary>
         private void FlatCombo_Users8_SelectedIndexChanged(object sender, EventArgs e)
         {
+            int selectedIndex = Users_List.FindIndex(u => u.Name == Conversions.ToString(FlatCombo_Users8.SelectedItem));
+            if (selectedIndex < 0)
+            {
+                return;
+            }
+
             GroupBox_Add8.Hide();
             GroupBox_TimeClock8.Show();
-            int selectedIndex = FlatCombo_Users8.SelectedIndex;
             Selected_User = new Users();
             Selected_User = Users_List[selectedIndex];
             Users_List.RemoveAt(selectedIndex);
