@@ -499,7 +499,7 @@ namespace VIP
                         }
                         else
                         {
-                            result_Markup_Percentage = (Amount * Conversions.ToDouble(var_Cost_Range.Markup)).ToString("0.00");
+                            result_Markup_Percentage = ((Conversions.ToDouble(var_Cost_Range.Markup) - 1.0) * 100.0).ToString("0.00");
                         }
 
                         break;

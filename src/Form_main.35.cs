@@ -5964,7 +5964,7 @@ public partial class Form_main
             return Amount < 5d ? Local_PartsLaborMarkup.LessThanFive : Amount <= 20d ? Local_PartsLaborMarkup.LessThanTwnty : Conversions.ToString(Conversion.Val(CustomerCustomMarkup));
         foreach (var Bracket in LocalShopMatrix_List)
             if (Bracket.Type == Type && Conversion.Val(Bracket.StartCost) <= Amount && (Bracket.EndCost == "MAX" || Conversion.Val(Bracket.EndCost) >= Amount))
-                return Type == "Tire" || Bracket.Is_Percentage == "1" ? Bracket.Markup : (Amount * Conversion.Val(Bracket.Markup)).ToString("0.00");
+                return Type == "Tire" || Bracket.Is_Percentage == "1" ? Bracket.Markup : ((Conversion.Val(Bracket.Markup) - 1d) * 100d).ToString("0.00");
         return "0.00";
     }
     public void Load_Techs()
