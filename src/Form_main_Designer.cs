@@ -242,13 +242,13 @@ namespace VIP
             }
         }
         /// <summary>
-        /// Formats an elapsed span as "HH:mm:ss" from the span's Hours, Minutes and Seconds parts.
-        /// For example, 1 h 5 min 9 s gives "01:05:09". The result is a string returned as object.
+        /// Formats an elapsed span as "HH:mm:ss" from the span's whole hours, Minutes and Seconds parts.
+        /// For example, 1 h 5 min 9 s gives "01:05:09", and 1 day 2 h gives "26:00:00". The result is a string returned as object.
         /// </summary>
         public object Calc_Hours(DateTime Started, DateTime Ended)
         {
             var ts = Ended - Started;
-            string time = Strings.Format(Conversion.Val(ts.Hours), "00") + ":" + Strings.Format(Conversion.Val(ts.Minutes), "00") + ":" + Strings.Format(Conversion.Val(ts.Seconds), "00");
+            string time = Strings.Format(Math.Floor(ts.TotalHours), "00") + ":" + Strings.Format(Conversion.Val(ts.Minutes), "00") + ":" + Strings.Format(Conversion.Val(ts.Seconds), "00");
             return time;
         }
 
