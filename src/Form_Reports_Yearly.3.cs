@@ -19,7 +19,7 @@ public partial class Form_Reports_Yearly : Form
         {
             new DailyReport_Invoices();
             MySqlCommand mySqlCommand = new MySqlCommand();
-            string text = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID WHERE Year(invoices_list.Closed) = @SelectedYear AND invoices_list.Is_FullyPaid = '1' ";
+            string text = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID WHERE Year(invoices_list.Closed) = @SelectedYear AND invoices_list.Is_FullyPaid = '1' ORDER BY invoices_list.Closed, invoices_list.InvoiceID ";
             int num = 0;
             mySqlConnection.Open();
             mySqlCommand.Connection = mySqlConnection;

@@ -42,36 +42,36 @@ namespace VIP
             command.Parameters.AddWithValue("@Year", SelectedYear);
             command.Parameters.AddWithValue("@SearchValue", SearchValue);
 
-            var myCommand = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID  WHERE DATE(invoices_list.Closed) = @StartDate AND invoices_list.Is_FullyPaid = '1' ";
+            var myCommand = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID  WHERE DATE(invoices_list.Closed) = @StartDate AND invoices_list.Is_FullyPaid = '1' ORDER BY invoices_list.Closed, invoices_list.InvoiceID ";
             if (Is_CustomDate)
-                myCommand = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID WHERE DATE(invoices_list.Closed) BETWEEN @CustomStartDate AND @CustomEndDate AND invoices_list.Is_FullyPaid = '1' ";
+                myCommand = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID WHERE DATE(invoices_list.Closed) BETWEEN @CustomStartDate AND @CustomEndDate AND invoices_list.Is_FullyPaid = '1' ORDER BY invoices_list.Closed, invoices_list.InvoiceID ";
 
             else if (SearchBy == false)
             {
                 if (DateMethod == "Weekly Report")
-                    myCommand = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID WHERE DATE(invoices_list.Closed) BETWEEN @StartDate AND @EndDate AND invoices_list.Is_FullyPaid = '1' ";
+                    myCommand = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID WHERE DATE(invoices_list.Closed) BETWEEN @StartDate AND @EndDate AND invoices_list.Is_FullyPaid = '1' ORDER BY invoices_list.Closed, invoices_list.InvoiceID ";
 
                 else if (DateMethod == "Monthly Report")
-                    myCommand = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID WHERE MONTH(invoices_list.Closed) = @Month AND  Year(invoices_list.Closed) = @Year AND invoices_list.Is_FullyPaid = '1' ";
+                    myCommand = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID WHERE MONTH(invoices_list.Closed) = @Month AND  Year(invoices_list.Closed) = @Year AND invoices_list.Is_FullyPaid = '1' ORDER BY invoices_list.Closed, invoices_list.InvoiceID ";
 
                 else if (DateMethod == "Yearly Report")
-                    myCommand = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID WHERE Year(invoices_list.Closed) = @Year AND invoices_list.Is_FullyPaid = '1' ";
+                    myCommand = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID WHERE Year(invoices_list.Closed) = @Year AND invoices_list.Is_FullyPaid = '1' ORDER BY invoices_list.Closed, invoices_list.InvoiceID ";
             }
 
             else if (SearchMethod == "Invoice #")
-                myCommand = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID  WHERE invoices_list.InvoiceID = @SearchValue AND invoices_list.Is_FullyPaid = '1' ";
+                myCommand = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID  WHERE invoices_list.InvoiceID = @SearchValue AND invoices_list.Is_FullyPaid = '1' ORDER BY invoices_list.Closed, invoices_list.InvoiceID ";
 
             else if (SearchMethod == "Total")
-                myCommand = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID  WHERE invoices_list.Total = @SearchValue AND invoices_list.Is_FullyPaid = '1' ";
+                myCommand = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID  WHERE invoices_list.Total = @SearchValue AND invoices_list.Is_FullyPaid = '1' ORDER BY invoices_list.Closed, invoices_list.InvoiceID ";
 
             else if (SearchMethod == "Estimate Ref #")
-                myCommand = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID  WHERE invoices_list.EstimateID = @SearchValue AND invoices_list.Is_FullyPaid = '1' ";
+                myCommand = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID  WHERE invoices_list.EstimateID = @SearchValue AND invoices_list.Is_FullyPaid = '1' ORDER BY invoices_list.Closed, invoices_list.InvoiceID ";
 
             else if (SearchMethod == "Check #")
-                myCommand = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID  WHERE invoice_payments.CheckNumber = @SearchValue AND invoices_list.Is_FullyPaid = '1' ";
+                myCommand = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID  WHERE invoice_payments.CheckNumber = @SearchValue AND invoices_list.Is_FullyPaid = '1' ORDER BY invoices_list.Closed, invoices_list.InvoiceID ";
 
             else if (SearchMethod == "Auth #")
-                myCommand = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID  WHERE invoice_payments.AuthNumber = @SearchValue AND invoices_list.Is_FullyPaid = '1' ";
+                myCommand = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID  WHERE invoice_payments.AuthNumber = @SearchValue AND invoices_list.Is_FullyPaid = '1' ORDER BY invoices_list.Closed, invoices_list.InvoiceID ";
 
             else if (SearchMethod == "Customer")
                 myCommand = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID  WHERE invoices_list.CustomerID = @SearchValue AND invoices_list.Is_FullyPaid = '1' ORDER BY invoices_list.InvoiceID DESC ";
