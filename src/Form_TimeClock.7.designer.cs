@@ -237,6 +237,10 @@ namespace VIP
 			{
 				BackgroundWorker_InsertData.RunWorkerAsync();
 			}
+			else
+			{
+				Interaction.MsgBox("The previous clock in is still being saved. This start time was not saved: close the Time Clock, open it again and clock in once more.", MsgBoxStyle.OkOnly, null);
+			}
 		}
  
 		private void BackgroundWorker_InsertData_DoWork(object sender, DoWorkEventArgs e)
