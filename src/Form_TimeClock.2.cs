@@ -348,6 +348,11 @@ namespace VIP
         // </summary>
         private void BackgroundWorker_Stop_TimeClock_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                Interaction.MsgBox(e.Error.Message, MsgBoxStyle.OkOnly);
+                return;
+            }
             // Conversion.Val turns the integer 1 into 1. An error message normally does not start
             // with the digit 1 and so fails this check.
             if (Conversion.Val(e.Result) == 1d)

@@ -14,6 +14,11 @@ namespace VIP
         {
             int User_Num;
 
+            if (e.Error != null)
+            {
+                Interaction.MsgBox(e.Error.Message, MsgBoxStyle.OkOnly);
+                return;
+            }
             if (Conversion.Val(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(e.Result)) == 1d)
             {
                 for (User_Num = 0; User_Num <= 7; User_Num++)
