@@ -504,6 +504,10 @@ namespace VIP
         private void BackgroundWorker_Load_Invoices_List_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             Label_Loading.Hide();
+            if (e.Error != null)
+            {
+                Interaction.MsgBox(e.Error.Message, Constants.vbOKOnly);
+            }
             LoadChartData();
             double cash = Jan_Cash + Feb_Cash + Mar_Cash + Apr_Cash + May_Cash + June_Cash + July_Cash + Aug_Cash + Sep_Cash + Oct_Cash + Nov_Cash + Dec_Cash;
             double card = Jan_Card + Feb_Card + Mar_Card + Apr_Card + May_Card + June_Card + July_Card + Aug_Card + Sep_Card + Oct_Card + Nov_Card + Dec_Card;
