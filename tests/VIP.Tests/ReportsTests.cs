@@ -158,6 +158,31 @@ namespace VIP.Tests
             f.Close();
         }
 
+        // The database joins the payments in the order they were taken, so another invoice's payment
+        // may come between the two of one invoice: that invoice is still counted once.
+        [Fact]
+        public void MonthlyReport_CountsAnInvoicePaidInTwoPartsOnce()
+        {
+            int year = 2069;
+            ClearInvoices(year + "-%");
+            int first = Invoice(year + "-06-01", 0, 0, 100, 0, 100);
+            Payment(first, "Check", 60, year + "-06-01");
+            Payment(Invoice(year + "-06-02", 0, 0, 50, 0, 50), "Cash", 50, year + "-06-02");
+            Payment(first, "Check", 40, year + "-06-03");
+
+            My.MyProject.Forms.Form_Reports_Monthly = null;
+            var f = My.MyProject.Forms.Form_Reports_Monthly;
+            f.Show();
+            Local.WaitFor(() => f.Button_ChartNext.Enabled && !f.Label_Loading.Visible);
+            for (int i = DateTime.Now.Year; i < year; i++)
+                f.Button_ChartNext.PerformClick();
+            Local.WaitFor(() => !f.Button_ChartNext.Enabled || f.Label_CashValue.Text == "50.00");
+            Local.WaitFor(() => f.Button_ChartNext.Enabled);
+
+            Assert.Equal("Total Sales:   $ 150.00", f.Label_TotalSales.Text);
+            f.Close();
+        }
+
         [Fact]
         public void YearlyReport_ListsEachMonthOfTheYear_WithAGrandTotal()
         {
