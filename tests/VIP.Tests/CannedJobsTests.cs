@@ -117,6 +117,32 @@ namespace VIP.Tests
             Assert.Equal("40.00", main.Matrix_Markup(139, "", "Part"));
         }
 
+        // A multiplier bracket sells a part at cost times the multiplier: cost 12 at 1.5 sells at 18, a 50 % markup.
+        [Fact]
+        public void MatrixMultiplierBracket_MarksAPartUpByTheMultiplier()
+        {
+            var main = Local.SignIn();
+            var container = MyProject.Forms.Form_MainContainer;
+            container.Open_General_Settings();
+            var settings = MyProject.Forms.Form_GeneralSettings;
+            Local.WaitFor(() => !settings.Timer_ShowGeneralSettings.Enabled && !settings.BackgroundWorker_ReadShopInformation.IsBusy);
+            settings.CustomTabcontrol_GeneralSettings.SelectedTab = settings.TabPage_PartsMarkup;
+            Click(settings.Button_PartsMatrix);
+            Local.WaitFor(() => !settings.BackgroundWorker_Create_MatrixDatabase.IsBusy && !settings.BackgroundWorker_ReadShopMatrix.IsBusy);
+            settings.TextBox_Start1.Text = "0"; settings.TextBox_End1.Text = "50"; settings.TextBox_Markup1.Text = ""; settings.TextBox_Multiplier1.Text = "1.5";
+            Click(settings.Button_SaveMatrix);
+            Local.WaitFor(() => container.ShopMatrix_Class_List.Any(m => m.Is_Percentage == "0" && m.Markup == "1.50") && !container.BackgroundWorker_Read_MatrixOnly.IsBusy);
+            settings.Close();
+
+            MyProject.Forms.Form_QuickButtonsNew = null;
+            var f = MyProject.Forms.Form_QuickButtonsNew;
+            f.Show();
+            Local.WaitFor(() => !f.BackgroundWorker_ReadQuickButtons.IsBusy);
+            Assert.Equal("50.00", f.Matrix_Markup(12, "", "Part"));
+            Assert.Equal("50.00", main.Matrix_Markup(12, "", "Part"));
+            f.Close();
+        }
+
         [Fact]
         public void CannedJob_WithoutAName_IsNotSaved()
         {
