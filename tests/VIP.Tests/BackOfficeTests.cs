@@ -137,6 +137,15 @@ namespace VIP.Tests
             Assert.EndsWith(" 35/100", f.TextBox_AmountText.Text);
         }
 
+        // A shift, or a job's clock on the estimate screen, running past a day shows all its hours.
+        [Fact]
+        public void TimeClock_AShiftPastADay_ShowsAllItsHours()
+        {
+            var start = new DateTime(2026, 3, 2, 8, 0, 0);
+            Assert.Equal("26:05:09", My.MyProject.Forms.Form_TimeClock.Calc_Hours(start, start.AddHours(26).AddMinutes(5).AddSeconds(9)));
+            Assert.Equal("26:05:09", My.MyProject.Forms.Form_main.Calc_Hours(start, start.AddHours(26).AddMinutes(5).AddSeconds(9)));
+        }
+
         [Fact]
         public void TimeClock_ClockInNow_OpensAShiftForTheEmployee_AndClockOutNowClosesIt()
         {
