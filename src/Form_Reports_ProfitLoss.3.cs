@@ -199,8 +199,8 @@ namespace VIP
                 // 18 pt. Val of an empty or non-numeric AdjustFont is 0, which makes a zero-size
                 // font, and the Font constructor throws on that.
                 titleFont = new Font("Microsoft Sans Serif", Conversions.ToSingle(12d * Conversion.Val(AdjustFont)));
-                // The second font keeps the scaled point size and adds bold. The first font is not
-                // disposed before this variable is reassigned.
+                // The second font keeps the scaled point size and adds bold. The first font is
+                // disposed once the second has been made.
                 using (var titleFontBase = titleFont)
                     titleFont = new Font("Microsoft Sans Serif", titleFontBase.SizeInPoints, FontStyle.Bold);
                 sf.LineAlignment = StringAlignment.Center;
