@@ -256,9 +256,9 @@ public partial class Form_Reports_ProfitLoss : System.Windows.Forms.Form
             return;
         }
 
-        Prepare_Expense();
-        if (!BackgroundWorker_Update.IsBusy)
+        if (!BackgroundWorker_Update.IsBusy && !BackgroundWorker_InsertExpense.IsBusy)
         {
+            Prepare_Expense();
             Button_UpdateParts.Text = "---";
             Button_UpdateParts.Enabled = false;
             BackgroundWorker_Update.RunWorkerAsync();
@@ -297,13 +297,12 @@ public partial class Form_Reports_ProfitLoss : System.Windows.Forms.Form
             return;
         }
 
-        // Prepare the expense before inserting
-        Prepare_Expense();
-
-        // If an insert is still running, the click does nothing further, though Expenses has
-        // already been overwritten by Prepare_Expense above.
-        if (!BackgroundWorker_InsertExpense.IsBusy)
+        // While an insert or an update is still running, the click does nothing, so Expenses
+        // is not rewritten under it.
+        if (!BackgroundWorker_InsertExpense.IsBusy && !BackgroundWorker_Update.IsBusy)
         {
+            // Prepare the expense before inserting
+            Prepare_Expense();
             Button_Add.Text = "---";
             Button_Add.Enabled = false;
             BackgroundWorker_InsertExpense.RunWorkerAsync();
