@@ -857,6 +857,9 @@ namespace VIP
 
         private void Button_Save_Deposit_Click(object sender, EventArgs e)
         {
+            // A running insert or update still reads Expenses, so the click then does nothing.
+            if (BackgroundWorker_Update.IsBusy || BackgroundWorker_InsertExpense.IsBusy)
+                return;
             Prepare_Deposit();
             Expenses.AccountID = Selected_AccountID;
             Button_Save_Deposit.Enabled = false;
