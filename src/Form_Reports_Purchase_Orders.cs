@@ -323,6 +323,8 @@ namespace VIP
                 e.Graphics.DrawString(Conversions.ToString(QtyOrdered), Txt_Font, System.Drawing.Brushes.Black, rectangle3, drawformat3);
                 e.Graphics.DrawString(Conversions.ToString(Core), Txt_Font, System.Drawing.Brushes.Black, rectangle4, drawformat3);
                 e.Graphics.DrawString(Conversions.ToString(ShopSetup.Currency + ExtPrice), Txt_Font, System.Drawing.Brushes.Black, rectangle5, drawformat1);
+                drawformat2.Dispose();
+                drawformat3.Dispose();
 
                 // At 15 units per row, starting from 277, the row for i = 39 sits near 862, still
                 // above the totals rule at 930.
@@ -380,6 +382,30 @@ namespace VIP
             var HFonta = new Font("Calibri", 06, FontStyle.Bold, GraphicsUnit.Point);
             e.Graphics.DrawString("Legal Status Of A Purchase Order. Buyers should always clearly communicate requests to sellers to reduce or eliminate confusion when the seller receives the PO. All purchase orders must be signed on pickup.", HFonta, Brushes.Black, recta, drawformat4);
             e.Graphics.DrawString(Conversions.ToString("Page: " + NumberOfPages + "  |  ---  |  PO: " + Pon + "  |  Printed On: " + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss")), printFont2a, Brushes.Black, 50, 1030);
+
+            printFont1.Dispose();
+            printFont2.Dispose();
+            printFont2a.Dispose();
+            printFont3.Dispose();
+            printFont4.Dispose();
+            printFont5.Dispose();
+            p1.Dispose();
+            p2.Dispose();
+            p3.Dispose();
+            p4.Dispose();
+            textFont3.Dispose();
+            drawformat.Dispose();
+            drawformatBarcode.Dispose();
+            drawformat1.Dispose();
+            drawformat4.Dispose();
+            TitlesFont.Dispose();
+            HFont.Dispose();
+            HFont1.Dispose();
+            HFont5.Dispose();
+            HFonta.Dispose();
+            Font_WM.Dispose();
+            Txt_Font.Dispose();
+            semiTransBrush2.Dispose();
 
         }
 
