@@ -185,7 +185,7 @@ public partial class Form_Reports_SubContractors : Form
                     }
                 case var case2 when case2 == HorizontalAlignment.Left:
                     {
-                        sf.Alignment = StringAlignment.Far;
+                        sf.Alignment = StringAlignment.Near;
                         flags = TextFormatFlags.VerticalCenter;
                         break;
                     }
