@@ -530,7 +530,8 @@ public partial class Form_Reports_SubContractors : Form
         // Stopping first makes the timer a one-shot trigger. Load and Submit both restart it to
         // run a single query.
         Timer_Load_Sublet.Stop();
-        SelectedDate_Sublet.Clear();
+        if (!BackgroundWorker_Read_Data.IsBusy)
+            SelectedDate_Sublet.Clear();
         ListView_Sublet.Items.Clear();
         // The query parameters are captured here on the UI thread, so the worker never touches the
         // controls.
@@ -539,9 +540,11 @@ public partial class Form_Reports_SubContractors : Form
         VendorName = ComboBox_Sublet.Text;
         if (ComboBox_Sublet.Items.Count > 0)
         {
-            // If a query is still running, this tick does nothing and no second query starts.
+            // If a query is still running, the timer is restarted so this query runs after it.
             if (!BackgroundWorker_Read_Data.IsBusy)
                 BackgroundWorker_Read_Data.RunWorkerAsync();
+            else
+                Timer_Load_Sublet.Start();
         }
 
     }
