@@ -216,9 +216,10 @@ namespace VIP
                     y_axis += 15;
                     lines += 1;
                     R += 1;
-                    // A page holds 47 rows. Continued pages restart at y 200, so their last row
-                    // lands at 200 + 46 * 15 = 890, just above the "Continue ..." line at y 900.
-                    if (R == 47)
+                    // A page holds 47 rows; a full page with rows left asks for the next one.
+                    // Continued pages restart at y 200, so their last row lands at
+                    // 200 + 46 * 15 = 890, just above the "Continue ..." line at y 900.
+                    if (R == 47 && lines < Listview_ClockedHours.Items.Count)
                     {
                         // Setting HasMorePages to true and breaking out of the loop makes the
                         // print system call PrintPage again. The next call picks up at the current
