@@ -2034,7 +2034,7 @@ namespace VIP
 
         public void Save_AS_PDF_File_TimeClock(object sender, global::System.EventArgs e)
         {
-            Print_TimeClock_To_PDF(Environment.GetFolderPath(Environment.SpecialFolder.Personal), false);
+            Print_TimeClock_To_PDF(Environment.GetFolderPath(Environment.SpecialFolder.Personal), true);
         }
 
         // Prints the time clock to a PDF file in fPath, as the sold-hours export does; "none" when there is no PDF printer.
