@@ -205,10 +205,11 @@ namespace VIP.Tests
             f.Close();
         }
 
-        private static Form_Reports_ProfitLoss OpenProfitLoss()
+        private static Form_Reports_ProfitLoss OpenProfitLoss(DateTime? month = null)
         {
             My.MyProject.Forms.Form_Reports_ProfitLoss = null;
             var f = My.MyProject.Forms.Form_Reports_ProfitLoss;
+            f.DateTimePicker1.Value = month ?? DateTime.Today;
             f.User = new Users { Prev_1 = "1", Is_Admin = "1" };
             f.Show();
             Local.WaitFor(() => !f.Timer_Load_Expenses.Enabled && !f.BackgroundWorker_Read_Data.IsBusy);
@@ -245,6 +246,26 @@ namespace VIP.Tests
 
             Assert.Equal("Enter Expense Description", f.Label_Notification.Text);
             Assert.True(f.Button_Add.Enabled);
+            f.Close();
+        }
+
+        private static void Expense(string created, string description, string code, double amount, string paymentType)
+        {
+            Local.Scalar("INSERT INTO monthly_expenses (AccountID, Created, Description, Code, Amount, PaymentType) VALUES (1, @C, @D, @Code, @A, @P)",
+                "@C", created, "@D", description, "@Code", code, "@A", amount, "@P", paymentType);
+        }
+
+        // The month's bank deposit (saved from the deposit box) is no expense: it takes no number.
+        [Fact]
+        public void ProfitLoss_TheBankDeposit_TakesNoExpenseNumber()
+        {
+            ClearInvoices("2073-04%");
+            Expense("2073-04-02", "Deposits and Additions", "Deposit", 500, "Bank Account");
+            Expense("2073-04-03", "Shop rent", "Code1028", 1200, "Cash");
+
+            var f = OpenProfitLoss(new DateTime(2073, 4, 15));
+            var rows = f.ListView_Expenses.Items.Cast<ListViewItem>().ToList();
+            Assert.Equal("1", rows.Single(r => r.SubItems[3].Text == "Shop rent").SubItems[1].Text);
             f.Close();
         }
 
