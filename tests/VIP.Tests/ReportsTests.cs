@@ -269,6 +269,29 @@ namespace VIP.Tests
             f.Close();
         }
 
+        // A printed page holds 55 rows: a month whose 56th row is its last prints it, and the
+        // totals, on a second page.
+        [Fact]
+        public void ProfitLoss_Printout_WithOneRowLeftAfterAFullPage_PrintsASecondPage()
+        {
+            Local.SignIn();
+            ClearInvoices("2073-05%");
+            for (int i = 0; i < 55; i++)
+                Expense("2073-05-02", "Supply " + i.ToString("00"), "Code1028", 10, "Cash");
+            var f = OpenProfitLoss(new DateTime(2073, 5, 15));
+            Assert.Equal(56, f.ListView_Expenses.Items.Count);
+
+            var preview = new System.Drawing.Printing.PreviewPrintController();
+            f.PrintDocument_Summary.PrintController = preview;
+            using (var dialogs = new Local.Dialogs())
+            {
+                f.Print_BalanceSheet();
+                Assert.Empty(dialogs.Names);
+            }
+            Assert.Equal(2, preview.GetPreviewPageInfo().Length);
+            f.Close();
+        }
+
         [Fact]
         public void PurchaseOrdersReport_FromTheReportsMenu_ListsTheVendorsOrderOfToday_AndSavesItsEdit()
         {
