@@ -146,6 +146,37 @@ namespace VIP.Tests
             Assert.Equal("26:05:09", My.MyProject.Forms.Form_main.Calc_Hours(start, start.AddHours(26).AddMinutes(5).AddSeconds(9)));
         }
 
+        // The clocked hours printout holds 47 rows a page: a technician's 47 shifts end on one page, with the totals.
+        [Fact]
+        public void TechHours_ClockedHoursPrintoutOf47Rows_EndsOnOnePage()
+        {
+            string name = Unique("Print Tech");
+            int userId = Convert.ToInt32(Local.Scalar("INSERT INTO users (UserType, Name, HourlyRate) VALUES ('Tech', @N, 20); SELECT LAST_INSERT_ID()", "@N", name));
+            for (int i = 0; i < 47; i++)
+                Local.Scalar("INSERT INTO timeclock (Type, USER_ID, UserType, Name, HourlyRate, DateTimeStart, DateTimeEnd) VALUES ('Auto', @U, 'Tech', @N, '20', '2074-03-10 08:00:00', '2074-03-10 09:00:00')", "@U", userId, "@N", name);
+
+            Local.SignIn();
+            My.MyProject.Forms.Form_TechHours_Details = null;
+            var f = My.MyProject.Forms.Form_TechHours_Details;
+            f.Selected_User = new Users { User_ID = userId.ToString(), Name = name, HourlyRate = "20" };
+            f.JustOpened = false;
+            f.DateTimePicker_StartDate.Value = new DateTime(2074, 3, 9);
+            f.DateTimePicker_EndDate.Value = new DateTime(2074, 3, 10);
+            f.Show();
+            Local.WaitFor(() => !f.BackgroundWorker_Read_ClockedHours.IsBusy && f.Listview_ClockedHours.Items.Count == 47);
+
+            var preview = new System.Drawing.Printing.PreviewPrintController();
+            f.PrintDocument_TimeClock.PrintController = preview;
+            using (var dialogs = new Local.Dialogs())
+            {
+                f.Prepare_Printing_Data();
+                f.PrintDocument_TimeClock.Print();
+                Assert.Empty(dialogs.Names);
+            }
+            Assert.Single(preview.GetPreviewPageInfo());
+            f.Close();
+        }
+
         [Fact]
         public void TimeClock_ClockInNow_OpensAShiftForTheEmployee_AndClockOutNowClosesIt()
         {
