@@ -39,7 +39,7 @@ namespace VIP
         private void Link_SUN_8AM_4_MouseUp(object sender, MouseEventArgs e)
         {
             Timer_MouseDown.Stop();
-            DateTime EndAppointmentDate = Conversions.ToDate(MondaySelectedDate.AddDays(6).Date.ToString("d", DateTimeFormatInfo.InvariantInfo)); // Use date of Sunday to determine appointment end date
+            DateTime EndAppointmentDate = MondaySelectedDate.AddDays(6).Date; // Use date of Sunday to determine appointment end date
             if (Link_SUN_8AM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
@@ -176,7 +176,7 @@ namespace VIP
         private void Link_SUN_9AM_4_MouseUp(object sender, MouseEventArgs e)
         {
             Timer_MouseDown.Stop();
-            DateTime EndAppointmentDate = Conversions.ToDate(MondaySelectedDate.AddDays(6).Date.ToString("d", DateTimeFormatInfo.InvariantInfo)); // Use date of Sunday to determine appointment end date
+            DateTime EndAppointmentDate = MondaySelectedDate.AddDays(6).Date; // Use date of Sunday to determine appointment end date
             if (Link_SUN_9AM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
@@ -309,7 +309,7 @@ namespace VIP
         private void Link_SUN_10AM_4_MouseUp(object sender, MouseEventArgs e)
         {
             Timer_MouseDown.Stop();
-            DateTime EndAppointmentDate = Conversions.ToDate(MondaySelectedDate.AddDays(6).Date.ToString("d", DateTimeFormatInfo.InvariantInfo)); // Use date of Sunday to determine appointment end date
+            DateTime EndAppointmentDate = MondaySelectedDate.AddDays(6).Date; // Use date of Sunday to determine appointment end date
             if (Link_SUN_10AM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
@@ -441,7 +441,7 @@ namespace VIP
         private void Link_SUN_11AM_4_MouseUp(object sender, MouseEventArgs e)
         {
             Timer_MouseDown.Stop();
-            DateTime EndAppointmentDate = Conversions.ToDate(MondaySelectedDate.AddDays(6).Date.ToString("d", DateTimeFormatInfo.InvariantInfo)); // Use date of Sunday to determine appointment end date
+            DateTime EndAppointmentDate = MondaySelectedDate.AddDays(6).Date; // Use date of Sunday to determine appointment end date
             if (Link_SUN_11AM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
@@ -578,7 +578,7 @@ namespace VIP
         {
 
             Timer_MouseDown.Stop();
-            DateTime EndAppointmentDate = Conversions.ToDate(MondaySelectedDate.AddDays(6).Date.ToString("d", DateTimeFormatInfo.InvariantInfo)); // Use date of Sunday to determine appointment end date
+            DateTime EndAppointmentDate = MondaySelectedDate.AddDays(6).Date; // Use date of Sunday to determine appointment end date
             if (Link_SUN_12PM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;

@@ -270,8 +270,8 @@ namespace VIP
             Timer_MouseDown.Stop();
 
             DateTime dt;
-            // The round trip through invariant "d" keeps only the date part.
-            dt = Conversions.ToDate(MondaySelectedDate.AddDays(1d).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            // Its Date part keeps only the date.
+            dt = MondaySelectedDate.AddDays(1d).Date;
 
             if (Link_TUE_12PM_4.Text.Contains("+"))
             {
@@ -412,7 +412,7 @@ namespace VIP
             Timer_MouseDown.Stop();
 
             DateTime dt;
-            dt = Conversions.ToDate(MondaySelectedDate.AddDays(1d).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            dt = MondaySelectedDate.AddDays(1d).Date;
 
             if (Link_TUE_1PM_4.Text.Contains("+"))
             {
@@ -553,7 +553,7 @@ namespace VIP
             Timer_MouseDown.Stop();
 
             DateTime dt;
-            dt = Conversions.ToDate(MondaySelectedDate.AddDays(1d).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            dt = MondaySelectedDate.AddDays(1d).Date;
 
             if (Link_TUE_2PM_4.Text.Contains("+"))
             {
@@ -694,7 +694,7 @@ namespace VIP
             Timer_MouseDown.Stop();
 
             DateTime dt;
-            dt = Conversions.ToDate(MondaySelectedDate.AddDays(1d).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            dt = MondaySelectedDate.AddDays(1d).Date;
 
             if (Link_TUE_3PM_4.Text.Contains("+"))
             {

@@ -239,7 +239,7 @@ namespace VIP
             DateTime A;
             var dateTime = MondaySelectedDate.AddDays(1.0);
             dateTime = dateTime.Date;
-            A = Conversions.ToDate(dateTime.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            A = DateTime.Parse(dateTime.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo);
             if (Link_TUE_5PM_4.Text.Contains("+"))
             {
                 MyProject.Forms.Form_AddAppointment = null;
@@ -370,7 +370,7 @@ namespace VIP
             DateTime A;
             var dateTime = MondaySelectedDate.AddDays(1.0);
             dateTime = dateTime.Date;
-            A = Conversions.ToDate(dateTime.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            A = DateTime.Parse(dateTime.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo);
             if (Link_TUE_6PM_4.Text.Contains("+"))
             {
                 MyProject.Forms.Form_AddAppointment = null;
@@ -501,7 +501,7 @@ namespace VIP
             DateTime A;
             var dateTime = MondaySelectedDate.AddDays(1.0);
             dateTime = dateTime.Date;
-            A = Conversions.ToDate(dateTime.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            A = DateTime.Parse(dateTime.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo);
             if (Link_TUE_7PM_4.Text.Contains("+"))
             {
                 MyProject.Forms.Form_AddAppointment = null;

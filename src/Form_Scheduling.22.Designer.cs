@@ -193,7 +193,7 @@ namespace VIP
         {
             Timer_MouseDown.Stop();
             var datFormat = MondaySelectedDate.AddDays(6).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
-            var dat = Conversions.ToDate(datFormat);
+            var dat = System.DateTime.Parse(datFormat, System.Globalization.DateTimeFormatInfo.InvariantInfo);
             if (Link_SUN_7PM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
@@ -319,7 +319,7 @@ namespace VIP
         {
             Timer_MouseDown.Stop();
             var datFormat = MondaySelectedDate.Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
-            var dat = Conversions.ToDate(datFormat);
+            var dat = System.DateTime.Parse(datFormat, System.Globalization.DateTimeFormatInfo.InvariantInfo);
             if (Link_MON_7AM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
@@ -445,7 +445,7 @@ namespace VIP
         {
             Timer_MouseDown.Stop();
             var datFormat = MondaySelectedDate.Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
-            var dat = Conversions.ToDate(datFormat);
+            var dat = System.DateTime.Parse(datFormat, System.Globalization.DateTimeFormatInfo.InvariantInfo);
             if (Link_MON_8AM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
@@ -571,7 +571,7 @@ namespace VIP
         {
             Timer_MouseDown.Stop();
             var datFormat = MondaySelectedDate.Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
-            var dat = Conversions.ToDate(datFormat);
+            var dat = System.DateTime.Parse(datFormat, System.Globalization.DateTimeFormatInfo.InvariantInfo);
             if (Link_MON_9AM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;

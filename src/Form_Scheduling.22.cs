@@ -168,7 +168,7 @@ namespace VIP
         private void Link_WED_1PM_4_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             Timer_MouseDown.Stop();
-            DateTime MondayDate = Conversions.ToDate(MondaySelectedDate.AddDays(2).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            DateTime MondayDate = DateTime.Parse(MondaySelectedDate.AddDays(2).Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo);
             if (Link_WED_1PM_4.Text.Contains("+"))
             {
                 VIP.My.MyProject.Forms.Form_AddAppointment = null;
@@ -296,7 +296,7 @@ namespace VIP
         private void Link_WED_2PM_4_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             Timer_MouseDown.Stop();
-            DateTime MondayDate = Conversions.ToDate(MondaySelectedDate.AddDays(2).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            DateTime MondayDate = DateTime.Parse(MondaySelectedDate.AddDays(2).Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo);
             if (Link_WED_2PM_4.Text.Contains("+"))
             {
                 VIP.My.MyProject.Forms.Form_AddAppointment = null;
@@ -424,7 +424,7 @@ namespace VIP
         private void Link_WED_3PM_4_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             Timer_MouseDown.Stop();
-            DateTime MondayDate = Conversions.ToDate(MondaySelectedDate.AddDays(2).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            DateTime MondayDate = DateTime.Parse(MondaySelectedDate.AddDays(2).Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo);
             if (Link_WED_3PM_4.Text.Contains("+"))
             {
                 VIP.My.MyProject.Forms.Form_AddAppointment = null;
@@ -552,7 +552,7 @@ namespace VIP
         private void Link_WED_4PM_4_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             Timer_MouseDown.Stop();
-            DateTime MondayDate = Conversions.ToDate(MondaySelectedDate.AddDays(2).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            DateTime MondayDate = DateTime.Parse(MondaySelectedDate.AddDays(2).Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo);
             if (Link_WED_4PM_4.Text.Contains("+"))
             {
                 VIP.My.MyProject.Forms.Form_AddAppointment = null;

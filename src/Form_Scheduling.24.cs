@@ -342,7 +342,7 @@ namespace VIP
         private void Link_THU_10AM_4_MouseUp(object sender, MouseEventArgs e)
         {
             Timer_MouseDown.Stop();
-            var _MondaySelectedDate = Conversions.ToDate(MondaySelectedDate.AddDays(3).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            var _MondaySelectedDate = MondaySelectedDate.AddDays(3).Date;
             if (Link_THU_10AM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
@@ -487,7 +487,7 @@ namespace VIP
         private void Link_THU_11AM_4_MouseUp(object sender, MouseEventArgs e)
         {
             Timer_MouseDown.Stop();
-            var _MondaySelectedDate = Conversions.ToDate(MondaySelectedDate.AddDays(3).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            var _MondaySelectedDate = MondaySelectedDate.AddDays(3).Date;
             if (Link_THU_11AM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
@@ -633,7 +633,7 @@ namespace VIP
         private void Link_THU_12PM_4_MouseUp(object sender, MouseEventArgs e)
         {
             Timer_MouseDown.Stop();
-            var _MondaySelectedDate = Conversions.ToDate(MondaySelectedDate.AddDays(3).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            var _MondaySelectedDate = MondaySelectedDate.AddDays(3).Date;
             if (Link_THU_12PM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;

@@ -153,7 +153,7 @@ namespace VIP
 		private void Link_THU_2PM_4_MouseUp(object sender, MouseEventArgs e)
 		{
 			Timer_MouseDown.Stop();
-			DateTime SelectedDateParse = (Conversions.ToDate(MondaySelectedDate.AddDays(3d).Date.ToString("d", DateTimeFormatInfo.InvariantInfo)));
+			DateTime SelectedDateParse = (DateTime.Parse(MondaySelectedDate.AddDays(3d).Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo));
 			if (Link_THU_2PM_4.Text.Contains("+"))
 			{
 				My.MyProject.Forms.Form_AddAppointment = null;
@@ -294,7 +294,7 @@ namespace VIP
 		private void Link_THU_3PM_4_MouseUp(object sender, MouseEventArgs e)
 		{
 			Timer_MouseDown.Stop();
-			DateTime SelectedDateParse = (Conversions.ToDate(MondaySelectedDate.AddDays(3d).Date.ToString("d", DateTimeFormatInfo.InvariantInfo)));
+			DateTime SelectedDateParse = (DateTime.Parse(MondaySelectedDate.AddDays(3d).Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo));
 			if (Link_THU_3PM_4.Text.Contains("+"))
 			{
 				My.MyProject.Forms.Form_AddAppointment = null;
@@ -435,7 +435,7 @@ namespace VIP
 		private void Link_THU_4PM_4_MouseUp(object sender, MouseEventArgs e)
 		{
 			Timer_MouseDown.Stop();
-			DateTime SelectedDateParse = (Conversions.ToDate(MondaySelectedDate.AddDays(3d).Date.ToString("d", DateTimeFormatInfo.InvariantInfo)));
+			DateTime SelectedDateParse = (DateTime.Parse(MondaySelectedDate.AddDays(3d).Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo));
 			if (Link_THU_4PM_4.Text.Contains("+"))
 			{
 				My.MyProject.Forms.Form_AddAppointment = null;
@@ -576,7 +576,7 @@ namespace VIP
 		private void Link_THU_5PM_4_MouseUp(object sender, MouseEventArgs e)
 		{
 			Timer_MouseDown.Stop();
-			DateTime SelectedDateParse = (Conversions.ToDate(MondaySelectedDate.AddDays(3d).Date.ToString("d", DateTimeFormatInfo.InvariantInfo)));
+			DateTime SelectedDateParse = (DateTime.Parse(MondaySelectedDate.AddDays(3d).Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo));
 			if (Link_THU_5PM_4.Text.Contains("+"))
 			{
 				My.MyProject.Forms.Form_AddAppointment = null;

@@ -296,8 +296,8 @@ namespace VIP
         {
             Timer_MouseDown.Stop();
             DateTime dateSelected;
-            // This is Friday's date, trimmed to midnight by the invariant short-date round trip.
-            dateSelected = Conversions.ToDate((MondaySelectedDate.AddDays(4).Date).ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            // This is Friday's date, trimmed to midnight by .Date.
+            dateSelected = MondaySelectedDate.AddDays(4).Date;
 
             // An empty slot opens the new-appointment dialog preset to this slot's date and hour.
             if (Link_FRI_11AM_4.Text.Contains("+"))
@@ -456,7 +456,7 @@ namespace VIP
             Timer_MouseDown.Stop();
             DateTime dateSelected;
             // This is Friday's date at midnight.
-            dateSelected = Conversions.ToDate((MondaySelectedDate.AddDays(4).Date).ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            dateSelected = MondaySelectedDate.AddDays(4).Date;
 
             if (Link_FRI_12PM_4.Text.Contains("+"))
             {
@@ -611,7 +611,7 @@ namespace VIP
             Timer_MouseDown.Stop();
             DateTime dateSelected;
             // This is Friday's date at midnight.
-            dateSelected = Conversions.ToDate((MondaySelectedDate.AddDays(4).Date).ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            dateSelected = MondaySelectedDate.AddDays(4).Date;
 
             if (Link_FRI_1PM_4.Text.Contains("+"))
             {
@@ -766,7 +766,7 @@ namespace VIP
             Timer_MouseDown.Stop();
             DateTime dateSelected;
             // This is Friday's date at midnight.
-            dateSelected = Conversions.ToDate((MondaySelectedDate.AddDays(4).Date).ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            dateSelected = MondaySelectedDate.AddDays(4).Date;
 
             if (Link_FRI_2PM_4.Text.Contains("+"))
             {

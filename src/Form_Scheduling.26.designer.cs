@@ -456,7 +456,7 @@ namespace VIP
         {
             Timer_MouseDown.Stop();
             DateTime var_date;
-            var_date = Conversions.ToDate(MondaySelectedDate.AddDays(4).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            var_date = MondaySelectedDate.AddDays(4).Date;
             if (Link_FRI_8AM_4.Text.Contains("+"))
             {
                 MyProject.Forms.Form_AddAppointment = null;
@@ -590,7 +590,7 @@ namespace VIP
         {
             Timer_MouseDown.Stop();
             DateTime var_date;
-            var_date = Conversions.ToDate(MondaySelectedDate.AddDays(4).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            var_date = MondaySelectedDate.AddDays(4).Date;
             if (Link_FRI_9AM_4.Text.Contains("+"))
             {
                 MyProject.Forms.Form_AddAppointment = null;

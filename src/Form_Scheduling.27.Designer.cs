@@ -243,7 +243,7 @@ namespace VIP
         private void Link_FRI_4PM_4_MouseUp(object sender, MouseEventArgs e)
         {
             Timer_MouseDown.Stop();
-            DateTime dateTime = Conversions.ToDate(this.MondaySelectedDate.AddDays(4.0).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            DateTime dateTime = this.MondaySelectedDate.AddDays(4.0).Date;
             if (this.Link_FRI_4PM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
@@ -380,7 +380,7 @@ namespace VIP
         private void Link_FRI_5PM_4_MouseUp(object sender, MouseEventArgs e)
         {
             Timer_MouseDown.Stop();
-            DateTime dateTime = Conversions.ToDate(this.MondaySelectedDate.AddDays(4.0).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            DateTime dateTime = this.MondaySelectedDate.AddDays(4.0).Date;
             if (this.Link_FRI_5PM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
@@ -517,7 +517,7 @@ namespace VIP
         private void Link_FRI_6PM_4_MouseUp(object sender, MouseEventArgs e)
         {
             Timer_MouseDown.Stop();
-            DateTime dateTime = Conversions.ToDate(this.MondaySelectedDate.AddDays(4.0).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+            DateTime dateTime = this.MondaySelectedDate.AddDays(4.0).Date;
             if (this.Link_FRI_6PM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
