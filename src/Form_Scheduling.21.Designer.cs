@@ -42,7 +42,7 @@ namespace VIP {
         {
             Timer_MouseDown.Stop();
             DateTime datetimee;
-            datetimee = Conversions.ToDate(MondaySelectedDate.AddDays(6).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            datetimee = MondaySelectedDate.AddDays(6).Date;
             if (Link_SUN_1PM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
@@ -176,7 +176,7 @@ namespace VIP {
         {
             Timer_MouseDown.Stop();
             DateTime datetimee;
-            datetimee = Conversions.ToDate(MondaySelectedDate.AddDays(6).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            datetimee = MondaySelectedDate.AddDays(6).Date;
             if (Link_SUN_2PM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
@@ -310,7 +310,7 @@ namespace VIP {
         {
             Timer_MouseDown.Stop();
             DateTime datetimee;
-            datetimee = Conversions.ToDate(MondaySelectedDate.AddDays(6).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            datetimee = MondaySelectedDate.AddDays(6).Date;
             if (Link_SUN_3PM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
@@ -444,7 +444,7 @@ namespace VIP {
         {
             Timer_MouseDown.Stop();
             DateTime datetimee;
-            datetimee = Conversions.ToDate(MondaySelectedDate.AddDays(6).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            datetimee = MondaySelectedDate.AddDays(6).Date;
             if (Link_SUN_4PM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
@@ -578,7 +578,7 @@ namespace VIP {
         {
             Timer_MouseDown.Stop();
             DateTime datetimee;
-            datetimee = Conversions.ToDate(MondaySelectedDate.AddDays(6).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            datetimee = MondaySelectedDate.AddDays(6).Date;
 
             if (Link_SUN_5PM_4.Text.Contains("+"))
             {

@@ -10,7 +10,7 @@ namespace VIP
             Timer_MouseDown.Stop();
             var _With54 = MondaySelectedDate;
             DateTime Date;
-            Date = Conversions.ToDate(_With54.Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            Date = _With54.Date;
             if (Link_MON_2PM_4.Text.Contains("+"))
             {
                 VIP.My.MyProject.Forms.Form_AddAppointment = null;
@@ -147,7 +147,7 @@ namespace VIP
             Timer_MouseDown.Stop();
             var _With56 = MondaySelectedDate;
             DateTime Date;
-            Date = Conversions.ToDate(_With56.Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            Date = _With56.Date;
             if (Link_MON_3PM_4.Text.Contains("+"))
             {
                 VIP.My.MyProject.Forms.Form_AddAppointment = null;
@@ -284,7 +284,7 @@ namespace VIP
             Timer_MouseDown.Stop();
             var _With58 = MondaySelectedDate;
             DateTime Date;
-            Date = Conversions.ToDate(_With58.Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            Date = _With58.Date;
             if (Link_MON_4PM_4.Text.Contains("+"))
             {
                 VIP.My.MyProject.Forms.Form_AddAppointment = null;
@@ -421,7 +421,7 @@ namespace VIP
             Timer_MouseDown.Stop();
             var _With60 = MondaySelectedDate;
             DateTime Date;
-            Date = Conversions.ToDate(_With60.Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            Date = _With60.Date;
             if (Link_MON_5PM_4.Text.Contains("+"))
             {
                 VIP.My.MyProject.Forms.Form_AddAppointment = null;
@@ -558,7 +558,7 @@ namespace VIP
             Timer_MouseDown.Stop();
             var _With62 = MondaySelectedDate;
             DateTime Date;
-            Date = Conversions.ToDate(_With62.Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            Date = _With62.Date;
             if (Link_MON_6PM_4.Text.Contains("+"))
             {
                 VIP.My.MyProject.Forms.Form_AddAppointment = null;

@@ -43,7 +43,7 @@ public partial class Form_Scheduling : Form
 	private void Link_MON_7PM_4_MouseUp(object sender, MouseEventArgs e)
 	{
 		Timer_MouseDown.Stop();
-		DateTime selectedDate = Conversions.ToDate(MondaySelectedDate.Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+		DateTime selectedDate = MondaySelectedDate.Date;
 		if (Link_MON_7PM_4.Text.Contains("+"))
 		{
 			My.MyProject.Forms.Form_AddAppointment = null;
@@ -176,7 +176,7 @@ public partial class Form_Scheduling : Form
 	private void Link_TUE_7AM_4_MouseUp(object sender, MouseEventArgs e)
 	{
 		Timer_MouseDown.Stop();
-		DateTime selectedDate = Conversions.ToDate(MondaySelectedDate.AddDays(1.0).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+		DateTime selectedDate = MondaySelectedDate.AddDays(1.0).Date;
 		if (Link_TUE_7AM_4.Text.Contains("+"))
 		{
 			My.MyProject.Forms.Form_AddAppointment = null;
@@ -309,7 +309,7 @@ public partial class Form_Scheduling : Form
 	private void Link_TUE_8AM_4_MouseUp(object sender, MouseEventArgs e)
 	{
 		Timer_MouseDown.Stop();
-		DateTime selectedDate = Conversions.ToDate(MondaySelectedDate.AddDays(1.0).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+		DateTime selectedDate = MondaySelectedDate.AddDays(1.0).Date;
 		if (Link_TUE_8AM_4.Text.Contains("+"))
 		{
 			My.MyProject.Forms.Form_AddAppointment = null;
@@ -442,7 +442,7 @@ public partial class Form_Scheduling : Form
 	private void Link_TUE_9AM_4_MouseUp(object sender, MouseEventArgs e)
 	{
 		Timer_MouseDown.Stop();
-		DateTime selectedDate = Conversions.ToDate(MondaySelectedDate.AddDays(1.0).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+		DateTime selectedDate = MondaySelectedDate.AddDays(1.0).Date;
 		if (Link_TUE_9AM_4.Text.Contains("+"))
 		{
 			My.MyProject.Forms.Form_AddAppointment = null;
@@ -575,7 +575,7 @@ public partial class Form_Scheduling : Form
 	private void Link_TUE_10AM_4_MouseUp(object sender, MouseEventArgs e)
 	{
 		Timer_MouseDown.Stop();
-		DateTime selectedDate = Conversions.ToDate(MondaySelectedDate.AddDays(1.0).Date.ToString("d", DateTimeFormatInfo.InvariantInfo));
+		DateTime selectedDate = MondaySelectedDate.AddDays(1.0).Date;
 		if (Link_TUE_10AM_4.Text.Contains("+"))
 		{
 			My.MyProject.Forms.Form_AddAppointment = null;

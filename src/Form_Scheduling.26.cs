@@ -6,7 +6,7 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     {
         Timer_MouseDown.Stop();
         System.DateTime AppointmentDate;
-        AppointmentDate = Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(MondaySelectedDate.AddDays(4D).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+        AppointmentDate = MondaySelectedDate.AddDays(4D).Date;
         if (Link_FRI_7PM_4.Text.Contains("+"))
         {
             VIP.My.MyProject.Forms.Form_AddAppointment = null;
@@ -144,7 +144,7 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     {
         Timer_MouseDown.Stop();
         System.DateTime AppointmentDate;
-        AppointmentDate = Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(MondaySelectedDate.AddDays(5D).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+        AppointmentDate = MondaySelectedDate.AddDays(5D).Date;
         if (Link_SAT_7AM_4.Text.Contains("+"))
         {
             VIP.My.MyProject.Forms.Form_AddAppointment = null;
@@ -282,7 +282,7 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     {
         Timer_MouseDown.Stop();
         System.DateTime AppointmentDate;
-        AppointmentDate = Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(MondaySelectedDate.AddDays(5D).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+        AppointmentDate = MondaySelectedDate.AddDays(5D).Date;
         if (Link_SAT_8AM_4.Text.Contains("+"))
         {
             VIP.My.MyProject.Forms.Form_AddAppointment = null;
@@ -420,7 +420,7 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     {
         Timer_MouseDown.Stop();
         System.DateTime AppointmentDate;
-        AppointmentDate = Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(MondaySelectedDate.AddDays(5D).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+        AppointmentDate = MondaySelectedDate.AddDays(5D).Date;
         if (Link_SAT_9AM_4.Text.Contains("+"))
         {
             VIP.My.MyProject.Forms.Form_AddAppointment = null;
@@ -558,7 +558,7 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
     {
         Timer_MouseDown.Stop();
         System.DateTime AppointmentDate;
-        AppointmentDate = Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(MondaySelectedDate.AddDays(5D).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+        AppointmentDate = MondaySelectedDate.AddDays(5D).Date;
         if (Link_SAT_10AM_4.Text.Contains("+"))
         {
             VIP.My.MyProject.Forms.Form_AddAppointment = null;
