@@ -104,8 +104,8 @@ namespace VIP
         }
 
         /// <summary>
-        /// Releasing the last 11AM slot. Unlike the other slots, there is no press-length check
-        /// here, so any release opens a dialog.
+        /// Releasing the last 11AM slot. An empty slot opens a new booking; a filled one opens
+        /// after a short click only, as in the other slots.
         /// </summary>
         private void Link_TUE_11AM_4_MouseUp(object sender, MouseEventArgs e)
         {
@@ -128,7 +128,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.datee = dt.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Operators.CompareString(Link_TUE_11AM_4.Text, "+", false) != 0)
+            else if (milliseconds < 1000 & Operators.CompareString(Link_TUE_11AM_4.Text, "+", false) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 // Index 3 means ilist_TUE_11AM must hold four entries when this label shows a
@@ -263,7 +263,7 @@ namespace VIP
 
         /// <summary>
         /// Last 12PM slot. A "+" opens a new 12PM booking on the day after MondaySelectedDate.
-        /// Otherwise it opens index 3, with no press-length check.
+        /// Otherwise a short click opens index 3.
         /// </summary>
         private void Link_TUE_12PM_4_MouseUp(object sender, MouseEventArgs e)
         {
@@ -281,7 +281,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.datee = dt.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Operators.CompareString(Link_TUE_12PM_4.Text, "+", false) != 0)
+            else if (milliseconds < 1000 & Operators.CompareString(Link_TUE_12PM_4.Text, "+", false) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = (AppointmentsInfo)ilist_TUE_12PM[3];
@@ -422,7 +422,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.datee = dt.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Operators.CompareString(Link_TUE_1PM_4.Text, "+", false) != 0)
+            else if (milliseconds < 1000 & Operators.CompareString(Link_TUE_1PM_4.Text, "+", false) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = (AppointmentsInfo)ilist_TUE_1PM[3];
@@ -563,7 +563,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.datee = dt.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Operators.CompareString(Link_TUE_2PM_4.Text, "+", false) != 0)
+            else if (milliseconds < 1000 & Operators.CompareString(Link_TUE_2PM_4.Text, "+", false) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = (AppointmentsInfo)ilist_TUE_2PM[3];
@@ -704,7 +704,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.datee = dt.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Operators.CompareString(Link_TUE_3PM_4.Text, "+", false) != 0)
+            else if (milliseconds < 1000 & Operators.CompareString(Link_TUE_3PM_4.Text, "+", false) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = (AppointmentsInfo)ilist_TUE_3PM[3];

@@ -120,7 +120,7 @@ namespace VIP
                 form_AddAppointment.datee = dateTime.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Operators.CompareString(Link_TUE_4PM_4.Text, "+", TextCompare: false) != 0)
+            else if (milliseconds < 1000 && Operators.CompareString(Link_TUE_4PM_4.Text, "+", TextCompare: false) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_TUE_4PM[3];
@@ -251,7 +251,7 @@ namespace VIP
                 form_AddAppointment.datee = dateTime.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Operators.CompareString(Link_TUE_5PM_4.Text, "+", TextCompare: false) != 0)
+            else if (milliseconds < 1000 && Operators.CompareString(Link_TUE_5PM_4.Text, "+", TextCompare: false) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_TUE_5PM[3];
@@ -382,7 +382,7 @@ namespace VIP
                 form_AddAppointment.datee = dateTime.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Operators.CompareString(Link_TUE_6PM_4.Text, "+", TextCompare: false) != 0)
+            else if (milliseconds < 1000 && Operators.CompareString(Link_TUE_6PM_4.Text, "+", TextCompare: false) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_TUE_6PM[3];
@@ -513,7 +513,7 @@ namespace VIP
                 form_AddAppointment.datee = dateTime.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Operators.CompareString(Link_TUE_7PM_4.Text, "+", TextCompare: false) != 0)
+            else if (milliseconds < 1000 && Operators.CompareString(Link_TUE_7PM_4.Text, "+", TextCompare: false) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_TUE_7PM[3];

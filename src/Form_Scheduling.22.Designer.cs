@@ -76,7 +76,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.datee = dat.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Strings.StrComp(Link_SUN_6PM_4.Text, "+", 0) != 0)
+            else if (milliseconds < 1000 && Strings.StrComp(Link_SUN_6PM_4.Text, "+", 0) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_SUN_6PM[3];
@@ -202,7 +202,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.datee = dat.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Strings.StrComp(Link_SUN_7PM_4.Text, "+", 0) != 0)
+            else if (milliseconds < 1000 && Strings.StrComp(Link_SUN_7PM_4.Text, "+", 0) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_SUN_7PM[3];
@@ -328,7 +328,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.datee = dat.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Strings.StrComp(Link_MON_7AM_4.Text, "+", 0) != 0)
+            else if (milliseconds < 1000 && Strings.StrComp(Link_MON_7AM_4.Text, "+", 0) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_MON_7AM[3];
@@ -454,7 +454,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.datee = dat.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Strings.StrComp(Link_MON_8AM_4.Text, "+", 0) != 0)
+            else if (milliseconds < 1000 && Strings.StrComp(Link_MON_8AM_4.Text, "+", 0) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_MON_8AM[3];
@@ -580,7 +580,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.datee = dat.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Strings.StrComp(Link_MON_9AM_4.Text, "+", 0) != 0)
+            else if (milliseconds < 1000 && Strings.StrComp(Link_MON_9AM_4.Text, "+", 0) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_MON_9AM[3];

@@ -177,7 +177,7 @@ namespace VIP
                 VIP.My.MyProject.Forms.Form_AddAppointment.datee = MondayDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 VIP.My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Link_WED_1PM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_WED_1PM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_WED_1PM[3];
@@ -305,7 +305,7 @@ namespace VIP
                 VIP.My.MyProject.Forms.Form_AddAppointment.datee = MondayDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 VIP.My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Link_WED_2PM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_WED_2PM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_WED_2PM[3];
@@ -433,7 +433,7 @@ namespace VIP
                 VIP.My.MyProject.Forms.Form_AddAppointment.datee = MondayDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 VIP.My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Link_WED_3PM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_WED_3PM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_WED_3PM[3];
@@ -561,7 +561,7 @@ namespace VIP
                 VIP.My.MyProject.Forms.Form_AddAppointment.datee = MondayDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 VIP.My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Link_WED_4PM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_WED_4PM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_WED_4PM[3];

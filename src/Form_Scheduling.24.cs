@@ -179,8 +179,7 @@ namespace VIP
 
         /// <summary>
         /// The fourth label in each hour row has two roles. When it shows "+", it creates a new
-        /// appointment. Otherwise, it edits ilist_THU_9AM[3]. Neither branch checks milliseconds,
-        /// so a long press here opens the dialog as well.
+        /// appointment. Otherwise, a short click edits ilist_THU_9AM[3].
         /// </summary>
         private void Link_THU_9AM_4_MouseUp(object sender, MouseEventArgs e)
         {
@@ -203,7 +202,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.datee = _MondaySelectedDate.AddDays((double)x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Operators.CompareString(Link_THU_9AM_4.Text, "+", false) != 0)
+            else if (milliseconds < 1000 & Operators.CompareString(Link_THU_9AM_4.Text, "+", false) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 // Index 3 belongs to the fourth label, so ilist_THU_9AM must hold four entries
@@ -353,7 +352,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.datee = _MondaySelectedDate.AddDays((double)x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Operators.CompareString(Link_THU_10AM_4.Text, "+", false) != 0)
+            else if (milliseconds < 1000 & Operators.CompareString(Link_THU_10AM_4.Text, "+", false) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_THU_10AM[3];
@@ -498,7 +497,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.datee = _MondaySelectedDate.AddDays((double)x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Operators.CompareString(Link_THU_11AM_4.Text, "+", false) != 0)
+            else if (milliseconds < 1000 & Operators.CompareString(Link_THU_11AM_4.Text, "+", false) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_THU_11AM[3];
@@ -644,7 +643,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.datee = _MondaySelectedDate.AddDays((double)x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Operators.CompareString(Link_THU_12PM_4.Text, "+", false) != 0)
+            else if (milliseconds < 1000 & Operators.CompareString(Link_THU_12PM_4.Text, "+", false) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_THU_12PM[3];

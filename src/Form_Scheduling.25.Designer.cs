@@ -21,7 +21,7 @@ namespace VIP
 				My.MyProject.Forms.Form_AddAppointment.datee = SelectedDateParse.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 				My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 			}
-			else if (Link_THU_1PM_4.Text != "+")
+			else if (milliseconds < 1000 && Link_THU_1PM_4.Text != "+")
 			{
 				Selected_Appointment = new AppointmentsInfo();
 				Selected_Appointment = ilist_THU_1PM[3];
@@ -162,7 +162,7 @@ namespace VIP
 				My.MyProject.Forms.Form_AddAppointment.datee = SelectedDateParse.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 				My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 			}
-			else if (Link_THU_2PM_4.Text != "+")
+			else if (milliseconds < 1000 && Link_THU_2PM_4.Text != "+")
 			{
 				Selected_Appointment = new AppointmentsInfo();
 				Selected_Appointment = ilist_THU_2PM[3];
@@ -303,7 +303,7 @@ namespace VIP
 				My.MyProject.Forms.Form_AddAppointment.datee = SelectedDateParse.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 				My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 			}
-			else if (Link_THU_3PM_4.Text != "+")
+			else if (milliseconds < 1000 && Link_THU_3PM_4.Text != "+")
 			{
 				Selected_Appointment = new AppointmentsInfo();
 				Selected_Appointment = ilist_THU_3PM[3];
@@ -444,7 +444,7 @@ namespace VIP
 				My.MyProject.Forms.Form_AddAppointment.datee = SelectedDateParse.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 				My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 			}
-			else if (Link_THU_4PM_4.Text != "+")
+			else if (milliseconds < 1000 && Link_THU_4PM_4.Text != "+")
 			{
 				Selected_Appointment = new AppointmentsInfo();
 				Selected_Appointment = ilist_THU_4PM[3];
@@ -585,7 +585,7 @@ namespace VIP
 				My.MyProject.Forms.Form_AddAppointment.datee = SelectedDateParse.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 				My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 			}
-			else if (Link_THU_5PM_4.Text != "+")
+			else if (milliseconds < 1000 && Link_THU_5PM_4.Text != "+")
 			{
 				Selected_Appointment = new AppointmentsInfo();
 				Selected_Appointment = ilist_THU_5PM[3];

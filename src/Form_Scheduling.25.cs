@@ -313,7 +313,7 @@ namespace VIP
                 VIP.My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 
             }
-            else if (Operators.CompareString(Link_FRI_11AM_4.Text, "+", TextCompare: false) != 0)
+            else if (milliseconds < 1000 && Operators.CompareString(Link_FRI_11AM_4.Text, "+", TextCompare: false) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 // Slot 4 maps to index 3, so at least four entries are needed.
@@ -469,7 +469,7 @@ namespace VIP
                 VIP.My.MyProject.Forms.Form_AddAppointment.ShowDialog();
                 
             }
-            else if (Operators.CompareString(Link_FRI_12PM_4.Text, "+", TextCompare: false) != 0)
+            else if (milliseconds < 1000 && Operators.CompareString(Link_FRI_12PM_4.Text, "+", TextCompare: false) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 // Slot 4 maps to index 3.
@@ -624,7 +624,7 @@ namespace VIP
                 VIP.My.MyProject.Forms.Form_AddAppointment.ShowDialog();
                 
             }
-            else if (Operators.CompareString(Link_FRI_1PM_4.Text, "+", TextCompare: false) != 0)
+            else if (milliseconds < 1000 && Operators.CompareString(Link_FRI_1PM_4.Text, "+", TextCompare: false) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 // Slot 4 maps to index 3.
@@ -780,7 +780,7 @@ namespace VIP
                 VIP.My.MyProject.Forms.Form_AddAppointment.ShowDialog();
                 
             }
-            else if (Operators.CompareString(Link_FRI_2PM_4.Text, "+", TextCompare: false) != 0)
+            else if (milliseconds < 1000 && Operators.CompareString(Link_FRI_2PM_4.Text, "+", TextCompare: false) != 0)
             {
                 Selected_Appointment = new AppointmentsInfo();
                 // Slot 4 maps to index 3.

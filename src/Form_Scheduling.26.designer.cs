@@ -63,7 +63,7 @@ namespace VIP
                 MyProject.Forms.Form_AddAppointment.datee = var_date.AddDays(x).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo);
                 MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (!Operators.CompareString(Link_THU_6PM_4.Text, "+", false).Equals(0))
+            else if (milliseconds < 1000 & !Operators.CompareString(Link_THU_6PM_4.Text, "+", false).Equals(0))
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = (AppointmentsInfo)ilist_THU_6PM[3];
@@ -197,7 +197,7 @@ namespace VIP
                 MyProject.Forms.Form_AddAppointment.datee = var_date.AddDays(x).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo);
                 MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (!Operators.CompareString(Link_THU_7PM_4.Text, "+", false).Equals(0))
+            else if (milliseconds < 1000 & !Operators.CompareString(Link_THU_7PM_4.Text, "+", false).Equals(0))
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = (AppointmentsInfo)ilist_THU_7PM[3];
@@ -331,7 +331,7 @@ namespace VIP
                 MyProject.Forms.Form_AddAppointment.datee = var_date.AddDays(x).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo);
                 MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (!Operators.CompareString(Link_FRI_7AM_4.Text, "+", false).Equals(0))
+            else if (milliseconds < 1000 & !Operators.CompareString(Link_FRI_7AM_4.Text, "+", false).Equals(0))
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = (AppointmentsInfo)ilist_FRI_7AM[3];
@@ -465,7 +465,7 @@ namespace VIP
                 MyProject.Forms.Form_AddAppointment.datee = var_date.AddDays(x).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo);
                 MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (!Operators.CompareString(Link_FRI_8AM_4.Text, "+", false).Equals(0))
+            else if (milliseconds < 1000 & !Operators.CompareString(Link_FRI_8AM_4.Text, "+", false).Equals(0))
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = (AppointmentsInfo)ilist_FRI_8AM[3];
@@ -599,7 +599,7 @@ namespace VIP
                 MyProject.Forms.Form_AddAppointment.datee = var_date.AddDays(x).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo);
                 MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (!Operators.CompareString(Link_FRI_9AM_4.Text, "+", false).Equals(0))
+            else if (milliseconds < 1000 & !Operators.CompareString(Link_FRI_9AM_4.Text, "+", false).Equals(0))
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = (AppointmentsInfo)ilist_FRI_9AM[3];

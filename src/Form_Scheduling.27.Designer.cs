@@ -115,7 +115,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.datee = dateTime.AddDays(this.x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Operators.CompareString(this.Link_FRI_3PM_4.Text, "+", false) != 0)
+            else if ((this.milliseconds < 1000) && Operators.CompareString(this.Link_FRI_3PM_4.Text, "+", false) != 0)
             {
                 this.Selected_Appointment = new AppointmentsInfo();
                 this.Selected_Appointment = this.ilist_FRI_3PM[3];
@@ -252,7 +252,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.datee = dateTime.AddDays(this.x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Operators.CompareString(this.Link_FRI_4PM_4.Text, "+", false) != 0)
+            else if ((this.milliseconds < 1000) && Operators.CompareString(this.Link_FRI_4PM_4.Text, "+", false) != 0)
             {
                 this.Selected_Appointment = new AppointmentsInfo();
                 this.Selected_Appointment = this.ilist_FRI_4PM[3];
@@ -389,7 +389,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.datee = dateTime.AddDays(this.x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Operators.CompareString(this.Link_FRI_5PM_4.Text, "+", false) != 0)
+            else if ((this.milliseconds < 1000) && Operators.CompareString(this.Link_FRI_5PM_4.Text, "+", false) != 0)
             {
                 this.Selected_Appointment = new AppointmentsInfo();
                 this.Selected_Appointment = this.ilist_FRI_5PM[3];
@@ -526,7 +526,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.datee = dateTime.AddDays(this.x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Operators.CompareString(this.Link_FRI_6PM_4.Text, "+", false) != 0)
+            else if ((this.milliseconds < 1000) && Operators.CompareString(this.Link_FRI_6PM_4.Text, "+", false) != 0)
             {
                 this.Selected_Appointment = new AppointmentsInfo();
                 this.Selected_Appointment = this.ilist_FRI_6PM[3];
