@@ -51,7 +51,7 @@ namespace VIP {
                 My.MyProject.Forms.Form_AddAppointment.datee = (datetimee.AddDays(x)).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Link_SUN_1PM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_SUN_1PM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_SUN_1PM[3];
@@ -185,7 +185,7 @@ namespace VIP {
                 My.MyProject.Forms.Form_AddAppointment.datee = (datetimee.AddDays(x)).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Link_SUN_2PM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_SUN_2PM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_SUN_2PM[3];
@@ -319,7 +319,7 @@ namespace VIP {
                 My.MyProject.Forms.Form_AddAppointment.datee = (datetimee.AddDays(x)).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Link_SUN_3PM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_SUN_3PM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_SUN_3PM[3];
@@ -453,7 +453,7 @@ namespace VIP {
                 My.MyProject.Forms.Form_AddAppointment.datee = (datetimee.AddDays(x)).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Link_SUN_4PM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_SUN_4PM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_SUN_4PM[3];
@@ -588,7 +588,7 @@ namespace VIP {
                 My.MyProject.Forms.Form_AddAppointment.datee = (datetimee.AddDays(x)).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
-            else if (Link_SUN_5PM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_SUN_5PM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_SUN_5PM[3];

@@ -21,7 +21,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
 
-            else if (Link_MON_2PM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_MON_2PM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_MON_2PM[3];
@@ -158,7 +158,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
 
-            else if (Link_MON_3PM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_MON_3PM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_MON_3PM[3];
@@ -295,7 +295,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
 
-            else if (Link_MON_4PM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_MON_4PM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_MON_4PM[3];
@@ -432,7 +432,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
 
-            else if (Link_MON_5PM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_MON_5PM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_MON_5PM[3];
@@ -569,7 +569,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
 
-            else if (Link_MON_6PM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_MON_6PM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_MON_6PM[3];

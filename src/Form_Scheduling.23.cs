@@ -89,7 +89,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 
             }
-            else if (Link_WED_5PM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_WED_5PM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_WED_5PM[3];
@@ -227,7 +227,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 
             }
-            else if (Link_WED_6PM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_WED_6PM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_WED_6PM[3];
@@ -365,7 +365,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 
             }
-            else if (Link_WED_7PM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_WED_7PM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_WED_7PM[3];
@@ -504,7 +504,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 
             }
-            else if (Link_THU_7AM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_THU_7AM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_THU_7AM[3];
@@ -643,7 +643,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 
             }
-            else if (Link_THU_8AM_4.Text != "+")
+            else if (milliseconds < 1000 && Link_THU_8AM_4.Text != "+")
             {
                 Selected_Appointment = new AppointmentsInfo();
                 Selected_Appointment = ilist_THU_8AM[3];

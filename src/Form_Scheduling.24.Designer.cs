@@ -52,7 +52,7 @@ public partial class Form_Scheduling : Form
 			My.MyProject.Forms.Form_AddAppointment.datee = selectedDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 			My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 		}
-		else if (Operators.CompareString(Link_MON_7PM_4.Text, "+", false) != 0)
+		else if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_MON_7PM_4.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_MON_7PM[3];
@@ -185,7 +185,7 @@ public partial class Form_Scheduling : Form
 			My.MyProject.Forms.Form_AddAppointment.datee = selectedDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 			My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 		}
-		else if (Operators.CompareString(Link_TUE_7AM_4.Text, "+", false) != 0)
+		else if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_TUE_7AM_4.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_TUE_7AM[3];
@@ -318,7 +318,7 @@ public partial class Form_Scheduling : Form
 			My.MyProject.Forms.Form_AddAppointment.datee = selectedDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 			My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 		}
-		else if (Operators.CompareString(Link_TUE_8AM_4.Text, "+", false) != 0)
+		else if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_TUE_8AM_4.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_TUE_8AM[3];
@@ -451,7 +451,7 @@ public partial class Form_Scheduling : Form
 			My.MyProject.Forms.Form_AddAppointment.datee = selectedDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 			My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 		}
-		else if (Operators.CompareString(Link_TUE_9AM_4.Text, "+", false) != 0)
+		else if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_TUE_9AM_4.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_TUE_9AM[3];
@@ -584,7 +584,7 @@ public partial class Form_Scheduling : Form
 			My.MyProject.Forms.Form_AddAppointment.datee = selectedDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 			My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 		}
-		else if (Operators.CompareString(Link_TUE_10AM_4.Text, "+", false) != 0)
+		else if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_TUE_10AM_4.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_TUE_10AM[3];

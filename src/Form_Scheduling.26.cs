@@ -15,7 +15,7 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
             VIP.My.MyProject.Forms.Form_AddAppointment.datee = AppointmentDate.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
             VIP.My.MyProject.Forms.Form_AddAppointment.ShowDialog();
         }
-        else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Link_FRI_7PM_4.Text, "+", false) != 0)
+        else if (milliseconds < 1000 & Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Link_FRI_7PM_4.Text, "+", false) != 0)
         {
             Selected_Appointment = new AppointmentsInfo();
             Selected_Appointment = ilist_FRI_7PM[3];
@@ -153,7 +153,7 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
             VIP.My.MyProject.Forms.Form_AddAppointment.datee = AppointmentDate.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
             VIP.My.MyProject.Forms.Form_AddAppointment.ShowDialog();
         }
-        else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Link_SAT_7AM_4.Text, "+", false) != 0)
+        else if (milliseconds < 1000 & Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Link_SAT_7AM_4.Text, "+", false) != 0)
         {
             Selected_Appointment = new AppointmentsInfo();
             Selected_Appointment = ilist_SAT_7AM[3];
@@ -291,7 +291,7 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
             VIP.My.MyProject.Forms.Form_AddAppointment.datee = AppointmentDate.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
             VIP.My.MyProject.Forms.Form_AddAppointment.ShowDialog();
         }
-        else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Link_SAT_8AM_4.Text, "+", false) != 0)
+        else if (milliseconds < 1000 & Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Link_SAT_8AM_4.Text, "+", false) != 0)
         {
             Selected_Appointment = new AppointmentsInfo();
             Selected_Appointment = ilist_SAT_8AM[3];
@@ -429,7 +429,7 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
             VIP.My.MyProject.Forms.Form_AddAppointment.datee = AppointmentDate.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
             VIP.My.MyProject.Forms.Form_AddAppointment.ShowDialog();
         }
-        else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Link_SAT_9AM_4.Text, "+", false) != 0)
+        else if (milliseconds < 1000 & Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Link_SAT_9AM_4.Text, "+", false) != 0)
         {
             Selected_Appointment = new AppointmentsInfo();
             Selected_Appointment = ilist_SAT_9AM[3];
@@ -567,7 +567,7 @@ public partial class Form_Scheduling : System.Windows.Forms.Form
             VIP.My.MyProject.Forms.Form_AddAppointment.datee = AppointmentDate.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
             VIP.My.MyProject.Forms.Form_AddAppointment.ShowDialog();
         }
-        else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Link_SAT_10AM_4.Text, "+", false) != 0)
+        else if (milliseconds < 1000 & Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Link_SAT_10AM_4.Text, "+", false) != 0)
         {
             Selected_Appointment = new AppointmentsInfo();
             Selected_Appointment = ilist_SAT_10AM[3];

@@ -51,7 +51,7 @@ namespace VIP
 				MyProject.Forms.Form_AddAppointment.datee = date2.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 				MyProject.Forms.Form_AddAppointment.ShowDialog();
 			}
-			else if (Operators.CompareString(Link_SAT_11AM_4.Text, "+", false) != 0)
+			else if (milliseconds < 1000 && Operators.CompareString(Link_SAT_11AM_4.Text, "+", false) != 0)
 			{
 				Selected_Appointment = ilist_SAT_11AM[3];
 				Selected_Appointment.LinkLabelName = "Link_SAT_11AM_4";
@@ -173,7 +173,7 @@ namespace VIP
 				MyProject.Forms.Form_AddAppointment.datee = date3.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 				MyProject.Forms.Form_AddAppointment.ShowDialog();
 			}
-			else if (Operators.CompareString(Link_SAT_12PM_4.Text, "+", false) != 0)
+			else if (milliseconds < 1000 && Operators.CompareString(Link_SAT_12PM_4.Text, "+", false) != 0)
 			{
 				Selected_Appointment = ilist_SAT_12PM[3];
 				Selected_Appointment.LinkLabelName = "Link_SAT_12PM_4";
@@ -294,7 +294,7 @@ namespace VIP
 				MyProject.Forms.Form_AddAppointment.datee = date3.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 				MyProject.Forms.Form_AddAppointment.ShowDialog();
 			}
-			else if (Operators.CompareString(Link_SAT_1PM_4.Text, "+", false) != 0)
+			else if (milliseconds < 1000 && Operators.CompareString(Link_SAT_1PM_4.Text, "+", false) != 0)
 			{
 				Selected_Appointment = ilist_SAT_1PM[3];
 				Selected_Appointment.LinkLabelName = "Link_SAT_1PM_4";
@@ -416,7 +416,7 @@ namespace VIP
 				MyProject.Forms.Form_AddAppointment.datee = date3.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 				MyProject.Forms.Form_AddAppointment.ShowDialog();
 			}
-			else if (Operators.CompareString(Link_SAT_2PM_4.Text, "+", false) != 0)
+			else if (milliseconds < 1000 && Operators.CompareString(Link_SAT_2PM_4.Text, "+", false) != 0)
 			{
 				Selected_Appointment = ilist_SAT_2PM[3];
 				Selected_Appointment.LinkLabelName = "Link_SAT_2PM_4";
@@ -537,7 +537,7 @@ namespace VIP
 				MyProject.Forms.Form_AddAppointment.datee = date3.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 				MyProject.Forms.Form_AddAppointment.ShowDialog();
 			}
-			else if (Operators.CompareString(Link_SAT_3PM_4.Text, "+", false) != 0)
+			else if (milliseconds < 1000 && Operators.CompareString(Link_SAT_3PM_4.Text, "+", false) != 0)
 			{
 				Selected_Appointment = ilist_SAT_3PM[3];
 				Selected_Appointment.LinkLabelName = "Link_SAT_3PM_4";
