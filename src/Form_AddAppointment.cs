@@ -406,7 +406,7 @@ namespace VIP
             {
                 // This uses the date and time-in of Selected_Appointment, not the values currently
                 // in the pickers.
-                Prepare_Reminders(Convert.ToDateTime(Selected_Appointment.APP_Date), Selected_Appointment.Time_In);
+                Prepare_Reminders(Convert.ToDateTime(Selected_Appointment.APP_Date, CultureInfo.InvariantCulture), Selected_Appointment.Time_In);
                 return;
             }
 
@@ -658,10 +658,9 @@ namespace VIP
 
             // IF NEW APPOINTMENT (Visible reads false for every control until the form shows, so an
             // appointment opened for update, whose datee stays "none", is told apart by its date)
-            if (Button_Update.Visible == false && Information.IsDate(datee))
+            if (Button_Update.Visible == false && DateTime.TryParse(datee, CultureInfo.InvariantCulture, DateTimeStyles.None, out _))
             {
-                // The date is parsed with the invariant culture here, but Label_Date below is
-                // built with Convert.ToDateTime, which uses the current culture.
+                // The date is parsed with the invariant culture, here and for Label_Date below.
                 DateTime mDatee = DateTime.Parse(datee, CultureInfo.InvariantCulture);
                 DateTimePicker_StartDate.Value = mDatee;
                 // The hour 12 is always treated as PM. For example, "12PM" gives 12:00 PM, 12:15
@@ -735,7 +734,7 @@ namespace VIP
                 {
                     // If the date cannot be parsed, the exception is swallowed and Label_Date
                     // keeps its designer text.
-                    var dt = Convert.ToDateTime(datee);
+                    var dt = Convert.ToDateTime(datee, CultureInfo.InvariantCulture);
                     Label_Date.Text = "ON: " + dt.ToString("dddd") + " " + DateAndTime.MonthName(dt.Month) + " " + Conversions.ToString(dt.Day) + ", " + Conversions.ToString(dt.Year);
                 }
                 catch (Exception ex)
