@@ -58,6 +58,32 @@ namespace VIP.Tests
         }
 
         [Fact]
+        public void GridSlot_UnderADayFirstCulture_OpensTheBookingOnTheSlotsDay()
+        {
+            Local.UseCalendarTables();
+            Local.SignIn();
+            var grid = new Form_Scheduling();
+            grid.Prepair_Calender_Remotely(new DateTime(2030, 1, 15));
+            DateTime day = default;
+            string time = null;
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
+            try
+            {
+                // As a user clicks the Tuesday's empty fourth 11AM slot.
+                using (new Local.OnShown<Form_AddAppointment>(f => { day = f.DateTimePicker_StartDate.Value.Date; time = f.ComboBox_TimeStart.Text; f.Close(); }))
+                    typeof(Control).GetMethod("OnMouseUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid.Link_TUE_11AM_4, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            My.MyProject.Forms.Form_AddAppointment = null;
+            Assert.Equal(new DateTime(2030, 1, 15), day);
+            Assert.Equal("11:00 AM", time);
+        }
+
+        [Fact]
         public void WebCalendar_ASlotOfItsPage_AddsTheAppointment_ToTheGoogleCalendar()
         {
             Local.UseCalendarTables();
