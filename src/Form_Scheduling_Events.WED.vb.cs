@@ -163,7 +163,7 @@ namespace VIP
     private void Link_WED_8AM_4_MouseUp(object sender, MouseEventArgs e)
 {
         Timer_MouseDown.Stop();
-        DateTime a = Conversions.ToDate(MondaySelectedDate.AddDays(2).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+        DateTime a = MondaySelectedDate.AddDays(2).Date;
         if ((Link_WED_8AM_4.Text.Contains("+")))
         {
             My.MyProject.Forms.Form_AddAppointment = null;
@@ -317,7 +317,7 @@ namespace VIP
     private void Link_WED_9AM_4_MouseUp(object sender, MouseEventArgs e)
 {
         Timer_MouseDown.Stop();
-        DateTime a = Conversions.ToDate(MondaySelectedDate.AddDays(2).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+        DateTime a = MondaySelectedDate.AddDays(2).Date;
         if ((Link_WED_9AM_4.Text.Contains("+")))
         {
             My.MyProject.Forms.Form_AddAppointment = null;
@@ -471,7 +471,7 @@ namespace VIP
     private void Link_WED_10AM_4_MouseUp(object sender, MouseEventArgs e)
 {
         Timer_MouseDown.Stop();
-        DateTime a = Conversions.ToDate(MondaySelectedDate.AddDays(2).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+        DateTime a = MondaySelectedDate.AddDays(2).Date;
         if ((Link_WED_10AM_4.Text.Contains("+")))
         {
             My.MyProject.Forms.Form_AddAppointment = null;
@@ -625,7 +625,7 @@ namespace VIP
     private void Link_WED_11AM_4_MouseUp(object sender, MouseEventArgs e)
 {
         Timer_MouseDown.Stop();
-        DateTime a = Conversions.ToDate(MondaySelectedDate.AddDays(2).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+        DateTime a = MondaySelectedDate.AddDays(2).Date;
         if ((Link_WED_11AM_4.Text.Contains("+")))
         {
             My.MyProject.Forms.Form_AddAppointment = null;
