@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using VIP;
 using Xunit;
@@ -114,6 +116,34 @@ namespace VIP.Tests
             var kept = Newtonsoft.Json.Linq.JArray.Parse(File.ReadAllText(calendar)).Single(e => (string)e["Summary"] == title);
             DateTime monday = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
             Assert.Equal(monday.AddHours(9), (DateTime)kept["Start"]["DateTime"]);
+        }
+
+        [Fact]
+        public void Grid_UnderADayFirstCulture_FilesTheWeek_AndASlotOpensOnItsDay()
+        {
+            Local.UseCalendarTables();
+            Local.SignIn();
+            string title = "Day first " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Local.Scalar("INSERT INTO appointments_web (Type, Title, Start, Ends, Is_AllDay, CustomerID, VehicleID, CustomerName, CellPhone, Vehicle, Memo, Is_Confirmed, Tech_Assigned) VALUES ('APPT', @t, '2031-07-15 10:00:00', '2031-07-15 11:00:00', '0', '0', '0', 'none', 'none', 'none', 'none', '0', 'none')", "@t", title);
+            var grid = My.MyProject.Forms.Form_Scheduling;
+            var culture = Thread.CurrentThread.CurrentCulture;
+            CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+            DateTime? opened = null;
+            try
+            {
+                grid.UpdateCalender_From(new DateTime(2031, 7, 14));
+                Local.WaitFor(() => !grid.BackgroundWorker_ReadData.IsBusy);
+                Assert.Equal("10:00 AM", grid.ilist_TUE_10AM.Single(a => a.Title == title).Time_In);
+                // As a user clicks the free fourth entry of Wednesday 10 AM.
+                using (new Local.OnShown<Form_AddAppointment>(f => { opened = f.DateTimePicker_StartDate.Value.Date; f.Close(); }))
+                    typeof(Control).GetMethod("OnMouseUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid.Link_WED_10AM_4, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+            }
+            finally
+            {
+                CultureInfo.DefaultThreadCurrentCulture = null;
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal(new DateTime(2031, 7, 16), opened);
         }
     }
 }
