@@ -145,5 +145,21 @@ namespace VIP.Tests
             }
             Assert.Equal(new DateTime(2031, 7, 16), opened);
         }
+
+        [Fact]
+        public void Grid_TwoDropsInARow_BothMovesAreSaved()
+        {
+            Local.UseCalendarTables();
+            Local.SignIn();
+            var grid = My.MyProject.Forms.Form_Scheduling;
+            var ids = new int[2];
+            for (int i = 0; i < 2; i++)
+                ids[i] = Convert.ToInt32(Local.Scalar("INSERT INTO appointments_web (Type, Title, Start, Ends, Is_AllDay, CustomerID, VehicleID, CustomerName, CellPhone, Vehicle, Memo, Is_Confirmed, Tech_Assigned) VALUES ('APPT', 'Moved', '2031-08-04 08:00:00', '2031-08-04 09:00:00', '0', '0', '0', 'none', 'none', 'none', 'none', '0', 'none'); SELECT LAST_INSERT_ID()"));
+            // As two drops save their new times, the second while the first save still runs.
+            grid.Update_Start_End_DragDrop(ids[0], "2031-08-05 10:00:00", "2031-08-05 11:00:00");
+            grid.Update_Start_End_DragDrop(ids[1], "2031-08-06 14:00:00", "2031-08-06 15:00:00");
+            Local.WaitFor(() => (string)Local.Scalar("SELECT Start FROM appointments_web WHERE APP_ID=@i", "@i", ids[1]) == "2031-08-06 14:00:00");
+            Assert.Equal("2031-08-05 10:00:00", Local.Scalar("SELECT Start FROM appointments_web WHERE APP_ID=@i", "@i", ids[0]));
+        }
     }
 }
