@@ -86,6 +86,7 @@ namespace VIP
             string cert_1 = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert1(ShopSetup.State), ShopSetup.Cert1));
             string cert_2 = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert2(ShopSetup.State), ShopSetup.Cert2));
             var font_1 = new global::System.Drawing.Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point);
+            font_1.Dispose();
             if (Operators.CompareString(ShopSetup.FontName, "Copperplate Gothic", false) == 0)
             {
                 font_1 = new global::System.Drawing.Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point);
@@ -250,6 +251,12 @@ namespace VIP
             e.Graphics.DrawLine(pen_b_color, 300, 795, 900, 795);
             e.Graphics.DrawString("VIP", font_56, global::System.Drawing.Brushes.Black, 500f, 797f);
             e.Graphics.DrawString("Page: " + Conversions.ToString(NumberOfPages) + "  |  " + "Printed On: " + Conversions.ToString((DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"))), font_3, global::System.Drawing.Brushes.Black, 530f, 800f);
+            font_1.Dispose(); font_6.Dispose();
+            font_2.Dispose(); font_3.Dispose(); font_5.Dispose(); font_55.Dispose(); font_56.Dispose(); font_7.Dispose(); font_8.Dispose(); font_9.Dispose(); font_10.Dispose();
+            font_11_1.Dispose(); font_23.Dispose(); font_25.Dispose(); std_cource.Dispose();
+            font_3_X.Dispose(); font_4_X.Dispose(); font_5_X.Dispose(); font_6_X.Dispose(); font_7_X.Dispose(); font_8_X.Dispose(); font_9_X.Dispose(); font_10_X.Dispose();
+            pen_1.Dispose(); pen_2.Dispose(); pen_3.Dispose(); pen_none.Dispose(); pen_b_color.Dispose(); myBrush.Dispose();
+            sf.Dispose(); sf2.Dispose(); sf3.Dispose(); sf_year.Dispose(); sf_left.Dispose(); sf_center.Dispose(); sf_center_1.Dispose(); sf_center_2.Dispose(); sf_full.Dispose(); sf_center_3.Dispose();
         }
 
         private bool CheckPrinter(string printerName)
