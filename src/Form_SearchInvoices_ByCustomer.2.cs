@@ -88,8 +88,8 @@ namespace VIP
                 // The header font size scales 10 points by the numeric value of AdjustFont;
                 // Conversion.Val returns 0 for non-numeric text, which gives a size of 0.
                 Font font = new Font("Microsoft Sans Serif", (float)(10d * Conversion.Val(AdjustFont)));
-                // The second Font reuses the scaled size in bold; only this second instance is
-                // disposed by the using block below.
+                // The second Font reuses the scaled size in bold; the first instance is disposed
+                // once its size is read, and the second by the using block below.
                 using (var fontBase = font)
                     font = new Font("Microsoft Sans Serif", fontBase.SizeInPoints, FontStyle.Bold);
                 sf.LineAlignment = StringAlignment.Center;
@@ -347,11 +347,11 @@ namespace VIP
 
 
             // Directly search for the customer by CustomerID
+            if (ListView_PartsLaborList.FocusedItem == null) return;
 
             {
                 var withBlock3 = ListCustomers_AutoComplete;
-                // This lookup runs even when the list is empty or nothing is focused, in which
-                // case reading FocusedItem.Index throws.
+                // This lookup runs only when an item is focused, as checked just above.
                 for (int i = 0, loopTo2 = checked(withBlock3.Count - 1); i <= loopTo2; i = checked(i + 1))
                 {
                     // IDs are compared as text, with null treated as an empty string on both
@@ -470,6 +470,7 @@ namespace VIP
                 Font f6b = new Font("Calibri", 11f, FontStyle.Regular, GraphicsUnit.Point);
                 // The loop starts at count, so each new page carries on from the first row not yet
                 // handled.
+                using (f6b)
                 for (int i = count, loopTo = checked(ListView_PartsLaborList.Items.Count - 1); i <= loopTo; i = checked(i + 1))
                 {
                     // A new label row is counted only when the previous row began with a printed
