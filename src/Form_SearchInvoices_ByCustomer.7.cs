@@ -22,10 +22,9 @@ namespace VIP
         {
             ListView_PartsLaborList.Items.Clear();
             Vehicle = new Class_Vehicles();
-            // Uses the untrimmed length, while the plate branch uses the trimmed length. Trimmed
-            // input of 3 to 16 characters is searched as a plate, and anything else gets the
-            // crimson message.
-            if (TextBox_Search_WF_Items.Text.Length == 17)
+            // Both branches use the trimmed length. Trimmed input of 3 to 16 characters is
+            // searched as a plate, and anything else gets the crimson message.
+            if (TextBox_Search_WF_Items.Text.Trim().Length == 17)
             {
                 Vehicle.VIN = TextBox_Search_WF_Items.Text.Trim();
                 Label_Notification.ForeColor = Color.Orange;
@@ -142,10 +141,9 @@ namespace VIP
                             checked { ++index4; }
                             checked { ++z; }
                         }
-                        // The result is the number of vehicle rows whose CustomerID was looked up,
-                        // not the number of customers added. RunWorkerCompleted only checks that
-                        // it is above zero.
-                        e.Result = index4;
+                        // The result is the number of customers added, or "No Match Found" when
+                        // none were. RunWorkerCompleted only checks that it is above zero.
+                        e.Result = ListCustomers_AutoComplete.Count > 0 ? (object)ListCustomers_AutoComplete.Count : "No Match Found";
                     }
                     else
                         e.Result = "No Match Found";
