@@ -252,8 +252,8 @@ namespace VIP
         private bool SearchBy_Vehicle_Pending;
 
         /// <summary>
-        /// Input is routed by length. An untrimmed length of exactly 17 is a VIN search. A trimmed
-        /// length of 3 to 16 is a plate search. Anything else only shows an error. For example, "
+        /// Input is routed by its trimmed length. Exactly 17 is a VIN search. 3 to 16 is a plate
+        /// search. Anything else only shows an error. For example, "
         /// abc123 " becomes plate "ABC123".
         /// </summary>
         public void Prepare_SearchBy_VIN_Plate()
@@ -262,7 +262,7 @@ namespace VIP
 
             Vehicle = new Class_Vehicles();
 
-            if (TextBox_Search.Text.Length == 17)
+            if (TextBox_Search.Text.Trim().Length == 17)
             {
                 Vehicle.VIN = TextBox_Search.Text.Trim();
 
@@ -440,12 +440,11 @@ namespace VIP
                             z = checked(z + 1);
                         }
 
-                        // The result is the number of vehicle rows matched, not the number of
-                        // customers added. It can be positive while ListCustomers_AutoComplete
-                        // stays empty. Error texts and "No Match Found" pass through
+                        // The result is the number of customers added, or "No Match Found" when
+                        // none were. Error texts and "No Match Found" pass through
                         // Conversion.Val as 0 in RunWorkerCompleted, which routes them to the
                         // error branch.
-                        e.Result = index;
+                        e.Result = ListCustomers_AutoComplete.Count > 0 ? (object)ListCustomers_AutoComplete.Count : "No Match Found";
                     }
                     else
                     {
