@@ -344,6 +344,28 @@ namespace VIP.Tests
             }
         }
 
+        // The advertisement: Redo after Clear gives the body back, and a batch whose send fails (no
+        // sign-in client file beside the test runner) is reported as the error, not as sent.
+        [Fact]
+        public void Advertisement_RedoAfterClear_AndAFailedSendIsNotReportedSent()
+        {
+            Local.SignIn();
+            My.MyProject.Forms.Form_SendEmailConfirmAppointment = null;
+            var f = My.MyProject.Forms.Form_SendEmailConfirmAppointment;
+            f.SendAd = true;
+            f.Show();
+            Local.WaitFor(() => !f.BackgroundWorker_FillEmail.IsBusy && !f.BackgroundWorker_PrepairEmails.IsBusy);
+            f.RichTextBox_EmailBody.Text = "Half price wipers";
+            for (int click = 0; click < 2; click++)
+                typeof(System.Windows.Forms.LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f.LinkLabel_Clear, new object[] { new System.Windows.Forms.LinkLabelLinkClickedEventArgs(f.LinkLabel_Clear.Links[0]) });
+            Assert.Equal("Half price wipers", f.RichTextBox_EmailBody.Text);
+
+            f.Button_SendEmail.PerformClick();
+            Local.WaitFor(() => f.Button_SendEmail.Text != "Sending ...");
+            Assert.Equal("Send Email", f.Button_SendEmail.Text);
+            f.Close();
+        }
+
         [Fact]
         public void CarfaxUpload_ReportsOnlyTheVehiclesMarkedForCarfax()
         {
