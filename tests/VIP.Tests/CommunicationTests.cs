@@ -366,6 +366,16 @@ namespace VIP.Tests
             f.Close();
         }
 
+        // Today's list reads an evening appointment (8 to 11 PM) at its 24-hour hour, so it is kept
+        // until that hour has come.
+        [Fact]
+        public void TodaysAppointments_EveningHours_ReadAsTheir24HourClock()
+        {
+            var f = new Form_TodaysAppointment();
+            Assert.Equal(21d, Microsoft.VisualBasic.Conversion.Val(f.Converto24Hour("9:00 PM")));
+            f.Dispose();
+        }
+
         [Fact]
         public void CarfaxUpload_ReportsOnlyTheVehiclesMarkedForCarfax()
         {
