@@ -331,6 +331,28 @@ namespace VIP.Tests
             f.Close();
         }
 
+        // The vehicle search (the car icon): a VIN pasted with a trailing space finds its owner; once
+        // the owner is hidden, the same VIN finds no match.
+        [Fact]
+        public void CustomersList_VinSearch_TrimsTheVin_AndSkipsHiddenOwners()
+        {
+            string name = Unique("Vic Vin");
+            var customer = SavedCustomer(name, "");
+            string vin = Vin();
+            SavedVehicle(customer, vin);
+            var f = OpenCustomersList();
+            typeof(System.Windows.Forms.Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f.PictureBox_Search, new object[] { EventArgs.Empty });
+            f.TextBox_Search.Text = vin + " ";
+            f.Button_NewCustomer.PerformClick();
+            Local.WaitFor(() => Lists(f, name) && f.Button_NewCustomer.Enabled);
+
+            Local.Scalar("UPDATE customers_list SET Hide_Customer='1' WHERE CustomerID=@id", "@id", customer.CustomerID);
+            f.Button_NewCustomer.PerformClick();
+            Local.WaitFor(() => f.Button_NewCustomer.Enabled);
+            Assert.Equal("No Match Found", f.Label_Notification.Text);
+            f.Close();
+        }
+
         [Fact]
         public void MergeCustomers_KeepA_MovesBsVehiclesToAAndHidesB()
         {
