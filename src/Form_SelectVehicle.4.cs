@@ -407,10 +407,9 @@ namespace VIP
                     newItem.SubItems[2].ForeColor = System.Drawing.Color.SteelBlue;
                     newItem.SubItems.Add(Vehicles_list[ctr2].VIN.Replace("none", "_____"));
                     newItem.SubItems.Add(Vehicles_list[ctr2].PlateNumber.Split('~')[0].Replace("none", "__"));
-                    // The size is scaled by AdjustFont. For example, 10 × 1.2 gives 12 pt. The
-                    // next line rebuilds the font at that size to make it bold.
-                    newItem.SubItems[6].Font = new System.Drawing.Font("Courier New", (float)(10d * Conversions.ToDouble(AdjustFont)));
-                    newItem.SubItems[6].Font = new System.Drawing.Font("Courier New", newItem.SubItems[6].Font.SizeInPoints, System.Drawing.FontStyle.Bold);
+                    // The size is scaled by AdjustFont. For example, 10 × 1.2 gives 12 pt, in
+                    // bold.
+                    newItem.SubItems[6].Font = new System.Drawing.Font("Courier New", (float)(10d * Conversions.ToDouble(AdjustFont)), System.Drawing.FontStyle.Bold);
                     newItem.SubItems[6].ForeColor = System.Drawing.Color.SteelBlue;
                     newItem.SubItems[7].ForeColor = System.Drawing.Color.Orange;
                     newItem.SubItems.Add(Vehicles_list[ctr2].UnitNumber.Replace("none", "_____"));
@@ -491,8 +490,7 @@ namespace VIP
                     newItem.SubItems[2].ForeColor = System.Drawing.Color.SteelBlue;
                     newItem.SubItems.Add(Vehicles_list_Found[ctr2].VIN.Replace("none", "_____"));
                     newItem.SubItems.Add(Vehicles_list_Found[ctr2].PlateNumber.Split('~')[0].Replace("none", "__"));
-                    newItem.SubItems[6].Font = new System.Drawing.Font("Courier New", (float)(10d * Conversions.ToDouble(AdjustFont)));
-                    newItem.SubItems[6].Font = new System.Drawing.Font("Courier New", newItem.SubItems[6].Font.SizeInPoints, System.Drawing.FontStyle.Bold);
+                    newItem.SubItems[6].Font = new System.Drawing.Font("Courier New", (float)(10d * Conversions.ToDouble(AdjustFont)), System.Drawing.FontStyle.Bold);
                     newItem.SubItems[6].ForeColor = System.Drawing.Color.SteelBlue;
                     newItem.SubItems[7].ForeColor = System.Drawing.Color.Orange;
                     newItem.SubItems.Add(Vehicles_list_Found[ctr2].UnitNumber.Replace("none", "_____"));
