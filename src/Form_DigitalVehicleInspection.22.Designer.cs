@@ -92,7 +92,7 @@ namespace VIP
                     {
                         if (!BackgroundWorker_UpdateCheckList_Item.IsBusy)
                         {
-                            BackgroundWorker_UpdateCheckList_Item.RunWorkerAsync();
+                            BackgroundWorker_UpdateCheckList_Item.RunWorkerAsync(checkList_SelectedItem);
                             panel.Controls.Remove(textBox);
                             DisposeWithFont(textBox);
                             panel.Controls.Remove(button);
@@ -244,7 +244,7 @@ namespace VIP
                     {
                         if (!BackgroundWorker_UpdateCheckList_Item.IsBusy)
                         {
-                            BackgroundWorker_UpdateCheckList_Item.RunWorkerAsync();
+                            BackgroundWorker_UpdateCheckList_Item.RunWorkerAsync(checkList_SelectedItem);
                             panel.Controls.Remove(textBox);
                             DisposeWithFont(textBox);
                             panel.Controls.Remove(button);

@@ -260,9 +260,8 @@ namespace VIP
         }
 
         /// <summary>
-        /// Runs on a worker thread and reads checkList_SelectedItem, which the UI thread replaces
-        /// on each save. The field must not be reassigned while this worker is busy, and the
-        /// callers check IsBusy before starting it.
+        /// Runs on a worker thread and reads only the request passed in as the worker argument, so
+        /// the UI thread may replace checkList_SelectedItem while this runs.
         /// </summary>
         private void BackgroundWorker_UpdateCheckList_Item_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -272,8 +271,9 @@ namespace VIP
 
             try
             {
-                string lineNumber = checkList_SelectedItem.Line;
-                string positionValue = checkList_SelectedItem.Position;
+                var item = (Custom_Service_CheckList_Class)e.Argument;
+                string lineNumber = item.Line;
+                string positionValue = item.Position;
 
                 // Update query
                 string query = "UPDATE custom_checklist SET Description = @Description WHERE Type = 'DVI' AND Position = @Position AND Line = @Line";
@@ -288,7 +288,7 @@ namespace VIP
                     {
                         // A Description of null would be sent as a database null, since no check
                         // is made here.
-                        cmd.Parameters.AddWithValue("@Description", checkList_SelectedItem.Description);
+                        cmd.Parameters.AddWithValue("@Description", item.Description);
                         cmd.Parameters.AddWithValue("@Position", positionValue);
                         cmd.Parameters.AddWithValue("@Line", lineNumber);
 
@@ -381,7 +381,7 @@ namespace VIP
                 // request is dropped without a message.
                 if (Val(checkList_SelectedItem.Line) > 0 && !BackgroundWorker_UpdateCheckList_Item.IsBusy)
                 {
-                    BackgroundWorker_UpdateCheckList_Item.RunWorkerAsync();
+                    BackgroundWorker_UpdateCheckList_Item.RunWorkerAsync(checkList_SelectedItem);
                 }
             }
             
@@ -491,7 +491,7 @@ namespace VIP
                             // The editor controls are removed only after the update has started.
                             // When the worker is busy, the editor stays for a retry and the label
                             // keeps its old text.
-                            BackgroundWorker_UpdateCheckList_Item.RunWorkerAsync();
+                            BackgroundWorker_UpdateCheckList_Item.RunWorkerAsync(checkList_SelectedItem);
                             pnl.Controls.Remove(txt);
                             DisposeWithFont(txt);
                             pnl.Controls.Remove(button);
@@ -631,7 +631,7 @@ namespace VIP
                     {
                         if (!this.BackgroundWorker_UpdateCheckList_Item.IsBusy)
                         {
-                            BackgroundWorker_UpdateCheckList_Item.RunWorkerAsync();
+                            BackgroundWorker_UpdateCheckList_Item.RunWorkerAsync(checkList_SelectedItem);
                             pnl.Controls.Remove(txt);
                             DisposeWithFont(txt);
                             pnl.Controls.Remove(button);
