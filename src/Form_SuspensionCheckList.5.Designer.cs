@@ -1110,6 +1110,9 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
+				// The camera form shown before is released when the next one is made.
+				if (_cameraForm != null)
+					_cameraForm.Dispose();
 				_cameraForm = value;
 			}
 		}

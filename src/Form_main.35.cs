@@ -460,6 +460,9 @@ public partial class Form_main
         }
         set
         {
+            // The camera form shown before is released when the next one is made.
+            if (_cameraForm != null)
+                _cameraForm.Dispose();
             _cameraForm = value;
         }
     }
