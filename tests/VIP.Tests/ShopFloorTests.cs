@@ -324,6 +324,38 @@ namespace VIP.Tests
             Local.WaitFor(() => Convert.ToString(Local.Scalar("SELECT u.UD_1 FROM vi_underhood u JOIN vehicle_inspection v ON v.VI_ID=u.VI_ID WHERE v.VehicleID=@v", "@v", main.Vehicle.VehicleID)) == "1");
         }
 
+        // Two lines of the service checklist renamed one right after the other, the second while the
+        // first is still being written: both new names are saved.
+        [Fact]
+        public void ServiceChecklist_TwoLinesRenamedTogether_AreBothSaved()
+        {
+            var main = EstimateTests.QuickEstimate();
+            main.Vehicle = new Class_Vehicles { VehicleID = new Random().Next(500000, 900000).ToString(), CustomerID = "1", Year = "2015", Make = "Ford", Model = "F150", VIN = "none" };
+            string saved = null;
+            using (new Local.OnShown<Form_ServiceCheckList>(list => list.BeginInvoke(new Action(() =>
+            {
+                var settle = System.Diagnostics.Stopwatch.StartNew();
+                Local.WaitFor(() => settle.ElapsedMilliseconds > 3000 && list.Label_Description_1.Text == "ENGINE OIL" && !list.BackgroundWorker_ReadData.IsBusy && !list.BackgroundWorker_InsertData.IsBusy && !list.BackgroundWorker_Write_CustomCheckList.IsBusy);
+                using (Local.Keep("custom_checklist", "Type='Service' AND Position='Main' AND Line=11", "Description"))
+                using (Local.Keep("custom_checklist", "Type='Service' AND Position='Main' AND Line=12", "Description"))
+                {
+                    foreach (int line in new[] { 11, 12 })
+                    {
+                        ((TextBox)list.Controls.Find("TextBox_Description_" + line, true)[0]).Text = "Renamed line " + line;
+                        typeof(Form_ServiceCheckList).GetMethod("Button_Save_" + line + "_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(list, new object[] { null, EventArgs.Empty });
+                    }
+                    var clock = System.Diagnostics.Stopwatch.StartNew();
+                    Local.WaitFor(() => clock.ElapsedMilliseconds > 2000 && !list.BackgroundWorker_UpdateCheckList_Item.IsBusy);
+                    saved = Convert.ToString(Local.Scalar("SELECT GROUP_CONCAT(Description ORDER BY Line+0) FROM custom_checklist WHERE Type='Service' AND Position='Main' AND Line IN (11,12)"));
+                }
+                list.Close();
+            }))))
+            {
+                typeof(Form_main).GetMethod("Label_ServiceCheckList_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
+            }
+            Assert.Equal("RENAMED LINE 11,RENAMED LINE 12", saved);
+        }
+
         [Fact]
         public void SuspensionChecklist_AWheelPassed_IsSavedUnderThatWheel()
         {
@@ -345,6 +377,34 @@ namespace VIP.Tests
                 typeof(Form_main).GetMethod("Label_SuspensionCheckList_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
             }
             Local.WaitFor(() => Convert.ToString(Local.Scalar("SELECT b.UB_1 FROM vi_underbody b JOIN vehicle_inspection v ON v.VI_ID=b.VI_ID WHERE v.VehicleID=@v AND b.Type='SUSPENSION' AND b.Position='LF'", "@v", main.Vehicle.VehicleID)) == "1");
+        }
+
+        // Item 15 passed on the left front wheel, its menu opened on the right front wheel, then the
+        // left wheel saved: the left wheel keeps its pass.
+        [Fact]
+        public void SuspensionChecklist_Item15MenuOnTheRightWheel_KeepsTheLeftWheelsPass()
+        {
+            var main = EstimateTests.QuickEstimate();
+            main.Vehicle = new Class_Vehicles { VehicleID = new Random().Next(500000, 900000).ToString(), CustomerID = "1", Year = "2015", Make = "Ford", Model = "F150", VIN = "none" };
+            using (new Local.OnShown<Form_SuspensionCheckList>(list => list.BeginInvoke(new Action(() =>
+            {
+                Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM vi_underbody b JOIN vehicle_inspection v ON v.VI_ID=b.VI_ID WHERE v.VehicleID=@v AND b.Type='SUSPENSION'", "@v", main.Vehicle.VehicleID)) == 4
+                    && !list.BackgroundWorker_ReadData.IsBusy && !list.BackgroundWorker_UpdateDatabase_Table_vi_underbody.IsBusy);
+                var settle = System.Diagnostics.Stopwatch.StartNew();
+                Local.WaitFor(() => settle.ElapsedMilliseconds > 3000 && !list.BackgroundWorker_ReadData.IsBusy && !list.BackgroundWorker_InsertData.IsBusy);
+                list.Button_LF.PerformClick();
+                list.Button_Green_15.PerformClick();
+                list.Button_RF.PerformClick();
+                typeof(Form_SuspensionCheckList).GetMethod("LinkLabel_Menu_15_LinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(list, new object[] { null, null });
+                list.Button_LF.PerformClick();
+                list.Button_Close.PerformClick();
+                Local.WaitFor(() => list.Button_Close.Text == "Close");
+                list.Close();
+            }))))
+            {
+                typeof(Form_main).GetMethod("Label_SuspensionCheckList_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
+            }
+            Assert.Equal("1", Convert.ToString(Local.Scalar("SELECT b.UB_15 FROM vi_underbody b JOIN vehicle_inspection v ON v.VI_ID=b.VI_ID WHERE v.VehicleID=@v AND b.Type='SUSPENSION' AND b.Position='LF'", "@v", main.Vehicle.VehicleID)));
         }
 
         [Fact]
