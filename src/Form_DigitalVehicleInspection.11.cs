@@ -1667,6 +1667,10 @@ namespace VIP {
                     My.MyProject.Forms.Form_SuspensionCheckList.Source_Request = "DVI";
                     My.MyProject.Forms.Form_SuspensionCheckList.UPDATE_Table_VI_Underbody();
                 }
+                else if (e.Result is string)
+                {
+                    System.Windows.Forms.MessageBox.Show(e.Result.ToString());
+                }
                 else
                 {
                     UnderBody_Clicked = true;

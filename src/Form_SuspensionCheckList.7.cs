@@ -45,8 +45,8 @@ namespace VIP
             Console.WriteLine(" Reading : " + e.Result);
             // The read worker's result is a status code: 1 means only the suspension rows are
             // missing, 5 means the record exists, any other value above 1 means duplicates to
-            // delete, and a text result naming an unknown column means the table layout is out of
-            // date.
+            // delete, a text result naming an unknown column means the table layout is out of
+            // date, and any other text is a failed read, which is shown.
             if (Conversion.Val(e.Result) == 1d)
             {
                 Insert_Suspension_Only = true;
@@ -112,6 +112,11 @@ namespace VIP
             {
                 Source_Request = "ME";
                 UPDATE_Table_VI_Underbody();
+            }
+            else if (e.Result is string)
+            {
+                Remote_Prepare = false;
+                MessageBox.Show(e.Result.ToString());
             }
             else
             {
