@@ -313,6 +313,7 @@ namespace VIP
 					for (x = 0; x <= loopTo; x++)
 					{
 						var ListViewItem = new ListViewItem();
+						ListViewItem.UseItemStyleForSubItems = false;
 
 						ListViewItem.SubItems.Add(Conversions.ToString(FormatEstimateNumber(Fleet_Accounts_List[x].SMT_ID)));
 						ListViewItem.SubItems[1].ForeColor = System.Drawing.Color.PaleVioletRed;
