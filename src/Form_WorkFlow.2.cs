@@ -800,7 +800,7 @@ namespace VIP
                     }
                 }
 
-                if (Listview_Fleets.View != View.Details)
+                if (ListView_Invoices_Fleet.View != View.Details)
                     e.DrawText();
             }
             // INFO: Paid The Selected Invoices - Show the invoices with orange hightlight
@@ -826,7 +826,7 @@ namespace VIP
                     e.Graphics.FillRectangle(Brushes.White, e.Bounds);
                 }
 
-                if (Listview_Fleets.View != View.Details)
+                if (ListView_Invoices_Fleet.View != View.Details)
                     e.DrawText();
             }
         }
