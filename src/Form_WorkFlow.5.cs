@@ -304,10 +304,6 @@ namespace VIP
 						listViewItem.SubItems.Add("---");
 						listViewItem.SubItems[20].ForeColor = Color.PaleVioletRed;
 					}
-					// This replaces the earlier Courier New font on index 11 with Calibri, so
-					// Calibri is what finally shows.
-					listViewItem.SubItems[11].Font = new Font("Calibri", (float)(10.0 * Conversion.Val(AdjustFont)));
-					listViewItem.SubItems[11].Font = new Font("Calibri", listViewItem.SubItems[11].Font.SizeInPoints, FontStyle.Bold);
 					listViewItem.SubItems[16].Font = new Font("Calibri", (float)(9.0 * Conversion.Val(AdjustFont)));
 					listViewItem.SubItems[17].Font = new Font("Calibri", (float)(10.0 * Conversion.Val(AdjustFont)));
 					listViewItem.SubItems[17].Font = new Font("Calibri", listViewItem.SubItems[17].Font.SizeInPoints, FontStyle.Bold);
