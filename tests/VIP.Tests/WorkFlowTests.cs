@@ -37,6 +37,36 @@ namespace VIP.Tests
             Local.WaitFor(() => (main = VIP.My.MyProject.Forms.Form_main).Visible && main.Estimate.EstimateID == id && main.Label_InvoiceEstimateNumber.Text.StartsWith("EST # "));
         }
 
+        // Estimates with a NULL column (as a database update leaves the rows of a column it adds), opened
+        // from the board: one with a NULL of its own shows the load's error instead of failing on its result;
+        // one whose customer has a NULL column opens.
+        [Fact]
+        public void Board_EstimateWithANullColumn_ShowsTheLoadsErrorOrOpens()
+        {
+            Local.SignIn();
+            string customer = Convert.ToString(Local.Scalar("INSERT INTO customers_list(Name,Email) VALUES('Null Email',NULL); SELECT LAST_INSERT_ID()"));
+            string Estimate(object customerID, object poNumber)
+            {
+                string id = Convert.ToString(Local.Scalar("INSERT INTO estimates_list(CustomerID,VehicleID,Created,Closed,PromiseDate,PoNumber,CustomerName,VehicleInfo,TechAssigned,Status,KeyTag,Is_Estimate,Is_Authorized) VALUES(@C,0,CURDATE(),'none','none',@P,'Null Email','none','none','Awaiting Start','____','1','0'); SELECT LAST_INSERT_ID()", "@C", customerID, "@P", poNumber));
+                Local.Scalar("INSERT INTO estimate_salestax(EstimateID) VALUES(@E); INSERT INTO estimate_notes(EstimateID) VALUES(@E)", "@E", id);
+                return id;
+            }
+            string failing = Estimate(0, DBNull.Value), opening = Estimate(customer, "none");
+            var board = OpenBoard();
+            foreach (string id in new[] { failing, opening })
+            {
+                ListViewItem row = null;
+                Local.WaitFor(() => !board.BackgroundWorker_ReadAndLoadCustomerVehicleEstimate.IsBusy && (row = board.ListView_Estimates.Items.Cast<ListViewItem>().FirstOrDefault(item => item.SubItems.Count > 2 && Conversion.Val(item.SubItems[2].Text) == Conversion.Val(id))) != null);
+                row.Focused = true;
+                board.ListView_Estimates_Estimate_ClickMode();
+                if (id == failing)
+                    Local.WaitFor(() => !board.BackgroundWorker_ReadAndLoadCustomerVehicleEstimate.IsBusy && board.Label_Notification.Text.StartsWith("Error: ") && board.Label_Notification.Text.Contains("DBNull"));
+            }
+            Form_main main = null;
+            Local.WaitFor(() => (main = VIP.My.MyProject.Forms.Form_main).Visible && Conversion.Val(main.Estimate.EstimateID) == Conversion.Val(opening));
+            Assert.Equal("Null Email", main.Customer.Name);
+        }
+
         // A job declined on the estimate screen shows on the board's quotes view with its vehicle.
         [Fact]
         public void DeclinedJob_ShowsOnTheQuotesViewWithItsVehicle()
@@ -105,6 +135,15 @@ namespace VIP.Tests
                 VIP.My.MyProject.Forms.Form_MainContainer.ToolStripButton_Workflow.PerformClick();
             Local.WaitFor(() => main.IsDisposed || !main.Visible);
             Assert.Equal("none|Awaiting Start|____", Local.Scalar("SELECT CONCAT(Closed,'|',Status,'|',KeyTag) FROM estimates_list WHERE EstimateID=@V", "@V", vehicle));
+        }
+
+        // The board opened from the container as its toolbar button does.
+        static Form_WorkFlow OpenBoard()
+        {
+            var container = VIP.My.MyProject.Forms.Form_MainContainer;
+            container.Load_WorkFlow_AS = "InProgress Estimates";
+            container.Open_WorkFlow();
+            return VIP.My.MyProject.Forms.Form_WorkFlow;
         }
 
         // The board opened from the container, on its quotes view, and the row of the vehicle's quote there.
