@@ -67,6 +67,22 @@ namespace VIP.Tests
             Assert.Equal("Null Email", main.Customer.Name);
         }
 
+        // The board's print of a list that fills its first page: one page, so no row is printed twice.
+        [Fact]
+        public void Print_AListThatFillsItsFirstPage_PrintsOnePage()
+        {
+            Local.SignIn();
+            var board = OpenBoard();
+            Local.WaitFor(() => board.Button_InProgress_Estimates.Enabled && !board.Timer_LoadData.Enabled && !board.Timer_LoadEstimates.Enabled && !board.BackgroundWorker_Read_LoadEstimates.IsBusy);
+            board.ListView_Estimates.Items.Clear();
+            for (int n = 0; n < 36; n++)
+                board.ListView_Estimates.Items.Add(new ListViewItem(Enumerable.Repeat("Row " + n, 20).ToArray()));
+            var pages = new System.Drawing.Printing.PreviewPrintController();
+            board.PrintDocument_WorkFlow.PrintController = pages;
+            board.PrintDocument_WorkFlow.Print();
+            Assert.Single(pages.GetPreviewPageInfo());
+        }
+
         // A job declined on the estimate screen shows on the board's quotes view with its vehicle.
         [Fact]
         public void DeclinedJob_ShowsOnTheQuotesViewWithItsVehicle()
