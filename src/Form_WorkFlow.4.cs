@@ -54,47 +54,48 @@ namespace VIP
                                 // These conditions must match the ones used to build the query.
                                 // Reading a Customer or Vehicle column that was not selected
                                 // throws IndexOutOfRangeException, which is caught below.
+                                // ToString reads a NULL column (DBNull) as an empty string.
                                 if ((double)Conversions.ToDouble(Estimate.CustomerID) != -1)
                                 {
-                                    Customer.CustomerType = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("CustomerType")));
-                                    Customer.Name = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Name")));
-                                    Customer.Street = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Street")));
-                                    Customer.City = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("City")));
-                                    Customer.State = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("State")));
-                                    Customer.Zip = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Zip")));
-                                    Customer.CellLabel = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("CellLabel")));
-                                    Customer.CellPhone = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("CellPhone")));
-                                    Customer.WorkLabel = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("WorkLabel")));
-                                    Customer.WorkPhone = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("WorkPhone")));
-                                    Customer.PreferredPhone = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("PreferredPhone")));
-                                    Customer.Email = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Email")));
-                                    Customer.Customer_Memo = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Customer_Memo")));
-                                    Customer.IsFleet = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("IsFleet")));
-                                    Customer.IsTaxExempt = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("IsTaxExempt")));
-                                    Customer.TaxID = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("TaxID")));
-                                    Customer.TaxClass = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("TaxClass")));
-                                    Customer.PartsMarkup = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("PartsMarkup")));
-                                    Customer.LaborRate = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("LaborRate")));
-                                    Customer.ReferralSource = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("ReferralSource")));
-                                    Customer.Rating = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Rating")));
+                                    Customer.CustomerType = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("CustomerType")).ToString();
+                                    Customer.Name = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Name")).ToString();
+                                    Customer.Street = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Street")).ToString();
+                                    Customer.City = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("City")).ToString();
+                                    Customer.State = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("State")).ToString();
+                                    Customer.Zip = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Zip")).ToString();
+                                    Customer.CellLabel = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("CellLabel")).ToString();
+                                    Customer.CellPhone = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("CellPhone")).ToString();
+                                    Customer.WorkLabel = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("WorkLabel")).ToString();
+                                    Customer.WorkPhone = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("WorkPhone")).ToString();
+                                    Customer.PreferredPhone = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("PreferredPhone")).ToString();
+                                    Customer.Email = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Email")).ToString();
+                                    Customer.Customer_Memo = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Customer_Memo")).ToString();
+                                    Customer.IsFleet = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("IsFleet")).ToString();
+                                    Customer.IsTaxExempt = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("IsTaxExempt")).ToString();
+                                    Customer.TaxID = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("TaxID")).ToString();
+                                    Customer.TaxClass = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("TaxClass")).ToString();
+                                    Customer.PartsMarkup = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("PartsMarkup")).ToString();
+                                    Customer.LaborRate = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("LaborRate")).ToString();
+                                    Customer.ReferralSource = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("ReferralSource")).ToString();
+                                    Customer.Rating = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Rating")).ToString();
                                 }
                                 if ((double)Conversions.ToDouble(Estimate.VehicleID) != -1)
                                 {
-                                    Vehicle.Year = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Year")));
-                                    Vehicle.Make = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Make")));
-                                    Vehicle.Model = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Model")));
-                                    Vehicle.Engine = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Engine")));
-                                    Vehicle.VIN = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("VIN")));
-                                    Vehicle.PlateNumber = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("PlateNumber")));
-                                    Vehicle.Vehicle_Memo = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Vehicle_Memo")));
-                                    Vehicle.UnitNumber = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("UnitNumber")));
-                                    Vehicle.Drive = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Drive")));
-                                    Vehicle.Trans = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Trans")));
-                                    Vehicle.TireSize = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("TireSize")));
-                                    Vehicle.ProdDate = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("ProdDate")));
-                                    Vehicle.Color = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Color")));
-                                    Vehicle.ReportToCarfax = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("ReportToCarfax")));
-                                    Vehicle.TiresPsi = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("TiresPsi")));
+                                    Vehicle.Year = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Year")).ToString();
+                                    Vehicle.Make = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Make")).ToString();
+                                    Vehicle.Model = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Model")).ToString();
+                                    Vehicle.Engine = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Engine")).ToString();
+                                    Vehicle.VIN = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("VIN")).ToString();
+                                    Vehicle.PlateNumber = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("PlateNumber")).ToString();
+                                    Vehicle.Vehicle_Memo = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Vehicle_Memo")).ToString();
+                                    Vehicle.UnitNumber = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("UnitNumber")).ToString();
+                                    Vehicle.Drive = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Drive")).ToString();
+                                    Vehicle.Trans = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Trans")).ToString();
+                                    Vehicle.TireSize = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("TireSize")).ToString();
+                                    Vehicle.ProdDate = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("ProdDate")).ToString();
+                                    Vehicle.Color = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Color")).ToString();
+                                    Vehicle.ReportToCarfax = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("ReportToCarfax")).ToString();
+                                    Vehicle.TiresPsi = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("TiresPsi")).ToString();
                                 }
                                 // The notes and sales-tax tables are always joined. An estimate
                                 // lacking either row returns no rows, and the Estimate and Notes
