@@ -349,12 +349,10 @@ namespace VIP
                 series.ChartType = SeriesChartType.Pie;
                 series.Points.AddXY(" Profit: " + Profit, new object[1] { Conversion.Val(Profit.Replace("%", "")) });
                 series.Points[0].LabelForeColor = Color.White;
-                series.Points[0].Font = new Font("Arial", (float)(9.0 * Conversion.Val(AdjustFont)));
-                series.Points[0].Font = new Font("Arial", series.Points[0].Font.SizeInPoints, FontStyle.Bold);
+                series.Points[0].Font = new Font("Arial", (float)(9.0 * Conversion.Val(AdjustFont)), FontStyle.Bold);
                 series.Points.AddXY(" Cost: " + Cost, new object[1] { Conversion.Val(Cost.Replace("%", "")) });
                 series.Points[1].LabelForeColor = Color.White;
-                series.Points[1].Font = new Font("Arial", (float)(9.0 * Conversion.Val(AdjustFont)));
-                series.Points[1].Font = new Font("Arial", series.Points[1].Font.SizeInPoints, FontStyle.Bold);
+                series.Points[1].Font = new Font("Arial", (float)(9.0 * Conversion.Val(AdjustFont)), FontStyle.Bold);
                 series.Points[1].Color = Color.Orange;
                 if (Conversion.Val(Profit.Replace("%", "")) >= 65)
                 {
