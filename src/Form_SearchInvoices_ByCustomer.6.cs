@@ -88,9 +88,6 @@ namespace VIP
                             }
                         }
 
-                        // This empty result is always overwritten by the invoice block below, so
-                        // an error message saved by the catch blocks here is lost unless that
-                        // later block fails too.
                         e.Result = "";
                         _dataframe.Close();
                         _command.Prepare();
@@ -246,7 +243,8 @@ namespace VIP
                     _Mysqlconn.Close();
 
                     // The value 1 is the success signal that RunWorkerCompleted tests through Val.
-                    e.Result = 1;
+                    if (string.IsNullOrEmpty(e.Result as string))
+                        e.Result = 1;
                 }
                 catch (MySql.Data.MySqlClient.MySqlException ex)
                 {

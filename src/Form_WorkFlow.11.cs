@@ -106,8 +106,8 @@ namespace VIP
                             }
                         }
                         // An empty string marks the first stage as finished. The invoice stage
-                        // always runs afterwards and replaces this value with 1 or with its own
-                        // message.
+                        // always runs afterwards and replaces it with 1 or with its own message;
+                        // a message of this stage stays.
                         e.Result = "";
                         mySqlDataReader.Close();
                         mySqlCommand.Prepare();
@@ -320,7 +320,8 @@ namespace VIP
                     mySqlConnection2.Close();
                     // Success is reported as the integer 1, while failures are message strings.
                     // The caller has to tell these apart by type or value.
-                    e.Result = 1;
+                    if (string.IsNullOrEmpty(e.Result as string))
+                        e.Result = 1;
                     // Returning from inside the try still runs the finally block, so the
                     // connection is closed and disposed on this path as well.
                     return;
