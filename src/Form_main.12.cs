@@ -17,6 +17,19 @@ namespace VIP
         /// </summary>
         public void Auto_Insert_TiresFees(string GET_QTY, int SL_JobID)
         {
+            // While the worker still inserts earlier fees, this call runs again once it completes.
+            if (BackgroundWorker_Auto_InsertFee.IsBusy)
+            {
+                RunWorkerCompletedEventHandler retry = null;
+                retry = (s, ev) =>
+                {
+                    BackgroundWorker_Auto_InsertFee.RunWorkerCompleted -= retry;
+                    Auto_Insert_TiresFees(GET_QTY, SL_JobID);
+                };
+                BackgroundWorker_Auto_InsertFee.RunWorkerCompleted += retry;
+                return;
+            }
+
             PartsLabor_list.Clear();
             // Conversion.Val reads only the leading number and gives 0 for text that isn't
             // numeric. So "4 tires" becomes "4", and "" or "abc" becomes "0", which makes every
