@@ -46,12 +46,12 @@ namespace VIP
                             empty = "Castrol 0W-20";
                             result = empty;
                         }
-                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-30"))
+                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-30") && !Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("10w-30"))
                         {
                             empty = "Castrol 0W-30";
                             result = empty;
                         }
-                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-40"))
+                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-40") && !Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("10w-40"))
                         {
                             empty = "Castrol 0W-40";
                             result = empty;
@@ -106,12 +106,12 @@ namespace VIP
                             empty = "Valvoline 0W-20";
                             result = empty;
                         }
-                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-30"))
+                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-30") && !Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("10w-30"))
                         {
                             empty = "Valvoline 0W-30";
                             result = empty;
                         }
-                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-40"))
+                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-40") && !Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("10w-40"))
                         {
                             empty = "Valvoline 0W-40";
                             result = empty;
@@ -164,12 +164,12 @@ namespace VIP
                             empty = "Klondike 0W-20";
                             result = empty;
                         }
-                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-30"))
+                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-30") && !Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("10w-30"))
                         {
                             empty = "Klondike 0W-30";
                             result = empty;
                         }
-                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-40"))
+                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-40") && !Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("10w-40"))
                         {
                             empty = "Klondike 0W-40";
                             result = empty;
@@ -222,12 +222,12 @@ namespace VIP
                             empty = "Mobil 1 0W-20";
                             result = empty;
                         }
-                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-30"))
+                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-30") && !Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("10w-30"))
                         {
                             empty = "Mobil 1 0W-30";
                             result = empty;
                         }
-                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-40"))
+                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-40") && !Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("10w-40"))
                         {
                             empty = "Mobil 1 0W-40";
                             result = empty;
@@ -282,12 +282,12 @@ namespace VIP
                             empty = "PENNZOIL 0W-20";
                             result = empty;
                         }
-                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-30"))
+                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-30") && !Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("10w-30"))
                         {
                             empty = "PENNZOIL 0W-30";
                             result = empty;
                         }
-                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-40"))
+                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-40") && !Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("10w-40"))
                         {
                             empty = "PENNZOIL 0W-40";
                             result = empty;
@@ -341,12 +341,12 @@ namespace VIP
                             empty = "QUAKER STATE 0W-20";
                             result = empty;
                         }
-                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-30"))
+                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-30") && !Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("10w-30"))
                         {
                             empty = "QUAKER STATE 0W-30";
                             result = empty;
                         }
-                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-40"))
+                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-40") && !Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("10w-40"))
                         {
                             empty = "QUAKER STATE 0W-40";
                             result = empty;
@@ -399,12 +399,12 @@ namespace VIP
                             empty = "Motorcraft 0W-20";
                             result = empty;
                         }
-                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-30"))
+                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-30") && !Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("10w-30"))
                         {
                             empty = "Motorcraft 0W-30";
                             result = empty;
                         }
-                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-40"))
+                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-40") && !Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("10w-40"))
                         {
                             empty = "Motorcraft 0W-40";
                             result = empty;
@@ -457,12 +457,12 @@ namespace VIP
                             empty = "Mobil Delvac 0W-20";
                             result = empty;
                         }
-                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-30"))
+                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-30") && !Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("10w-30"))
                         {
                             empty = "Mobil Delvac 0W-30";
                             result = empty;
                         }
-                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-40"))
+                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-40") && !Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("10w-40"))
                         {
                             empty = "Mobil Delvac 0W-40";
                             result = empty;
@@ -515,12 +515,12 @@ namespace VIP
                             empty = "MAG1 0W-20";
                             result = empty;
                         }
-                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-30"))
+                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-30") && !Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("10w-30"))
                         {
                             empty = "MAG1 0W-30";
                             result = empty;
                         }
-                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-40"))
+                        else if (Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("0w-40") && !Strings.LCase(ListView_Parts.Items[Index].SubItems[6].Text).Contains("10w-40"))
                         {
                             empty = "MAG1 0W-40";
                             result = empty;
