@@ -59,6 +59,40 @@ namespace VIP.Tests
         }
 
         [Fact]
+        public void ManualLines_InAShopThatTaxesBeforeTheDiscount_AreTaxedAsTheyAreTyped()
+        {
+            var main = QuickEstimate(new Class_SalesTax
+            {
+                TaxRate1 = "8.000", TaxRate2 = "0.000", TaxRate3 = "0.000", PartsTax = "R1", TiresTax = "R1", LaborTax = "R1", SubContractTax = "R1",
+                FeesTax = "R1", EPATax = "N", ShopSuppliesTax = "N", DiscountTax = "N", ApplyTaxAfterDiscount = "no"
+            });
+            // Labor by its hours, a tire whose quantity "-" counts as one, a fee by its amount; a discount typed next leaves the tax.
+            foreach (var (type, sell, qty, tax) in new[] { ("Labor:", "100", "2", "16.00"), ("Tire:", "100", "-", "8.00"), ("Fee:", "25", "1", "2.00") })
+            {
+                main.ComboBox_Type_Parts.Text = type;
+                main.TextBox_Description_Parts.Text = "Line";
+                main.TextBox_Qty.Text = "";
+                main.TextBox_Sell_Parts.Text = sell;
+                main.TextBox_Qty.Text = qty;
+                Assert.Equal(tax, main.TextBox_Taxes.Text);
+                main.TextBox_Disc_Parts.Text = "10";
+                Assert.Equal(tax, main.TextBox_Taxes.Text);
+                main.TextBox_Disc_Parts.Text = "";
+            }
+        }
+
+        [Fact]
+        public void AnOilLine_KeepsItsGrade_A10WOilIsNotRead0W()
+        {
+            foreach (var (description, grade) in new[] { ("10W-40 motor oil", "10W-40"), ("Mobil 1 10W-30 motor oil", "Mobil 1 10W-30") })
+            {
+                var main = EstimateTests.QuickEstimate();
+                EstimateTests.AddLine(main, "Part:", description, "9", "5", "N");
+                Assert.Equal(grade, main.Get_Oil_Brand());
+            }
+        }
+
+        [Fact]
         public void EachNoteButton_StoresTheBoxUnderItsOwnNote()
         {
             var main = EstimateTests.QuickEstimate();
