@@ -53,8 +53,6 @@ namespace VIP
                     Pqty = Conversion.Val(TextBox_Qty.Text.Trim());
                 }
 
-                // The Part and Tire branch multiplies by the raw quantity text, not by Pqty. A "-"
-                // quantity therefore totals 0 here, even though Pqty was set to 1.
                 if (ComboBox_Type_Parts.Text.Contains("Part") | ComboBox_Type_Parts.Text.Contains("Tire"))
                 {
                     // A percent discount applies only when the entered figure is above zero.
@@ -65,8 +63,8 @@ namespace VIP
                         // The discount is rounded to cents before it is subtracted, so the shown
                         // total and the reported discount agree. Example: 19.99 × 3 × 15% =
                         // 8.9955, which becomes 9.00, giving a total of 59.97 − 9.00 = 50.97.
-                        double Val_D_Parts_Discount = Conversions.ToDouble(Strings.Format(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(TextBox_Qty.Text.Trim()) * Conversion.Val(TextBox_Disc_Parts.Text.Trim()) / 100.0, "0.00"));
-                        TextBox_Total_Sell.Text = Strings.Format(Conversion.Val(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(TextBox_Qty.Text.Trim())) - Conversion.Val(Val_D_Parts_Discount), "0.00");
+                        double Val_D_Parts_Discount = Conversions.ToDouble(Strings.Format(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Pqty * Conversion.Val(TextBox_Disc_Parts.Text.Trim()) / 100.0, "0.00"));
+                        TextBox_Total_Sell.Text = Strings.Format(Conversion.Val(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Pqty) - Conversion.Val(Val_D_Parts_Discount), "0.00");
                         D_Parts_Discount = Val_D_Parts_Discount;
                     }
                     else
@@ -74,7 +72,7 @@ namespace VIP
                         {
                         // A flat discount is taken once from the whole line, not once per unit.
                         // Example: 10.00 × 4 − 5 = 35.00.
-                        TextBox_Total_Sell.Text = Strings.Format(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(TextBox_Qty.Text.Trim()) - Conversion.Val(TextBox_Disc_Parts.Text.Trim()), "0.00");
+                        TextBox_Total_Sell.Text = Strings.Format(Conversion.Val(TextBox_Sell_Parts.Text.Trim()) * Pqty - Conversion.Val(TextBox_Disc_Parts.Text.Trim()), "0.00");
                         D_Parts_Discount = Conversion.Val(TextBox_Disc_Parts.Text.Trim());
                     }
                 }
@@ -152,18 +150,16 @@ namespace VIP
                     }
                     else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R1", false) == 0)
                     {
-                        // The pre-discount base uses the raw quantity text, so a "-" quantity
-                        // gives zero tax here as well.
-                        Part_Tax = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(TextBox_Qty.Text) * Conversion.Val(Shop_SalesTax.TaxRate1) / 100.0;
+                        Part_Tax = Conversion.Val(TextBox_Sell_Parts.Text) * Pqty * Conversion.Val(Shop_SalesTax.TaxRate1) / 100.0;
                     }
                     else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R2", false) == 0)
                     {
-                        Part_Tax = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(TextBox_Qty.Text) * Conversion.Val(Shop_SalesTax.TaxRate1) / 100.0;
-                        R2 = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(TextBox_Qty.Text) * Conversion.Val(Shop_SalesTax.TaxRate2) / 100.0;
+                        Part_Tax = Conversion.Val(TextBox_Sell_Parts.Text) * Pqty * Conversion.Val(Shop_SalesTax.TaxRate1) / 100.0;
+                        R2 = Conversion.Val(TextBox_Sell_Parts.Text) * Pqty * Conversion.Val(Shop_SalesTax.TaxRate2) / 100.0;
                     }
                     else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R3", false) == 0)
                     {
-                        R3 = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(TextBox_Qty.Text) * Conversion.Val(Shop_SalesTax.TaxRate3) / 100.0;
+                        R3 = Conversion.Val(TextBox_Sell_Parts.Text) * Pqty * Conversion.Val(Shop_SalesTax.TaxRate3) / 100.0;
                     }
 
                     // display part taxes in PartsLabor.flowLayoutPanel_Totals and 0 the rest.
@@ -190,16 +186,16 @@ namespace VIP
                     }
                     else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R1", false) == 0)
                     {
-                        Part_Tax = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(TextBox_Qty.Text) * Conversion.Val(Shop_SalesTax.TaxRate1) / 100.0;
+                        Part_Tax = Conversion.Val(TextBox_Sell_Parts.Text) * Pqty * Conversion.Val(Shop_SalesTax.TaxRate1) / 100.0;
                     }
                     else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R2", false) == 0)
                     {
-                        Part_Tax = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(TextBox_Qty.Text) * Conversion.Val(Shop_SalesTax.TaxRate1) / 100.0;
-                        R2 = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(TextBox_Qty.Text) * Conversion.Val(Shop_SalesTax.TaxRate2) / 100.0;
+                        Part_Tax = Conversion.Val(TextBox_Sell_Parts.Text) * Pqty * Conversion.Val(Shop_SalesTax.TaxRate1) / 100.0;
+                        R2 = Conversion.Val(TextBox_Sell_Parts.Text) * Pqty * Conversion.Val(Shop_SalesTax.TaxRate2) / 100.0;
                     }
                     else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R3", false) == 0)
                     {
-                        R3 = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(TextBox_Qty.Text) * Conversion.Val(Shop_SalesTax.TaxRate3) / 100.0;
+                        R3 = Conversion.Val(TextBox_Sell_Parts.Text) * Pqty * Conversion.Val(Shop_SalesTax.TaxRate3) / 100.0;
                     }
 
                     // from Parts add(=0) Labor, SubletLabor, add Fee to Taxes: PartsLabor.flowLayoutPanel_Totals
@@ -224,6 +220,19 @@ namespace VIP
                             R3 = Conversion.Val(TextBox_Total_Sell.Text) * Conversion.Val(Shop_SalesTax.TaxRate3) / 100.0;
                         }
                     }
+                    else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R1", false) == 0)
+                    {
+                        Part_Tax = Conversion.Val(TextBox_Sell_Parts.Text) * Pqty * Conversion.Val(Shop_SalesTax.TaxRate1) / 100.0;
+                    }
+                    else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R2", false) == 0)
+                    {
+                        Part_Tax = Conversion.Val(TextBox_Sell_Parts.Text) * Pqty * Conversion.Val(Shop_SalesTax.TaxRate1) / 100.0;
+                        R2 = Conversion.Val(TextBox_Sell_Parts.Text) * Pqty * Conversion.Val(Shop_SalesTax.TaxRate2) / 100.0;
+                    }
+                    else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R3", false) == 0)
+                    {
+                        R3 = Conversion.Val(TextBox_Sell_Parts.Text) * Pqty * Conversion.Val(Shop_SalesTax.TaxRate3) / 100.0;
+                    }
 
                     // The division argument is always -1 from this handler.
                     Fill_Calculate_Taxes_PrepareEstimate(0.0, 0.0, Conversion.Val(TextBox_Total_Sell.Text), 0.0, 0.0, D_Parts_Discount, Part_Tax, R2, R3, PartsLabor.SelectedIndex, -1 /*Division*/);
@@ -247,6 +256,19 @@ namespace VIP
                             R3 = Conversion.Val(TextBox_Total_Sell.Text) * Conversion.Val(Shop_SalesTax.TaxRate3) / 100.0;
                         }
                     }
+                    else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R1", false) == 0)
+                    {
+                        Part_Tax = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(Shop_SalesTax.TaxRate1) / 100.0;
+                    }
+                    else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R2", false) == 0)
+                    {
+                        Part_Tax = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(Shop_SalesTax.TaxRate1) / 100.0;
+                        R2 = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(Shop_SalesTax.TaxRate2) / 100.0;
+                    }
+                    else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R3", false) == 0)
+                    {
+                        R3 = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(Shop_SalesTax.TaxRate3) / 100.0;
+                    }
 
                     Fill_Calculate_Taxes_PrepareEstimate(0.0, 0.0, 0.0, Conversion.Val(TextBox_Total_Sell.Text), 0.0, D_Parts_Discount, Part_Tax, R2, R3, PartsLabor.SelectedIndex, -1 /*Division*/);
                 }
@@ -268,6 +290,19 @@ namespace VIP
                         {
                             R3 = Conversion.Val(TextBox_Total_Sell.Text) * Conversion.Val(Shop_SalesTax.TaxRate3) / 100.0;
                         }
+                    }
+                    else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R1", false) == 0)
+                    {
+                        Part_Tax = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(Shop_SalesTax.TaxRate1) / 100.0;
+                    }
+                    else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R2", false) == 0)
+                    {
+                        Part_Tax = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(Shop_SalesTax.TaxRate1) / 100.0;
+                        R2 = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(Shop_SalesTax.TaxRate2) / 100.0;
+                    }
+                    else if (Operators.CompareString(ComboBox_TaxRate_Parts.Text, "R3", false) == 0)
+                    {
+                        R3 = Conversion.Val(TextBox_Sell_Parts.Text) * Conversion.Val(Shop_SalesTax.TaxRate3) / 100.0;
                     }
 
                     // from Parts: add(=0) Labor, SubletLabor, add(=0) Fees: PartsLabor.flowLayoutPanel_Totals
