@@ -91,6 +91,8 @@ public partial class Form_NewPayment : Form
 	{
 		Module_Keyboard_Status.Hide_VIP_Keyboard();
 		LinkLabel_BackToMainMenu.Hide();
+		Button_PayCheck.Text = "Pay";
+		Button_PayCheck.Enabled = true;
 		if (!Is_Fleet)
 		{
 			// A Fee003 line with ProductID "-1" is removed when leaving card payment, so the card

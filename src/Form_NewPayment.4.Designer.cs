@@ -534,6 +534,9 @@ namespace VIP
         {
             Module_Keyboard_Status.Hide_VIP_Keyboard();
             LinkLabel_BackToMainMenu.Hide();
+            // Each new payment gets back the Pay button that the last one disabled.
+            Button_PayCash.Text = "Pay";
+            Button_PayCash.Enabled = true;
 
             // --- SERVICE INVOICE
             if (Is_Fleet == false)

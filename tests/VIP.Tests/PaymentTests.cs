@@ -34,6 +34,48 @@ namespace VIP.Tests
             Assert.Equal("0", Local.Scalar("SELECT Is_FullyPaid FROM invoices_list WHERE InvoiceID=@id", "@id", id).ToString());
         }
 
+        // A second payment in the same window finds its Pay button usable again and is written.
+        [Fact]
+        public void SecondCashPayment_InTheSameWindow_IsWritten()
+        {
+            var main = EstimateTests.Invoiced("Water pump", "120");
+            string id = main.Invoice.InvoiceID;
+            Func<long> written = () => (long)Local.Scalar("SELECT COUNT(*) FROM invoice_payments WHERE InvoiceID=@id", "@id", id);
+            string balanceShown = null;
+            using (new Local.OnShown<Form_Shadow>(shadow => shadow.FM.Shown += (s, e) => shadow.FM.BeginInvoke(new Action(() =>
+            {
+                var pay = (Form_NewPayment)shadow.FM;
+                Action<string> payCash = amount =>
+                {
+                    pay.TextBox_Amount.Text = amount;
+                    pay.Button_Cash.PerformClick();
+                    pay.Button_PayCash.PerformClick();
+                };
+                payCash("50");
+                bool second = false;
+                var clock = System.Diagnostics.Stopwatch.StartNew();
+                CloseWhen(pay, () =>
+                {
+                    bool idle = !pay.BackgroundWorker_WritePayment.IsBusy;
+                    if (!second && idle && written() == 1)
+                    {
+                        second = true;
+                        payCash("70");
+                        return false;
+                    }
+                    balanceShown = pay.TextBox_BalanceDue.Text;
+                    return clock.ElapsedMilliseconds > 15000 || second && idle && written() == 2;
+                });
+            }))))
+            {
+                main.Button_PayInvoice.PerformClick();
+            }
+            Assert.Equal(2L, written());
+            Assert.Equal("0.00", balanceShown);
+            Assert.Equal("0.00", Local.Scalar("SELECT BalanceDue FROM invoices_list WHERE InvoiceID=@id", "@id", id).ToString());
+            Assert.Equal("1", Local.Scalar("SELECT Is_FullyPaid FROM invoices_list WHERE InvoiceID=@id", "@id", id).ToString());
+        }
+
         // The amount raised after the card panel opened is refused as the panel's opening refuses it.
         [Fact]
         public void CardPayment_OverTheBalance_IsRefused()
