@@ -85,7 +85,12 @@ namespace VIP
                 Label_Ended6.Text = "______";
                 Button_Start6.Text = "Clock In";
                 Button_Start6.BackColor = System.Drawing.Color.MediumSeaGreen;       // change start button back to green
-                Users_List.Add(Selected_User);
+                if (Selected_Users[5] != null)
+                {
+                    Users_List.Add(Selected_Users[5]);
+                }
+
+                TimeClock_Users[5].ClockID = "0";
             }
             else if ((Button_Start6.Text == "Clock Out") & Button_Start6.Visible == true)
             {
@@ -280,7 +285,12 @@ namespace VIP
                 Label_Ended7.Text = "______";
                 Button_Start7.Text = "Clock In";
                 Button_Start7.BackColor = System.Drawing.Color.MediumSeaGreen;       // change start button back to green
-                Users_List.Add(Selected_User);
+                if (Selected_Users[6] != null)
+                {
+                    Users_List.Add(Selected_Users[6]);
+                }
+
+                TimeClock_Users[6].ClockID = "0";
             }
             else if ((Button_Start7.Text == "Clock Out") & Button_Start7.Visible == true)
             {
@@ -472,7 +482,12 @@ namespace VIP
                 Label_Ended8.Text = "______";
                 Button_Start8.Text = "Clock In";
                 Button_Start8.BackColor = System.Drawing.Color.MediumSeaGreen;       // change start button back to green
-                Users_List.Add(Selected_User);
+                if (Selected_Users[7] != null)
+                {
+                    Users_List.Add(Selected_Users[7]);
+                }
+
+                TimeClock_Users[7].ClockID = "0";
             }
             else if ((Button_Start8.Text == "Clock Out") & Button_Start8.Visible == true)
             {

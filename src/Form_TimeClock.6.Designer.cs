@@ -456,6 +456,7 @@ namespace VIP
             GroupBox_TimeClock1.Show();
             Selected_User = new Users();
             Selected_User = Users_List[selectedIndex];
+            Selected_Users[0] = Selected_User;
             Users_List.RemoveAt(selectedIndex);
             Label_Name1.Text = Selected_User.Name;
             Label_JobTitle1.Text = Selected_User.UserType;
@@ -530,6 +531,7 @@ namespace VIP
             GroupBox_TimeClock2.Show();
             Selected_User = new Users();
             Selected_User = Users_List[selectedIndex];
+            Selected_Users[1] = Selected_User;
             Users_List.RemoveAt(selectedIndex);
             Label_Name2.Text = Selected_User.Name;
             Label_JobTitle2.Text = Selected_User.UserType;
@@ -605,6 +607,7 @@ namespace VIP
             GroupBox_TimeClock3.Show();
             Selected_User = new Users();
             Selected_User = Users_List[selectedIndex];
+            Selected_Users[2] = Selected_User;
             Users_List.RemoveAt(selectedIndex);
             Label_Name3.Text = Selected_User.Name;
             Label_JobTitle3.Text = Selected_User.UserType;
@@ -680,6 +683,7 @@ namespace VIP
             GroupBox_TimeClock4.Show();
             Selected_User = new Users();
             Selected_User = Users_List[selectedIndex];
+            Selected_Users[3] = Selected_User;
             Users_List.RemoveAt(selectedIndex);
             Label_Name4.Text = Selected_User.Name;
             Label_JobTitle4.Text = Selected_User.UserType;
@@ -755,6 +759,7 @@ namespace VIP
             GroupBox_TimeClock5.Show();
             Selected_User = new Users();
             Selected_User = Users_List[selectedIndex];
+            Selected_Users[4] = Selected_User;
             Users_List.RemoveAt(selectedIndex);
             Label_Name5.Text = Selected_User.Name;
             Label_JobTitle5.Text = Selected_User.UserType;
@@ -830,6 +835,7 @@ namespace VIP
             GroupBox_TimeClock6.Show();
             Selected_User = new Users();
             Selected_User = Users_List[selectedIndex];
+            Selected_Users[5] = Selected_User;
             Users_List.RemoveAt(selectedIndex);
             Label_Name6.Text = Selected_User.Name;
             Label_JobTitle6.Text = Selected_User.UserType;
@@ -905,6 +911,7 @@ namespace VIP
             GroupBox_TimeClock7.Show();
             Selected_User = new Users();
             Selected_User = Users_List[selectedIndex];
+            Selected_Users[6] = Selected_User;
             Users_List.RemoveAt(selectedIndex);
             Label_Name7.Text = Selected_User.Name;
             Label_JobTitle7.Text = Selected_User.UserType;
@@ -980,6 +987,7 @@ namespace VIP
             GroupBox_TimeClock8.Show();
             Selected_User = new Users();
             Selected_User = Users_List[selectedIndex];
+            Selected_Users[7] = Selected_User;
             Users_List.RemoveAt(selectedIndex);
             Label_Name8.Text = Selected_User.Name;
             Label_JobTitle8.Text = Selected_User.UserType;

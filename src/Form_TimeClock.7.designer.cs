@@ -17,13 +17,13 @@ namespace VIP
 			{
 				List<TimeClock_Class> list = TimeClock_Users;
 				int index = User_Location;
-				list[index].USER_ID = Selected_User.User_ID;
+				list[index].USER_ID = Selected_Users[User_Location].User_ID;
 				index = User_Location;
-				list[index].UserType = Selected_User.UserType;
+				list[index].UserType = Selected_Users[User_Location].UserType;
 				index = User_Location;
-				list[index].Name = Selected_User.Name;
+				list[index].Name = Selected_Users[User_Location].Name;
 				index = User_Location;
-				list[index].HourlyRate = Selected_User.HourlyRate;
+				list[index].HourlyRate = Selected_Users[User_Location].HourlyRate;
 				index = User_Location;
 				list[index].DateTimeEnd = "none";
 				index = User_Location;

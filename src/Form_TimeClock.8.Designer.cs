@@ -218,6 +218,7 @@ namespace VIP
                     {
                         if (Conversions.ToDouble(Users_List[i].User_ID) == Conversion.Val(TimeClock_Users[User_Num].USER_ID) & Conversion.Val(TimeClock_Users[User_Num].USER_ID) > 0d)
                         {
+                            Selected_Users[User_Num] = Users_List[i];
                             Users_List.RemoveAt(i);
                             break;
                         }
@@ -555,7 +556,12 @@ namespace VIP
                 Label_Ended1.Text = "______";
                 Button_Start1.Text = "Clock In";
                 Button_Start1.BackColor = System.Drawing.Color.MediumSeaGreen;
-                Users_List.Add(Selected_User);
+                if (Selected_Users[0] != null)
+                {
+                    Users_List.Add(Selected_Users[0]);
+                }
+
+                TimeClock_Users[0].ClockID = "0";
             }
             else if (Operators.CompareString(Button_Start1.Text, "Clock Out", false) == 0 && Button_Start1.Visible)
             {

@@ -78,7 +78,12 @@ namespace VIP
                 this.Label_Ended2.Text = "______";
                 this.Button_Start2.Text = "Clock In";
                 this.Button_Start2.BackColor = Color.MediumSeaGreen;
-                Users_List.Add(Selected_User);
+                if (Selected_Users[1] != null)
+                {
+                    Users_List.Add(Selected_Users[1]);
+                }
+
+                TimeClock_Users[1].ClockID = "0";
             }
             else if (Operators.CompareString(this.Button_Start2.Text, "Clock Out", false) == 0 & this.Button_Start2.Visible)
             {
@@ -254,7 +259,12 @@ namespace VIP
                 this.Label_Ended3.Text = "______";
                 this.Button_Start3.Text = "Clock In";
                 this.Button_Start3.BackColor = Color.MediumSeaGreen;
-                Users_List.Add(Selected_User);
+                if (Selected_Users[2] != null)
+                {
+                    Users_List.Add(Selected_Users[2]);
+                }
+
+                TimeClock_Users[2].ClockID = "0";
             }
             else if (Operators.CompareString(this.Button_Start3.Text, "Clock Out", false) == 0 & this.Button_Start3.Visible)
             {
@@ -430,7 +440,12 @@ namespace VIP
                 this.Label_Ended4.Text = "______";
                 this.Button_Start4.Text = "Clock In";
                 this.Button_Start4.BackColor = Color.MediumSeaGreen;
-                Users_List.Add(Selected_User);
+                if (Selected_Users[3] != null)
+                {
+                    Users_List.Add(Selected_Users[3]);
+                }
+
+                TimeClock_Users[3].ClockID = "0";
             }
             else if (Operators.CompareString(this.Button_Start4.Text, "Clock Out", false) == 0 & this.Button_Start4.Visible)
             {
@@ -608,7 +623,12 @@ namespace VIP
                 this.Label_Ended5.Text = "______";
                 this.Button_Start5.Text = "Clock In";
                 this.Button_Start5.BackColor = Color.MediumSeaGreen;
-                Users_List.Add(Selected_User);
+                if (Selected_Users[4] != null)
+                {
+                    Users_List.Add(Selected_Users[4]);
+                }
+
+                TimeClock_Users[4].ClockID = "0";
             }
             else if (Operators.CompareString(this.Button_Start5.Text, "Clock Out", false) == 0 & this.Button_Start5.Visible)
             {

@@ -741,6 +741,9 @@ namespace VIP
 
         Users Selected_User;
 
+        // The employee picked in each of the eight slots, or found clocked in there when the form opened.
+        Users[] Selected_Users = new Users[8];
+
         string UserType = "";
 
         int User_Location = 0;

@@ -177,14 +177,23 @@ namespace VIP.Tests
             f.Close();
         }
 
-        [Fact]
-        public void TimeClock_ClockInNow_OpensAShiftForTheEmployee_AndClockOutNowClosesIt()
+        // A new technician in the shop's employee list; open shifts that earlier time clock tests left are closed.
+        private static Users ClockTech()
         {
             string name = Unique("Clock Tech");
             Local.Scalar("UPDATE timeclock SET DateTimeEnd = DateTimeStart WHERE Name LIKE 'Clock Tech %' AND DateTimeEnd = 'none'");
             int userId = Convert.ToInt32(Local.Scalar("INSERT INTO users (UserType, Name, HourlyRate) VALUES ('Tech', @N, 20); SELECT LAST_INSERT_ID()", "@N", name));
             var tech = new Users { User_ID = userId.ToString(), UserType = "Tech", Name = name, HourlyRate = "20", Prev_5 = "0" };
             My.MyProject.Forms.Form_MainContainer.Users_List.Add(tech);
+            return tech;
+        }
+
+        [Fact]
+        public void TimeClock_ClockInNow_OpensAShiftForTheEmployee_AndClockOutNowClosesIt()
+        {
+            var tech = ClockTech();
+            string name = tech.Name;
+            int userId = Convert.ToInt32(tech.User_ID);
 
             My.MyProject.Forms.Form_TimeClock = null;
             var f = My.MyProject.Forms.Form_TimeClock;
@@ -215,6 +224,44 @@ namespace VIP.Tests
 
             Assert.StartsWith(DateTime.Today.ToString("yyyy-MM-dd"), (string)Local.Scalar("SELECT DateTimeEnd FROM timeclock " + where, "@N", name));
             Assert.Equal(1L, Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM timeclock " + where, "@N", name)));
+            My.MyProject.Forms.Form_MainContainer.Users_List.Remove(tech);
+            f.Close();
+        }
+
+        [Fact]
+        public void TimeClock_ASlotCancelledAfterItsShiftFromBefore_GivesItsEmployeeBack_ToBeClockedInInAnotherSlot()
+        {
+            var tech = ClockTech();
+            string name = tech.Name;
+            int userId = Convert.ToInt32(tech.User_ID);
+            Local.Scalar("INSERT INTO timeclock (Type, USER_ID, UserType, Name, HourlyRate, DateTimeStart, DateTimeEnd, ActivityName) VALUES ('Auto', @U, 'Tech', @N, '20', @S, 'none', 'UnPaid')",
+                "@U", userId, "@N", name, "@S", DateTime.Today.ToString("yyyy-MM-dd") + " 12:00:00 AM");
+            Action<LinkLabel> click = l => typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(l, new object[] { new LinkLabelLinkClickedEventArgs(l.Links[0]) });
+
+            My.MyProject.Forms.Form_TimeClock = null;
+            var f = My.MyProject.Forms.Form_TimeClock;
+            f.Show();
+            Local.WaitFor(() => f.Button_Start1.Text == "Clock Out");
+            Assert.Equal(name, f.Label_Name1.Text);
+            f.Button_Start1.PerformClick();
+            f.Button_Now1.PerformClick();
+            f.Button_Start1.PerformClick();
+            Local.WaitFor(() => f.Button_Start1.Text == "Clock In");
+            f.Button_Start1.PerformClick();
+            f.Button_Now1.PerformClick();
+            click(f.LinkLabel_Clock_Cancel1);
+            click(f.LinkLabel_Clock_Cancel1);
+
+            f.Button_Add2.PerformClick();
+            f.Button_Techs2.PerformClick();
+            f.FlatCombo_Users2.SelectedIndex = f.FlatCombo_Users2.Items.IndexOf(name);
+            f.Button_Start2.PerformClick();
+            f.Button_Now2.PerformClick();
+            f.Button_Start2.PerformClick();
+            Local.WaitFor(() => f.Button_Start2.Text == "Clock Out");
+
+            Assert.Equal(userId, Convert.ToInt32(Local.Scalar("SELECT USER_ID FROM timeclock WHERE Name = @N AND DateTimeEnd = 'none'", "@N", name)));
+            Local.Scalar("UPDATE timeclock SET DateTimeEnd = DateTimeStart WHERE Name = @N AND DateTimeEnd = 'none'", "@N", name);
             My.MyProject.Forms.Form_MainContainer.Users_List.Remove(tech);
             f.Close();
         }
