@@ -1129,6 +1129,10 @@ public partial class Form_TechHours_Details : System.Windows.Forms.Form
         this.CustomTextboxContainer_ACH.Text = "       Sold Hours:";
         this.CustomTextboxContainer_ACH.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
         // 
+        // BackgroundWorker_ReadData
+        // 
+        this.BackgroundWorker_ReadData.WorkerReportsProgress = true;
+        // 
         // ListView_Labor
         // 
         this.ListView_Labor.BackColor = System.Drawing.Color.White;

@@ -1509,7 +1509,7 @@ namespace VIP
             using (var conn = new MySqlConnection(_ServerString_vip))
             {
                 conn.Open();
-                var cmd = new MySqlCommand("SELECT epl.*, inv.InvoiceID, inv.Closed, inv.VehicleInfo FROM estimate_partslabor AS epl INNER JOIN invoices_list AS inv ON inv.EstimateID = epl.EstimateID WHERE epl.Type = 'Labor' AND epl.TechID = @TechID AND inv.Is_FullyPaid = '1' AND DATE(inv.Closed) BETWEEN @StartDate AND @EndDate ORDER BY inv.Closed", conn);
+                var cmd = new MySqlCommand("SELECT epl.*, inv.InvoiceID, inv.Closed, inv.VehicleInfo, veh.VIN FROM estimate_partslabor AS epl INNER JOIN invoices_list AS inv ON inv.EstimateID = epl.EstimateID LEFT JOIN vehicles_list AS veh ON veh.VehicleID = inv.VehicleID WHERE epl.Type = 'Labor' AND epl.TechID = @TechID AND inv.Is_FullyPaid = '1' AND DATE(inv.Closed) BETWEEN @StartDate AND @EndDate ORDER BY inv.Closed", conn);
                 cmd.Parameters.AddWithValue("@TechID", Conversion.Val(Selected_User.User_ID));
                 cmd.Parameters.AddWithValue("@StartDate", StartDate.ToString("yyyy-MM-dd"));
                 cmd.Parameters.AddWithValue("@EndDate", EndDate.ToString("yyyy-MM-dd"));
@@ -1518,7 +1518,13 @@ namespace VIP
                     while (reader.Read())
                     {
                         string closed = Information.IsDate(reader["Closed"].ToString()) ? Strings.Format(Conversions.ToDate(reader["Closed"].ToString()), "MM/dd/yyyy") : reader["Closed"].ToString();
-                        var row = new ListViewItem(new string[] { "", reader["PartsLabor_ID"].ToString(), Conversions.ToString(FormatInvoiceNumber(reader["InvoiceID"].ToString())), closed, reader["Description"].ToString(), reader["Tech"].ToString(), reader["VehicleInfo"].ToString(), Strings.Format(Conversion.Val(reader["Qty"].ToString()), "0.00"), Strings.Format(Conversion.Val(reader["Tech_Rate"].ToString()), "0.00"), Is_Paid(reader["ProductID"]) ? "Paid" : "Unpaid" });
+                        var row = new ListViewItem(new string[] { "", reader["PartsLabor_ID"].ToString(), Conversions.ToString(FormatInvoiceNumber(reader["InvoiceID"].ToString())), closed, reader["Description"].ToString(), reader["Tech"].ToString(), reader["VehicleInfo"].ToString(), Strings.Format(Conversion.Val(reader["Qty"].ToString()), "0.00"), Strings.Format(Conversion.Val(reader["Tech_Rate"].ToString()), "0.00"), Is_Paid(reader["ProductID"]) ? "Paid" : "Unpaid", reader["VIN"].ToString(), "", "", "", "", "", "", "", "" });
+                        // A row click shows cell 10, the VIN; ListView_Labor_DrawSubItem reads cells up to 18
+                        // and ListView_Labor_DrawItem each cell's style from its Tag.
+                        foreach (ListViewItem.ListViewSubItem cell in row.SubItems)
+                        {
+                            cell.Tag = new SubItem();
+                        }
                         worker.ReportProgress(0, row);
                     }
                 }

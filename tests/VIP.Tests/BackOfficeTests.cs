@@ -177,6 +177,34 @@ namespace VIP.Tests
             f.Close();
         }
 
+        // A labor line assigned to a technician on a paid invoice of the period is listed and drawn among his sold hours, with its hours and amount.
+        [Fact]
+        public void TechHours_PaidLaborLineOfTheTech_IsListedAndDrawnAmongHisSoldHours()
+        {
+            string name = Unique("Sold Tech");
+            int userId = Convert.ToInt32(Local.Scalar("INSERT INTO users (UserType, Name, HourlyRate) VALUES ('Tech', @N, 20); SELECT LAST_INSERT_ID()", "@N", name));
+            int estimateId = InvoiceWithLine("2074-04-10", "Labor", "", "", "Front brakes", "150");
+            Local.Scalar("UPDATE estimate_partslabor SET Qty = '1.5', Tech = @N, TechID = @U, Tech_Rate = '30' WHERE EstimateID = @E", "@N", name, "@U", userId, "@E", estimateId);
+
+            Local.SignIn();
+            My.MyProject.Forms.Form_TechHours_Details = null;
+            var f = My.MyProject.Forms.Form_TechHours_Details;
+            f.Selected_User = new Users { User_ID = userId.ToString(), Name = name, HourlyRate = "20" };
+            f.JustOpened = false;
+            f.DateTimePicker_StartDate.Value = new DateTime(2074, 4, 9);
+            f.DateTimePicker_EndDate.Value = new DateTime(2074, 4, 10);
+            // The list's drawers restyle each cell as it is drawn, which under Mono asks at once for
+            // another drawing, without end: the list is hidden once it has been drawn, so the message loop ends.
+            int drawn = 0;
+            f.ListView_Labor.DrawSubItem += (s, e) => { drawn++; f.ListView_Labor.Visible = false; };
+            f.Show();
+            Local.WaitFor(() => !f.BackgroundWorker_ReadData.IsBusy && f.ListView_Labor.Items.Count == 1 && drawn > 0);
+            Assert.Equal("Front brakes", f.ListView_Labor.Items[0].SubItems[4].Text);
+            Assert.Equal("1.50", f.Label_Sold_Hours.Text);
+            Assert.Equal("45.00", f.Label_Total.Text);
+            f.Close();
+        }
+
         // A new technician in the shop's employee list; open shifts that earlier time clock tests left are closed.
         private static Users ClockTech()
         {
