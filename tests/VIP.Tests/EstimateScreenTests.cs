@@ -128,8 +128,8 @@ namespace VIP.Tests
             Local.WaitFor(() => !main.BackgroundWorker_ReadLoad_PartsLabor.IsBusy);
             main.HighLight_SelecteJob(1);
             main.Prepare_TimeClock_Stop();
-            Local.WaitFor(() => Local.Scalar("SELECT DateTimeEnd FROM timeclock WHERE USER_ID=@id", "@id", id).ToString() != "none");
-            Assert.Equal("2026-01-02 08:00:00 AM", Local.Scalar("SELECT DateTimeStart FROM timeclock WHERE USER_ID=@id", "@id", id));
+            Local.WaitFor(() => Local.Scalar("SELECT DateTimeEnd FROM timeclock WHERE Type='Estimate' AND USER_ID=@id", "@id", id).ToString() != "none");
+            Assert.Equal("2026-01-02 08:00:00 AM", Local.Scalar("SELECT DateTimeStart FROM timeclock WHERE Type='Estimate' AND USER_ID=@id", "@id", id));
         }
 
         [Fact]
