@@ -146,6 +146,19 @@ namespace VIP.Tests
             Assert.Equal("26:05:09", My.MyProject.Forms.Form_main.Calc_Hours(start, start.AddHours(26).AddMinutes(5).AddSeconds(9)));
         }
 
+        // The technician's details screen, signed in, for the day given and the next.
+        private static Form_TechHours_Details TechHoursDetails(int userId, string name, DateTime start)
+        {
+            Local.SignIn();
+            My.MyProject.Forms.Form_TechHours_Details = null;
+            var f = My.MyProject.Forms.Form_TechHours_Details;
+            f.Selected_User = new Users { User_ID = userId.ToString(), Name = name, HourlyRate = "20" };
+            f.JustOpened = false;
+            f.DateTimePicker_StartDate.Value = start;
+            f.DateTimePicker_EndDate.Value = start.AddDays(1);
+            return f;
+        }
+
         // The clocked hours printout holds 47 rows a page: a technician's 47 shifts end on one page, with the totals.
         [Fact]
         public void TechHours_ClockedHoursPrintoutOf47Rows_EndsOnOnePage()
@@ -155,13 +168,7 @@ namespace VIP.Tests
             for (int i = 0; i < 47; i++)
                 Local.Scalar("INSERT INTO timeclock (Type, USER_ID, UserType, Name, HourlyRate, DateTimeStart, DateTimeEnd) VALUES ('Auto', @U, 'Tech', @N, '20', '2074-03-10 08:00:00', '2074-03-10 09:00:00')", "@U", userId, "@N", name);
 
-            Local.SignIn();
-            My.MyProject.Forms.Form_TechHours_Details = null;
-            var f = My.MyProject.Forms.Form_TechHours_Details;
-            f.Selected_User = new Users { User_ID = userId.ToString(), Name = name, HourlyRate = "20" };
-            f.JustOpened = false;
-            f.DateTimePicker_StartDate.Value = new DateTime(2074, 3, 9);
-            f.DateTimePicker_EndDate.Value = new DateTime(2074, 3, 10);
+            var f = TechHoursDetails(userId, name, new DateTime(2074, 3, 9));
             f.Show();
             Local.WaitFor(() => !f.BackgroundWorker_Read_ClockedHours.IsBusy && f.Listview_ClockedHours.Items.Count == 47);
 
@@ -186,13 +193,7 @@ namespace VIP.Tests
             int estimateId = InvoiceWithLine("2074-04-10", "Labor", "", "", "Front brakes", "150");
             Local.Scalar("UPDATE estimate_partslabor SET Qty = '1.5', Tech = @N, TechID = @U, Tech_Rate = '30' WHERE EstimateID = @E", "@N", name, "@U", userId, "@E", estimateId);
 
-            Local.SignIn();
-            My.MyProject.Forms.Form_TechHours_Details = null;
-            var f = My.MyProject.Forms.Form_TechHours_Details;
-            f.Selected_User = new Users { User_ID = userId.ToString(), Name = name, HourlyRate = "20" };
-            f.JustOpened = false;
-            f.DateTimePicker_StartDate.Value = new DateTime(2074, 4, 9);
-            f.DateTimePicker_EndDate.Value = new DateTime(2074, 4, 10);
+            var f = TechHoursDetails(userId, name, new DateTime(2074, 4, 9));
             // The list's drawers restyle each cell as it is drawn, which under Mono asks at once for
             // another drawing, without end: the list is hidden once it has been drawn, so the message loop ends.
             int drawn = 0;

@@ -356,8 +356,9 @@ namespace VIP.Tests
             Assert.Equal("RENAMED LINE 11,RENAMED LINE 12", saved);
         }
 
-        [Fact]
-        public void SuspensionChecklist_AWheelPassed_IsSavedUnderThatWheel()
+        // The suspension checklist of a new vehicle, opened from the estimate screen once its wheels are
+        // in; the steps are taken, then the list is saved and closed.
+        private static Form_main SuspensionChecklist(Action<Form_SuspensionCheckList> steps)
         {
             var main = EstimateTests.QuickEstimate();
             main.Vehicle = new Class_Vehicles { VehicleID = new Random().Next(500000, 900000).ToString(), CustomerID = "1", Year = "2015", Make = "Ford", Model = "F150", VIN = "none" };
@@ -367,8 +368,7 @@ namespace VIP.Tests
                     && !list.BackgroundWorker_ReadData.IsBusy && !list.BackgroundWorker_UpdateDatabase_Table_vi_underbody.IsBusy);
                 var settle = System.Diagnostics.Stopwatch.StartNew();
                 Local.WaitFor(() => settle.ElapsedMilliseconds > 3000 && !list.BackgroundWorker_ReadData.IsBusy && !list.BackgroundWorker_InsertData.IsBusy);
-                list.Button_LF.PerformClick();
-                list.Button_PassAll.PerformClick();
+                steps(list);
                 list.Button_Close.PerformClick();
                 Local.WaitFor(() => list.Button_Close.Text == "Close");
                 list.Close();
@@ -376,6 +376,17 @@ namespace VIP.Tests
             {
                 typeof(Form_main).GetMethod("Label_SuspensionCheckList_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
             }
+            return main;
+        }
+
+        [Fact]
+        public void SuspensionChecklist_AWheelPassed_IsSavedUnderThatWheel()
+        {
+            var main = SuspensionChecklist(list =>
+            {
+                list.Button_LF.PerformClick();
+                list.Button_PassAll.PerformClick();
+            });
             Local.WaitFor(() => Convert.ToString(Local.Scalar("SELECT b.UB_1 FROM vi_underbody b JOIN vehicle_inspection v ON v.VI_ID=b.VI_ID WHERE v.VehicleID=@v AND b.Type='SUSPENSION' AND b.Position='LF'", "@v", main.Vehicle.VehicleID)) == "1");
         }
 
@@ -384,26 +395,14 @@ namespace VIP.Tests
         [Fact]
         public void SuspensionChecklist_Item15MenuOnTheRightWheel_KeepsTheLeftWheelsPass()
         {
-            var main = EstimateTests.QuickEstimate();
-            main.Vehicle = new Class_Vehicles { VehicleID = new Random().Next(500000, 900000).ToString(), CustomerID = "1", Year = "2015", Make = "Ford", Model = "F150", VIN = "none" };
-            using (new Local.OnShown<Form_SuspensionCheckList>(list => list.BeginInvoke(new Action(() =>
+            var main = SuspensionChecklist(list =>
             {
-                Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM vi_underbody b JOIN vehicle_inspection v ON v.VI_ID=b.VI_ID WHERE v.VehicleID=@v AND b.Type='SUSPENSION'", "@v", main.Vehicle.VehicleID)) == 4
-                    && !list.BackgroundWorker_ReadData.IsBusy && !list.BackgroundWorker_UpdateDatabase_Table_vi_underbody.IsBusy);
-                var settle = System.Diagnostics.Stopwatch.StartNew();
-                Local.WaitFor(() => settle.ElapsedMilliseconds > 3000 && !list.BackgroundWorker_ReadData.IsBusy && !list.BackgroundWorker_InsertData.IsBusy);
                 list.Button_LF.PerformClick();
                 list.Button_Green_15.PerformClick();
                 list.Button_RF.PerformClick();
                 typeof(Form_SuspensionCheckList).GetMethod("LinkLabel_Menu_15_LinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(list, new object[] { null, null });
                 list.Button_LF.PerformClick();
-                list.Button_Close.PerformClick();
-                Local.WaitFor(() => list.Button_Close.Text == "Close");
-                list.Close();
-            }))))
-            {
-                typeof(Form_main).GetMethod("Label_SuspensionCheckList_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
-            }
+            });
             Assert.Equal("1", Convert.ToString(Local.Scalar("SELECT b.UB_15 FROM vi_underbody b JOIN vehicle_inspection v ON v.VI_ID=b.VI_ID WHERE v.VehicleID=@v AND b.Type='SUSPENSION' AND b.Position='LF'", "@v", main.Vehicle.VehicleID)));
         }
 
