@@ -29,26 +29,33 @@ partial class Form_main : System.Windows.Forms.Form
 
         if (Operators.CompareString(ShopSetup.FontName, "Copperplate Gothic", false) == 0)
         {
+            TitleFont.Dispose();
             TitleFont = new System.Drawing.Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
         }
         else if (Operators.CompareString(ShopSetup.FontName, "Recharge", false) == 0)
         {
+            TitleFont.Dispose();
             TitleFont = RechargeFont.GetInstance(Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), System.Drawing.FontStyle.Regular);
         }
         else
         {
+            TitleFont.Dispose();
             TitleFont = new System.Drawing.Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
         }
 
-        var Font_Shop_Header = new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
-        var ItalicFont = new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point);
+        using var Font_Shop_Header = new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
+        using var ItalicFont = new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point);
         var Img = PictureBox1.BackgroundImage;
 
-        var Line1 = new System.Drawing.Pen(System.Drawing.Color.FromArgb(31, 31, 31), 0.5f);
-        var Line2 = new System.Drawing.Pen(System.Drawing.Color.DarkGray, 1f);
-        var Line3 = new System.Drawing.Pen(System.Drawing.Color.WhiteSmoke, 3f);
+        using var Line1 = new System.Drawing.Pen(System.Drawing.Color.FromArgb(31, 31, 31), 0.5f);
+        using var Line2 = new System.Drawing.Pen(System.Drawing.Color.DarkGray, 1f);
+        using var Line3 = new System.Drawing.Pen(System.Drawing.Color.WhiteSmoke, 3f);
 
         e.Graphics.DrawString(Branch_Name, TitleFont, System.Drawing.Brushes.DarkSlateGray, 5, 12);
+        if (Operators.CompareString(ShopSetup.FontName, "Recharge", false) != 0)
+        {
+            TitleFont.Dispose();
+        }
 
         e.Graphics.DrawLine(Line3, 10, 39, 630, 39);
         e.Graphics.DrawString(Branch_Address, Font_Shop_Header, System.Drawing.Brushes.Black, 15, 45);
@@ -86,18 +93,18 @@ partial class Form_main : System.Windows.Forms.Form
 
         System.Drawing.Font VINFontCaption = CustomFont.GetInstance(30, System.Drawing.FontStyle.Regular);
 
-        System.Drawing.Font VINFont = new System.Drawing.Font("Calibri", 8, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
+        using System.Drawing.Font VINFont = new System.Drawing.Font("Calibri", 8, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
 
-        var stringFormat = new System.Drawing.StringFormat
+        using var stringFormat = new System.Drawing.StringFormat
         {
             Alignment = System.Drawing.StringAlignment.Near
         };
-        var stringFormatCenter = new System.Drawing.StringFormat
+        using var stringFormatCenter = new System.Drawing.StringFormat
         {
             Alignment = System.Drawing.StringAlignment.Center
         };
-        System.Drawing.Font FontHeader = new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
-        System.Drawing.Font WarrantyHdg = new System.Drawing.Font("Calibri", 14, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
+        using System.Drawing.Font FontHeader = new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
+        using System.Drawing.Font WarrantyHdg = new System.Drawing.Font("Calibri", 14, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
 
         if (NumberOfPages == 1)
         {
@@ -407,8 +414,8 @@ partial class Form_main : System.Windows.Forms.Form
             }
         }
 
-        var FontNotApprovedCharges = new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
-        var Font_ExtWty_Hdr = new System.Drawing.Font("Arial", 9, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
+        using var FontNotApprovedCharges = new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
+        using var Font_ExtWty_Hdr = new System.Drawing.Font("Arial", 9, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
         int I = PrintCounter_Warranty;
         int J = ExtendedWarranty.Count - 1;
         for (int index = I; index <= J; index++)
