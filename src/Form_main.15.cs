@@ -309,10 +309,15 @@ public partial class Form_main : Form
 		{
 			// A non-success HTTP status makes GetResponse throw, so that case returns "error". A
 			// success code other than 200 falls through and returns null.
-			HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
-			if (httpWebResponse.StatusCode == HttpStatusCode.OK)
+			using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
 			{
-				return new StreamReader(httpWebResponse.GetResponseStream()).ReadToEnd();
+				if (httpWebResponse.StatusCode == HttpStatusCode.OK)
+				{
+					using (StreamReader streamReader = new StreamReader(httpWebResponse.GetResponseStream()))
+					{
+						return streamReader.ReadToEnd();
+					}
+				}
 			}
 		}
 		catch (Exception ex)
