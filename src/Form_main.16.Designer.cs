@@ -74,7 +74,7 @@ namespace VIP
                 FlatCombo_CoreStatus.Location = new Point(9, 66);
                 FlatCombo_CoreStatus.Name = "FlatCombo_CoreStatus";
                 FlatCombo_CoreStatus.Size = new Size(370, 50);
-                FlatCombo_CoreStatus.Width = checked(FlatCombo_CoreStatus.Width * (int)Math.Round(Scale_Form));
+                FlatCombo_CoreStatus.Width = checked((int)Math.Round(FlatCombo_CoreStatus.Width * Scale_Form));
                 FlatCombo_CoreStatus.Location = loc;
                 FlatCombo_CoreStatus.Items.Add("Core Pending");
                 FlatCombo_CoreStatus.Items.Add("Core Received");
@@ -89,6 +89,7 @@ namespace VIP
                 FlatCombo_CoreStatus.BringToFront();
                 FlatCombo_CoreStatus.Focus();
                 FlatCombo_CoreStatus.DroppedDown = true;
+                FlatCombo_CoreStatus.SelectedIndexChanged -= ComboBoxFlatCombo_CoreStatus_SelectedIndexChanged;
                 FlatCombo_CoreStatus.SelectedIndexChanged += ComboBoxFlatCombo_CoreStatus_SelectedIndexChanged;
             }
         }
@@ -99,6 +100,10 @@ namespace VIP
             if (Operators.CompareString(ComboBox_Type_Parts.Text, "Part:", false) == 0 | Operators.CompareString(ComboBox_Type_Parts.Text, "Tire:", false) == 0)
             {
                 string Status = comboBox.SelectedItem.ToString();
+                if (BackgroundWorker_ChangeCoreStatus.IsBusy)
+                {
+                    return;
+                }
                 Activity = new Class_Activity();
 
                 // Connect Selected SW to Estimate [RatesChange]
