@@ -87,10 +87,10 @@ namespace VIP
                 }
                 else
                 {
-                    string Plate = Vehicle.PlateNumber;
+                    string Plate = Vehicle.PlateNumber ?? "none";
                     // Only the part before "~" is printed. For example, "ABC123~ON" prints as
-                    // "ABC123". The null check covers only the Contains call, because the Replace
-                    // call that follows still needs a non-null plate.
+                    // "ABC123". A missing plate is treated as "none", so the Replace call that
+                    // follows always has a non-null plate.
                     if (Vehicle.PlateNumber != null && Vehicle.PlateNumber.Contains("~"))
                     {
                         Plate = Vehicle.PlateNumber.Split('~')[0];
@@ -253,7 +253,7 @@ namespace VIP
 
                         e.Graphics.DrawString(Conversions.ToString(FormatLicensePlate(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.ShopType)), FontArimo, Brushes.Black, 280f, 185f);
 
-                        string Plate = Vehicle.PlateNumber;
+                        string Plate = Vehicle.PlateNumber ?? "none";
                         if (Vehicle.PlateNumber != null && Vehicle.PlateNumber.Contains("~"))
                         {
                             Plate = Vehicle.PlateNumber.Split('~')[0];
@@ -275,8 +275,10 @@ namespace VIP
                         {
                             base145Rect = new Rectangle(615, 168, 60, 60);
                             base26Rect = new Rectangle(520, 220, 252, 20);
-                            Image qrImage = GenerateQR(Vehicle.VIN.Replace("_", ""));
-                            e.Graphics.DrawImage(qrImage, base145Rect);
+                            using (Image qrImage = GenerateQR(Vehicle.VIN.Replace("_", "")))
+                            {
+                                e.Graphics.DrawImage(qrImage, base145Rect);
+                            }
                             e.Graphics.DrawString("*Vehicle Identification Number*", FontArial9, Brushes.Black, base26Rect, StringFmtCenter);
 
                         }
@@ -301,7 +303,7 @@ namespace VIP
                         e.Graphics.DrawString(":   " + Vehicle.VIN.Replace("_", "").ToString().Replace("none", "____"), FontArimo, Brushes.Black, 70f, 200f);
 
                         e.Graphics.DrawString(Conversions.ToString(FormatLicensePlate(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.ShopType)), FontArimo, Brushes.Black, 280f, 170f);
-                        string Plate = Vehicle.PlateNumber;
+                        string Plate = Vehicle.PlateNumber ?? "none";
                         if (Vehicle.PlateNumber != null && Vehicle.PlateNumber.Contains("~"))
                         {
                             Plate = Vehicle.PlateNumber.Split('~')[0];
@@ -422,7 +424,7 @@ namespace VIP
 
                         e.Graphics.DrawString(Conversions.ToString(FormatLicensePlate(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.ShopType)), FontArimo, Brushes.Black, 280f, 185f);
 
-                        string Plate = Vehicle.PlateNumber;
+                        string Plate = Vehicle.PlateNumber ?? "none";
                         if (Vehicle.PlateNumber != null && Vehicle.PlateNumber.Contains("~"))
                         {
                             Plate = Vehicle.PlateNumber.Split('~')[0];
@@ -441,8 +443,10 @@ namespace VIP
                         {
                             base245Rect = new Rectangle(615, 168, 60, 60);
                             base36Rect = new Rectangle(520, 220, 252, 20);
-                            Image qrImage = GenerateQR(Vehicle.VIN.Replace("_", ""));
-                            e.Graphics.DrawImage(qrImage, base245Rect);
+                            using (Image qrImage = GenerateQR(Vehicle.VIN.Replace("_", "")))
+                            {
+                                e.Graphics.DrawImage(qrImage, base245Rect);
+                            }
                             e.Graphics.DrawString("*Vehicle Identification Number*", FontArial9, Brushes.Black, base36Rect, StringFmtCenter);
                         }
                         else if (!PrintPreview)
@@ -466,7 +470,7 @@ namespace VIP
                         e.Graphics.DrawString(":   " + Vehicle.VIN.Replace("_", "").ToString().Replace("none", "____"), FontArimo, Brushes.Black, 70f, 200f);
 
                         e.Graphics.DrawString(Conversions.ToString(FormatLicensePlate(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.ShopType)), FontArimo, Brushes.Black, 280f, 170f);
-                        string Plate = Vehicle.PlateNumber;
+                        string Plate = Vehicle.PlateNumber ?? "none";
                         if (Vehicle.PlateNumber != null && Vehicle.PlateNumber.Contains("~"))
                         {
                             Plate = Vehicle.PlateNumber.Split('~')[0];
@@ -520,10 +524,11 @@ namespace VIP
                     PrintCounter += 1;
                     NoOfLinesPerPage += 1;
 
-                    // The strict "< Count - 1" test means the last element of the list is never
-                    // drawn. The counter still moves past it, so the loop can end with
-                    // PrintCounter equal to Count, and the totals block further down depends on
-                    // that.
+                    // The "< Count - 1" test leaves out the last element, the closing blank line
+                    // that the builder always adds; Collapse_Estimate_Invoice_Quote_TechAssingment_Printer
+                    // measures the page the same way. The counter still moves past it, so the loop
+                    // can end with PrintCounter equal to Count, and the totals block further down
+                    // depends on that.
                     if (PrintCounter < PartsLaborDiagnosisRecommendationWarranty.Count - 1)
                     {
                         // A header row matches only when its text is exactly equal, including the
@@ -948,9 +953,9 @@ namespace VIP
                     var StrLeft = new StringFormat();
                     var DashedPen = new Pen(Color.FromArgb(31, 31, 31), 1f);
                     float[] dashValues = new[] { 3.0F, 3.0F, 3.0F, 3.0F };
-                    // This dash pattern is set on p, not on DashedPen. The lines drawn with
-                    // DashedPen below are therefore solid.
-                    p.DashPattern = dashValues;
+                    // This dash pattern is set on DashedPen, so the lines drawn with DashedPen
+                    // below are dashed.
+                    DashedPen.DashPattern = dashValues;
                     StrLeft.Alignment = StringAlignment.Near;
                     var TerilliaFont = new Font("Segoe Script", 22f, FontStyle.Bold, GraphicsUnit.Pixel, 3);
                     var ArimoFont_Yaxis = new Font("Calibri", 9.5f, FontStyle.Bold, GraphicsUnit.Point);
