@@ -156,10 +156,8 @@ namespace VIP
                     mySqlCommand.Parameters.AddWithValue("@title", title);
                     using (MySqlDataReader mySqlDataReader = mySqlCommand.ExecuteReader())
                     {
-                        // The return value of Read is not checked. When no canned_notes row has
-                        // this Title, GetOrdinal/GetValue on the reader throws an exception that
-                        // is not a MySqlException, and the catch below does not handle it.
-                        mySqlDataReader.Read();
+                        // When no canned_notes row has this Title, the result stays empty.
+                        if (mySqlDataReader.Read())
                         // Only the first matching row is read; any later rows with the same Title
                         // are ignored.
                         result = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Description")));
@@ -357,10 +355,15 @@ namespace VIP
             }
             else
             {
-                // Any combination no earlier branch names lands here and prints all four parts.
-                // That covers all four set, but also cases such as only Cert2 set or email plus
-                // Cert2, which then print empty segments between separators.
-                result = ShopEmail + "   |   " + ShopWeb + "   |   " + REG + "   |   " + EPA;
+                // Any combination no earlier branch names lands here. Only the parts whose fields
+                // are set are printed, so all four set prints all four parts.
+                result = string.Join("   |   ", new[]
+                {
+                    Operators.CompareString(ShopSetup.Email.Trim(), "", TextCompare: false) != 0 ? ShopEmail : null,
+                    Operators.CompareString(ShopSetup.Web.Trim(), "", TextCompare: false) != 0 ? ShopWeb : null,
+                    Operators.CompareString(ShopSetup.Cert1.Trim(), "", TextCompare: false) != 0 ? REG : null,
+                    Operators.CompareString(ShopSetup.Cert2, "", TextCompare: false) != 0 ? EPA : null
+                }.Where(s => s != null));
             }
 
             return result;
