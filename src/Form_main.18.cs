@@ -58,13 +58,13 @@ public partial class Form_main : Form
             titleFont = new Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Bold, GraphicsUnit.Point);
         }
 
-        Font headerFont = new Font("Calibri", 9.0f, FontStyle.Regular, GraphicsUnit.Point);
-        Font footerFont = new Font("Calibri", 8.0f, FontStyle.Regular, GraphicsUnit.Point);
-        Font italicFont = new Font("Calibri", 10.0f, FontStyle.Italic, GraphicsUnit.Point);
+        using Font headerFont = new Font("Calibri", 9.0f, FontStyle.Regular, GraphicsUnit.Point);
+        using Font footerFont = new Font("Calibri", 8.0f, FontStyle.Regular, GraphicsUnit.Point);
+        using Font italicFont = new Font("Calibri", 10.0f, FontStyle.Italic, GraphicsUnit.Point);
         Image logoImage = PictureBox1.BackgroundImage;
-        Pen linePen = new Pen(Color.FromArgb(31, 31, 31), 0.5f);
-        Pen footerPen = new Pen(Color.DarkGray, 1.0f);
-        Pen titleUnderlinePen = new Pen(Color.WhiteSmoke, 3.0f);
+        using Pen linePen = new Pen(Color.FromArgb(31, 31, 31), 0.5f);
+        using Pen footerPen = new Pen(Color.DarkGray, 1.0f);
+        using Pen titleUnderlinePen = new Pen(Color.WhiteSmoke, 3.0f);
         e.Graphics.DrawString(companyName, titleFont, Brushes.DarkSlateGray, 5.0f, 12.0f);
         e.Graphics.DrawLine(titleUnderlinePen, 10, 39, 630, 39);
         e.Graphics.DrawString(shopAddress, headerFont, Brushes.Black, 15.0f, 45.0f);
@@ -264,6 +264,7 @@ public partial class Form_main : Form
                     e.Graphics.DrawString("VIP", italicFont, Brushes.Black, 20f, 1028f);
                     e.Graphics.DrawString("Page: " + Conversions.ToString(checked(NumberOfPages + 1)) + "  |  " + Label_KeyTag.Text + "  |  L8D: " + FormatLast8DigitVinNumber(this.Vehicle.VIN) + "  |  Printed On: " + DateAndTime.Now.ToString("MM/dd/yyyy HH:mm:ss"), footerFont, Brushes.Black, 50f, 1030f);
                     HasMultiplePayments = false;
+                    NumberOfPages = checked(NumberOfPages + 1);
                     e.HasMorePages = false;
                     // When the payment pages are finished, printing stops here unless photos were
                     // requested. In that case, the next page starts the image branch.
@@ -409,7 +410,7 @@ public partial class Form_main : Form
                             {
                                 vinCodeRectangle = new Rectangle(615, 168, 60, 60);
                                 vinLabelRectangle = new Rectangle(520, 220, 252, 20);
-                                Bitmap qrCode = GenerateQR(this.Vehicle.VIN.Replace("_", ""));
+                                using Bitmap qrCode = GenerateQR(this.Vehicle.VIN.Replace("_", ""));
                                 e.Graphics.DrawImage(qrCode, vinCodeRectangle);
                                 e.Graphics.DrawString("*Vehicle Identification Number*", smallFont, Brushes.Black, vinLabelRectangle, labelFormat);
                             }
@@ -493,7 +494,7 @@ public partial class Form_main : Form
                             {
                                 vinCodeRectangle = new Rectangle(615, 208, 60, 60);
                                 vinLabelRectangle = new Rectangle(520, 260, 252, 20);
-                                Bitmap qrCode = GenerateQR(this.Vehicle.VIN.Replace("_", ""));
+                                using Bitmap qrCode = GenerateQR(this.Vehicle.VIN.Replace("_", ""));
                                 e.Graphics.DrawImage(qrCode, vinCodeRectangle);
                                 e.Graphics.DrawString("*Vehicle Identification Number*", smallFont, Brushes.Black, vinLabelRectangle, labelFormat);
                             }
@@ -1750,6 +1751,7 @@ public partial class Form_main : Form
                         int drawY = checked(imageArea.Y + (imageArea.Height - drawHeight) / 2);
                         Rectangle drawRectangle = new Rectangle(drawX, drawY, drawWidth, drawHeight);
                         e.Graphics.DrawImage(image, drawRectangle);
+                        NumberOfPages = checked(NumberOfPages + 1);
                         e.Graphics.DrawLine(imageFooterPen, 10, 1017, 875, 1017);
                         e.Graphics.DrawString("VIP", italicFont, Brushes.Black, 20f, 1028f);
                         e.Graphics.DrawString("Page: " + Conversions.ToString(NumberOfPages) + "  |  " + Label_KeyTag.Text + "  |  L8D: " + FormatLast8DigitVinNumber(this.Vehicle.VIN) + "  |  Printed On: " + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"), footerFont, Brushes.Black, 50f, 1030f);
