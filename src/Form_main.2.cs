@@ -114,7 +114,6 @@ namespace VIP {
                 _Label_Youtube.MouseDown += eventHandler1;
                 _Label_Youtube.MouseUp += eventHandler2;
                 _Label_Youtube.Click += eventHandler3;
-                _Label_Youtube.MouseDown += eventHandler4;
             }
         }
     }
