@@ -114,7 +114,7 @@ namespace VIP
                                 }
                             }
                         }
-                        else if (string.Equals(ComplaintLine, ComplaintLine.ToUpper(), StringComparison.OrdinalIgnoreCase))
+                        else if (string.Equals(ComplaintLine, ComplaintLine.ToUpper(), StringComparison.Ordinal))
                         {
                             Console.WriteLine("Line is in all caps: ");
                             // Only lines of 170 characters or fewer reach this branch. Here they
@@ -469,7 +469,7 @@ namespace VIP
                                 }
                             }
                         }
-                        else if (string.Equals(DiagLine, DiagLine.ToUpper(), StringComparison.OrdinalIgnoreCase))
+                        else if (string.Equals(DiagLine, DiagLine.ToUpper(), StringComparison.Ordinal))
                         {
                             Console.WriteLine("Line is in all caps: ");
                             MaxLength = 144;
@@ -568,7 +568,7 @@ namespace VIP
                             }
                         }
 
-                        else if (string.Equals(DiagLine, DiagLine.ToUpper(), StringComparison.OrdinalIgnoreCase))
+                        else if (string.Equals(DiagLine, DiagLine.ToUpper(), StringComparison.Ordinal))
                         {
                             Console.WriteLine("Line is in all caps: ");
                             MaxLength = 144;
@@ -663,7 +663,7 @@ namespace VIP
                             }
                         }
 
-                        else if (string.Equals(DiagLine, DiagLine.ToUpper(), StringComparison.OrdinalIgnoreCase))
+                        else if (string.Equals(DiagLine, DiagLine.ToUpper(), StringComparison.Ordinal))
                         {
                             Console.WriteLine("Line is in all caps: ");
                             MaxLength = 144;
@@ -757,7 +757,7 @@ namespace VIP
                                 }
                             }
                         }
-                        else if (string.Equals(DiagLine, DiagLine.ToUpper(), StringComparison.OrdinalIgnoreCase))
+                        else if (string.Equals(DiagLine, DiagLine.ToUpper(), StringComparison.Ordinal))
                         {
                             Console.WriteLine("Line is in all caps: ");
                             MaxLength = 144;
