@@ -31,15 +31,13 @@ namespace VIP
             // Both lists are cleared here, so calling this twice never duplicates lines.
             PartsLaborDiagnosisRecommendationWarranty.Clear();
             ExtendedWarranty.Clear();
-            // The "none" placeholder is stripped before the length checks below, so a field that
-            // held only the placeholder ends up empty and its section is skipped. "none$" is
-            // replaced before "none" so that its trailing "$" goes with it instead of being left
-            // behind.
-            Notes.Complaint = Notes.Complaint.Replace(@"none$", "").Replace(@"none", "").Trim();
-            Notes.Recommendation = Notes.Recommendation.Replace(@"none$", "").Replace(@"none", "").Trim();
-            Notes.Diagnosis = Notes.Diagnosis.Replace(@"none$", "").Replace(@"none", "").Trim();
-            Notes.Warranty = Notes.Warranty.Replace(@"none$", "").Replace(@"none", "").Trim();
-            Notes.Note = Notes.Note.Replace(@"none$", "").Replace(@"none", "").Trim();
+            // A field that holds only the "none" placeholder is emptied before the length checks
+            // below, so its section is skipped.
+            Notes.Complaint = ClearNonePlaceholder(Notes.Complaint);
+            Notes.Recommendation = ClearNonePlaceholder(Notes.Recommendation);
+            Notes.Diagnosis = ClearNonePlaceholder(Notes.Diagnosis);
+            Notes.Warranty = ClearNonePlaceholder(Notes.Warranty);
+            Notes.Note = ClearNonePlaceholder(Notes.Note);
 
             // Complaint and concern lines are printed only when neither Quote_Selected nor
             // DeclinedJobs_Selected is set.
@@ -899,6 +897,16 @@ namespace VIP
             // off.
             Collapse_Estimate_Invoice_Quote_TechAssingment_Printer();
             Printing_Tech_Assignment = false;
+        }
+
+        /// <summary>
+        /// Trims a note and empties it when it holds only the "none" placeholder ("none", "none$"
+        /// or "$none"). A "none" inside other text, as in "nonetheless", is kept.
+        /// </summary>
+        private static string ClearNonePlaceholder(string value)
+        {
+            string t = value.Trim();
+            return (t == "none$" || t == "$none" || t == "none") ? "" : t;
         }
     }
 }
