@@ -391,8 +391,9 @@ namespace VIP
             TotalNumberOfPages = 1d;
 
             // Same customer, vehicle and barcode order as the invoice layout, with warranty
-            // offsets. This branch never changes Vehicle.VIN, so the Replace calls below need a
-            // non-null VIN.
+            // offsets. As in the invoice layout, a null VIN is set to "none" first, so the
+            // Replace calls below get a non-null VIN.
+            if (Vehicle.VIN == null) { Vehicle.VIN = "none"; }
             if (Conversion.Val(Customer.CustomerID) <= 0d && Conversion.Val(Vehicle.VehicleID) <= 0d)
             {
                 PrintedYaxis = 135;
@@ -458,6 +459,7 @@ namespace VIP
             NumberOfPages = 1;
             TotalNumberOfPages = 1d;
 
+            if (Vehicle.VIN == null) { Vehicle.VIN = "none"; }
             if (Conversion.Val(Customer.CustomerID) <= 0d && Conversion.Val(Vehicle.VehicleID) <= 0d)
             {
                 PrintedYaxis = 174;
@@ -516,6 +518,7 @@ namespace VIP
             TotalNumberOfPages = 1d;
 
             Printing_Tech_Assignment = true;
+            if (Vehicle.VIN == null) { Vehicle.VIN = "none"; }
             // Both modes give the same offsets.
             if (ShopSetup.Tech_Mode == true)
             {
