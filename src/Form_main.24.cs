@@ -181,8 +181,8 @@ namespace VIP
             // lands on top of it.
             e.Graphics.DrawString("Estimate", watermarkFont, Brushes.WhiteSmoke, watermarkRect, centerFormat);
             // Consent page. It is reached only after the totals page sets
-            // Print_Florida_WrittenEstimate. It draws a whole page by itself, ends the print job
-            // and returns early.
+            // Print_Florida_WrittenEstimate. It draws a whole page by itself, hands off to any
+            // photo pages or ends the print job, and returns early.
             if (Print_Florida_WrittenEstimate)
             {
                 Font flFont = new Font("Calibri", 11.5f, FontStyle.Regular, GraphicsUnit.Point);
@@ -438,11 +438,16 @@ namespace VIP
                 e.Graphics.DrawString("VIP", italicFont, Brushes.Black, 20f, 1028f);
                 // This page comes after the totals page, so it numbers itself NumberOfPages + 1.
                 e.Graphics.DrawString("Page: " + (NumberOfPages + 1) + "  |  " + Label_KeyTag.Text + "  |  L8D: " + FormatLast8DigitVinNumber(Vehicle.VIN) + "  |  Printed On: " + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"), footerFont, Brushes.Black, 50f, 1030f);
-                // These three resets end the job and keep the next print from starting on the
-                // consent page. The early return skips the image-page handoff and the final
-                // cleanup at the end.
+                // These resets keep the next print from starting on the consent page. The early
+                // return skips the code below, so the photo handoff and final cleanup are done here.
                 Print_Florida_WrittenEstimate = false;
-                e.HasMorePages = false;
+                NumberOfPages++;
+                e.HasMorePages = Activate_Print_Images;
+                Print_Images = Activate_Print_Images;
+                if (!e.HasMorePages)
+                {
+                    Image_Counter = 0;
+                }
                 FloridaRules = "none";
                 return;
             }
@@ -1609,7 +1614,7 @@ namespace VIP
                             e.Graphics.DrawString("VIP", italicFont, Brushes.Black, 20f, 1028f);
                             e.Graphics.DrawString("Page: " + NumberOfPages + "  |  " + Label_KeyTag.Text + "  |  L8D: " + FormatLast8DigitVinNumber(Vehicle.VIN) + "  |  Printed On: " + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"), footerFont, Brushes.Black, 50f, 1030f);
                             // This only schedules the consent page. It is drawn on the next call,
-                            // which ends the job there.
+                            // which ends the job there unless photo pages follow.
                             if (Operators.CompareString(Local_Terms.FL_WrittenEstimate, "1", false) == 0)
                             {
                                 Print_Florida_WrittenEstimate = true;
@@ -1665,6 +1670,7 @@ namespace VIP
                             Rectangle destRect = new Rectangle(drawX, drawY, drawWidth, drawHeight);
                             e.Graphics.DrawImage(image, destRect);
                             e.Graphics.DrawLine(imageLinePen, 10, 1017, 875, 1017);
+                            NumberOfPages++;
                             e.Graphics.DrawString("VIP", italicFont, Brushes.Black, 20f, 1028f);
                             e.Graphics.DrawString("Page: " + NumberOfPages + "  |  " + Label_KeyTag.Text + "  |  L8D: " + FormatLast8DigitVinNumber(Vehicle.VIN) + "  |  Printed On: " + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"), footerFont, Brushes.Black, 50f, 1030f);
                             printedIndicators[index] = true;
