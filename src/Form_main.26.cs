@@ -398,7 +398,7 @@ namespace VIP
                         }
                         else if (Operators.CompareString(ShopFees_ShopSupplies.Method, "Parts", false) == 0)
                         {
-                            Estimate.ShopSupplies = Conversions.ToString((Conversion.Val(Parts) + Conversion.Val(Tires) + Conversion.Val(Labor) + Conversion.Val(Estimate.PartsSell) + Conversion.Val(Estimate.TiresSell)) * Conversion.Val(ShopFees_ShopSupplies.Amount) / 100d);
+                            Estimate.ShopSupplies = Conversions.ToString((Conversion.Val(Parts) + Conversion.Val(Tires) + Conversion.Val(Estimate.PartsSell) + Conversion.Val(Estimate.TiresSell)) * Conversion.Val(ShopFees_ShopSupplies.Amount) / 100d);
                             // A value that equals a limit gives the same result whether the test
                             // is strict or not.
                             if (Conversion.Val(Estimate.ShopSupplies) >= Conversion.Val(ShopFees_ShopSupplies.Max_Value))
@@ -482,7 +482,7 @@ namespace VIP
                         }
                         else if (Operators.CompareString(ShopFees_EPA.Method, "Parts", false) == 0)
                         {
-                            Estimate.Epa = Conversions.ToString((Conversion.Val(Parts) + Conversion.Val(Tires) + Conversion.Val(Labor) + Conversion.Val(Estimate.PartsSell) + Conversion.Val(Estimate.TiresSell)) * Conversion.Val(ShopFees_EPA.Amount) / 100d);
+                            Estimate.Epa = Conversions.ToString((Conversion.Val(Parts) + Conversion.Val(Tires) + Conversion.Val(Estimate.PartsSell) + Conversion.Val(Estimate.TiresSell)) * Conversion.Val(ShopFees_EPA.Amount) / 100d);
                             if (Conversion.Val(Estimate.Epa) >= Conversion.Val(ShopFees_EPA.Max_Value))
                             {
                                 Estimate.Epa = Conversions.ToString(Conversion.Val(ShopFees_EPA.Max_Value));
@@ -788,7 +788,7 @@ namespace VIP
                         Button_PrintInvoice.Text = "Print Invoice";
                         Button_PrintInvoice.Hide();
                         Button_PayInvoice.Show();
-                        Button_PayInvoice.Text = "Update Additional Cost";
+                        Button_PayInvoice.Text = "Remove Additional Cost";
                         Button_PayInvoice.Refresh();
                     }
                     else if (decimal.Compare(AuthTotal, EstimateTotal) >= 0 & Conversion.Val(Invoice.Payments) == 0d & Conversion.Val(Invoice.InvoiceID) > 0d & !Button_PrintInvoice.Visible)
