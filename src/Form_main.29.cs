@@ -350,9 +350,9 @@ namespace VIP
         {
 
 
-            // CompareObjectEqual compares the boxed result with 1 using VB equality, so a string
-            // message never counts as success.
-            if (Conversion.Val(RuntimeHelpers.GetObjectValue(Operators.CompareObjectEqual(e.Result, 1, false))) != 0d)
+            // The boxed result must be the integer 1, so a string message never counts as
+            // success.
+            if (e.Result is int && (int)e.Result == 1)
             {
                 Invoice.Is_Busy = "none";
                 ListView_Parts.Refresh();
