@@ -361,11 +361,11 @@ namespace VIP
                 Font_bold, Brushes.DimGray, Font_Rect4, Format_Left);
                 e.Graphics.DrawString("VIP", PrintFontE, Brushes.Black, 20, 1028);
                 e.Graphics.DrawString(Conversions.ToString("Page: " + Conversions.ToString(NumberOfPages + 1) + "  |  " + Label_KeyTag.Text + "  |  L8D: " + FormatLast8DigitVinNumber(this.Vehicle.VIN) + "  |  Printed On: " + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss")), PrintFontB, Brushes.Black, 50f, 1030f);
-                // The flag is cleared so the next print job starts with the item pages. Because
-                // the method returns here, no photo pages follow the Florida page, and the photo
-                // flags are not reset on this path.
+                // The flag is cleared so the next print job starts with the item pages. When
+                // photo printing is active, the photo pages follow the Florida page.
                 Print_Florida_WrittenEstimate = false;
-                e.HasMorePages = false;
+                e.HasMorePages = Activate_Print_Images;
+                Print_Images = Activate_Print_Images;
                 return;
             }
 
@@ -2007,7 +2007,9 @@ namespace VIP
                         ProjectData.SetProjectError(exc);
                         ProjectData.ClearProjectError();
                         // A failed draw ends the job here. HasMorePages stays false, the photo is
-                        // not marked printed, and the flags at the end are not reset.
+                        // not marked printed, and the photo flags are reset here.
+                        Print_Images = false;
+                        Activate_Print_Images = false;
                         return;
                     }
                     VIP.My.MyProject.Forms.Form_NewMessage.PictureBox1_IsPrinted = true;
@@ -2033,6 +2035,8 @@ namespace VIP
                     {
                         ProjectData.SetProjectError(exc);
                         ProjectData.ClearProjectError();
+                        Print_Images = false;
+                        Activate_Print_Images = false;
                         return;
                     }
                     VIP.My.MyProject.Forms.Form_NewMessage.PictureBox2_IsPrinted = true;
@@ -2058,6 +2062,8 @@ namespace VIP
                     {
                         ProjectData.SetProjectError(exc);
                         ProjectData.ClearProjectError();
+                        Print_Images = false;
+                        Activate_Print_Images = false;
                         return;
                     }
                     VIP.My.MyProject.Forms.Form_NewMessage.PictureBox3_IsPrinted = true;
@@ -2083,6 +2089,8 @@ namespace VIP
                     {
                         ProjectData.SetProjectError(exc);
                         ProjectData.ClearProjectError();
+                        Print_Images = false;
+                        Activate_Print_Images = false;
                         return;
                     }
                     VIP.My.MyProject.Forms.Form_NewMessage.PictureBox4_IsPrinted = true;
@@ -2108,6 +2116,8 @@ namespace VIP
                     {
                         ProjectData.SetProjectError(exc);
                         ProjectData.ClearProjectError();
+                        Print_Images = false;
+                        Activate_Print_Images = false;
                         return;
                     }
                     VIP.My.MyProject.Forms.Form_NewMessage.PictureBox5_IsPrinted = true;
