@@ -379,9 +379,9 @@ public partial class Form_main : Form
                         FlatCombo_SWs.Name = "FlatCombo_SWs";
                         FlatCombo_SWs.Size = new Size(371, 40);
 
-                        // The width is multiplied by the scale rounded to a whole number. A scale
-                        // of 1.25 keeps 371, and 1.6 gives 742.
-                        FlatCombo_SWs.Width *= (int)Math.Round(Scale_Form);
+                        // The width is multiplied by the scale and rounded to a whole number. A
+                        // scale of 1.5 gives 556 (556.5 rounds to even).
+                        FlatCombo_SWs.Width = (int)Math.Round(FlatCombo_SWs.Width * Scale_Form);
 
                         FlatCombo_SWs.Location = loc;
 
@@ -518,16 +518,6 @@ public partial class Form_main : Form
                     cmd.Parameters.AddWithValue("@EstimateID", Estimate.EstimateID);
                     cmd.ExecuteNonQuery();
 
-                    {
-                        string query = "INSERT INTO activity(EstimateID, SW_Name, Created, TimeCreated, Status) VALUES(@EstimateID, @SW_Name, @Created, @TimeCreated, @Status);";
-                        var createCommand = new MySqlCommand(query, conn);
-                        createCommand.Parameters.AddWithValue("@EstimateID", Activity.EstimateID);
-                        createCommand.Parameters.AddWithValue("@SW_Name", Activity.SW_Name);
-                        createCommand.Parameters.AddWithValue("@Created", Activity.Created);
-                        createCommand.Parameters.AddWithValue("@TimeCreated", Activity.TimeCreated);
-                        createCommand.Parameters.AddWithValue("@Status", Activity.Status);
-                        createCommand.ExecuteScalar();
-                    }
                     Prepare_Activity("Service writer has been updated to " + Estimate_ServiceWriter.Name);
 
                     {
