@@ -1279,7 +1279,7 @@ namespace VIP
         [System.Runtime.InteropServices.DllImport("user32", EntryPoint = "ShowScrollBar", ExactSpelling = true, CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true)]
         private static extern int ShowScrollBar(System.IntPtr hwnd, int wBar, bool bShow);
 
-        [System.Runtime.InteropServices.DllImport("User32.dll", EntryPoint = "SendMessage2")]
+        [System.Runtime.InteropServices.DllImport("User32.dll", EntryPoint = "SendMessage")]
         public static extern int SendMessage2(System.IntPtr hWnd, uint msg, System.IntPtr wParam, System.IntPtr lParam);
 
         [System.Runtime.InteropServices.DllImport("user32.dll", EntryPoint = "SendMessage", CharSet = System.Runtime.InteropServices.CharSet.Auto)]
