@@ -410,9 +410,9 @@ namespace VIP
                                     break;
                                 }
 
-                                // GetString is used here, so a NULL Is_Busy in the database throws
-                                // instead of being read as text.
-                                Invoice.Is_Busy_InProgressMac = Dreader.GetString(Dreader.GetOrdinal("Is_Busy"));
+                                // A NULL Is_Busy in the database is read as "none", so the invoice
+                                // counts as free.
+                                Invoice.Is_Busy_InProgressMac = Dreader.IsDBNull(Dreader.GetOrdinal("Is_Busy")) ? "none" : Dreader.GetString(Dreader.GetOrdinal("Is_Busy"));
                                 break;
                             }
                         }
