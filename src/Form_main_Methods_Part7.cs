@@ -197,8 +197,8 @@ namespace VIP
         private void Timer_TrackMouseDown_Tick(object sender, EventArgs e)
         {
             // TrackTick is kept as a string and grows by the timer interval in milliseconds on
-            // each tick. For example, with a 100 ms interval it reads 100, 200, … 700, and the
-            // editor opens on the seventh tick.
+            // each tick. For example, with a 100 ms interval it reads 100, 200, … 600, and the
+            // editor opens on the sixth tick.
             TrackTick = Conversions.ToString(Conversions.ToDouble(TrackTick) + Timer_TrackMouseDown.Interval);
             double tick = Conversions.ToDouble(TrackTick);
 
@@ -219,7 +219,7 @@ namespace VIP
                 Label_Notification.Text = "Editing Quick Buttons ...";
             }
 
-            if (tick > 600d)
+            if (tick >= 600d)
             {
                 // Tag holds the boxed int from QuickButton_StartPress. This is the 1-based button
                 // number, not the list index.
