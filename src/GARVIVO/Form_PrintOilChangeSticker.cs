@@ -592,9 +592,9 @@ namespace VIP
 			if (int.TryParse(text, out int value))
 			{
 				string formattedText = string.Format("{0:N0}", value);
+				caretPosition += (formattedText.Length - textBox.Text.Length);
 				textBox.Text = formattedText;
 
-				caretPosition += (formattedText.Length - text.Length);
 				textBox.SelectionStart = Math.Min(caretPosition, textBox.Text.Length);
 			}
 		}
