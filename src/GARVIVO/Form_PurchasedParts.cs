@@ -64,6 +64,7 @@ namespace VIP
             if (Is_Fleet_Statement)
             {
                 e.Graphics.DrawString("Vendor: " + VendorFullName + "    ↔\t    FOR: Statement # " + SMT_ID, f10b, Brushes.Black, 520f, 30);
+                TitleFont.Dispose();
             }
             else
             {
@@ -183,6 +184,9 @@ namespace VIP
             e.Graphics.DrawString("Profit:  " + Label_Profit.Text, f8, Brushes.Black, 500, 790);
             e.Graphics.DrawString("Total QTY:  " + Label_TotalQTY.Text, f8, Brushes.Black, 700, 790);
             e.Graphics.DrawString("PAGE:" + page, f8, Brushes.Black, 900, 790);
+            BlackPen.Dispose(); RedPen.Dispose(); StringFormat1.Dispose(); StringFormat2.Dispose(); StringFormat3.Dispose();
+            DrawFont.Dispose(); f8.Dispose(); f8b.Dispose(); f10b.Dispose(); f13b.Dispose(); f6b.Dispose();
+            B1.Dispose(); b2.Dispose(); Brandb22.Dispose(); FBig.Dispose();
 
             // If the loop ran out of rows without filling the page, this is the last page.
             if (!next_page)
