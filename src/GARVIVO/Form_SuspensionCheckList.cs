@@ -798,12 +798,13 @@ namespace VIP
         /// </summary>
         private void BackgroundWorker_ReadImages_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            // All four lists are emptied first, so stale photos from an earlier load never mix
-            // with the new rows.
-            LF_Images_List.Clear();
-            RF_Images_List.Clear();
-            LR_Images_List.Clear();
-            RR_Images_List.Clear();
+            // Rows are gathered into local lists on this thread. The four shared lists are emptied
+            // and refilled together on the UI thread at the end, so stale photos from an earlier
+            // load never mix with the new rows.
+            var lfRows = new System.Collections.Generic.List<Estimate_Images>();
+            var rfRows = new System.Collections.Generic.List<Estimate_Images>();
+            var lrRows = new System.Collections.Generic.List<Estimate_Images>();
+            var rrRows = new System.Collections.Generic.List<Estimate_Images>();
             int results = 0;
             var sqlCon = new MySqlConnection(_ServerString_vip);
             DailyReport_Invoices daily_invoices = new DailyReport_Invoices();
@@ -838,19 +839,19 @@ namespace VIP
                             // LF, RF, LR or RR is kept in no list.
                             if ((reader.GetValue(reader.GetOrdinal("FileType")).ToString() ?? "") == "LF")
                             {
-                                LF_Images_List.Add(withBlock);
+                                lfRows.Add(withBlock);
                             }
                             else if ((reader.GetValue(reader.GetOrdinal("FileType")).ToString() ?? "") == "RF")
                             {
-                                RF_Images_List.Add(withBlock);
+                                rfRows.Add(withBlock);
                             }
                             else if ((reader.GetValue(reader.GetOrdinal("FileType")).ToString() ?? "") == "LR")
                             {
-                                LR_Images_List.Add(withBlock);
+                                lrRows.Add(withBlock);
                             }
                             else if ((reader.GetValue(reader.GetOrdinal("FileType")).ToString() ?? "") == "RR")
                             {
-                                RR_Images_List.Add(withBlock);
+                                rrRows.Add(withBlock);
                             }
                         }
 
@@ -868,8 +869,7 @@ namespace VIP
             catch (MySqlException ex)
             {
                 Console.WriteLine("Error: " + ex.ToString());
-                // The error text replaces the count. Conversion.Val of a message that starts with
-                // no digits gives 0, so the completion handler shows nothing.
+                // The error text replaces the count; the completion handler shows it in the title.
                 e.Result = ex.Message;
                 sqlCon.Close();
             }
@@ -885,6 +885,17 @@ namespace VIP
                 // including exceptions other than the two caught above.
                 sqlCon.Close();
                 sqlCon.Dispose();
+                Invoke(new Action(() =>
+                {
+                    LF_Images_List.Clear();
+                    RF_Images_List.Clear();
+                    LR_Images_List.Clear();
+                    RR_Images_List.Clear();
+                    foreach (var img in lfRows) LF_Images_List.Add(img);
+                    foreach (var img in rfRows) RF_Images_List.Add(img);
+                    foreach (var img in lrRows) LR_Images_List.Add(img);
+                    foreach (var img in rrRows) RR_Images_List.Add(img);
+                }));
             }
         }
 
@@ -894,8 +905,14 @@ namespace VIP
         /// </summary>
         private void BackgroundWorker_ReadImages_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            // A zero count or an error message leaves the slots showing placeholders. When nothing
-            // was found, no per-corner timer is started.
+            // A zero count leaves the slots showing placeholders, and no per-corner timer is
+            // started. An error message is shown in the title, as the form's other workers do.
+            if (e.Result is string)
+            {
+                Label_MainTitle.ForeColor = System.Drawing.Color.Crimson;
+                Label_MainTitle.Text = (string)e.Result;
+                return;
+            }
             if (Conversion.Val(e.Result) > 0d)
             {
                 // Front corners reset the front slots and rear corners reset the rear slots before
