@@ -121,12 +121,11 @@ namespace VIP
                 {
                     http.Headers["content-type"] = "application/json";
                     byte[] json;
-                    // The text is encoded with the machine's default code page, not UTF-8, so
-                    // characters outside that page may be altered on the way out.
-                    var jsonStr = Encoding.Default.GetBytes(JsonConvert.SerializeObject(dictData, Formatting.Indented));
+                    // The text is encoded as UTF-8, as the JSON content type expects.
+                    var jsonStr = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(dictData, Formatting.Indented));
                     json = http.UploadData(urlToPost, "post", jsonStr);
-                    // The reply is decoded with the same default code page.
-                    var result = Encoding.Default.GetString(json);
+                    // The reply is decoded as UTF-8 as well.
+                    var result = Encoding.UTF8.GetString(json);
                     Console.WriteLine(result);
                     http.Dispose();
                     return result;
