@@ -39,9 +39,9 @@ namespace VIP
             else
             {
 
-                // The call shows its progress dialog, times out after 500 ms, and the last
+                // The call shows its progress dialog, times out after 100 seconds, and the last
                 // argument keeps an existing target file from being overwritten.
-                new Computer().Network.DownloadFile("https://shopapp.example/downloads/" + URL, folderPath2 + "\\" + URL, "", "", true, 500, false);
+                new Computer().Network.DownloadFile("https://shopapp.example/downloads/" + URL, folderPath2 + "\\" + URL, "", "", true, 100000, false);
 
             }
 
