@@ -47,14 +47,17 @@ namespace VIP
         {
             // The keyboards are counted, but the count is neither stored nor returned, so a call
             // has only the query's cost.
-            ManagementObjectSearcher managementObjectSearcher = new ManagementObjectSearcher("Select Name from Win32_Keyboard");
+            using (ManagementObjectSearcher managementObjectSearcher = new ManagementObjectSearcher("Select Name from Win32_Keyboard"))
+            using (ManagementObjectCollection managementObjectCollection = managementObjectSearcher.Get())
+            {
             int num = 0;
-            foreach (ManagementObject managementObject in managementObjectSearcher.Get())
+            foreach (ManagementObject managementObject in managementObjectCollection)
             {
                 checked
                 {
                     ++num;
                 }
+            }
             }
         }
 
@@ -88,12 +91,15 @@ namespace VIP
 
         public static void Get_Manufacture()
         {
-            ManagementObjectCollection managementObjectCollection = new ManagementObjectSearcher("SELECT * FROM Win32_ComputerSystem").Get();
+            using (ManagementObjectSearcher managementObjectSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_ComputerSystem"))
+            using (ManagementObjectCollection managementObjectCollection = managementObjectSearcher.Get())
+            {
 
 
             foreach (ManagementObject item in managementObjectCollection)
             {
                 item["manufacturer"].ToString();
+            }
             }
         }
 
@@ -316,8 +322,13 @@ namespace VIP
                 }
             }
 
-            // A new bitmap is assigned on each call. The image it replaces is not disposed here.
+            // A new bitmap is assigned on each call. The image it replaces is disposed here.
+            Image previousImage = pictureBox.Image;
             pictureBox.Image = bitmap;
+            if (previousImage != null)
+            {
+                previousImage.Dispose();
+            }
         }
         /// <summary>
         /// ScaleForm is not used. The initials font is fixed at 15 pt, unlike the scaled size in
@@ -380,7 +391,12 @@ namespace VIP
 
             }
 
+            Image previousImage = pictureBox.Image;
             pictureBox.Image = bitmap;
+            if (previousImage != null)
+            {
+                previousImage.Dispose();
+            }
         }
 
         public static string GetInitials(string name)
@@ -438,11 +454,13 @@ namespace VIP
             });
 
                     // Create an image attributes object to set the matrix
-                    System.Drawing.Imaging.ImageAttributes imageAttributes = new System.Drawing.Imaging.ImageAttributes();
+                    using (System.Drawing.Imaging.ImageAttributes imageAttributes = new System.Drawing.Imaging.ImageAttributes())
+                    {
                     imageAttributes.SetColorMatrix(colorMatrix);
 
                     // Draw the grayscale image onto the graphics object
                     graphics.DrawImage(image, new System.Drawing.Rectangle(0, 0, image.Width, image.Height), 0, 0, image.Width, image.Height, System.Drawing.GraphicsUnit.Pixel, imageAttributes);
+                    }
                 }
 
                 // Recolor every pixel to dim gray, keeping its alpha
