@@ -74,11 +74,11 @@ internal static class Module_LaborGuide {
         else if (d.Contains("inner tie rod") && d.Contains("front") && d.Contains("left")) LaborTime = "1.2";
         else if (d.Contains("inner tie rod") && d.Contains("front") && d.Contains("right")) LaborTime = "1.2";
         else if (d.Contains("inner tie rod") && d.Contains("front") && d.Contains("both")) LaborTime = "2.2";
-        else if (d.Contains("steering column") && d.Contains("replace")) LaborTime = "1.9";
+        else if (d.Contains("steering column") && !d.Contains("intermediate shaft") && d.Contains("replace")) LaborTime = "1.9";
         else if (d.Contains("steering column intermediate shaft") && d.Contains("replace")) LaborTime = "1.1";
         else if (d.Contains("steering wheel") && d.Contains("replace")) LaborTime = "0.8";
         else if (d.Contains("control arm") && d.Contains("replace")) LaborTime = "1.3";
-        else if (d.Contains("batter") && d.Contains("replace")) LaborTime = "0.5";
+        else if (d.Contains("batter") && !d.Contains("assembly") && d.Contains("replace")) LaborTime = "0.5";
         else if (d.Contains("wiper motor") && d.Contains("replace")) LaborTime = "1.2";
         else if (d.Contains("wiper blade") && d.Contains("replace")) LaborTime = "0.1";
         else if (d.Contains("wiper arm") && d.Contains("replace")) LaborTime = "0.2";
@@ -88,9 +88,9 @@ internal static class Module_LaborGuide {
         else if (d.Contains("window glass") && d.Contains("replace")) LaborTime = "1.3";
         else if (d.Contains("door handle") && d.Contains("interior") && d.Contains("replace")) LaborTime = "0.5";
         else if (d.Contains("door handle") && d.Contains("exterior") && d.Contains("replace")) LaborTime = "1.2";
-        else if (d.Contains("alignement") && d.Contains("two")) LaborTime = "0.7";
-        else if (d.Contains("alignement") && d.Contains("four")) LaborTime = "1.2";
-        else if (d.Contains("alignement")) LaborTime = "0.8";
+        else if (d.Contains("alignment") && d.Contains("two")) LaborTime = "0.7";
+        else if (d.Contains("alignment") && d.Contains("four")) LaborTime = "1.2";
+        else if (d.Contains("alignment")) LaborTime = "0.8";
         else if (d.Contains("headlamp bulb")) LaborTime = "0.4";
         else if (d.Contains("foglamp bulb")) LaborTime = "0.5";
         else if (d.Contains("clutch") && d.Contains("replace")) LaborTime = "6.7";
