@@ -249,8 +249,14 @@ namespace VIP
                     string response = ReadResponse();
                     Console.WriteLine("Response to ATSP0: " + response);
 
-                    SendCommand("ATDP");  // Check which protocol was selected
-                    response = ReadResponse();
+                    SendCommand("0100");  // Let the adapter search for the protocol
+                    ReadResponse();
+                    SendCommand("ATDPN");  // Check which protocol was selected
+                    response = ReadResponse().Replace(">", "").Trim();
+                    if (response.Length == 2 && response.StartsWith("A"))
+                    {
+                        response = response.Substring(1);
+                    }
                     Console.WriteLine("Detected Protocol: " + response.Trim());
 
                     // Process protocol response
@@ -461,6 +467,10 @@ namespace VIP
                         {
                             break;  // Exit when there's no more data to read
                         }
+                        catch (IOException)
+                        {
+                            break;  // Socket streams report the read timeout this way
+                        }
                     }
                     // Restores blocking reads so ReadResponse waits for the prompt instead of
                     // timing out.
@@ -550,7 +560,7 @@ namespace VIP
 
             // "OK" is matched anywhere in the text, while the other cases need the whole response
             // to equal the literal exactly.
-            if (response.Contains("OK"))
+            if (response.Contains("OK") && response != "BUS INIT... OK")
             {
                 Console.WriteLine("Response: " + response);
                 return "Command executed successfully.";
@@ -611,9 +621,14 @@ namespace VIP
                 Console.WriteLine("Cleaned Response: " + response);
                 if (!string.IsNullOrEmpty(response))
                 {
-                    // When the response contains ':', only the text between the first and second
-                    // colon is parsed, and anything after that is ignored.
-                    diagnosticCodes.AddRange(ParseDiagnosticCodes(response.Split(':')[1].Trim(), RequestType));
+                    // When the response contains ':', it is one message sent in frames: the line
+                    // before the first frame gives its length in hex bytes, and each frame line holds
+                    // data after its colon. The data are joined, cut to that length (the last frame
+                    // is padded), and parsed as one line.
+                    string[] lines = response.Split(new[] { "\r\n", "\n", "\r" }, StringSplitOptions.RemoveEmptyEntries);
+                    int firstFrame = Array.FindIndex(lines, l => l.Contains(":"));
+                    IEnumerable<string> data = lines.Where(l => l.Contains(":")).SelectMany(l => l.Substring(l.IndexOf(':') + 1).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries));
+                    diagnosticCodes.AddRange(ParseDiagnosticCodes(string.Join(" ", data.Take(firstFrame > 0 ? Convert.ToInt32(lines[firstFrame - 1].Trim(), 16) : int.MaxValue)), RequestType));
                 }
             }
             else
@@ -670,13 +685,15 @@ namespace VIP
                         Console.WriteLine("Line: " + line);
                         string[] codeBytes = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
-                        for (int j = 0; j <= codeBytes.Length - 2; j += 2)
+                        // Non-CAN replies carry no count byte after the mode echo, so the token
+                        // count is odd; CAN replies add a count byte.
+                        for (int j = codeBytes.Length % 2 == 1 ? 1 : 2; j <= codeBytes.Length - 2; j += 2)
                         {
                             string hexCode = codeBytes[j] + codeBytes[j + 1];
 
-                            // Same pairing and filter as the permanent branch, with "43" as the
-                            // mode echo for service 03.
-                            if (hexCode.Length == 4 && !hexCode.Contains("43"))
+                            // Pairs start after the mode echo ("43") and any count byte; "0000"
+                            // pads a non-CAN line that holds fewer than three codes.
+                            if (hexCode.Length == 4 && hexCode != "0000")
                             {
                                 string obdiiCode = ConvertHexToOBDII(hexCode);
                                 diagnosticCodes.Add(new DiagnosticCode(obdiiCode, GetCodeDescription(obdiiCode)));
@@ -716,9 +733,10 @@ namespace VIP
 
             if (hexCode.Length == 4)
             {
-                // Every 4-digit code gets a "P" prefix; no other letter is ever produced. Input
-                // that is not 4 characters long yields an empty string.
-                obdiiCode = "P" + hexCode;
+                // The top two bits of the first digit select P, C, B or U, and the next two give
+                // the first digit. Input that is not 4 characters long yields an empty string.
+                int first = "0123456789ABCDEF".IndexOf(char.ToUpperInvariant(hexCode[0]));
+                obdiiCode = first < 0 ? "P" + hexCode : "PCBU"[first >> 2] + (first & 3).ToString() + hexCode.Substring(1);
             }
 
             return obdiiCode;
@@ -1057,7 +1075,7 @@ namespace VIP
             }
             else if (commandToSend == "MAF")
             {
-                SendCommand("010F");
+                SendCommand("0110");
                 string responseMAF = ReadResponse();
                 Console.WriteLine("responseMAF: " + responseMAF);
 
@@ -1067,7 +1085,7 @@ namespace VIP
             }
             else if (commandToSend == "AIRTEMP")
             {
-                // Sends PID 0F, the same request as MAF, and parses it with the 41 0F prefix.
+                // Sends PID 0F and parses it with the 41 0F prefix.
                 SendCommand("010F");
                 string responseAirTemp = ReadResponse();
                 Console.WriteLine("responseAirTemp: " + responseAirTemp);
@@ -1211,15 +1229,16 @@ namespace VIP
                     Console.WriteLine("Part " + i.ToString() + ": " + parts[i]);
                 }
 
-                // Check if the response has the expected format (41 0F XX YY)
-                if (parts.Length >= 3 && parts[0] == "41" && parts[1] == "0F")
+                // Check if the response has the expected format (41 10 XX YY)
+                if (parts.Length >= 4 && parts[0] == "41" && parts[1] == "10")
                 {
                     // Extract the byte values
                     var A = Convert.ToByte(parts[2], 16);
+                    var B = Convert.ToByte(parts[3], 16);
                     Console.WriteLine("A: " + A.ToString());
 
-                    // Calculate MAF: (256 * A + 0) / 100
-                    double maf = (256 * A + 0) / 100.0;
+                    // Calculate MAF: (256 * A + B) / 100
+                    double maf = (256 * A + B) / 100.0;
 
                     return maf;
                 }
