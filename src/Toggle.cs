@@ -33,6 +33,7 @@ namespace VIP
                     if (_checked.Equals(value) == false)
                     {
                         _checked = value;
+                        Invalidate();
                         OnCheckedChanged();
                     }
                 }
@@ -48,8 +49,8 @@ namespace VIP
             }
 
             /// <summary>
-            /// Every click flips the state. Invalidate is needed because setting Checked does not
-            /// repaint the control.
+            /// Every click flips the state. Setting Checked also repaints the control, so the extra
+            /// Invalidate here is harmless.
             /// </summary>
             protected override void OnMouseClick(MouseEventArgs e)
             {
