@@ -21,6 +21,8 @@ namespace VIP
 
         private void AssignEvents(Control control)
         {
+            control.MouseDown += MouseDown;
+            control.MouseMove += MouseMove;
             foreach (Control c in control.Controls)
             {
                 AssignEvents(c);
