@@ -139,7 +139,7 @@ public partial class Form_SuspensionCheckList : Form
 			i = 0;
 			while (i <= num)
 			{
-				if (LF_Images_List[i].FileName.Contains("_1"))
+				if (LF_Images_List[i].FileName.Contains("_1."))
 				{
 					flag = true;
 					text = LF_Images_List[i].FileName;
@@ -180,7 +180,7 @@ public partial class Form_SuspensionCheckList : Form
 			i = 0;
 			while (i <= num2)
 			{
-				if (RF_Images_List[i].FileName.Contains("_1"))
+				if (RF_Images_List[i].FileName.Contains("_1."))
 				{
 					flag2 = true;
 					text2 = RF_Images_List[i].FileName;
