@@ -73,14 +73,19 @@ namespace VIP
                 {
                     // Win32 failures come back as false return values, not exceptions, so the
                     // catch block only sees managed exceptions.
-                    OpenPrinter(printerName, ref hPrinter, 0);
-                    StartDocPrinter(hPrinter, 1, ref di);
-                    StartPagePrinter(hPrinter);
-                    WritePrinter(hPrinter, pBytes, dwCount, ref dwWritten);
-                    EndPagePrinter(hPrinter);
-                    EndDocPrinter(hPrinter);
-                    ClosePrinter(hPrinter);
-                    functionReturnValue = true;
+                    if (OpenPrinter(printerName, ref hPrinter, 0))
+                    {
+                        if (StartDocPrinter(hPrinter, 1, ref di))
+                        {
+                            if (StartPagePrinter(hPrinter))
+                            {
+                                functionReturnValue = WritePrinter(hPrinter, pBytes, dwCount, ref dwWritten);
+                                EndPagePrinter(hPrinter);
+                            }
+                            EndDocPrinter(hPrinter);
+                        }
+                        ClosePrinter(hPrinter);
+                    }
                 }
                 catch (Exception ex)
                 {
