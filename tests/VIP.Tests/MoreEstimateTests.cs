@@ -64,6 +64,25 @@ namespace VIP.Tests
             Assert.Equal(2.5, main.Total_Sold_Hours());
         }
 
+        // The printed shop header of a shop that filled in its EPA number alone shows that number alone, with no
+        // empty email, web and registration parts between separators.
+        [Fact]
+        public void ShopHeader_WithOnlyTheEpaNumber_PrintsThatNumberAlone()
+        {
+            var main = Local.SignIn();
+            var shop = main.ShopSetup;
+            var kept = (shop.Email, shop.Web, shop.Cert1, shop.Cert2);
+            (shop.Email, shop.Web, shop.Cert1, shop.Cert2) = ("", "", "", "EPA123");
+            try
+            {
+                Assert.Equal("EPA NO: EPA123", main.FormatEmailWebEpa("EMAIL: ", "WEB: ", "REG NO: ", "EPA NO: EPA123"));
+            }
+            finally
+            {
+                (shop.Email, shop.Web, shop.Cert1, shop.Cert2) = kept;
+            }
+        }
+
         // Two declined jobs of an estimate, each declined alone from the menu its line's click shows; in the quote,
         // one job is transferred alone back to the estimate and the other deleted alone.
         [Fact]
