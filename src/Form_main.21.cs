@@ -26,18 +26,12 @@ namespace VIP
             PrintCounter_Payments = -1;
             PartsLaborDiagnosisRecommendationWarranty.Clear();
 
-            // "none$" must be removed before "none". In the other order, "none$" would leave a
-            // stray "$" that then counts as content and makes the section print.
-            Notes.Complaint = Notes.Complaint.Trim()
-                .Replace("none$", "")
-                .Replace("none", "")
-                .Trim();
-            Notes.Recommendation = Notes.Recommendation.Trim().Replace("none$", "").Replace("none", "")
-                .Trim();
-            Notes.Diagnosis = Notes.Diagnosis.Trim().Replace("none$", "").Replace("none", "")
-                .Trim();
-            Notes.Warranty = Notes.Warranty.Trim().Replace("none$", "").Replace("none", "").Trim();
-            Notes.Note = Notes.Note.Trim().Replace("none$", "").Replace("none", "").Trim();
+            // A note that holds only the "none" placeholder is emptied, so its section is skipped.
+            Notes.Complaint = ClearNonePlaceholder(Notes.Complaint);
+            Notes.Recommendation = ClearNonePlaceholder(Notes.Recommendation);
+            Notes.Diagnosis = ClearNonePlaceholder(Notes.Diagnosis);
+            Notes.Warranty = ClearNonePlaceholder(Notes.Warranty);
+            Notes.Note = ClearNonePlaceholder(Notes.Note);
 
             // Quotes and declined jobs print no complaint section and none of the Concern rows
             // that belong under it.
