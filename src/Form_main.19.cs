@@ -28,14 +28,13 @@ namespace VIP
             PrintCounter_Payments = -1;
             PartsLaborDiagnosisRecommendationWarranty.Clear();
             ExtendedWarranty.Clear();
-            // The "none" placeholder is stripped from each note before any length check, so a note
-            // holding only the placeholder counts as empty and its section header is skipped.
-            // "none$" goes first so its trailing $ does not survive the plain "none" removal.
-            Notes.Complaint = Notes.Complaint.ToString().Trim().Replace("none$", "").Replace("none", "").Trim();
-            Notes.Recommendation = Notes.Recommendation.ToString().Trim().Replace("none$", "").Replace("none", "").Trim();
-            Notes.Diagnosis = Notes.Diagnosis.ToString().Trim().Replace("none$", "").Replace("none", "").Trim();
-            Notes.Warranty = Notes.Warranty.ToString().Trim().Replace("none$", "").Replace("none", "").Trim();
-            Notes.Note = Notes.Note.ToString().Trim().Replace("none$", "").Replace("none", "").Trim();
+            // A note holding only the "none" placeholder is emptied before any length check, so
+            // its section header is skipped.
+            Notes.Complaint = ClearNonePlaceholder(Notes.Complaint);
+            Notes.Recommendation = ClearNonePlaceholder(Notes.Recommendation);
+            Notes.Diagnosis = ClearNonePlaceholder(Notes.Diagnosis);
+            Notes.Warranty = ClearNonePlaceholder(Notes.Warranty);
+            Notes.Note = ClearNonePlaceholder(Notes.Note);
             // NOte /Complaint for JOB REQUEST Estimate
             if (Quote_Selected == false && DeclinedJobs_Selected == false)
             {
@@ -105,7 +104,7 @@ namespace VIP
                                 }
                             }
                         }
-                        else if (string.Equals(NEW_Complaint, NEW_Complaint.ToUpper(), StringComparison.OrdinalIgnoreCase))
+                        else if (string.Equals(NEW_Complaint, NEW_Complaint.ToUpper(), StringComparison.Ordinal))
                         {
                             Console.WriteLine("Line is in all caps: ");
                             // This branch handles lines of 170 characters or fewer. They are held
@@ -517,7 +516,7 @@ namespace VIP
                                 }
                             }
                         }
-                        else if (string.Equals(NEW_Diagnosis, NEW_Diagnosis.ToUpper(), StringComparison.OrdinalIgnoreCase))
+                        else if (string.Equals(NEW_Diagnosis, NEW_Diagnosis.ToUpper(), StringComparison.Ordinal))
                         {
                             Console.WriteLine("Line is in all caps: ");
                             MaximumLettersPrinted = 144;
@@ -608,7 +607,7 @@ namespace VIP
                                 }
                             }
                         }
-                        else if (string.Equals(NEW_Recommendation, NEW_Recommendation.ToUpper(), StringComparison.OrdinalIgnoreCase))
+                        else if (string.Equals(NEW_Recommendation, NEW_Recommendation.ToUpper(), StringComparison.Ordinal))
                         {
                             Console.WriteLine("Line is in all caps: ");
                             MaximumLettersPrinted = 144;
@@ -699,7 +698,7 @@ namespace VIP
                                 }
                             }
                         }
-                        else if (string.Equals(NEW_Warranty, NEW_Warranty.ToUpper(), StringComparison.OrdinalIgnoreCase))
+                        else if (string.Equals(NEW_Warranty, NEW_Warranty.ToUpper(), StringComparison.Ordinal))
                         {
                             Console.WriteLine("Line is in all caps: ");
                             MaximumLettersPrinted = 144;
@@ -790,7 +789,7 @@ namespace VIP
                                 }
                             }
                         }
-                        else if (string.Equals(NEW_Note, NEW_Note.ToUpper(), StringComparison.OrdinalIgnoreCase))
+                        else if (string.Equals(NEW_Note, NEW_Note.ToUpper(), StringComparison.Ordinal))
                         {
                             Console.WriteLine("Line is in all caps: ");
                             MaximumLettersPrinted = 144;
