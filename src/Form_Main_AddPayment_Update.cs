@@ -22,13 +22,12 @@ namespace VIP
 
             ExtendedWarranty.Clear();
 
-            // "none$" is a literal string here, not a regex. It must be removed before "none", or
-            // a stray "$" would be left behind.
-            Notes.Complaint = Notes.Complaint.ToString().Trim().Replace("none$", "").Replace("none", "").Trim();
-            Notes.Recommendation = Notes.Recommendation.ToString().Trim().Replace("none$", "").Replace("none", "").Trim();
-            Notes.Diagnosis = Notes.Diagnosis.ToString().Trim().Replace("none$", "").Replace("none", "").Trim();
-            Notes.Warranty = Notes.Warranty.ToString().Trim().Replace("none$", "").Replace("none", "").Trim();
-            Notes.Note = Notes.Note.ToString().Trim().Replace("none$", "").Replace("none", "").Trim();
+            // A note holding only the "none" placeholder is emptied.
+            Notes.Complaint = ClearNonePlaceholder(Notes.Complaint);
+            Notes.Recommendation = ClearNonePlaceholder(Notes.Recommendation);
+            Notes.Diagnosis = ClearNonePlaceholder(Notes.Diagnosis);
+            Notes.Warranty = ClearNonePlaceholder(Notes.Warranty);
+            Notes.Note = ClearNonePlaceholder(Notes.Note);
             
 
             // handle any lengthy items
