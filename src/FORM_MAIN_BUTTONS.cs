@@ -314,15 +314,14 @@ namespace VIP
             // Replace.
             if ((Operators.CompareString(Notes.EstimateID, null, false) != 0) | (Operators.CompareString(Notes.EstimateID, "", false) != 0))
             {
-                // "none$" and "$none" are removed before the bare "none". Removing "none" first
-                // would leave stray "$" characters. Be aware that any "none" inside real text is
-                // also removed.
-                Notes.Complaint = Notes.Complaint.Replace("`", "’").ToString().Trim().Replace("none$", "").Replace("$none", "").Replace("none", "");
-                Notes.Diagnosis = Notes.Diagnosis.Replace("`", "’").ToString().Trim().Replace("none$", "").Replace("$none", "").Replace("none", "");
-                Notes.InternalNote = Notes.InternalNote.Replace("`", "’").ToString().Trim().Replace("none$", "").Replace("$none", "").Replace("none", "");
-                Notes.Recommendation = Notes.Recommendation.Replace("`", "’").ToString().Trim().Replace("none$", "").Replace("$none", "").Replace("none", "");
-                Notes.Warranty = Notes.Warranty.Replace("`", "’").ToString().Trim().Replace("none$", "").Replace("$none", "").Replace("none", "");
-                Notes.Note = Notes.Note.Replace("`", "’").ToString().Trim().Replace("none$", "").Replace("$none", "").Replace("none", "");
+                // A note holding only the "none" placeholder ("none", "none$" or "$none") is
+                // emptied; other text is kept whole.
+                Notes.Complaint = ClearNonePlaceholder(Notes.Complaint.Replace("`", "’"));
+                Notes.Diagnosis = ClearNonePlaceholder(Notes.Diagnosis.Replace("`", "’"));
+                Notes.InternalNote = ClearNonePlaceholder(Notes.InternalNote.Replace("`", "’"));
+                Notes.Recommendation = ClearNonePlaceholder(Notes.Recommendation.Replace("`", "’"));
+                Notes.Warranty = ClearNonePlaceholder(Notes.Warranty.Replace("`", "’"));
+                Notes.Note = ClearNonePlaceholder(Notes.Note.Replace("`", "’"));
 
                 // Warranty_Details is expected to be pipe-separated with at least three fields.
                 // The link shows fields 1 and 2, so "x|12|12000" displays "12/12000". With a
@@ -342,7 +341,7 @@ namespace VIP
                 // overwritten by the complaint.
                 if ((Operators.CompareString(TextBox_FrontNote.Text, "-", false) != 0) | (Operators.CompareString(TextBox_FrontNote.Text, "none", false) != 0))
                 {
-                    TextBox_FrontNote.Text = Notes.Complaint.Replace("`", "’").ToString().Trim().Replace("none$", "").Replace("$none", "").Replace("none", "").Replace("none$", "").Replace("’", "'").Replace("’", "'");
+                    TextBox_FrontNote.Text = ClearNonePlaceholder(Notes.Complaint.Replace("`", "’")).Replace("’", "'");
                     TextBox_FrontNote.Focus();
                 }
             }

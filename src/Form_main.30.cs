@@ -395,12 +395,12 @@ namespace VIP
                             {
                                 // The curly apostrophe is replaced with a plain one in every note
                                 // text shown.
-                                this.TextBox_FrontNote.Text = this.Notes.Warranty.ToString().Trim().Replace("none", "").Replace("’", "'");
+                                this.TextBox_FrontNote.Text = ClearNonePlaceholder(this.Notes.Warranty).Replace("’", "'");
                                 this.Allow_Write_Notes = false;
                             }
                             else
                             {
-                                this.TextBox_FrontNote.Text = this.Notes.Warranty.ToString().Trim().Replace("none", "").Replace("’", "'").Replace("-", "");
+                                this.TextBox_FrontNote.Text = ClearNonePlaceholder(this.Notes.Warranty).Replace("’", "'").Replace("-", "");
                                 if (Operators.CompareString(Strings.Trim(this.TextBox_FrontNote.Text), "", false) == 0)
                                 {
                                     if (!this.TextBox_FrontNote.Text.Trim().Contains(this.Local_Terms.Warranty.Replace("’", "'").Trim()))
@@ -493,7 +493,7 @@ namespace VIP
                     // "-" and "none" both mean no note, so the box is cleared.
                     if ((Operators.CompareString(Estimate.Note, "-", false) != 0 & Operators.CompareString(Estimate.Note, "none", false) != 0))
                     {
-                        TextBox_FrontNote.Text = Estimate.Note.ToString().Trim().Replace("none", "").Replace("’", "'");
+                        TextBox_FrontNote.Text = ClearNonePlaceholder(Estimate.Note).Replace("’", "'");
                     }
                     else
                     {
@@ -502,7 +502,7 @@ namespace VIP
                 }
                 else if ((Operators.CompareString(Notes.Note, "-", false) != 0 & Operators.CompareString(Notes.Note, "none", false) != 0))
                 {
-                    TextBox_FrontNote.Text = Notes.Note.ToString().Trim().Replace("none", "").Replace("’", "'");
+                    TextBox_FrontNote.Text = ClearNonePlaceholder(Notes.Note).Replace("’", "'");
                 }
                 else
                 {
@@ -566,7 +566,7 @@ namespace VIP
                     Label_Arrow_Rear.ForeColor = System.Drawing.Color.Orange;
                     if ((Operators.CompareString(Estimate.InternalNote, "-", false) != 0 & Operators.CompareString(Estimate.InternalNote, "none", false) != 0))
                     {
-                        TextBox_FrontNote.Text = Estimate.InternalNote.ToString().Trim().Replace("none", "").Replace("’", "'");
+                        TextBox_FrontNote.Text = ClearNonePlaceholder(Estimate.InternalNote).Replace("’", "'");
                     }
                     else
                     {
@@ -575,7 +575,7 @@ namespace VIP
                 }
                 else if ((Operators.CompareString(Notes.InternalNote, "-", false) != 0 & Operators.CompareString(Notes.InternalNote, "none", false) != 0))
                 {
-                    TextBox_FrontNote.Text = Notes.InternalNote.ToString().Trim().Replace("none", "").Replace("’", "'");
+                    TextBox_FrontNote.Text = ClearNonePlaceholder(Notes.InternalNote).Replace("’", "'");
                 }
                 else
                 {

@@ -3063,7 +3063,7 @@ public partial class Form_main
             Button_Warranty.BackColor = Color.LightSteelBlue;
             Button_CustomerRequest.BackColor = Estimate_Invoice_Quote_Color;
             Label_Arrow_Rear.Location = new Point(Label_Arrow_Rear.Location.X, Button_CustomerRequest.Location.Y);
-            TextBox_FrontNote.Text = Operators.CompareString(Notes.Complaint, "-", false) != 0 ? Conversions.ToString(Notes.Complaint).Trim().Replace("none", "").Replace("’", "'") : "";
+            TextBox_FrontNote.Text = Operators.CompareString(Notes.Complaint, "-", false) != 0 ? ClearNonePlaceholder(Notes.Complaint).Replace("’", "'") : "";
             TextBox_FrontNote.Focus();
             TextBox_FrontNote.SelectionStart = TextBox_FrontNote.TextLength;
             Allow_Write_Notes = false;
@@ -3119,7 +3119,7 @@ public partial class Form_main
             Button_Warranty.BackColor = Color.LightSteelBlue;
             Button_Diagnosis.BackColor = Estimate_Invoice_Quote_Color;
             Label_Arrow_Rear.Location = new Point(Label_Arrow_Rear.Location.X, Button_Diagnosis.Location.Y);
-            TextBox_FrontNote.Text = Operators.CompareString(Notes.Diagnosis, "-", false) != 0 ? Conversions.ToString(Notes.Diagnosis).Trim().Replace("none", "").Replace("’", "'") : "";
+            TextBox_FrontNote.Text = Operators.CompareString(Notes.Diagnosis, "-", false) != 0 ? ClearNonePlaceholder(Notes.Diagnosis).Replace("’", "'") : "";
             TextBox_FrontNote.Focus();
             TextBox_FrontNote.SelectionStart = TextBox_FrontNote.TextLength;
             Allow_Write_Notes = false;
@@ -3173,7 +3173,7 @@ public partial class Form_main
             Button_Warranty.BackColor = Color.LightSteelBlue;
             Button_Recommendation.BackColor = Estimate_Invoice_Quote_Color;
             Label_Arrow_Rear.Location = new Point(Label_Arrow_Rear.Location.X, Button_Recommendation.Location.Y);
-            TextBox_FrontNote.Text = Operators.CompareString(Notes.Recommendation, "-", false) != 0 ? Conversions.ToString(Notes.Recommendation).Trim().Replace("none", "").Replace("’", "'") : "";
+            TextBox_FrontNote.Text = Operators.CompareString(Notes.Recommendation, "-", false) != 0 ? ClearNonePlaceholder(Notes.Recommendation).Replace("’", "'") : "";
             TextBox_FrontNote.Focus();
             TextBox_FrontNote.SelectionStart = TextBox_FrontNote.TextLength;
             Allow_Write_Notes = false;
