@@ -69,13 +69,13 @@ namespace VIP
             {
                 titleFont = new Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Bold, GraphicsUnit.Point);
             }
-            Font headerFont = new Font("Calibri", 9f, FontStyle.Regular, GraphicsUnit.Point);
-            Font footerFont = new Font("Calibri", 8f, FontStyle.Regular, GraphicsUnit.Point);
-            Font italicFont = new Font("Calibri", 10f, FontStyle.Italic, GraphicsUnit.Point);
+            using Font headerFont = new Font("Calibri", 9f, FontStyle.Regular, GraphicsUnit.Point);
+            using Font footerFont = new Font("Calibri", 8f, FontStyle.Regular, GraphicsUnit.Point);
+            using Font italicFont = new Font("Calibri", 10f, FontStyle.Italic, GraphicsUnit.Point);
             Image logoImage = PictureBox1.BackgroundImage;
-            Pen linePen = new Pen(Color.FromArgb(31, 31, 31), 0.5f);
-            Pen pageBreakPen = new Pen(Color.DarkGray, 1f);
-            Pen titleUnderlinePen = new Pen(Color.WhiteSmoke, 3f);
+            using Pen linePen = new Pen(Color.FromArgb(31, 31, 31), 0.5f);
+            using Pen pageBreakPen = new Pen(Color.DarkGray, 1f);
+            using Pen titleUnderlinePen = new Pen(Color.WhiteSmoke, 3f);
             e.Graphics.DrawString(companyName, titleFont, Brushes.DarkSlateGray, 5f, 12f);
             e.Graphics.DrawLine(titleUnderlinePen, 10, 39, 630, 39);
             e.Graphics.DrawString(companyAddress, headerFont, Brushes.Black, 15f, 45f);
@@ -575,7 +575,7 @@ namespace VIP
                             {
                                 vinCodeRect = new Rectangle(615, 168, 60, 60);
                                 vinCaptionRect = new Rectangle(520, 220, 252, 20);
-                                Bitmap qrImage = GenerateQR(Vehicle.VIN.Replace("_", ""));
+                                using Bitmap qrImage = GenerateQR(Vehicle.VIN.Replace("_", ""));
                                 e.Graphics.DrawImage(qrImage, vinCodeRect);
                                 e.Graphics.DrawString("*Vehicle Identification Number*", captionFont, Brushes.Black, vinCaptionRect, centerFormat);
                             }
@@ -655,7 +655,7 @@ namespace VIP
                             {
                                 vinCodeRect = new Rectangle(615, 208, 60, 60);
                                 vinCaptionRect = new Rectangle(520, 260, 252, 20);
-                                Bitmap qrImage = GenerateQR(Vehicle.VIN.Replace("_", ""));
+                                using Bitmap qrImage = GenerateQR(Vehicle.VIN.Replace("_", ""));
                                 e.Graphics.DrawImage(qrImage, vinCodeRect);
                                 e.Graphics.DrawString("*Vehicle Identification Number*", captionFont, Brushes.Black, vinCaptionRect, centerFormat);
                             }
