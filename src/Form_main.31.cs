@@ -96,25 +96,25 @@ namespace VIP
             // *****************************************
             // FIXED FONTS ASSIGNEMNTS
             // *****************************************
-            dynamic PrintFontA = new System.Drawing.Font("Calibri", 9,
+            using dynamic PrintFontA = new System.Drawing.Font("Calibri", 9,
                 FontStyle.Regular, GraphicsUnit.Point);
 
-            dynamic PrintFontB = new System.Drawing.Font("Calibri", 8,
+            using dynamic PrintFontB = new System.Drawing.Font("Calibri", 8,
                 FontStyle.Regular, GraphicsUnit.Point);
 
-            dynamic PrintFontD = new System.Drawing.Font("Calibri", 9,
+            using dynamic PrintFontD = new System.Drawing.Font("Calibri", 9,
                 FontStyle.Regular, GraphicsUnit.Point);
 
-            dynamic PrintFontE = new System.Drawing.Font("Calibri", 10,
+            using dynamic PrintFontE = new System.Drawing.Font("Calibri", 10,
                 FontStyle.Italic, GraphicsUnit.Point);
 
             // Taken from the form's picture box. It is drawn only when ShowLogo is on.
             var Img = PictureBox1.BackgroundImage;
 
             // Create Pen objects with grayish color for a modern look
-            System.Drawing.Pen NormalPen = new System.Drawing.Pen(Color.FromArgb(31, 31, 31), 0.5f);
-            System.Drawing.Pen Shadow = new System.Drawing.Pen(Color.DarkGray, 1.0f);
-            System.Drawing.Pen Thick = new System.Drawing.Pen(Color.WhiteSmoke, 3);
+            using System.Drawing.Pen NormalPen = new System.Drawing.Pen(Color.FromArgb(31, 31, 31), 0.5f);
+            using System.Drawing.Pen Shadow = new System.Drawing.Pen(Color.DarkGray, 1.0f);
+            using System.Drawing.Pen Thick = new System.Drawing.Pen(Color.WhiteSmoke, 3);
            
 
 
@@ -542,7 +542,7 @@ namespace VIP
                             {
                                 barcodeImageRect_ = new Rectangle(615, 168, 60, 60); //*Made Smaller to Expand Vehicle Data Section
                                 barcodeImageRecrSub_ = new Rectangle(520, 220, 252, 20); //*Made Smaller to Expand Vehicle Data Section
-                                var VIN_QR = GenerateQR(this.Vehicle.VIN.Replace("_", ""));
+                                using var VIN_QR = GenerateQR(this.Vehicle.VIN.Replace("_", ""));
                                 e.Graphics.DrawImage(VIN_QR, barcodeImageRect_);
                                 e.Graphics.DrawString("*Vehicle Identification Number*", fonttextB, Brushes.Black, barcodeImageRecrSub_, formattext);
                             }
@@ -672,7 +672,7 @@ namespace VIP
                             {
                                 barcodeImageRect_ = new Rectangle(615, 208, 60, 60); //*Made Smaller to Expand Vehicle Data Section
                                 barcodeImageRecrSub_ = new Rectangle(520, 260, 252, 20); //*Made Smaller to Expand Vehicle Data Section
-                                var VIN_QR = GenerateQR(this.Vehicle.VIN.Replace("_", ""));
+                                using var VIN_QR = GenerateQR(this.Vehicle.VIN.Replace("_", ""));
                                 e.Graphics.DrawImage(VIN_QR, barcodeImageRect_);
                                 e.Graphics.DrawString("*Vehicle Identification Number*", fonttextB, Brushes.Black, barcodeImageRecrSub_, formattext);
                             }
