@@ -107,6 +107,22 @@ namespace VIP.Tests
             Assert.Equal("Squeal|Pads at 2mm|Replace pads|Thank you", Local.Scalar("SELECT CONCAT_WS('|',Complaint,Diagnosis,Recommendation,Note) FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID));
         }
 
+        // Only a note that is just the "none" placeholder counts as empty: a "none" inside a word stays when the
+        // estimate's notes are loaded again and when its quote is made ready to print.
+        [Fact]
+        public void ANoteWithNoneInsideAWord_KeepsItWhenLoadedAgainAndPrinted()
+        {
+            var main = EstimateTests.QuickEstimate();
+            main.Button_CustomerRequest.PerformClick();
+            main.TextBox_FrontNote.Text = "Squeals, nonetheless stops";
+            typeof(Control).GetMethod("OnLostFocus", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main.TextBox_FrontNote, new object[] { EventArgs.Empty });
+            Local.WaitFor(() => !main.BackgroundWorker_WriteNotes.IsBusy);
+            main.Load_Notes(null, EventArgs.Empty, main.TextBox_FrontNote);
+            main.PrepareToPrint_Quote(null, EventArgs.Empty);
+            var lines = (System.Collections.Generic.List<string>)typeof(Form_main).GetField("PartsLaborDiagnosisRecommendationWarranty", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+            Assert.Contains("Squeals, nonetheless stops", lines);
+        }
+
         [Fact]
         public void JobClock_OnceTheJobsHaveLoaded_StartsTheSelectedJobsClock()
         {

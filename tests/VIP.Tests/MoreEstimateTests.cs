@@ -83,6 +83,18 @@ namespace VIP.Tests
             }
         }
 
+        // A mixed-case complaint line of 145 to 170 characters goes on the tech sheet whole, not wrapped as if in capitals.
+        [Fact]
+        public void TechAssignment_AMixedCaseComplaintLineOf150Characters_PrintsOnOneLine()
+        {
+            var main = EstimateTests.QuickEstimate();
+            string line = "Customer says the brakes squeal at low speed & the car stops fine; please check pads, rotors and calipers on both axles before the long trip next week";
+            main.Notes.Complaint = line;
+            main.PrepareToPrint_TechAssignment(null, EventArgs.Empty);
+            var lines = (System.Collections.Generic.List<string>)typeof(Form_main).GetField("PartsLaborDiagnosisRecommendationWarranty", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+            Assert.Contains(line, lines);
+        }
+
         // Two declined jobs of an estimate, each declined alone from the menu its line's click shows; in the quote,
         // one job is transferred alone back to the estimate and the other deleted alone.
         [Fact]
