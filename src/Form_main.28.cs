@@ -92,7 +92,7 @@ public partial class Form_main {
 					using (MySqlDataReader show_check = sqlInsert.ExecuteReader()) {
 						// A missing row is treated as "none", meaning nobody holds the document.
 						if (show_check.Read() && show_check.HasRows) {
-							Invoice.Is_Busy_InProgressMac = show_check.GetString(show_check.GetOrdinal("Is_Busy"));
+							Invoice.Is_Busy_InProgressMac = show_check.IsDBNull(show_check.GetOrdinal("Is_Busy")) ? "none" : show_check.GetString(show_check.GetOrdinal("Is_Busy"));
 						} else {
 							Invoice.Is_Busy_InProgressMac = "none";
 						}
@@ -115,7 +115,7 @@ public partial class Form_main {
 
 				using (MySqlDataReader show_check = sqlInsert.ExecuteReader()) {
 					if (show_check.Read() && show_check.HasRows) {
-						Estimate.Is_Busy_InProgressMac = show_check.GetString(show_check.GetOrdinal("Is_Busy"));
+						Estimate.Is_Busy_InProgressMac = show_check.IsDBNull(show_check.GetOrdinal("Is_Busy")) ? "none" : show_check.GetString(show_check.GetOrdinal("Is_Busy"));
 					} else {
 						Estimate.Is_Busy_InProgressMac = "none";
 					}
