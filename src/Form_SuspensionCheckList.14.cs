@@ -96,7 +96,7 @@ namespace VIP
         {
             // Any string result (an error message) fails this check, and the folders are left
             // untouched.
-            if (Operators.ConditionalCompareObjectEqual(e.Result, 1, false))
+            if (e.Result is int && (int)e.Result == 1)
             {
                 try
                 {
