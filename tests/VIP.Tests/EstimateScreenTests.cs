@@ -177,6 +177,31 @@ namespace VIP.Tests
             Assert.True(main.Visible);
         }
 
+        [Fact]
+        public void ChangingTheServiceWriter_SavesItAndLogsTheChangeOnce()
+        {
+            var other = new Users { User_ID = "90", Name = "Writer Two", Prev_5 = "0", Parts_Commission = "0", Tires_Commission = "0", Labor_Commission = "0", HourlyRate = "0" };
+            var main = Local.SignIn();
+            main.Button_QuickEstimate.PerformClick();
+            Local.WaitFor(() => !string.IsNullOrEmpty(main.Estimate.EstimateID) && !main.BackgroundWorker_ReadLoad_PartsLabor.IsBusy);
+            var writers = VIP.My.MyProject.Forms.Form_MainContainer.SW_List;
+            writers.Add(other);
+            try
+            {
+                string id = main.Estimate.EstimateID;
+                // The label opens the picker; a first click may only hide the picker that was never shown.
+                var click = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                click.Invoke(main.Label_ServiceWriterLabel, new object[] { EventArgs.Empty });
+                if (!main.Controls.ContainsKey("FlatCombo_SWs"))
+                    click.Invoke(main.Label_ServiceWriterLabel, new object[] { EventArgs.Empty });
+                ((ComboBox)main.Controls["FlatCombo_SWs"]).SelectedItem = "Writer Two";
+                Local.WaitFor(() => !main.BackgroundWorker_ChangeSW.IsBusy);
+                Assert.Equal("Writer Two", Local.Scalar("SELECT SW_Name FROM estimates_list WHERE EstimateID=@id", "@id", id));
+                Assert.Equal("Estimate was Created|Service writer has been updated to Writer Two", Local.Scalar("SELECT GROUP_CONCAT(Status ORDER BY ID SEPARATOR '|') FROM activity WHERE EstimateID=@id", "@id", id));
+            }
+            finally { writers.Remove(other); }
+        }
+
         // A quick estimate made while the given sales tax is the shop's.
         static Form_main QuickEstimate(Class_SalesTax tax)
         {

@@ -116,6 +116,48 @@ namespace VIP.Tests
             }
         }
 
+        // With "Parts" only, the labor typed in the edit row stays out of the fees' base.
+        [Fact]
+        public void PartsOnlyShopSuppliesAndEpa_LeaveTheTypedLaborOut()
+        {
+            var container = VIP.My.MyProject.Forms.Form_MainContainer;
+            Local.SignIn();
+            var supplies = container.ShopFees_ShopSupplies;
+            var epa = container.ShopFees_EPA;
+            try
+            {
+                container.ShopFees_ShopSupplies = new Class_ShopFees { Code = "SS", IsFee = "1", CalculateOn = "Percentage", Method = "Parts", Amount = "10", Min_Value = "0", Max_Value = "100" };
+                container.ShopFees_EPA = new Class_ShopFees { Code = "EPA", IsFee = "1", CalculateOn = "Percentage", Method = "Parts", Amount = "5", Min_Value = "0", Max_Value = "100" };
+                var main = QuickEstimate(ShopTax());
+                AddLine(main, "Part:", "Rotor", "100", "1", "N");
+                main.ComboBox_Type_Parts.Text = "Labor:";
+                main.TextBox_Description_Parts.Text = "Replace rotor";
+                main.TextBox_Qty.Text = "";
+                main.TextBox_Sell_Parts.Text = "200";
+                main.TextBox_Qty.Text = "1";
+                Assert.Equal("200.00", main.TextBox_LaborTotal.Text);
+                Assert.Equal("10.00", main.Estimate.ShopSupplies);
+                Assert.Equal("5.00", main.Estimate.Epa);
+            }
+            finally
+            {
+                container.ShopFees_ShopSupplies = supplies;
+                container.ShopFees_EPA = epa;
+            }
+        }
+
+        // An invoice row with no busy marker (NULL) is saved as a free one.
+        [Fact]
+        public void InvoiceWithoutABusyMarker_IsSaved()
+        {
+            var main = Invoiced("Water pump", "120");
+            string id = main.Invoice.InvoiceID;
+            Local.Scalar("UPDATE invoices_list SET Is_Busy=NULL, Total='0' WHERE InvoiceID=@id", "@id", id);
+            main.Remote_Save_Estimate_Invoice();
+            Local.WaitFor(() => !main.BackgroundWorker_WriteInvoice.IsBusy);
+            Assert.Equal("120.00", Local.Scalar("SELECT Total FROM invoices_list WHERE InvoiceID=@id", "@id", id).ToString());
+        }
+
         [Fact]
         public void Authorize_ThenInvoice_CopiesTheEstimateIntoInvoicesList()
         {
