@@ -120,7 +120,7 @@ namespace VIP
                 var stream = request.GetRequestStream();
                 stream.Write(_postData, 0, _postData.Length);
                 stream.Close();
-                var response = (System.Net.HttpWebResponse)request.GetResponse();
+                using (var response = (System.Net.HttpWebResponse)request.GetResponse())
                 if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
                     try

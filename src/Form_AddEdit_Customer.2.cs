@@ -379,7 +379,7 @@ namespace VIP
                 Stream requestStream = httpWReq.GetRequestStream();
                 requestStream.Write(requestData, 0, requestData.Length);
                 requestStream.Close();
-                HttpWebResponse httpWResp = (HttpWebResponse)httpWReq.GetResponse();
+                using (HttpWebResponse httpWResp = (HttpWebResponse)httpWReq.GetResponse())
                 try
                 {
                     if (httpWResp.StatusCode == HttpStatusCode.OK)
