@@ -1,5 +1,9 @@
 using System;
+using System.ComponentModel;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using VIP;
@@ -451,6 +455,38 @@ namespace VIP.Tests
             maint.Button_PerformService.PerformClick();
             Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM estimate_partslabor WHERE EstimateID=@id AND Description='Vehicle Battery'", "@id", id)) > 0);
             Assert.Equal("1", Local.Scalar("SELECT Qty FROM estimate_partslabor WHERE EstimateID=@id AND Description='Vehicle Battery'", "@id", id).ToString());
+        }
+
+        // The OBD-II scan's stored codes as the adapter answers them: a CAN reply in two frames, its last
+        // one padded, and a non-CAN line of one code padded with zeros give each code once, with its letter.
+        [Fact]
+        public void ObdScan_StoredCodes_AreReadFromEveryFrameWithTheirLetters()
+        {
+            var scanner = new OBDIIScanner();
+            var adapter = new AdapterReplies();
+            typeof(OBDIIScanner).GetField("obdStream", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(scanner, adapter);
+            var worker = new BackgroundWorker { WorkerReportsProgress = true };
+            string[] Codes(string reply)
+            {
+                adapter.Reply = reply;
+                return scanner.ReadDiagnosticCodes("stored", worker).Select(c => c.Code).ToArray();
+            }
+            Assert.Equal(new[] { "P0143", "U0123", "C0123", "B02CD" }, Codes("00A\r0: 43 04 01 43 C1 23\r1: 41 23 82 CD 00 00 00"));
+            Assert.Equal(new[] { "P0133" }, Codes("43 01 33 00 00 00 00"));
+        }
+
+        // The adapter's end of the link: each command is answered with Reply and the prompt.
+        class AdapterReplies : MemoryStream
+        {
+            internal string Reply;
+
+            public override void Write(byte[] buffer, int offset, int count)
+            {
+                SetLength(0);
+                byte[] reply = Encoding.ASCII.GetBytes(Reply + "\r\r>");
+                base.Write(reply, 0, reply.Length);
+                Position = 0;
+            }
         }
 
         // An invoice of the given total with the given payments, open on the estimate screen.
