@@ -40,7 +40,6 @@ public partial class Form_LaborGuide_PartNumber_List : System.Windows.Forms.Form
                 byte[] _getBa = System.Text.Encoding.ASCII.GetBytes(postdata);
                 request.ContentType = "application/x-www-form-urlencoded";
                 request.ContentLength = _getBa.Length;
-                System.Net.WebResponse response;
                 // Write data
                 using (var stream = request.GetRequestStream())
                 {
@@ -48,16 +47,13 @@ public partial class Form_LaborGuide_PartNumber_List : System.Windows.Forms.Form
                 }
 
                 // Get response
-                response = request.GetResponse();
-
+                using (var response = request.GetResponse())
                 using (var streamReader = response.GetResponseStream())
                 using (var reader = new System.IO.StreamReader(streamReader))
                 {
                     string serverResponse = reader.ReadToEnd();
                     e.Result = serverResponse;
                 }
-
-                response.Close();
             }
             else
             {
@@ -78,6 +74,12 @@ public partial class Form_LaborGuide_PartNumber_List : System.Windows.Forms.Form
 
     public void Get_Engine_Data_Specs()
     {
+        // The running worker reads this entry, so it is not replaced while a request is under way.
+        if (BackgroundWorker_Get_Engine_Specs.IsBusy)
+        {
+            return;
+        }
+
         LaborGuide = new Class_PartsLabor();
         Selected_LaborGuide_Entry = new LaborGuideEntry();
 
@@ -136,28 +138,25 @@ public partial class Form_LaborGuide_PartNumber_List : System.Windows.Forms.Form
 
                     try
                     {
-                        var dataStream = request.GetRequestStream();
-                        dataStream.Write(getBa, 0, getBa.Length);
-                        dataStream.Close();
+                        using (var dataStream = request.GetRequestStream())
+                        {
+                            dataStream.Write(getBa, 0, getBa.Length);
+                        }
 
-                        // Get the response
-                        System.Net.WebResponse response = request.GetResponse();
+                        // Get the response; the IO streams are cleaned up on every path.
+                        using (System.Net.WebResponse response = request.GetResponse())
+                        using (var dataStream = response.GetResponseStream())
+                        using (var reader = new System.IO.StreamReader(dataStream))
+                        {
+                            // Confirm server responded as expected. otherwise response error code.
+                            Console.WriteLine(((System.Net.HttpWebResponse)response).StatusDescription);
 
-                        // Confirm server responded as expected. otherwise response error code.
-                        Console.WriteLine(((System.Net.HttpWebResponse)response).StatusDescription);
+                            // Convert response to a string to be parsed to separate strings.
+                            string responseFromServer = reader.ReadToEnd();
 
-                        // Convert response to a string to be parsed to separate strings.
-                        dataStream = response.GetResponseStream();
-                        var reader = new System.IO.StreamReader(dataStream);
-                        string responseFromServer = reader.ReadToEnd();
-
-                        // Clean up the IO streams.
-                        reader.Close();
-                        dataStream.Close();
-                        response.Close();
-
-                        // Return the response as a string to the background worker completed event.
-                        e.Result = responseFromServer.ToString();
+                            // Return the response as a string to the background worker completed event.
+                            e.Result = responseFromServer.ToString();
+                        }
                     }
                     catch (Exception ex)
                     {
