@@ -557,6 +557,11 @@ namespace VIP
         /// </summary>
         public void Update_Engine_Data_Specs(string Capacity, string Viscosity)
         {
+            // The running send reads this entry, so it is not replaced while the send is under way.
+            if (this.BackgroundWorker_Update_EngineSpecs.IsBusy)
+            {
+                return;
+            }
             this.LaborGuide = new Class_PartsLabor();
             this.Selected_LaborGuide_Entry = new LaborGuideEntry();
             this.Vehicle = My.MyProject.Forms.Form_main.Vehicle;
