@@ -396,7 +396,7 @@ namespace VIP
                 // check if image already uploaded
                 for (i = 0; i <= LR_Images_List.Count - 1; i++)
                 {
-                    if (LR_Images_List[i].FileName.Contains("_" + "1"))
+                    if (LR_Images_List[i].FileName.Contains("_" + "1."))
                     {
                         imageFound = true;
                         imagePath = LR_Images_List[i].FileName;
@@ -432,7 +432,7 @@ namespace VIP
                 // check if image already uploaded
                 for (i = 0; i <= RR_Images_List.Count - 1; i++)
                 {
-                    if (RR_Images_List[i].FileName.Contains("_" + "1"))
+                    if (RR_Images_List[i].FileName.Contains("_" + "1."))
                     {
                         imageFound = true;
                         imagePath = RR_Images_List[i].FileName;
