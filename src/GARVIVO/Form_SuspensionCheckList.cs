@@ -948,10 +948,10 @@ namespace VIP
         /// </summary>
         private System.Drawing.Image LoadAndPossiblyResizeImage(string imagePath)
         {
-            // Image.FromFile keeps the file locked while the image lives. The using block releases
-            // that lock. Both branches must therefore return a new Bitmap and never originalImage
-            // itself, which is disposed when the block ends.
-            using (System.Drawing.Image originalImage = System.Drawing.Image.FromFile(imagePath))
+            // The file is read through the runtime's file API, which maps the Windows path that the
+            // image decoder's own file open does not. Both branches must return a new Bitmap and
+            // never originalImage itself, which is disposed when the block ends.
+            using (System.Drawing.Image originalImage = System.Drawing.Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(imagePath))))
             {
                 // Calculate the scale factor for both width and height
                 double widthRatio = 800.0 / originalImage.Width;
