@@ -410,6 +410,24 @@ namespace VIP.Tests
             Assert.Equal("1", Convert.ToString(Local.Scalar("SELECT b.UB_15 FROM vi_underbody b JOIN vehicle_inspection v ON v.VI_ID=b.VI_ID WHERE v.VehicleID=@v AND b.Type='SUSPENSION' AND b.Position='LF'", "@v", main.Vehicle.VehicleID)));
         }
 
+        // The left front wheel holds a photo of slot 11, listed first, and one of slot 1: slot 1 opens its own.
+        [Fact]
+        public void SuspensionChecklist_PhotoSlot1_OpensItsOwnPhotoNotSlot11s()
+        {
+            string opened = null;
+            SuspensionChecklist(list =>
+            {
+                foreach (string name in new[] { "PictureBox_Front_11.jpg", "PictureBox_Front_1.jpg" })
+                    Local.Scalar("INSERT INTO files (EstimateID, VehicleID, FileName, FileType, Is_Profile) VALUES (0, @V, @N, 'LF', '5')", "@V", list.Vehicle.VehicleID, "@N", name);
+                list.Load_Captured_Image();
+                Local.WaitFor(() => list.LF_Images_List.Count == 2 && !list.BackgroundWorker_ReadImages.IsBusy);
+                list.Button_LF.PerformClick();
+                using (new Local.OnShown<Form_Camera_ViewImages>(camera => { opened = camera.ImageName; camera.Close(); }))
+                    typeof(Form_SuspensionCheckList).GetMethod("PictureBox_Front_1_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(list, new object[] { null, EventArgs.Empty });
+            });
+            Assert.Equal("PictureBox_Front_1.jpg", opened);
+        }
+
         [Fact]
         public void Check_AsTheFormsFirstPayment_IsSaved()
         {
