@@ -477,6 +477,11 @@ public partial class Form_DigitalVehicleInspection : Form
 		{
 			Load_Images();
 		}
+		else if (e.Result is string)
+		{
+			Label_MainTitle.ForeColor = Color.Crimson;
+			Label_MainTitle.Text = Conversions.ToString(e.Result);
+		}
 	}
 
 	/// <summary>
