@@ -505,7 +505,7 @@ namespace VIP
                 {
                     requestStream.Write(bytes, 0, bytes.Length);
                 }
-                WebResponse responseResponse = httpWebRequest.GetResponse();
+                using (WebResponse responseResponse = httpWebRequest.GetResponse())
                 using (Stream responseStream = responseResponse.GetResponseStream())
                 {
                     using (StreamReader streamReader = new StreamReader(responseStream))
@@ -514,7 +514,6 @@ namespace VIP
                         e.Result = text3;
                     }
                 }
-                responseResponse.Close();
             }
             catch (Exception ex)
             {
