@@ -427,11 +427,11 @@ namespace VIP
 
         /// <summary>
         /// A vote is allowed only in result mode, with "&lt;- BACK" or "Transfer Item" as the
-        /// button text, and with a row selected.
+        /// button text, with a row selected, and with no vote still being sent.
         /// </summary>
         private void Button_Thumbs_Up_Click(object sender, EventArgs e)
         {
-            if ((Operators.CompareString(this.Button_TransferPart.Text, "<- BACK", false) == 0 | Operators.CompareString(this.Button_TransferPart.Text, "Transfer Item", false) == 0) && this.Listview_LaborGuide.SelectedItems.Count > 0)
+            if ((Operators.CompareString(this.Button_TransferPart.Text, "<- BACK", false) == 0 | Operators.CompareString(this.Button_TransferPart.Text, "Transfer Item", false) == 0) && this.Listview_LaborGuide.SelectedItems.Count > 0 && !this.BackgroundWorker_Update_LaborGuide_Data.IsBusy)
             {
                 string text = this.Listview_LaborGuide.SelectedItems[0].Text;
                 // Up and down are set as a mutually exclusive pair. The completion handler relies
@@ -442,9 +442,8 @@ namespace VIP
                 this.Selected_LaborGuide_Entry.Hours = this.Listview_LaborGuide.SelectedItems[0].SubItems[5].Text;
                 this.Selected_LaborGuide_Entry.SubID = this.ShopSetup.SUBID;
                 this.Selected_LaborGuide_Entry.ID = this.Listview_LaborGuide.SelectedItems[0].SubItems[1].Text;
-                // A click while a vote is still being sent is dropped, but
-                // Selected_LaborGuide_Entry has already been overwritten. The request in flight
-                // may therefore carry the newer values.
+                // A click while a vote is still being sent is dropped before it touches
+                // Selected_LaborGuide_Entry, which the request in flight reads.
                 if (!this.BackgroundWorker_Update_LaborGuide_Data.IsBusy)
                 {
                     this.BackgroundWorker_Update_LaborGuide_Data.RunWorkerAsync();
@@ -454,7 +453,7 @@ namespace VIP
 
         private void Button_Thumbs_Down_Click(object sender, EventArgs e)
         {
-            if ((Operators.CompareString(this.Button_TransferPart.Text, "<- BACK", false) == 0 | Operators.CompareString(this.Button_TransferPart.Text, "Transfer Item", false) == 0) && this.Listview_LaborGuide.SelectedItems.Count > 0)
+            if ((Operators.CompareString(this.Button_TransferPart.Text, "<- BACK", false) == 0 | Operators.CompareString(this.Button_TransferPart.Text, "Transfer Item", false) == 0) && this.Listview_LaborGuide.SelectedItems.Count > 0 && !this.BackgroundWorker_Update_LaborGuide_Data.IsBusy)
             {
                 this.Selected_LaborGuide_Entry.ThumbsUp = "0";
                 this.Selected_LaborGuide_Entry.ThumbsDown = "1";
