@@ -401,6 +401,7 @@ public partial class Form_main : Form
                         FlatCombo_SWs.BringToFront();
                         FlatCombo_SWs.Focus();
                         FlatCombo_SWs.DroppedDown = true;
+                        FlatCombo_SWs.SelectedIndexChanged -= ComboBox_SelectedIndexChanged;
                         FlatCombo_SWs.SelectedIndexChanged += ComboBox_SelectedIndexChanged;
                     }
                 }
