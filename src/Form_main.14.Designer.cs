@@ -1115,8 +1115,8 @@ public partial class Form_main : global::System.Windows.Forms.Form
         LinkLabel_Undo.Name = "LinkLabel_Undo"; LinkLabel_Undo.Location = new System.Drawing.Point(535, 44); LinkLabel_Undo.Size = new System.Drawing.Size(100, 24); LinkLabel_Undo.Text = "Undo";
         LinkLabel_Tech_Assigned.Name = "LinkLabel_Tech_Assigned"; LinkLabel_Tech_Assigned.Location = new System.Drawing.Point(370, 44); LinkLabel_Tech_Assigned.Size = new System.Drawing.Size(160, 24); LinkLabel_Tech_Assigned.Text = "Tech Assigned";
         LinkLabel_Add_Warranty.Name = "LinkLabel_Add_Warranty"; LinkLabel_Add_Warranty.Location = new System.Drawing.Point(5, 278); LinkLabel_Add_Warranty.Size = new System.Drawing.Size(150, 24); LinkLabel_Add_Warranty.Text = "Add Warranty";
-        CheckBox_Status.Name = "CheckBox_Status"; CheckBox_Status.Location = new System.Drawing.Point(5, 37); CheckBox_Status.Size = new System.Drawing.Size(150, 28);
-        GroupBox_Status.Name = "GroupBox_Status"; GroupBox_Status.Location = new System.Drawing.Point(420, 3550); GroupBox_Status.Size = new System.Drawing.Size(400, 300);
+        CheckBox_Status.Name = "CheckBox_Status"; CheckBox_Status.Location = new System.Drawing.Point(5, 37); CheckBox_Status.Size = new System.Drawing.Size(190, 28); CheckBox_Status.Text = "Ordered / Completed";
+        GroupBox_Status.Name = "GroupBox_Status"; GroupBox_Status.Location = new System.Drawing.Point(660, 78); GroupBox_Status.Size = new System.Drawing.Size(200, 32);
         LinkLabel_TimeClock.Name = "LinkLabel_TimeClock"; LinkLabel_TimeClock.Location = new System.Drawing.Point(5, 8); LinkLabel_TimeClock.Size = new System.Drawing.Size(90, 24); LinkLabel_TimeClock.Text = "START";
         TableLayoutPanel_TimeClock_Controls.Name = "TableLayoutPanel_TimeClock_Controls"; TableLayoutPanel_TimeClock_Controls.Location = new System.Drawing.Point(100, 3); TableLayoutPanel_TimeClock_Controls.Size = new System.Drawing.Size(160, 36); TableLayoutPanel_TimeClock_Controls.ColumnCount = 2;
         Button_Stop.Name = "Button_Stop"; Button_Stop.Location = new System.Drawing.Point(80, 0); Button_Stop.Size = new System.Drawing.Size(75, 32); Button_Stop.Text = "Stop";
@@ -1504,7 +1504,7 @@ public partial class Form_main : global::System.Windows.Forms.Form
         ListviewEx_Description.Columns.Add(CH_JobID);
         GroupBox39.Controls.Add(LinkLabel_Add_Warranty);
         GroupBox_Extended.Controls.Add(CheckBox_Status);
-        Controls.Add(GroupBox_Status);
+        Panel_Control_AddParts.Controls.Add(GroupBox_Status);
         GroupBox_Extended.Controls.Add(LinkLabel_TimeClock);
         ContextMenuStrip_UnPaidInvoices.Items.Add(ToolStripSeparator12);
         ContextMenuStrip_UnPaidInvoices.Items.Add(ShowActivitiesToolStripMenuItem);
