@@ -94,25 +94,35 @@ namespace VIP.Tests
         [Fact]
         public void ShopSuppliesShareIsCappedAndEpaFeeIsAdded()
         {
-            var container = VIP.My.MyProject.Forms.Form_MainContainer;
-            Local.SignIn();
-            var supplies = container.ShopFees_ShopSupplies;
-            var epa = container.ShopFees_EPA;
-            try
+            WithFees(new Class_ShopFees { Code = "SS", IsFee = "1", CalculateOn = "Percentage", Method = "PartsLabor", Amount = "10", Min_Value = "0", Max_Value = "15" },
+                new Class_ShopFees { Code = "EPA", IsFee = "1", CalculateOn = "Amount", Method = "", Amount = "5", Min_Value = "0", Max_Value = "0" }, () =>
             {
-                container.ShopFees_ShopSupplies = new Class_ShopFees { Code = "SS", IsFee = "1", CalculateOn = "Percentage", Method = "PartsLabor", Amount = "10", Min_Value = "0", Max_Value = "15" };
-                container.ShopFees_EPA = new Class_ShopFees { Code = "EPA", IsFee = "1", CalculateOn = "Amount", Method = "", Amount = "5", Min_Value = "0", Max_Value = "0" };
                 var main = QuickEstimate(ShopTax());
                 AddLine(main, "Part:", "Rotor", "100", "1", "N");
                 AddLine(main, "Labor:", "Replace rotor", "100", "1", "N");
                 Assert.Equal("15.00", main.Estimate.ShopSupplies);
                 Assert.Equal("5.00", main.Estimate.Epa);
                 Assert.Equal("220.00", main.Estimate.Total);
-            }
-            finally
+            });
+        }
+
+        // Runs a test with these shop supplies and EPA fees in force, and puts the shop's own back after it.
+        static void WithFees(Class_ShopFees supplies, Class_ShopFees epa, Action test)
+        {
+            var container = VIP.My.MyProject.Forms.Form_MainContainer;
+            Local.SignIn();
+            var keptSupplies = container.ShopFees_ShopSupplies;
+            var keptEpa = container.ShopFees_EPA;
+            try
             {
                 container.ShopFees_ShopSupplies = supplies;
                 container.ShopFees_EPA = epa;
+                test();
+            }
+            finally
+            {
+                container.ShopFees_ShopSupplies = keptSupplies;
+                container.ShopFees_EPA = keptEpa;
             }
         }
 
@@ -120,14 +130,9 @@ namespace VIP.Tests
         [Fact]
         public void PartsOnlyShopSuppliesAndEpa_LeaveTheTypedLaborOut()
         {
-            var container = VIP.My.MyProject.Forms.Form_MainContainer;
-            Local.SignIn();
-            var supplies = container.ShopFees_ShopSupplies;
-            var epa = container.ShopFees_EPA;
-            try
+            WithFees(new Class_ShopFees { Code = "SS", IsFee = "1", CalculateOn = "Percentage", Method = "Parts", Amount = "10", Min_Value = "0", Max_Value = "100" },
+                new Class_ShopFees { Code = "EPA", IsFee = "1", CalculateOn = "Percentage", Method = "Parts", Amount = "5", Min_Value = "0", Max_Value = "100" }, () =>
             {
-                container.ShopFees_ShopSupplies = new Class_ShopFees { Code = "SS", IsFee = "1", CalculateOn = "Percentage", Method = "Parts", Amount = "10", Min_Value = "0", Max_Value = "100" };
-                container.ShopFees_EPA = new Class_ShopFees { Code = "EPA", IsFee = "1", CalculateOn = "Percentage", Method = "Parts", Amount = "5", Min_Value = "0", Max_Value = "100" };
                 var main = QuickEstimate(ShopTax());
                 AddLine(main, "Part:", "Rotor", "100", "1", "N");
                 main.ComboBox_Type_Parts.Text = "Labor:";
@@ -138,12 +143,7 @@ namespace VIP.Tests
                 Assert.Equal("200.00", main.TextBox_LaborTotal.Text);
                 Assert.Equal("10.00", main.Estimate.ShopSupplies);
                 Assert.Equal("5.00", main.Estimate.Epa);
-            }
-            finally
-            {
-                container.ShopFees_ShopSupplies = supplies;
-                container.ShopFees_EPA = epa;
-            }
+            });
         }
 
         // An invoice row with no busy marker (NULL) is saved as a free one.
