@@ -342,6 +342,8 @@ namespace VIP
                 if ((Operators.CompareString(TextBox_FrontNote.Text, "-", false) != 0) | (Operators.CompareString(TextBox_FrontNote.Text, "none", false) != 0))
                 {
                     TextBox_FrontNote.Text = ClearNonePlaceholder(Notes.Complaint.Replace("`", "’")).Replace("’", "'");
+                    // The box now holds the complaint, so the arrow that tells which note the box is saved to points at it.
+                    Label_Arrow_Rear.Location = new Point(Label_Arrow_Rear.Location.X, Button_CustomerRequest.Location.Y);
                     TextBox_FrontNote.Focus();
                 }
             }
