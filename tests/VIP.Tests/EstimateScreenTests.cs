@@ -123,6 +123,28 @@ namespace VIP.Tests
             Assert.Contains("Squeals, nonetheless stops", lines);
         }
 
+        // Notes loaded again show the customer request in the box; leaving the box then keeps the note that was
+        // selected before as it was.
+        [Fact]
+        public void NotesLoadedAgain_AfterAnotherNoteWasSelected_LeaveThatNoteAsItWas()
+        {
+            var main = EstimateTests.QuickEstimate();
+            void Leave()
+            {
+                typeof(Control).GetMethod("OnLostFocus", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main.TextBox_FrontNote, new object[] { EventArgs.Empty });
+                Local.WaitFor(() => !main.BackgroundWorker_WriteNotes.IsBusy);
+            }
+            main.Button_CustomerRequest.PerformClick();
+            main.TextBox_FrontNote.Text = "Squeal";
+            Leave();
+            main.Button_Note.PerformClick();
+            main.TextBox_FrontNote.Text = "Thank you";
+            Leave();
+            main.Load_Notes(null, EventArgs.Empty, main.TextBox_FrontNote);
+            Leave();
+            Assert.Equal("Squeal|Thank you", Local.Scalar("SELECT CONCAT_WS('|',Complaint,Note) FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID));
+        }
+
         [Fact]
         public void JobClock_OnceTheJobsHaveLoaded_StartsTheSelectedJobsClock()
         {
