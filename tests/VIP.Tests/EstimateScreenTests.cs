@@ -145,6 +145,18 @@ namespace VIP.Tests
             Assert.Equal("Squeal|Thank you", Local.Scalar("SELECT CONCAT_WS('|',Complaint,Note) FROM estimate_notes WHERE EstimateID=@id", "@id", main.Estimate.EstimateID));
         }
 
+        // The Ordered / Completed box lies in the part entry panel, and a part added with it ticked is saved as ordered.
+        [Fact]
+        public void APartAddedWithTheOrderedBoxTicked_IsSavedOrdered()
+        {
+            var main = EstimateTests.QuickEstimate();
+            var panel = main.Panel_Control_AddParts;
+            Assert.True(panel.ClientRectangle.Contains(panel.RectangleToClient(main.CheckBox_Status.RectangleToScreen(main.CheckBox_Status.ClientRectangle))));
+            main.CheckBox_Status.Checked = true;
+            EstimateTests.AddLine(main, "Part:", "Rotor", "100", "1", "N");
+            Assert.Equal("Ordered", Local.Scalar("SELECT ProductID FROM estimate_partslabor WHERE EstimateID=@id", "@id", main.Estimate.EstimateID));
+        }
+
         [Fact]
         public void JobClock_OnceTheJobsHaveLoaded_StartsTheSelectedJobsClock()
         {
