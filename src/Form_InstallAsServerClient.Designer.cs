@@ -341,17 +341,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_activate_Click;
+				EventHandler clickHandler = Button_activate_Click;
 				global::System.Windows.Forms.Button button_Comfirm = _Button_Comfirm;
 				if (button_Comfirm != null)
 				{
-					button_Comfirm.Click -= value2;
+					button_Comfirm.Click -= clickHandler;
 				}
 				_Button_Comfirm = value;
 				button_Comfirm = _Button_Comfirm;
 				if (button_Comfirm != null)
 				{
-					button_Comfirm.Click += value2;
+					button_Comfirm.Click += clickHandler;
 				}
 			}
 		}
@@ -368,17 +368,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button1_Click;
+				EventHandler clickHandler = Button1_Click;
 				global::System.Windows.Forms.Button button_Cancel = _Button_Cancel;
 				if (button_Cancel != null)
 				{
-					button_Cancel.Click -= value2;
+					button_Cancel.Click -= clickHandler;
 				}
 				_Button_Cancel = value;
 				button_Cancel = _Button_Cancel;
 				if (button_Cancel != null)
 				{
-					button_Cancel.Click += value2;
+					button_Cancel.Click += clickHandler;
 				}
 			}
 		}
@@ -411,17 +411,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Label_Notification_Click;
+				EventHandler clickHandler = Label_Notification_Click;
 				global::System.Windows.Forms.Label label_Notification = _Label_Notification;
 				if (label_Notification != null)
 				{
-					label_Notification.Click -= value2;
+					label_Notification.Click -= clickHandler;
 				}
 				_Label_Notification = value;
 				label_Notification = _Label_Notification;
 				if (label_Notification != null)
 				{
-					label_Notification.Click += value2;
+					label_Notification.Click += clickHandler;
 				}
 			}
 		}
@@ -438,17 +438,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer1_Tick;
+				EventHandler tickHandler = Timer1_Tick;
 				global::System.Windows.Forms.Timer timer_Checking = _Timer_Checking;
 				if (timer_Checking != null)
 				{
-					timer_Checking.Tick -= value2;
+					timer_Checking.Tick -= tickHandler;
 				}
 				_Timer_Checking = value;
 				timer_Checking = _Timer_Checking;
 				if (timer_Checking != null)
 				{
-					timer_Checking.Tick += value2;
+					timer_Checking.Tick += tickHandler;
 				}
 			}
 		}
@@ -513,17 +513,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Close_Tick;
+				EventHandler tickHandler = Timer_Close_Tick;
 				global::System.Windows.Forms.Timer timer_Close = _Timer_Close;
 				if (timer_Close != null)
 				{
-					timer_Close.Tick -= value2;
+					timer_Close.Tick -= tickHandler;
 				}
 				_Timer_Close = value;
 				timer_Close = _Timer_Close;
 				if (timer_Close != null)
 				{
-					timer_Close.Tick += value2;
+					timer_Close.Tick += tickHandler;
 				}
 			}
 		}

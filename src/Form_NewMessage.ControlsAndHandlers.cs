@@ -20,24 +20,24 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Label_Em9_Click;
-            EventHandler value3 = Label_Em9_MouseEnter;
-            EventHandler value4 = Label_Em9_MouseLeave;
+            EventHandler clickHandler = Label_Em9_Click;
+            EventHandler mouseEnterHandler = Label_Em9_MouseEnter;
+            EventHandler mouseLeaveHandler = Label_Em9_MouseLeave;
             var label_Em = _Label_Em9;
             if (label_Em != null)
             {
-                label_Em.Click -= value2;
-                label_Em.MouseEnter -= value3;
-                label_Em.MouseLeave -= value4;
+                label_Em.Click -= clickHandler;
+                label_Em.MouseEnter -= mouseEnterHandler;
+                label_Em.MouseLeave -= mouseLeaveHandler;
             }
 
             _Label_Em9 = value;
             label_Em = _Label_Em9;
             if (label_Em != null)
             {
-                label_Em.Click += value2;
-                label_Em.MouseEnter += value3;
-                label_Em.MouseLeave += value4;
+                label_Em.Click += clickHandler;
+                label_Em.MouseEnter += mouseEnterHandler;
+                label_Em.MouseLeave += mouseLeaveHandler;
             }
         }
     }
@@ -49,24 +49,24 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Label_Em3_Click;
-            EventHandler value3 = Label_Em3_MouseEnter;
-            EventHandler value4 = Label_Em3_MouseLeave;
+            EventHandler clickHandler = Label_Em3_Click;
+            EventHandler mouseEnterHandler = Label_Em3_MouseEnter;
+            EventHandler mouseLeaveHandler = Label_Em3_MouseLeave;
             var label_Em = _Label_Em3;
             if (label_Em != null)
             {
-                label_Em.Click -= value2;
-                label_Em.MouseEnter -= value3;
-                label_Em.MouseLeave -= value4;
+                label_Em.Click -= clickHandler;
+                label_Em.MouseEnter -= mouseEnterHandler;
+                label_Em.MouseLeave -= mouseLeaveHandler;
             }
 
             _Label_Em3 = value;
             label_Em = _Label_Em3;
             if (label_Em != null)
             {
-                label_Em.Click += value2;
-                label_Em.MouseEnter += value3;
-                label_Em.MouseLeave += value4;
+                label_Em.Click += clickHandler;
+                label_Em.MouseEnter += mouseEnterHandler;
+                label_Em.MouseLeave += mouseLeaveHandler;
             }
         }
     }
@@ -78,24 +78,24 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Label_Em2_Click;
-            EventHandler value3 = Label_Em2_MouseEnter;
-            EventHandler value4 = Label_Em2_MouseLeave;
+            EventHandler clickHandler = Label_Em2_Click;
+            EventHandler mouseEnterHandler = Label_Em2_MouseEnter;
+            EventHandler mouseLeaveHandler = Label_Em2_MouseLeave;
             var label_Em = _Label_Em2;
             if (label_Em != null)
             {
-                label_Em.Click -= value2;
-                label_Em.MouseEnter -= value3;
-                label_Em.MouseLeave -= value4;
+                label_Em.Click -= clickHandler;
+                label_Em.MouseEnter -= mouseEnterHandler;
+                label_Em.MouseLeave -= mouseLeaveHandler;
             }
 
             _Label_Em2 = value;
             label_Em = _Label_Em2;
             if (label_Em != null)
             {
-                label_Em.Click += value2;
-                label_Em.MouseEnter += value3;
-                label_Em.MouseLeave += value4;
+                label_Em.Click += clickHandler;
+                label_Em.MouseEnter += mouseEnterHandler;
+                label_Em.MouseLeave += mouseLeaveHandler;
             }
         }
     }
@@ -107,24 +107,24 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Label_Em7_Click;
-            EventHandler value3 = Label_Em7_MouseEnter;
-            EventHandler value4 = Label_Em7_MouseLeave;
+            EventHandler clickHandler = Label_Em7_Click;
+            EventHandler mouseEnterHandler = Label_Em7_MouseEnter;
+            EventHandler mouseLeaveHandler = Label_Em7_MouseLeave;
             var label_Em = _Label_Em7;
             if (label_Em != null)
             {
-                label_Em.Click -= value2;
-                label_Em.MouseEnter -= value3;
-                label_Em.MouseLeave -= value4;
+                label_Em.Click -= clickHandler;
+                label_Em.MouseEnter -= mouseEnterHandler;
+                label_Em.MouseLeave -= mouseLeaveHandler;
             }
 
             _Label_Em7 = value;
             label_Em = _Label_Em7;
             if (label_Em != null)
             {
-                label_Em.Click += value2;
-                label_Em.MouseEnter += value3;
-                label_Em.MouseLeave += value4;
+                label_Em.Click += clickHandler;
+                label_Em.MouseEnter += mouseEnterHandler;
+                label_Em.MouseLeave += mouseLeaveHandler;
             }
         }
     }
@@ -136,24 +136,24 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Label_Em1_Click;
-            EventHandler value3 = Label_Em1_MouseEnter;
-            EventHandler value4 = Label_Em1_MouseLeave;
+            EventHandler clickHandler = Label_Em1_Click;
+            EventHandler mouseEnterHandler = Label_Em1_MouseEnter;
+            EventHandler mouseLeaveHandler = Label_Em1_MouseLeave;
             var label_Em = _Label_Em1;
             if (label_Em != null)
             {
-                label_Em.Click -= value2;
-                label_Em.MouseEnter -= value3;
-                label_Em.MouseLeave -= value4;
+                label_Em.Click -= clickHandler;
+                label_Em.MouseEnter -= mouseEnterHandler;
+                label_Em.MouseLeave -= mouseLeaveHandler;
             }
 
             _Label_Em1 = value;
             label_Em = _Label_Em1;
             if (label_Em != null)
             {
-                label_Em.Click += value2;
-                label_Em.MouseEnter += value3;
-                label_Em.MouseLeave += value4;
+                label_Em.Click += clickHandler;
+                label_Em.MouseEnter += mouseEnterHandler;
+                label_Em.MouseLeave += mouseLeaveHandler;
             }
         }
     }
@@ -165,18 +165,18 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            LinkLabelLinkClickedEventHandler value2 = LinkLabel_Attach_LinkClicked;
+            LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Attach_LinkClicked;
             var linkLabel_Attach = _LinkLabel_Attach;
             if (linkLabel_Attach != null)
             {
-                linkLabel_Attach.LinkClicked -= value2;
+                linkLabel_Attach.LinkClicked -= linkClickedHandler;
             }
 
             _LinkLabel_Attach = value;
             linkLabel_Attach = _LinkLabel_Attach;
             if (linkLabel_Attach != null)
             {
-                linkLabel_Attach.LinkClicked += value2;
+                linkLabel_Attach.LinkClicked += linkClickedHandler;
             }
         }
     }
@@ -236,21 +236,21 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            DoWorkEventHandler value2 = BackgroundWorker_ReadImages_DoWork;
-            RunWorkerCompletedEventHandler value3 = BackgroundWorker_ReadImages_RunWorkerCompleted;
+            DoWorkEventHandler doWorkHandler = BackgroundWorker_ReadImages_DoWork;
+            RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_ReadImages_RunWorkerCompleted;
             var backgroundWorker_ReadImages = _BackgroundWorker_ReadImages;
             if (backgroundWorker_ReadImages != null)
             {
-                backgroundWorker_ReadImages.DoWork -= value2;
-                backgroundWorker_ReadImages.RunWorkerCompleted -= value3;
+                backgroundWorker_ReadImages.DoWork -= doWorkHandler;
+                backgroundWorker_ReadImages.RunWorkerCompleted -= runWorkerCompletedHandler;
             }
 
             _BackgroundWorker_ReadImages = value;
             backgroundWorker_ReadImages = _BackgroundWorker_ReadImages;
             if (backgroundWorker_ReadImages != null)
             {
-                backgroundWorker_ReadImages.DoWork += value2;
-                backgroundWorker_ReadImages.RunWorkerCompleted += value3;
+                backgroundWorker_ReadImages.DoWork += doWorkHandler;
+                backgroundWorker_ReadImages.RunWorkerCompleted += runWorkerCompletedHandler;
             }
         }
     }
@@ -262,18 +262,18 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Timer_LoadImages_Tick;
+            EventHandler tickHandler = Timer_LoadImages_Tick;
             var timer_LoadImages = _Timer_LoadImages;
             if (timer_LoadImages != null)
             {
-                timer_LoadImages.Tick -= value2;
+                timer_LoadImages.Tick -= tickHandler;
             }
 
             _Timer_LoadImages = value;
             timer_LoadImages = _Timer_LoadImages;
             if (timer_LoadImages != null)
             {
-                timer_LoadImages.Tick += value2;
+                timer_LoadImages.Tick += tickHandler;
             }
         }
     }
@@ -333,18 +333,18 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            LinkLabelLinkClickedEventHandler value2 = LinkLabel_ChangeNumber_LinkClicked;
+            LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_ChangeNumber_LinkClicked;
             var linkLabel_ChangeNumber = _LinkLabel_ChangeNumber;
             if (linkLabel_ChangeNumber != null)
             {
-                linkLabel_ChangeNumber.LinkClicked -= value2;
+                linkLabel_ChangeNumber.LinkClicked -= linkClickedHandler;
             }
 
             _LinkLabel_ChangeNumber = value;
             linkLabel_ChangeNumber = _LinkLabel_ChangeNumber;
             if (linkLabel_ChangeNumber != null)
             {
-                linkLabel_ChangeNumber.LinkClicked += value2;
+                linkLabel_ChangeNumber.LinkClicked += linkClickedHandler;
             }
         }
     }
@@ -356,21 +356,21 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = MaskedTextBox_Cell_TextChanged;
-            MouseEventHandler value3 = MaskedTextBox_Cell_MouseClick;
+            EventHandler textChangedHandler = MaskedTextBox_Cell_TextChanged;
+            MouseEventHandler mouseClickHandler = MaskedTextBox_Cell_MouseClick;
             var maskedTextBox_Cell = _MaskedTextBox_Cell;
             if (maskedTextBox_Cell != null)
             {
-                maskedTextBox_Cell.TextChanged -= value2;
-                maskedTextBox_Cell.MouseClick -= value3;
+                maskedTextBox_Cell.TextChanged -= textChangedHandler;
+                maskedTextBox_Cell.MouseClick -= mouseClickHandler;
             }
 
             _MaskedTextBox_Cell = value;
             maskedTextBox_Cell = _MaskedTextBox_Cell;
             if (maskedTextBox_Cell != null)
             {
-                maskedTextBox_Cell.TextChanged += value2;
-                maskedTextBox_Cell.MouseClick += value3;
+                maskedTextBox_Cell.TextChanged += textChangedHandler;
+                maskedTextBox_Cell.MouseClick += mouseClickHandler;
             }
         }
     }
@@ -381,18 +381,18 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Timer_Focus_Mask_Tick;
+            EventHandler tickHandler = Timer_Focus_Mask_Tick;
             var timer_Focus_Mask = _Timer_Focus_Mask;
             if (timer_Focus_Mask != null)
             {
-                timer_Focus_Mask.Tick -= value2;
+                timer_Focus_Mask.Tick -= tickHandler;
             }
 
             _Timer_Focus_Mask = value;
             timer_Focus_Mask = _Timer_Focus_Mask;
             if (timer_Focus_Mask != null)
             {
-                timer_Focus_Mask.Tick += value2;
+                timer_Focus_Mask.Tick += tickHandler;
             }
         }
     }
@@ -403,18 +403,18 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Timer_AutoClose_Tick;
+            EventHandler tickHandler = Timer_AutoClose_Tick;
             var timer_AutoClose = _Timer_AutoClose;
             if (timer_AutoClose != null)
             {
-                timer_AutoClose.Tick -= value2;
+                timer_AutoClose.Tick -= tickHandler;
             }
 
             _Timer_AutoClose = value;
             timer_AutoClose = _Timer_AutoClose;
             if (timer_AutoClose != null)
             {
-                timer_AutoClose.Tick += value2;
+                timer_AutoClose.Tick += tickHandler;
             }
         }
     }
@@ -425,18 +425,18 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Timer_AttachInvoice_Auto_Tick;
+            EventHandler tickHandler = Timer_AttachInvoice_Auto_Tick;
             var timer_AttachInvoice_Auto = _Timer_AttachInvoice_Auto;
             if (timer_AttachInvoice_Auto != null)
             {
-                timer_AttachInvoice_Auto.Tick -= value2;
+                timer_AttachInvoice_Auto.Tick -= tickHandler;
             }
 
             _Timer_AttachInvoice_Auto = value;
             timer_AttachInvoice_Auto = _Timer_AttachInvoice_Auto;
             if (timer_AttachInvoice_Auto != null)
             {
-                timer_AttachInvoice_Auto.Tick += value2;
+                timer_AttachInvoice_Auto.Tick += tickHandler;
             }
         }
     }
@@ -447,18 +447,18 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Timer_AttachStatement_Auto_Tick;
+            EventHandler tickHandler = Timer_AttachStatement_Auto_Tick;
             var timer_AttachStatement_Auto = _Timer_AttachStatement_Auto;
             if (timer_AttachStatement_Auto != null)
             {
-                timer_AttachStatement_Auto.Tick -= value2;
+                timer_AttachStatement_Auto.Tick -= tickHandler;
             }
 
             _Timer_AttachStatement_Auto = value;
             timer_AttachStatement_Auto = _Timer_AttachStatement_Auto;
             if (timer_AttachStatement_Auto != null)
             {
-                timer_AttachStatement_Auto.Tick += value2;
+                timer_AttachStatement_Auto.Tick += tickHandler;
             }
         }
     }
@@ -476,21 +476,21 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            DoWorkEventHandler value2 = BackgroundWorker_ReadData_DoWork;
-            RunWorkerCompletedEventHandler value3 = BackgroundWorker_ReadData_RunWorkerCompleted;
+            DoWorkEventHandler doWorkHandler = BackgroundWorker_ReadData_DoWork;
+            RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_ReadData_RunWorkerCompleted;
             var backgroundWorker_ReadData = _BackgroundWorker_ReadData;
             if (backgroundWorker_ReadData != null)
             {
-                backgroundWorker_ReadData.DoWork -= value2;
-                backgroundWorker_ReadData.RunWorkerCompleted -= value3;
+                backgroundWorker_ReadData.DoWork -= doWorkHandler;
+                backgroundWorker_ReadData.RunWorkerCompleted -= runWorkerCompletedHandler;
             }
 
             _BackgroundWorker_ReadData = value;
             backgroundWorker_ReadData = _BackgroundWorker_ReadData;
             if (backgroundWorker_ReadData != null)
             {
-                backgroundWorker_ReadData.DoWork += value2;
-                backgroundWorker_ReadData.RunWorkerCompleted += value3;
+                backgroundWorker_ReadData.DoWork += doWorkHandler;
+                backgroundWorker_ReadData.RunWorkerCompleted += runWorkerCompletedHandler;
             }
         }
     }
@@ -501,21 +501,21 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            DoWorkEventHandler value2 = BackgroundWorker_Read_NewMessages_DoWork;
-            RunWorkerCompletedEventHandler value3 = BackgroundWorker_Read_NewMessages_RunWorkerCompleted;
+            DoWorkEventHandler doWorkHandler = BackgroundWorker_Read_NewMessages_DoWork;
+            RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Read_NewMessages_RunWorkerCompleted;
             var backgroundWorker_Read_NewMessages = _BackgroundWorker_Read_NewMessages;
             if (backgroundWorker_Read_NewMessages != null)
             {
-                backgroundWorker_Read_NewMessages.DoWork -= value2;
-                backgroundWorker_Read_NewMessages.RunWorkerCompleted -= value3;
+                backgroundWorker_Read_NewMessages.DoWork -= doWorkHandler;
+                backgroundWorker_Read_NewMessages.RunWorkerCompleted -= runWorkerCompletedHandler;
             }
 
             _BackgroundWorker_Read_NewMessages = value;
             backgroundWorker_Read_NewMessages = _BackgroundWorker_Read_NewMessages;
             if (backgroundWorker_Read_NewMessages != null)
             {
-                backgroundWorker_Read_NewMessages.DoWork += value2;
-                backgroundWorker_Read_NewMessages.RunWorkerCompleted += value3;
+                backgroundWorker_Read_NewMessages.DoWork += doWorkHandler;
+                backgroundWorker_Read_NewMessages.RunWorkerCompleted += runWorkerCompletedHandler;
             }
         }
     }
@@ -533,18 +533,18 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Timer_Load_VIP_Keyboard_Tick;
+            EventHandler tickHandler = Timer_Load_VIP_Keyboard_Tick;
             var timer_Load_VIP_Keyboard = _Timer_Load_VIP_Keyboard;
             if (timer_Load_VIP_Keyboard != null)
             {
-                timer_Load_VIP_Keyboard.Tick -= value2;
+                timer_Load_VIP_Keyboard.Tick -= tickHandler;
             }
 
             _Timer_Load_VIP_Keyboard = value;
             timer_Load_VIP_Keyboard = _Timer_Load_VIP_Keyboard;
             if (timer_Load_VIP_Keyboard != null)
             {
-                timer_Load_VIP_Keyboard.Tick += value2;
+                timer_Load_VIP_Keyboard.Tick += tickHandler;
             }
         }
     }
@@ -562,18 +562,18 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            LinkLabelLinkClickedEventHandler value2 = LinkLabel_ViewHideImages_LinkClicked;
+            LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_ViewHideImages_LinkClicked;
             var linkLabel_ViewHideImages = _LinkLabel_ViewHideImages;
             if (linkLabel_ViewHideImages != null)
             {
-                linkLabel_ViewHideImages.LinkClicked -= value2;
+                linkLabel_ViewHideImages.LinkClicked -= linkClickedHandler;
             }
 
             _LinkLabel_ViewHideImages = value;
             linkLabel_ViewHideImages = _LinkLabel_ViewHideImages;
             if (linkLabel_ViewHideImages != null)
             {
-                linkLabel_ViewHideImages.LinkClicked += value2;
+                linkLabel_ViewHideImages.LinkClicked += linkClickedHandler;
             }
         }
     }
@@ -584,18 +584,18 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Timer_MouseDown_Tick;
+            EventHandler tickHandler = Timer_MouseDown_Tick;
             var timer_MouseDown = _Timer_MouseDown;
             if (timer_MouseDown != null)
             {
-                timer_MouseDown.Tick -= value2;
+                timer_MouseDown.Tick -= tickHandler;
             }
 
             _Timer_MouseDown = value;
             timer_MouseDown = _Timer_MouseDown;
             if (timer_MouseDown != null)
             {
-                timer_MouseDown.Tick += value2;
+                timer_MouseDown.Tick += tickHandler;
             }
         }
     }
@@ -606,21 +606,21 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            DoWorkEventHandler value2 = BackgroundWorker_Validate_RequestApproval_DoWork;
-            RunWorkerCompletedEventHandler value3 = BackgroundWorker_Validate_RequestApproval_RunWorkerCompleted;
+            DoWorkEventHandler doWorkHandler = BackgroundWorker_Validate_RequestApproval_DoWork;
+            RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Validate_RequestApproval_RunWorkerCompleted;
             var backgroundWorker_Validate_RequestApproval = _BackgroundWorker_Validate_RequestApproval;
             if (backgroundWorker_Validate_RequestApproval != null)
             {
-                backgroundWorker_Validate_RequestApproval.DoWork -= value2;
-                backgroundWorker_Validate_RequestApproval.RunWorkerCompleted -= value3;
+                backgroundWorker_Validate_RequestApproval.DoWork -= doWorkHandler;
+                backgroundWorker_Validate_RequestApproval.RunWorkerCompleted -= runWorkerCompletedHandler;
             }
 
             _BackgroundWorker_Validate_RequestApproval = value;
             backgroundWorker_Validate_RequestApproval = _BackgroundWorker_Validate_RequestApproval;
             if (backgroundWorker_Validate_RequestApproval != null)
             {
-                backgroundWorker_Validate_RequestApproval.DoWork += value2;
-                backgroundWorker_Validate_RequestApproval.RunWorkerCompleted += value3;
+                backgroundWorker_Validate_RequestApproval.DoWork += doWorkHandler;
+                backgroundWorker_Validate_RequestApproval.RunWorkerCompleted += runWorkerCompletedHandler;
             }
         }
     }
@@ -631,21 +631,21 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            DoWorkEventHandler value2 = BackgroundWorker_Delete_RequestApproval_DoWork;
-            RunWorkerCompletedEventHandler value3 = BackgroundWorker_Delete_RequestApproval_RunWorkerCompleted;
+            DoWorkEventHandler doWorkHandler = BackgroundWorker_Delete_RequestApproval_DoWork;
+            RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Delete_RequestApproval_RunWorkerCompleted;
             var backgroundWorker_Delete_RequestApproval = _BackgroundWorker_Delete_RequestApproval;
             if (backgroundWorker_Delete_RequestApproval != null)
             {
-                backgroundWorker_Delete_RequestApproval.DoWork -= value2;
-                backgroundWorker_Delete_RequestApproval.RunWorkerCompleted -= value3;
+                backgroundWorker_Delete_RequestApproval.DoWork -= doWorkHandler;
+                backgroundWorker_Delete_RequestApproval.RunWorkerCompleted -= runWorkerCompletedHandler;
             }
 
             _BackgroundWorker_Delete_RequestApproval = value;
             backgroundWorker_Delete_RequestApproval = _BackgroundWorker_Delete_RequestApproval;
             if (backgroundWorker_Delete_RequestApproval != null)
             {
-                backgroundWorker_Delete_RequestApproval.DoWork += value2;
-                backgroundWorker_Delete_RequestApproval.RunWorkerCompleted += value3;
+                backgroundWorker_Delete_RequestApproval.DoWork += doWorkHandler;
+                backgroundWorker_Delete_RequestApproval.RunWorkerCompleted += runWorkerCompletedHandler;
             }
         }
     }
@@ -656,21 +656,21 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            DoWorkEventHandler value2 = BackgroundWorker_RequestApproval_CheckStatus_DoWork;
-            RunWorkerCompletedEventHandler value3 = BackgroundWorker_RequestApproval_CheckStatus_RunWorkerCompleted;
+            DoWorkEventHandler doWorkHandler = BackgroundWorker_RequestApproval_CheckStatus_DoWork;
+            RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_RequestApproval_CheckStatus_RunWorkerCompleted;
             var backgroundWorker_RequestApproval_CheckStatus = _BackgroundWorker_RequestApproval_CheckStatus;
             if (backgroundWorker_RequestApproval_CheckStatus != null)
             {
-                backgroundWorker_RequestApproval_CheckStatus.DoWork -= value2;
-                backgroundWorker_RequestApproval_CheckStatus.RunWorkerCompleted -= value3;
+                backgroundWorker_RequestApproval_CheckStatus.DoWork -= doWorkHandler;
+                backgroundWorker_RequestApproval_CheckStatus.RunWorkerCompleted -= runWorkerCompletedHandler;
             }
 
             _BackgroundWorker_RequestApproval_CheckStatus = value;
             backgroundWorker_RequestApproval_CheckStatus = _BackgroundWorker_RequestApproval_CheckStatus;
             if (backgroundWorker_RequestApproval_CheckStatus != null)
             {
-                backgroundWorker_RequestApproval_CheckStatus.DoWork += value2;
-                backgroundWorker_RequestApproval_CheckStatus.RunWorkerCompleted += value3;
+                backgroundWorker_RequestApproval_CheckStatus.DoWork += doWorkHandler;
+                backgroundWorker_RequestApproval_CheckStatus.RunWorkerCompleted += runWorkerCompletedHandler;
             }
         }
     }
@@ -681,18 +681,18 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Timer_AutoClose2_Tick;
+            EventHandler tickHandler = Timer_AutoClose2_Tick;
             var timer_AutoClose = _Timer_AutoClose2;
             if (timer_AutoClose != null)
             {
-                timer_AutoClose.Tick -= value2;
+                timer_AutoClose.Tick -= tickHandler;
             }
 
             _Timer_AutoClose2 = value;
             timer_AutoClose = _Timer_AutoClose2;
             if (timer_AutoClose != null)
             {
-                timer_AutoClose.Tick += value2;
+                timer_AutoClose.Tick += tickHandler;
             }
         }
     }
@@ -703,18 +703,18 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            LinkLabelLinkClickedEventHandler value2 = LinkLabel_Custom_LinkClicked;
+            LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Custom_LinkClicked;
             var linkLabel_Custom = _LinkLabel_Custom;
             if (linkLabel_Custom != null)
             {
-                linkLabel_Custom.LinkClicked -= value2;
+                linkLabel_Custom.LinkClicked -= linkClickedHandler;
             }
 
             _LinkLabel_Custom = value;
             linkLabel_Custom = _LinkLabel_Custom;
             if (linkLabel_Custom != null)
             {
-                linkLabel_Custom.LinkClicked += value2;
+                linkLabel_Custom.LinkClicked += linkClickedHandler;
             }
         }
     }
@@ -725,21 +725,21 @@ public partial class Form_NewMessage : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            DoWorkEventHandler value2 = BackgroundWorker_Load_Custom_SMS_DoWork;
-            RunWorkerCompletedEventHandler value3 = BackgroundWorker_Load_Custom_SMS_RunWorkerCompleted;
+            DoWorkEventHandler doWorkHandler = BackgroundWorker_Load_Custom_SMS_DoWork;
+            RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Load_Custom_SMS_RunWorkerCompleted;
             var backgroundWorker_Load_Custom_SMS = _BackgroundWorker_Load_Custom_SMS;
             if (backgroundWorker_Load_Custom_SMS != null)
             {
-                backgroundWorker_Load_Custom_SMS.DoWork -= value2;
-                backgroundWorker_Load_Custom_SMS.RunWorkerCompleted -= value3;
+                backgroundWorker_Load_Custom_SMS.DoWork -= doWorkHandler;
+                backgroundWorker_Load_Custom_SMS.RunWorkerCompleted -= runWorkerCompletedHandler;
             }
 
             _BackgroundWorker_Load_Custom_SMS = value;
             backgroundWorker_Load_Custom_SMS = _BackgroundWorker_Load_Custom_SMS;
             if (backgroundWorker_Load_Custom_SMS != null)
             {
-                backgroundWorker_Load_Custom_SMS.DoWork += value2;
-                backgroundWorker_Load_Custom_SMS.RunWorkerCompleted += value3;
+                backgroundWorker_Load_Custom_SMS.DoWork += doWorkHandler;
+                backgroundWorker_Load_Custom_SMS.RunWorkerCompleted += runWorkerCompletedHandler;
             }
         }
     }

@@ -96,20 +96,20 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
 			// matches by method and target, so a fresh delegate for the same method still unhooks
 			// the earlier subscription. Swapping controls therefore moves the handler without ever
 			// running it twice.
-			System.EventHandler value2 = Button_Confirm_Click;
+			System.EventHandler clickHandler = Button_Confirm_Click;
 			System.Windows.Forms.Button button_Confirm = this._Button_Confirm;
 			// Both null checks are needed. The field is null before the first assignment, and
 			// assigning null later leaves nothing to attach to. Either case would throw without
 			// its check.
 			if (button_Confirm != null)
 			{
-				button_Confirm.Click -= value2;
+				button_Confirm.Click -= clickHandler;
 			}
 			this._Button_Confirm = value;
 			button_Confirm = this._Button_Confirm;
 			if (button_Confirm != null)
 			{
-				button_Confirm.Click += value2;
+				button_Confirm.Click += clickHandler;
 			}
 		}
 	}
@@ -123,17 +123,17 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			System.EventHandler value2 = Button_Cancel_Click;
+			System.EventHandler clickHandler = Button_Cancel_Click;
 			System.Windows.Forms.Button button_Cancel = this._Button_Cancel;
 			if (button_Cancel != null)
 			{
-				button_Cancel.Click -= value2;
+				button_Cancel.Click -= clickHandler;
 			}
 			this._Button_Cancel = value;
 			button_Cancel = this._Button_Cancel;
 			if (button_Cancel != null)
 			{
-				button_Cancel.Click += value2;
+				button_Cancel.Click += clickHandler;
 			}
 		}
 	}
@@ -151,17 +151,17 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			System.EventHandler value2 = Button_Delete_Click;
+			System.EventHandler clickHandler = Button_Delete_Click;
 			System.Windows.Forms.Button button_Delete = this._Button_Delete;
 			if (button_Delete != null)
 			{
-				button_Delete.Click -= value2;
+				button_Delete.Click -= clickHandler;
 			}
 			this._Button_Delete = value;
 			button_Delete = this._Button_Delete;
 			if (button_Delete != null)
 			{
-				button_Delete.Click += value2;
+				button_Delete.Click += clickHandler;
 			}
 		}
 	}
@@ -179,17 +179,17 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			LinkLabelLinkClickedEventHandler value2 = LinkLabel_Back_MainMenu_LinkClicked;
+			LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Back_MainMenu_LinkClicked;
 			LinkLabel linkLabel_Back_MainMenu = this._LinkLabel_Back_MainMenu;
 			if (linkLabel_Back_MainMenu != null)
 			{
-				linkLabel_Back_MainMenu.LinkClicked -= value2;
+				linkLabel_Back_MainMenu.LinkClicked -= linkClickedHandler;
 			}
 			this._LinkLabel_Back_MainMenu = value;
 			linkLabel_Back_MainMenu = this._LinkLabel_Back_MainMenu;
 			if (linkLabel_Back_MainMenu != null)
 			{
-				linkLabel_Back_MainMenu.LinkClicked += value2;
+				linkLabel_Back_MainMenu.LinkClicked += linkClickedHandler;
 			}
 		}
 	}
@@ -207,17 +207,17 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			System.EventHandler value2 = Timer_Load_Cart_Tick;
+			System.EventHandler tickHandler = Timer_Load_Cart_Tick;
 			System.Windows.Forms.Timer timer_Load_Cart = this._Timer_Load_Cart;
 			if (timer_Load_Cart != null)
 			{
-				timer_Load_Cart.Tick -= value2;
+				timer_Load_Cart.Tick -= tickHandler;
 			}
 			this._Timer_Load_Cart = value;
 			timer_Load_Cart = this._Timer_Load_Cart;
 			if (timer_Load_Cart != null)
 			{
-				timer_Load_Cart.Tick += value2;
+				timer_Load_Cart.Tick += tickHandler;
 			}
 		}
 	}
@@ -238,30 +238,30 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
 			// DoWork, ProgressChanged and RunWorkerCompleted are detached from the old worker as a
 			// group and attached to the new one as a group. Adding a fourth event means adding it
 			// to both blocks, or the old worker keeps calling into this form.
-			DoWorkEventHandler value2 = BackgroundWorker_Read_ShoppingCart_DoWork;
+			DoWorkEventHandler doWorkHandler = BackgroundWorker_Read_ShoppingCart_DoWork;
 			// Progress reports from this worker arrive through v_ProgressChanged. BackgroundWorker
 			// only raises ProgressChanged when its WorkerReportsProgress is true, so the worker
 			// needs that setting for this handler to run.
-			ProgressChangedEventHandler value3 = v_ProgressChanged;
+			ProgressChangedEventHandler progressChangedHandler = v_ProgressChanged;
 			// The completion handler wired here is
 			// BackgroundWorker_Read_Payments_RunWorkerCompleted, not a handler named after the
 			// shopping cart. A rename of either method has to be made here as well, or this setter
 			// stops compiling.
-			RunWorkerCompletedEventHandler value4 = BackgroundWorker_Read_Payments_RunWorkerCompleted;
+			RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Read_Payments_RunWorkerCompleted;
 			BackgroundWorker backgroundWorker_Read_ShoppingCart = this._BackgroundWorker_Read_ShoppingCart;
 			if (backgroundWorker_Read_ShoppingCart != null)
 			{
-				backgroundWorker_Read_ShoppingCart.DoWork -= value2;
-				backgroundWorker_Read_ShoppingCart.ProgressChanged -= value3;
-				backgroundWorker_Read_ShoppingCart.RunWorkerCompleted -= value4;
+				backgroundWorker_Read_ShoppingCart.DoWork -= doWorkHandler;
+				backgroundWorker_Read_ShoppingCart.ProgressChanged -= progressChangedHandler;
+				backgroundWorker_Read_ShoppingCart.RunWorkerCompleted -= runWorkerCompletedHandler;
 			}
 			this._BackgroundWorker_Read_ShoppingCart = value;
 			backgroundWorker_Read_ShoppingCart = this._BackgroundWorker_Read_ShoppingCart;
 			if (backgroundWorker_Read_ShoppingCart != null)
 			{
-				backgroundWorker_Read_ShoppingCart.DoWork += value2;
-				backgroundWorker_Read_ShoppingCart.ProgressChanged += value3;
-				backgroundWorker_Read_ShoppingCart.RunWorkerCompleted += value4;
+				backgroundWorker_Read_ShoppingCart.DoWork += doWorkHandler;
+				backgroundWorker_Read_ShoppingCart.ProgressChanged += progressChangedHandler;
+				backgroundWorker_Read_ShoppingCart.RunWorkerCompleted += runWorkerCompletedHandler;
 			}
 		}
 	}
@@ -292,17 +292,17 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			System.EventHandler value2 = Button_PlaceOrder_Click;
+			System.EventHandler clickHandler = Button_PlaceOrder_Click;
 			System.Windows.Forms.Button button_PlaceOrder = this._Button_PlaceOrder;
 			if (button_PlaceOrder != null)
 			{
-				button_PlaceOrder.Click -= value2;
+				button_PlaceOrder.Click -= clickHandler;
 			}
 			this._Button_PlaceOrder = value;
 			button_PlaceOrder = this._Button_PlaceOrder;
 			if (button_PlaceOrder != null)
 			{
-				button_PlaceOrder.Click += value2;
+				button_PlaceOrder.Click += clickHandler;
 			}
 		}
 	}
@@ -372,17 +372,17 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			System.EventHandler value2 = Timer_ClearNotification_Tick;
+			System.EventHandler tickHandler = Timer_ClearNotification_Tick;
 			System.Windows.Forms.Timer timer_ClearNotification = this._Timer_ClearNotification;
 			if (timer_ClearNotification != null)
 			{
-				timer_ClearNotification.Tick -= value2;
+				timer_ClearNotification.Tick -= tickHandler;
 			}
 			this._Timer_ClearNotification = value;
 			timer_ClearNotification = this._Timer_ClearNotification;
 			if (timer_ClearNotification != null)
 			{
-				timer_ClearNotification.Tick += value2;
+				timer_ClearNotification.Tick += tickHandler;
 			}
 		}
 	}
@@ -400,17 +400,17 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			System.EventHandler value2 = Button_Close_Click_1;
+			System.EventHandler clickHandler = Button_Close_Click_1;
 			System.Windows.Forms.Button button_Close = this._Button_Close;
 			if (button_Close != null)
 			{
-				button_Close.Click -= value2;
+				button_Close.Click -= clickHandler;
 			}
 			this._Button_Close = value;
 			button_Close = this._Button_Close;
 			if (button_Close != null)
 			{
-				button_Close.Click += value2;
+				button_Close.Click += clickHandler;
 			}
 		}
 	}
@@ -626,20 +626,20 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
 			// LostFocus and GotFocus are low-level focus events that are hidden from the designer.
 			// They are wired in code so the memo box can react whenever it loses or gains focus,
 			// including when focus moves by keyboard.
-			System.EventHandler value2 = TextBox_Memo_LostFocus;
-			System.EventHandler value3 = TextBox_Memo_GotFocus;
+			System.EventHandler lostFocusHandler = TextBox_Memo_LostFocus;
+			System.EventHandler gotFocusHandler = TextBox_Memo_GotFocus;
 			System.Windows.Forms.TextBox textBox_Memo = this._TextBox_Memo;
 			if (textBox_Memo != null)
 			{
-				textBox_Memo.LostFocus -= value2;
-				textBox_Memo.GotFocus -= value3;
+				textBox_Memo.LostFocus -= lostFocusHandler;
+				textBox_Memo.GotFocus -= gotFocusHandler;
 			}
 			this._TextBox_Memo = value;
 			textBox_Memo = this._TextBox_Memo;
 			if (textBox_Memo != null)
 			{
-				textBox_Memo.LostFocus += value2;
-				textBox_Memo.GotFocus += value3;
+				textBox_Memo.LostFocus += lostFocusHandler;
+				textBox_Memo.GotFocus += gotFocusHandler;
 			}
 		}
 	}
@@ -726,17 +726,17 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			System.EventHandler value2 = Button_AutoZone_Click;
+			System.EventHandler clickHandler = Button_AutoZone_Click;
 			System.Windows.Forms.Button button_AutoZone = this._Button_AutoZone;
 			if (button_AutoZone != null)
 			{
-				button_AutoZone.Click -= value2;
+				button_AutoZone.Click -= clickHandler;
 			}
 			this._Button_AutoZone = value;
 			button_AutoZone = this._Button_AutoZone;
 			if (button_AutoZone != null)
 			{
-				button_AutoZone.Click += value2;
+				button_AutoZone.Click += clickHandler;
 			}
 		}
 	}
@@ -750,17 +750,17 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			System.EventHandler value2 = Button_TireHub_Click;
+			System.EventHandler clickHandler = Button_TireHub_Click;
 			System.Windows.Forms.Button button_TireHub = this._Button_TireHub;
 			if (button_TireHub != null)
 			{
-				button_TireHub.Click -= value2;
+				button_TireHub.Click -= clickHandler;
 			}
 			this._Button_TireHub = value;
 			button_TireHub = this._Button_TireHub;
 			if (button_TireHub != null)
 			{
-				button_TireHub.Click += value2;
+				button_TireHub.Click += clickHandler;
 			}
 		}
 	}
@@ -774,17 +774,17 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			System.EventHandler value2 = Button_Fisher_Click;
+			System.EventHandler clickHandler = Button_Fisher_Click;
 			System.Windows.Forms.Button button_Fisher = this._Button_Fisher;
 			if (button_Fisher != null)
 			{
-				button_Fisher.Click -= value2;
+				button_Fisher.Click -= clickHandler;
 			}
 			this._Button_Fisher = value;
 			button_Fisher = this._Button_Fisher;
 			if (button_Fisher != null)
 			{
-				button_Fisher.Click += value2;
+				button_Fisher.Click += clickHandler;
 			}
 		}
 	}
@@ -798,17 +798,17 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			System.EventHandler value2 = Button_BumperToBumper_Click;
+			System.EventHandler clickHandler = Button_BumperToBumper_Click;
 			System.Windows.Forms.Button button_BumperToBumper = this._Button_BumperToBumper;
 			if (button_BumperToBumper != null)
 			{
-				button_BumperToBumper.Click -= value2;
+				button_BumperToBumper.Click -= clickHandler;
 			}
 			this._Button_BumperToBumper = value;
 			button_BumperToBumper = this._Button_BumperToBumper;
 			if (button_BumperToBumper != null)
 			{
-				button_BumperToBumper.Click += value2;
+				button_BumperToBumper.Click += clickHandler;
 			}
 		}
 	}
@@ -842,20 +842,20 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
 			// BackgroundWorker_ReadVendors_DoWork runs on a pool thread. Work that touches
 			// controls belongs in BackgroundWorker_ReadVendors_RunWorkerCompleted, which runs on
 			// the thread that started the worker when that thread is the UI thread.
-			DoWorkEventHandler value2 = BackgroundWorker_ReadVendors_DoWork;
-			RunWorkerCompletedEventHandler value3 = BackgroundWorker_ReadVendors_RunWorkerCompleted;
+			DoWorkEventHandler doWorkHandler = BackgroundWorker_ReadVendors_DoWork;
+			RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_ReadVendors_RunWorkerCompleted;
 			BackgroundWorker backgroundWorker_ReadVendors = this._BackgroundWorker_ReadVendors;
 			if (backgroundWorker_ReadVendors != null)
 			{
-				backgroundWorker_ReadVendors.DoWork -= value2;
-				backgroundWorker_ReadVendors.RunWorkerCompleted -= value3;
+				backgroundWorker_ReadVendors.DoWork -= doWorkHandler;
+				backgroundWorker_ReadVendors.RunWorkerCompleted -= runWorkerCompletedHandler;
 			}
 			this._BackgroundWorker_ReadVendors = value;
 			backgroundWorker_ReadVendors = this._BackgroundWorker_ReadVendors;
 			if (backgroundWorker_ReadVendors != null)
 			{
-				backgroundWorker_ReadVendors.DoWork += value2;
-				backgroundWorker_ReadVendors.RunWorkerCompleted += value3;
+				backgroundWorker_ReadVendors.DoWork += doWorkHandler;
+				backgroundWorker_ReadVendors.RunWorkerCompleted += runWorkerCompletedHandler;
 			}
 		}
 	}
@@ -902,20 +902,20 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
 			// The order placement work runs in BackgroundWorker_PlaceOrder_BMP_DoWork off the UI
 			// thread. Its result or exception is delivered to
 			// BackgroundWorker_PlaceOrder_BMP_RunWorkerCompleted through e.Result or e.Error.
-			DoWorkEventHandler value2 = BackgroundWorker_PlaceOrder_BMP_DoWork;
-			RunWorkerCompletedEventHandler value3 = BackgroundWorker_PlaceOrder_BMP_RunWorkerCompleted;
+			DoWorkEventHandler doWorkHandler = BackgroundWorker_PlaceOrder_BMP_DoWork;
+			RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_PlaceOrder_BMP_RunWorkerCompleted;
 			BackgroundWorker backgroundWorker_PlaceOrder_BMP = this._BackgroundWorker_PlaceOrder_BMP;
 			if (backgroundWorker_PlaceOrder_BMP != null)
 			{
-				backgroundWorker_PlaceOrder_BMP.DoWork -= value2;
-				backgroundWorker_PlaceOrder_BMP.RunWorkerCompleted -= value3;
+				backgroundWorker_PlaceOrder_BMP.DoWork -= doWorkHandler;
+				backgroundWorker_PlaceOrder_BMP.RunWorkerCompleted -= runWorkerCompletedHandler;
 			}
 			this._BackgroundWorker_PlaceOrder_BMP = value;
 			backgroundWorker_PlaceOrder_BMP = this._BackgroundWorker_PlaceOrder_BMP;
 			if (backgroundWorker_PlaceOrder_BMP != null)
 			{
-				backgroundWorker_PlaceOrder_BMP.DoWork += value2;
-				backgroundWorker_PlaceOrder_BMP.RunWorkerCompleted += value3;
+				backgroundWorker_PlaceOrder_BMP.DoWork += doWorkHandler;
+				backgroundWorker_PlaceOrder_BMP.RunWorkerCompleted += runWorkerCompletedHandler;
 			}
 		}
 	}
@@ -932,20 +932,20 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
 			// The purchase order insert follows the same pattern. If DoWork throws, the exception
 			// does not surface on the UI thread. It appears as e.Error in
 			// BackgroundWorker_InsertPurchaseOrder_RunWorkerCompleted.
-			DoWorkEventHandler value2 = BackgroundWorker_InsertPurchaseOrder_DoWork;
-			RunWorkerCompletedEventHandler value3 = BackgroundWorker_InsertPurchaseOrder_RunWorkerCompleted;
+			DoWorkEventHandler doWorkHandler = BackgroundWorker_InsertPurchaseOrder_DoWork;
+			RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_InsertPurchaseOrder_RunWorkerCompleted;
 			BackgroundWorker backgroundWorker_InsertPurchaseOrder = this._BackgroundWorker_InsertPurchaseOrder;
 			if (backgroundWorker_InsertPurchaseOrder != null)
 			{
-				backgroundWorker_InsertPurchaseOrder.DoWork -= value2;
-				backgroundWorker_InsertPurchaseOrder.RunWorkerCompleted -= value3;
+				backgroundWorker_InsertPurchaseOrder.DoWork -= doWorkHandler;
+				backgroundWorker_InsertPurchaseOrder.RunWorkerCompleted -= runWorkerCompletedHandler;
 			}
 			this._BackgroundWorker_InsertPurchaseOrder = value;
 			backgroundWorker_InsertPurchaseOrder = this._BackgroundWorker_InsertPurchaseOrder;
 			if (backgroundWorker_InsertPurchaseOrder != null)
 			{
-				backgroundWorker_InsertPurchaseOrder.DoWork += value2;
-				backgroundWorker_InsertPurchaseOrder.RunWorkerCompleted += value3;
+				backgroundWorker_InsertPurchaseOrder.DoWork += doWorkHandler;
+				backgroundWorker_InsertPurchaseOrder.RunWorkerCompleted += runWorkerCompletedHandler;
 			}
 		}
 	}
@@ -979,20 +979,20 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
 			// Calling RunWorkerAsync on the delete worker while it is still busy throws
 			// InvalidOperationException. A second delete request has to wait for
 			// BackgroundWorker_DeleteItem_RunWorkerCompleted.
-			DoWorkEventHandler value2 = BackgroundWorker_DeleteItem_DoWork;
-			RunWorkerCompletedEventHandler value3 = BackgroundWorker_DeleteItem_RunWorkerCompleted;
+			DoWorkEventHandler doWorkHandler = BackgroundWorker_DeleteItem_DoWork;
+			RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_DeleteItem_RunWorkerCompleted;
 			BackgroundWorker backgroundWorker_DeleteItem = this._BackgroundWorker_DeleteItem;
 			if (backgroundWorker_DeleteItem != null)
 			{
-				backgroundWorker_DeleteItem.DoWork -= value2;
-				backgroundWorker_DeleteItem.RunWorkerCompleted -= value3;
+				backgroundWorker_DeleteItem.DoWork -= doWorkHandler;
+				backgroundWorker_DeleteItem.RunWorkerCompleted -= runWorkerCompletedHandler;
 			}
 			this._BackgroundWorker_DeleteItem = value;
 			backgroundWorker_DeleteItem = this._BackgroundWorker_DeleteItem;
 			if (backgroundWorker_DeleteItem != null)
 			{
-				backgroundWorker_DeleteItem.DoWork += value2;
-				backgroundWorker_DeleteItem.RunWorkerCompleted += value3;
+				backgroundWorker_DeleteItem.DoWork += doWorkHandler;
+				backgroundWorker_DeleteItem.RunWorkerCompleted += runWorkerCompletedHandler;
 			}
 		}
 	}

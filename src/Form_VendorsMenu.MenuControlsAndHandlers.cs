@@ -29,17 +29,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_PartsTech_Click;
+				EventHandler clickHandler = Button_PartsTech_Click;
 				Button button_PartsTech = this._Button_PartsTech;
 				if (button_PartsTech != null)
 				{
-					button_PartsTech.Click -= value2;
+					button_PartsTech.Click -= clickHandler;
 				}
 				this._Button_PartsTech = value;
 				button_PartsTech = this._Button_PartsTech;
 				if (button_PartsTech != null)
 				{
-					button_PartsTech.Click += value2;
+					button_PartsTech.Click += clickHandler;
 				}
 			}
 		}
@@ -53,17 +53,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_AutoSearch_Tick;
+				EventHandler tickHandler = Timer_AutoSearch_Tick;
 				Timer timer_AutoSearch = this._Timer_AutoSearch;
 				if (timer_AutoSearch != null)
 				{
-					timer_AutoSearch.Tick -= value2;
+					timer_AutoSearch.Tick -= tickHandler;
 				}
 				this._Timer_AutoSearch = value;
 				timer_AutoSearch = this._Timer_AutoSearch;
 				if (timer_AutoSearch != null)
 				{
-					timer_AutoSearch.Tick += value2;
+					timer_AutoSearch.Tick += tickHandler;
 				}
 			}
 		}
@@ -77,17 +77,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_PartsTech_Signup_Tick;
+				EventHandler tickHandler = Timer_PartsTech_Signup_Tick;
 				Timer timer_PartsTech_Signup = this._Timer_PartsTech_Signup;
 				if (timer_PartsTech_Signup != null)
 				{
-					timer_PartsTech_Signup.Tick -= value2;
+					timer_PartsTech_Signup.Tick -= tickHandler;
 				}
 				this._Timer_PartsTech_Signup = value;
 				timer_PartsTech_Signup = this._Timer_PartsTech_Signup;
 				if (timer_PartsTech_Signup != null)
 				{
-					timer_PartsTech_Signup.Tick += value2;
+					timer_PartsTech_Signup.Tick += tickHandler;
 				}
 			}
 		}
@@ -101,17 +101,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_AutoZoneSetup_Tick;
+				EventHandler tickHandler = Timer_AutoZoneSetup_Tick;
 				Timer timer_AutoZoneSetup = this._Timer_AutoZoneSetup;
 				if (timer_AutoZoneSetup != null)
 				{
-					timer_AutoZoneSetup.Tick -= value2;
+					timer_AutoZoneSetup.Tick -= tickHandler;
 				}
 				this._Timer_AutoZoneSetup = value;
 				timer_AutoZoneSetup = this._Timer_AutoZoneSetup;
 				if (timer_AutoZoneSetup != null)
 				{
-					timer_AutoZoneSetup.Tick += value2;
+					timer_AutoZoneSetup.Tick += tickHandler;
 				}
 			}
 		}
@@ -125,17 +125,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_FisherSetup_Tick;
+				EventHandler tickHandler = Timer_FisherSetup_Tick;
 				Timer timer_FisherSetup = this._Timer_FisherSetup;
 				if (timer_FisherSetup != null)
 				{
-					timer_FisherSetup.Tick -= value2;
+					timer_FisherSetup.Tick -= tickHandler;
 				}
 				this._Timer_FisherSetup = value;
 				timer_FisherSetup = this._Timer_FisherSetup;
 				if (timer_FisherSetup != null)
 				{
-					timer_FisherSetup.Tick += value2;
+					timer_FisherSetup.Tick += tickHandler;
 				}
 			}
 		}
@@ -149,17 +149,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_BumperToBumperSetup_Tick;
+				EventHandler tickHandler = Timer_BumperToBumperSetup_Tick;
 				Timer timer_BumperToBumperSetup = this._Timer_BumperToBumperSetup;
 				if (timer_BumperToBumperSetup != null)
 				{
-					timer_BumperToBumperSetup.Tick -= value2;
+					timer_BumperToBumperSetup.Tick -= tickHandler;
 				}
 				this._Timer_BumperToBumperSetup = value;
 				timer_BumperToBumperSetup = this._Timer_BumperToBumperSetup;
 				if (timer_BumperToBumperSetup != null)
 				{
-					timer_BumperToBumperSetup.Tick += value2;
+					timer_BumperToBumperSetup.Tick += tickHandler;
 				}
 			}
 		}
@@ -173,17 +173,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_TireHubSetup_Tick;
+				EventHandler tickHandler = Timer_TireHubSetup_Tick;
 				Timer timer_TireHubSetup = this._Timer_TireHubSetup;
 				if (timer_TireHubSetup != null)
 				{
-					timer_TireHubSetup.Tick -= value2;
+					timer_TireHubSetup.Tick -= tickHandler;
 				}
 				this._Timer_TireHubSetup = value;
 				timer_TireHubSetup = this._Timer_TireHubSetup;
 				if (timer_TireHubSetup != null)
 				{
-					timer_TireHubSetup.Tick += value2;
+					timer_TireHubSetup.Tick += tickHandler;
 				}
 			}
 		}
@@ -197,23 +197,23 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_FirstCall_Click;
-				EventHandler value3 = Button_FirstCall_MouseEnter;
-				EventHandler value4 = Button_FirstCall_MouseLeave;
+				EventHandler clickHandler = Button_FirstCall_Click;
+				EventHandler mouseEnterHandler = Button_FirstCall_MouseEnter;
+				EventHandler mouseLeaveHandler = Button_FirstCall_MouseLeave;
 				Button button_FirstCall = this._Button_FirstCall;
 				if (button_FirstCall != null)
 				{
-					button_FirstCall.Click -= value2;
-					button_FirstCall.MouseEnter -= value3;
-					button_FirstCall.MouseLeave -= value4;
+					button_FirstCall.Click -= clickHandler;
+					button_FirstCall.MouseEnter -= mouseEnterHandler;
+					button_FirstCall.MouseLeave -= mouseLeaveHandler;
 				}
 				this._Button_FirstCall = value;
 				button_FirstCall = this._Button_FirstCall;
 				if (button_FirstCall != null)
 				{
-					button_FirstCall.Click += value2;
-					button_FirstCall.MouseEnter += value3;
-					button_FirstCall.MouseLeave += value4;
+					button_FirstCall.Click += clickHandler;
+					button_FirstCall.MouseEnter += mouseEnterHandler;
+					button_FirstCall.MouseLeave += mouseLeaveHandler;
 				}
 			}
 		}
@@ -227,17 +227,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_SetupFirstCall_Tick;
+				EventHandler tickHandler = Timer_SetupFirstCall_Tick;
 				Timer timer_SetupFirstCall = this._Timer_SetupFirstCall;
 				if (timer_SetupFirstCall != null)
 				{
-					timer_SetupFirstCall.Tick -= value2;
+					timer_SetupFirstCall.Tick -= tickHandler;
 				}
 				this._Timer_SetupFirstCall = value;
 				timer_SetupFirstCall = this._Timer_SetupFirstCall;
 				if (timer_SetupFirstCall != null)
 				{
-					timer_SetupFirstCall.Tick += value2;
+					timer_SetupFirstCall.Tick += tickHandler;
 				}
 			}
 		}
@@ -368,17 +368,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_Health_Tick;
+				EventHandler tickHandler = Timer_Hide_Health_Tick;
 				Timer timer_Hide_Health = this._Timer_Hide_Health;
 				if (timer_Hide_Health != null)
 				{
-					timer_Hide_Health.Tick -= value2;
+					timer_Hide_Health.Tick -= tickHandler;
 				}
 				this._Timer_Hide_Health = value;
 				timer_Hide_Health = this._Timer_Hide_Health;
 				if (timer_Hide_Health != null)
 				{
-					timer_Hide_Health.Tick += value2;
+					timer_Hide_Health.Tick += tickHandler;
 				}
 			}
 		}
@@ -392,17 +392,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				LinkLabelLinkClickedEventHandler value2 = LinkLabel_Motor_LinkClicked;
+				LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Motor_LinkClicked;
 				LinkLabel linkLabel_ALLDATA = this._LinkLabel_ALLDATA;
 				if (linkLabel_ALLDATA != null)
 				{
-					linkLabel_ALLDATA.LinkClicked -= value2;
+					linkLabel_ALLDATA.LinkClicked -= linkClickedHandler;
 				}
 				this._LinkLabel_ALLDATA = value;
 				linkLabel_ALLDATA = this._LinkLabel_ALLDATA;
 				if (linkLabel_ALLDATA != null)
 				{
-					linkLabel_ALLDATA.LinkClicked += value2;
+					linkLabel_ALLDATA.LinkClicked += linkClickedHandler;
 				}
 			}
 		}
@@ -429,23 +429,23 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				MouseEventHandler value2 = LinkLabel_ProDemand_MouseDown;
-				MouseEventHandler value3 = LinkLabel_ProDemand_MouseUp;
-				LinkLabelLinkClickedEventHandler value4 = LinkLabel_ProDemand_LinkClicked;
+				MouseEventHandler mouseDownHandler = LinkLabel_ProDemand_MouseDown;
+				MouseEventHandler mouseUpHandler = LinkLabel_ProDemand_MouseUp;
+				LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_ProDemand_LinkClicked;
 				LinkLabel linkLabel_ProDemand = this._LinkLabel_ProDemand;
 				if (linkLabel_ProDemand != null)
 				{
-					linkLabel_ProDemand.MouseDown -= value2;
-					linkLabel_ProDemand.MouseUp -= value3;
-					linkLabel_ProDemand.LinkClicked -= value4;
+					linkLabel_ProDemand.MouseDown -= mouseDownHandler;
+					linkLabel_ProDemand.MouseUp -= mouseUpHandler;
+					linkLabel_ProDemand.LinkClicked -= linkClickedHandler;
 				}
 				this._LinkLabel_ProDemand = value;
 				linkLabel_ProDemand = this._LinkLabel_ProDemand;
 				if (linkLabel_ProDemand != null)
 				{
-					linkLabel_ProDemand.MouseDown += value2;
-					linkLabel_ProDemand.MouseUp += value3;
-					linkLabel_ProDemand.LinkClicked += value4;
+					linkLabel_ProDemand.MouseDown += mouseDownHandler;
+					linkLabel_ProDemand.MouseUp += mouseUpHandler;
+					linkLabel_ProDemand.LinkClicked += linkClickedHandler;
 				}
 			}
 		}
@@ -459,17 +459,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				LinkLabelLinkClickedEventHandler value2 = LinkLabel_Identifix_LinkClicked;
+				LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Identifix_LinkClicked;
 				LinkLabel linkLabel_Identifix = this._LinkLabel_Identifix;
 				if (linkLabel_Identifix != null)
 				{
-					linkLabel_Identifix.LinkClicked -= value2;
+					linkLabel_Identifix.LinkClicked -= linkClickedHandler;
 				}
 				this._LinkLabel_Identifix = value;
 				linkLabel_Identifix = this._LinkLabel_Identifix;
 				if (linkLabel_Identifix != null)
 				{
-					linkLabel_Identifix.LinkClicked += value2;
+					linkLabel_Identifix.LinkClicked += linkClickedHandler;
 				}
 			}
 		}
@@ -483,20 +483,20 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				DoWorkEventHandler value2 = BackgroundWorker_Insert_Update_ShopKey_DoWork;
-				RunWorkerCompletedEventHandler value3 = BackgroundWorker_Insert_Update_ShopKey_RunWorkerCompleted;
+				DoWorkEventHandler doWorkHandler = BackgroundWorker_Insert_Update_ShopKey_DoWork;
+				RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Insert_Update_ShopKey_RunWorkerCompleted;
 				BackgroundWorker backgroundWorker_Insert_Update_ShopKey = this._BackgroundWorker_Insert_Update_ShopKey;
 				if (backgroundWorker_Insert_Update_ShopKey != null)
 				{
-					backgroundWorker_Insert_Update_ShopKey.DoWork -= value2;
-					backgroundWorker_Insert_Update_ShopKey.RunWorkerCompleted -= value3;
+					backgroundWorker_Insert_Update_ShopKey.DoWork -= doWorkHandler;
+					backgroundWorker_Insert_Update_ShopKey.RunWorkerCompleted -= runWorkerCompletedHandler;
 				}
 				this._BackgroundWorker_Insert_Update_ShopKey = value;
 				backgroundWorker_Insert_Update_ShopKey = this._BackgroundWorker_Insert_Update_ShopKey;
 				if (backgroundWorker_Insert_Update_ShopKey != null)
 				{
-					backgroundWorker_Insert_Update_ShopKey.DoWork += value2;
-					backgroundWorker_Insert_Update_ShopKey.RunWorkerCompleted += value3;
+					backgroundWorker_Insert_Update_ShopKey.DoWork += doWorkHandler;
+					backgroundWorker_Insert_Update_ShopKey.RunWorkerCompleted += runWorkerCompletedHandler;
 				}
 			}
 		}
@@ -510,17 +510,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Monitor_ProdemandClick_Tick;
+				EventHandler tickHandler = Timer_Monitor_ProdemandClick_Tick;
 				Timer timer_Monitor_ProdemandClick = this._Timer_Monitor_ProdemandClick;
 				if (timer_Monitor_ProdemandClick != null)
 				{
-					timer_Monitor_ProdemandClick.Tick -= value2;
+					timer_Monitor_ProdemandClick.Tick -= tickHandler;
 				}
 				this._Timer_Monitor_ProdemandClick = value;
 				timer_Monitor_ProdemandClick = this._Timer_Monitor_ProdemandClick;
 				if (timer_Monitor_ProdemandClick != null)
 				{
-					timer_Monitor_ProdemandClick.Tick += value2;
+					timer_Monitor_ProdemandClick.Tick += tickHandler;
 				}
 			}
 		}
@@ -547,17 +547,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				LinkLabelLinkClickedEventHandler value2 = LinkLabel_Motor_LinkClicked_1;
+				LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Motor_LinkClicked_1;
 				LinkLabel linkLabel_Motor = this._LinkLabel_Motor;
 				if (linkLabel_Motor != null)
 				{
-					linkLabel_Motor.LinkClicked -= value2;
+					linkLabel_Motor.LinkClicked -= linkClickedHandler;
 				}
 				this._LinkLabel_Motor = value;
 				linkLabel_Motor = this._LinkLabel_Motor;
 				if (linkLabel_Motor != null)
 				{
-					linkLabel_Motor.LinkClicked += value2;
+					linkLabel_Motor.LinkClicked += linkClickedHandler;
 				}
 			}
 		}
@@ -597,17 +597,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_PartsHub_Click;
+				EventHandler clickHandler = Button_PartsHub_Click;
 				Button button_PartsHub = this._Button_PartsHub;
 				if (button_PartsHub != null)
 				{
-					button_PartsHub.Click -= value2;
+					button_PartsHub.Click -= clickHandler;
 				}
 				this._Button_PartsHub = value;
 				button_PartsHub = this._Button_PartsHub;
 				if (button_PartsHub != null)
 				{
-					button_PartsHub.Click += value2;
+					button_PartsHub.Click += clickHandler;
 				}
 			}
 		}
@@ -621,17 +621,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_PrintInvoice_Click;
+				EventHandler clickHandler = Button_PrintInvoice_Click;
 				Button button_CannedJobs = this._Button_CannedJobs;
 				if (button_CannedJobs != null)
 				{
-					button_CannedJobs.Click -= value2;
+					button_CannedJobs.Click -= clickHandler;
 				}
 				this._Button_CannedJobs = value;
 				button_CannedJobs = this._Button_CannedJobs;
 				if (button_CannedJobs != null)
 				{
-					button_CannedJobs.Click += value2;
+					button_CannedJobs.Click += clickHandler;
 				}
 			}
 		}
@@ -645,17 +645,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_GeneralIventory_Click;
+				EventHandler clickHandler = Button_GeneralIventory_Click;
 				Button button_GeneralIventory = this._Button_GeneralIventory;
 				if (button_GeneralIventory != null)
 				{
-					button_GeneralIventory.Click -= value2;
+					button_GeneralIventory.Click -= clickHandler;
 				}
 				this._Button_GeneralIventory = value;
 				button_GeneralIventory = this._Button_GeneralIventory;
 				if (button_GeneralIventory != null)
 				{
-					button_GeneralIventory.Click += value2;
+					button_GeneralIventory.Click += clickHandler;
 				}
 			}
 		}
@@ -669,17 +669,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_TiresInventory_Click;
+				EventHandler clickHandler = Button_TiresInventory_Click;
 				Button button_TiresInventory = this._Button_TiresInventory;
 				if (button_TiresInventory != null)
 				{
-					button_TiresInventory.Click -= value2;
+					button_TiresInventory.Click -= clickHandler;
 				}
 				this._Button_TiresInventory = value;
 				button_TiresInventory = this._Button_TiresInventory;
 				if (button_TiresInventory != null)
 				{
-					button_TiresInventory.Click += value2;
+					button_TiresInventory.Click += clickHandler;
 				}
 			}
 		}
@@ -693,17 +693,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_MaintenanceSchedule_Click;
+				EventHandler clickHandler = Button_MaintenanceSchedule_Click;
 				Button button_MaintenanceSchedule = this._Button_MaintenanceSchedule;
 				if (button_MaintenanceSchedule != null)
 				{
-					button_MaintenanceSchedule.Click -= value2;
+					button_MaintenanceSchedule.Click -= clickHandler;
 				}
 				this._Button_MaintenanceSchedule = value;
 				button_MaintenanceSchedule = this._Button_MaintenanceSchedule;
 				if (button_MaintenanceSchedule != null)
 				{
-					button_MaintenanceSchedule.Click += value2;
+					button_MaintenanceSchedule.Click += clickHandler;
 				}
 			}
 		}
@@ -717,17 +717,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_AutoClose_Tick;
+				EventHandler tickHandler = Timer_AutoClose_Tick;
 				Timer timer_AutoClose = this._Timer_AutoClose;
 				if (timer_AutoClose != null)
 				{
-					timer_AutoClose.Tick -= value2;
+					timer_AutoClose.Tick -= tickHandler;
 				}
 				this._Timer_AutoClose = value;
 				timer_AutoClose = this._Timer_AutoClose;
 				if (timer_AutoClose != null)
 				{
-					timer_AutoClose.Tick += value2;
+					timer_AutoClose.Tick += tickHandler;
 				}
 			}
 		}
@@ -741,17 +741,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_LaborGuide_Click;
+				EventHandler clickHandler = Button_LaborGuide_Click;
 				Button button_LaborGuide = this._Button_LaborGuide;
 				if (button_LaborGuide != null)
 				{
-					button_LaborGuide.Click -= value2;
+					button_LaborGuide.Click -= clickHandler;
 				}
 				this._Button_LaborGuide = value;
 				button_LaborGuide = this._Button_LaborGuide;
 				if (button_LaborGuide != null)
 				{
-					button_LaborGuide.Click += value2;
+					button_LaborGuide.Click += clickHandler;
 				}
 			}
 		}
@@ -765,20 +765,20 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				DoWorkEventHandler value2 = BackgroundWorker_Activate_LaborGuide_DoWork;
-				RunWorkerCompletedEventHandler value3 = BackgroundWorker_Activate_LaborGuide_RunWorkerCompleted;
+				DoWorkEventHandler doWorkHandler = BackgroundWorker_Activate_LaborGuide_DoWork;
+				RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Activate_LaborGuide_RunWorkerCompleted;
 				BackgroundWorker backgroundWorker_Activate_LaborGuide = this._BackgroundWorker_Activate_LaborGuide;
 				if (backgroundWorker_Activate_LaborGuide != null)
 				{
-					backgroundWorker_Activate_LaborGuide.DoWork -= value2;
-					backgroundWorker_Activate_LaborGuide.RunWorkerCompleted -= value3;
+					backgroundWorker_Activate_LaborGuide.DoWork -= doWorkHandler;
+					backgroundWorker_Activate_LaborGuide.RunWorkerCompleted -= runWorkerCompletedHandler;
 				}
 				this._BackgroundWorker_Activate_LaborGuide = value;
 				backgroundWorker_Activate_LaborGuide = this._BackgroundWorker_Activate_LaborGuide;
 				if (backgroundWorker_Activate_LaborGuide != null)
 				{
-					backgroundWorker_Activate_LaborGuide.DoWork += value2;
-					backgroundWorker_Activate_LaborGuide.RunWorkerCompleted += value3;
+					backgroundWorker_Activate_LaborGuide.DoWork += doWorkHandler;
+					backgroundWorker_Activate_LaborGuide.RunWorkerCompleted += runWorkerCompletedHandler;
 				}
 			}
 		}
@@ -792,17 +792,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_OBDII_Click;
+				EventHandler clickHandler = Button_OBDII_Click;
 				Button button_OBDII = this._Button_OBDII;
 				if (button_OBDII != null)
 				{
-					button_OBDII.Click -= value2;
+					button_OBDII.Click -= clickHandler;
 				}
 				this._Button_OBDII = value;
 				button_OBDII = this._Button_OBDII;
 				if (button_OBDII != null)
 				{
-					button_OBDII.Click += value2;
+					button_OBDII.Click += clickHandler;
 				}
 			}
 		}

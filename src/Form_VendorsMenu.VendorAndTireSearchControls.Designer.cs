@@ -17,17 +17,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Label_Notification_Click;
+				EventHandler clickHandler = Label_Notification_Click;
 				Label label = _Label_Notification;
 				if (label != null)
 				{
-					label.Click -= value2;
+					label.Click -= clickHandler;
 				}
 				_Label_Notification = value;
 				label = _Label_Notification;
 				if (label != null)
 				{
-					label.Click += value2;
+					label.Click += clickHandler;
 				}
 			}
 		}
@@ -41,17 +41,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_fisher_Click;
+				EventHandler clickHandler = Button_fisher_Click;
 				Button button = _Button_Fisher;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Fisher = value;
 				button = _Button_Fisher;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -65,17 +65,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_tirehub_Click;
+				EventHandler clickHandler = Button_tirehub_Click;
 				Button button = _Button_TireHub;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_TireHub = value;
 				button = _Button_TireHub;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -89,17 +89,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_autozone_Click;
+				EventHandler clickHandler = Button_autozone_Click;
 				Button button = _Button_AutoZone;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_AutoZone = value;
 				button = _Button_AutoZone;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -113,17 +113,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_close_Click;
+				EventHandler clickHandler = Button_close_Click;
 				Button button = _Button_close;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_close = value;
 				button = _Button_close;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -137,17 +137,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer1_Tick;
+				EventHandler tickHandler = Timer1_Tick;
 				Timer timer = _Timer_ClearNotification;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_ClearNotification = value;
 				timer = _Timer_ClearNotification;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -161,20 +161,20 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				System.ComponentModel.DoWorkEventHandler value2 = BackgroundWorker1_DoWork;
-				System.ComponentModel.RunWorkerCompletedEventHandler value3 = backgroundWorker1_RunWorkerCompleted;
+				System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker1_DoWork;
+				System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = backgroundWorker1_RunWorkerCompleted;
 				System.ComponentModel.BackgroundWorker backgroundWorker = _BackgroundWorker1;
 				if (backgroundWorker != null)
 				{
-					backgroundWorker.DoWork -= value2;
-					backgroundWorker.RunWorkerCompleted -= value3;
+					backgroundWorker.DoWork -= doWorkHandler;
+					backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
 				}
 				_BackgroundWorker1 = value;
 				backgroundWorker = _BackgroundWorker1;
 				if (backgroundWorker != null)
 				{
-					backgroundWorker.DoWork += value2;
-					backgroundWorker.RunWorkerCompleted += value3;
+					backgroundWorker.DoWork += doWorkHandler;
+					backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
 				}
 			}
 		}
@@ -201,17 +201,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Nexpart_Click;
+				EventHandler clickHandler = Button_Nexpart_Click;
 				Button button = _Button_Nexpart;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Nexpart = value;
 				button = _Button_Nexpart;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -225,17 +225,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_BumperToBumper_Click;
+				EventHandler clickHandler = Button_BumperToBumper_Click;
 				Button button = _Button_BumperToBumper;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_BumperToBumper = value;
 				button = _Button_BumperToBumper;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -249,20 +249,20 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				System.ComponentModel.DoWorkEventHandler value2 = BackgroundWorker_ReadVendors_DoWork;
-				System.ComponentModel.RunWorkerCompletedEventHandler value3 = BackgroundWorker_ReadVendors_RunWorkerCompleted;
+				System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_ReadVendors_DoWork;
+				System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_ReadVendors_RunWorkerCompleted;
 				System.ComponentModel.BackgroundWorker backgroundWorker = _BackgroundWorker_ReadVendors;
 				if (backgroundWorker != null)
 				{
-					backgroundWorker.DoWork -= value2;
-					backgroundWorker.RunWorkerCompleted -= value3;
+					backgroundWorker.DoWork -= doWorkHandler;
+					backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
 				}
 				_BackgroundWorker_ReadVendors = value;
 				backgroundWorker = _BackgroundWorker_ReadVendors;
 				if (backgroundWorker != null)
 				{
-					backgroundWorker.DoWork += value2;
-					backgroundWorker.RunWorkerCompleted += value3;
+					backgroundWorker.DoWork += doWorkHandler;
+					backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
 				}
 			}
 		}
@@ -276,17 +276,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_CloseME_Tick;
+				EventHandler tickHandler = Timer_CloseME_Tick;
 				Timer timer = _Timer_CloseME;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_CloseME = value;
 				timer = _Timer_CloseME;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -326,20 +326,20 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				LinkLabelLinkClickedEventHandler value2 = LinkLabel_Back_LinkClicked;
-				EventHandler value3 = LinkLabel_Back_Click;
+				LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Back_LinkClicked;
+				EventHandler clickHandler = LinkLabel_Back_Click;
 				LinkLabel linkLabel = _LinkLabel_Back;
 				if (linkLabel != null)
 				{
-					linkLabel.LinkClicked -= value2;
-					linkLabel.Click -= value3;
+					linkLabel.LinkClicked -= linkClickedHandler;
+					linkLabel.Click -= clickHandler;
 				}
 				_LinkLabel_Back = value;
 				linkLabel = _LinkLabel_Back;
 				if (linkLabel != null)
 				{
-					linkLabel.LinkClicked += value2;
-					linkLabel.Click += value3;
+					linkLabel.LinkClicked += linkClickedHandler;
+					linkLabel.Click += clickHandler;
 				}
 			}
 		}
@@ -392,20 +392,20 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = MaskedTextBox_TireSize_TextChanged;
-				MouseEventHandler value3 = MaskedTextBox_TireSize_MouseClick;
+				EventHandler gotFocusHandler = MaskedTextBox_TireSize_TextChanged;
+				MouseEventHandler mouseClickHandler = MaskedTextBox_TireSize_MouseClick;
 				MaskedTextBox maskedTextBox = _MaskedTextBox_TireSize;
 				if (maskedTextBox != null)
 				{
-					maskedTextBox.GotFocus -= value2;
-					maskedTextBox.MouseClick -= value3;
+					maskedTextBox.GotFocus -= gotFocusHandler;
+					maskedTextBox.MouseClick -= mouseClickHandler;
 				}
 				_MaskedTextBox_TireSize = value;
 				maskedTextBox = _MaskedTextBox_TireSize;
 				if (maskedTextBox != null)
 				{
-					maskedTextBox.GotFocus += value2;
-					maskedTextBox.MouseClick += value3;
+					maskedTextBox.GotFocus += gotFocusHandler;
+					maskedTextBox.MouseClick += mouseClickHandler;
 				}
 			}
 		}
@@ -432,17 +432,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Search_Click;
+				EventHandler clickHandler = Button_Search_Click;
 				Button button = _Button_Search;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Search = value;
 				button = _Button_Search;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -495,17 +495,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox_InStock_CheckedChanged;
+				EventHandler checkedChangedHandler = CheckBox_InStock_CheckedChanged;
 				CheckBox checkBox = _CheckBox_InStock;
 				if (checkBox != null)
 				{
-					checkBox.CheckedChanged -= value2;
+					checkBox.CheckedChanged -= checkedChangedHandler;
 				}
 				_CheckBox_InStock = value;
 				checkBox = _CheckBox_InStock;
 				if (checkBox != null)
 				{
-					checkBox.CheckedChanged += value2;
+					checkBox.CheckedChanged += checkedChangedHandler;
 				}
 			}
 		}
@@ -519,17 +519,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = CheckBox_Mask_CheckedChanged;
+				EventHandler checkedChangedHandler = CheckBox_Mask_CheckedChanged;
 				CheckBox checkBox = _CheckBox_Mask;
 				if (checkBox != null)
 				{
-					checkBox.CheckedChanged -= value2;
+					checkBox.CheckedChanged -= checkedChangedHandler;
 				}
 				_CheckBox_Mask = value;
 				checkBox = _CheckBox_Mask;
 				if (checkBox != null)
 				{
-					checkBox.CheckedChanged += value2;
+					checkBox.CheckedChanged += checkedChangedHandler;
 				}
 			}
 		}
@@ -569,20 +569,20 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				System.ComponentModel.DoWorkEventHandler value2 = BackgroundWorker_Validate_DoWork;
-				System.ComponentModel.RunWorkerCompletedEventHandler value3 = BackgroundWorker_Validate_RunWorkerCompleted;
+				System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_Validate_DoWork;
+				System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Validate_RunWorkerCompleted;
 				System.ComponentModel.BackgroundWorker backgroundWorker = _BackgroundWorker_Validate;
 				if (backgroundWorker != null)
 				{
-					backgroundWorker.DoWork -= value2;
-					backgroundWorker.RunWorkerCompleted -= value3;
+					backgroundWorker.DoWork -= doWorkHandler;
+					backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
 				}
 				_BackgroundWorker_Validate = value;
 				backgroundWorker = _BackgroundWorker_Validate;
 				if (backgroundWorker != null)
 				{
-					backgroundWorker.DoWork += value2;
-					backgroundWorker.RunWorkerCompleted += value3;
+					backgroundWorker.DoWork += doWorkHandler;
+					backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
 				}
 			}
 		}
@@ -596,17 +596,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_SpeedDIAL_Click;
+				EventHandler clickHandler = Button_SpeedDIAL_Click;
 				Button button = _Button_SpeedDIAL;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_SpeedDIAL = value;
 				button = _Button_SpeedDIAL;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -620,17 +620,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Connect_To_SpeedDial_Tick;
+				EventHandler tickHandler = Timer_Connect_To_SpeedDial_Tick;
 				Timer timer = _Timer_Connect_To_SpeedDial;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Connect_To_SpeedDial = value;
 				timer = _Timer_Connect_To_SpeedDial;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -644,17 +644,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Send_Dial_Prop_Tick;
+				EventHandler tickHandler = Timer_Send_Dial_Prop_Tick;
 				Timer timer = _Timer_Send_Dial_Prop;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Send_Dial_Prop = value;
 				timer = _Timer_Send_Dial_Prop;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -668,17 +668,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_SendVIN_Tick;
+				EventHandler tickHandler = Timer_SendVIN_Tick;
 				Timer timer = _Timer_SendVIN;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_SendVIN = value;
 				timer = _Timer_SendVIN;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -705,17 +705,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Close_Tick;
+				EventHandler tickHandler = Timer_Close_Tick;
 				Timer timer = _Timer_Close;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Close = value;
 				timer = _Timer_Close;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -729,17 +729,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Retry_Connect_ToSpeedDial_Tick;
+				EventHandler tickHandler = Timer_Retry_Connect_ToSpeedDial_Tick;
 				Timer timer = _Timer_Retry_Connect_ToSpeedDial;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Retry_Connect_ToSpeedDial = value;
 				timer = _Timer_Retry_Connect_ToSpeedDial;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -753,20 +753,20 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				System.ComponentModel.DoWorkEventHandler value2 = BackgroundWorker_Validate_LaborGuide_DoWork;
-				System.ComponentModel.RunWorkerCompletedEventHandler value3 = BackgroundWorker_Validate_LaborGuide_RunWorkerCompleted;
+				System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_Validate_LaborGuide_DoWork;
+				System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Validate_LaborGuide_RunWorkerCompleted;
 				System.ComponentModel.BackgroundWorker backgroundWorker = _BackgroundWorker_Validate_LaborGuide;
 				if (backgroundWorker != null)
 				{
-					backgroundWorker.DoWork -= value2;
-					backgroundWorker.RunWorkerCompleted -= value3;
+					backgroundWorker.DoWork -= doWorkHandler;
+					backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
 				}
 				_BackgroundWorker_Validate_LaborGuide = value;
 				backgroundWorker = _BackgroundWorker_Validate_LaborGuide;
 				if (backgroundWorker != null)
 				{
-					backgroundWorker.DoWork += value2;
-					backgroundWorker.RunWorkerCompleted += value3;
+					backgroundWorker.DoWork += doWorkHandler;
+					backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
 				}
 			}
 		}
@@ -780,17 +780,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Expired_Tick;
+				EventHandler tickHandler = Timer_Expired_Tick;
 				Timer timer = _Timer_Expired;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Expired = value;
 				timer = _Timer_Expired;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -817,17 +817,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				LinkLabelLinkClickedEventHandler value2 = LinkLabel_RepairLink_LinkClicked;
+				LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_RepairLink_LinkClicked;
 				LinkLabel linkLabel = _LinkLabel_Gmail;
 				if (linkLabel != null)
 				{
-					linkLabel.LinkClicked -= value2;
+					linkLabel.LinkClicked -= linkClickedHandler;
 				}
 				_LinkLabel_Gmail = value;
 				linkLabel = _LinkLabel_Gmail;
 				if (linkLabel != null)
 				{
-					linkLabel.LinkClicked += value2;
+					linkLabel.LinkClicked += linkClickedHandler;
 				}
 			}
 		}
@@ -841,17 +841,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Close_OpenNexpart_Tick;
+				EventHandler tickHandler = Timer_Close_OpenNexpart_Tick;
 				Timer timer = _Timer_Close_OpenNexpart;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Close_OpenNexpart = value;
 				timer = _Timer_Close_OpenNexpart;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -865,20 +865,20 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				System.ComponentModel.DoWorkEventHandler value2 = BackgroundWorker_Insert_DoWork;
-				System.ComponentModel.RunWorkerCompletedEventHandler value3 = BackgroundWorker_Insert_RunWorkerCompleted;
+				System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_Insert_DoWork;
+				System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Insert_RunWorkerCompleted;
 				System.ComponentModel.BackgroundWorker backgroundWorker = _BackgroundWorker_Insert;
 				if (backgroundWorker != null)
 				{
-					backgroundWorker.DoWork -= value2;
-					backgroundWorker.RunWorkerCompleted -= value3;
+					backgroundWorker.DoWork -= doWorkHandler;
+					backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
 				}
 				_BackgroundWorker_Insert = value;
 				backgroundWorker = _BackgroundWorker_Insert;
 				if (backgroundWorker != null)
 				{
-					backgroundWorker.DoWork += value2;
-					backgroundWorker.RunWorkerCompleted += value3;
+					backgroundWorker.DoWork += doWorkHandler;
+					backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
 				}
 			}
 		}
@@ -905,17 +905,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_RepairLink_Click;
+				EventHandler clickHandler = Button_RepairLink_Click;
 				Button button = _Button_RepairLink;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_RepairLink = value;
 				button = _Button_RepairLink;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
