@@ -165,9 +165,8 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 Label_Notification.ForeColor = Color.Crimson;
-                Label_Notification.Text = "Error: " + ex2.Message;
+                Label_Notification.Text = "Error: " + ex.Message;
                 Button_PlaceOrder.Enabled = true;
                 ProjectData.ClearProjectError();
             }
@@ -458,10 +457,9 @@ namespace VIP
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex2 = ex;
                     Label_Notification.ForeColor = Color.Crimson;
-                    Label_Notification.Text = "Error: " + ex2.Message;
-                    Console.WriteLine("Error: " + ex2.Message);
+                    Label_Notification.Text = "Error: " + ex.Message;
+                    Console.WriteLine("Error: " + ex.Message);
                     Button_PlaceOrder.BackColor = Color.DodgerBlue;
                     Button_PlaceOrder.Enabled = true;
                     Button_PlaceOrder.Text = " Check Availability";
@@ -592,9 +590,8 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 Label_Notification.ForeColor = Color.Crimson;
-                Label_Notification.Text = "Error: " + ex2.Message;
+                Label_Notification.Text = "Error: " + ex.Message;
                 Button_PlaceOrder.Enabled = true;
                 Button_PlaceOrder.Text = "Place Order";
                 Button_PlaceOrder.BackColor = Color.MediumSeaGreen;

@@ -683,7 +683,6 @@ namespace VIP
                 // Any failure while sorting is recorded for the VB Err object and then cleared.
                 // The list keeps its previous order and no error reaches the caller.
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -723,7 +722,6 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -929,7 +927,6 @@ namespace VIP
             {
                 // A failed sort is swallowed in the same way as in the main cart.
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 ProjectData.ClearProjectError();
             }
         }

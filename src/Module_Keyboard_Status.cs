@@ -81,7 +81,6 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 ProjectData.ClearProjectError();
             }
 
@@ -127,7 +126,6 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 result = false;
                 ProjectData.ClearProjectError();
             }
@@ -185,7 +183,6 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 result = false;
                 ProjectData.ClearProjectError();
             }
@@ -220,7 +217,6 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 result = false;
                 ProjectData.ClearProjectError();
             }
@@ -247,11 +243,10 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 // On any failure the keypad form is closed outright rather than left half-open.
                 // The exception text goes only to the console.
                 VIP.My.MyProject.Forms.Form_NumKeyboard.Close();
-                Console.WriteLine("Error Hide_VIP_Keyboard: " + exception.Message);
+                Console.WriteLine("Error Hide_VIP_Keyboard: " + ex.Message);
                 ProjectData.ClearProjectError();
 
             }
@@ -276,9 +271,8 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 VIP.My.MyProject.Forms.Form_NumKeyboard.Close();
-                Console.WriteLine("Error Show_VIP_Keyboard: " + exception.Message);
+                Console.WriteLine("Error Show_VIP_Keyboard: " + ex.Message);
                 ProjectData.ClearProjectError();
 
             }
@@ -482,8 +476,7 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception1 = ex;
-                Console.WriteLine("Error:  ChangeButtonImageColorToDimGray : " + exception1.Message);
+                Console.WriteLine("Error:  ChangeButtonImageColorToDimGray : " + ex.Message);
                 ProjectData.ClearProjectError();
 
             }
