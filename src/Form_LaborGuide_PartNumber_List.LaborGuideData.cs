@@ -28,82 +28,80 @@ namespace VIP
             // The longest name found anywhere in the text wins, and among names of equal length
             // the earlier one wins. For example, "Wheel Bearing and Hub Assembly" beats "Wheel
             // Bearing". Duplicate names are harmless, because only the first copy can ever match.
-            string[] array = new string[] { "Control Arm", "Ball Joint", "Sway Bar Link", "Sway Bar", "Strut", "Shock", "Air Suspension", "Inner Tie Rod", "Outer Tie Rod", "CV Axle", "Drive Shaft", "Output Shaft Seal", "Catalytic Converter", "Muffler", "Exhaust Pipe", "Exhaust Manifold", "Resonator", "Flex Pipe", "ABS Module", "ABS Wheel Speed Sensor", "Air Filter", "Alternator", "Antenna", "Axle Shaft", "Backup Camera", "Ball Joint", "Battery", "Blower Motor", "Brake Booster", "Brake Caliper", "Brake Drum", "Brake Light", "Brake Master Cylinder", "Brake Pads", "Brake Rotors", "Brake Wheel Cylinder", "Brake Caliper Bracket", "Parking Brake Shoe", "Parking Brake Switch", "Brake Hardware Kit", "Bumper", "Camshaft", "Carburetor", "Catalytic Converter", "Clutch", "Coil Spring", "Control Module", "Convertible Top", "Crankshaft", "CV Boot", "CV Joint", "Dashboard", "Differential", "Diesel Exhaust Fluid Pump", "Diesel Particulate Filter", "Distributor", "Door Handle", "Door Lock", "ECU", "Electric Fan Motor", "Engine Mount", "Engine Overhaul", "EGR Valve", "Exhaust Bracket", "Exhaust Heat Shield", "Exhaust Manifold", "Exhaust Pipe", "Fan Belt", "Fender", "Flywheel", "Fuel Filter", "Fuel Injector", "Fuel Line", "Fuel Pump", "Fuel Tank", "Fuse Box", "Gauge Cluster", "Gearbox", "Glow Plug", "GPS Unit", "Grill", "Headlight", "Heater Blower Motor", "Heater Core", "Hood Latch", "Horn", "Hub Assembly", "Ignition Coil", "Ignition Switch", "Injector Pump", "Intercooler", "Intake Gasket", "Key Fob", "Leaf Spring", "Master Cylinder", "Muffler", "Oil Filter", "Oil Pan", "Oxygen Sensor", "Parking Brake", "Parking Sensor", "Piston Ring", "Power Steering Pump", "Radiator", "Radiator Fan", "Radiator Hose", "Relay", "Serpentine Belt", "Shock Absorber", "Shifter Cable", "Side Mirror", "Spark Plug", "Starter", "Starter Motor", "Steering Box", "Steering Column", "Steering Knuckle", "Steering Rack", "Steering Wheel", "Suspension Bushing", "Tail Light", "Tailpipe", "Thermostat", "Throttle Body", "Timing Belt", "Timing Chain", "Transfer Case", "Transmission Cooler", "Transmission Fluid", "Transmission Mount", "Transmission Overhaul", "Trunk Latch", "Turbo Hose", "Turbocharger", "Valve Cover", "Water Pump", "Wheel Bearing", "Window Motor", "Window Regulator", "Windshield", "Wiper Blade", "A/C Compressor", "A/C Condenser", "Air Bag", "Clock Spring", "Vacuum Pump", "Vapor Canister Purge Solenoid", "Vapor Canister Purge Solenoid Connector", "Vapor Canister Purge Valve", "Vapor Canister Purge Valve Connector", "Vapor Canister Purge Valve Hose", "Vapor Canister Vent Hose", "Evaporative Emissions System Leak Detection Pump", "Fuel Vapor Leak Detection Pump Connector", "Wheel Lock Set", "Wheel Lug Nut", "Wheel Lug Stud", "Tire Pressure Monitoring System (TPMS) Programmable Sensor", "Tire Pressure Monitoring System (TPMS) Sensor", "Tire Pressure Monitoring System (TPMS) Sensor Service Kit", "Tire Pressure Monitoring System (TPMS) Valve Kit", "A/C Compressor Kit", "A/C Compressor Replacement Service Kit", "A/C Condenser and Receiver Drier Assembly", "A/C Evaporator Core", "A/C Expansion Valve", "A/C Receiver Drier", "A/C Refrigerant Discharge Hose", "A/C Refrigerant Liquid Hose", "A/C Refrigerant Suction Hose", "A/C Service Valve Cap", "A/C System O-Ring and Gasket Kit", "Ambient Air Temperature Sensor", "Cabin Air Filter", "Cabin Air Temperature Sensor", "Blend Door Actuator", "Blower Motor", "Blower Motor Resistor", "Blower Motor Resistor Connector", "Heater Core", "Heater Hose Assembly", "Heater Pipe", "Mode Door Actuator", "Pressure Switch", "Pressure Transducer", "Recirculation Door Actuator", "Accelerator Pedal Sensor", "Brake Pedal Pad", "Cruise Control Distance Sensor Connector", "Door Belt Molding", "Door Latch Assembly", "Door Lock Actuator Motor", "Fender Flare", "Hood Ajar Indicator Switch", "Hood Latch Assembly", "Hood Lift Support", "Hood Release Handle", "Interior Panel Retainer", "Parking Aid Sensor", "Side Window Deflector", "Splash Shield Retainer", "Sun Visor Light Bulb", "Sunroof Motor", "Trailer Hitch", "Trunk Lid Lift Support", "Trunk Lining Retainer", "Trunk Lock Actuator Motor", "Undercar Shield Clip", "4WD Actuator", "CV Axle Assembly", "CV Axle Shaft", "Drive Axle Shaft", "Drive Shaft", "Wheel Bearing and Hub Assembly", "Direct Ignition Coil Boot", "Camshaft Position Sensor", "Crankshaft Position Sensor", "Crankshaft Position Sensor Connector", "Ignition Coil", "Ignition Coil Connector", "Spark Plug", "Rack and Pinion Assembly", "Steering Knuckle", "Steering Shaft", "Steering Tie Rod End", "Strut Mount", "Strut Assembly", "Strut and Coil Spring Assembly", "Stabilizer Bar Bushing Kit", "Lateral Arm", "Clutch Release Bearing and Slave Cylinder Assembly", "Manual Transmission Mount", "Transmission Filter Kit", "Transmission Oil Filter", "Transmission Oil Pan", "Washer Fluid Reservoir", "Wiper Arm", "Windshield Washer Pump", "Park Assist Camera", "Drive Belt Tensioner Assembly", "Drive Belt Idler Pulley", "Fan Assembly", "Radiator Support", "Water Outlet Tube", "Water Outlet", "Thermostat Housing", "Thermostat / Water Outlet Assembly", "Coolant Temperature Sensor", "Coolant Reservoir", "Cylinder Head", "Engine Long Block", "Cylinder Head Gasket", "Intake Manifold", "Harmonic Balancer", "Intake Manifold Gasket", "Engine Oil Filter Adapter", "Engine Oil Pressure Sensor", "Oil Pump", "Chain Tensioner", "Timing Chain", "Timing Chain Kit", "Valve Cover", "Valve Cover Gasket Set", "Variable Valve Timing (VVT) Solenoid", "Distributor", "Wire Set", "Electric Motor", "Battery Pack", "Onboard Charger", "Charge Port", "Charging Cable", "Inverter", "DC-DC Converter", "Power Distribution Unit", "Battery Management System", "Regenerative Braking Controller", "Hybrid Control Module", "Electric Motor Control Unit", "Power Control Unit", "Electric Generator", "Battery Cooling System", "Battery Heating System", "Electric Air Conditioning Compressor", "High Voltage Cables", "High Voltage Connectors", "Electric Drive Motor", "Electric Generator", "Traction Motor", "Motor Controllers", "Power Electronics Controller", "Lithium-ion Battery Pack", "Nickel-Metal Hydride (NiMH) Battery", "Ultra Capacitors", "Battery Cooling System", "Battery Heating System", "High-Voltage Battery Disconnect Unit", "AC Charger", "DC Fast Charger", "Wireless Charging Receiver", "Charge Port Door Actuator", "Charge Port Door Lock", "Inverter (DC to AC)", "Converter (AC to DC)", "DC-DC Converter", "Power Distribution Unit (PDU)", "Onboard Charger", "Vehicle Control Unit (VCU)", "Hybrid Control Module (HCM)", "Energy Management System (EMS)", "Battery Control Module (BCM)", "Motor Control Module (MCM)", "Regenerative Braking Controller", "Brake Blending System", "Energy Recovery System", "Electric Coolant Pump", "Electric Heating Element", "Electric A/C Compressor", "Thermal Management Unit", "High Voltage Junction Box", "High Voltage Cables", "High Voltage Connectors", "High Voltage Relays", "Electric Power Steering (EPS)", "Electric Oil Pump", "Electric Water Pump", "E-Pump (Electronic Pump)", "E-Drive Axle", "Electric Parking Brake (EPB)", "Electric Vacuum Pump" };
+            string[] partNames = new string[] { "Control Arm", "Ball Joint", "Sway Bar Link", "Sway Bar", "Strut", "Shock", "Air Suspension", "Inner Tie Rod", "Outer Tie Rod", "CV Axle", "Drive Shaft", "Output Shaft Seal", "Catalytic Converter", "Muffler", "Exhaust Pipe", "Exhaust Manifold", "Resonator", "Flex Pipe", "ABS Module", "ABS Wheel Speed Sensor", "Air Filter", "Alternator", "Antenna", "Axle Shaft", "Backup Camera", "Ball Joint", "Battery", "Blower Motor", "Brake Booster", "Brake Caliper", "Brake Drum", "Brake Light", "Brake Master Cylinder", "Brake Pads", "Brake Rotors", "Brake Wheel Cylinder", "Brake Caliper Bracket", "Parking Brake Shoe", "Parking Brake Switch", "Brake Hardware Kit", "Bumper", "Camshaft", "Carburetor", "Catalytic Converter", "Clutch", "Coil Spring", "Control Module", "Convertible Top", "Crankshaft", "CV Boot", "CV Joint", "Dashboard", "Differential", "Diesel Exhaust Fluid Pump", "Diesel Particulate Filter", "Distributor", "Door Handle", "Door Lock", "ECU", "Electric Fan Motor", "Engine Mount", "Engine Overhaul", "EGR Valve", "Exhaust Bracket", "Exhaust Heat Shield", "Exhaust Manifold", "Exhaust Pipe", "Fan Belt", "Fender", "Flywheel", "Fuel Filter", "Fuel Injector", "Fuel Line", "Fuel Pump", "Fuel Tank", "Fuse Box", "Gauge Cluster", "Gearbox", "Glow Plug", "GPS Unit", "Grill", "Headlight", "Heater Blower Motor", "Heater Core", "Hood Latch", "Horn", "Hub Assembly", "Ignition Coil", "Ignition Switch", "Injector Pump", "Intercooler", "Intake Gasket", "Key Fob", "Leaf Spring", "Master Cylinder", "Muffler", "Oil Filter", "Oil Pan", "Oxygen Sensor", "Parking Brake", "Parking Sensor", "Piston Ring", "Power Steering Pump", "Radiator", "Radiator Fan", "Radiator Hose", "Relay", "Serpentine Belt", "Shock Absorber", "Shifter Cable", "Side Mirror", "Spark Plug", "Starter", "Starter Motor", "Steering Box", "Steering Column", "Steering Knuckle", "Steering Rack", "Steering Wheel", "Suspension Bushing", "Tail Light", "Tailpipe", "Thermostat", "Throttle Body", "Timing Belt", "Timing Chain", "Transfer Case", "Transmission Cooler", "Transmission Fluid", "Transmission Mount", "Transmission Overhaul", "Trunk Latch", "Turbo Hose", "Turbocharger", "Valve Cover", "Water Pump", "Wheel Bearing", "Window Motor", "Window Regulator", "Windshield", "Wiper Blade", "A/C Compressor", "A/C Condenser", "Air Bag", "Clock Spring", "Vacuum Pump", "Vapor Canister Purge Solenoid", "Vapor Canister Purge Solenoid Connector", "Vapor Canister Purge Valve", "Vapor Canister Purge Valve Connector", "Vapor Canister Purge Valve Hose", "Vapor Canister Vent Hose", "Evaporative Emissions System Leak Detection Pump", "Fuel Vapor Leak Detection Pump Connector", "Wheel Lock Set", "Wheel Lug Nut", "Wheel Lug Stud", "Tire Pressure Monitoring System (TPMS) Programmable Sensor", "Tire Pressure Monitoring System (TPMS) Sensor", "Tire Pressure Monitoring System (TPMS) Sensor Service Kit", "Tire Pressure Monitoring System (TPMS) Valve Kit", "A/C Compressor Kit", "A/C Compressor Replacement Service Kit", "A/C Condenser and Receiver Drier Assembly", "A/C Evaporator Core", "A/C Expansion Valve", "A/C Receiver Drier", "A/C Refrigerant Discharge Hose", "A/C Refrigerant Liquid Hose", "A/C Refrigerant Suction Hose", "A/C Service Valve Cap", "A/C System O-Ring and Gasket Kit", "Ambient Air Temperature Sensor", "Cabin Air Filter", "Cabin Air Temperature Sensor", "Blend Door Actuator", "Blower Motor", "Blower Motor Resistor", "Blower Motor Resistor Connector", "Heater Core", "Heater Hose Assembly", "Heater Pipe", "Mode Door Actuator", "Pressure Switch", "Pressure Transducer", "Recirculation Door Actuator", "Accelerator Pedal Sensor", "Brake Pedal Pad", "Cruise Control Distance Sensor Connector", "Door Belt Molding", "Door Latch Assembly", "Door Lock Actuator Motor", "Fender Flare", "Hood Ajar Indicator Switch", "Hood Latch Assembly", "Hood Lift Support", "Hood Release Handle", "Interior Panel Retainer", "Parking Aid Sensor", "Side Window Deflector", "Splash Shield Retainer", "Sun Visor Light Bulb", "Sunroof Motor", "Trailer Hitch", "Trunk Lid Lift Support", "Trunk Lining Retainer", "Trunk Lock Actuator Motor", "Undercar Shield Clip", "4WD Actuator", "CV Axle Assembly", "CV Axle Shaft", "Drive Axle Shaft", "Drive Shaft", "Wheel Bearing and Hub Assembly", "Direct Ignition Coil Boot", "Camshaft Position Sensor", "Crankshaft Position Sensor", "Crankshaft Position Sensor Connector", "Ignition Coil", "Ignition Coil Connector", "Spark Plug", "Rack and Pinion Assembly", "Steering Knuckle", "Steering Shaft", "Steering Tie Rod End", "Strut Mount", "Strut Assembly", "Strut and Coil Spring Assembly", "Stabilizer Bar Bushing Kit", "Lateral Arm", "Clutch Release Bearing and Slave Cylinder Assembly", "Manual Transmission Mount", "Transmission Filter Kit", "Transmission Oil Filter", "Transmission Oil Pan", "Washer Fluid Reservoir", "Wiper Arm", "Windshield Washer Pump", "Park Assist Camera", "Drive Belt Tensioner Assembly", "Drive Belt Idler Pulley", "Fan Assembly", "Radiator Support", "Water Outlet Tube", "Water Outlet", "Thermostat Housing", "Thermostat / Water Outlet Assembly", "Coolant Temperature Sensor", "Coolant Reservoir", "Cylinder Head", "Engine Long Block", "Cylinder Head Gasket", "Intake Manifold", "Harmonic Balancer", "Intake Manifold Gasket", "Engine Oil Filter Adapter", "Engine Oil Pressure Sensor", "Oil Pump", "Chain Tensioner", "Timing Chain", "Timing Chain Kit", "Valve Cover", "Valve Cover Gasket Set", "Variable Valve Timing (VVT) Solenoid", "Distributor", "Wire Set", "Electric Motor", "Battery Pack", "Onboard Charger", "Charge Port", "Charging Cable", "Inverter", "DC-DC Converter", "Power Distribution Unit", "Battery Management System", "Regenerative Braking Controller", "Hybrid Control Module", "Electric Motor Control Unit", "Power Control Unit", "Electric Generator", "Battery Cooling System", "Battery Heating System", "Electric Air Conditioning Compressor", "High Voltage Cables", "High Voltage Connectors", "Electric Drive Motor", "Electric Generator", "Traction Motor", "Motor Controllers", "Power Electronics Controller", "Lithium-ion Battery Pack", "Nickel-Metal Hydride (NiMH) Battery", "Ultra Capacitors", "Battery Cooling System", "Battery Heating System", "High-Voltage Battery Disconnect Unit", "AC Charger", "DC Fast Charger", "Wireless Charging Receiver", "Charge Port Door Actuator", "Charge Port Door Lock", "Inverter (DC to AC)", "Converter (AC to DC)", "DC-DC Converter", "Power Distribution Unit (PDU)", "Onboard Charger", "Vehicle Control Unit (VCU)", "Hybrid Control Module (HCM)", "Energy Management System (EMS)", "Battery Control Module (BCM)", "Motor Control Module (MCM)", "Regenerative Braking Controller", "Brake Blending System", "Energy Recovery System", "Electric Coolant Pump", "Electric Heating Element", "Electric A/C Compressor", "Thermal Management Unit", "High Voltage Junction Box", "High Voltage Cables", "High Voltage Connectors", "High Voltage Relays", "Electric Power Steering (EPS)", "Electric Oil Pump", "Electric Water Pump", "E-Pump (Electronic Pump)", "E-Drive Axle", "Electric Parking Brake (EPB)", "Electric Vacuum Pump" };
             // "Front" is tested before "Rear", so text naming both gives "Front".
-            string[] array2 = new string[] { "Front", "Rear" };
-            string text = "none";
-            string text2 = "none";
-            string[] array3 = array;
-            for (int num = 0; num < array3.Length; num++)
+            string[] positions = new string[] { "Front", "Rear" };
+            string partName = "none";
+            string position = "none";
+            for (int i = 0; i < partNames.Length; i++)
             {
-                string text3 = array3[num];
+                string name = partNames[i];
                 // This is a case-insensitive substring test, not a word test, so a name inside a
                 // longer word still counts.
-                if (description.IndexOf(text3, StringComparison.OrdinalIgnoreCase) >= 0 && (text == "none" || text3.Length > text.Length))
+                if (description.IndexOf(name, StringComparison.OrdinalIgnoreCase) >= 0 && (partName == "none" || name.Length > partName.Length))
                 {
-                    text = text3;
+                    partName = name;
                 }
             }
             // These overrides run after the list scan. "pad" and "rotor" are bare substrings, so
             // text containing them becomes a brake item when the list found nothing or only brake
             // pads or rotors. For example, "Brake Pads Rotors" gives "Brake Pads AND Rotors".
-            bool flag = text == "none" || text == "Brake Pads" || text == "Brake Rotors";
-            if (flag && description.IndexOf("pad", StringComparison.OrdinalIgnoreCase) >= 0 && description.IndexOf("rotor", StringComparison.OrdinalIgnoreCase) >= 0)
+            bool noneOrBrakeItem = partName == "none" || partName == "Brake Pads" || partName == "Brake Rotors";
+            if (noneOrBrakeItem && description.IndexOf("pad", StringComparison.OrdinalIgnoreCase) >= 0 && description.IndexOf("rotor", StringComparison.OrdinalIgnoreCase) >= 0)
             {
-                text = "Brake Pads AND Rotors";
+                partName = "Brake Pads AND Rotors";
             }
-            else if (flag && description.IndexOf("pad", StringComparison.OrdinalIgnoreCase) >= 0)
+            else if (noneOrBrakeItem && description.IndexOf("pad", StringComparison.OrdinalIgnoreCase) >= 0)
             {
-                text = "Brake Pads";
+                partName = "Brake Pads";
             }
-            else if (flag && description.IndexOf("rotor", StringComparison.OrdinalIgnoreCase) >= 0)
+            else if (noneOrBrakeItem && description.IndexOf("rotor", StringComparison.OrdinalIgnoreCase) >= 0)
             {
-                text = "Brake Rotors";
+                partName = "Brake Rotors";
             }
             else if (description.IndexOf("Control Arm", StringComparison.OrdinalIgnoreCase) >= 0)
             {
                 if (description.IndexOf("Upper", StringComparison.OrdinalIgnoreCase) >= 0)
                 {
-                    text = "Control Arm Upper";
+                    partName = "Control Arm Upper";
                 }
                 else
                 {
-                    text = "Control Arm Lower";
+                    partName = "Control Arm Lower";
                 }
             }
             else if (description.IndexOf("Tie Rod", StringComparison.OrdinalIgnoreCase) >= 0)
             {
                 if (description.IndexOf("Inner", StringComparison.OrdinalIgnoreCase) >= 0)
                 {
-                    text = "Tie Rod Inner";
+                    partName = "Tie Rod Inner";
                 }
                 else
                 {
-                    text = "Tie Rod Outer";
+                    partName = "Tie Rod Outer";
                 }
             }
             else if (description.IndexOf("Ball Joint", StringComparison.OrdinalIgnoreCase) >= 0)
             {
                 if (description.IndexOf("Upper", StringComparison.OrdinalIgnoreCase) >= 0)
                 {
-                    text = "Ball Joint Upper";
+                    partName = "Ball Joint Upper";
                 }
                 else
                 {
-                    text = "Ball Joint Lower";
+                    partName = "Ball Joint Lower";
                 }
             }
-            string[] array4 = array2;
-            for (int num2 = 0; num2 < array4.Length; num2++)
+            for (int j = 0; j < positions.Length; j++)
             {
-                string text4 = array4[num2];
-                if (description.IndexOf(text4, StringComparison.OrdinalIgnoreCase) >= 0)
+                string positionName = positions[j];
+                if (description.IndexOf(positionName, StringComparison.OrdinalIgnoreCase) >= 0)
                 {
-                    text2 = text4;
+                    position = positionName;
                     break;
                 }
             }
-            return new ValueTuple<string, string>(text, text2);
+            return new ValueTuple<string, string>(partName, position);
         }
 
     private bool searchPending;
@@ -127,12 +125,9 @@ namespace VIP
                 this.Selected_LaborGuide_Entry = new LaborGuideEntry();
             }
             this.Vehicle = My.MyProject.Forms.Form_main.Vehicle;
-            string text = this.TextBox_Search_PartNumber.Text.Trim();
-            var valueTuple = ExtractStandardizedDescriptionPosition(text);
-            string item = valueTuple.Item1;
-            string item2 = valueTuple.Item2;
-            this.LaborGuide.Description = item;
-            this.LaborGuide.Position = item2;
+            var valueTuple = ExtractStandardizedDescriptionPosition(this.TextBox_Search_PartNumber.Text.Trim());
+            this.LaborGuide.Description = valueTuple.Item1;
+            this.LaborGuide.Position = valueTuple.Item2;
 
             if (!this.BackgroundWorker_Get_LaborGuide_Data.IsBusy)
             {
@@ -150,39 +145,39 @@ namespace VIP
 
             // Only the first six VIN characters are sent, and only for a full 17-character VIN.
             // Any other length sends "none". A null VIN throws here, outside the try.
-            string text = this.Vehicle.VIN;
-            if (text.Length == 17)
+            string vinPrefix = this.Vehicle.VIN;
+            if (vinPrefix.Length == 17)
             {
-                text = this.Vehicle.VIN.Substring(0, 6);
+                vinPrefix = this.Vehicle.VIN.Substring(0, 6);
             }
             else
             {
-                text = "none";
+                vinPrefix = "none";
             }
-            string empty = string.Empty;
+            string engineSize = string.Empty;
             // Engine text is reduced to its displacement so it can be matched server-side. For
             // example, "v6 3.5 l dohc" becomes "V6 3.5L DOHC", which gives "3.5L". Text without a
             // digits.digits L pattern, such as "2L", is sent whole in upper case.
-            string text2 = Strings.UCase(this.Vehicle.Engine).Replace(" L", "L");
-            Match match = Regex.Match(text2, "(\\d+\\.\\d+)L");
+            string upperEngine = Strings.UCase(this.Vehicle.Engine).Replace(" L", "L");
+            Match match = Regex.Match(upperEngine, "(\\d+\\.\\d+)L");
             if (match.Success)
             {
-                empty = match.Groups[1].Value + "L";
+                engineSize = match.Groups[1].Value + "L";
             }
             else
             {
-                empty = text2;
+                engineSize = upperEngine;
             }
             try
             {
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                 // Each field value is URL encoded before it is joined into the form body.
-                string text3 = string.Concat(new string[]
+                string body = string.Concat(new string[]
                 {
                     "Auth=",
                     WebUtility.UrlEncode(this.Authentication.Encrpted_Password),
                     "&VIN=",
-                    WebUtility.UrlEncode(text),
+                    WebUtility.UrlEncode(vinPrefix),
                     "&Year=",
                     WebUtility.UrlEncode(this.Vehicle.Year),
                     "&Make=",
@@ -190,7 +185,7 @@ namespace VIP
                     "&Model=",
                     WebUtility.UrlEncode(this.Vehicle.Model),
                     "&Engine=",
-                    WebUtility.UrlEncode(empty),
+                    WebUtility.UrlEncode(engineSize),
                     "&Description=",
                     WebUtility.UrlEncode(this.LaborGuide.Description),
                     "&Position=",
@@ -201,13 +196,13 @@ namespace VIP
                 HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(My.MySettingsProperty.Settings.LaborGuide_Server + "/apps/Punch-out/Carfax/getdata_by_category_search.php");
                 // The Basic header is built from the same credential pair that the Auth field also
                 // carries in the body.
-                string text5 = Convert.ToBase64String(Encoding.ASCII.GetBytes(this.Authentication.Encrpted_Username + ":" + this.Authentication.Encrpted_Password));
-                httpWebRequest.Headers[HttpRequestHeader.Authorization] = string.Format("Basic {0}", text5);
+                string credentials = Convert.ToBase64String(Encoding.ASCII.GetBytes(this.Authentication.Encrpted_Username + ":" + this.Authentication.Encrpted_Password));
+                httpWebRequest.Headers[HttpRequestHeader.Authorization] = string.Format("Basic {0}", credentials);
                 httpWebRequest.Method = "POST";
                 // The body is encoded as ASCII; the field values are already URL encoded as UTF-8.
-                byte[] bytes = Encoding.ASCII.GetBytes(text3);
+                byte[] bytes = Encoding.ASCII.GetBytes(body);
                 httpWebRequest.ContentType = "application/x-www-form-urlencoded";
-                httpWebRequest.ContentLength = (long)bytes.Length;
+                httpWebRequest.ContentLength = bytes.Length;
                 // Network and HTTP failures land in this inner catch, and the exception itself
                 // becomes the result. The outer MySqlException catch only sees what this inner one
                 // lets through.
@@ -224,27 +219,25 @@ namespace VIP
                         using (Stream responseStream = httpWebResponse.GetResponseStream())
                         using (StreamReader streamReader = new StreamReader(responseStream))
                         {
-                            string empty2 = streamReader.ReadToEnd();
+                            string responseText = streamReader.ReadToEnd();
                             streamReader.Close();
                             responseStream.Close();
                             httpWebResponse.Close();
-                            e.Result = empty2.ToString();
+                            e.Result = responseText.ToString();
                         }
                     }
                 }
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex2 = ex;
-                    e.Result = ex2;
+                    e.Result = ex;
                     ProjectData.ClearProjectError();
                 }
             }
             catch (MySqlException ex3)
             {
                 ProjectData.SetProjectError(ex3);
-                MySqlException ex4 = ex3;
-                e.Result = ex4.Message;
+                e.Result = ex3.Message;
                 ProjectData.ClearProjectError();
             }
         }
@@ -270,59 +263,59 @@ namespace VIP
                     {
                         foreach (LaborGuideEntry laborGuideEntry in list)
                         {
-                            bool flag = false;
-                            bool flag2 = false;
+                            bool duplicateFound = false;
+                            bool alreadyListed = false;
                             // For these categories a row counts as a duplicate only when
                             // description, position and normalized engine all match. For all other
                             // categories, description and position alone decide, so one row per
                             // part and side survives no matter the engine.
                             if (Operators.CompareString(selectedCategory, "Air and Fuel Delivery", false) == 0 | (Operators.CompareString(selectedCategory, "Cooling System", false) == 0 | (Operators.CompareString(selectedCategory, "Electrical", false) == 0 | (Operators.CompareString(selectedCategory, "Engine", false) == 0 | (Operators.CompareString(selectedCategory, "Exhaust System", false) == 0 | (Operators.CompareString(selectedCategory, "Ignition", false) == 0 | Operators.CompareString(selectedCategory, "HVAC", false) == 0))))))
                             {
-                                foreach (object obj in this.Listview_LaborGuide.Items)
+                                foreach (object item in this.Listview_LaborGuide.Items)
                                 {
-                                    ListViewItem listViewItem = (ListViewItem)obj;
-                                    string text = string.Empty;
+                                    ListViewItem listViewItem = (ListViewItem)item;
+                                    string engineSize = string.Empty;
                                     // This uses the same displacement normalization as the
                                     // request, so it matches the text stored in column 9 below.
-                                    string text2 = Strings.UCase(laborGuideEntry.Engine).Replace(" L", "L");
-                                    Match match = Regex.Match(text2, "(\\d+\\.\\d+)L");
+                                    string upperEngine = Strings.UCase(laborGuideEntry.Engine).Replace(" L", "L");
+                                    Match match = Regex.Match(upperEngine, "(\\d+\\.\\d+)L");
                                     if (match.Success)
                                     {
-                                        text = match.Groups[1].Value + "L";
+                                        engineSize = match.Groups[1].Value + "L";
                                     }
                                     else
                                     {
-                                        text = text2;
+                                        engineSize = upperEngine;
                                     }
                                     // Column layout after the item's own empty text at index 0: 1
                                     // ID, 2 description, 3 position, 4 average hours, 5 hours, 6
                                     // up votes, 7 down votes, 8 year/make/model/engine, 9
                                     // normalized engine. Position is compared after the same
                                     // "none" to "----" swap used when the row is added.
-                                    if (Operators.CompareString(listViewItem.SubItems[2].Text, laborGuideEntry.Description, false) == 0 && Operators.CompareString(listViewItem.SubItems[3].Text, laborGuideEntry.Position.ToString().Replace("none", "----"), false) == 0 && Operators.CompareString(listViewItem.SubItems[9].Text, text, false) == 0)
+                                    if (Operators.CompareString(listViewItem.SubItems[2].Text, laborGuideEntry.Description, false) == 0 && Operators.CompareString(listViewItem.SubItems[3].Text, laborGuideEntry.Position.ToString().Replace("none", "----"), false) == 0 && Operators.CompareString(listViewItem.SubItems[9].Text, engineSize, false) == 0)
                                     {
-                                        flag = true;
-                                        flag2 = true;
+                                        duplicateFound = true;
+                                        alreadyListed = true;
                                         break;
                                     }
                                 }
                             }
                             else
                             {
-                                foreach (object obj2 in this.Listview_LaborGuide.Items)
+                                foreach (object item in this.Listview_LaborGuide.Items)
                                 {
-                                    ListViewItem listViewItem2 = (ListViewItem)obj2;
+                                    ListViewItem listViewItem2 = (ListViewItem)item;
                                     if (Operators.CompareString(listViewItem2.SubItems[2].Text, laborGuideEntry.Description, false) == 0 && Operators.CompareString(listViewItem2.SubItems[3].Text, laborGuideEntry.Position.ToString().Replace("none", "----"), false) == 0)
                                     {
-                                        flag = true;
-                                        flag2 = true;
+                                        duplicateFound = true;
+                                        alreadyListed = true;
                                         break;
                                     }
                                 }
                             }
                             // The two flags are always set together, so either one alone decides
                             // whether the entry is added.
-                            if (!flag && !flag2)
+                            if (!duplicateFound && !alreadyListed)
                             {
                                 ListViewItem listViewItem3 = new ListViewItem();
                                 // Without this, the per-column ForeColor settings below would be
@@ -338,24 +331,24 @@ namespace VIP
                                 listViewItem3.SubItems.Add(laborGuideEntry.ThumbsUp);
                                 listViewItem3.SubItems.Add(laborGuideEntry.ThumbsDown);
                                 listViewItem3.SubItems.Add(laborGuideEntry.Year + " " + laborGuideEntry.Make + " " + laborGuideEntry.Model + " " + laborGuideEntry.Engine);
-                                string text3 = string.Empty;
-                                string text4 = Strings.UCase(laborGuideEntry.Engine).Replace(" L", "L");
-                                Match match2 = Regex.Match(text4, "(\\d+\\.\\d+)L");
+                                string engineSize = string.Empty;
+                                string upperEngine = Strings.UCase(laborGuideEntry.Engine).Replace(" L", "L");
+                                Match match2 = Regex.Match(upperEngine, "(\\d+\\.\\d+)L");
                                 if (match2.Success)
                                 {
-                                    text3 = match2.Groups[1].Value + "L";
+                                    engineSize = match2.Groups[1].Value + "L";
                                 }
                                 else
                                 {
-                                    text3 = text4;
+                                    engineSize = upperEngine;
                                 }
-                                listViewItem3.SubItems.Add(text3);
+                                listViewItem3.SubItems.Add(engineSize);
                                 listViewItem3.SubItems[5].ForeColor = global::System.Drawing.Color.MediumSeaGreen;
                                 listViewItem3.SubItems[6].ForeColor = global::System.Drawing.Color.PaleVioletRed;
                                 // Column 9 is green when the current vehicle's engine text
                                 // contains the normalized engine, and violet otherwise. The
                                 // vehicle's engine text is upper-cased and its " L" joined first.
-                                if (Strings.UCase(this.Vehicle.Engine.ToString()).Replace(" L", "L").Contains(text3) | Operators.CompareString(Strings.UCase(this.Vehicle.Engine.ToString()).Replace(" L", "L"), text3, false) == 0)
+                                if (Strings.UCase(this.Vehicle.Engine.ToString()).Replace(" L", "L").Contains(engineSize) | Operators.CompareString(Strings.UCase(this.Vehicle.Engine.ToString()).Replace(" L", "L"), engineSize, false) == 0)
                                 {
                                     listViewItem3.SubItems[9].ForeColor = global::System.Drawing.Color.MediumSeaGreen;
                                 }
@@ -411,10 +404,9 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 this.Label_Notification.ForeColor = global::System.Drawing.Color.PaleVioletRed;
-                this.Label_Notification.Text = "Error: " + ex2.Message;
-                Console.WriteLine("BackgroundWorker_Get_LaborGuide_Data Results: " + ex2.Message);
+                this.Label_Notification.Text = "Error: " + ex.Message;
+                Console.WriteLine("BackgroundWorker_Get_LaborGuide_Data Results: " + ex.Message);
                 this.Timer_ClearNotification.Start();
                 ProjectData.ClearProjectError();
             }
@@ -478,7 +470,7 @@ namespace VIP
             try
             {
                 // Each field value is URL encoded, as in the search request.
-                string text = string.Concat(new string[]
+                string body = string.Concat(new string[]
                 {
                     "Auth=",
                     WebUtility.UrlEncode(this.Authentication.Encrpted_Password),
@@ -494,12 +486,12 @@ namespace VIP
                     WebUtility.UrlEncode(this.Selected_LaborGuide_Entry.Hours)
                 });
                 HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(My.MySettingsProperty.Settings.LaborGuide_Server + "/apps/Punch-out/Carfax/update_laborguide.php");
-                string text2 = Convert.ToBase64String(Encoding.ASCII.GetBytes(this.Authentication.Encrpted_Username + ":" + this.Authentication.Encrpted_Password));
-                httpWebRequest.Headers[HttpRequestHeader.Authorization] = string.Format("Basic {0}", text2);
+                string credentials = Convert.ToBase64String(Encoding.ASCII.GetBytes(this.Authentication.Encrpted_Username + ":" + this.Authentication.Encrpted_Password));
+                httpWebRequest.Headers[HttpRequestHeader.Authorization] = string.Format("Basic {0}", credentials);
                 httpWebRequest.Method = "POST";
-                byte[] bytes = Encoding.ASCII.GetBytes(text);
+                byte[] bytes = Encoding.ASCII.GetBytes(body);
                 httpWebRequest.ContentType = "application/x-www-form-urlencoded";
-                httpWebRequest.ContentLength = (long)bytes.Length;
+                httpWebRequest.ContentLength = bytes.Length;
                 using (Stream requestStream = httpWebRequest.GetRequestStream())
                 {
                     requestStream.Write(bytes, 0, bytes.Length);
@@ -509,16 +501,15 @@ namespace VIP
                 {
                     using (StreamReader streamReader = new StreamReader(responseStream))
                     {
-                        string text3 = streamReader.ReadToEnd();
-                        e.Result = text3;
+                        string responseText = streamReader.ReadToEnd();
+                        e.Result = responseText;
                     }
                 }
             }
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                e.Result = ex2.Message;
+                e.Result = ex.Message;
                 ProjectData.ClearProjectError();
             }
         }
@@ -536,14 +527,14 @@ namespace VIP
                     // The count is read back from the button's own text after the emoji is
                     // stripped. Conversion.Val gives 0 for non-numeric text, so "👎 " becomes "👎
                     // 1". The checked arithmetic throws if the value is past int range.
-                    int num = checked((int)Math.Round(Conversion.Val(this.Button_Thumbs_Down.Text.Replace("👎", "").Trim())));
-                    this.Button_Thumbs_Down.Text = "👎 " + Conversions.ToString(checked(num + 1));
+                    int downVotes = checked((int)Math.Round(Conversion.Val(this.Button_Thumbs_Down.Text.Replace("👎", "").Trim())));
+                    this.Button_Thumbs_Down.Text = "👎 " + Conversions.ToString(checked(downVotes + 1));
                     return;
                 }
                 if (Operators.CompareString(this.Selected_LaborGuide_Entry.ThumbsUp, "1", false) == 0)
                 {
-                    int num2 = checked((int)Math.Round(Conversion.Val(this.Button_Thumbs_Up.Text.Replace("👍", "").Trim())));
-                    this.Button_Thumbs_Up.Text = "👍 " + Conversions.ToString(checked(num2 + 1));
+                    int upVotes = checked((int)Math.Round(Conversion.Val(this.Button_Thumbs_Up.Text.Replace("👍", "").Trim())));
+                    this.Button_Thumbs_Up.Text = "👍 " + Conversions.ToString(checked(upVotes + 1));
                 }
             }
         }

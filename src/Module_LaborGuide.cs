@@ -1253,15 +1253,15 @@ internal static class Module_LaborGuide {
             "EGR system - Check",
             "Wheel Balance - All Four",
         };
-        string str = "none";
-        int num = checked(Labor_List.Count - 1);
-        for (int i = 0; i <= num; i = checked(i + 1)) {
+        string values = "none";
+        int lastIndex = checked(Labor_List.Count - 1);
+        for (int i = 0; i <= lastIndex; i = checked(i + 1)) {
             if (i == 0) {
-                str = "('" + Labor_List[i] + "')";
+                values = "('" + Labor_List[i] + "')";
             } else {
-                str = str + ",('" + Labor_List[i] + "')";
+                values = values + ",('" + Labor_List[i] + "')";
             }
         }
-        return str + "; SELECT LAST_INSERT_ID()";
+        return values + "; SELECT LAST_INSERT_ID()";
     }
 }
