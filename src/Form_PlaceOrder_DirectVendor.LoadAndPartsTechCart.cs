@@ -135,11 +135,11 @@ namespace VIP
                         textFormatFlags = TextFormatFlags.Right | TextFormatFlags.VerticalCenter;
                         break;
                 }
-                double num;
+                double amount;
                 // Column 0 is skipped. Cells that parse as negative currency, such as "($5.00)" or
                 // "-5.00" in the current culture, are drawn red on green. Everything else uses the
                 // default drawing.
-                if ((e.ColumnIndex > 0) && double.TryParse(e.SubItem.Text, NumberStyles.Currency, NumberFormatInfo.CurrentInfo, out num) && (num < 0.0))
+                if ((e.ColumnIndex > 0) && double.TryParse(e.SubItem.Text, NumberStyles.Currency, NumberFormatInfo.CurrentInfo, out amount) && (amount < 0.0))
                 {
                     // The default background is drawn only for unselected rows. The green fill
                     // that follows paints over it either way.
@@ -504,36 +504,36 @@ namespace VIP
 
         public void Populate_PartsTech_Cart()
         {
-            double num = 0.0;
-            bool flag = true;
+            double coreTotal = 0.0;
+            bool noPartsTechPart = true;
             checked
             {
-                for (int num3 = 0; num3 <= My.MyProject.Forms.Form_main.ListView_Parts.Items.Count - 1; num3++)
+                for (int i = 0; i <= My.MyProject.Forms.Form_main.ListView_Parts.Items.Count - 1; i++)
                 {
                     // Only parts whose column 16 contains "Online:PT" go into this cart. The main
                     // parts list must have at least 23 subitems, because columns up to 22 are read
                     // directly below.
-                    if (My.MyProject.Forms.Form_main.ListView_Parts.Items[num3].SubItems[16].Text.ToString().Contains("Online:PT"))
+                    if (My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[16].Text.ToString().Contains("Online:PT"))
                     {
                         ListViewItem listViewItem = new ListViewItem();
                         // Without this, the per-subitem font and colours set below would be
                         // ignored.
                         listViewItem.UseItemStyleForSubItems = false;
-                        listViewItem.SubItems.Add(My.MyProject.Forms.Form_main.ListView_Parts.Items[num3].SubItems[1].Text.ToString());
+                        listViewItem.SubItems.Add(My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[1].Text.ToString());
                         listViewItem.SubItems.Add(Estimate.EstimateID);
                         // Column 16 holds an "Online:PT…" tag; the text after the colon, with "PT"
                         // removed, is read by Val, so "Online:PT42" gives 42. Val returns 0 for
                         // non-numeric text instead of throwing. A tag with no colon makes Split
                         // return one element, and [1] throws.
-                        listViewItem.SubItems.Add(Conversions.ToString(Conversion.Val(My.MyProject.Forms.Form_main.ListView_Parts.Items[num3].SubItems[16].Text.Split(':')[1].Replace("PT", ""))));
-                        listViewItem.SubItems.Add(My.MyProject.Forms.Form_main.ListView_Parts.Items[num3].SubItems[3].Text);
-                        listViewItem.SubItems.Add(My.MyProject.Forms.Form_main.ListView_Parts.Items[num3].SubItems[6].Text);
-                        listViewItem.SubItems.Add(My.MyProject.Forms.Form_main.ListView_Parts.Items[num3].SubItems[5].Text);
-                        listViewItem.SubItems.Add(My.MyProject.Forms.Form_main.ListView_Parts.Items[num3].SubItems[22].Text);
-                        listViewItem.SubItems.Add(My.MyProject.Forms.Form_main.ListView_Parts.Items[num3].SubItems[8].Text);
-                        listViewItem.SubItems.Add(My.MyProject.Forms.Form_main.ListView_Parts.Items[num3].SubItems[10].Text);
-                        listViewItem.SubItems.Add(Strings.Format((object)(Conversion.Val(My.MyProject.Forms.Form_main.ListView_Parts.Items[num3].SubItems[8].Text) * Conversion.Val(My.MyProject.Forms.Form_main.ListView_Parts.Items[num3].SubItems[10].Text)), "0.00"));
-                        listViewItem.SubItems.Add(My.MyProject.Forms.Form_main.ListView_Parts.Items[num3].SubItems[4].Text);
+                        listViewItem.SubItems.Add(Conversions.ToString(Conversion.Val(My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[16].Text.Split(':')[1].Replace("PT", ""))));
+                        listViewItem.SubItems.Add(My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[3].Text);
+                        listViewItem.SubItems.Add(My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[6].Text);
+                        listViewItem.SubItems.Add(My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[5].Text);
+                        listViewItem.SubItems.Add(My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[22].Text);
+                        listViewItem.SubItems.Add(My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[8].Text);
+                        listViewItem.SubItems.Add(My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text);
+                        listViewItem.SubItems.Add(Strings.Format(Conversion.Val(My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[8].Text) * Conversion.Val(My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text), "0.00"));
+                        listViewItem.SubItems.Add(My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[4].Text);
                         listViewItem.SubItems.Add("-");
                         // Subitem 12 is the "-" cell added just above; this index only works while
                         // the Add order stays the same. Index 0 is the item's own empty text.
@@ -547,20 +547,20 @@ namespace VIP
                         // back with Val before it is added. For example, price 12.345 times qty 2
                         // is 24.69, so the running Total matches the displayed line amounts cent
                         // for cent.
-                        Total += Conversion.Val(Strings.Format((object)Conversion.Val(Conversion.Val(My.MyProject.Forms.Form_main.ListView_Parts.Items[num3].SubItems[8].Text) * Conversion.Val(My.MyProject.Forms.Form_main.ListView_Parts.Items[num3].SubItems[10].Text)), "0.00"));
+                        Total += Conversion.Val(Strings.Format(Conversion.Val(Conversion.Val(My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[8].Text) * Conversion.Val(My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)), "0.00"));
                         // The core charge is column 22 times the quantity, rounded the same way.
                         // For example, core 15 times qty 2 adds 30.00 to the core total.
-                        num += Conversion.Val(Strings.Format((object)Conversion.Val(Conversion.Val(My.MyProject.Forms.Form_main.ListView_Parts.Items[num3].SubItems[22].Text) * Conversion.Val(My.MyProject.Forms.Form_main.ListView_Parts.Items[num3].SubItems[10].Text)), "0.00"));
+                        coreTotal += Conversion.Val(Strings.Format(Conversion.Val(Conversion.Val(My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[22].Text) * Conversion.Val(My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)), "0.00"));
                         // Qty_Cart is an int, so fractional quantities are rounded as they are
                         // added. The checked block makes an overflow throw.
-                        Qty_Cart = (int)Math.Round((Qty_Cart + Conversion.Val(My.MyProject.Forms.Form_main.ListView_Parts.Items[num3].SubItems[10].Text)));
+                        Qty_Cart = (int)Math.Round((Qty_Cart + Conversion.Val(My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)));
                         ListviewInPrEx_PartsTech_Cart.Items.Add(listViewItem);
-                        flag = false;
+                        noPartsTechPart = false;
                     }
                 }
-                // flag stays true only when no PartsTech part was found; an empty cart leaves the
+                // noPartsTechPart stays true only when no PartsTech part was found; an empty cart leaves the
                 // notification colour unchanged.
-                if (!flag)
+                if (!noPartsTechPart)
                 {
                     Label_Notification.ForeColor = Color.MediumSeaGreen;
                 }
@@ -575,8 +575,8 @@ namespace VIP
                 Label_SubTotal_Value.Visible = true;
                 Label_FET.Visible = true;
                 Label_FET_Value.Visible = true;
-                Label_SubTotal_Value.Text = Strings.Format((object)Conversion.Val(Total), "0.00");
-                Label_Core_Value.Text = Strings.Format((object)Conversion.Val(num), "0.00");
+                Label_SubTotal_Value.Text = Strings.Format(Conversion.Val(Total), "0.00");
+                Label_Core_Value.Text = Strings.Format(Conversion.Val(coreTotal), "0.00");
                 // The worker is started only when idle, because RunWorkerAsync throws on a busy
                 // worker. Several load paths reach this call.
                 if (!BackgroundWorker_ReadVendors.IsBusy)

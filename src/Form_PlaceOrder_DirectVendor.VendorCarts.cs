@@ -9,10 +9,10 @@ namespace VIP
 		/// </summary>
 		public void Populate_AutZone_Cart()
 		{
-			double num = default(double);
-			double num2 = default(double);
-			int num3 = global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items.Count - 1;
-			for (int i = 0; i <= num3; i = checked(i + 1))
+			double subtotal = default(double);
+			double coreTotal = default(double);
+			int lastIndex = global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items.Count - 1;
+			for (int i = 0; i <= lastIndex; i = checked(i + 1))
 			{
 				// The match is a substring test, so any column 16 text that contains the tag
 				// counts, wherever it sits.
@@ -48,10 +48,10 @@ namespace VIP
 					// Each line total is rounded to two decimals before it is added. The subtotal
 					// therefore matches the sum of the displayed line totals, for example 4.995 ×
 					// 2 → 9.99.
-					num = checked(num + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[8].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text))), "0.00")));
+					subtotal = checked(subtotal + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[8].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)), "0.00")));
 					// This sums column 22 × quantity per line. The core label below shows
 					// Core_Value, not this sum.
-					num2 = checked(num2 + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[22].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text))), "0.00")));
+					coreTotal = checked(coreTotal + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[22].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)), "0.00")));
 					// The running count is rounded after each row with banker's rounding. A
 					// quantity of 1.5 on an empty cart gives 2, and 2.5 gives 2. A total beyond
 					// the int range throws OverflowException.
@@ -60,20 +60,19 @@ namespace VIP
 				}
 			}
 			// Formatted as "$ 0.00", so an empty cart shows "$ 0.00".
-			this.Label_Cart_SubTotal.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)num), "0.00");
-			this.Label_Cart_Core.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)this.Core_Value), "0.00");
+			this.Label_Cart_SubTotal.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(subtotal), "0.00");
+			this.Label_Cart_Core.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(this.Core_Value), "0.00");
 		}
 
 		/// <summary>
-		/// Same layout as the AutoZone cart, for rows tagged "Online:FC". Here num2 holds the price
-		/// subtotal and num holds the column 22 sum.
+		/// Same layout as the AutoZone cart, for rows tagged "Online:FC".
 		/// </summary>
 		public void Populate_FirstCall_Cart()
 		{
-			double num = default(double);
-			double num2 = default(double);
-			int num3 = global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items.Count - 1;
-			for (int i = 0; i <= num3; i = checked(i + 1))
+			double coreTotal = default(double);
+			double subtotal = default(double);
+			int lastIndex = global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items.Count - 1;
+			for (int i = 0; i <= lastIndex; i = checked(i + 1))
 			{
 				// This is a substring match on column 16, as in the other carts.
 				if (global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[16].Text.ToString().Contains("Online:FC"))
@@ -98,16 +97,14 @@ namespace VIP
 					listViewItem.SubItems[7].ForeColor = global::System.Drawing.Color.Orange;
 					listViewItem.SubItems[13].ForeColor = global::System.Drawing.Color.Orange;
 					listViewItem.SubItems[11].ForeColor = global::System.Drawing.Color.DodgerBlue;
-					num2 = checked(num2 + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[8].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text))), "0.00")));
-					num = checked(num + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[22].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text))), "0.00")));
+					subtotal = checked(subtotal + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[8].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)), "0.00")));
+					coreTotal = checked(coreTotal + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[22].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)), "0.00")));
 					Qty_Cart = checked((int)global::System.Math.Round((double)Qty_Cart + global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)));
 					this.ListView_Cart.Items.Add(listViewItem);
 				}
 			}
-			// The subtotal comes from num2 here because the roles of the accumulators are swapped
-			// in this method.
-			this.Label_Cart_SubTotal.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)num2), "0.00");
-			this.Label_Cart_Core.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)this.Core_Value), "0.00");
+			this.Label_Cart_SubTotal.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(subtotal), "0.00");
+			this.Label_Cart_Core.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(this.Core_Value), "0.00");
 		}
 
 		/// <summary>
@@ -116,10 +113,10 @@ namespace VIP
 		/// </summary>
 		public void Populate_RepairLink_Cart()
 		{
-			double num = default(double);
-			double num2 = default(double);
-			int num3 = global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items.Count - 1;
-			for (int i = 0; i <= num3; i = checked(i + 1))
+			double subtotal = default(double);
+			double coreTotal = default(double);
+			int lastIndex = global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items.Count - 1;
+			for (int i = 0; i <= lastIndex; i = checked(i + 1))
 			{
 				// An item is built for every estimate row, but it is only added to the cart when
 				// the row carries the RepairLink tag.
@@ -157,28 +154,27 @@ namespace VIP
 					listViewItem.SubItems.Add("");
 					listViewItem.SubItems.Add("");
 					listViewItem.SubItems.Add("");
-					num = checked(num + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[8].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text))), "0.00")));
+					subtotal = checked(subtotal + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[8].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)), "0.00")));
 					Qty_Cart = checked((int)global::System.Math.Round((double)Qty_Cart + global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)));
-					num2 = checked(num2 + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[22].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text))), "0.00")));
+					coreTotal = checked(coreTotal + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[22].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)), "0.00")));
 					this.ListView_Cart.Items.Add(listViewItem);
 				}
 			}
-			this.Label_Cart_SubTotal.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)num), "0.00");
+			this.Label_Cart_SubTotal.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(subtotal), "0.00");
 			// Unlike the other carts, the core total here is the rounded sum of column 22 ×
 			// quantity over the matched rows.
-			this.Label_Cart_Core.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)num2), "0.00");
+			this.Label_Cart_Core.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(coreTotal), "0.00");
 		}
 
 		/// <summary>
-		/// Builds the cart for rows tagged "Online:WP". It keeps the AutoZone layout, and num2
-		/// holds the price subtotal.
+		/// Builds the cart for rows tagged "Online:WP". It keeps the AutoZone layout.
 		/// </summary>
 		public void Populate_SpeedDial_Cart()
 		{
-			double num = default(double);
-			double num2 = default(double);
-			int num3 = global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items.Count - 1;
-			for (int i = 0; i <= num3; i = checked(i + 1))
+			double coreTotal = default(double);
+			double subtotal = default(double);
+			int lastIndex = global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items.Count - 1;
+			for (int i = 0; i <= lastIndex; i = checked(i + 1))
 			{
 				if (global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[16].Text.ToString().Contains("Online:WP"))
 				{
@@ -202,14 +198,14 @@ namespace VIP
 					listViewItem.SubItems[7].ForeColor = global::System.Drawing.Color.Orange;
 					listViewItem.SubItems[13].ForeColor = global::System.Drawing.Color.Orange;
 					listViewItem.SubItems[11].ForeColor = global::System.Drawing.Color.DodgerBlue;
-					num2 = checked(num2 + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[8].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text))), "0.00")));
-					num = checked(num + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[22].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text))), "0.00")));
+					subtotal = checked(subtotal + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[8].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)), "0.00")));
+					coreTotal = checked(coreTotal + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[22].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)), "0.00")));
 					Qty_Cart = checked((int)global::System.Math.Round((double)Qty_Cart + global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)));
 					this.ListView_Cart.Items.Add(listViewItem);
 				}
 			}
-			this.Label_Cart_SubTotal.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)num2), "0.00");
-			this.Label_Cart_Core.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)this.Core_Value), "0.00");
+			this.Label_Cart_SubTotal.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(subtotal), "0.00");
+			this.Label_Cart_Core.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(this.Core_Value), "0.00");
 		}
 
 		/// <summary>
@@ -219,11 +215,11 @@ namespace VIP
 		public void Populate_Fisher_Cart()
 		{
 			string text = "none";
-			double num = default(double);
+			double subtotal = default(double);
 			string text2 = "none";
-			double num2 = default(double);
-			int num3 = global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items.Count - 1;
-			for (int i = 0; i <= num3; i = checked(i + 1))
+			double coreTotal = default(double);
+			int lastIndex = global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items.Count - 1;
+			for (int i = 0; i <= lastIndex; i = checked(i + 1))
 			{
 				if (global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[16].Text.ToString().Contains("Online:FH"))
 				{
@@ -270,14 +266,14 @@ namespace VIP
 					listViewItem.SubItems[7].ForeColor = global::System.Drawing.Color.Orange;
 					listViewItem.SubItems[13].ForeColor = global::System.Drawing.Color.Orange;
 					listViewItem.SubItems[11].ForeColor = global::System.Drawing.Color.DodgerBlue;
-					num = checked(num + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[8].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text))), "0.00")));
-					num2 = checked(num2 + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[22].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text))), "0.00")));
+					subtotal = checked(subtotal + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[8].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)), "0.00")));
+					coreTotal = checked(coreTotal + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[22].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)), "0.00")));
 					Qty_Cart = checked((int)global::System.Math.Round((double)Qty_Cart + global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)));
 					this.ListView_Cart.Items.Add(listViewItem);
 				}
 			}
-			this.Label_Cart_SubTotal.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)num), "0.00");
-			this.Label_Cart_Core.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)this.Core_Value), "0.00");
+			this.Label_Cart_SubTotal.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(subtotal), "0.00");
+			this.Label_Cart_Core.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(this.Core_Value), "0.00");
 		}
 
 		/// <summary>
@@ -286,13 +282,13 @@ namespace VIP
 		/// </summary>
 		public void Populate_BMP_Cart()
 		{
-			double num = default(double);
+			double subtotal = default(double);
 			string text = "none";
 			string text2 = "none";
 			string text3 = "none";
-			double num2 = default(double);
-			int num3 = global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items.Count - 1;
-			for (int i = 0; i <= num3; i = checked(i + 1))
+			double coreTotal = default(double);
+			int lastIndex = global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items.Count - 1;
+			for (int i = 0; i <= lastIndex; i = checked(i + 1))
 			{
 				if (global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[16].Text.ToString().Contains("Online:BMP"))
 				{
@@ -342,14 +338,14 @@ namespace VIP
 					listViewItem.SubItems[7].ForeColor = global::System.Drawing.Color.Orange;
 					listViewItem.SubItems[13].ForeColor = global::System.Drawing.Color.Orange;
 					listViewItem.SubItems[11].ForeColor = global::System.Drawing.Color.DodgerBlue;
-					num = checked(num + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[8].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text))), "0.00")));
-					num2 = checked(num2 + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[22].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text))), "0.00")));
+					subtotal = checked(subtotal + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[8].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)), "0.00")));
+					coreTotal = checked(coreTotal + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[22].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)), "0.00")));
 					Qty_Cart = checked((int)global::System.Math.Round((double)Qty_Cart + global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)));
 					this.ListView_Cart.Items.Add(listViewItem);
 				}
 			}
-			this.Label_Cart_SubTotal.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)num), "0.00");
-			this.Label_Cart_Core.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)this.Core_Value), "0.00");
+			this.Label_Cart_SubTotal.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(subtotal), "0.00");
+			this.Label_Cart_Core.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(this.Core_Value), "0.00");
 		}
 
 		/// <summary>
@@ -358,10 +354,10 @@ namespace VIP
 		/// </summary>
 		public void Populate_TireHub_Cart()
 		{
-			double num = default(double);
-			double num2 = default(double);
-			int num3 = global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items.Count - 1;
-			for (int i = 0; i <= num3; i = checked(i + 1))
+			double subtotal = default(double);
+			double coreTotal = default(double);
+			int lastIndex = global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items.Count - 1;
+			for (int i = 0; i <= lastIndex; i = checked(i + 1))
 			{
 				if (global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[16].Text.ToString().Contains("Online:TH"))
 				{
@@ -385,14 +381,14 @@ namespace VIP
 					listViewItem.SubItems[7].ForeColor = global::System.Drawing.Color.Orange;
 					listViewItem.SubItems[13].ForeColor = global::System.Drawing.Color.Orange;
 					listViewItem.SubItems[11].ForeColor = global::System.Drawing.Color.DodgerBlue;
-					num = checked(num + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[8].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text))), "0.00")));
-					num2 = checked(num2 + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[22].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text))), "0.00")));
+					subtotal = checked(subtotal + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[8].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)), "0.00")));
+					coreTotal = checked(coreTotal + global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[22].Text) * global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)), "0.00")));
 					Qty_Cart = checked((int)global::System.Math.Round((double)Qty_Cart + global::Microsoft.VisualBasic.Conversion.Val(global::VIP.My.MyProject.Forms.Form_main.ListView_Parts.Items[i].SubItems[10].Text)));
 					this.ListView_Cart.Items.Add(listViewItem);
 				}
 			}
-			this.Label_Cart_SubTotal.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)num), "0.00");
-			this.Label_Cart_Core.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val((object)this.Core_Value), "0.00");
+			this.Label_Cart_SubTotal.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(subtotal), "0.00");
+			this.Label_Cart_Core.Text = "$ " + global::Microsoft.VisualBasic.Strings.Format(global::Microsoft.VisualBasic.Conversion.Val(this.Core_Value), "0.00");
 		}
 	}
 }
