@@ -313,7 +313,7 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
             }
         }
 
-        var obj = new partstech_orderitems_cart();
+        var orderCart = new partstech_orderitems_cart();
         var sendItemsList = new List<senditems_orders>();
 
         for (int i = 0; i < storeIds.Count; i++)
@@ -348,17 +348,17 @@ public partial class Form_PlaceOrder_DirectVendor : System.Windows.Forms.Form
             sendItemsList.Add(send_item);
         }
 
-        obj.senditems_orders = sendItemsList;
+        orderCart.senditems_orders = sendItemsList;
 
         var urls = new urls();
         urls.callbackUrl = "https://vendor-portal.example/Punch-out/receive/pt-orders-cart.php";
         urls.callbackOrderUrl = "https://vendor-portal.example/Punch-out/receive/pt-orders-cart.php";
         urls.returnUrl = "https://vendor-portal.example/Punch-out/receive/pt-orders-cart.php";
-        obj.urls = urls;
+        orderCart.urls = urls;
 
         // Stripping "senditems_" turns the property name senditems_orders into "orders" in the
         // output. It would also strip that text from any value that contained it.
-        return JObject.Parse(JsonConvert.SerializeObject(obj).ToString().Replace("senditems_", "")).ToString();
+        return JObject.Parse(JsonConvert.SerializeObject(orderCart).ToString().Replace("senditems_", "")).ToString();
     }
 
     private void BackgroundWorker_RepairLink_CheckAvailability_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)

@@ -23,23 +23,23 @@ public partial class Form_PlaceOrder_DirectVendor : Form
         Core_Value = 0.0;
         // On an empty cart Count - 1 is -1, so the loop never runs, both labels show "$ 0.00" and
         // the vendor's count badge is hidden.
-        int num = checked(ListView_Cart.Items.Count - 1);
-        int num2 = 0;
-        while (num2 <= num)
+        int lastIndex = checked(ListView_Cart.Items.Count - 1);
+        int i = 0;
+        while (i <= lastIndex)
         {
             // Val reads only the leading numeric part of the text and gives 0 for text with no
             // number, so a blank or non-numeric cell adds nothing. Each line is rounded to cents
             // before it is added, for example "12.346" adds 12.35.
-            Total += Conversions.ToDouble(Strings.Format(Conversion.Val(ListView_Cart.Items[num2].SubItems[12].Text), "0.00"));
+            Total += Conversions.ToDouble(Strings.Format(Conversion.Val(ListView_Cart.Items[i].SubItems[12].Text), "0.00"));
             // The quantity is rounded to a whole number after every addition. For example, 2 plus
             // "1.6" rounds 3.6 up to 4. Math.Round uses banker's rounding, so 0.5 steps go to the
             // even number: 2.5 becomes 2. The checked cast throws OverflowException if the sum
             // leaves the int range.
-            Qty_Cart = checked((int)Math.Round((double)Qty_Cart + Conversion.Val(ListView_Cart.Items[num2].SubItems[11].Text)));
+            Qty_Cart = checked((int)Math.Round((double)Qty_Cart + Conversion.Val(ListView_Cart.Items[i].SubItems[11].Text)));
             // The core charge is unit core times quantity, rounded to cents per line. For example,
             // a core of "15" with quantity "2" adds 30.00.
-            Core_Value += Conversion.Val(Strings.Format(Conversion.Val(Conversion.Val(ListView_Cart.Items[num2].SubItems[9].Text) * Conversion.Val(ListView_Cart.Items[num2].SubItems[11].Text)), "0.00"));
-            num2 = checked(num2 + 1);
+            Core_Value += Conversion.Val(Strings.Format(Conversion.Val(Conversion.Val(ListView_Cart.Items[i].SubItems[9].Text) * Conversion.Val(ListView_Cart.Items[i].SubItems[11].Text)), "0.00"));
+            i = checked(i + 1);
         }
         Label_Cart_SubTotal.Text = "$ " + Strings.Format(Conversion.Val(Total), "0.00");
         Label_Cart_Core.Text = "$ " + Strings.Format(Conversion.Val(Core_Value), "0.00");
@@ -153,24 +153,24 @@ public partial class Form_PlaceOrder_DirectVendor : Form
     {
         Total = 0.0;
         Qty_Cart = 0;
-        double num = 0.0;
+        double coreTotal = 0.0;
         // An empty list gives -1 here, so both labels show "0.00".
-        int num2 = checked(ListviewInPrEx_PartsTech_Cart.Items.Count - 1);
-        int num3 = 0;
-        while (num3 <= num2)
+        int lastIndex = checked(ListviewInPrEx_PartsTech_Cart.Items.Count - 1);
+        int i = 0;
+        while (i <= lastIndex)
         {
             // Each line is rounded to cents before it is added, the same as the direct-vendor
             // cart.
-            Total += Conversion.Val(Strings.Format(Conversion.Val(ListviewInPrEx_PartsTech_Cart.Items[num3].SubItems[10].Text), "0.00"));
+            Total += Conversion.Val(Strings.Format(Conversion.Val(ListviewInPrEx_PartsTech_Cart.Items[i].SubItems[10].Text), "0.00"));
             // Rounded after each addition with banker's rounding. The checked cast throws
             // OverflowException outside the int range.
-            Qty_Cart = checked((int)Math.Round((double)Qty_Cart + Conversion.Val(ListviewInPrEx_PartsTech_Cart.Items[num3].SubItems[9].Text)));
-            num += Conversion.Val(Strings.Format(Conversion.Val(Conversion.Val(ListviewInPrEx_PartsTech_Cart.Items[num3].SubItems[7].Text) * Conversion.Val(ListviewInPrEx_PartsTech_Cart.Items[num3].SubItems[9].Text)), "0.00"));
-            num3 = checked(num3 + 1);
+            Qty_Cart = checked((int)Math.Round((double)Qty_Cart + Conversion.Val(ListviewInPrEx_PartsTech_Cart.Items[i].SubItems[9].Text)));
+            coreTotal += Conversion.Val(Strings.Format(Conversion.Val(Conversion.Val(ListviewInPrEx_PartsTech_Cart.Items[i].SubItems[7].Text) * Conversion.Val(ListviewInPrEx_PartsTech_Cart.Items[i].SubItems[9].Text)), "0.00"));
+            i = checked(i + 1);
         }
         // Unlike the direct-vendor labels, these values carry no "$ " prefix.
         Label_SubTotal_Value.Text = Strings.Format(Conversion.Val(Total), "0.00");
-        Label_Core_Value.Text = Strings.Format(Conversion.Val(num), "0.00");
+        Label_Core_Value.Text = Strings.Format(Conversion.Val(coreTotal), "0.00");
     }
 
     /// <summary>
