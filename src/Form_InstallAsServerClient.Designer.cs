@@ -543,56 +543,56 @@ namespace VIP
 		{
 			Screen screen = Screen.FromControl(this);
 			Graphics graphics = CreateGraphics();
-			string text = "100 %";
-			if ((double)graphics.DpiX == 96.0)
+			string scale = "100 %";
+			if (graphics.DpiX == 96.0)
 			{
-				text = "100 %";
+				scale = "100 %";
 			}
-			else if ((double)graphics.DpiX == 120.0)
+			else if (graphics.DpiX == 120.0)
 			{
-				text = "125 %";
+				scale = "125 %";
 			}
-			else if ((double)graphics.DpiX == 144.0)
+			else if (graphics.DpiX == 144.0)
 			{
-				text = "150 %";
+				scale = "150 %";
 			}
-			else if ((double)graphics.DpiX == 168.0)
+			else if (graphics.DpiX == 168.0)
 			{
-				text = "175 %";
+				scale = "175 %";
 			}
-			else if ((double)graphics.DpiX == 192.0)
+			else if (graphics.DpiX == 192.0)
 			{
-				text = "200 %";
+				scale = "200 %";
 			}
-			else if ((double)graphics.DpiX == 216.0)
+			else if (graphics.DpiX == 216.0)
 			{
-				text = "225 %";
+				scale = "225 %";
 			}
-			else if ((double)graphics.DpiX == 240.0)
+			else if (graphics.DpiX == 240.0)
 			{
-				text = "250 %";
+				scale = "250 %";
 			}
-			else if ((double)graphics.DpiX == 288.0)
+			else if (graphics.DpiX == 288.0)
 			{
-				text = "300 %";
+				scale = "300 %";
 			}
-			else if ((double)graphics.DpiX == 336.0)
+			else if (graphics.DpiX == 336.0)
 			{
-				text = "350 %";
+				scale = "350 %";
 			}
-			else if ((double)graphics.DpiX == 384.0)
+			else if (graphics.DpiX == 384.0)
 			{
-				text = "400 %";
+				scale = "400 %";
 			}
 			else
 			{
-				text = "Unknown";
+				scale = "Unknown";
 			}
 			graphics.Dispose();
 			if (screen.Bounds.Width > 1900)
 			{
 				Label_Notification.ForeColor = Color.MediumSeaGreen;
-				Label_Notification.Text = "Monitor Resolution: " + Conversions.ToString(screen.Bounds.Width) + " X " + Conversions.ToString(screen.Bounds.Height) + " ---  Scale: " + text + "       ✓";
+				Label_Notification.Text = "Monitor Resolution: " + Conversions.ToString(screen.Bounds.Width) + " X " + Conversions.ToString(screen.Bounds.Height) + " ---  Scale: " + scale + "       ✓";
 			}
 			else
 			{
@@ -646,16 +646,16 @@ namespace VIP
 
 		public object isDeviceDesktop()
 		{
-			bool flag = false;
+			bool isDesktop = false;
 			try
 			{
 				if (Operators.CompareString(SystemInformation.PowerStatus.BatteryChargeStatus.ToString(), "NoSystemBattery", false) == 0)
 				{
-					flag = true;
+					isDesktop = true;
 				}
 				else
 				{
-					flag = false;
+					isDesktop = false;
 				}
 			}
 			catch (Exception ex)
@@ -663,7 +663,7 @@ namespace VIP
 				ProjectData.SetProjectError(ex);
 				ProjectData.ClearProjectError();
 			}
-			return flag;
+			return isDesktop;
 		}
 
 		public object get_resolution()
