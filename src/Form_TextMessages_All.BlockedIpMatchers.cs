@@ -6,17 +6,17 @@ namespace VIP
 {
     public partial class Form_TextMessages_All : Form
     {
-        internal sealed partial class ee
+        internal sealed partial class BlockedIpFilter
         {
-            public string adj;
+            public string Ip;
 
             [SpecialName]
             internal bool MatchesBlockedIp(Blocked blocked)
             {
                 // Operators.CompareString with false compares ordinally and case-sensitively, and
                 // treats null and an empty string as equal, so a null Blocked_IP matches an empty
-                // adj.
-                return Operators.CompareString(blocked.Blocked_IP, adj, false) == 0;
+                // Ip.
+                return Operators.CompareString(blocked.Blocked_IP, Ip, false) == 0;
             }
         }
 
