@@ -228,10 +228,10 @@ namespace VIP
             }
             All_Messages_List = (List<Received_SMS>)e.Result;
             RichTextBox_TextMessages.Clear();
-            foreach (Received_SMS text in All_Messages_List)
+            foreach (Received_SMS sms in All_Messages_List)
             {
-                RichTextBox_TextMessages.SelectionColor = Operators.CompareString(text.Direction, "In", false) == 0 ? Color.LimeGreen : Color.White;
-                RichTextBox_TextMessages.AppendText(text.Message_Time + (Operators.CompareString(text.Direction, "In", false) == 0 ? "  From " + text.Owner : "  To " + text.Message_To) + ": " + text.Message + "\r\n");
+                RichTextBox_TextMessages.SelectionColor = Operators.CompareString(sms.Direction, "In", false) == 0 ? Color.LimeGreen : Color.White;
+                RichTextBox_TextMessages.AppendText(sms.Message_Time + (Operators.CompareString(sms.Direction, "In", false) == 0 ? "  From " + sms.Owner : "  To " + sms.Message_To) + ": " + sms.Message + "\r\n");
             }
             MessageCount = All_Messages_List.Count;
             if (!BackgroundWorker_MessageSeen.IsBusy)

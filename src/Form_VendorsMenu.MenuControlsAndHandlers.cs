@@ -904,19 +904,19 @@ namespace VIP
 					a.Result = result;
 					return;
 				}
-				string text = "VIN: " + this.Scanner.ReadVIN(worker) + "\r\n";
+				string report = "VIN: " + this.Scanner.ReadVIN(worker) + "\r\n";
 				foreach (DiagnosticCode code in this.Scanner.ReadDiagnosticCodes("stored", worker))
 				{
-					text += code.Code + "  " + code.Description + "\r\n";
+					report += code.Code + "  " + code.Description + "\r\n";
 				}
-				text += "Check Engine Light: " + (this.Scanner.IsMilOn() ? "ON" : "OFF") + "\r\n";
+				report += "Check Engine Light: " + (this.Scanner.IsMilOn() ? "ON" : "OFF") + "\r\n";
 				// One reading of each live value; LiveDataWorker reports each to the notification label.
 				foreach (string reading in new[] { "RPM", "MPH", "TEMP", "MAF", "AIRTEMP", "AFR", "BATTERY" })
 				{
 					this.Scanner.SetCommand(reading);
 					this.Scanner.LiveDataWorker(worker);
 				}
-				a.Result = text;
+				a.Result = report;
 			};
 			worker.RunWorkerCompleted += (s, a) =>
 			{

@@ -50,12 +50,12 @@ namespace VIP
             using (ManagementObjectSearcher managementObjectSearcher = new ManagementObjectSearcher("Select Name from Win32_Keyboard"))
             using (ManagementObjectCollection managementObjectCollection = managementObjectSearcher.Get())
             {
-            int num = 0;
+            int keyboardCount = 0;
             foreach (ManagementObject managementObject in managementObjectCollection)
             {
                 checked
                 {
-                    ++num;
+                    ++keyboardCount;
                 }
             }
             }
