@@ -32,28 +32,28 @@ namespace VIP
                 DrawListViewItemEventHandler DrawListViewItemEventHandler = ListView_Cart_DrawItem;
                 DrawListViewSubItemEventHandler DrawListViewSubItemEventHandler = ListView_Cart_DrawSubItem;
                 EventHandler EventHandler = ListView_Cart_Click;
-                listviewInPrEx PlaceOrder_Cart = _ListView_Cart;
-                if (PlaceOrder_Cart != null)
+                listviewInPrEx listView_Cart = _ListView_Cart;
+                if (listView_Cart != null)
                 {
-                    PlaceOrder_Cart.ColumnClick -= ColumnClickEventHandler;
-                    PlaceOrder_Cart.DrawColumnHeader -= DrawListViewColumnHeaderEventHandler;
-                    PlaceOrder_Cart.DrawItem -= DrawListViewItemEventHandler;
-                    PlaceOrder_Cart.DrawSubItem -= DrawListViewSubItemEventHandler;
-                    PlaceOrder_Cart.Click -= EventHandler;
+                    listView_Cart.ColumnClick -= ColumnClickEventHandler;
+                    listView_Cart.DrawColumnHeader -= DrawListViewColumnHeaderEventHandler;
+                    listView_Cart.DrawItem -= DrawListViewItemEventHandler;
+                    listView_Cart.DrawSubItem -= DrawListViewSubItemEventHandler;
+                    listView_Cart.Click -= EventHandler;
                 }
 
                 // The field is assigned between the two blocks; moving it earlier would detach
                 // handlers from the new control instead of the old one.
                 _ListView_Cart = value;
 
-                PlaceOrder_Cart = _ListView_Cart;
-                if (PlaceOrder_Cart != null)
+                listView_Cart = _ListView_Cart;
+                if (listView_Cart != null)
                 {
-                    PlaceOrder_Cart.ColumnClick += ColumnClickEventHandler;
-                    PlaceOrder_Cart.DrawColumnHeader += DrawListViewColumnHeaderEventHandler;
-                    PlaceOrder_Cart.DrawItem += DrawListViewItemEventHandler;
-                    PlaceOrder_Cart.DrawSubItem += DrawListViewSubItemEventHandler;
-                    PlaceOrder_Cart.Click += EventHandler;
+                    listView_Cart.ColumnClick += ColumnClickEventHandler;
+                    listView_Cart.DrawColumnHeader += DrawListViewColumnHeaderEventHandler;
+                    listView_Cart.DrawItem += DrawListViewItemEventHandler;
+                    listView_Cart.DrawSubItem += DrawListViewSubItemEventHandler;
+                    listView_Cart.Click += EventHandler;
                 }
             }
         }
@@ -228,18 +228,18 @@ namespace VIP
             set
             {
                 EventHandler EventHandler = Button_FirstCall_Click;
-                Button PlaceOrder_Button_FirstCall = _Button_FirstCall;
-                if (PlaceOrder_Button_FirstCall != null)
+                Button button_FirstCall = _Button_FirstCall;
+                if (button_FirstCall != null)
                 {
-                    PlaceOrder_Button_FirstCall.Click -= EventHandler;
+                    button_FirstCall.Click -= EventHandler;
                 }
 
                 _Button_FirstCall = value;
 
-                PlaceOrder_Button_FirstCall = _Button_FirstCall;
-                if (PlaceOrder_Button_FirstCall != null)
+                button_FirstCall = _Button_FirstCall;
+                if (button_FirstCall != null)
                 {
-                    PlaceOrder_Button_FirstCall.Click += EventHandler;
+                    button_FirstCall.Click += EventHandler;
                 }
             }
         }
@@ -370,17 +370,17 @@ namespace VIP
             set
             {
                 EventHandler EventHandler = Label_Coutainer_Notifications_Click;
-                Label PlaceOrder_Label_Coutainer_Notifications = _Label_Coutainer_Notifications;
-                if (PlaceOrder_Label_Coutainer_Notifications != null)
+                Label label_Coutainer_Notifications = _Label_Coutainer_Notifications;
+                if (label_Coutainer_Notifications != null)
                 {
-                    PlaceOrder_Label_Coutainer_Notifications.Click -= EventHandler;
+                    label_Coutainer_Notifications.Click -= EventHandler;
                 }
 
                 _Label_Coutainer_Notifications = value;
-                PlaceOrder_Label_Coutainer_Notifications = _Label_Coutainer_Notifications;
-                if (PlaceOrder_Label_Coutainer_Notifications != null)
+                label_Coutainer_Notifications = _Label_Coutainer_Notifications;
+                if (label_Coutainer_Notifications != null)
                 {
-                    PlaceOrder_Label_Coutainer_Notifications.Click += EventHandler;
+                    label_Coutainer_Notifications.Click += EventHandler;
                 }
             }
         }
@@ -396,18 +396,18 @@ namespace VIP
             set
             {
                 EventHandler EventHandler = Button_DeleteImage_Click;
-                Button PlaceOrder_Button_ClosePanel = _Button_ClosePanel;
-                if (PlaceOrder_Button_ClosePanel != null)
+                Button button_ClosePanel = _Button_ClosePanel;
+                if (button_ClosePanel != null)
                 {
-                    PlaceOrder_Button_ClosePanel.Click -= EventHandler;
+                    button_ClosePanel.Click -= EventHandler;
                 }
 
                 _Button_ClosePanel = value;
 
-                PlaceOrder_Button_ClosePanel = _Button_ClosePanel;
-                if (PlaceOrder_Button_ClosePanel != null)
+                button_ClosePanel = _Button_ClosePanel;
+                if (button_ClosePanel != null)
                 {
-                    PlaceOrder_Button_ClosePanel.Click += EventHandler;
+                    button_ClosePanel.Click += EventHandler;
                 }
             }
         }
@@ -522,19 +522,19 @@ namespace VIP
             {
                 EventHandler EventHandler = Label_Title_MouseEnter;
                 EventHandler EventHandler1 = Label_Title_MouseLeave;
-                Label _lblCartTitle = _Label_Title;
-                if (_lblCartTitle != null)
+                Label label_Title = _Label_Title;
+                if (label_Title != null)
                 {
-                    _lblCartTitle.MouseEnter -= EventHandler;
-                    _lblCartTitle.MouseLeave -= EventHandler1;
+                    label_Title.MouseEnter -= EventHandler;
+                    label_Title.MouseLeave -= EventHandler1;
                 }
 
                 _Label_Title = value;
-                _lblCartTitle = _Label_Title;
-                if (_lblCartTitle != null)
+                label_Title = _Label_Title;
+                if (label_Title != null)
                 {
-                    _lblCartTitle.MouseEnter += EventHandler;
-                    _lblCartTitle.MouseLeave += EventHandler1;
+                    label_Title.MouseEnter += EventHandler;
+                    label_Title.MouseLeave += EventHandler1;
                 }
             }
         }
@@ -578,18 +578,18 @@ namespace VIP
             set
             {
                 EventHandler EventHandler = TextBox1_TextChanged;
-                TextBox PO_Form_PO_Number = _TextBox_PO_Number;
-                if (PO_Form_PO_Number != null)
+                TextBox textBox_PO_Number = _TextBox_PO_Number;
+                if (textBox_PO_Number != null)
                 {
-                    PO_Form_PO_Number.TextChanged -= EventHandler;
+                    textBox_PO_Number.TextChanged -= EventHandler;
                 }
 
                 _TextBox_PO_Number = value;
 
-                PO_Form_PO_Number = _TextBox_PO_Number;
-                if (PO_Form_PO_Number != null)
+                textBox_PO_Number = _TextBox_PO_Number;
+                if (textBox_PO_Number != null)
                 {
-                    PO_Form_PO_Number.TextChanged += EventHandler;
+                    textBox_PO_Number.TextChanged += EventHandler;
                 }
             }
         }
@@ -649,17 +649,17 @@ namespace VIP
                 // A replaced timer stops raising Timer_Load_NewCart_Tick on this form once it is
                 // detached here.
                 EventHandler EventHandler = Timer_Load_NewCart_Tick;
-                System.Windows.Forms.Timer _tmrLoadOtherCarts = _Timer_Load_NewCart;
-                if (_tmrLoadOtherCarts != null)
+                System.Windows.Forms.Timer timer_Load_NewCart = _Timer_Load_NewCart;
+                if (timer_Load_NewCart != null)
                 {
-                    _tmrLoadOtherCarts.Tick -= EventHandler;
+                    timer_Load_NewCart.Tick -= EventHandler;
                 }
 
                 _Timer_Load_NewCart = value;
-                _tmrLoadOtherCarts = _Timer_Load_NewCart;
-                if (_tmrLoadOtherCarts != null)
+                timer_Load_NewCart = _Timer_Load_NewCart;
+                if (timer_Load_NewCart != null)
                 {
-                    _tmrLoadOtherCarts.Tick += EventHandler;
+                    timer_Load_NewCart.Tick += EventHandler;
                 }
             }
         }
