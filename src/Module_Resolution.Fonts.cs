@@ -58,22 +58,19 @@ namespace VIP
 		public static object CalcTitleFontSize(int TitleLength)
 		{
 			int fontSize = 16;
-			bool isVeryLong = TitleLength > 49;
-			if (isVeryLong)
+			if (TitleLength > 49)
 			{
 				fontSize = 10;
 			}
 			else
 			{
-				bool isLong = TitleLength > 47;
-				if (isLong)
+				if (TitleLength > 47)
 				{
 					fontSize = 11;
 				}
 				else
 				{
-					bool isMedium = TitleLength > 20;
-					if (isMedium)
+					if (TitleLength > 20)
 					{
 						fontSize = 14;
 					}
