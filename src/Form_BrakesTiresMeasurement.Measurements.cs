@@ -889,9 +889,7 @@ public partial class Form_BrakesTiresMeasurement : Form
             {
                 // Rotor limits differ between the front and rear axles. The caller passes which
                 // one applies.
-                double num = measuredFront ? MinRotorThicknessFront : MinRotorThicknessRear;
-
-                return result < num;
+                return result < (measuredFront ? MinRotorThicknessFront : MinRotorThicknessRear);
             }
             // Pads below 3.0 mm are flagged. A value of exactly 3.0 passes.
             return result < 3.0;

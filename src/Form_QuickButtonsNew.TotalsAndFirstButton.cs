@@ -107,29 +107,24 @@ namespace VIP
             this.Estimate.Discount = Conversions.ToString(Discount);
             // Shop supplies are recalculated only when no override is set. With an override, the
             // value stays at the 0 set above.
-            bool flag = Conversions.ToDouble(this.Estimate.Override_SS) == 0d;
-            if (flag)
+            if (Conversions.ToDouble(this.Estimate.Override_SS) == 0d)
             {
-                bool flag2 = Operators.CompareString(this.ShopFees_ShopSupplies.IsFee, "1", false) == 0 & Operators.CompareString(this.ShopFees_ShopSupplies.CalculateOn.ToString(), "Percentage", false) == 0;
-                if (flag2)
+                if (Operators.CompareString(this.ShopFees_ShopSupplies.IsFee, "1", false) == 0 & Operators.CompareString(this.ShopFees_ShopSupplies.CalculateOn.ToString(), "Percentage", false) == 0)
                 {
-                    bool flag3 = Operators.CompareString(this.ShopFees_ShopSupplies.Method, "PartsLabor", false) == 0;
-                    if (flag3)
+                    if (Operators.CompareString(this.ShopFees_ShopSupplies.Method, "PartsLabor", false) == 0)
                     {
                         // Percentage shop supplies are TotalSell × Amount / 100, clamped to Max
                         // and then Min. For example, 400 × 5% = 20, and with Max 15 it becomes 15.
                         // Only Max is checked when the value is over it, so a Min above Max is
                         // never applied.
                         this.Estimate.ShopSupplies = Conversions.ToString(Conversion.Val(TotalSell) * Conversion.Val(this.ShopFees_ShopSupplies.Amount) / 100d);
-                        bool flag4 = Conversion.Val(this.Estimate.ShopSupplies) > Conversion.Val(this.ShopFees_ShopSupplies.Max_Value);
-                        if (flag4)
+                        if (Conversion.Val(this.Estimate.ShopSupplies) > Conversion.Val(this.ShopFees_ShopSupplies.Max_Value))
                         {
                             this.Estimate.ShopSupplies = Conversions.ToString(Conversion.Val(this.ShopFees_ShopSupplies.Max_Value));
                         }
                         else
                         {
-                            bool flag5 = Conversion.Val(this.Estimate.ShopSupplies) < Conversion.Val(this.ShopFees_ShopSupplies.Min_Value);
-                            if (flag5)
+                            if (Conversion.Val(this.Estimate.ShopSupplies) < Conversion.Val(this.ShopFees_ShopSupplies.Min_Value))
                             {
                                 this.Estimate.ShopSupplies = Conversions.ToString(Conversion.Val(this.ShopFees_ShopSupplies.Min_Value));
                             }
@@ -137,21 +132,18 @@ namespace VIP
                     }
                     else
                     {
-                        bool flag6 = Operators.CompareString(this.ShopFees_ShopSupplies.Method, "Parts", false) == 0;
-                        if (flag6)
+                        if (Operators.CompareString(this.ShopFees_ShopSupplies.Method, "Parts", false) == 0)
                         {
                             this.Estimate.ShopSupplies = Conversions.ToString(Conversion.Val(TotalSell) * Conversion.Val(this.ShopFees_ShopSupplies.Amount) / 100d);
                             // Here the clamps use >= and <=, so a value exactly at a limit is
                             // replaced by that same limit and the result does not change.
-                            bool flag7 = Conversion.Val(this.Estimate.ShopSupplies) >= Conversion.Val(this.ShopFees_ShopSupplies.Max_Value);
-                            if (flag7)
+                            if (Conversion.Val(this.Estimate.ShopSupplies) >= Conversion.Val(this.ShopFees_ShopSupplies.Max_Value))
                             {
                                 this.Estimate.ShopSupplies = Conversions.ToString(Conversion.Val(this.ShopFees_ShopSupplies.Max_Value));
                             }
                             else
                             {
-                                bool flag8 = Conversion.Val(this.Estimate.ShopSupplies) <= Conversion.Val(this.ShopFees_ShopSupplies.Min_Value);
-                                if (flag8)
+                                if (Conversion.Val(this.Estimate.ShopSupplies) <= Conversion.Val(this.ShopFees_ShopSupplies.Min_Value))
                                 {
                                     this.Estimate.ShopSupplies = Conversions.ToString(Conversion.Val(this.ShopFees_ShopSupplies.Min_Value));
                                 }
@@ -159,22 +151,19 @@ namespace VIP
                         }
                         else
                         {
-                            bool flag9 = Operators.CompareString(this.ShopFees_ShopSupplies.Method, "Labor", false) == 0;
-                            if (flag9)
+                            if (Operators.CompareString(this.ShopFees_ShopSupplies.Method, "Labor", false) == 0)
                             {
                                 // The Parts, Labor and PartsLabor methods all take the percentage
                                 // of the same TotalSell. They differ only in how the limit is
                                 // compared.
                                 this.Estimate.ShopSupplies = Conversions.ToString(Conversion.Val(TotalSell) * Conversion.Val(this.ShopFees_ShopSupplies.Amount) / 100d);
-                                bool flag10 = Conversion.Val(this.Estimate.ShopSupplies) >= Conversion.Val(this.ShopFees_ShopSupplies.Max_Value);
-                                if (flag10)
+                                if (Conversion.Val(this.Estimate.ShopSupplies) >= Conversion.Val(this.ShopFees_ShopSupplies.Max_Value))
                                 {
                                     this.Estimate.ShopSupplies = Conversions.ToString(Conversion.Val(this.ShopFees_ShopSupplies.Max_Value));
                                 }
                                 else
                                 {
-                                    bool flag11 = Conversion.Val(this.Estimate.ShopSupplies) <= Conversion.Val(this.ShopFees_ShopSupplies.Min_Value);
-                                    if (flag11)
+                                    if (Conversion.Val(this.Estimate.ShopSupplies) <= Conversion.Val(this.ShopFees_ShopSupplies.Min_Value))
                                     {
                                         this.Estimate.ShopSupplies = Conversions.ToString(Conversion.Val(this.ShopFees_ShopSupplies.Min_Value));
                                     }
@@ -186,8 +175,7 @@ namespace VIP
                 else
                 {
                     // An Amount fee is a fixed value used as is, with no Min/Max clamp.
-                    bool flag12 = Operators.CompareString(this.ShopFees_ShopSupplies.IsFee, "1", false) == 0 & Operators.CompareString(this.ShopFees_ShopSupplies.CalculateOn.ToString(), "Amount", false) == 0;
-                    if (flag12)
+                    if (Operators.CompareString(this.ShopFees_ShopSupplies.IsFee, "1", false) == 0 & Operators.CompareString(this.ShopFees_ShopSupplies.CalculateOn.ToString(), "Amount", false) == 0)
                     {
                         this.Estimate.ShopSupplies = Conversions.ToString(Conversion.Val(this.ShopFees_ShopSupplies.Amount));
                     }
@@ -197,8 +185,7 @@ namespace VIP
             // with each part kept in its own bucket. For example, 20 at rates 6 and 1 gives 1.20
             // to R1 and 0.20 to R2, for 1.40 in total. Any value other than R1, R2, R3 or N leaves
             // the tax at 0.
-            bool flag13 = Operators.CompareString(this.Shop_SalesTax.ShopSuppliesTax, "R1", false) == 0;
-            if (flag13)
+            if (Operators.CompareString(this.Shop_SalesTax.ShopSuppliesTax, "R1", false) == 0)
             {
                 this.Estimate_SalesTax.ShopSuppliesTax = Conversions.ToString(Conversion.Val(this.Estimate.ShopSupplies) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d);
                 // The Taxable_R buckets collect tax amounts per rate, not taxable bases. The taxes
@@ -207,8 +194,7 @@ namespace VIP
             }
             else
             {
-                bool flag14 = Operators.CompareString(this.Shop_SalesTax.ShopSuppliesTax, "R2", false) == 0;
-                if (flag14)
+                if (Operators.CompareString(this.Shop_SalesTax.ShopSuppliesTax, "R2", false) == 0)
                 {
                     double num = Conversion.Val(this.Estimate.ShopSupplies) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
                     double num2 = Conversion.Val(this.Estimate.ShopSupplies) * Conversion.Val(this.Shop_SalesTax.TaxRate2) / 100d;
@@ -218,16 +204,14 @@ namespace VIP
                 }
                 else
                 {
-                    bool flag15 = Operators.CompareString(this.Shop_SalesTax.ShopSuppliesTax, "R3", false) == 0;
-                    if (flag15)
+                    if (Operators.CompareString(this.Shop_SalesTax.ShopSuppliesTax, "R3", false) == 0)
                     {
                         this.Estimate_SalesTax.ShopSuppliesTax = Conversions.ToString(Conversion.Val(this.Estimate.ShopSupplies) * Conversion.Val(this.Shop_SalesTax.TaxRate3) / 100d);
                         this.Estimate_SalesTax.Taxable_R3 = Conversions.ToString(Conversion.Val(this.Estimate_SalesTax.Taxable_R3) + Conversion.Val(this.Estimate_SalesTax.ShopSuppliesTax));
                     }
                     else
                     {
-                        bool flag16 = Operators.CompareString(this.Shop_SalesTax.ShopSuppliesTax, "N", false) == 0;
-                        if (flag16)
+                        if (Operators.CompareString(this.Shop_SalesTax.ShopSuppliesTax, "N", false) == 0)
                         {
                             this.Estimate_SalesTax.ShopSuppliesTax = "0.00";
                         }
@@ -236,34 +220,28 @@ namespace VIP
             }
             // When EPA is not a fee, the typed EPA box value is used as entered. If EPA is a fee
             // but an override is set, it stays 0.
-            bool flag17 = Conversions.ToDouble(this.ShopFees_EPA.IsFee) == 0d;
-            if (flag17)
+            if (Conversions.ToDouble(this.ShopFees_EPA.IsFee) == 0d)
             {
                 this.Estimate.Epa = this.TextBox_EPA.Text;
             }
             else
             {
-                bool flag18 = Conversions.ToDouble(this.Estimate.Override_Epa) == 0d;
-                if (flag18)
+                if (Conversions.ToDouble(this.Estimate.Override_Epa) == 0d)
                 {
-                    bool flag19 = Operators.CompareString(this.ShopFees_EPA.IsFee, "1", false) == 0 & Operators.CompareString(this.ShopFees_EPA.CalculateOn.ToString(), "Percentage", false) == 0;
-                    if (flag19)
+                    if (Operators.CompareString(this.ShopFees_EPA.IsFee, "1", false) == 0 & Operators.CompareString(this.ShopFees_EPA.CalculateOn.ToString(), "Percentage", false) == 0)
                     {
-                        bool flag20 = Operators.CompareString(this.ShopFees_EPA.Method, "PartsLabor", false) == 0;
-                        if (flag20)
+                        if (Operators.CompareString(this.ShopFees_EPA.Method, "PartsLabor", false) == 0)
                         {
                             // EPA follows the same percentage, clamp and fixed-amount rules as
                             // shop supplies, using the EPA fee settings.
                             this.Estimate.Epa = Conversions.ToString(Conversion.Val(TotalSell) * Conversion.Val(this.ShopFees_EPA.Amount) / 100d);
-                            bool flag21 = Conversion.Val(this.Estimate.Epa) > Conversion.Val(this.ShopFees_EPA.Max_Value);
-                            if (flag21)
+                            if (Conversion.Val(this.Estimate.Epa) > Conversion.Val(this.ShopFees_EPA.Max_Value))
                             {
                                 this.Estimate.Epa = Conversions.ToString(Conversion.Val(this.ShopFees_EPA.Max_Value));
                             }
                             else
                             {
-                                bool flag22 = Conversion.Val(this.Estimate.Epa) < Conversion.Val(this.ShopFees_EPA.Min_Value);
-                                if (flag22)
+                                if (Conversion.Val(this.Estimate.Epa) < Conversion.Val(this.ShopFees_EPA.Min_Value))
                                 {
                                     this.Estimate.Epa = Conversions.ToString(Conversion.Val(this.ShopFees_EPA.Min_Value));
                                 }
@@ -271,19 +249,16 @@ namespace VIP
                         }
                         else
                         {
-                            bool flag23 = Operators.CompareString(this.ShopFees_EPA.Method, "Parts", false) == 0;
-                            if (flag23)
+                            if (Operators.CompareString(this.ShopFees_EPA.Method, "Parts", false) == 0)
                             {
                                 this.Estimate.Epa = Conversions.ToString(Conversion.Val(TotalSell) * Conversion.Val(this.ShopFees_EPA.Amount) / 100d);
-                                bool flag24 = Conversion.Val(this.Estimate.Epa) >= Conversion.Val(this.ShopFees_EPA.Max_Value);
-                                if (flag24)
+                                if (Conversion.Val(this.Estimate.Epa) >= Conversion.Val(this.ShopFees_EPA.Max_Value))
                                 {
                                     this.Estimate.Epa = Conversions.ToString(Conversion.Val(this.ShopFees_EPA.Max_Value));
                                 }
                                 else
                                 {
-                                    bool flag25 = Conversion.Val(this.Estimate.Epa) <= Conversion.Val(this.ShopFees_EPA.Min_Value);
-                                    if (flag25)
+                                    if (Conversion.Val(this.Estimate.Epa) <= Conversion.Val(this.ShopFees_EPA.Min_Value))
                                     {
                                         this.Estimate.Epa = Conversions.ToString(Conversion.Val(this.ShopFees_EPA.Min_Value));
                                     }
@@ -291,19 +266,16 @@ namespace VIP
                             }
                             else
                             {
-                                bool flag26 = Operators.CompareString(this.ShopFees_EPA.Method, "Labor", false) == 0;
-                                if (flag26)
+                                if (Operators.CompareString(this.ShopFees_EPA.Method, "Labor", false) == 0)
                                 {
                                     this.Estimate.Epa = Conversions.ToString(Conversion.Val(TotalSell) * Conversion.Val(this.ShopFees_EPA.Amount) / 100d);
-                                    bool flag27 = Conversion.Val(this.Estimate.Epa) >= Conversion.Val(this.ShopFees_EPA.Max_Value);
-                                    if (flag27)
+                                    if (Conversion.Val(this.Estimate.Epa) >= Conversion.Val(this.ShopFees_EPA.Max_Value))
                                     {
                                         this.Estimate.Epa = Conversions.ToString(Conversion.Val(this.ShopFees_EPA.Max_Value));
                                     }
                                     else
                                     {
-                                        bool flag28 = Conversion.Val(this.Estimate.Epa) <= Conversion.Val(this.ShopFees_EPA.Min_Value);
-                                        if (flag28)
+                                        if (Conversion.Val(this.Estimate.Epa) <= Conversion.Val(this.ShopFees_EPA.Min_Value))
                                         {
                                             this.Estimate.Epa = Conversions.ToString(Conversion.Val(this.ShopFees_EPA.Min_Value));
                                         }
@@ -314,8 +286,7 @@ namespace VIP
                     }
                     else
                     {
-                        bool flag29 = Operators.CompareString(this.ShopFees_EPA.IsFee, "1", false) == 0 & Operators.CompareString(this.ShopFees_EPA.CalculateOn.ToString(), "Amount", false) == 0;
-                        if (flag29)
+                        if (Operators.CompareString(this.ShopFees_EPA.IsFee, "1", false) == 0 & Operators.CompareString(this.ShopFees_EPA.CalculateOn.ToString(), "Amount", false) == 0)
                         {
                             this.Estimate.Epa = Conversions.ToString(Conversion.Val(this.ShopFees_EPA.Amount));
                         }
@@ -324,16 +295,14 @@ namespace VIP
             }
             // EPA tax uses the same rate-selection rules as shop supplies, adding into the same
             // per-rate buckets.
-            bool flag30 = Operators.CompareString(this.Shop_SalesTax.EPATax, "R1", false) == 0;
-            if (flag30)
+            if (Operators.CompareString(this.Shop_SalesTax.EPATax, "R1", false) == 0)
             {
                 this.Estimate_SalesTax.EPATax = Conversions.ToString(Conversion.Val(this.Estimate.Epa) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d);
                 this.Estimate_SalesTax.Taxable_R1 = Conversions.ToString(Conversion.Val(this.Estimate_SalesTax.Taxable_R1) + Conversion.Val(this.Estimate_SalesTax.EPATax));
             }
             else
             {
-                bool flag31 = Operators.CompareString(this.Shop_SalesTax.EPATax, "R2", false) == 0;
-                if (flag31)
+                if (Operators.CompareString(this.Shop_SalesTax.EPATax, "R2", false) == 0)
                 {
                     double num3 = Conversion.Val(this.Estimate.Epa) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
                     double num4 = Conversion.Val(this.Estimate.Epa) * Conversion.Val(this.Shop_SalesTax.TaxRate2) / 100d;
@@ -343,16 +312,14 @@ namespace VIP
                 }
                 else
                 {
-                    bool flag32 = Operators.CompareString(this.Shop_SalesTax.EPATax, "R3", false) == 0;
-                    if (flag32)
+                    if (Operators.CompareString(this.Shop_SalesTax.EPATax, "R3", false) == 0)
                     {
                         this.Estimate_SalesTax.EPATax = Conversions.ToString(Conversion.Val(this.Estimate.Epa) * Conversion.Val(this.Shop_SalesTax.TaxRate3) / 100d);
                         this.Estimate_SalesTax.Taxable_R3 = Conversions.ToString(Conversion.Val(this.Estimate_SalesTax.Taxable_R3) + Conversion.Val(this.Estimate_SalesTax.EPATax));
                     }
                     else
                     {
-                        bool flag33 = Operators.CompareString(this.Shop_SalesTax.EPATax, "N", false) == 0;
-                        if (flag33)
+                        if (Operators.CompareString(this.Shop_SalesTax.EPATax, "N", false) == 0)
                         {
                             this.Estimate_SalesTax.EPATax = "0.00";
                         }
@@ -366,8 +333,7 @@ namespace VIP
             // The EPA box is only refreshed when it does not have focus and the device is not a
             // tablet, so typing into it is not overwritten mid-edit. Otherwise the box keeps its
             // text, and the grand total below uses that text.
-            bool flag34 = Operators.ConditionalCompareObjectEqual(Operators.AndObject(!this.TextBox_EPA.Focused, Operators.CompareObjectEqual(Module_Keyboard_Status.Is_Device_Tablet(), false, false)), true, false);
-            if (flag34)
+            if (Operators.ConditionalCompareObjectEqual(Operators.AndObject(!this.TextBox_EPA.Focused, Operators.CompareObjectEqual(Module_Keyboard_Status.Is_Device_Tablet(), false, false)), true, false))
             {
                 this.TextBox_EPA.Text = Strings.Format(Conversion.Val(this.Estimate.Epa), "0.00");
             }
@@ -407,8 +373,7 @@ namespace VIP
             // A lone "-" in the quantity box counts as quantity 1. Any other text goes through
             // Val, so blank or non-numeric text becomes 0 and the line total becomes minus the
             // discount.
-            bool flag = Operators.CompareString(this.TextBox_Qty.Text, "-", false) == 0;
-            if (flag)
+            if (Operators.CompareString(this.TextBox_Qty.Text, "-", false) == 0)
             {
                 num5 = 1d;
             }
@@ -417,15 +382,13 @@ namespace VIP
                 num5 = Conversion.Val(this.TextBox_Qty.Text.Trim());
             }
             // Fee lines always use quantity 1, whatever the quantity box holds.
-            bool flag2 = this.ComboBox_Type_Parts.Text.Contains("Fee");
-            if (flag2)
+            if (this.ComboBox_Type_Parts.Text.Contains("Fee"))
             {
                 num5 = 1d;
             }
             // The percent path is taken only for a positive amount. A zero or blank amount falls
             // to the flat path, which subtracts 0.
-            bool flag3 = this.FlatCombo_Disc_Parts.Text.Contains("%") & Conversion.Val(this.TextBox_Disc_Parts.Text.Trim()) > 0d;
-            if (flag3)
+            if (this.FlatCombo_Disc_Parts.Text.Contains("%") & Conversion.Val(this.TextBox_Disc_Parts.Text.Trim()) > 0d)
             {
                 // A percentage discount is rounded to cents before it is subtracted, so the line
                 // total and the reported discount agree. For example, sell 19.99, qty 3, 15% gives
@@ -441,17 +404,14 @@ namespace VIP
                 this.TextBox_Total_Sell.Text = (Conversion.Val(this.TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(num5) - Conversion.Val(this.TextBox_Disc_Parts.Text.Trim())).ToString("0.00", CultureInfo.InvariantCulture);
                 num = Conversion.Val(this.TextBox_Disc_Parts.Text.Trim());
             }
-            bool flag4 = this.ComboBox_Type_Parts.Text.Contains("Part");
-            if (flag4)
+            if (this.ComboBox_Type_Parts.Text.Contains("Part"))
             {
                 // With tax after discount, the tax base is the discounted line total. Otherwise it
                 // is the full sell × qty. For example, sell 100, 10% off, R1 at 8: after discount
                 // the tax is 7.20, before discount it is 8.00.
-                bool flag5 = Operators.CompareString(this.Shop_SalesTax.ApplyTaxAfterDiscount, "yes", false) == 0;
-                if (flag5)
+                if (Operators.CompareString(this.Shop_SalesTax.ApplyTaxAfterDiscount, "yes", false) == 0)
                 {
-                    bool flag6 = Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R1", false) == 0;
-                    if (flag6)
+                    if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R1", false) == 0)
                     {
                         num2 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
                     }
@@ -459,16 +419,14 @@ namespace VIP
                     {
                         // Choosing R2 charges both rate 1 and rate 2 on the same base. Choosing R3
                         // charges rate 3 alone, and any other text leaves every line tax at 0.
-                        bool flag7 = Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R2", false) == 0;
-                        if (flag7)
+                        if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R2", false) == 0)
                         {
                             num2 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
                             num3 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate2) / 100d;
                         }
                         else
                         {
-                            bool flag8 = Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R3", false) == 0;
-                            if (flag8)
+                            if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R3", false) == 0)
                             {
                                 num4 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate3) / 100d;
                             }
@@ -477,23 +435,20 @@ namespace VIP
                 }
                 else
                 {
-                    bool flag9 = Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R1", false) == 0;
-                    if (flag9)
+                    if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R1", false) == 0)
                     {
                         num2 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(num5) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
                     }
                     else
                     {
-                        bool flag10 = Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R2", false) == 0;
-                        if (flag10)
+                        if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R2", false) == 0)
                         {
                             num2 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(num5) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
                             num3 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(num5) * Conversion.Val(this.Shop_SalesTax.TaxRate2) / 100d;
                         }
                         else
                         {
-                            bool flag11 = Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R3", false) == 0;
-                            if (flag11)
+                            if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R3", false) == 0)
                             {
                                 num4 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(num5) * Conversion.Val(this.Shop_SalesTax.TaxRate3) / 100d;
                             }
@@ -506,29 +461,24 @@ namespace VIP
             }
             else
             {
-                bool flag12 = this.ComboBox_Type_Parts.Text.Contains("Labor");
-                if (flag12)
+                if (this.ComboBox_Type_Parts.Text.Contains("Labor"))
                 {
-                    bool flag13 = Operators.CompareString(this.Shop_SalesTax.ApplyTaxAfterDiscount, "yes", false) == 0;
-                    if (flag13)
+                    if (Operators.CompareString(this.Shop_SalesTax.ApplyTaxAfterDiscount, "yes", false) == 0)
                     {
-                        bool flag14 = Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R1", false) == 0;
-                        if (flag14)
+                        if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R1", false) == 0)
                         {
                             num2 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
                         }
                         else
                         {
-                            bool flag15 = Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R2", false) == 0;
-                            if (flag15)
+                            if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R2", false) == 0)
                             {
                                 num2 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
                                 num3 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate2) / 100d;
                             }
                             else
                             {
-                                bool flag16 = Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R3", false) == 0;
-                                if (flag16)
+                                if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R3", false) == 0)
                                 {
                                     num4 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate3) / 100d;
                                 }
@@ -537,23 +487,20 @@ namespace VIP
                     }
                     else
                     {
-                        bool flag17 = Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R1", false) == 0;
-                        if (flag17)
+                        if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R1", false) == 0)
                         {
                             num2 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(num5) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
                         }
                         else
                         {
-                            bool flag18 = Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R2", false) == 0;
-                            if (flag18)
+                            if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R2", false) == 0)
                             {
                                 num2 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(num5) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
                                 num3 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(num5) * Conversion.Val(this.Shop_SalesTax.TaxRate2) / 100d;
                             }
                             else
                             {
-                                bool flag19 = Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R3", false) == 0;
-                                if (flag19)
+                                if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R3", false) == 0)
                                 {
                                     num4 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(num5) * Conversion.Val(this.Shop_SalesTax.TaxRate3) / 100d;
                                 }
@@ -566,11 +513,9 @@ namespace VIP
                 {
                     // A fee line is taxed only when R1 is chosen, always on the discounted total.
                     // Its total goes in as Fees, with a subtotal of 0.
-                    bool flag20 = this.ComboBox_Type_Parts.Text.Contains("Fee");
-                    if (flag20)
+                    if (this.ComboBox_Type_Parts.Text.Contains("Fee"))
                     {
-                        bool flag21 = Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R1", false) == 0;
-                        if (flag21)
+                        if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R1", false) == 0)
                         {
                             num2 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
                         }
@@ -587,8 +532,7 @@ namespace VIP
             Module_Keyboard_Status.Hide_VIP_Keyboard();
             // While the save button reads "Save", the current edit is still pending. Switching
             // buttons is blocked, and the user is prompted to save first.
-            bool flag = Operators.CompareString(this.Button_Save.Text, "Save", false) == 0;
-            if (flag)
+            if (Operators.CompareString(this.Button_Save.Text, "Save", false) == 0)
             {
                 this.Label_Notification.ForeColor = Color.LightSkyBlue;
                 this.Label_Notification.Text = "Click on Save !";
