@@ -51,33 +51,29 @@ namespace VIP
                             catch (Exception ex)
                             {
                                 ProjectData.SetProjectError(ex);
-                                Exception exception = ex;
-                                Console.WriteLine("Error deleting folder and its contents: " + exception.Message);
+                                Console.WriteLine("Error deleting folder and its contents: " + ex.Message);
                                 ProjectData.ClearProjectError();
                             }
                         }
                     }
-                    catch (UnauthorizedAccessException ex2)
+                    catch (UnauthorizedAccessException ex)
                     {
-                        ProjectData.SetProjectError(ex2);
-                        UnauthorizedAccessException ex = ex2;
+                        ProjectData.SetProjectError(ex);
                         e.Result = ex.Message;
                         ProjectData.ClearProjectError();
                     }
-                    catch (Exception ex3)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex3);
-                        Exception exception = ex3;
-                        e.Result = exception.Message;
+                        ProjectData.SetProjectError(ex);
+                        e.Result = ex.Message;
                         ProjectData.ClearProjectError();
                     }
                 }
-                catch (MySqlException ex4)
+                catch (MySqlException ex)
                 {
-                    ProjectData.SetProjectError(ex4);
-                    MySqlException ex5 = ex4;
-                    e.Result = ex5.Message;
-                    Console.WriteLine("Error: " + ex5.ToString());
+                    ProjectData.SetProjectError(ex);
+                    e.Result = ex.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
                     Sconnect.Close();
                     ProjectData.ClearProjectError();
                 }
@@ -131,7 +127,6 @@ namespace VIP
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex2 = ex;
                     // Any failure lands here, including access denied from folder protection.
                     // Image_Path keeps its previous value.
                     Label_MainTitle.ForeColor = Color.Crimson;

@@ -543,18 +543,16 @@ namespace VIP
         catch (MySql.Data.MySqlClient.MySqlException ex)
         {
           Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-          MySql.Data.MySqlClient.MySqlException ex1 = ex;
-          System.Console.WriteLine("Error: " + ex1);
-          e.Result = ex1.Message;
+          System.Console.WriteLine("Error: " + ex);
+          e.Result = ex.Message;
           conn.Close();
           Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
         }
         catch (System.IndexOutOfRangeException ex)
         {
           Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-          System.IndexOutOfRangeException ex1 = ex;
-          System.Console.WriteLine("Error: " + ex1);
-          e.Result = ex1.Message;
+          System.Console.WriteLine("Error: " + ex);
+          e.Result = ex.Message;
           conn.Close();
           Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
         }

@@ -250,20 +250,18 @@ public partial class Form_SuspensionCheckList : Form
 		catch (MySqlException ex)
 		{
 			ProjectData.SetProjectError(ex);
-			MySqlException ex2 = ex;
 			// The exception message becomes e.Result, and the completion handler shows it in
 			// crimson as the title.
-			e.Result = ((Exception)ex2).Message;
-			Console.WriteLine("Error: " + ((Exception)ex2).ToString());
+			e.Result = ((Exception)ex).Message;
+			Console.WriteLine("Error: " + ((Exception)ex).ToString());
 			connection.Close();
 			ProjectData.ClearProjectError();
 		}
-		catch (IndexOutOfRangeException ex3)
+		catch (IndexOutOfRangeException ex)
 		{
-			ProjectData.SetProjectError(ex3);
-			IndexOutOfRangeException ex4 = ex3;
-			Console.WriteLine("Error: " + ex4.ToString());
-			e.Result = ex4.Message;
+			ProjectData.SetProjectError(ex);
+			Console.WriteLine("Error: " + ex.ToString());
+			e.Result = ex.Message;
 			connection.Close();
 			ProjectData.ClearProjectError();
 		}
@@ -472,18 +470,16 @@ public partial class Form_SuspensionCheckList : Form
 		catch (MySqlException ex)
 		{
 			ProjectData.SetProjectError(ex);
-			MySqlException ex2 = ex;
-			e.Result = ((Exception)ex2).Message;
-			Console.WriteLine("Error: " + ((Exception)ex2).ToString());
+			e.Result = ((Exception)ex).Message;
+			Console.WriteLine("Error: " + ((Exception)ex).ToString());
 			connection.Close();
 			ProjectData.ClearProjectError();
 		}
-		catch (IndexOutOfRangeException ex3)
+		catch (IndexOutOfRangeException ex)
 		{
-			ProjectData.SetProjectError(ex3);
-			IndexOutOfRangeException ex4 = ex3;
-			Console.WriteLine("Error: " + ex4.ToString());
-			e.Result = ex4.Message;
+			ProjectData.SetProjectError(ex);
+			Console.WriteLine("Error: " + ex.ToString());
+			e.Result = ex.Message;
 			connection.Close();
 			ProjectData.ClearProjectError();
 		}
