@@ -113,25 +113,25 @@ public partial class Form_BrakesTiresMeasurement : Form
     /// </summary>
     private void ExtractAndFillTireMeasurements(string text)
     {
-        string[] array = text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
-        for (int num = 0; num < array.Length; num++)
+        string[] lines = text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+        for (int lineIndex = 0; lineIndex < lines.Length; lineIndex++)
         {
-            string text2 = array[num];
-            if (text2.Contains("LF Tire:"))
+            string line = lines[lineIndex];
+            if (line.Contains("LF Tire:"))
             {
-                FillTireMeasurementsForWheel(text2, TextBox_LF_Tire);
+                FillTireMeasurementsForWheel(line, TextBox_LF_Tire);
             }
-            else if (text2.Contains("RF Tire:"))
+            else if (line.Contains("RF Tire:"))
             {
-                FillTireMeasurementsForWheel(text2, TextBox_RF_Tire);
+                FillTireMeasurementsForWheel(line, TextBox_RF_Tire);
             }
-            else if (text2.Contains("LR Tire:"))
+            else if (line.Contains("LR Tire:"))
             {
-                FillTireMeasurementsForWheel(text2, TextBox_LR_Tire);
+                FillTireMeasurementsForWheel(line, TextBox_LR_Tire);
             }
-            else if (text2.Contains("RR Tire:"))
+            else if (line.Contains("RR Tire:"))
             {
-                FillTireMeasurementsForWheel(text2, TextBox_RR_Tire);
+                FillTireMeasurementsForWheel(line, TextBox_RR_Tire);
             }
         }
     }
@@ -142,31 +142,31 @@ public partial class Form_BrakesTiresMeasurement : Form
     /// </summary>
     private void FillTireMeasurementsForWheel(string line, TextBox tireTextBox)
     {
-        string text = ExtractTireMeasurement(line, "/32''");
-        if (string.IsNullOrEmpty(text))
+        string measurement = ExtractTireMeasurement(line, "/32''");
+        if (string.IsNullOrEmpty(measurement))
         {
-            text = ExtractTireMeasurement(line, "mm");
+            measurement = ExtractTireMeasurement(line, "mm");
         }
-        if (!string.IsNullOrEmpty(text))
+        if (!string.IsNullOrEmpty(measurement))
         {
-            tireTextBox.Text = text;
+            tireTextBox.Text = measurement;
         }
     }
 
     private string ExtractTireMeasurement(string line, string unit)
     {
-        // If "Tire:" is missing, IndexOf returns -1 and num becomes 5, which fails the check
+        // If "Tire:" is missing, IndexOf returns -1 and valueStart becomes 5, which fails the check
         // below. On a hit, the +1 skips the space after the colon. For " - LF Tire: 7/32''",
-        // "Tire:" is at index 6, so num = 12 and the result is "7".
-        int num = line.IndexOf("Tire:") + "Tire:".Length + 1;
-        if (num > "Tire:".Length)
+        // "Tire:" is at index 6, so valueStart = 12 and the result is "7".
+        int valueStart = line.IndexOf("Tire:") + "Tire:".Length + 1;
+        if (valueStart > "Tire:".Length)
         {
-            int num2 = line.IndexOf(unit, num);
+            int unitIndex = line.IndexOf(unit, valueStart);
             // The unit must come after the value start, so an empty value such as "Tire: /32''"
             // yields an empty string and the box is left alone.
-            if (num2 > num)
+            if (unitIndex > valueStart)
             {
-                return line.Substring(num, num2 - num).Trim();
+                return line.Substring(valueStart, unitIndex - valueStart).Trim();
             }
         }
         return string.Empty;
@@ -560,11 +560,11 @@ public partial class Form_BrakesTiresMeasurement : Form
 
     private void ExtractAndFillACInspection(string text)
     {
-        string[] array = text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+        string[] lines = text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
 
-        for (int num = 0; num < array.Length; num++)
+        for (int lineIndex = 0; lineIndex < lines.Length; lineIndex++)
         {
-            string line = array[num];
+            string line = lines[lineIndex];
 
             if (line.Contains("Measured Temperature:"))
             {
@@ -625,29 +625,29 @@ public partial class Form_BrakesTiresMeasurement : Form
 
     private void ExtractAndFillBrakeMeasurements(string text)
     {
-        string[] array = text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+        string[] lines = text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
 
-        for (int num = 0; num < array.Length; num++)
+        for (int lineIndex = 0; lineIndex < lines.Length; lineIndex++)
         {
-            string text2 = array[num];
+            string line = lines[lineIndex];
 
             // "LF:" and similar tags match only brake lines, because tire lines read "LF Tire:".
             // Each line fills at most one wheel.
-            if (text2.Contains("LF:"))
+            if (line.Contains("LF:"))
             {
-                FillBrakeMeasurementsForWheel(text2, TextBox_LF_Outer, TextBox_LF_Inner, TextBox_LF_Rotor);
+                FillBrakeMeasurementsForWheel(line, TextBox_LF_Outer, TextBox_LF_Inner, TextBox_LF_Rotor);
             }
-            else if (text2.Contains("RF:"))
+            else if (line.Contains("RF:"))
             {
-                FillBrakeMeasurementsForWheel(text2, TextBox_RF_Outer, TextBox_RF_Inner, TextBox_RF_Rotor);
+                FillBrakeMeasurementsForWheel(line, TextBox_RF_Outer, TextBox_RF_Inner, TextBox_RF_Rotor);
             }
-            else if (text2.Contains("LR:"))
+            else if (line.Contains("LR:"))
             {
-                FillBrakeMeasurementsForWheel(text2, TextBox_LR_Outer, TextBox_LR_Inner, TextBox_LR_Rotor);
+                FillBrakeMeasurementsForWheel(line, TextBox_LR_Outer, TextBox_LR_Inner, TextBox_LR_Rotor);
             }
-            else if (text2.Contains("RR:"))
+            else if (line.Contains("RR:"))
             {
-                FillBrakeMeasurementsForWheel(text2, TextBox_RR_Outer, TextBox_RR_Inner, TextBox_RR_Rotor);
+                FillBrakeMeasurementsForWheel(line, TextBox_RR_Outer, TextBox_RR_Inner, TextBox_RR_Rotor);
             }
         }
     }
@@ -656,37 +656,37 @@ public partial class Form_BrakesTiresMeasurement : Form
     {
         // A part missing from the line, such as the inner pad or rotor dropped by
         // UpdateBrakeMeasurementsLabel, leaves its box unchanged.
-        string text = ExtractMeasurement(line, "Outer Pad");
-        string text2 = ExtractMeasurement(line, "Inner Pad");
-        string text3 = ExtractMeasurement(line, "Rotor");
-        if (!string.IsNullOrEmpty(text))
+        string outerPad = ExtractMeasurement(line, "Outer Pad");
+        string innerPad = ExtractMeasurement(line, "Inner Pad");
+        string rotor = ExtractMeasurement(line, "Rotor");
+        if (!string.IsNullOrEmpty(outerPad))
         {
-            outerTextBox.Text = text;
+            outerTextBox.Text = outerPad;
         }
-        if (!string.IsNullOrEmpty(text2))
+        if (!string.IsNullOrEmpty(innerPad))
         {
-            innerTextBox.Text = text2;
+            innerTextBox.Text = innerPad;
         }
-        if (!string.IsNullOrEmpty(text3))
+        if (!string.IsNullOrEmpty(rotor))
         {
-            rotorTextBox.Text = text3;
+            rotorTextBox.Text = rotor;
         }
     }
 
     private string ExtractMeasurement(string line, string component)
     {
         // The searched tag is the component name plus a colon, so its length is component.Length +
-        // 1. On a miss, IndexOf returns -1 and num equals component.Length, which fails the check.
+        // 1. On a miss, IndexOf returns -1 and valueStart equals component.Length, which fails the check.
         // For "Rotor: 25.00 mm", the value starts just after the colon and ends at " mm".
-        int num = line.IndexOf(component + ":") + component.Length + 1;
-        if (num > component.Length)
+        int valueStart = line.IndexOf(component + ":") + component.Length + 1;
+        if (valueStart > component.Length)
         {
             // The search for " mm" starts at the value, so the unit found is the one that ends
             // this component's value.
-            int num2 = line.IndexOf(" mm", num);
-            if (num2 > num)
+            int unitIndex = line.IndexOf(" mm", valueStart);
+            if (unitIndex > valueStart)
             {
-                return line.Substring(num, num2 - num).Trim();
+                return line.Substring(valueStart, unitIndex - valueStart).Trim();
             }
         }
         return string.Empty;
@@ -851,34 +851,34 @@ public partial class Form_BrakesTiresMeasurement : Form
 
     private void UpdateBrakeResultsLabel()
     {
-        string text = "Replacement Results:" + Environment.NewLine;
-        text = text + "LF: " + GetReplacementResult(TextBox_LF_Outer.Text, TextBox_LF_Inner.Text, TextBox_LF_Rotor.Text, true) + Environment.NewLine;
-        text = text + "RF: " + GetReplacementResult(TextBox_RF_Outer.Text, TextBox_RF_Inner.Text, TextBox_RF_Rotor.Text, true) + Environment.NewLine;
-        text = text + "LR: " + GetReplacementResult(TextBox_LR_Outer.Text, TextBox_LR_Inner.Text, TextBox_LR_Rotor.Text, false) + Environment.NewLine;
-        text = text + "RR: " + GetReplacementResult(TextBox_RR_Outer.Text, TextBox_RR_Inner.Text, TextBox_RR_Rotor.Text, false) + Environment.NewLine;
-        Label_Results_Brakes.Text = text;
+        string results = "Replacement Results:" + Environment.NewLine;
+        results = results + "LF: " + GetReplacementResult(TextBox_LF_Outer.Text, TextBox_LF_Inner.Text, TextBox_LF_Rotor.Text, true) + Environment.NewLine;
+        results = results + "RF: " + GetReplacementResult(TextBox_RF_Outer.Text, TextBox_RF_Inner.Text, TextBox_RF_Rotor.Text, true) + Environment.NewLine;
+        results = results + "LR: " + GetReplacementResult(TextBox_LR_Outer.Text, TextBox_LR_Inner.Text, TextBox_LR_Rotor.Text, false) + Environment.NewLine;
+        results = results + "RR: " + GetReplacementResult(TextBox_RR_Outer.Text, TextBox_RR_Inner.Text, TextBox_RR_Rotor.Text, false) + Environment.NewLine;
+        Label_Results_Brakes.Text = results;
     }
 
     private string GetReplacementResult(string outerPad, string innerPad, string rotor, bool isFront)
     {
-        string text = "";
-        bool flag = false;
-        // The flag records that pads were reported, so the "all within limits" text is added only
+        string result = "";
+        bool padsReported = false;
+        // padsReported records that pads were reported, so the "all within limits" text is added only
         // when neither the pads nor the rotor are flagged.
         if (NeedsReplacement(outerPad) || NeedsReplacement(innerPad))
         {
-            text += "Pads need to be replaced. ";
-            flag = true;
+            result += "Pads need to be replaced. ";
+            padsReported = true;
         }
         if (NeedsReplacement(rotor, isRotor: true, isFront))
         {
-            text += "Rotor needs to be replaced.";
+            result += "Rotor needs to be replaced.";
         }
-        else if (!flag)
+        else if (!padsReported)
         {
-            text += "All components are within acceptable limits.";
+            result += "All components are within acceptable limits.";
         }
-        return text;
+        return result;
     }
 
     private bool NeedsReplacement(string measurementText, bool isRotor = false, bool measuredFront = false)

@@ -586,10 +586,10 @@ namespace VIP
 		/// </summary>
 		private void FormatMileageInput(System.Windows.Forms.TextBox textBox)
 		{
-			string text = textBox.Text.Replace(",", "");
+			string plainText = textBox.Text.Replace(",", "");
 			int caretPosition = textBox.SelectionStart;
 
-			if (int.TryParse(text, out int value))
+			if (int.TryParse(plainText, out int value))
 			{
 				string formattedText = string.Format("{0:N0}", value);
 				caretPosition += (formattedText.Length - textBox.Text.Length);

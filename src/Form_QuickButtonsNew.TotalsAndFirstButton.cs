@@ -196,11 +196,11 @@ namespace VIP
             {
                 if (Operators.CompareString(this.Shop_SalesTax.ShopSuppliesTax, "R2", false) == 0)
                 {
-                    double num = Conversion.Val(this.Estimate.ShopSupplies) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
-                    double num2 = Conversion.Val(this.Estimate.ShopSupplies) * Conversion.Val(this.Shop_SalesTax.TaxRate2) / 100d;
-                    this.Estimate_SalesTax.ShopSuppliesTax = Conversions.ToString(num + num2);
-                    this.Estimate_SalesTax.Taxable_R1 = Conversions.ToString(Conversion.Val(this.Estimate_SalesTax.Taxable_R1) + num);
-                    this.Estimate_SalesTax.Taxable_R2 = Conversions.ToString(Conversion.Val(this.Estimate_SalesTax.Taxable_R2) + num2);
+                    double rate1Tax = Conversion.Val(this.Estimate.ShopSupplies) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
+                    double rate2Tax = Conversion.Val(this.Estimate.ShopSupplies) * Conversion.Val(this.Shop_SalesTax.TaxRate2) / 100d;
+                    this.Estimate_SalesTax.ShopSuppliesTax = Conversions.ToString(rate1Tax + rate2Tax);
+                    this.Estimate_SalesTax.Taxable_R1 = Conversions.ToString(Conversion.Val(this.Estimate_SalesTax.Taxable_R1) + rate1Tax);
+                    this.Estimate_SalesTax.Taxable_R2 = Conversions.ToString(Conversion.Val(this.Estimate_SalesTax.Taxable_R2) + rate2Tax);
                 }
                 else
                 {
@@ -304,11 +304,11 @@ namespace VIP
             {
                 if (Operators.CompareString(this.Shop_SalesTax.EPATax, "R2", false) == 0)
                 {
-                    double num3 = Conversion.Val(this.Estimate.Epa) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
-                    double num4 = Conversion.Val(this.Estimate.Epa) * Conversion.Val(this.Shop_SalesTax.TaxRate2) / 100d;
-                    this.Estimate_SalesTax.EPATax = Conversions.ToString(num3 + num4);
-                    this.Estimate_SalesTax.Taxable_R1 = Conversions.ToString(Conversion.Val(this.Estimate_SalesTax.Taxable_R1) + num3);
-                    this.Estimate_SalesTax.Taxable_R2 = Conversions.ToString(Conversion.Val(this.Estimate_SalesTax.Taxable_R2) + num4);
+                    double rate1Tax = Conversion.Val(this.Estimate.Epa) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
+                    double rate2Tax = Conversion.Val(this.Estimate.Epa) * Conversion.Val(this.Shop_SalesTax.TaxRate2) / 100d;
+                    this.Estimate_SalesTax.EPATax = Conversions.ToString(rate1Tax + rate2Tax);
+                    this.Estimate_SalesTax.Taxable_R1 = Conversions.ToString(Conversion.Val(this.Estimate_SalesTax.Taxable_R1) + rate1Tax);
+                    this.Estimate_SalesTax.Taxable_R2 = Conversions.ToString(Conversion.Val(this.Estimate_SalesTax.Taxable_R2) + rate2Tax);
                 }
                 else
                 {
@@ -365,26 +365,26 @@ namespace VIP
         /// </summary>
         private void FlatCombo_Disc_Parts_SelectedIndexChanged(object sender, EventArgs e)
         {
-            double num = 0d;
-            double num2 = 0d;
-            double num3 = 0d;
-            double num4 = 0d;
-            double num5 = 0d;
+            double discount = 0d;
+            double tax1 = 0d;
+            double tax2 = 0d;
+            double tax3 = 0d;
+            double quantity = 0d;
             // A lone "-" in the quantity box counts as quantity 1. Any other text goes through
             // Val, so blank or non-numeric text becomes 0 and the line total becomes minus the
             // discount.
             if (Operators.CompareString(this.TextBox_Qty.Text, "-", false) == 0)
             {
-                num5 = 1d;
+                quantity = 1d;
             }
             else
             {
-                num5 = Conversion.Val(this.TextBox_Qty.Text.Trim());
+                quantity = Conversion.Val(this.TextBox_Qty.Text.Trim());
             }
             // Fee lines always use quantity 1, whatever the quantity box holds.
             if (this.ComboBox_Type_Parts.Text.Contains("Fee"))
             {
-                num5 = 1d;
+                quantity = 1d;
             }
             // The percent path is taken only for a positive amount. A zero or blank amount falls
             // to the flat path, which subtracts 0.
@@ -393,16 +393,16 @@ namespace VIP
                 // A percentage discount is rounded to cents before it is subtracted, so the line
                 // total and the reported discount agree. For example, sell 19.99, qty 3, 15% gives
                 // 8.9955, which is stored as 9.00, and the total is 50.97.
-                double num6 = Conversions.ToDouble(Strings.Format(Conversion.Val(this.TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(num5) * Conversion.Val(this.TextBox_Disc_Parts.Text.Trim()) / 100d, "0.00"));
-                this.TextBox_Total_Sell.Text = (Conversion.Val(Conversion.Val(this.TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(num5)) - Conversion.Val(num6)).ToString("0.00", CultureInfo.InvariantCulture);
-                num = num6;
+                double percentDiscount = Conversions.ToDouble(Strings.Format(Conversion.Val(this.TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(quantity) * Conversion.Val(this.TextBox_Disc_Parts.Text.Trim()) / 100d, "0.00"));
+                this.TextBox_Total_Sell.Text = (Conversion.Val(Conversion.Val(this.TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(quantity)) - Conversion.Val(percentDiscount)).ToString("0.00", CultureInfo.InvariantCulture);
+                discount = percentDiscount;
             }
             else
             {
                 // A flat discount is a currency amount taken off the whole line (sell × qty), not
                 // off each unit.
-                this.TextBox_Total_Sell.Text = (Conversion.Val(this.TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(num5) - Conversion.Val(this.TextBox_Disc_Parts.Text.Trim())).ToString("0.00", CultureInfo.InvariantCulture);
-                num = Conversion.Val(this.TextBox_Disc_Parts.Text.Trim());
+                this.TextBox_Total_Sell.Text = (Conversion.Val(this.TextBox_Sell_Parts.Text.Trim()) * Conversion.Val(quantity) - Conversion.Val(this.TextBox_Disc_Parts.Text.Trim())).ToString("0.00", CultureInfo.InvariantCulture);
+                discount = Conversion.Val(this.TextBox_Disc_Parts.Text.Trim());
             }
             if (this.ComboBox_Type_Parts.Text.Contains("Part"))
             {
@@ -413,7 +413,7 @@ namespace VIP
                 {
                     if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R1", false) == 0)
                     {
-                        num2 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
+                        tax1 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
                     }
                     else
                     {
@@ -421,14 +421,14 @@ namespace VIP
                         // charges rate 3 alone, and any other text leaves every line tax at 0.
                         if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R2", false) == 0)
                         {
-                            num2 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
-                            num3 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate2) / 100d;
+                            tax1 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
+                            tax2 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate2) / 100d;
                         }
                         else
                         {
                             if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R3", false) == 0)
                             {
-                                num4 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate3) / 100d;
+                                tax3 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate3) / 100d;
                             }
                         }
                     }
@@ -437,27 +437,27 @@ namespace VIP
                 {
                     if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R1", false) == 0)
                     {
-                        num2 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(num5) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
+                        tax1 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(quantity) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
                     }
                     else
                     {
                         if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R2", false) == 0)
                         {
-                            num2 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(num5) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
-                            num3 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(num5) * Conversion.Val(this.Shop_SalesTax.TaxRate2) / 100d;
+                            tax1 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(quantity) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
+                            tax2 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(quantity) * Conversion.Val(this.Shop_SalesTax.TaxRate2) / 100d;
                         }
                         else
                         {
                             if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R3", false) == 0)
                             {
-                                num4 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(num5) * Conversion.Val(this.Shop_SalesTax.TaxRate3) / 100d;
+                                tax3 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(quantity) * Conversion.Val(this.Shop_SalesTax.TaxRate3) / 100d;
                             }
                         }
                     }
                 }
                 // Part and labor lines pass their total as the subtotal and 0 as extra fees. Only
                 // the line tax amounts differ by branch.
-                this.Fill_Calculate_Taxes(Conversion.Val(this.TextBox_Total_Sell.Text), 0d, num, num2, num3, num4);
+                this.Fill_Calculate_Taxes(Conversion.Val(this.TextBox_Total_Sell.Text), 0d, discount, tax1, tax2, tax3);
             }
             else
             {
@@ -467,20 +467,20 @@ namespace VIP
                     {
                         if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R1", false) == 0)
                         {
-                            num2 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
+                            tax1 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
                         }
                         else
                         {
                             if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R2", false) == 0)
                             {
-                                num2 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
-                                num3 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate2) / 100d;
+                                tax1 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
+                                tax2 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate2) / 100d;
                             }
                             else
                             {
                                 if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R3", false) == 0)
                                 {
-                                    num4 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate3) / 100d;
+                                    tax3 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate3) / 100d;
                                 }
                             }
                         }
@@ -489,25 +489,25 @@ namespace VIP
                     {
                         if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R1", false) == 0)
                         {
-                            num2 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(num5) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
+                            tax1 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(quantity) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
                         }
                         else
                         {
                             if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R2", false) == 0)
                             {
-                                num2 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(num5) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
-                                num3 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(num5) * Conversion.Val(this.Shop_SalesTax.TaxRate2) / 100d;
+                                tax1 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(quantity) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
+                                tax2 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(quantity) * Conversion.Val(this.Shop_SalesTax.TaxRate2) / 100d;
                             }
                             else
                             {
                                 if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R3", false) == 0)
                                 {
-                                    num4 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(num5) * Conversion.Val(this.Shop_SalesTax.TaxRate3) / 100d;
+                                    tax3 = Conversion.Val(this.TextBox_Sell_Parts.Text) * Conversion.Val(quantity) * Conversion.Val(this.Shop_SalesTax.TaxRate3) / 100d;
                                 }
                             }
                         }
                     }
-                    this.Fill_Calculate_Taxes(Conversion.Val(this.TextBox_Total_Sell.Text), 0d, num, num2, num3, num4);
+                    this.Fill_Calculate_Taxes(Conversion.Val(this.TextBox_Total_Sell.Text), 0d, discount, tax1, tax2, tax3);
                 }
                 else
                 {
@@ -517,11 +517,11 @@ namespace VIP
                     {
                         if (Operators.CompareString(this.ComboBox_TaxRate_Parts.Text, "R1", false) == 0)
                         {
-                            num2 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
+                            tax1 = Conversion.Val(this.TextBox_Total_Sell.Text) * Conversion.Val(this.Shop_SalesTax.TaxRate1) / 100d;
                         }
                         // Because TotalSell is 0 here, percentage-based shop supplies and EPA
                         // compute to 0 and then take their minimum value, if one is set.
-                        this.Fill_Calculate_Taxes(0d, Conversion.Val(this.TextBox_Total_Sell.Text), num, num2, num3, num4);
+                        this.Fill_Calculate_Taxes(0d, Conversion.Val(this.TextBox_Total_Sell.Text), discount, tax1, tax2, tax3);
                     }
                 }
             }

@@ -18,58 +18,58 @@ namespace VIP
         /// </summary>
         public object Smart_Markup_Parts(double Cost, string CustomerCustomMarkup, string ShopMarkup)
         {
-            double num = 0.0;
+            double markup = 0.0;
             // The OEM check is case-insensitive and comes first, so an OEM tire gets the OEM rate,
             // not the tire rate.
             if (Strings.LCase(TextBox_Description_Parts.Text).Contains("oem"))
             {
-                num = Conversions.ToDouble(Local_PartsLaborMarkup.OEM);
+                markup = Conversions.ToDouble(Local_PartsLaborMarkup.OEM);
             }
             else if (Strings.LCase(ComboBox_Type_Parts.Text).Contains("tire"))
             {
-                num = Conversions.ToDouble(Local_PartsLaborMarkup.Tires);
+                markup = Conversions.ToDouble(Local_PartsLaborMarkup.Tires);
             }
             else if (TextBox_Description_Parts.Text.Contains("R") & TextBox_Description_Parts.Text.Contains("/"))
             {
                 // The text is split on every "R", and only the part before the first "R" is
                 // examined.
-                string[] array = TextBox_Description_Parts.Text.Split('R');
+                string[] sizeParts = TextBox_Description_Parts.Text.Split('R');
                 // The check looks at whether the two characters just before the first "R" are
                 // numeric. For example, "225/65R17" gives "225/65", which ends in "65", so it
                 // counts as a tire. The length check keeps Substring from getting a negative
                 // index.
-                if (array[0].Length >= 2 && Versioned.IsNumeric(array[0].Substring(checked(array[0].Length - 2))))
+                if (sizeParts[0].Length >= 2 && Versioned.IsNumeric(sizeParts[0].Substring(checked(sizeParts[0].Length - 2))))
                 {
-                    num = Conversions.ToDouble(Local_PartsLaborMarkup.Tires);
+                    markup = Conversions.ToDouble(Local_PartsLaborMarkup.Tires);
                 }
                 else if (Cost <= 20.0 & Cost >= 5.0)
                 {
-                    num = Conversions.ToDouble(Local_PartsLaborMarkup.LessThanTwnty);
+                    markup = Conversions.ToDouble(Local_PartsLaborMarkup.LessThanTwnty);
                 }
                 else if (Cost < 5.0)
                 {
-                    num = Conversions.ToDouble(Local_PartsLaborMarkup.LessThanFive);
+                    markup = Conversions.ToDouble(Local_PartsLaborMarkup.LessThanFive);
                 }
                 else
                 {
                     // Val reads only the leading number of ShopMarkup and yields 0 for text that
                     // does not start with a digit.
-                    num = Conversion.Val(ShopMarkup);
+                    markup = Conversion.Val(ShopMarkup);
                 }
             }
             else if (Cost <= 20.0 & Cost >= 5.0)
             {
-                num = Conversions.ToDouble(Local_PartsLaborMarkup.LessThanTwnty);
+                markup = Conversions.ToDouble(Local_PartsLaborMarkup.LessThanTwnty);
             }
             else if (Cost < 5.0)
             {
-                num = Conversions.ToDouble(Local_PartsLaborMarkup.LessThanFive);
+                markup = Conversions.ToDouble(Local_PartsLaborMarkup.LessThanFive);
             }
             else
             {
-                num = Conversion.Val(ShopMarkup);
+                markup = Conversion.Val(ShopMarkup);
             }
-            return num;
+            return markup;
         }
 
         public string Matrix_Markup(double Amount, string CustomerCustomMarkup, string Type)
@@ -542,18 +542,18 @@ namespace VIP
                 // The smart markup is always computed, using the aftermarket rate as the shop
                 // fallback. It is replaced by the matrix value only when the matrix setting is
                 // exactly "1".
-                double num = Conversions.ToDouble(Smart_Markup_Parts(Conversion.Val(TextBox_Cost_Parts.Text), "none", Local_PartsLaborMarkup.AfterMarket));
+                double markup = Conversions.ToDouble(Smart_Markup_Parts(Conversion.Val(TextBox_Cost_Parts.Text), "none", Local_PartsLaborMarkup.AfterMarket));
                 // The sell price is recalculated only while the user is typing in the cost box or
                 // the box is flagged orange. Cost set from code otherwise leaves Sell untouched.
                 if (TextBox_Cost_Parts.Focused || TextBox_Cost_Parts.BackColor == Color.Orange)
                 {
                     if (Operators.CompareString(ShopSetup.Use_Matrix, "1", false) == 0)
                     {
-                        num = Conversions.ToDouble(Matrix_Markup(Conversion.Val(TextBox_Cost_Parts.Text), Module1.Customer.PartsMarkup, ComboBox_Type_Parts.Text.Replace(":", "").Trim()));
+                        markup = Conversions.ToDouble(Matrix_Markup(Conversion.Val(TextBox_Cost_Parts.Text), Module1.Customer.PartsMarkup, ComboBox_Type_Parts.Text.Replace(":", "").Trim()));
                     }
                     if (Conversion.Val(TextBox_Cost_Parts.Text) != 0.0)
                     {
-                        if (num < 0.0)
+                        if (markup < 0.0)
                         {
                             Label_SmartMarkup.ForeColor = Color.Crimson;
                         }
@@ -564,16 +564,16 @@ namespace VIP
                         Label_SmartMarkup.Visible = true;
                         if (Operators.CompareString(ShopSetup.Use_Matrix, "1", false) == 0)
                         {
-                            Label_SmartMarkup.Text = "Parts Matrix : " + Conversions.ToString(num) + " %";
+                            Label_SmartMarkup.Text = "Parts Matrix : " + Conversions.ToString(markup) + " %";
                         }
                         else
                         {
-                            Label_SmartMarkup.Text = "Smart Markup : " + Conversions.ToString(num) + " %";
+                            Label_SmartMarkup.Text = "Smart Markup : " + Conversions.ToString(markup) + " %";
                         }
-                        // Sell is cost plus num percent. For example, cost 40 at 25 gives 40 * 25
+                        // Sell is cost plus markup percent. For example, cost 40 at 25 gives 40 * 25
                         // / 100 + 40 = "50.00". A non-percentage matrix bracket returns its
                         // equivalent percent.
-                        TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(TextBox_Cost_Parts.Text) * num / 100.0 + Conversion.Val(TextBox_Cost_Parts.Text), "0.00");
+                        TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(TextBox_Cost_Parts.Text) * markup / 100.0 + Conversion.Val(TextBox_Cost_Parts.Text), "0.00");
                     }
                     else
                     {

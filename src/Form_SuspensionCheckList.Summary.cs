@@ -398,13 +398,13 @@ namespace VIP
 
             // The header and its blank line are always built, but they are shown only when at
             // least one point failed; the pass branch sets its own text instead.
-            var text1 = new StringBuilder();
-            text1.Append(" * Failed Items:");
-            text1.Append("\r\n");
-            text1.Append("\r\n");
+            var failedItems = new StringBuilder();
+            failedItems.Append(" * Failed Items:");
+            failedItems.Append("\r\n");
+            failedItems.Append("\r\n");
 
             for (int i = 0, loopTo = InspectionPoints_Summary_List.Count - 1; i <= loopTo; i++)
-                text1.Append(InspectionPoints_Summary_List[i]);
+                failedItems.Append(InspectionPoints_Summary_List[i]);
 
             // Count is tested rather than the builder length, because the builder always holds the
             // header and is never empty.
@@ -413,9 +413,9 @@ namespace VIP
                 TextBox_Summary.ForeColor = Color.Crimson;
                 // The whole string, header included, is checked. At 990 characters or more the
                 // list is replaced by a fixed message and no failed item is shown at all.
-                if (text1.Length < 990)
+                if (failedItems.Length < 990)
                 {
-                    TextBox_Summary.Text = text1.ToString();
+                    TextBox_Summary.Text = failedItems.ToString();
                 }
                 else
                 {

@@ -133,28 +133,28 @@ public partial class Form_SuspensionCheckList : Form
 	{
 		if (UnderBody_LF_Clicked)
 		{
-			bool flag = false;
-			string text = "none";
-			int num = checked(LF_Images_List.Count - 1);
+			bool imageFound = false;
+			string imagePath = "none";
+			int lastIndex = checked(LF_Images_List.Count - 1);
 			i = 0;
-			while (i <= num)
+			while (i <= lastIndex)
 			{
 				if (LF_Images_List[i].FileName.Contains("_1."))
 				{
-					flag = true;
-					text = LF_Images_List[i].FileName;
+					imageFound = true;
+					imagePath = LF_Images_List[i].FileName;
 					break;
 				}
 				i = checked(i + 1);
 			}
-			if (flag)
+			if (imageFound)
 			{
-				ImageFile.FileName = text;
+				ImageFile.FileName = imagePath;
 				cameraForm = new Form_Camera_ViewImages(PictureBox_Front_1);
 				cameraForm.Form_Selected = Name;
 				cameraForm.Vehicle = Vehicle;
 				cameraForm.SuspensionPath = SuspensionPath;
-				cameraForm.ImageName = text;
+				cameraForm.ImageName = imagePath;
 				cameraForm.Is_Image_View = true;
 				cameraForm.ShowDialog();
 			}
@@ -174,28 +174,28 @@ public partial class Form_SuspensionCheckList : Form
 			{
 				return;
 			}
-			bool flag2 = false;
-			string text2 = "none";
-			int num2 = checked(RF_Images_List.Count - 1);
+			bool imageFound = false;
+			string imagePath = "none";
+			int lastIndex = checked(RF_Images_List.Count - 1);
 			i = 0;
-			while (i <= num2)
+			while (i <= lastIndex)
 			{
 				if (RF_Images_List[i].FileName.Contains("_1."))
 				{
-					flag2 = true;
-					text2 = RF_Images_List[i].FileName;
+					imageFound = true;
+					imagePath = RF_Images_List[i].FileName;
 					break;
 				}
 				i = checked(i + 1);
 			}
-			if (flag2)
+			if (imageFound)
 			{
-				ImageFile.FileName = text2;
+				ImageFile.FileName = imagePath;
 				cameraForm = new Form_Camera_ViewImages(PictureBox_Front_1);
 				cameraForm.Form_Selected = Name;
 				cameraForm.Vehicle = Vehicle;
 				cameraForm.SuspensionPath = SuspensionPath;
-				cameraForm.ImageName = text2;
+				cameraForm.ImageName = imagePath;
 				cameraForm.Is_Image_View = true;
 				cameraForm.ShowDialog();
 			}
@@ -215,28 +215,28 @@ public partial class Form_SuspensionCheckList : Form
 	{
 		if (UnderBody_LF_Clicked)
 		{
-			bool flag = false;
-			string text = "none";
-			int num = checked(LF_Images_List.Count - 1);
+			bool imageFound = false;
+			string imagePath = "none";
+			int lastIndex = checked(LF_Images_List.Count - 1);
 			i = 0;
-			while (i <= num)
+			while (i <= lastIndex)
 			{
 				if (LF_Images_List[i].FileName.Contains("_2"))
 				{
-					flag = true;
-					text = LF_Images_List[i].FileName;
+					imageFound = true;
+					imagePath = LF_Images_List[i].FileName;
 					break;
 				}
 				i = checked(i + 1);
 			}
-			if (flag)
+			if (imageFound)
 			{
-				ImageFile.FileName = text;
+				ImageFile.FileName = imagePath;
 				cameraForm = new Form_Camera_ViewImages(PictureBox_Front_2);
 				cameraForm.Form_Selected = Name;
 				cameraForm.Vehicle = Vehicle;
 				cameraForm.SuspensionPath = SuspensionPath;
-				cameraForm.ImageName = text;
+				cameraForm.ImageName = imagePath;
 				cameraForm.Is_Image_View = true;
 				cameraForm.ShowDialog();
 			}
@@ -256,28 +256,28 @@ public partial class Form_SuspensionCheckList : Form
 			{
 				return;
 			}
-			bool flag2 = false;
-			string text2 = "none";
-			int num2 = checked(RF_Images_List.Count - 1);
+			bool imageFound = false;
+			string imagePath = "none";
+			int lastIndex = checked(RF_Images_List.Count - 1);
 			i = 0;
-			while (i <= num2)
+			while (i <= lastIndex)
 			{
 				if (RF_Images_List[i].FileName.Contains("_2"))
 				{
-					flag2 = true;
-					text2 = RF_Images_List[i].FileName;
+					imageFound = true;
+					imagePath = RF_Images_List[i].FileName;
 					break;
 				}
 				i = checked(i + 1);
 			}
-			if (flag2)
+			if (imageFound)
 			{
-				ImageFile.FileName = text2;
+				ImageFile.FileName = imagePath;
 				cameraForm = new Form_Camera_ViewImages(PictureBox_Front_2);
 				cameraForm.Form_Selected = Name;
 				cameraForm.Vehicle = Vehicle;
 				cameraForm.SuspensionPath = SuspensionPath;
-				cameraForm.ImageName = text2;
+				cameraForm.ImageName = imagePath;
 				cameraForm.Is_Image_View = true;
 				cameraForm.ShowDialog();
 			}
@@ -297,28 +297,28 @@ public partial class Form_SuspensionCheckList : Form
 	{
 		if (UnderBody_LF_Clicked)
 		{
-			bool flag = false;
-			string text = "none";
-			int num = checked(LF_Images_List.Count - 1);
+			bool imageFound = false;
+			string imagePath = "none";
+			int lastIndex = checked(LF_Images_List.Count - 1);
 			i = 0;
-			while (i <= num)
+			while (i <= lastIndex)
 			{
 				if (LF_Images_List[i].FileName.Contains("_3"))
 				{
-					flag = true;
-					text = LF_Images_List[i].FileName;
+					imageFound = true;
+					imagePath = LF_Images_List[i].FileName;
 					break;
 				}
 				i = checked(i + 1);
 			}
-			if (flag)
+			if (imageFound)
 			{
-				ImageFile.FileName = text;
+				ImageFile.FileName = imagePath;
 				cameraForm = new Form_Camera_ViewImages(PictureBox_Front_3);
 				cameraForm.Form_Selected = Name;
 				cameraForm.Vehicle = Vehicle;
 				cameraForm.SuspensionPath = SuspensionPath;
-				cameraForm.ImageName = text;
+				cameraForm.ImageName = imagePath;
 				cameraForm.Is_Image_View = true;
 				cameraForm.ShowDialog();
 			}
@@ -338,28 +338,28 @@ public partial class Form_SuspensionCheckList : Form
 			{
 				return;
 			}
-			bool flag2 = false;
-			string text2 = "none";
-			int num2 = checked(RF_Images_List.Count - 1);
+			bool imageFound = false;
+			string imagePath = "none";
+			int lastIndex = checked(RF_Images_List.Count - 1);
 			i = 0;
-			while (i <= num2)
+			while (i <= lastIndex)
 			{
 				if (RF_Images_List[i].FileName.Contains("_3"))
 				{
-					flag2 = true;
-					text2 = RF_Images_List[i].FileName;
+					imageFound = true;
+					imagePath = RF_Images_List[i].FileName;
 					break;
 				}
 				i = checked(i + 1);
 			}
-			if (flag2)
+			if (imageFound)
 			{
-				ImageFile.FileName = text2;
+				ImageFile.FileName = imagePath;
 				cameraForm = new Form_Camera_ViewImages(PictureBox_Front_3);
 				cameraForm.Form_Selected = Name;
 				cameraForm.Vehicle = Vehicle;
 				cameraForm.SuspensionPath = SuspensionPath;
-				cameraForm.ImageName = text2;
+				cameraForm.ImageName = imagePath;
 				cameraForm.Is_Image_View = true;
 				cameraForm.ShowDialog();
 			}
@@ -379,28 +379,28 @@ public partial class Form_SuspensionCheckList : Form
 	{
 		if (UnderBody_LF_Clicked)
 		{
-			bool flag = false;
-			string text = "none";
-			int num = checked(LF_Images_List.Count - 1);
+			bool imageFound = false;
+			string imagePath = "none";
+			int lastIndex = checked(LF_Images_List.Count - 1);
 			i = 0;
-			while (i <= num)
+			while (i <= lastIndex)
 			{
 				if (LF_Images_List[i].FileName.Contains("_4"))
 				{
-					flag = true;
-					text = LF_Images_List[i].FileName;
+					imageFound = true;
+					imagePath = LF_Images_List[i].FileName;
 					break;
 				}
 				i = checked(i + 1);
 			}
-			if (flag)
+			if (imageFound)
 			{
-				ImageFile.FileName = text;
+				ImageFile.FileName = imagePath;
 				cameraForm = new Form_Camera_ViewImages(PictureBox_Front_4);
 				cameraForm.Form_Selected = Name;
 				cameraForm.Vehicle = Vehicle;
 				cameraForm.SuspensionPath = SuspensionPath;
-				cameraForm.ImageName = text;
+				cameraForm.ImageName = imagePath;
 				cameraForm.Is_Image_View = true;
 				cameraForm.ShowDialog();
 			}
@@ -420,28 +420,28 @@ public partial class Form_SuspensionCheckList : Form
 			{
 				return;
 			}
-			bool flag2 = false;
-			string text2 = "none";
-			int num2 = checked(RF_Images_List.Count - 1);
+			bool imageFound = false;
+			string imagePath = "none";
+			int lastIndex = checked(RF_Images_List.Count - 1);
 			i = 0;
-			while (i <= num2)
+			while (i <= lastIndex)
 			{
 				if (RF_Images_List[i].FileName.Contains("_4"))
 				{
-					flag2 = true;
-					text2 = RF_Images_List[i].FileName;
+					imageFound = true;
+					imagePath = RF_Images_List[i].FileName;
 					break;
 				}
 				i = checked(i + 1);
 			}
-			if (flag2)
+			if (imageFound)
 			{
-				ImageFile.FileName = text2;
+				ImageFile.FileName = imagePath;
 				cameraForm = new Form_Camera_ViewImages(PictureBox_Front_4);
 				cameraForm.Form_Selected = Name;
 				cameraForm.Vehicle = Vehicle;
 				cameraForm.SuspensionPath = SuspensionPath;
-				cameraForm.ImageName = text2;
+				cameraForm.ImageName = imagePath;
 				cameraForm.Is_Image_View = true;
 				cameraForm.ShowDialog();
 			}
@@ -461,28 +461,28 @@ public partial class Form_SuspensionCheckList : Form
 	{
 		if (UnderBody_LF_Clicked)
 		{
-			bool flag = false;
-			string text = "none";
-			int num = checked(LF_Images_List.Count - 1);
+			bool imageFound = false;
+			string imagePath = "none";
+			int lastIndex = checked(LF_Images_List.Count - 1);
 			i = 0;
-			while (i <= num)
+			while (i <= lastIndex)
 			{
 				if (LF_Images_List[i].FileName.Contains("_5"))
 				{
-					flag = true;
-					text = LF_Images_List[i].FileName;
+					imageFound = true;
+					imagePath = LF_Images_List[i].FileName;
 					break;
 				}
 				i = checked(i + 1);
 			}
-			if (flag)
+			if (imageFound)
 			{
-				ImageFile.FileName = text;
+				ImageFile.FileName = imagePath;
 				cameraForm = new Form_Camera_ViewImages(PictureBox_Front_5);
 				cameraForm.Form_Selected = Name;
 				cameraForm.Vehicle = Vehicle;
 				cameraForm.SuspensionPath = SuspensionPath;
-				cameraForm.ImageName = text;
+				cameraForm.ImageName = imagePath;
 				cameraForm.Is_Image_View = true;
 				cameraForm.ShowDialog();
 			}
@@ -502,28 +502,28 @@ public partial class Form_SuspensionCheckList : Form
 			{
 				return;
 			}
-			bool flag2 = false;
-			string text2 = "none";
-			int num2 = checked(RF_Images_List.Count - 1);
+			bool imageFound = false;
+			string imagePath = "none";
+			int lastIndex = checked(RF_Images_List.Count - 1);
 			i = 0;
-			while (i <= num2)
+			while (i <= lastIndex)
 			{
 				if (RF_Images_List[i].FileName.Contains("_5"))
 				{
-					flag2 = true;
-					text2 = RF_Images_List[i].FileName;
+					imageFound = true;
+					imagePath = RF_Images_List[i].FileName;
 					break;
 				}
 				i = checked(i + 1);
 			}
-			if (flag2)
+			if (imageFound)
 			{
-				ImageFile.FileName = text2;
+				ImageFile.FileName = imagePath;
 				cameraForm = new Form_Camera_ViewImages(PictureBox_Front_5);
 				cameraForm.Form_Selected = Name;
 				cameraForm.Vehicle = Vehicle;
 				cameraForm.SuspensionPath = SuspensionPath;
-				cameraForm.ImageName = text2;
+				cameraForm.ImageName = imagePath;
 				cameraForm.Is_Image_View = true;
 				cameraForm.ShowDialog();
 			}
@@ -543,28 +543,28 @@ public partial class Form_SuspensionCheckList : Form
 	{
 		if (UnderBody_LF_Clicked)
 		{
-			bool flag = false;
-			string text = "none";
-			int num = checked(LF_Images_List.Count - 1);
+			bool imageFound = false;
+			string imagePath = "none";
+			int lastIndex = checked(LF_Images_List.Count - 1);
 			i = 0;
-			while (i <= num)
+			while (i <= lastIndex)
 			{
 				if (LF_Images_List[i].FileName.Contains("_6"))
 				{
-					flag = true;
-					text = LF_Images_List[i].FileName;
+					imageFound = true;
+					imagePath = LF_Images_List[i].FileName;
 					break;
 				}
 				i = checked(i + 1);
 			}
-			if (flag)
+			if (imageFound)
 			{
-				ImageFile.FileName = text;
+				ImageFile.FileName = imagePath;
 				cameraForm = new Form_Camera_ViewImages(PictureBox_Front_6);
 				cameraForm.Form_Selected = Name;
 				cameraForm.Vehicle = Vehicle;
 				cameraForm.SuspensionPath = SuspensionPath;
-				cameraForm.ImageName = text;
+				cameraForm.ImageName = imagePath;
 				cameraForm.Is_Image_View = true;
 				cameraForm.ShowDialog();
 			}
@@ -584,28 +584,28 @@ public partial class Form_SuspensionCheckList : Form
 			{
 				return;
 			}
-			bool flag2 = false;
-			string text2 = "none";
-			int num2 = checked(RF_Images_List.Count - 1);
+			bool imageFound = false;
+			string imagePath = "none";
+			int lastIndex = checked(RF_Images_List.Count - 1);
 			i = 0;
-			while (i <= num2)
+			while (i <= lastIndex)
 			{
 				if (RF_Images_List[i].FileName.Contains("_6"))
 				{
-					flag2 = true;
-					text2 = RF_Images_List[i].FileName;
+					imageFound = true;
+					imagePath = RF_Images_List[i].FileName;
 					break;
 				}
 				i = checked(i + 1);
 			}
-			if (flag2)
+			if (imageFound)
 			{
-				ImageFile.FileName = text2;
+				ImageFile.FileName = imagePath;
 				cameraForm = new Form_Camera_ViewImages(PictureBox_Front_6);
 				cameraForm.Form_Selected = Name;
 				cameraForm.Vehicle = Vehicle;
 				cameraForm.SuspensionPath = SuspensionPath;
-				cameraForm.ImageName = text2;
+				cameraForm.ImageName = imagePath;
 				cameraForm.Is_Image_View = true;
 				cameraForm.ShowDialog();
 			}
@@ -625,28 +625,28 @@ public partial class Form_SuspensionCheckList : Form
 	{
 		if (UnderBody_LF_Clicked)
 		{
-			bool flag = false;
-			string text = "none";
-			int num = checked(LF_Images_List.Count - 1);
+			bool imageFound = false;
+			string imagePath = "none";
+			int lastIndex = checked(LF_Images_List.Count - 1);
 			i = 0;
-			while (i <= num)
+			while (i <= lastIndex)
 			{
 				if (LF_Images_List[i].FileName.Contains("_7"))
 				{
-					flag = true;
-					text = LF_Images_List[i].FileName;
+					imageFound = true;
+					imagePath = LF_Images_List[i].FileName;
 					break;
 				}
 				i = checked(i + 1);
 			}
-			if (flag)
+			if (imageFound)
 			{
-				ImageFile.FileName = text;
+				ImageFile.FileName = imagePath;
 				cameraForm = new Form_Camera_ViewImages(PictureBox_Front_7);
 				cameraForm.Form_Selected = Name;
 				cameraForm.Vehicle = Vehicle;
 				cameraForm.SuspensionPath = SuspensionPath;
-				cameraForm.ImageName = text;
+				cameraForm.ImageName = imagePath;
 				cameraForm.Is_Image_View = true;
 				cameraForm.ShowDialog();
 			}
@@ -666,28 +666,28 @@ public partial class Form_SuspensionCheckList : Form
 			{
 				return;
 			}
-			bool flag2 = false;
-			string text2 = "none";
-			int num2 = checked(RF_Images_List.Count - 1);
+			bool imageFound = false;
+			string imagePath = "none";
+			int lastIndex = checked(RF_Images_List.Count - 1);
 			i = 0;
-			while (i <= num2)
+			while (i <= lastIndex)
 			{
 				if (RF_Images_List[i].FileName.Contains("_7"))
 				{
-					flag2 = true;
-					text2 = RF_Images_List[i].FileName;
+					imageFound = true;
+					imagePath = RF_Images_List[i].FileName;
 					break;
 				}
 				i = checked(i + 1);
 			}
-			if (flag2)
+			if (imageFound)
 			{
-				ImageFile.FileName = text2;
+				ImageFile.FileName = imagePath;
 				cameraForm = new Form_Camera_ViewImages(PictureBox_Front_7);
 				cameraForm.Form_Selected = Name;
 				cameraForm.Vehicle = Vehicle;
 				cameraForm.SuspensionPath = SuspensionPath;
-				cameraForm.ImageName = text2;
+				cameraForm.ImageName = imagePath;
 				cameraForm.Is_Image_View = true;
 				cameraForm.ShowDialog();
 			}
@@ -707,28 +707,28 @@ public partial class Form_SuspensionCheckList : Form
 	{
 		if (UnderBody_LF_Clicked)
 		{
-			bool flag = false;
-			string text = "none";
-			int num = checked(LF_Images_List.Count - 1);
+			bool imageFound = false;
+			string imagePath = "none";
+			int lastIndex = checked(LF_Images_List.Count - 1);
 			i = 0;
-			while (i <= num)
+			while (i <= lastIndex)
 			{
 				if (LF_Images_List[i].FileName.Contains("_8"))
 				{
-					flag = true;
-					text = LF_Images_List[i].FileName;
+					imageFound = true;
+					imagePath = LF_Images_List[i].FileName;
 					break;
 				}
 				i = checked(i + 1);
 			}
-			if (flag)
+			if (imageFound)
 			{
-				ImageFile.FileName = text;
+				ImageFile.FileName = imagePath;
 				cameraForm = new Form_Camera_ViewImages(PictureBox_Front_8);
 				cameraForm.Form_Selected = Name;
 				cameraForm.Vehicle = Vehicle;
 				cameraForm.SuspensionPath = SuspensionPath;
-				cameraForm.ImageName = text;
+				cameraForm.ImageName = imagePath;
 				cameraForm.Is_Image_View = true;
 				cameraForm.ShowDialog();
 			}
@@ -748,28 +748,28 @@ public partial class Form_SuspensionCheckList : Form
 			{
 				return;
 			}
-			bool flag2 = false;
-			string text2 = "none";
-			int num2 = checked(RF_Images_List.Count - 1);
+			bool imageFound = false;
+			string imagePath = "none";
+			int lastIndex = checked(RF_Images_List.Count - 1);
 			i = 0;
-			while (i <= num2)
+			while (i <= lastIndex)
 			{
 				if (RF_Images_List[i].FileName.Contains("_8"))
 				{
-					flag2 = true;
-					text2 = RF_Images_List[i].FileName;
+					imageFound = true;
+					imagePath = RF_Images_List[i].FileName;
 					break;
 				}
 				i = checked(i + 1);
 			}
-			if (flag2)
+			if (imageFound)
 			{
-				ImageFile.FileName = text2;
+				ImageFile.FileName = imagePath;
 				cameraForm = new Form_Camera_ViewImages(PictureBox_Front_8);
 				cameraForm.Form_Selected = Name;
 				cameraForm.Vehicle = Vehicle;
 				cameraForm.SuspensionPath = SuspensionPath;
-				cameraForm.ImageName = text2;
+				cameraForm.ImageName = imagePath;
 				cameraForm.Is_Image_View = true;
 				cameraForm.ShowDialog();
 			}
@@ -789,28 +789,28 @@ public partial class Form_SuspensionCheckList : Form
 	{
 		if (UnderBody_LF_Clicked)
 		{
-			bool flag = false;
-			string text = "none";
-			int num = checked(LF_Images_List.Count - 1);
+			bool imageFound = false;
+			string imagePath = "none";
+			int lastIndex = checked(LF_Images_List.Count - 1);
 			i = 0;
-			while (i <= num)
+			while (i <= lastIndex)
 			{
 				if (LF_Images_List[i].FileName.Contains("_9"))
 				{
-					flag = true;
-					text = LF_Images_List[i].FileName;
+					imageFound = true;
+					imagePath = LF_Images_List[i].FileName;
 					break;
 				}
 				i = checked(i + 1);
 			}
-			if (flag)
+			if (imageFound)
 			{
-				ImageFile.FileName = text;
+				ImageFile.FileName = imagePath;
 				cameraForm = new Form_Camera_ViewImages(PictureBox_Front_9);
 				cameraForm.Form_Selected = Name;
 				cameraForm.Vehicle = Vehicle;
 				cameraForm.SuspensionPath = SuspensionPath;
-				cameraForm.ImageName = text;
+				cameraForm.ImageName = imagePath;
 				cameraForm.Is_Image_View = true;
 				cameraForm.ShowDialog();
 			}
@@ -830,28 +830,28 @@ public partial class Form_SuspensionCheckList : Form
 			{
 				return;
 			}
-			bool flag2 = false;
-			string text2 = "none";
-			int num2 = checked(RF_Images_List.Count - 1);
+			bool imageFound = false;
+			string imagePath = "none";
+			int lastIndex = checked(RF_Images_List.Count - 1);
 			i = 0;
-			while (i <= num2)
+			while (i <= lastIndex)
 			{
 				if (RF_Images_List[i].FileName.Contains("_9"))
 				{
-					flag2 = true;
-					text2 = RF_Images_List[i].FileName;
+					imageFound = true;
+					imagePath = RF_Images_List[i].FileName;
 					break;
 				}
 				i = checked(i + 1);
 			}
-			if (flag2)
+			if (imageFound)
 			{
-				ImageFile.FileName = text2;
+				ImageFile.FileName = imagePath;
 				cameraForm = new Form_Camera_ViewImages(PictureBox_Front_9);
 				cameraForm.Form_Selected = Name;
 				cameraForm.Vehicle = Vehicle;
 				cameraForm.SuspensionPath = SuspensionPath;
-				cameraForm.ImageName = text2;
+				cameraForm.ImageName = imagePath;
 				cameraForm.Is_Image_View = true;
 				cameraForm.ShowDialog();
 			}
@@ -871,28 +871,28 @@ public partial class Form_SuspensionCheckList : Form
 	{
 		if (UnderBody_LF_Clicked)
 		{
-			bool flag = false;
-			string text = "none";
-			int num = checked(LF_Images_List.Count - 1);
+			bool imageFound = false;
+			string imagePath = "none";
+			int lastIndex = checked(LF_Images_List.Count - 1);
 			i = 0;
-			while (i <= num)
+			while (i <= lastIndex)
 			{
 				if (LF_Images_List[i].FileName.Contains("_10"))
 				{
-					flag = true;
-					text = LF_Images_List[i].FileName;
+					imageFound = true;
+					imagePath = LF_Images_List[i].FileName;
 					break;
 				}
 				i = checked(i + 1);
 			}
-			if (flag)
+			if (imageFound)
 			{
-				ImageFile.FileName = text;
+				ImageFile.FileName = imagePath;
 				cameraForm = new Form_Camera_ViewImages(PictureBox_Front_10);
 				cameraForm.Form_Selected = Name;
 				cameraForm.Vehicle = Vehicle;
 				cameraForm.SuspensionPath = SuspensionPath;
-				cameraForm.ImageName = text;
+				cameraForm.ImageName = imagePath;
 				cameraForm.Is_Image_View = true;
 				cameraForm.ShowDialog();
 			}
@@ -912,28 +912,28 @@ public partial class Form_SuspensionCheckList : Form
 			{
 				return;
 			}
-			bool flag2 = false;
-			string text2 = "none";
-			int num2 = checked(RF_Images_List.Count - 1);
+			bool imageFound = false;
+			string imagePath = "none";
+			int lastIndex = checked(RF_Images_List.Count - 1);
 			i = 0;
-			while (i <= num2)
+			while (i <= lastIndex)
 			{
 				if (RF_Images_List[i].FileName.Contains("_10"))
 				{
-					flag2 = true;
-					text2 = RF_Images_List[i].FileName;
+					imageFound = true;
+					imagePath = RF_Images_List[i].FileName;
 					break;
 				}
 				i = checked(i + 1);
 			}
-			if (flag2)
+			if (imageFound)
 			{
-				ImageFile.FileName = text2;
+				ImageFile.FileName = imagePath;
 				cameraForm = new Form_Camera_ViewImages(PictureBox_Front_10);
 				cameraForm.Form_Selected = Name;
 				cameraForm.Vehicle = Vehicle;
 				cameraForm.SuspensionPath = SuspensionPath;
-				cameraForm.ImageName = text2;
+				cameraForm.ImageName = imagePath;
 				cameraForm.Is_Image_View = true;
 				cameraForm.ShowDialog();
 			}
