@@ -180,7 +180,7 @@ namespace VIP
                         // In percent mode the entered number is divided by 100 and formatted as a
                         // percent. For example, an input of 10 is stored as FormatPercent(0.1),
                         // which gives "10.00%" under a typical culture.
-                        PartsLabor.Disc = Strings.FormatPercent((object)(Conversion.Val(TextBox_Disc_Parts.Text.Trim().Replace("'", "’")) / 100.0));
+                        PartsLabor.Disc = Strings.FormatPercent(Conversion.Val(TextBox_Disc_Parts.Text.Trim().Replace("'", "’")) / 100.0);
                     }
                     else
                     {

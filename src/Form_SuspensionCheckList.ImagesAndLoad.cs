@@ -23,7 +23,7 @@ namespace VIP
         /// </summary>
         private void Load_Images_LF()
         {
-            var loopTo = (int)(LF_Images_List.Count - 1);
+            var loopTo = LF_Images_List.Count - 1;
             // The loop counter i is a form field, not a local variable, so loaders running at the
             // same time would share it.
             for (i = 0; i <= loopTo; i++)
@@ -112,7 +112,7 @@ namespace VIP
         /// </summary>
         private void Load_Images_RF()
         {
-            var loopTo = (int)(RF_Images_List.Count - 1);
+            var loopTo = RF_Images_List.Count - 1;
             for (i = 0; i <= loopTo; i++)
             {
                 string fileName = System.IO.Path.Combine(DriverName, @"TALRONOR_Images\Suspension", Conversion.Val(Vehicle.VehicleID).ToString(), "RF", RF_Images_List[i].FileName);
@@ -193,7 +193,7 @@ namespace VIP
         /// </summary>
         private void Load_Images_LR()
         {
-            var loopTo = (int)(LR_Images_List.Count - 1);
+            var loopTo = LR_Images_List.Count - 1;
             for (i = 0; i <= loopTo; i++)
             {
                 string fileName = System.IO.Path.Combine(DriverName, @"TALRONOR_Images\Suspension", Conversion.Val(Vehicle.VehicleID).ToString(), "LR", LR_Images_List[i].FileName);
@@ -270,7 +270,7 @@ namespace VIP
 
         private void Load_Images_RR()
         {
-            var loopTo = (int)(RR_Images_List.Count - 1);
+            var loopTo = RR_Images_List.Count - 1;
             for (i = 0; i <= loopTo; i++)
             {
                 string fileName = System.IO.Path.Combine(DriverName, @"TALRONOR_Images\Suspension", Conversion.Val(Vehicle.VehicleID).ToString(), "RR", RR_Images_List[i].FileName);

@@ -252,8 +252,8 @@ public partial class Form_SuspensionCheckList : Form
 			ProjectData.SetProjectError(ex);
 			// The exception message becomes e.Result, and the completion handler shows it in
 			// crimson as the title.
-			e.Result = ((Exception)ex).Message;
-			Console.WriteLine("Error: " + ((Exception)ex).ToString());
+			e.Result = ex.Message;
+			Console.WriteLine("Error: " + ex.ToString());
 			connection.Close();
 			ProjectData.ClearProjectError();
 		}
@@ -470,8 +470,8 @@ public partial class Form_SuspensionCheckList : Form
 		catch (MySqlException ex)
 		{
 			ProjectData.SetProjectError(ex);
-			e.Result = ((Exception)ex).Message;
-			Console.WriteLine("Error: " + ((Exception)ex).ToString());
+			e.Result = ex.Message;
+			Console.WriteLine("Error: " + ex.ToString());
 			connection.Close();
 			ProjectData.ClearProjectError();
 		}
