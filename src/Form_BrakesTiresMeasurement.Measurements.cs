@@ -892,7 +892,7 @@ public partial class Form_BrakesTiresMeasurement : Form
                 return result < (measuredFront ? MinRotorThicknessFront : MinRotorThicknessRear);
             }
             // Pads below 3.0 mm are flagged. A value of exactly 3.0 passes.
-            return result < 3.0;
+            return result < MinBrakePadThickness;
         }
         // Empty or non-numeric input never triggers a replacement.
         return false;
