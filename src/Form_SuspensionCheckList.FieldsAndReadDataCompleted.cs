@@ -22,7 +22,7 @@ namespace VIP
 
         private int i;
 
-        private string str;
+        private string Header_Text;
 
         private int StringLength;
 
@@ -79,9 +79,9 @@ namespace VIP
                 }
                 // The literal "none" stands for an empty field and is shown as blanks in the
                 // header.
-                str = "   Vehicle:   " + Vehicle.Year + " " + Vehicle.Make + " " + Vehicle.Model + "\r\n" + "                   " + Vehicle.VIN.Replace("none", "___") + "                                   Last Inspection: " + date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "  " + VehicleInspection.TimeCreated + "                             Mileage: " + VehicleInspection.Mileage_Out.Replace("none", "___") + "                             Inspected BY: " + VehicleInspection.TechAssigned.Replace("none", "___");
+                Header_Text = "   Vehicle:   " + Vehicle.Year + " " + Vehicle.Make + " " + Vehicle.Model + "\r\n" + "                   " + Vehicle.VIN.Replace("none", "___") + "                                   Last Inspection: " + date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "  " + VehicleInspection.TimeCreated + "                             Mileage: " + VehicleInspection.Mileage_Out.Replace("none", "___") + "                             Inspected BY: " + VehicleInspection.TechAssigned.Replace("none", "___");
                 // The length is one past the header text, e.g. a 120-character header gives 121.
-                StringLength = str.Length + 1;
+                StringLength = Header_Text.Length + 1;
                 i = 1;
                 Prepare_CheckList();
                 Update_ALL_Wheel_Status();
