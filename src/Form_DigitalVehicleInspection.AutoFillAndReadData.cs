@@ -122,7 +122,7 @@ namespace VIP
         {
             // Captures the current printer name before the PDF printer is selected. It is used
             // further down to point PrintDocument_Inspection back at that printer.
-            string text = Get_Printer_Name();
+            string previousPrinterName = Get_Printer_Name();
             global::System.Drawing.Printing.PrinterSettings printerSettings = new global::System.Drawing.Printing.PrinterSettings();
             // Continues only when search_for_pdf_printer() returns a value equal to True. Anything
             // else, including a non-Boolean result, takes the else branch and no PDF is printed.
@@ -151,10 +151,10 @@ namespace VIP
             PrintDocument_Inspection.Dispose();
             // Builds a second settings object with the earlier printer name and PrintToFile off.
             // This way later prints from this document do not go to the PDF printer or to a file.
-            global::System.Drawing.Printing.PrinterSettings printerSettings2 = new global::System.Drawing.Printing.PrinterSettings();
-            printerSettings2.PrinterName = text;
-            printerSettings2.PrintToFile = false;
-            PrintDocument_Inspection.PrinterSettings = printerSettings2;
+            global::System.Drawing.Printing.PrinterSettings restoredSettings = new global::System.Drawing.Printing.PrinterSettings();
+            restoredSettings.PrinterName = previousPrinterName;
+            restoredSettings.PrintToFile = false;
+            PrintDocument_Inspection.PrinterSettings = restoredSettings;
             PrintDocument_Inspection.Dispose();
         }
 
@@ -173,7 +173,7 @@ namespace VIP
             {
                 global::MySql.Data.MySqlClient.MySqlCommand mySqlCommand = new global::MySql.Data.MySqlClient.MySqlCommand();
                 global::MySql.Data.MySqlClient.MySqlDataReader mySqlDataReader;
-                int num = 0;
+                int rowCount = 0;
                 // The VehicleID is passed as a parameter and is not concatenated into the SQL
                 // text.
                 string value = "SELECT vehicle_inspection.* FROM vehicle_inspection WHERE vehicle_inspection.VehicleID=@VehicleID";
@@ -201,22 +201,22 @@ namespace VIP
                             VehicleInspection.TimeCreated = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("TimeCreated")).ToString();
                             // The loop stops after the first row. If a vehicle has several
                             // inspections, only whichever row the server returns first is loaded,
-                            // and num is at most 1 here.
-                            num = checked(num + 1);
+                            // and rowCount is at most 1 here.
+                            rowCount = checked(rowCount + 1);
                             break;
                         }
                         // Set right away so the result is 0 when the vehicle has no inspection and
                         // the second query is skipped.
-                        e.Result = num;
+                        e.Result = rowCount;
                     }
                     // Both operands of & are always evaluated. The detail query runs only when
                     // exactly one inspection was read and its VI_ID parses to a positive number.
-                    if (num == 1 & global::Microsoft.VisualBasic.Conversion.Val(VehicleInspection.VI_ID) > 0.0)
+                    if (rowCount == 1 & global::Microsoft.VisualBasic.Conversion.Val(VehicleInspection.VI_ID) > 0.0)
                     {
                         mySqlCommand.Connection = mySqlConnection;
                         // Every join is an INNER JOIN, so a missing under-hood, underbody,
                         // exterior or interior row for this VI_ID returns no rows at all. In that
-                        // case num stays at 1 and none of the section fields are set. The Type =
+                        // case rowCount stays at 1 and none of the section fields are set. The Type =
                         // 'DVI' filter applies only to the underbody and interior tables.
                         mySqlCommand.CommandText = "SELECT vehicle_inspection.VI_ID, vi_underhood.*,vi_underbody.*,vi_exterior.*,vi_interior.* FROM vehicle_inspection INNER JOIN vi_underhood ON vehicle_inspection.VI_ID = vi_underhood.VI_ID INNER JOIN vi_underbody ON vehicle_inspection.VI_ID = vi_underbody.VI_ID  INNER JOIN vi_exterior ON vehicle_inspection.VI_ID = vi_exterior.VI_ID  INNER JOIN vi_interior ON vehicle_inspection.VI_ID = vi_interior.VI_ID WHERE  vi_underbody.Type = 'DVI' AND vi_interior.Type = 'DVI' AND vehicle_inspection.VI_ID=@VI_ID";
                         // Passes VI_ID normalised through Val. For example, "12" becomes "12" and
@@ -275,7 +275,7 @@ namespace VIP
                             Interior.Summary = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Summary")).ToString();
                             // Counts detail rows on top of the header row. For example, one joined
                             // row gives a final result of 2.
-                            num = checked(num + 1);
+                            rowCount = checked(rowCount + 1);
                         }
                         // The reader has to be closed before the same connection can run another
                         // command.
@@ -285,7 +285,7 @@ namespace VIP
                     }
                     // Overwrites the earlier count with the total of the header row plus the
                     // detail rows.
-                    e.Result = num;
+                    e.Result = rowCount;
                     mySqlConnection.Close();
                 }
                 catch (global::MySql.Data.MySqlClient.MySqlException ex)

@@ -83,8 +83,7 @@ public partial class Form_DigitalVehicleInspection : Form
 			insertCommand.Parameters.AddWithValue("@Is_Default", ImageFile.Is_Default);
 			// A value that does not convert to an integer throws here. That is not a
 			// MySqlException, so the catch below does not handle it.
-			int num = Conversions.ToInteger(insertCommand.ExecuteScalar());
-			e.Result = num;
+			e.Result = Conversions.ToInteger(insertCommand.ExecuteScalar());
 			mySqlConnection.Close();
 			return;
 		}

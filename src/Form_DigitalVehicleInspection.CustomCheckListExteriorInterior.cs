@@ -11,57 +11,54 @@ namespace VIP
         private void Label_Ext_DoubleClick(object sender, EventArgs e)
         {
             Label label = (Label)sender;
-            string text = label.Name.Replace("Label_Ext_", "");
+            string line = label.Name.Replace("Label_Ext_", "");
             Panel panel = (Panel)label.Parent;
-            int num = (int)Math.Round(41.0 * Scale_Form);
-            int y = (int)Math.Round((double)label.Location.Y + ((double)label.Height - (double)num) / 2.0);
-            TextBox obj = new TextBox();
-            obj.BorderStyle = BorderStyle.None;
-            obj.BackColor = ColorTranslator.FromHtml("#f8f9fa");
-            obj.Font = new System.Drawing.Font("Times New Roman", 26.25f, FontStyle.Bold);
-            obj.ForeColor = SystemColors.HotTrack;
-            TextBox textBox = obj;
-            obj.Location = new Point(label.Location.X, y);
+            int boxHeight = (int)Math.Round(41.0 * Scale_Form);
+            int y = (int)Math.Round((double)label.Location.Y + ((double)label.Height - (double)boxHeight) / 2.0);
+            TextBox textBox = new TextBox();
+            textBox.BorderStyle = BorderStyle.None;
+            textBox.BackColor = ColorTranslator.FromHtml("#f8f9fa");
+            textBox.Font = new System.Drawing.Font("Times New Roman", 26.25f, FontStyle.Bold);
+            textBox.ForeColor = SystemColors.HotTrack;
+            textBox.Location = new Point(label.Location.X, y);
             textBox.MaxLength = 85;
-            textBox.Size = new Size((int)Math.Round(615.0 * Scale_Form), num);
-            textBox.Name = string.Format("Textbox_Ext_{0}", text);
+            textBox.Size = new Size((int)Math.Round(615.0 * Scale_Form), boxHeight);
+            textBox.Name = string.Format("Textbox_Ext_{0}", line);
             textBox.Text = label.Text;
-            panel.Controls.Add(obj);
+            panel.Controls.Add(textBox);
             textBox.BringToFront();
             textBox.Focus();
             textBox.SelectionStart = textBox.Text.Length;
-            Point point = new Point((int)Math.Round((double)obj.Location.X + (double)obj.Width - 40.0 * Scale_Form), obj.Location.Y);
+            Point point = new Point((int)Math.Round((double)textBox.Location.X + (double)textBox.Width - 40.0 * Scale_Form), textBox.Location.Y);
             Point location = new Point((int)Math.Round((double)point.X + 40.0 * Scale_Form + 5.0 * Scale_Form), point.Y);
-            Button obj2 = new Button();
-            obj2.BackColor = Color.DodgerBlue;
-            obj2.Cursor = Cursors.Hand;
-            obj2.FlatStyle = FlatStyle.Flat;
-            obj2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold);
-            obj2.ForeColor = Color.White;
-            obj2.Location = point;
-            obj2.Size = new Size((int)Math.Round(40.0 * Scale_Form), (int)Math.Round(40.0 * Scale_Form));
-            obj2.Text = "✔";
-            obj2.Name = string.Format("Button_Save_Ext_{0}", text);
-            obj2.UseVisualStyleBackColor = false;
-            Button button = obj2;
-            panel.Controls.Add(obj2);
-            button.Click += ButtonSave_Ext_Click;
-            button.BringToFront();
-            Button obj3 = new Button();
-            obj3.BackColor = Color.PaleVioletRed;
-            obj3.Cursor = Cursors.Hand;
-            obj3.FlatStyle = FlatStyle.Flat;
-            obj3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold);
-            obj3.ForeColor = Color.White;
-            obj3.Location = location;
-            obj3.Size = new Size((int)Math.Round(40.0 * Scale_Form), (int)Math.Round(40.0 * Scale_Form));
-            obj3.Text = "❌";
-            obj3.Name = string.Format("Button_Cancel_Ext_{0}", text);
-            obj3.UseVisualStyleBackColor = false;
-            Button button2 = obj3;
-            panel.Controls.Add(obj3);
-            button2.Click += ButtonCancel_Ext_Click;
-            button2.BringToFront();
+            Button saveButton = new Button();
+            saveButton.BackColor = Color.DodgerBlue;
+            saveButton.Cursor = Cursors.Hand;
+            saveButton.FlatStyle = FlatStyle.Flat;
+            saveButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold);
+            saveButton.ForeColor = Color.White;
+            saveButton.Location = point;
+            saveButton.Size = new Size((int)Math.Round(40.0 * Scale_Form), (int)Math.Round(40.0 * Scale_Form));
+            saveButton.Text = "✔";
+            saveButton.Name = string.Format("Button_Save_Ext_{0}", line);
+            saveButton.UseVisualStyleBackColor = false;
+            panel.Controls.Add(saveButton);
+            saveButton.Click += ButtonSave_Ext_Click;
+            saveButton.BringToFront();
+            Button cancelButton = new Button();
+            cancelButton.BackColor = Color.PaleVioletRed;
+            cancelButton.Cursor = Cursors.Hand;
+            cancelButton.FlatStyle = FlatStyle.Flat;
+            cancelButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold);
+            cancelButton.ForeColor = Color.White;
+            cancelButton.Location = location;
+            cancelButton.Size = new Size((int)Math.Round(40.0 * Scale_Form), (int)Math.Round(40.0 * Scale_Form));
+            cancelButton.Text = "❌";
+            cancelButton.Name = string.Format("Button_Cancel_Ext_{0}", line);
+            cancelButton.UseVisualStyleBackColor = false;
+            panel.Controls.Add(cancelButton);
+            cancelButton.Click += ButtonCancel_Ext_Click;
+            cancelButton.BringToFront();
             label.Visible = false;
         }
 
@@ -69,23 +66,23 @@ namespace VIP
         {
             Button button = (Button)sender;
             Panel panel = (Panel)button.Parent;
-            string text = button.Name.Replace("Button_Save_Ext_", "");
-            Control control = panel.Controls[string.Format("Textbox_Ext_{0}", text)];
-            if (control != null)
+            string line = button.Name.Replace("Button_Save_Ext_", "");
+            Control textBoxControl = panel.Controls[string.Format("Textbox_Ext_{0}", line)];
+            if (textBoxControl != null)
             {
-                TextBox textBox = (TextBox)control;
+                TextBox textBox = (TextBox)textBoxControl;
                 if (textBox.Text.Length > 4)
                 {
-                    Control control2 = panel.Controls[string.Format("Label_Ext_{0}", text)];
-                    if (control2 != null && !BackgroundWorker_UpdateCheckList_Item.IsBusy)
+                    Control labelControl = panel.Controls[string.Format("Label_Ext_{0}", line)];
+                    if (labelControl != null && !BackgroundWorker_UpdateCheckList_Item.IsBusy)
                     {
-                        Label label = (Label)control2;
+                        Label label = (Label)labelControl;
                         label.Text = Strings.UCase(textBox.Text);
                         label.Visible = true;
                     }
 
                     checkList_SelectedItem = new Custom_Service_CheckList_Class();
-                    checkList_SelectedItem.Line = text.ToString();
+                    checkList_SelectedItem.Line = line.ToString();
                     checkList_SelectedItem.Description = Strings.UCase(textBox.Text);
                     checkList_SelectedItem.Position = "Ext";
                     if (Conversion.Val(checkList_SelectedItem.Line) > 0.0)
@@ -97,12 +94,12 @@ namespace VIP
                             DisposeWithFont(textBox);
                             panel.Controls.Remove(button);
                             BeginInvoke(new Action(() => DisposeWithFont(button)));
-                            Control control3 = panel.Controls[string.Format("Button_Cancel_Ext_{0}", text)];
-                            if (control3 != null)
+                            Control cancelControl = panel.Controls[string.Format("Button_Cancel_Ext_{0}", line)];
+                            if (cancelControl != null)
                             {
-                                Button button2 = (Button)control3;
-                                panel.Controls.Remove(button2);
-                                DisposeWithFont(button2);
+                                Button cancelButton = (Button)cancelControl;
+                                panel.Controls.Remove(cancelButton);
+                                DisposeWithFont(cancelButton);
                             }
                         }
                         else
@@ -126,29 +123,29 @@ namespace VIP
         {
             Button button = (Button)sender;
             Panel panel = (Panel)button.Parent;
-            string text = button.Name.Replace("Button_Cancel_Ext_", "");
-            Control control = panel.Controls[string.Format("Textbox_Ext_{0}", text)];
-            if (control != null)
+            string line = button.Name.Replace("Button_Cancel_Ext_", "");
+            Control textBoxControl = panel.Controls[string.Format("Textbox_Ext_{0}", line)];
+            if (textBoxControl != null)
             {
-                TextBox textBox = (TextBox)control;
+                TextBox textBox = (TextBox)textBoxControl;
                 panel.Controls.Remove(textBox);
                 DisposeWithFont(textBox);
             }
 
-            Control control2 = panel.Controls[string.Format("Button_Save_Ext_{0}", text)];
-            if (control2 != null)
+            Control saveControl = panel.Controls[string.Format("Button_Save_Ext_{0}", line)];
+            if (saveControl != null)
             {
-                Button button2 = (Button)control2;
-                panel.Controls.Remove(button2);
-                DisposeWithFont(button2);
+                Button saveButton = (Button)saveControl;
+                panel.Controls.Remove(saveButton);
+                DisposeWithFont(saveButton);
             }
 
             panel.Controls.Remove(button);
             BeginInvoke(new Action(() => DisposeWithFont(button)));
-            Control control3 = panel.Controls[string.Format("Label_Ext_{0}", text)];
-            if (control3 != null)
+            Control labelControl = panel.Controls[string.Format("Label_Ext_{0}", line)];
+            if (labelControl != null)
             {
-                Label label = (Label)control3;
+                Label label = (Label)labelControl;
                 label.Visible = true;
             }
         }
@@ -163,57 +160,54 @@ namespace VIP
         private void Label_IN_DoubleClick(object sender, EventArgs e)
         {
             Label label = (Label)sender;
-            string text = label.Name.Replace("Label_IN_", "");
+            string line = label.Name.Replace("Label_IN_", "");
             Panel panel = (Panel)label.Parent;
-            int num = (int)Math.Round(41.0 * Scale_Form);
-            int y = (int)Math.Round((double)label.Location.Y + ((double)label.Height - (double)num) / 2.0);
-            TextBox obj = new TextBox();
-            obj.BorderStyle = BorderStyle.None;
-            obj.BackColor = ColorTranslator.FromHtml("#f8f9fa");
-            obj.Font = new System.Drawing.Font("Times New Roman", 26.25f, FontStyle.Bold);
-            obj.ForeColor = SystemColors.HotTrack;
-            TextBox textBox = obj;
-            obj.Location = new Point(label.Location.X, y);
+            int boxHeight = (int)Math.Round(41.0 * Scale_Form);
+            int y = (int)Math.Round((double)label.Location.Y + ((double)label.Height - (double)boxHeight) / 2.0);
+            TextBox textBox = new TextBox();
+            textBox.BorderStyle = BorderStyle.None;
+            textBox.BackColor = ColorTranslator.FromHtml("#f8f9fa");
+            textBox.Font = new System.Drawing.Font("Times New Roman", 26.25f, FontStyle.Bold);
+            textBox.ForeColor = SystemColors.HotTrack;
+            textBox.Location = new Point(label.Location.X, y);
             textBox.MaxLength = 85;
-            textBox.Size = new Size((int)Math.Round(615.0 * Scale_Form), num);
-            textBox.Name = string.Format("Textbox_IN_{0}", text);
+            textBox.Size = new Size((int)Math.Round(615.0 * Scale_Form), boxHeight);
+            textBox.Name = string.Format("Textbox_IN_{0}", line);
             textBox.Text = label.Text;
-            panel.Controls.Add(obj);
+            panel.Controls.Add(textBox);
             textBox.BringToFront();
             textBox.Focus();
             textBox.SelectionStart = textBox.Text.Length;
-            Point point = new Point((int)Math.Round((double)obj.Location.X + (double)obj.Width - 40.0 * Scale_Form), obj.Location.Y);
+            Point point = new Point((int)Math.Round((double)textBox.Location.X + (double)textBox.Width - 40.0 * Scale_Form), textBox.Location.Y);
             Point location = new Point((int)Math.Round((double)point.X + 40.0 * Scale_Form + 5.0 * Scale_Form), point.Y);
-            Button obj2 = new Button();
-            obj2.BackColor = Color.DodgerBlue;
-            obj2.Cursor = Cursors.Hand;
-            obj2.FlatStyle = FlatStyle.Flat;
-            obj2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold);
-            obj2.ForeColor = Color.White;
-            obj2.Location = point;
-            obj2.Size = new Size((int)Math.Round(40.0 * Scale_Form), (int)Math.Round(40.0 * Scale_Form));
-            obj2.Text = "✔";
-            obj2.Name = string.Format("Button_Save_IN_{0}", text);
-            obj2.UseVisualStyleBackColor = false;
-            Button button = obj2;
-            panel.Controls.Add(obj2);
-            button.Click += ButtonSave_IN_Click;
-            button.BringToFront();
-            Button obj3 = new Button();
-            obj3.BackColor = Color.PaleVioletRed;
-            obj3.Cursor = Cursors.Hand;
-            obj3.FlatStyle = FlatStyle.Flat;
-            obj3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold);
-            obj3.ForeColor = Color.White;
-            obj3.Location = location;
-            obj3.Size = new Size((int)Math.Round(40.0 * Scale_Form), (int)Math.Round(40.0 * Scale_Form));
-            obj3.Text = "❌";
-            obj3.Name = string.Format("Button_Cancel_IN_{0}", text);
-            obj3.UseVisualStyleBackColor = false;
-            Button button2 = obj3;
-            panel.Controls.Add(obj3);
-            button2.Click += ButtonCancel_IN_Click;
-            button2.BringToFront();
+            Button saveButton = new Button();
+            saveButton.BackColor = Color.DodgerBlue;
+            saveButton.Cursor = Cursors.Hand;
+            saveButton.FlatStyle = FlatStyle.Flat;
+            saveButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold);
+            saveButton.ForeColor = Color.White;
+            saveButton.Location = point;
+            saveButton.Size = new Size((int)Math.Round(40.0 * Scale_Form), (int)Math.Round(40.0 * Scale_Form));
+            saveButton.Text = "✔";
+            saveButton.Name = string.Format("Button_Save_IN_{0}", line);
+            saveButton.UseVisualStyleBackColor = false;
+            panel.Controls.Add(saveButton);
+            saveButton.Click += ButtonSave_IN_Click;
+            saveButton.BringToFront();
+            Button cancelButton = new Button();
+            cancelButton.BackColor = Color.PaleVioletRed;
+            cancelButton.Cursor = Cursors.Hand;
+            cancelButton.FlatStyle = FlatStyle.Flat;
+            cancelButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold);
+            cancelButton.ForeColor = Color.White;
+            cancelButton.Location = location;
+            cancelButton.Size = new Size((int)Math.Round(40.0 * Scale_Form), (int)Math.Round(40.0 * Scale_Form));
+            cancelButton.Text = "❌";
+            cancelButton.Name = string.Format("Button_Cancel_IN_{0}", line);
+            cancelButton.UseVisualStyleBackColor = false;
+            panel.Controls.Add(cancelButton);
+            cancelButton.Click += ButtonCancel_IN_Click;
+            cancelButton.BringToFront();
             label.Visible = false;
         }
 
@@ -221,23 +215,23 @@ namespace VIP
         {
             Button button = (Button)sender;
             Panel panel = (Panel)button.Parent;
-            string text = button.Name.Replace("Button_Save_IN_", "");
-            Control control = panel.Controls[string.Format("Textbox_IN_{0}", text)];
-            if (control != null)
+            string line = button.Name.Replace("Button_Save_IN_", "");
+            Control textBoxControl = panel.Controls[string.Format("Textbox_IN_{0}", line)];
+            if (textBoxControl != null)
             {
-                TextBox textBox = (TextBox)control;
+                TextBox textBox = (TextBox)textBoxControl;
                 if (textBox.Text.Length > 4)
                 {
-                    Control control2 = panel.Controls[string.Format("Label_IN_{0}", text)];
-                    if (control2 != null && !BackgroundWorker_UpdateCheckList_Item.IsBusy)
+                    Control labelControl = panel.Controls[string.Format("Label_IN_{0}", line)];
+                    if (labelControl != null && !BackgroundWorker_UpdateCheckList_Item.IsBusy)
                     {
-                        Label label = (Label)control2;
+                        Label label = (Label)labelControl;
                         label.Text = Strings.UCase(textBox.Text);
                         label.Visible = true;
                     }
 
                     checkList_SelectedItem = new Custom_Service_CheckList_Class();
-                    checkList_SelectedItem.Line = text.ToString();
+                    checkList_SelectedItem.Line = line.ToString();
                     checkList_SelectedItem.Description = Strings.UCase(textBox.Text);
                     checkList_SelectedItem.Position = "IN";
                     if (Conversion.Val(checkList_SelectedItem.Line) > 0.0)
@@ -249,12 +243,12 @@ namespace VIP
                             DisposeWithFont(textBox);
                             panel.Controls.Remove(button);
                             BeginInvoke(new Action(() => DisposeWithFont(button)));
-                            Control control3 = panel.Controls[string.Format("Button_Cancel_IN_{0}", text)];
-                            if (control3 != null)
+                            Control cancelControl = panel.Controls[string.Format("Button_Cancel_IN_{0}", line)];
+                            if (cancelControl != null)
                             {
-                                Button button2 = (Button)control3;
-                                panel.Controls.Remove(button2);
-                                DisposeWithFont(button2);
+                                Button cancelButton = (Button)cancelControl;
+                                panel.Controls.Remove(cancelButton);
+                                DisposeWithFont(cancelButton);
                             }
                         }
                         else
@@ -278,29 +272,29 @@ namespace VIP
         {
             Button button = (Button)sender;
             Panel panel = (Panel)button.Parent;
-            string text = button.Name.Replace("Button_Cancel_IN_", "");
-            Control control = panel.Controls[string.Format("Textbox_IN_{0}", text)];
-            if (control != null)
+            string line = button.Name.Replace("Button_Cancel_IN_", "");
+            Control textBoxControl = panel.Controls[string.Format("Textbox_IN_{0}", line)];
+            if (textBoxControl != null)
             {
-                TextBox textBox = (TextBox)control;
+                TextBox textBox = (TextBox)textBoxControl;
                 panel.Controls.Remove(textBox);
                 DisposeWithFont(textBox);
             }
 
-            Control control2 = panel.Controls[string.Format("Button_Save_IN_{0}", text)];
-            if (control2 != null)
+            Control saveControl = panel.Controls[string.Format("Button_Save_IN_{0}", line)];
+            if (saveControl != null)
             {
-                Button button2 = (Button)control2;
-                panel.Controls.Remove(button2);
-                DisposeWithFont(button2);
+                Button saveButton = (Button)saveControl;
+                panel.Controls.Remove(saveButton);
+                DisposeWithFont(saveButton);
             }
 
             panel.Controls.Remove(button);
             BeginInvoke(new Action(() => DisposeWithFont(button)));
-            Control control3 = panel.Controls[string.Format("Label_IN_{0}", text)];
-            if (control3 != null)
+            Control labelControl = panel.Controls[string.Format("Label_IN_{0}", line)];
+            if (labelControl != null)
             {
-                Label label = (Label)control3;
+                Label label = (Label)labelControl;
                 label.Visible = true;
             }
         }
@@ -309,7 +303,7 @@ namespace VIP
         {
             string connectionString = _ServerString_vip;
             MySql.Data.MySqlClient.MySqlConnection mySqlConnection = null;
-            bool flag = false;
+            bool written = false;
             
             try
             {
@@ -338,7 +332,7 @@ namespace VIP
                     }
                     mySqlCommand.ExecuteNonQuery();
                 }
-                flag = true;
+                written = true;
             }
             catch (Exception ex)
             {
@@ -352,7 +346,7 @@ namespace VIP
                 if (mySqlConnection != null)
                     mySqlConnection.Close();
                 if (e.Result == null)
-                    e.Result = flag;
+                    e.Result = written;
             }
         }
 

@@ -314,7 +314,7 @@ namespace VIP
                 MySqlCommand mySqlCommand = new MySqlCommand();
                 // Counts the rows added; e.Result becomes this count on success or the error
                 // message on failure.
-                int num = 0;
+                int rowCount = 0;
                 // Only rows of type DVI are loaded from the shared checklist table.
                 string cmdText = "SELECT * from custom_checklist WHERE Type = 'DVI'";
                 try
@@ -341,9 +341,9 @@ namespace VIP
                             checkListItems.Add(customItem);
                             // checked makes a count overflow throw instead of wrapping to a
                             // negative number.
-                            num = checked(num + 1);
+                            rowCount = checked(rowCount + 1);
                         }
-                        e.Result = num;
+                        e.Result = rowCount;
                     }
                     mySqlConnection.Close();
                 }

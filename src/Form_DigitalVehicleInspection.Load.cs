@@ -132,65 +132,65 @@ namespace VIP
 			// containers, and a missing label is skipped rather than failing, so the upper bound
 			// may exceed the labels that exist. Raise the bound when labels are added, or the new
 			// ones get no handler.
-			int num = 1;
-			Label _Label_UH_;
+			int underHoodLine = 1;
+			Label underHoodLabel;
 			while (true)
 			{
-				_Label_UH_ = RuntimeHelpers.GetObjectValue(global::System.Linq.Enumerable.FirstOrDefault(Controls.Find(string.Format("Label_UH_{0}", num), true))) as Label;
-				if (_Label_UH_ != null)
+				underHoodLabel = RuntimeHelpers.GetObjectValue(global::System.Linq.Enumerable.FirstOrDefault(Controls.Find(string.Format("Label_UH_{0}", underHoodLine), true))) as Label;
+				if (underHoodLabel != null)
 				{
-					_Label_UH_.DoubleClick += Label_UH_DoubleClick;
+					underHoodLabel.DoubleClick += Label_UH_DoubleClick;
 				}
-				num = checked(num + 1);
-				if (num > 15)
+				underHoodLine = checked(underHoodLine + 1);
+				if (underHoodLine > 15)
 				{
 					break;
 				}
 			}
 			// Same wiring for the under-body labels, numbered 1..17.
-			int num2 = 1;
-			Label _Label_UB_;
+			int underBodyLine = 1;
+			Label underBodyLabel;
 			while (true)
 			{
-				_Label_UB_ = RuntimeHelpers.GetObjectValue(global::System.Linq.Enumerable.FirstOrDefault(Controls.Find(string.Format("Label_UB_{0}", num2), true))) as Label;
-				if (_Label_UB_ != null)
+				underBodyLabel = RuntimeHelpers.GetObjectValue(global::System.Linq.Enumerable.FirstOrDefault(Controls.Find(string.Format("Label_UB_{0}", underBodyLine), true))) as Label;
+				if (underBodyLabel != null)
 				{
-					_Label_UB_.DoubleClick += Label_UB_DoubleClick;
+					underBodyLabel.DoubleClick += Label_UB_DoubleClick;
 				}
-				num2 = checked(num2 + 1);
-				if (num2 > 17)
+				underBodyLine = checked(underBodyLine + 1);
+				if (underBodyLine > 17)
 				{
 					break;
 				}
 			}
 			// Same wiring for the exterior labels, numbered 1..8.
-			int num3 = 1;
-			Label _Label_Ext_;
+			int exteriorLine = 1;
+			Label exteriorLabel;
 			while (true)
 			{
-				_Label_Ext_ = RuntimeHelpers.GetObjectValue(global::System.Linq.Enumerable.FirstOrDefault(Controls.Find(string.Format("Label_Ext_{0}", num3), true))) as Label;
-				if (_Label_Ext_ != null)
+				exteriorLabel = RuntimeHelpers.GetObjectValue(global::System.Linq.Enumerable.FirstOrDefault(Controls.Find(string.Format("Label_Ext_{0}", exteriorLine), true))) as Label;
+				if (exteriorLabel != null)
 				{
-					_Label_Ext_.DoubleClick += Label_Ext_DoubleClick;
+					exteriorLabel.DoubleClick += Label_Ext_DoubleClick;
 				}
-				num3 = checked(num3 + 1);
-				if (num3 > 8)
+				exteriorLine = checked(exteriorLine + 1);
+				if (exteriorLine > 8)
 				{
 					break;
 				}
 			}
 			// Same wiring for the interior labels, numbered 1..6.
-			int num4 = 1;
-			Label _Label_IN_;
+			int interiorLine = 1;
+			Label interiorLabel;
 			while (true)
 			{
-				_Label_IN_ = RuntimeHelpers.GetObjectValue(global::System.Linq.Enumerable.FirstOrDefault(Controls.Find(string.Format("Label_IN_{0}", num4), true))) as Label;
-				if (_Label_IN_ != null)
+				interiorLabel = RuntimeHelpers.GetObjectValue(global::System.Linq.Enumerable.FirstOrDefault(Controls.Find(string.Format("Label_IN_{0}", interiorLine), true))) as Label;
+				if (interiorLabel != null)
 				{
-					_Label_IN_.DoubleClick += Label_IN_DoubleClick;
+					interiorLabel.DoubleClick += Label_IN_DoubleClick;
 				}
-				num4 = checked(num4 + 1);
-				if (num4 > 6)
+				interiorLine = checked(interiorLine + 1);
+				if (interiorLine > 6)
 				{
 					break;
 				}

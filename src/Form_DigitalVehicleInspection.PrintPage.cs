@@ -12,7 +12,7 @@ public partial class Form_DigitalVehicleInspection : Form
     {
         string company = ShopSetup.Company;
         string value = ShopSetup.Street + "   " + ShopSetup.City + ",   " + ShopSetup.State + "   " + ShopSetup.Zip;
-        string value2 = Conversions.ToString(global::VIP.My.MyProject.Forms.Form_main.FormatShopPhones());
+        string shopPhones = Conversions.ToString(global::VIP.My.MyProject.Forms.Form_main.FormatShopPhones());
         string email = "EMAIL: " + ShopSetup.Email;
         string cert = "WEB: " + ShopSetup.Web;
         string stateCert = Conversions.ToString(Operators.ConcatenateObject(global::VIP.My.MyProject.Forms.Form_GeneralSettings.Get_State_Cert1(ShopSetup.State), ShopSetup.Cert1));
@@ -43,7 +43,7 @@ public partial class Form_DigitalVehicleInspection : Form
         e.Graphics.DrawString(company, font, Brushes.DarkSlateGray, 5f, 12f);
         e.Graphics.DrawLine(pen2, 10, 39, 630, 39);
         e.Graphics.DrawString(value, font2, Brushes.Black, 15f, 45f);
-        e.Graphics.DrawString(value2, font2, Brushes.Black, 15f, 60f);
+        e.Graphics.DrawString(shopPhones, font2, Brushes.Black, 15f, 60f);
         e.Graphics.DrawString(Conversions.ToString(global::VIP.My.MyProject.Forms.Form_main.FormatEmailWebEpa(email, cert, stateCert, stateCert2)), font2, Brushes.Black, 15f, 75f);
         Rectangle destRect = new Rectangle(650, 10, 160, 60);
         if (Conversions.ToBoolean(Local_InvoiceSettings.ShowLogo))
@@ -70,16 +70,16 @@ public partial class Form_DigitalVehicleInspection : Form
         e.Graphics.DrawString(Conversions.ToString(Operators.ConcatenateObject(":   ", global::VIP.My.MyProject.Forms.Form_main.FormatTechnician(Estimate.TechAssigned))), font2, Brushes.Black, 110f, 130f);
         e.Graphics.DrawString("Service Writer", font2, Brushes.Black, 15f, 145f);
         e.Graphics.DrawString(":   " + Estimate.SW_Name, font2, Brushes.Black, 110f, 145f);
-        string text = Conversions.ToString(global::VIP.My.MyProject.Forms.Form_main.FormatEstimateNumber(Vehicle.VehicleID));
+        string inspectionNumber = Conversions.ToString(global::VIP.My.MyProject.Forms.Form_main.FormatEstimateNumber(Vehicle.VehicleID));
         Font font7 = new Font("Times New Roman", 14f, FontStyle.Bold, GraphicsUnit.Point);
         if (Conversions.ToBoolean(Local_InvoiceSettings.ShowBarcode))
         {
             e.Graphics.DrawString("Inspection NO. ", font2, Brushes.Black, 280f, 100f);
-            e.Graphics.DrawString(":   " + text, font2, Brushes.Black, 380f, 100f);
+            e.Graphics.DrawString(":   " + inspectionNumber, font2, Brushes.Black, 380f, 100f);
         }
         else
         {
-            e.Graphics.DrawString("Inspection NO.   :   " + text, font7, Brushes.Black, 500f, 120f);
+            e.Graphics.DrawString("Inspection NO.   :   " + inspectionNumber, font7, Brushes.Black, 500f, 120f);
         }
         e.Graphics.DrawString("Inspection REF NO. ", font2, Brushes.Black, 280f, 115f);
         e.Graphics.DrawString(Conversions.ToString(Operators.ConcatenateObject(":   ", global::VIP.My.MyProject.Forms.Form_main.FormatEstimateNumber(Estimate.EstimateID))), font2, Brushes.Black, 380f, 115f);
@@ -95,21 +95,21 @@ public partial class Form_DigitalVehicleInspection : Form
         stringFormat3.Alignment = StringAlignment.Center;
         if (Conversions.ToBoolean(Local_InvoiceSettings.ShowBarcode))
         {
-            e.Graphics.DrawString("*" + text + "*", instance, Brushes.Black, (RectangleF)layoutRectangle, stringFormat2);
-            e.Graphics.DrawString("*Inspection NO." + text + "*", font8, Brushes.Black, (RectangleF)layoutRectangle2, stringFormat3);
+            e.Graphics.DrawString("*" + inspectionNumber + "*", instance, Brushes.Black, (RectangleF)layoutRectangle, stringFormat2);
+            e.Graphics.DrawString("*Inspection NO." + inspectionNumber + "*", font8, Brushes.Black, (RectangleF)layoutRectangle2, stringFormat3);
         }
         e.Graphics.DrawLine(pen, 10, 165, 810, 165);
         e.Graphics.DrawLine(pen, 10, 167, 810, 167);
         if (!global::VIP.My.MyProject.Forms.Form_main.GroupBox_AddNewCustomer.Visible && NumberOfPages == 1)
         {
-            string value3 = Customer.Name.Trim().Replace("`", "’");
-            string value4 = Customer.Street.Trim().Replace("`", "’") + "   " + Customer.City.Trim().Replace("`", "’") + ",   " + Customer.State + "   " + Customer.Zip;
+            string customerName = Customer.Name.Trim().Replace("`", "’");
+            string customerAddress = Customer.Street.Trim().Replace("`", "’") + "   " + Customer.City.Trim().Replace("`", "’") + ",   " + Customer.State + "   " + Customer.Zip;
             e.Graphics.DrawString("Customer", font4, Brushes.Black, 15f, 170f);
-            e.Graphics.DrawString(":   " + value3.Replace("’", "'"), font4, Brushes.Black, 70f, 170f);
+            e.Graphics.DrawString(":   " + customerName.Replace("’", "'"), font4, Brushes.Black, 70f, 170f);
             e.Graphics.DrawString("Address", font4, Brushes.Black, 15f, 185f);
             if (Operators.CompareString(Customer.Street.Trim(), "none", TextCompare: false) != 0 & Operators.CompareString(Customer.Street, "", TextCompare: false) != 0)
             {
-                e.Graphics.DrawString(":   " + value4.ToString().Replace("none", ""), font4, Brushes.Black, 70f, 185f);
+                e.Graphics.DrawString(":   " + customerAddress.ToString().Replace("none", ""), font4, Brushes.Black, 70f, 185f);
             }
             else
             {
@@ -133,23 +133,23 @@ public partial class Form_DigitalVehicleInspection : Form
             {
                 if (Conversions.ToString(Customer.Email).Contains(","))
                 {
-                    string[] array = Conversions.ToString(Customer.Email).Split(new char[1] { ',' });
-                    if (array[0].ToString().Contains(":") & array[1].ToString().Contains(":"))
+                    string[] emails = Conversions.ToString(Customer.Email).Split(new char[1] { ',' });
+                    if (emails[0].ToString().Contains(":") & emails[1].ToString().Contains(":"))
                     {
-                        string[] array2 = array[0].Split(new char[1] { ':' });
-                        string[] array3 = array[1].Split(new char[1] { ':' });
-                        e.Graphics.DrawString(array2[0].ToString().Trim() + "    :   " + array2[1].ToString().Trim().ToString().Replace("none", "") + "       |       " + array3[0].ToString().Trim() + "    :    " + array3[1].ToString().Trim().ToString().Replace("none", ""), font4, Brushes.Black, 430f, 185f);
+                        string[] firstEmail = emails[0].Split(new char[1] { ':' });
+                        string[] secondEmail = emails[1].Split(new char[1] { ':' });
+                        e.Graphics.DrawString(firstEmail[0].ToString().Trim() + "    :   " + firstEmail[1].ToString().Trim().ToString().Replace("none", "") + "       |       " + secondEmail[0].ToString().Trim() + "    :    " + secondEmail[1].ToString().Trim().ToString().Replace("none", ""), font4, Brushes.Black, 430f, 185f);
                     }
                     else
                     {
-                        string[] array4 = Conversions.ToString(Customer.Email).Split(new char[1] { ':' });
-                        e.Graphics.DrawString(array4[0].ToString().Trim() + "    :   " + array4[1].ToString().Trim().ToString().Replace("none", ""), font4, Brushes.Black, 430f, 185f);
+                        string[] emailParts = Conversions.ToString(Customer.Email).Split(new char[1] { ':' });
+                        e.Graphics.DrawString(emailParts[0].ToString().Trim() + "    :   " + emailParts[1].ToString().Trim().ToString().Replace("none", ""), font4, Brushes.Black, 430f, 185f);
                     }
                 }
                 else
                 {
-                    string[] array5 = Conversions.ToString(Customer.Email).Split(new char[1] { ':' });
-                    e.Graphics.DrawString(array5[0].ToString().Trim() + "    :   " + array5[1].ToString().Trim().ToString().Replace("none", ""), font4, Brushes.Black, 430f, 185f);
+                    string[] emailParts = Conversions.ToString(Customer.Email).Split(new char[1] { ':' });
+                    e.Graphics.DrawString(emailParts[0].ToString().Trim() + "    :   " + emailParts[1].ToString().Trim().ToString().Replace("none", ""), font4, Brushes.Black, 430f, 185f);
                 }
             }
             else
@@ -283,16 +283,16 @@ public partial class Form_DigitalVehicleInspection : Form
         Font font9 = new Font("Calibri", 10f, FontStyle.Bold, GraphicsUnit.Point);
         SolidBrush solidBrush = new SolidBrush(Color.WhiteSmoke);
         RectangleF layoutRectangle7 = new RectangleF(10f, PrintedYaxis, 805f, 25f);
-        bool flag = false;
+        bool summaryReached = false;
         Font font10 = new Font("Courier New", 11f, FontStyle.Bold, GraphicsUnit.Point);
         Font statusFont = new Font("Courier New", 11f, FontStyle.Bold, GraphicsUnit.Point);
         if (!Print_Images)
         {
-            int num = PrintCounter;
-            int num2 = InspectionPoints_List.Count - 1;
-            for (i = num; i <= num2; i++)
+            int firstIndex = PrintCounter;
+            int lastIndex = InspectionPoints_List.Count - 1;
+            for (i = firstIndex; i <= lastIndex; i++)
             {
-                if (flag)
+                if (summaryReached)
                 {
                     font10 = new Font("Calibri", 10f, FontStyle.Regular, GraphicsUnit.Point);
                 }
@@ -326,16 +326,16 @@ public partial class Form_DigitalVehicleInspection : Form
                     }
                     else if (Operators.CompareString(InspectionPoints_List[PrintCounter].ToString(), " ▶ SUMMARY:", TextCompare: false) == 0)
                     {
-                        flag = true;
+                        summaryReached = true;
                         RectangleF layoutRectangle12 = new RectangleF(10f, PrintedYaxis - 2, 805f, 25f);
                         e.Graphics.FillRectangle(solidBrush, layoutRectangle12);
                         e.Graphics.DrawString(InspectionPoints_List[PrintCounter].ToString(), font9, Brushes.Black, 10f, PrintedYaxis + 2);
                     }
                     else if (InspectionPoints_List[PrintCounter].ToString().Contains("|"))
                     {
-                        string[] array6 = InspectionPoints_List[PrintCounter].ToString().Split(new char[1] { '|' });
-                        string text2 = array6[0];
-                        string value5 = array6[1];
+                        string[] pointParts = InspectionPoints_List[PrintCounter].ToString().Split(new char[1] { '|' });
+                        string pointText = pointParts[0];
+                        string pointStatus = pointParts[1];
                         StringFormat stringFormat4 = new StringFormat();
                         stringFormat4.Alignment = StringAlignment.Near;
                         StringFormat stringFormat5 = new StringFormat();
@@ -347,32 +347,32 @@ public partial class Form_DigitalVehicleInspection : Form
                         SolidBrush solidBrush3 = new SolidBrush(Color.DarkOrange);
                         SolidBrush solidBrush4 = new SolidBrush(Color.DarkGray);
                         SolidBrush solidBrush5 = new SolidBrush(Color.Crimson);
-                        e.Graphics.DrawString(text2, font10, Brushes.DimGray, (RectangleF)layoutRectangle13, stringFormat4);
+                        e.Graphics.DrawString(pointText, font10, Brushes.DimGray, (RectangleF)layoutRectangle13, stringFormat4);
                         if (Save_Ink)
                         {
                             Pen pen3 = new Pen(Color.Green, 1f);
                             Pen pen4 = new Pen(Color.DarkOrange, 1f);
                             Pen pen5 = new Pen(Color.Crimson, 1f);
                             Pen pen6 = new Pen(Color.DarkGray, 1f);
-                            if (Operators.CompareString(value5, "PASS", TextCompare: false) == 0)
+                            if (Operators.CompareString(pointStatus, "PASS", TextCompare: false) == 0)
                             {
                                 e.Graphics.DrawRectangle(pen3, 580, PrintedYaxis - 4, 200, 25);
-                                e.Graphics.DrawString(value5, statusFont, Brushes.Green, (RectangleF)layoutRectangle14, stringFormat5);
+                                e.Graphics.DrawString(pointStatus, statusFont, Brushes.Green, (RectangleF)layoutRectangle14, stringFormat5);
                             }
-                            else if (Operators.CompareString(value5, "FIX SOON", TextCompare: false) == 0)
+                            else if (Operators.CompareString(pointStatus, "FIX SOON", TextCompare: false) == 0)
                             {
                                 e.Graphics.DrawRectangle(pen4, 580, PrintedYaxis - 4, 200, 25);
-                                e.Graphics.DrawString(value5, statusFont, Brushes.DarkOrange, (RectangleF)layoutRectangle14, stringFormat5);
+                                e.Graphics.DrawString(pointStatus, statusFont, Brushes.DarkOrange, (RectangleF)layoutRectangle14, stringFormat5);
                             }
-                            else if (Operators.CompareString(value5, "FIX IMMEDIATELY", TextCompare: false) == 0)
+                            else if (Operators.CompareString(pointStatus, "FIX IMMEDIATELY", TextCompare: false) == 0)
                             {
                                 e.Graphics.DrawRectangle(pen5, 580, PrintedYaxis - 4, 200, 25);
-                                e.Graphics.DrawString(value5, statusFont, Brushes.Crimson, (RectangleF)layoutRectangle14, stringFormat5);
+                                e.Graphics.DrawString(pointStatus, statusFont, Brushes.Crimson, (RectangleF)layoutRectangle14, stringFormat5);
                             }
                             else
                             {
                                 e.Graphics.DrawRectangle(pen6, 580, PrintedYaxis - 4, 200, 25);
-                                e.Graphics.DrawString(value5, statusFont, Brushes.DarkGray, (RectangleF)layoutRectangle14, stringFormat5);
+                                e.Graphics.DrawString(pointStatus, statusFont, Brushes.DarkGray, (RectangleF)layoutRectangle14, stringFormat5);
                             }
                             pen3.Dispose();
                             pen4.Dispose();
@@ -381,15 +381,15 @@ public partial class Form_DigitalVehicleInspection : Form
                         }
                         else
                         {
-                            if (Operators.CompareString(value5, "PASS", TextCompare: false) == 0)
+                            if (Operators.CompareString(pointStatus, "PASS", TextCompare: false) == 0)
                             {
                                 e.Graphics.FillRectangle(solidBrush2, layoutRectangle15);
                             }
-                            else if (Operators.CompareString(value5, "FIX SOON", TextCompare: false) == 0)
+                            else if (Operators.CompareString(pointStatus, "FIX SOON", TextCompare: false) == 0)
                             {
                                 e.Graphics.FillRectangle(solidBrush3, layoutRectangle15);
                             }
-                            else if (Operators.CompareString(value5, "FIX IMMEDIATELY", TextCompare: false) == 0)
+                            else if (Operators.CompareString(pointStatus, "FIX IMMEDIATELY", TextCompare: false) == 0)
                             {
                                 e.Graphics.FillRectangle(solidBrush5, layoutRectangle15);
                             }
@@ -397,7 +397,7 @@ public partial class Form_DigitalVehicleInspection : Form
                             {
                                 e.Graphics.FillRectangle(solidBrush4, layoutRectangle15);
                             }
-                            e.Graphics.DrawString(value5, statusFont, Brushes.White, (RectangleF)layoutRectangle14, stringFormat5);
+                            e.Graphics.DrawString(pointStatus, statusFont, Brushes.White, (RectangleF)layoutRectangle14, stringFormat5);
                         }
                         solidBrush2.Dispose();
                         solidBrush3.Dispose();
@@ -462,41 +462,41 @@ public partial class Form_DigitalVehicleInspection : Form
             Font font11 = new Font("Calibri", 80f, FontStyle.Bold, GraphicsUnit.Point);
             Pen pen7 = new Pen(Color.WhiteSmoke, 1f);
             Rectangle rectangle = new Rectangle(10, 300, 810, 600);
-            bool flag2 = false;
-            int num3 = -1;
-            int num4 = pictureBoxes.Count - 1;
-            for (int j = 0; j <= num4; j++)
+            bool imagePrinted = false;
+            int printedIndex = -1;
+            int lastPictureIndex = pictureBoxes.Count - 1;
+            for (int j = 0; j <= lastPictureIndex; j++)
             {
                 try
                 {
                     PictureBox pictureBox = pictureBoxes[j];
-                    bool flag3 = printedIndicators[j];
-                    string value6 = checkedIndicators[j];
-                    if (pictureBox.Image != null && !flag3 && Operators.CompareString(value6, "✓", TextCompare: false) == 0)
+                    bool alreadyPrinted = printedIndicators[j];
+                    string checkedMark = checkedIndicators[j];
+                    if (pictureBox.Image != null && !alreadyPrinted && Operators.CompareString(checkedMark, "✓", TextCompare: false) == 0)
                     {
                         Image image = pictureBox.Image;
                         Image_Counter++;
                         e.Graphics.DrawRectangle(Pens.WhiteSmoke, rectangle);
                         Rectangle layoutRectangle17 = new Rectangle(10, 160, 810, 200);
                         e.Graphics.DrawString("IMAGE  " + Conversions.ToString(Image_Counter), font11, Brushes.WhiteSmoke, (RectangleF)layoutRectangle17, stringFormat3);
-                        double num5 = (double)image.Width / (double)image.Height;
-                        int num6 = rectangle.Width;
-                        int num7 = (int)Math.Round((double)num6 / num5);
-                        if (num7 > rectangle.Height)
+                        double aspectRatio = (double)image.Width / (double)image.Height;
+                        int drawWidth = rectangle.Width;
+                        int drawHeight = (int)Math.Round((double)drawWidth / aspectRatio);
+                        if (drawHeight > rectangle.Height)
                         {
-                            num7 = rectangle.Height;
-                            num6 = (int)Math.Round((double)num7 * num5);
+                            drawHeight = rectangle.Height;
+                            drawWidth = (int)Math.Round((double)drawHeight * aspectRatio);
                         }
-                        int x = rectangle.X + (rectangle.Width - num6) / 2;
-                        int y = rectangle.Y + (rectangle.Height - num7) / 2;
-                        Rectangle rect = new Rectangle(x, y, num6, num7);
+                        int x = rectangle.X + (rectangle.Width - drawWidth) / 2;
+                        int y = rectangle.Y + (rectangle.Height - drawHeight) / 2;
+                        Rectangle rect = new Rectangle(x, y, drawWidth, drawHeight);
                         e.Graphics.DrawImage(image, rect);
                         e.Graphics.DrawLine(pen7, 10, 1017, 875, 1017);
                         e.Graphics.DrawString("VIP", font5, Brushes.Black, 20f, 1028f);
                         e.Graphics.DrawString(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Page: " + Conversions.ToString(NUM_Page + 1) + "  |  L8D: ", global::VIP.My.MyProject.Forms.Form_main.FormatLast8DigitVinNumber(((Label)global::VIP.My.MyProject.Forms.Form_main.Label_VIN).Text.Replace("_", ""))), "  |  Printed On: "), DateAndTime.Now.ToString("MM/dd/yyyy HH:mm:ss"))), font3, Brushes.Black, 50f, 1030f);
                         printedIndicators[j] = true;
-                        num3 = j;
-                        flag2 = true;
+                        printedIndex = j;
+                        imagePrinted = true;
                         break;
                     }
                 }
@@ -508,17 +508,17 @@ public partial class Form_DigitalVehicleInspection : Form
                     ProjectData.ClearProjectError();
                 }
             }
-            bool flag4 = false;
-            int num8 = pictureBoxes.Count - 1;
-            for (int k = num3 + 1; k <= num8; k++)
+            bool morePictures = false;
+            int lastIndexToCheck = pictureBoxes.Count - 1;
+            for (int k = printedIndex + 1; k <= lastIndexToCheck; k++)
             {
                 if (pictureBoxes[k].Image != null && Operators.CompareString(checkedIndicators[k], "✓", TextCompare: false) == 0)
                 {
-                    flag4 = true;
+                    morePictures = true;
                     break;
                 }
             }
-            if (flag4)
+            if (morePictures)
             {
                 e.HasMorePages = true;
             }
@@ -526,7 +526,7 @@ public partial class Form_DigitalVehicleInspection : Form
             {
                 e.HasMorePages = false;
             }
-            if (!flag2)
+            if (!imagePrinted)
             {
                 e.HasMorePages = false;
                 Activate_Print_Images = false;

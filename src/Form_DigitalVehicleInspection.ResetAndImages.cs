@@ -196,8 +196,7 @@ public partial class Form_DigitalVehicleInspection : Form
 		// visited.
 		if (dialogResult == DialogResult.OK)
 		{
-			DriveInfo[] array = drives;
-			foreach (DriveInfo driveInfo in array)
+			foreach (DriveInfo driveInfo in drives)
 			{
 				if (!driveInfo.IsReady || driveInfo.DriveType != DriveType.Fixed)
 				{
@@ -233,17 +232,17 @@ public partial class Form_DigitalVehicleInspection : Form
 	private Image ResizeImageAsNeeded(string imagePath)
 	{
 		Image image = Image.FromFile(imagePath);
-		int num = 0;
+		int orientation = 0;
 		// Tag 274 is the EXIF Orientation tag. Photos without it keep orientation 0 and are not
 		// rotated.
 		if (image.PropertyIdList.Contains(274))
 		{
-			num = image.GetPropertyItem(274).Value[0];
+			orientation = image.GetPropertyItem(274).Value[0];
 		}
 		// Only the three pure rotations (3, 6, 8) are corrected. The mirrored orientations (2, 4,
 		// 5, 7) fall through unchanged. RotateFlip changes the image itself, so Width and Height
 		// below are already the upright size.
-		switch (num)
+		switch (orientation)
 		{
 		case 3:
 			image.RotateFlip(RotateFlipType.Rotate180FlipNone);
@@ -255,34 +254,34 @@ public partial class Form_DigitalVehicleInspection : Form
 			image.RotateFlip(RotateFlipType.Rotate270FlipNone);
 			break;
 		}
-		int num2 = 2048;
+		int maxSide = 2048;
 		Console.WriteLine("before image.Width : " + Conversions.ToString(image.Width));
 		Console.WriteLine("before image.Height : " + Conversions.ToString(image.Height));
-		Image image2;
+		Image resizedImage;
 		// Images already within 2048 on both sides are returned as loaded, with no re-encode at
 		// this step.
-		if (image.Width > num2 || image.Height > num2)
+		if (image.Width > maxSide || image.Height > maxSide)
 		{
 			// One factor for both sides keeps the aspect ratio. For example, 4000x3000 gives
 			// min(2048/4000, 2048/3000) = min(0.512, 0.683) = 0.512, which scales to 2048x1536.
-			double num3 = Math.Min((double)num2 / (double)image.Width, (double)num2 / (double)image.Height);
-			int num4 = Convert.ToInt32((double)image.Width * num3);
-			int num5 = Convert.ToInt32((double)image.Height * num3);
-			Bitmap bitmap = new Bitmap(num4, num5);
+			double scale = Math.Min((double)maxSide / (double)image.Width, (double)maxSide / (double)image.Height);
+			int newWidth = Convert.ToInt32((double)image.Width * scale);
+			int newHeight = Convert.ToInt32((double)image.Height * scale);
+			Bitmap bitmap = new Bitmap(newWidth, newHeight);
 			using (Graphics graphics = Graphics.FromImage(bitmap))
 			{
-				graphics.DrawImage(image, 0, 0, num4, num5);
+				graphics.DrawImage(image, 0, 0, newWidth, newHeight);
 			}
 			image.Dispose();
 			Console.WriteLine("after resizedImage.Width : " + Conversions.ToString(bitmap.Width));
 			Console.WriteLine("after resizedImage.Height : " + Conversions.ToString(bitmap.Height));
-			image2 = bitmap;
+			resizedImage = bitmap;
 		}
 		else
 		{
-			image2 = image;
+			resizedImage = image;
 		}
-		return image2;
+		return resizedImage;
 	}
 
 	private void BackgroundWorker_WriteImage_DoWork(object sender, DoWorkEventArgs e)
@@ -292,21 +291,21 @@ public partial class Form_DigitalVehicleInspection : Form
 		// The stored name is the current time to the second plus the original extension, for
 		// example "2024-01-31 14-05-09.jpg". Only this name, not the full path, goes into the
 		// files table.
-		string text2 = $"{DateTime.Now:yyyy-MM-dd HH-mm-ss}{Path.GetExtension(SelectedFile)}";
-		string text3 = Path.Combine(DriverName, "TALRONOR_Images", File_Location, text2);
+		string fileName = $"{DateTime.Now:yyyy-MM-dd HH-mm-ss}{Path.GetExtension(SelectedFile)}";
+		string filePath = Path.Combine(DriverName, "TALRONOR_Images", File_Location, fileName);
 		// The extension is lower-cased and stripped of its dot ("JPG" becomes "jpg"), so it
 		// matches the type checks done when thumbnails are loaded.
-		string text4 = Path.GetExtension(SelectedFile).ToLower().Replace(".", "");
+		string fileType = Path.GetExtension(SelectedFile).ToLower().Replace(".", "");
 		try
 		{
 			// The image is saved to disk before the row is inserted. If the save throws, no
 			// database row is written.
 			using (Image image = ResizeImageAsNeeded(SelectedFile))
 			{
-				image.Save(text3);
+				image.Save(filePath);
 			}
-			ImageFile.FileName = text2;
-			ImageFile.FileType = text4;
+			ImageFile.FileName = fileName;
+			ImageFile.FileType = fileType;
 			string commandText = "INSERT INTO files VALUES(NULL, @EstimateID, @CustomerID, @VehicleID, @Created, @FileName, @FileType, @IsProfile, @IsDefault)";
 			// Both using blocks dispose the connection and command created above, so they must not
 			// be reused after this method.
@@ -413,7 +412,7 @@ public partial class Form_DigitalVehicleInspection : Form
 
 	private void BackgroundWorker_ReadImages_DoWork(object sender, DoWorkEventArgs e)
 	{
-		int num = 0;
+		int imageCount = 0;
 		using MySqlConnection mySqlConnection = new MySqlConnection(_ServerString_vip);
 		MySqlCommand mySqlCommand = new MySqlCommand();
 		// Only rows with Is_Profile = '2' for this vehicle are shown. FileID order keeps the
@@ -443,10 +442,10 @@ public partial class Form_DigitalVehicleInspection : Form
 					});
 					// Result carries the row count. A count of 0 skips Load_Images, which leaves
 					// the cleared boxes showing only the add-image placeholder.
-					num = checked(num + 1);
+					imageCount = checked(imageCount + 1);
 				}
 			}
-			e.Result = num;
+			e.Result = imageCount;
 			mySqlConnection.Close();
 		}
 		catch (MySqlException ex)
@@ -494,10 +493,9 @@ public partial class Form_DigitalVehicleInspection : Form
 		{
 			// Each filled box enables the next one and shows the add-image placeholder in it, so
 			// the user can always add after the last image.
-			Form_DigitalVehicleInspection form_DigitalVehicleInspection = this;
-			int num = checked(Estimate_Images_List.Count - 1);
-			form_DigitalVehicleInspection.i = 0;
-			while (i <= num)
+			int lastIndex = checked(Estimate_Images_List.Count - 1);
+			i = 0;
+			while (i <= lastIndex)
 			{
 				if (i == 0)
 				{
@@ -550,10 +548,10 @@ public partial class Form_DigitalVehicleInspection : Form
 				// not kept open by the PictureBox.
 				using (FileStream fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read))
 				{
-					byte[] array = new byte[checked((int)fileStream.Length)];
-					fileStream.Read(array, 0, array.Length);
+					byte[] buffer = new byte[checked((int)fileStream.Length)];
+					fileStream.Read(buffer, 0, buffer.Length);
 					MemoryStream stream = new MemoryStream();
-					stream.Write(array, 0, array.Length);
+					stream.Write(buffer, 0, buffer.Length);
 					stream.Position = 0;
 					targetPictureBox.Image = Image.FromStream(stream);
 					if (targetPictureBox.Image != null)
