@@ -162,15 +162,15 @@ public partial class Form_ServiceCheckList : Form
         bool result = false;
         try
         {
-            string text = "INSERT INTO custom_checklist (Type, Position, Line, Description, Status) VALUES";
+            string query = "INSERT INTO custom_checklist (Type, Position, Line, Description, Status) VALUES";
             for (int i = 0; i < checkListItems.Count; i++)
             {
-                text += $" (@Type{i}, @Position{i}, @Line{i}, @Description{i}, @Status{i}),";
+                query += $" (@Type{i}, @Position{i}, @Line{i}, @Description{i}, @Status{i}),";
             }
-            text = text.TrimEnd(',');
+            query = query.TrimEnd(',');
             mySqlConnection = new MySql.Data.MySqlClient.MySqlConnection(serverString_vip);
             mySqlConnection.Open();
-            using (MySql.Data.MySqlClient.MySqlCommand mySqlCommand = new MySql.Data.MySqlClient.MySqlCommand(text, mySqlConnection))
+            using (MySql.Data.MySqlClient.MySqlCommand mySqlCommand = new MySql.Data.MySqlClient.MySqlCommand(query, mySqlConnection))
             {
                 for (int i = 0; i < checkListItems.Count; i++)
                 {

@@ -516,7 +516,7 @@ public partial class Form_ServiceCheckList : global::System.Windows.Forms.Form
 	{
 		using global::MySql.Data.MySqlClient.MySqlConnection mySqlConnection = new global::MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip);
 		global::MySql.Data.MySqlClient.MySqlCommand mySqlCommand = new global::MySql.Data.MySqlClient.MySqlCommand();
-		int num = 0;
+		int rowCount = 0;
 		string cmdText = "SELECT * from custom_checklist WHERE Type = 'Service'";
 		try
 		{
@@ -527,7 +527,7 @@ public partial class Form_ServiceCheckList : global::System.Windows.Forms.Form
 			{
 				while (mySqlDataReader.Read())
 				{
-					Custom_Service_CheckList_Class value = new Custom_Service_CheckList_Class
+					Custom_Service_CheckList_Class checkListItem = new Custom_Service_CheckList_Class
 					{
 						ID = RuntimeHelpers.GetObjectValue(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("ID"))).ToString(),
 						Type = RuntimeHelpers.GetObjectValue(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Type"))).ToString(),
@@ -536,10 +536,10 @@ public partial class Form_ServiceCheckList : global::System.Windows.Forms.Form
 						Description = RuntimeHelpers.GetObjectValue(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Description"))).ToString(),
 						Status = RuntimeHelpers.GetObjectValue(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Status"))).ToString()
 					};
-					checkListItems.Add(value);
-					num = checked(num + 1);
+					checkListItems.Add(checkListItem);
+					rowCount = checked(rowCount + 1);
 				}
-				e.Result = num;
+				e.Result = rowCount;
 			}
 			mySqlConnection.Close();
 		}
