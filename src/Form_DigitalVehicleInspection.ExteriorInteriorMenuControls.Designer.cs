@@ -17,17 +17,17 @@ namespace VIP
             set
             {
                 LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Ext_5_LinkClicked;
-                var obj = _LinkLabel_Menu_Ext_5;
-                if (obj != null)
+                var control = _LinkLabel_Menu_Ext_5;
+                if (control != null)
                 {
-                    obj.LinkClicked -= eventHandler;
+                    control.LinkClicked -= eventHandler;
                 }
 
                 _LinkLabel_Menu_Ext_5 = value;
-                obj = _LinkLabel_Menu_Ext_5;
-                if (obj != null)
+                control = _LinkLabel_Menu_Ext_5;
+                if (control != null)
                 {
-                    obj.LinkClicked += eventHandler;
+                    control.LinkClicked += eventHandler;
                 }
             }
         }
@@ -41,17 +41,17 @@ namespace VIP
             set
             {
                 LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Ext_4_LinkClicked;
-                var obj = _LinkLabel_Menu_Ext_4;
-                if (obj != null)
+                var control = _LinkLabel_Menu_Ext_4;
+                if (control != null)
                 {
-                    obj.LinkClicked -= eventHandler;
+                    control.LinkClicked -= eventHandler;
                 }
 
                 _LinkLabel_Menu_Ext_4 = value;
-                obj = _LinkLabel_Menu_Ext_4;
-                if (obj != null)
+                control = _LinkLabel_Menu_Ext_4;
+                if (control != null)
                 {
-                    obj.LinkClicked += eventHandler;
+                    control.LinkClicked += eventHandler;
                 }
             }
         }
@@ -65,17 +65,17 @@ namespace VIP
             set
             {
                 LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Ext_3_LinkClicked;
-                var obj = _LinkLabel_Menu_Ext_3;
-                if (obj != null)
+                var control = _LinkLabel_Menu_Ext_3;
+                if (control != null)
                 {
-                    obj.LinkClicked -= eventHandler;
+                    control.LinkClicked -= eventHandler;
                 }
 
                 _LinkLabel_Menu_Ext_3 = value;
-                obj = _LinkLabel_Menu_Ext_3;
-                if (obj != null)
+                control = _LinkLabel_Menu_Ext_3;
+                if (control != null)
                 {
-                    obj.LinkClicked += eventHandler;
+                    control.LinkClicked += eventHandler;
                 }
             }
         }
@@ -89,17 +89,17 @@ namespace VIP
             set
             {
                 LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Ext_2_LinkClicked;
-                var obj = _LinkLabel_Menu_Ext_2;
-                if (obj != null)
+                var control = _LinkLabel_Menu_Ext_2;
+                if (control != null)
                 {
-                    obj.LinkClicked -= eventHandler;
+                    control.LinkClicked -= eventHandler;
                 }
 
                 _LinkLabel_Menu_Ext_2 = value;
-                obj = _LinkLabel_Menu_Ext_2;
-                if (obj != null)
+                control = _LinkLabel_Menu_Ext_2;
+                if (control != null)
                 {
-                    obj.LinkClicked += eventHandler;
+                    control.LinkClicked += eventHandler;
                 }
             }
         }
@@ -113,17 +113,17 @@ namespace VIP
             set
             {
                 LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Ext_1_LinkClicked;
-                var obj = _LinkLabel_Menu_Ext_1;
-                if (obj != null)
+                var control = _LinkLabel_Menu_Ext_1;
+                if (control != null)
                 {
-                    obj.LinkClicked -= eventHandler;
+                    control.LinkClicked -= eventHandler;
                 }
 
                 _LinkLabel_Menu_Ext_1 = value;
-                obj = _LinkLabel_Menu_Ext_1;
-                if (obj != null)
+                control = _LinkLabel_Menu_Ext_1;
+                if (control != null)
                 {
-                    obj.LinkClicked += eventHandler;
+                    control.LinkClicked += eventHandler;
                 }
             }
         }
@@ -137,17 +137,17 @@ namespace VIP
             set
             {
                 EventHandler eventHandler = FlatCombo_NoScroll_MoreOptions_Int_6_SelectedIndexChanged;
-                var obj = _FlatCombo_NoScroll_MoreOptions_Int_6;
-                if (obj != null)
+                var control = _FlatCombo_NoScroll_MoreOptions_Int_6;
+                if (control != null)
                 {
-                    obj.SelectedIndexChanged -= eventHandler;
+                    control.SelectedIndexChanged -= eventHandler;
                 }
 
                 _FlatCombo_NoScroll_MoreOptions_Int_6 = value;
-                obj = _FlatCombo_NoScroll_MoreOptions_Int_6;
-                if (obj != null)
+                control = _FlatCombo_NoScroll_MoreOptions_Int_6;
+                if (control != null)
                 {
-                    obj.SelectedIndexChanged += eventHandler;
+                    control.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -161,17 +161,17 @@ namespace VIP
             set
             {
                 EventHandler eventHandler = FlatCombo_NoScroll_MoreOptions_Int_5_SelectedIndexChanged;
-                var obj = _FlatCombo_NoScroll_MoreOptions_Int_5;
-                if (obj != null)
+                var control = _FlatCombo_NoScroll_MoreOptions_Int_5;
+                if (control != null)
                 {
-                    obj.SelectedIndexChanged -= eventHandler;
+                    control.SelectedIndexChanged -= eventHandler;
                 }
 
                 _FlatCombo_NoScroll_MoreOptions_Int_5 = value;
-                obj = _FlatCombo_NoScroll_MoreOptions_Int_5;
-                if (obj != null)
+                control = _FlatCombo_NoScroll_MoreOptions_Int_5;
+                if (control != null)
                 {
-                    obj.SelectedIndexChanged += eventHandler;
+                    control.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -185,17 +185,17 @@ namespace VIP
             set
             {
                 EventHandler eventHandler = FlatCombo_NoScroll_MoreOptions_Int_4_SelectedIndexChanged;
-                var obj = _FlatCombo_NoScroll_MoreOptions_Int_4;
-                if (obj != null)
+                var control = _FlatCombo_NoScroll_MoreOptions_Int_4;
+                if (control != null)
                 {
-                    obj.SelectedIndexChanged -= eventHandler;
+                    control.SelectedIndexChanged -= eventHandler;
                 }
 
                 _FlatCombo_NoScroll_MoreOptions_Int_4 = value;
-                obj = _FlatCombo_NoScroll_MoreOptions_Int_4;
-                if (obj != null)
+                control = _FlatCombo_NoScroll_MoreOptions_Int_4;
+                if (control != null)
                 {
-                    obj.SelectedIndexChanged += eventHandler;
+                    control.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -209,17 +209,17 @@ namespace VIP
             set
             {
                 EventHandler eventHandler = FlatCombo_NoScroll_MoreOptions_Int_3_SelectedIndexChanged;
-                var obj = _FlatCombo_NoScroll_MoreOptions_Int_3;
-                if (obj != null)
+                var control = _FlatCombo_NoScroll_MoreOptions_Int_3;
+                if (control != null)
                 {
-                    obj.SelectedIndexChanged -= eventHandler;
+                    control.SelectedIndexChanged -= eventHandler;
                 }
 
                 _FlatCombo_NoScroll_MoreOptions_Int_3 = value;
-                obj = _FlatCombo_NoScroll_MoreOptions_Int_3;
-                if (obj != null)
+                control = _FlatCombo_NoScroll_MoreOptions_Int_3;
+                if (control != null)
                 {
-                    obj.SelectedIndexChanged += eventHandler;
+                    control.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -233,17 +233,17 @@ namespace VIP
             set
             {
                 EventHandler eventHandler = FlatCombo_NoScroll_MoreOptions_Int_2_SelectedIndexChanged;
-                var obj = _FlatCombo_NoScroll_MoreOptions_Int_2;
-                if (obj != null)
+                var control = _FlatCombo_NoScroll_MoreOptions_Int_2;
+                if (control != null)
                 {
-                    obj.SelectedIndexChanged -= eventHandler;
+                    control.SelectedIndexChanged -= eventHandler;
                 }
 
                 _FlatCombo_NoScroll_MoreOptions_Int_2 = value;
-                obj = _FlatCombo_NoScroll_MoreOptions_Int_2;
-                if (obj != null)
+                control = _FlatCombo_NoScroll_MoreOptions_Int_2;
+                if (control != null)
                 {
-                    obj.SelectedIndexChanged += eventHandler;
+                    control.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -257,17 +257,17 @@ namespace VIP
             set
             {
                 LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Int_6_LinkClicked;
-                var obj = _LinkLabel_Menu_Int_6;
-                if (obj != null)
+                var control = _LinkLabel_Menu_Int_6;
+                if (control != null)
                 {
-                    obj.LinkClicked -= eventHandler;
+                    control.LinkClicked -= eventHandler;
                 }
 
                 _LinkLabel_Menu_Int_6 = value;
-                obj = _LinkLabel_Menu_Int_6;
-                if (obj != null)
+                control = _LinkLabel_Menu_Int_6;
+                if (control != null)
                 {
-                    obj.LinkClicked += eventHandler;
+                    control.LinkClicked += eventHandler;
                 }
             }
         }
@@ -281,17 +281,17 @@ namespace VIP
             set
             {
                 LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Int_5_LinkClicked;
-                var obj = _LinkLabel_Menu_Int_5;
-                if (obj != null)
+                var control = _LinkLabel_Menu_Int_5;
+                if (control != null)
                 {
-                    obj.LinkClicked -= eventHandler;
+                    control.LinkClicked -= eventHandler;
                 }
 
                 _LinkLabel_Menu_Int_5 = value;
-                obj = _LinkLabel_Menu_Int_5;
-                if (obj != null)
+                control = _LinkLabel_Menu_Int_5;
+                if (control != null)
                 {
-                    obj.LinkClicked += eventHandler;
+                    control.LinkClicked += eventHandler;
                 }
             }
         }
@@ -305,17 +305,17 @@ namespace VIP
             set
             {
                 LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Int_4_LinkClicked;
-                var obj = _LinkLabel_Menu_Int_4;
-                if (obj != null)
+                var control = _LinkLabel_Menu_Int_4;
+                if (control != null)
                 {
-                    obj.LinkClicked -= eventHandler;
+                    control.LinkClicked -= eventHandler;
                 }
 
                 _LinkLabel_Menu_Int_4 = value;
-                obj = _LinkLabel_Menu_Int_4;
-                if (obj != null)
+                control = _LinkLabel_Menu_Int_4;
+                if (control != null)
                 {
-                    obj.LinkClicked += eventHandler;
+                    control.LinkClicked += eventHandler;
                 }
             }
         }
@@ -329,17 +329,17 @@ namespace VIP
             set
             {
                 LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Int_3_LinkClicked;
-                var obj = _LinkLabel_Menu_Int_3;
-                if (obj != null)
+                var control = _LinkLabel_Menu_Int_3;
+                if (control != null)
                 {
-                    obj.LinkClicked -= eventHandler;
+                    control.LinkClicked -= eventHandler;
                 }
 
                 _LinkLabel_Menu_Int_3 = value;
-                obj = _LinkLabel_Menu_Int_3;
-                if (obj != null)
+                control = _LinkLabel_Menu_Int_3;
+                if (control != null)
                 {
-                    obj.LinkClicked += eventHandler;
+                    control.LinkClicked += eventHandler;
                 }
             }
         }
@@ -353,17 +353,17 @@ namespace VIP
             set
             {
                 LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Int_2_LinkClicked;
-                var obj = _LinkLabel_Menu_Int_2;
-                if (obj != null)
+                var control = _LinkLabel_Menu_Int_2;
+                if (control != null)
                 {
-                    obj.LinkClicked -= eventHandler;
+                    control.LinkClicked -= eventHandler;
                 }
 
                 _LinkLabel_Menu_Int_2 = value;
-                obj = _LinkLabel_Menu_Int_2;
-                if (obj != null)
+                control = _LinkLabel_Menu_Int_2;
+                if (control != null)
                 {
-                    obj.LinkClicked += eventHandler;
+                    control.LinkClicked += eventHandler;
                 }
             }
         }
@@ -377,17 +377,17 @@ namespace VIP
             set
             {
                 EventHandler eventHandler = FlatCombo_NoScroll_MoreOptions_Int_1_SelectedIndexChanged;
-                var obj = _FlatCombo_NoScroll_MoreOptions_Int_1;
-                if (obj != null)
+                var control = _FlatCombo_NoScroll_MoreOptions_Int_1;
+                if (control != null)
                 {
-                    obj.SelectedIndexChanged -= eventHandler;
+                    control.SelectedIndexChanged -= eventHandler;
                 }
 
                 _FlatCombo_NoScroll_MoreOptions_Int_1 = value;
-                obj = _FlatCombo_NoScroll_MoreOptions_Int_1;
-                if (obj != null)
+                control = _FlatCombo_NoScroll_MoreOptions_Int_1;
+                if (control != null)
                 {
-                    obj.SelectedIndexChanged += eventHandler;
+                    control.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -401,17 +401,17 @@ namespace VIP
             set
             {
                 LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Int_1_LinkClicked;
-                var obj = _LinkLabel_Menu_Int_1;
-                if (obj != null)
+                var control = _LinkLabel_Menu_Int_1;
+                if (control != null)
                 {
-                    obj.LinkClicked -= eventHandler;
+                    control.LinkClicked -= eventHandler;
                 }
 
                 _LinkLabel_Menu_Int_1 = value;
-                obj = _LinkLabel_Menu_Int_1;
-                if (obj != null)
+                control = _LinkLabel_Menu_Int_1;
+                if (control != null)
                 {
-                    obj.LinkClicked += eventHandler;
+                    control.LinkClicked += eventHandler;
                 }
             }
         }
@@ -425,17 +425,17 @@ namespace VIP
             set
             {
                 EventHandler eventHandler = FlatCombo_NoScroll_MoreOptions_UB_17_SelectedIndexChanged;
-                var obj = _FlatCombo_NoScroll_MoreOptions_UB_17;
-                if (obj != null)
+                var control = _FlatCombo_NoScroll_MoreOptions_UB_17;
+                if (control != null)
                 {
-                    obj.SelectedIndexChanged -= eventHandler;
+                    control.SelectedIndexChanged -= eventHandler;
                 }
 
                 _FlatCombo_NoScroll_MoreOptions_UB_17 = value;
-                obj = _FlatCombo_NoScroll_MoreOptions_UB_17;
-                if (obj != null)
+                control = _FlatCombo_NoScroll_MoreOptions_UB_17;
+                if (control != null)
                 {
-                    obj.SelectedIndexChanged += eventHandler;
+                    control.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -449,17 +449,17 @@ namespace VIP
             set
             {
                 EventHandler eventHandler = FlatCombo_NoScroll_MoreOptions_UB_16_SelectedIndexChanged;
-                var obj = _FlatCombo_NoScroll_MoreOptions_UB_16;
-                if (obj != null)
+                var control = _FlatCombo_NoScroll_MoreOptions_UB_16;
+                if (control != null)
                 {
-                    obj.SelectedIndexChanged -= eventHandler;
+                    control.SelectedIndexChanged -= eventHandler;
                 }
 
                 _FlatCombo_NoScroll_MoreOptions_UB_16 = value;
-                obj = _FlatCombo_NoScroll_MoreOptions_UB_16;
-                if (obj != null)
+                control = _FlatCombo_NoScroll_MoreOptions_UB_16;
+                if (control != null)
                 {
-                    obj.SelectedIndexChanged += eventHandler;
+                    control.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -473,17 +473,17 @@ namespace VIP
             set
             {
                 EventHandler eventHandler = FlatCombo_NoScroll_MoreOptions_UB_15_SelectedIndexChanged;
-                var obj = _FlatCombo_NoScroll_MoreOptions_UB_15;
-                if (obj != null)
+                var control = _FlatCombo_NoScroll_MoreOptions_UB_15;
+                if (control != null)
                 {
-                    obj.SelectedIndexChanged -= eventHandler;
+                    control.SelectedIndexChanged -= eventHandler;
                 }
 
                 _FlatCombo_NoScroll_MoreOptions_UB_15 = value;
-                obj = _FlatCombo_NoScroll_MoreOptions_UB_15;
-                if (obj != null)
+                control = _FlatCombo_NoScroll_MoreOptions_UB_15;
+                if (control != null)
                 {
-                    obj.SelectedIndexChanged += eventHandler;
+                    control.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -497,17 +497,17 @@ namespace VIP
             set
             {
                 LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Ub_17_LinkClicked;
-                var obj = _LinkLabel_Menu_Ub_17;
-                if (obj != null)
+                var control = _LinkLabel_Menu_Ub_17;
+                if (control != null)
                 {
-                    obj.LinkClicked -= eventHandler;
+                    control.LinkClicked -= eventHandler;
                 }
 
                 _LinkLabel_Menu_Ub_17 = value;
-                obj = _LinkLabel_Menu_Ub_17;
-                if (obj != null)
+                control = _LinkLabel_Menu_Ub_17;
+                if (control != null)
                 {
-                    obj.LinkClicked += eventHandler;
+                    control.LinkClicked += eventHandler;
                 }
             }
         }
@@ -521,17 +521,17 @@ namespace VIP
             set
             {
                 LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Ub_16_LinkClicked;
-                var obj = _LinkLabel_Menu_Ub_16;
-                if (obj != null)
+                var control = _LinkLabel_Menu_Ub_16;
+                if (control != null)
                 {
-                    obj.LinkClicked -= eventHandler;
+                    control.LinkClicked -= eventHandler;
                 }
 
                 _LinkLabel_Menu_Ub_16 = value;
-                obj = _LinkLabel_Menu_Ub_16;
-                if (obj != null)
+                control = _LinkLabel_Menu_Ub_16;
+                if (control != null)
                 {
-                    obj.LinkClicked += eventHandler;
+                    control.LinkClicked += eventHandler;
                 }
             }
         }
@@ -545,17 +545,17 @@ namespace VIP
             set
             {
                 LinkLabelLinkClickedEventHandler eventHandler = LinkLabel_Menu_Ub_15_LinkClicked;
-                var obj = _LinkLabel_Menu_Ub_15;
-                if (obj != null)
+                var control = _LinkLabel_Menu_Ub_15;
+                if (control != null)
                 {
-                    obj.LinkClicked -= eventHandler;
+                    control.LinkClicked -= eventHandler;
                 }
 
                 _LinkLabel_Menu_Ub_15 = value;
-                obj = _LinkLabel_Menu_Ub_15;
-                if (obj != null)
+                control = _LinkLabel_Menu_Ub_15;
+                if (control != null)
                 {
-                    obj.LinkClicked += eventHandler;
+                    control.LinkClicked += eventHandler;
                 }
             }
         }
@@ -587,17 +587,17 @@ namespace VIP
             set
             {
                 EventHandler eventHandler = Button_Red_Ub_17_Click;
-                var obj = _Button_Red_Ub_17;
-                if (obj != null)
+                var control = _Button_Red_Ub_17;
+                if (control != null)
                 {
-                    obj.Click -= eventHandler;
+                    control.Click -= eventHandler;
                 }
 
                 _Button_Red_Ub_17 = value;
-                obj = _Button_Red_Ub_17;
-                if (obj != null)
+                control = _Button_Red_Ub_17;
+                if (control != null)
                 {
-                    obj.Click += eventHandler;
+                    control.Click += eventHandler;
                 }
             }
         }
@@ -611,17 +611,17 @@ namespace VIP
             set
             {
                 EventHandler eventHandler = Button_Yellow_Ub_17_Click;
-                var obj = _Button_Yellow_Ub_17;
-                if (obj != null)
+                var control = _Button_Yellow_Ub_17;
+                if (control != null)
                 {
-                    obj.Click -= eventHandler;
+                    control.Click -= eventHandler;
                 }
 
                 _Button_Yellow_Ub_17 = value;
-                obj = _Button_Yellow_Ub_17;
-                if (obj != null)
+                control = _Button_Yellow_Ub_17;
+                if (control != null)
                 {
-                    obj.Click += eventHandler;
+                    control.Click += eventHandler;
                 }
             }
         }
@@ -635,17 +635,17 @@ namespace VIP
             set
             {
                 EventHandler eventHandler = Button_Green_Ub_17_Click;
-                var obj = _Button_Green_Ub_17;
-                if (obj != null)
+                var control = _Button_Green_Ub_17;
+                if (control != null)
                 {
-                    obj.Click -= eventHandler;
+                    control.Click -= eventHandler;
                 }
 
                 _Button_Green_Ub_17 = value;
-                obj = _Button_Green_Ub_17;
-                if (obj != null)
+                control = _Button_Green_Ub_17;
+                if (control != null)
                 {
-                    obj.Click += eventHandler;
+                    control.Click += eventHandler;
                 }
             }
         }
@@ -686,17 +686,17 @@ namespace VIP
             set
             {
                 EventHandler eventHandler = Button_Red_Ub_16_Click;
-                var obj = _Button_Red_Ub_16;
-                if (obj != null)
+                var control = _Button_Red_Ub_16;
+                if (control != null)
                 {
-                    obj.Click -= eventHandler;
+                    control.Click -= eventHandler;
                 }
 
                 _Button_Red_Ub_16 = value;
-                obj = _Button_Red_Ub_16;
-                if (obj != null)
+                control = _Button_Red_Ub_16;
+                if (control != null)
                 {
-                    obj.Click += eventHandler;
+                    control.Click += eventHandler;
                 }
             }
         }
@@ -710,17 +710,17 @@ namespace VIP
             set
             {
                 EventHandler eventHandler = Button_Yellow_Ub_16_Click;
-                var obj = _Button_Yellow_Ub_16;
-                if (obj != null)
+                var control = _Button_Yellow_Ub_16;
+                if (control != null)
                 {
-                    obj.Click -= eventHandler;
+                    control.Click -= eventHandler;
                 }
 
                 _Button_Yellow_Ub_16 = value;
-                obj = _Button_Yellow_Ub_16;
-                if (obj != null)
+                control = _Button_Yellow_Ub_16;
+                if (control != null)
                 {
-                    obj.Click += eventHandler;
+                    control.Click += eventHandler;
                 }
             }
         }
@@ -734,17 +734,17 @@ namespace VIP
             set
             {
                 EventHandler eventHandler = Button_Green_Ub_16_Click;
-                var obj = _Button_Green_Ub_16;
-                if (obj != null)
+                var control = _Button_Green_Ub_16;
+                if (control != null)
                 {
-                    obj.Click -= eventHandler;
+                    control.Click -= eventHandler;
                 }
 
                 _Button_Green_Ub_16 = value;
-                obj = _Button_Green_Ub_16;
-                if (obj != null)
+                control = _Button_Green_Ub_16;
+                if (control != null)
                 {
-                    obj.Click += eventHandler;
+                    control.Click += eventHandler;
                 }
             }
         }
@@ -785,17 +785,17 @@ namespace VIP
             set
             {
                 EventHandler eventHandler = Button_Red_Ub_15_Click;
-                var obj = _Button_Red_Ub_15;
-                if (obj != null)
+                var control = _Button_Red_Ub_15;
+                if (control != null)
                 {
-                    obj.Click -= eventHandler;
+                    control.Click -= eventHandler;
                 }
 
                 _Button_Red_Ub_15 = value;
-                obj = _Button_Red_Ub_15;
-                if (obj != null)
+                control = _Button_Red_Ub_15;
+                if (control != null)
                 {
-                    obj.Click += eventHandler;
+                    control.Click += eventHandler;
                 }
             }
         }

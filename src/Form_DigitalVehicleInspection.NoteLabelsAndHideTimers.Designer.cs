@@ -33,17 +33,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_UB_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_UB_Tick;
 				Timer timer = _Timer_Hide_ComboBox_UB_1;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_UB_1 = value;
 				timer = _Timer_Hide_ComboBox_UB_1;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -60,17 +60,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_UB_9_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_UB_9_Tick;
 				Timer timer = _Timer_Hide_ComboBox_UB_9;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_UB_9 = value;
 				timer = _Timer_Hide_ComboBox_UB_9;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -87,17 +87,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_UB_2_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_UB_2_Tick;
 				Timer timer = _Timer_Hide_ComboBox_UB_2;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_UB_2 = value;
 				timer = _Timer_Hide_ComboBox_UB_2;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -114,17 +114,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_UB_3_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_UB_3_Tick;
 				Timer timer = _Timer_Hide_ComboBox_UB_3;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_UB_3 = value;
 				timer = _Timer_Hide_ComboBox_UB_3;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -141,17 +141,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_UB_10_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_UB_10_Tick;
 				Timer timer = _Timer_Hide_ComboBox_UB_10;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_UB_10 = value;
 				timer = _Timer_Hide_ComboBox_UB_10;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -168,17 +168,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_UB_4_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_UB_4_Tick;
 				Timer timer = _Timer_Hide_ComboBox_UB_4;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_UB_4 = value;
 				timer = _Timer_Hide_ComboBox_UB_4;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -195,17 +195,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_UB_11_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_UB_11_Tick;
 				Timer timer = _Timer_Hide_ComboBox_UB_11;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_UB_11 = value;
 				timer = _Timer_Hide_ComboBox_UB_11;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -222,17 +222,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_UB_5_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_UB_5_Tick;
 				Timer timer = _Timer_Hide_ComboBox_UB_5;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_UB_5 = value;
 				timer = _Timer_Hide_ComboBox_UB_5;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -249,17 +249,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_UB_12_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_UB_12_Tick;
 				Timer timer = _Timer_Hide_ComboBox_UB_12;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_UB_12 = value;
 				timer = _Timer_Hide_ComboBox_UB_12;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -276,17 +276,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_UB_6_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_UB_6_Tick;
 				Timer timer = _Timer_Hide_ComboBox_UB_6;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_UB_6 = value;
 				timer = _Timer_Hide_ComboBox_UB_6;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -303,17 +303,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_UB_7_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_UB_7_Tick;
 				Timer timer = _Timer_Hide_ComboBox_UB_7;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_UB_7 = value;
 				timer = _Timer_Hide_ComboBox_UB_7;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -330,17 +330,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_UB_13_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_UB_13_Tick;
 				Timer timer = _Timer_Hide_ComboBox_UB_13;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_UB_13 = value;
 				timer = _Timer_Hide_ComboBox_UB_13;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -357,17 +357,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_UB_8_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_UB_8_Tick;
 				Timer timer = _Timer_Hide_ComboBox_UB_8;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_UB_8 = value;
 				timer = _Timer_Hide_ComboBox_UB_8;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -384,17 +384,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_UB_14_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_UB_14_Tick;
 				Timer timer = _Timer_Hide_ComboBox_UB_14;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_UB_14 = value;
 				timer = _Timer_Hide_ComboBox_UB_14;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -411,17 +411,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_UB_15_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_UB_15_Tick;
 				Timer timer = _Timer_Hide_ComboBox_UB_15;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_UB_15 = value;
 				timer = _Timer_Hide_ComboBox_UB_15;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -438,17 +438,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_UB_17_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_UB_17_Tick;
 				Timer timer = _Timer_Hide_ComboBox_UB_17;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_UB_17 = value;
 				timer = _Timer_Hide_ComboBox_UB_17;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -465,17 +465,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_UB_16_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_UB_16_Tick;
 				Timer timer = _Timer_Hide_ComboBox_UB_16;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_UB_16 = value;
 				timer = _Timer_Hide_ComboBox_UB_16;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -508,17 +508,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_Ext_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_Ext_Tick;
 				Timer timer = _Timer_Hide_ComboBox_Ext_1;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_Ext_1 = value;
 				timer = _Timer_Hide_ComboBox_Ext_1;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -535,17 +535,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_Ext_2_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_Ext_2_Tick;
 				Timer timer = _Timer_Hide_ComboBox_Ext_2;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_Ext_2 = value;
 				timer = _Timer_Hide_ComboBox_Ext_2;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -562,17 +562,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_Ext_3_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_Ext_3_Tick;
 				Timer timer = _Timer_Hide_ComboBox_Ext_3;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_Ext_3 = value;
 				timer = _Timer_Hide_ComboBox_Ext_3;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -589,17 +589,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_Ext_4_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_Ext_4_Tick;
 				Timer timer = _Timer_Hide_ComboBox_Ext_4;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_Ext_4 = value;
 				timer = _Timer_Hide_ComboBox_Ext_4;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -616,17 +616,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_Ext_5_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_Ext_5_Tick;
 				Timer timer = _Timer_Hide_ComboBox_Ext_5;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_Ext_5 = value;
 				timer = _Timer_Hide_ComboBox_Ext_5;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -643,17 +643,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_Ext_6_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_Ext_6_Tick;
 				Timer timer = _Timer_Hide_ComboBox_Ext_6;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_Ext_6 = value;
 				timer = _Timer_Hide_ComboBox_Ext_6;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -670,17 +670,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_Ext_7_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_Ext_7_Tick;
 				Timer timer = _Timer_Hide_ComboBox_Ext_7;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_Ext_7 = value;
 				timer = _Timer_Hide_ComboBox_Ext_7;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -697,17 +697,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_Hide_ComboBox_Ext_8_Tick;
+				EventHandler tickHandler = Timer_Hide_ComboBox_Ext_8_Tick;
 				Timer timer = _Timer_Hide_ComboBox_Ext_8;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Hide_ComboBox_Ext_8 = value;
 				timer = _Timer_Hide_ComboBox_Ext_8;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}

@@ -31,7 +31,7 @@ namespace VIP
             {
                 // A fresh delegate is made on each set, but delegates compare equal by target and
                 // method, so the -= below still removes the one added by an earlier set.
-                EventHandler obj = Button_Yellow_Ub_15_Click;
+                EventHandler clickHandler = Button_Yellow_Ub_15_Click;
                 var buttonYellowUb15 = _Button_Yellow_Ub_15;
                 // The old field is null before the first assignment, so the detach is skipped then
                 // rather than dereferencing null.
@@ -39,7 +39,7 @@ namespace VIP
                 {
                     // Detaching first matters: without it a replaced button would keep calling
                     // Button_Yellow_Ub_15_Click after it stops being this property's control.
-                    buttonYellowUb15.Click -= obj;
+                    buttonYellowUb15.Click -= clickHandler;
                 }
 
                 // Assigning null is allowed; it leaves the handler detached and nothing is
@@ -50,7 +50,7 @@ namespace VIP
                 // stays subscribed once rather than twice.
                 if (buttonYellowUb15 != null)
                 {
-                    buttonYellowUb15.Click += obj;
+                    buttonYellowUb15.Click += clickHandler;
                 }
             }
         }
@@ -68,20 +68,20 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Button_Green_Ub_15_Click;
+                EventHandler clickHandler = Button_Green_Ub_15_Click;
                 var buttonGreenUb15 = _Button_Green_Ub_15;
                 if (buttonGreenUb15 != null)
                 {
                     // If this detach is skipped, a replaced button keeps raising the green handler
                     // for this item.
-                    buttonGreenUb15.Click -= obj;
+                    buttonGreenUb15.Click -= clickHandler;
                 }
 
                 _Button_Green_Ub_15 = value;
                 buttonGreenUb15 = _Button_Green_Ub_15;
                 if (buttonGreenUb15 != null)
                 {
-                    buttonGreenUb15.Click += obj;
+                    buttonGreenUb15.Click += clickHandler;
                 }
             }
         }
@@ -133,13 +133,13 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = FlatCombo_NoScroll_MoreOptions_Ext_8_SelectedIndexChanged;
+                EventHandler selectedIndexChangedHandler = FlatCombo_NoScroll_MoreOptions_Ext_8_SelectedIndexChanged;
                 var noScroll = _FlatCombo_NoScroll_MoreOptions_Ext_8;
                 if (noScroll != null)
                 {
                     // Leaving the old drop-down subscribed would run the handler for selection
                     // changes on a control no longer held here.
-                    noScroll.SelectedIndexChanged -= obj;
+                    noScroll.SelectedIndexChanged -= selectedIndexChangedHandler;
                 }
 
                 _FlatCombo_NoScroll_MoreOptions_Ext_8 = value;
@@ -148,7 +148,7 @@ namespace VIP
                 {
                     // The handler runs for every index change on the new control, including ones
                     // set from code, not only user picks.
-                    noScroll.SelectedIndexChanged += obj;
+                    noScroll.SelectedIndexChanged += selectedIndexChangedHandler;
                 }
             }
         }
@@ -167,20 +167,20 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler obj = LinkLabel_Menu_Ext_8_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Menu_Ext_8_LinkClicked;
                 var linkLabelMenuExt8 = _LinkLabel_Menu_Ext_8;
                 if (linkLabelMenuExt8 != null)
                 {
                     // Without this detach, clicks on the replaced link would still reach
                     // LinkLabel_Menu_Ext_8_LinkClicked.
-                    linkLabelMenuExt8.LinkClicked -= obj;
+                    linkLabelMenuExt8.LinkClicked -= linkClickedHandler;
                 }
 
                 _LinkLabel_Menu_Ext_8 = value;
                 linkLabelMenuExt8 = _LinkLabel_Menu_Ext_8;
                 if (linkLabelMenuExt8 != null)
                 {
-                    linkLabelMenuExt8.LinkClicked += obj;
+                    linkLabelMenuExt8.LinkClicked += linkClickedHandler;
                 }
             }
         }
@@ -231,20 +231,20 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Button_Red_Ext_8_Click;
+                EventHandler clickHandler = Button_Red_Ext_8_Click;
                 var buttonRedExt8 = _Button_Red_Ext_8;
                 if (buttonRedExt8 != null)
                 {
                     // Detach from the old red button before it is replaced, so it stops raising
                     // this item's red rating.
-                    buttonRedExt8.Click -= obj;
+                    buttonRedExt8.Click -= clickHandler;
                 }
 
                 _Button_Red_Ext_8 = value;
                 buttonRedExt8 = _Button_Red_Ext_8;
                 if (buttonRedExt8 != null)
                 {
-                    buttonRedExt8.Click += obj;
+                    buttonRedExt8.Click += clickHandler;
                 }
             }
         }
@@ -262,18 +262,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Button_Yellow_Ext_8_Click;
+                EventHandler clickHandler = Button_Yellow_Ext_8_Click;
                 var buttonYellowExt8 = _Button_Yellow_Ext_8;
                 if (buttonYellowExt8 != null)
                 {
-                    buttonYellowExt8.Click -= obj;
+                    buttonYellowExt8.Click -= clickHandler;
                 }
 
                 _Button_Yellow_Ext_8 = value;
                 buttonYellowExt8 = _Button_Yellow_Ext_8;
                 if (buttonYellowExt8 != null)
                 {
-                    buttonYellowExt8.Click += obj;
+                    buttonYellowExt8.Click += clickHandler;
                 }
             }
         }
@@ -291,18 +291,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Button_Green_Ext_8_Click;
+                EventHandler clickHandler = Button_Green_Ext_8_Click;
                 var buttonGreenExt8 = _Button_Green_Ext_8;
                 if (buttonGreenExt8 != null)
                 {
-                    buttonGreenExt8.Click -= obj;
+                    buttonGreenExt8.Click -= clickHandler;
                 }
 
                 _Button_Green_Ext_8 = value;
                 buttonGreenExt8 = _Button_Green_Ext_8;
                 if (buttonGreenExt8 != null)
                 {
-                    buttonGreenExt8.Click += obj;
+                    buttonGreenExt8.Click += clickHandler;
                 }
             }
         }
@@ -583,20 +583,20 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Hide_ComboBox_9_Tick;
+                EventHandler tickHandler = Timer_Hide_ComboBox_9_Tick;
                 var timerHideComboBox = _Timer_Hide_ComboBox_9;
                 if (timerHideComboBox != null)
                 {
                     // A replaced timer that is still enabled would otherwise keep ticking into
                     // this handler.
-                    timerHideComboBox.Tick -= obj;
+                    timerHideComboBox.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_9 = value;
                 timerHideComboBox = _Timer_Hide_ComboBox_9;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick += obj;
+                    timerHideComboBox.Tick += tickHandler;
                 }
             }
         }
@@ -614,18 +614,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Hide_ComboBox_3_Tick;
+                EventHandler tickHandler = Timer_Hide_ComboBox_3_Tick;
                 var timerHideComboBox = _Timer_Hide_ComboBox_3;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick -= obj;
+                    timerHideComboBox.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_3 = value;
                 timerHideComboBox = _Timer_Hide_ComboBox_3;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick += obj;
+                    timerHideComboBox.Tick += tickHandler;
                 }
             }
         }
@@ -643,18 +643,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Hide_ComboBox_5_Tick;
+                EventHandler tickHandler = Timer_Hide_ComboBox_5_Tick;
                 var timerHideComboBox = _Timer_Hide_ComboBox_5;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick -= obj;
+                    timerHideComboBox.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_5 = value;
                 timerHideComboBox = _Timer_Hide_ComboBox_5;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick += obj;
+                    timerHideComboBox.Tick += tickHandler;
                 }
             }
         }
@@ -672,18 +672,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Hide_ComboBox_6_Tick;
+                EventHandler tickHandler = Timer_Hide_ComboBox_6_Tick;
                 var timerHideComboBox = _Timer_Hide_ComboBox_6;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick -= obj;
+                    timerHideComboBox.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_6 = value;
                 timerHideComboBox = _Timer_Hide_ComboBox_6;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick += obj;
+                    timerHideComboBox.Tick += tickHandler;
                 }
             }
         }
@@ -701,18 +701,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Hide_ComboBox_11_Tick;
+                EventHandler tickHandler = Timer_Hide_ComboBox_11_Tick;
                 var timerHideComboBox = _Timer_Hide_ComboBox_11;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick -= obj;
+                    timerHideComboBox.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_11 = value;
                 timerHideComboBox = _Timer_Hide_ComboBox_11;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick += obj;
+                    timerHideComboBox.Tick += tickHandler;
                 }
             }
         }
@@ -730,18 +730,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Hide_ComboBox_7_Tick;
+                EventHandler tickHandler = Timer_Hide_ComboBox_7_Tick;
                 var timerHideComboBox = _Timer_Hide_ComboBox_7;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick -= obj;
+                    timerHideComboBox.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_7 = value;
                 timerHideComboBox = _Timer_Hide_ComboBox_7;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick += obj;
+                    timerHideComboBox.Tick += tickHandler;
                 }
             }
         }
@@ -759,18 +759,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Hide_ComboBox_8_Tick;
+                EventHandler tickHandler = Timer_Hide_ComboBox_8_Tick;
                 var timerHideComboBox = _Timer_Hide_ComboBox_8;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick -= obj;
+                    timerHideComboBox.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_8 = value;
                 timerHideComboBox = _Timer_Hide_ComboBox_8;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick += obj;
+                    timerHideComboBox.Tick += tickHandler;
                 }
             }
         }
@@ -789,18 +789,18 @@ namespace VIP
             {
                 // This timer is bound to Timer_Hide_ComboBox_Tick, which has no number, unlike the
                 // other hide timers; a rename of either side has to keep this pairing.
-                EventHandler obj = Timer_Hide_ComboBox_Tick;
+                EventHandler tickHandler = Timer_Hide_ComboBox_Tick;
                 var timerHideComboBox = _Timer_Hide_ComboBox_1;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick -= obj;
+                    timerHideComboBox.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_1 = value;
                 timerHideComboBox = _Timer_Hide_ComboBox_1;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick += obj;
+                    timerHideComboBox.Tick += tickHandler;
                 }
             }
         }
@@ -818,18 +818,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Hide_ComboBox_4_Tick;
+                EventHandler tickHandler = Timer_Hide_ComboBox_4_Tick;
                 var timerHideComboBox = _Timer_Hide_ComboBox_4;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick -= obj;
+                    timerHideComboBox.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_4 = value;
                 timerHideComboBox = _Timer_Hide_ComboBox_4;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick += obj;
+                    timerHideComboBox.Tick += tickHandler;
                 }
             }
         }
@@ -847,18 +847,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Hide_ComboBox_2_Tick;
+                EventHandler tickHandler = Timer_Hide_ComboBox_2_Tick;
                 var timerHideComboBox = _Timer_Hide_ComboBox_2;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick -= obj;
+                    timerHideComboBox.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_2 = value;
                 timerHideComboBox = _Timer_Hide_ComboBox_2;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick += obj;
+                    timerHideComboBox.Tick += tickHandler;
                 }
             }
         }
@@ -876,18 +876,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Hide_ComboBox_10_Tick;
+                EventHandler tickHandler = Timer_Hide_ComboBox_10_Tick;
                 var timerHideComboBox = _Timer_Hide_ComboBox_10;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick -= obj;
+                    timerHideComboBox.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_10 = value;
                 timerHideComboBox = _Timer_Hide_ComboBox_10;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick += obj;
+                    timerHideComboBox.Tick += tickHandler;
                 }
             }
         }
@@ -905,18 +905,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Hide_ComboBox_12_Tick;
+                EventHandler tickHandler = Timer_Hide_ComboBox_12_Tick;
                 var timerHideComboBox = _Timer_Hide_ComboBox_12;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick -= obj;
+                    timerHideComboBox.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_12 = value;
                 timerHideComboBox = _Timer_Hide_ComboBox_12;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick += obj;
+                    timerHideComboBox.Tick += tickHandler;
                 }
             }
         }
@@ -934,18 +934,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Hide_ComboBox_13_Tick;
+                EventHandler tickHandler = Timer_Hide_ComboBox_13_Tick;
                 var timerHideComboBox = _Timer_Hide_ComboBox_13;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick -= obj;
+                    timerHideComboBox.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_13 = value;
                 timerHideComboBox = _Timer_Hide_ComboBox_13;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick += obj;
+                    timerHideComboBox.Tick += tickHandler;
                 }
             }
         }
@@ -963,18 +963,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Hide_ComboBox_14_Tick;
+                EventHandler tickHandler = Timer_Hide_ComboBox_14_Tick;
                 var timerHideComboBox = _Timer_Hide_ComboBox_14;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick -= obj;
+                    timerHideComboBox.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_14 = value;
                 timerHideComboBox = _Timer_Hide_ComboBox_14;
                 if (timerHideComboBox != null)
                 {
-                    timerHideComboBox.Tick += obj;
+                    timerHideComboBox.Tick += tickHandler;
                 }
             }
         }

@@ -119,18 +119,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button_Green_Int_6_Click;
+                EventHandler clickHandler = Button_Green_Int_6_Click;
                 Button button = _Button_Green_Int_6;
                 if (button != null)
                 {
-                    button.Click -= value2;
+                    button.Click -= clickHandler;
                 }
 
                 _Button_Green_Int_6 = value;
                 button = _Button_Green_Int_6;
                 if (button != null)
                 {
-                    button.Click += value2;
+                    button.Click += clickHandler;
                 }
             }
         }
@@ -148,18 +148,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Timer_LoadData_Tick;
+                EventHandler tickHandler = Timer_LoadData_Tick;
                 Timer timer = _Timer_LoadData;
                 if (timer != null)
                 {
-                    timer.Tick -= value2;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_LoadData = value;
                 timer = _Timer_LoadData;
                 if (timer != null)
                 {
-                    timer.Tick += value2;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -170,21 +170,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler value2 = BackgroundWorker_ReadData_DoWork;
-                RunWorkerCompletedEventHandler value3 = BackgroundWorker_ReadData_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_ReadData_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_ReadData_RunWorkerCompleted;
                 BackgroundWorker backgroundWorker = _BackgroundWorker_ReadData;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_ReadData = value;
                 backgroundWorker = _BackgroundWorker_ReadData;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -195,21 +195,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler value2 = BackgroundWorker_UpdateData_DoWork;
-                RunWorkerCompletedEventHandler value3 = BackgroundWorker_UpdateData_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_UpdateData_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_UpdateData_RunWorkerCompleted;
                 BackgroundWorker backgroundWorker = _BackgroundWorker_UpdateData;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_UpdateData = value;
                 backgroundWorker = _BackgroundWorker_UpdateData;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -220,21 +220,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler value2 = BackgroundWorker_InsertData_DoWork;
-                RunWorkerCompletedEventHandler value3 = BackgroundWorker_InsertData_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_InsertData_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_InsertData_RunWorkerCompleted;
                 BackgroundWorker backgroundWorker = _BackgroundWorker_InsertData;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_InsertData = value;
                 backgroundWorker = _BackgroundWorker_InsertData;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -245,21 +245,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler value2 = BackgroundWorker_GetAdditional_Data_DoWork;
-                RunWorkerCompletedEventHandler value3 = BackgroundWorker_GetAdditional_Data_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_GetAdditional_Data_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_GetAdditional_Data_RunWorkerCompleted;
                 BackgroundWorker backgroundWorker = _BackgroundWorker_GetAdditional_Data;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_GetAdditional_Data = value;
                 backgroundWorker = _BackgroundWorker_GetAdditional_Data;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -270,18 +270,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = LinkLabel_New_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_New_LinkClicked;
                 LinkLabel linkLabel = _LinkLabel_New;
                 if (linkLabel != null)
                 {
-                    linkLabel.LinkClicked -= value2;
+                    linkLabel.LinkClicked -= linkClickedHandler;
                 }
 
                 _LinkLabel_New = value;
                 linkLabel = _LinkLabel_New;
                 if (linkLabel != null)
                 {
-                    linkLabel.LinkClicked += value2;
+                    linkLabel.LinkClicked += linkClickedHandler;
                 }
             }
         }
@@ -292,21 +292,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler value2 = BackgroundWorker_Reset_Vehicle_Inspection_DoWork;
-                RunWorkerCompletedEventHandler value3 = BackgroundWorker_Reset_Vehicle_Inspection_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_Reset_Vehicle_Inspection_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Reset_Vehicle_Inspection_RunWorkerCompleted;
                 BackgroundWorker backgroundWorker = _BackgroundWorker_Reset_Vehicle_Inspection;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Reset_Vehicle_Inspection = value;
                 backgroundWorker = _BackgroundWorker_Reset_Vehicle_Inspection;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -317,18 +317,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Timer_AutoClose_Tick;
+                EventHandler tickHandler = Timer_AutoClose_Tick;
                 Timer timer = _Timer_AutoClose;
                 if (timer != null)
                 {
-                    timer.Tick -= value2;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_AutoClose = value;
                 timer = _Timer_AutoClose;
                 if (timer != null)
                 {
-                    timer.Tick += value2;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -339,24 +339,24 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = ToolStripButton_FM_SMS_MouseEnter;
-                EventHandler value3 = ToolStripButton_FM_SMS_MouseLeave;
-                EventHandler value4 = ToolStripButton_FM_SMS_Click;
+                EventHandler mouseEnterHandler = ToolStripButton_FM_SMS_MouseEnter;
+                EventHandler mouseLeaveHandler = ToolStripButton_FM_SMS_MouseLeave;
+                EventHandler clickHandler = ToolStripButton_FM_SMS_Click;
                 ToolStripButton toolStripButton = _ToolStripButton_FM_SMS;
                 if (toolStripButton != null)
                 {
-                    toolStripButton.MouseEnter -= value2;
-                    toolStripButton.MouseLeave -= value3;
-                    toolStripButton.Click -= value4;
+                    toolStripButton.MouseEnter -= mouseEnterHandler;
+                    toolStripButton.MouseLeave -= mouseLeaveHandler;
+                    toolStripButton.Click -= clickHandler;
                 }
 
                 _ToolStripButton_FM_SMS = value;
                 toolStripButton = _ToolStripButton_FM_SMS;
                 if (toolStripButton != null)
                 {
-                    toolStripButton.MouseEnter += value2;
-                    toolStripButton.MouseLeave += value3;
-                    toolStripButton.Click += value4;
+                    toolStripButton.MouseEnter += mouseEnterHandler;
+                    toolStripButton.MouseLeave += mouseLeaveHandler;
+                    toolStripButton.Click += clickHandler;
                 }
             }
         }
@@ -374,24 +374,24 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = PictureBox5_MouseEnter;
-                EventHandler value3 = PictureBox5_MouseLeave;
-                EventHandler value4 = PictureBox5_Click;
+                EventHandler mouseEnterHandler = PictureBox5_MouseEnter;
+                EventHandler mouseLeaveHandler = PictureBox5_MouseLeave;
+                EventHandler clickHandler = PictureBox5_Click;
                 PictureBox pictureBox = _PictureBox5;
                 if (pictureBox != null)
                 {
-                    pictureBox.MouseEnter -= value2;
-                    pictureBox.MouseLeave -= value3;
-                    pictureBox.Click -= value4;
+                    pictureBox.MouseEnter -= mouseEnterHandler;
+                    pictureBox.MouseLeave -= mouseLeaveHandler;
+                    pictureBox.Click -= clickHandler;
                 }
 
                 _PictureBox5 = value;
                 pictureBox = _PictureBox5;
                 if (pictureBox != null)
                 {
-                    pictureBox.MouseEnter += value2;
-                    pictureBox.MouseLeave += value3;
-                    pictureBox.Click += value4;
+                    pictureBox.MouseEnter += mouseEnterHandler;
+                    pictureBox.MouseLeave += mouseLeaveHandler;
+                    pictureBox.Click += clickHandler;
                 }
             }
         }
@@ -402,24 +402,24 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = PictureBox4_MouseEnter;
-                EventHandler value3 = PictureBox4_MouseLeave;
-                EventHandler value4 = PictureBox4_Click;
+                EventHandler mouseEnterHandler = PictureBox4_MouseEnter;
+                EventHandler mouseLeaveHandler = PictureBox4_MouseLeave;
+                EventHandler clickHandler = PictureBox4_Click;
                 PictureBox pictureBox = _PictureBox4;
                 if (pictureBox != null)
                 {
-                    pictureBox.MouseEnter -= value2;
-                    pictureBox.MouseLeave -= value3;
-                    pictureBox.Click -= value4;
+                    pictureBox.MouseEnter -= mouseEnterHandler;
+                    pictureBox.MouseLeave -= mouseLeaveHandler;
+                    pictureBox.Click -= clickHandler;
                 }
 
                 _PictureBox4 = value;
                 pictureBox = _PictureBox4;
                 if (pictureBox != null)
                 {
-                    pictureBox.MouseEnter += value2;
-                    pictureBox.MouseLeave += value3;
-                    pictureBox.Click += value4;
+                    pictureBox.MouseEnter += mouseEnterHandler;
+                    pictureBox.MouseLeave += mouseLeaveHandler;
+                    pictureBox.Click += clickHandler;
                 }
             }
         }
@@ -430,24 +430,24 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = PictureBox3_MouseEnter;
-                EventHandler value3 = PictureBox3_MouseLeave;
-                EventHandler value4 = PictureBox3_Click;
+                EventHandler mouseEnterHandler = PictureBox3_MouseEnter;
+                EventHandler mouseLeaveHandler = PictureBox3_MouseLeave;
+                EventHandler clickHandler = PictureBox3_Click;
                 PictureBox pictureBox = _PictureBox3;
                 if (pictureBox != null)
                 {
-                    pictureBox.MouseEnter -= value2;
-                    pictureBox.MouseLeave -= value3;
-                    pictureBox.Click -= value4;
+                    pictureBox.MouseEnter -= mouseEnterHandler;
+                    pictureBox.MouseLeave -= mouseLeaveHandler;
+                    pictureBox.Click -= clickHandler;
                 }
 
                 _PictureBox3 = value;
                 pictureBox = _PictureBox3;
                 if (pictureBox != null)
                 {
-                    pictureBox.MouseEnter += value2;
-                    pictureBox.MouseLeave += value3;
-                    pictureBox.Click += value4;
+                    pictureBox.MouseEnter += mouseEnterHandler;
+                    pictureBox.MouseLeave += mouseLeaveHandler;
+                    pictureBox.Click += clickHandler;
                 }
             }
         }
@@ -458,24 +458,24 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = PictureBox2_MouseEnter;
-                EventHandler value3 = PictureBox2_MouseLeave;
-                EventHandler value4 = PictureBox2_Click;
+                EventHandler mouseEnterHandler = PictureBox2_MouseEnter;
+                EventHandler mouseLeaveHandler = PictureBox2_MouseLeave;
+                EventHandler clickHandler = PictureBox2_Click;
                 PictureBox pictureBox = _PictureBox2;
                 if (pictureBox != null)
                 {
-                    pictureBox.MouseEnter -= value2;
-                    pictureBox.MouseLeave -= value3;
-                    pictureBox.Click -= value4;
+                    pictureBox.MouseEnter -= mouseEnterHandler;
+                    pictureBox.MouseLeave -= mouseLeaveHandler;
+                    pictureBox.Click -= clickHandler;
                 }
 
                 _PictureBox2 = value;
                 pictureBox = _PictureBox2;
                 if (pictureBox != null)
                 {
-                    pictureBox.MouseEnter += value2;
-                    pictureBox.MouseLeave += value3;
-                    pictureBox.Click += value4;
+                    pictureBox.MouseEnter += mouseEnterHandler;
+                    pictureBox.MouseLeave += mouseLeaveHandler;
+                    pictureBox.Click += clickHandler;
                 }
             }
         }
@@ -486,24 +486,24 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = PictureBox1_MouseEnter;
-                EventHandler value3 = PictureBox1_MouseLeave;
-                EventHandler value4 = PictureBox1_Click;
+                EventHandler mouseEnterHandler = PictureBox1_MouseEnter;
+                EventHandler mouseLeaveHandler = PictureBox1_MouseLeave;
+                EventHandler clickHandler = PictureBox1_Click;
                 PictureBox pictureBox = _PictureBox1;
                 if (pictureBox != null)
                 {
-                    pictureBox.MouseEnter -= value2;
-                    pictureBox.MouseLeave -= value3;
-                    pictureBox.Click -= value4;
+                    pictureBox.MouseEnter -= mouseEnterHandler;
+                    pictureBox.MouseLeave -= mouseLeaveHandler;
+                    pictureBox.Click -= clickHandler;
                 }
 
                 _PictureBox1 = value;
                 pictureBox = _PictureBox1;
                 if (pictureBox != null)
                 {
-                    pictureBox.MouseEnter += value2;
-                    pictureBox.MouseLeave += value3;
-                    pictureBox.Click += value4;
+                    pictureBox.MouseEnter += mouseEnterHandler;
+                    pictureBox.MouseLeave += mouseLeaveHandler;
+                    pictureBox.Click += clickHandler;
                 }
             }
         }
@@ -514,21 +514,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler value2 = BackgroundWorker_WriteImage_DoWork;
-                RunWorkerCompletedEventHandler value3 = BackgroundWorker_WriteImage_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_WriteImage_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_WriteImage_RunWorkerCompleted;
                 BackgroundWorker backgroundWorker = _BackgroundWorker_WriteImage;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_WriteImage = value;
                 backgroundWorker = _BackgroundWorker_WriteImage;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -546,18 +546,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Timer_ClearNotification_Tick;
+                EventHandler tickHandler = Timer_ClearNotification_Tick;
                 Timer timer = _Timer_ClearNotification;
                 if (timer != null)
                 {
-                    timer.Tick -= value2;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_ClearNotification = value;
                 timer = _Timer_ClearNotification;
                 if (timer != null)
                 {
-                    timer.Tick += value2;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -568,18 +568,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Timer_LoadImages_Tick;
+                EventHandler tickHandler = Timer_LoadImages_Tick;
                 Timer timer = _Timer_LoadImages;
                 if (timer != null)
                 {
-                    timer.Tick -= value2;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_LoadImages = value;
                 timer = _Timer_LoadImages;
                 if (timer != null)
                 {
-                    timer.Tick += value2;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -590,21 +590,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler value2 = BackgroundWorker_ReadImages_DoWork;
-                RunWorkerCompletedEventHandler value3 = BackgroundWorker_ReadImages_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_ReadImages_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_ReadImages_RunWorkerCompleted;
                 BackgroundWorker backgroundWorker = _BackgroundWorker_ReadImages;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_ReadImages = value;
                 backgroundWorker = _BackgroundWorker_ReadImages;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -615,21 +615,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler value2 = BackgroundWorker_DeleteImage_DoWork;
-                RunWorkerCompletedEventHandler value3 = BackgroundWorker_DeleteImage_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_DeleteImage_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_DeleteImage_RunWorkerCompleted;
                 BackgroundWorker backgroundWorker = _BackgroundWorker_DeleteImage;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_DeleteImage = value;
                 backgroundWorker = _BackgroundWorker_DeleteImage;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -640,21 +640,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler value2 = BackgroundWorker_LoadPartsLabor_DoWork;
-                RunWorkerCompletedEventHandler value3 = BackgroundWorker_LoadPartsLabor_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_LoadPartsLabor_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_LoadPartsLabor_RunWorkerCompleted;
                 BackgroundWorker backgroundWorker = _BackgroundWorker_LoadPartsLabor;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_LoadPartsLabor = value;
                 backgroundWorker = _BackgroundWorker_LoadPartsLabor;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -665,18 +665,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = LinkLabel_DeleteImages_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_DeleteImages_LinkClicked;
                 LinkLabel linkLabel = _LinkLabel_DeleteImages;
                 if (linkLabel != null)
                 {
-                    linkLabel.LinkClicked -= value2;
+                    linkLabel.LinkClicked -= linkClickedHandler;
                 }
 
                 _LinkLabel_DeleteImages = value;
                 linkLabel = _LinkLabel_DeleteImages;
                 if (linkLabel != null)
                 {
-                    linkLabel.LinkClicked += value2;
+                    linkLabel.LinkClicked += linkClickedHandler;
                 }
             }
         }
@@ -687,21 +687,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler value2 = BackgroundWorker_DeleteALL_Images_DoWork;
-                RunWorkerCompletedEventHandler value3 = BackgroundWorker_DeleteALL_Images_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_DeleteALL_Images_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_DeleteALL_Images_RunWorkerCompleted;
                 BackgroundWorker backgroundWorker = _BackgroundWorker_DeleteALL_Images;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_DeleteALL_Images = value;
                 backgroundWorker = _BackgroundWorker_DeleteALL_Images;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -712,18 +712,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Timer_TurnOffDoubleBufferred_Tick;
+                EventHandler tickHandler = Timer_TurnOffDoubleBufferred_Tick;
                 Timer timer = _Timer_TurnOffDoubleBufferred;
                 if (timer != null)
                 {
-                    timer.Tick -= value2;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_TurnOffDoubleBufferred = value;
                 timer = _Timer_TurnOffDoubleBufferred;
                 if (timer != null)
                 {
-                    timer.Tick += value2;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -734,18 +734,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                PrintPageEventHandler value2 = PrintDocument_Inspection_Modified_PrintPage;
+                PrintPageEventHandler printPageHandler = PrintDocument_Inspection_Modified_PrintPage;
                 PrintDocument printDocument = _PrintDocument_Inspection_Modified;
                 if (printDocument != null)
                 {
-                    printDocument.PrintPage -= value2;
+                    printDocument.PrintPage -= printPageHandler;
                 }
 
                 _PrintDocument_Inspection_Modified = value;
                 printDocument = _PrintDocument_Inspection_Modified;
                 if (printDocument != null)
                 {
-                    printDocument.PrintPage += value2;
+                    printDocument.PrintPage += printPageHandler;
                 }
             }
         }
@@ -763,18 +763,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button_Summary_Click;
+                EventHandler clickHandler = Button_Summary_Click;
                 Button button = _Button_Summary;
                 if (button != null)
                 {
-                    button.Click -= value2;
+                    button.Click -= clickHandler;
                 }
 
                 _Button_Summary = value;
                 button = _Button_Summary;
                 if (button != null)
                 {
-                    button.Click += value2;
+                    button.Click += clickHandler;
                 }
             }
         }
@@ -792,18 +792,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button_VoiceTyping_Click;
+                EventHandler clickHandler = Button_VoiceTyping_Click;
                 Button button = _Button_VoiceTyping;
                 if (button != null)
                 {
-                    button.Click -= value2;
+                    button.Click -= clickHandler;
                 }
 
                 _Button_VoiceTyping = value;
                 button = _Button_VoiceTyping;
                 if (button != null)
                 {
-                    button.Click += value2;
+                    button.Click += clickHandler;
                 }
             }
         }
@@ -814,21 +814,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler value2 = BackgroundWorker_WriteImage_Captured_DoWork;
-                RunWorkerCompletedEventHandler value3 = BackgroundWorker_WriteImage_Captured_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_WriteImage_Captured_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_WriteImage_Captured_RunWorkerCompleted;
                 BackgroundWorker backgroundWorker = _BackgroundWorker_WriteImage_Captured;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_WriteImage_Captured = value;
                 backgroundWorker = _BackgroundWorker_WriteImage_Captured;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -839,18 +839,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = FlatCombo_NoScroll_MoreOptions_1_SelectedIndexChanged;
+                EventHandler selectedIndexChangedHandler = FlatCombo_NoScroll_MoreOptions_1_SelectedIndexChanged;
                 FlatCombo_NoScroll flatCombo_NoScroll = _FlatCombo_NoScroll_MoreOptions_1;
                 if (flatCombo_NoScroll != null)
                 {
-                    flatCombo_NoScroll.SelectedIndexChanged -= value2;
+                    flatCombo_NoScroll.SelectedIndexChanged -= selectedIndexChangedHandler;
                 }
 
                 _FlatCombo_NoScroll_MoreOptions_1 = value;
                 flatCombo_NoScroll = _FlatCombo_NoScroll_MoreOptions_1;
                 if (flatCombo_NoScroll != null)
                 {
-                    flatCombo_NoScroll.SelectedIndexChanged += value2;
+                    flatCombo_NoScroll.SelectedIndexChanged += selectedIndexChangedHandler;
                 }
             }
         }

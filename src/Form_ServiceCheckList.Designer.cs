@@ -83,12 +83,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = FlatCombo_NoScroll_MoreOptions_14_SelectedIndexChanged;
+                EventHandler selectedIndexChangedHandler = FlatCombo_NoScroll_MoreOptions_14_SelectedIndexChanged;
                 if (_FlatCombo_NoScroll_MoreOptions_14 != null)
-                    _FlatCombo_NoScroll_MoreOptions_14.SelectedIndexChanged -= value2;
+                    _FlatCombo_NoScroll_MoreOptions_14.SelectedIndexChanged -= selectedIndexChangedHandler;
                 _FlatCombo_NoScroll_MoreOptions_14 = value;
                 if (_FlatCombo_NoScroll_MoreOptions_14 != null)
-                    _FlatCombo_NoScroll_MoreOptions_14.SelectedIndexChanged += value2;
+                    _FlatCombo_NoScroll_MoreOptions_14.SelectedIndexChanged += selectedIndexChangedHandler;
             }
         }
 
@@ -104,12 +104,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = FlatCombo_NoScroll_MoreOptions_13_SelectedIndexChanged;
+                EventHandler selectedIndexChangedHandler = FlatCombo_NoScroll_MoreOptions_13_SelectedIndexChanged;
                 if (_FlatCombo_NoScroll_MoreOptions_13 != null)
-                    _FlatCombo_NoScroll_MoreOptions_13.SelectedIndexChanged -= value2;
+                    _FlatCombo_NoScroll_MoreOptions_13.SelectedIndexChanged -= selectedIndexChangedHandler;
                 _FlatCombo_NoScroll_MoreOptions_13 = value;
                 if (_FlatCombo_NoScroll_MoreOptions_13 != null)
-                    _FlatCombo_NoScroll_MoreOptions_13.SelectedIndexChanged += value2;
+                    _FlatCombo_NoScroll_MoreOptions_13.SelectedIndexChanged += selectedIndexChangedHandler;
             }
         }
 
@@ -125,12 +125,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = FlatCombo_NoScroll_MoreOptions_12_SelectedIndexChanged;
+                EventHandler selectedIndexChangedHandler = FlatCombo_NoScroll_MoreOptions_12_SelectedIndexChanged;
                 if (_FlatCombo_NoScroll_MoreOptions_12 != null)
-                    _FlatCombo_NoScroll_MoreOptions_12.SelectedIndexChanged -= value2;
+                    _FlatCombo_NoScroll_MoreOptions_12.SelectedIndexChanged -= selectedIndexChangedHandler;
                 _FlatCombo_NoScroll_MoreOptions_12 = value;
                 if (_FlatCombo_NoScroll_MoreOptions_12 != null)
-                    _FlatCombo_NoScroll_MoreOptions_12.SelectedIndexChanged += value2;
+                    _FlatCombo_NoScroll_MoreOptions_12.SelectedIndexChanged += selectedIndexChangedHandler;
             }
         }
 
@@ -146,12 +146,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = FlatCombo_NoScroll_MoreOptions_11_SelectedIndexChanged;
+                EventHandler selectedIndexChangedHandler = FlatCombo_NoScroll_MoreOptions_11_SelectedIndexChanged;
                 if (_FlatCombo_NoScroll_MoreOptions_11 != null)
-                    _FlatCombo_NoScroll_MoreOptions_11.SelectedIndexChanged -= value2;
+                    _FlatCombo_NoScroll_MoreOptions_11.SelectedIndexChanged -= selectedIndexChangedHandler;
                 _FlatCombo_NoScroll_MoreOptions_11 = value;
                 if (_FlatCombo_NoScroll_MoreOptions_11 != null)
-                    _FlatCombo_NoScroll_MoreOptions_11.SelectedIndexChanged += value2;
+                    _FlatCombo_NoScroll_MoreOptions_11.SelectedIndexChanged += selectedIndexChangedHandler;
             }
         }
 
@@ -167,12 +167,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = FlatCombo_NoScroll_MoreOptions_10_SelectedIndexChanged;
+                EventHandler selectedIndexChangedHandler = FlatCombo_NoScroll_MoreOptions_10_SelectedIndexChanged;
                 if (_FlatCombo_NoScroll_MoreOptions_10 != null)
-                    _FlatCombo_NoScroll_MoreOptions_10.SelectedIndexChanged -= value2;
+                    _FlatCombo_NoScroll_MoreOptions_10.SelectedIndexChanged -= selectedIndexChangedHandler;
                 _FlatCombo_NoScroll_MoreOptions_10 = value;
                 if (_FlatCombo_NoScroll_MoreOptions_10 != null)
-                    _FlatCombo_NoScroll_MoreOptions_10.SelectedIndexChanged += value2;
+                    _FlatCombo_NoScroll_MoreOptions_10.SelectedIndexChanged += selectedIndexChangedHandler;
             }
         }
 
@@ -188,12 +188,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = FlatCombo_NoScroll_MoreOptions_9_SelectedIndexChanged;
+                EventHandler selectedIndexChangedHandler = FlatCombo_NoScroll_MoreOptions_9_SelectedIndexChanged;
                 if (_FlatCombo_NoScroll_MoreOptions_9 != null)
-                    _FlatCombo_NoScroll_MoreOptions_9.SelectedIndexChanged -= value2;
+                    _FlatCombo_NoScroll_MoreOptions_9.SelectedIndexChanged -= selectedIndexChangedHandler;
                 _FlatCombo_NoScroll_MoreOptions_9 = value;
                 if (_FlatCombo_NoScroll_MoreOptions_9 != null)
-                    _FlatCombo_NoScroll_MoreOptions_9.SelectedIndexChanged += value2;
+                    _FlatCombo_NoScroll_MoreOptions_9.SelectedIndexChanged += selectedIndexChangedHandler;
             }
         }
 
@@ -209,12 +209,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = FlatCombo_NoScroll_MoreOptions_8_SelectedIndexChanged;
+                EventHandler selectedIndexChangedHandler = FlatCombo_NoScroll_MoreOptions_8_SelectedIndexChanged;
                 if (_FlatCombo_NoScroll_MoreOptions_8 != null)
-                    _FlatCombo_NoScroll_MoreOptions_8.SelectedIndexChanged -= value2;
+                    _FlatCombo_NoScroll_MoreOptions_8.SelectedIndexChanged -= selectedIndexChangedHandler;
                 _FlatCombo_NoScroll_MoreOptions_8 = value;
                 if (_FlatCombo_NoScroll_MoreOptions_8 != null)
-                    _FlatCombo_NoScroll_MoreOptions_8.SelectedIndexChanged += value2;
+                    _FlatCombo_NoScroll_MoreOptions_8.SelectedIndexChanged += selectedIndexChangedHandler;
             }
         }
 
@@ -230,12 +230,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = FlatCombo_NoScroll_MoreOptions_7_SelectedIndexChanged;
+                EventHandler selectedIndexChangedHandler = FlatCombo_NoScroll_MoreOptions_7_SelectedIndexChanged;
                 if (_FlatCombo_NoScroll_MoreOptions_7 != null)
-                    _FlatCombo_NoScroll_MoreOptions_7.SelectedIndexChanged -= value2;
+                    _FlatCombo_NoScroll_MoreOptions_7.SelectedIndexChanged -= selectedIndexChangedHandler;
                 _FlatCombo_NoScroll_MoreOptions_7 = value;
                 if (_FlatCombo_NoScroll_MoreOptions_7 != null)
-                    _FlatCombo_NoScroll_MoreOptions_7.SelectedIndexChanged += value2;
+                    _FlatCombo_NoScroll_MoreOptions_7.SelectedIndexChanged += selectedIndexChangedHandler;
             }
         }
 
@@ -251,12 +251,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = FlatCombo_NoScroll_MoreOptions_6_SelectedIndexChanged;
+                EventHandler selectedIndexChangedHandler = FlatCombo_NoScroll_MoreOptions_6_SelectedIndexChanged;
                 if (_FlatCombo_NoScroll_MoreOptions_6 != null)
-                    _FlatCombo_NoScroll_MoreOptions_6.SelectedIndexChanged -= value2;
+                    _FlatCombo_NoScroll_MoreOptions_6.SelectedIndexChanged -= selectedIndexChangedHandler;
                 _FlatCombo_NoScroll_MoreOptions_6 = value;
                 if (_FlatCombo_NoScroll_MoreOptions_6 != null)
-                    _FlatCombo_NoScroll_MoreOptions_6.SelectedIndexChanged += value2;
+                    _FlatCombo_NoScroll_MoreOptions_6.SelectedIndexChanged += selectedIndexChangedHandler;
             }
         }
 
@@ -272,12 +272,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = FlatCombo_NoScroll_MoreOptions_5_SelectedIndexChanged;
+                EventHandler selectedIndexChangedHandler = FlatCombo_NoScroll_MoreOptions_5_SelectedIndexChanged;
                 if (_FlatCombo_NoScroll_MoreOptions_5 != null)
-                    _FlatCombo_NoScroll_MoreOptions_5.SelectedIndexChanged -= value2;
+                    _FlatCombo_NoScroll_MoreOptions_5.SelectedIndexChanged -= selectedIndexChangedHandler;
                 _FlatCombo_NoScroll_MoreOptions_5 = value;
                 if (_FlatCombo_NoScroll_MoreOptions_5 != null)
-                    _FlatCombo_NoScroll_MoreOptions_5.SelectedIndexChanged += value2;
+                    _FlatCombo_NoScroll_MoreOptions_5.SelectedIndexChanged += selectedIndexChangedHandler;
             }
         }
 
@@ -293,12 +293,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = FlatCombo_NoScroll_MoreOptions_4_SelectedIndexChanged;
+                EventHandler selectedIndexChangedHandler = FlatCombo_NoScroll_MoreOptions_4_SelectedIndexChanged;
                 if (_FlatCombo_NoScroll_MoreOptions_4 != null)
-                    _FlatCombo_NoScroll_MoreOptions_4.SelectedIndexChanged -= value2;
+                    _FlatCombo_NoScroll_MoreOptions_4.SelectedIndexChanged -= selectedIndexChangedHandler;
                 _FlatCombo_NoScroll_MoreOptions_4 = value;
                 if (_FlatCombo_NoScroll_MoreOptions_4 != null)
-                    _FlatCombo_NoScroll_MoreOptions_4.SelectedIndexChanged += value2;
+                    _FlatCombo_NoScroll_MoreOptions_4.SelectedIndexChanged += selectedIndexChangedHandler;
             }
         }
 
@@ -314,12 +314,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = FlatCombo_NoScroll_MoreOptions_3_SelectedIndexChanged;
+                EventHandler selectedIndexChangedHandler = FlatCombo_NoScroll_MoreOptions_3_SelectedIndexChanged;
                 if (_FlatCombo_NoScroll_MoreOptions_3 != null)
-                    _FlatCombo_NoScroll_MoreOptions_3.SelectedIndexChanged -= value2;
+                    _FlatCombo_NoScroll_MoreOptions_3.SelectedIndexChanged -= selectedIndexChangedHandler;
                 _FlatCombo_NoScroll_MoreOptions_3 = value;
                 if (_FlatCombo_NoScroll_MoreOptions_3 != null)
-                    _FlatCombo_NoScroll_MoreOptions_3.SelectedIndexChanged += value2;
+                    _FlatCombo_NoScroll_MoreOptions_3.SelectedIndexChanged += selectedIndexChangedHandler;
             }
         }
 
@@ -335,12 +335,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = FlatCombo_NoScroll_MoreOptions_2_SelectedIndexChanged;
+                EventHandler selectedIndexChangedHandler = FlatCombo_NoScroll_MoreOptions_2_SelectedIndexChanged;
                 if (_FlatCombo_NoScroll_MoreOptions_2 != null)
-                    _FlatCombo_NoScroll_MoreOptions_2.SelectedIndexChanged -= value2;
+                    _FlatCombo_NoScroll_MoreOptions_2.SelectedIndexChanged -= selectedIndexChangedHandler;
                 _FlatCombo_NoScroll_MoreOptions_2 = value;
                 if (_FlatCombo_NoScroll_MoreOptions_2 != null)
-                    _FlatCombo_NoScroll_MoreOptions_2.SelectedIndexChanged += value2;
+                    _FlatCombo_NoScroll_MoreOptions_2.SelectedIndexChanged += selectedIndexChangedHandler;
             }
         }
 
@@ -356,12 +356,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = LinkLabel_Menu_14_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Menu_14_LinkClicked;
                 if (_LinkLabel_Menu_14 != null)
-                    _LinkLabel_Menu_14.LinkClicked -= value2;
+                    _LinkLabel_Menu_14.LinkClicked -= linkClickedHandler;
                 _LinkLabel_Menu_14 = value;
                 if (_LinkLabel_Menu_14 != null)
-                    _LinkLabel_Menu_14.LinkClicked += value2;
+                    _LinkLabel_Menu_14.LinkClicked += linkClickedHandler;
             }
         }
 
@@ -377,12 +377,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = LinkLabel_Menu_13_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Menu_13_LinkClicked;
                 if (_LinkLabel_Menu_13 != null)
-                    _LinkLabel_Menu_13.LinkClicked -= value2;
+                    _LinkLabel_Menu_13.LinkClicked -= linkClickedHandler;
                 _LinkLabel_Menu_13 = value;
                 if (_LinkLabel_Menu_13 != null)
-                    _LinkLabel_Menu_13.LinkClicked += value2;
+                    _LinkLabel_Menu_13.LinkClicked += linkClickedHandler;
             }
         }
 
@@ -398,12 +398,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = LinkLabel_Menu_12_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Menu_12_LinkClicked;
                 if (_LinkLabel_Menu_12 != null)
-                    _LinkLabel_Menu_12.LinkClicked -= value2;
+                    _LinkLabel_Menu_12.LinkClicked -= linkClickedHandler;
                 _LinkLabel_Menu_12 = value;
                 if (_LinkLabel_Menu_12 != null)
-                    _LinkLabel_Menu_12.LinkClicked += value2;
+                    _LinkLabel_Menu_12.LinkClicked += linkClickedHandler;
             }
         }
 
@@ -419,12 +419,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = LinkLabel_Menu_11_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Menu_11_LinkClicked;
                 if (_LinkLabel_Menu_11 != null)
-                    _LinkLabel_Menu_11.LinkClicked -= value2;
+                    _LinkLabel_Menu_11.LinkClicked -= linkClickedHandler;
                 _LinkLabel_Menu_11 = value;
                 if (_LinkLabel_Menu_11 != null)
-                    _LinkLabel_Menu_11.LinkClicked += value2;
+                    _LinkLabel_Menu_11.LinkClicked += linkClickedHandler;
             }
         }
 
@@ -440,12 +440,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = LinkLabel_Menu_10_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Menu_10_LinkClicked;
                 if (_LinkLabel_Menu_10 != null)
-                    _LinkLabel_Menu_10.LinkClicked -= value2;
+                    _LinkLabel_Menu_10.LinkClicked -= linkClickedHandler;
                 _LinkLabel_Menu_10 = value;
                 if (_LinkLabel_Menu_10 != null)
-                    _LinkLabel_Menu_10.LinkClicked += value2;
+                    _LinkLabel_Menu_10.LinkClicked += linkClickedHandler;
             }
         }
 
@@ -461,12 +461,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = LinkLabel_Menu_9_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Menu_9_LinkClicked;
                 if (_LinkLabel_Menu_9 != null)
-                    _LinkLabel_Menu_9.LinkClicked -= value2;
+                    _LinkLabel_Menu_9.LinkClicked -= linkClickedHandler;
                 _LinkLabel_Menu_9 = value;
                 if (_LinkLabel_Menu_9 != null)
-                    _LinkLabel_Menu_9.LinkClicked += value2;
+                    _LinkLabel_Menu_9.LinkClicked += linkClickedHandler;
             }
         }
 
@@ -482,12 +482,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = LinkLabel_Menu_8_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Menu_8_LinkClicked;
                 if (_LinkLabel_Menu_8 != null)
-                    _LinkLabel_Menu_8.LinkClicked -= value2;
+                    _LinkLabel_Menu_8.LinkClicked -= linkClickedHandler;
                 _LinkLabel_Menu_8 = value;
                 if (_LinkLabel_Menu_8 != null)
-                    _LinkLabel_Menu_8.LinkClicked += value2;
+                    _LinkLabel_Menu_8.LinkClicked += linkClickedHandler;
             }
         }
 
@@ -503,12 +503,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = LinkLabel_Menu_7_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Menu_7_LinkClicked;
                 if (_LinkLabel_Menu_7 != null)
-                    _LinkLabel_Menu_7.LinkClicked -= value2;
+                    _LinkLabel_Menu_7.LinkClicked -= linkClickedHandler;
                 _LinkLabel_Menu_7 = value;
                 if (_LinkLabel_Menu_7 != null)
-                    _LinkLabel_Menu_7.LinkClicked += value2;
+                    _LinkLabel_Menu_7.LinkClicked += linkClickedHandler;
             }
         }
 
@@ -524,12 +524,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = LinkLabel_Menu_6_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Menu_6_LinkClicked;
                 if (_LinkLabel_Menu_6 != null)
-                    _LinkLabel_Menu_6.LinkClicked -= value2;
+                    _LinkLabel_Menu_6.LinkClicked -= linkClickedHandler;
                 _LinkLabel_Menu_6 = value;
                 if (_LinkLabel_Menu_6 != null)
-                    _LinkLabel_Menu_6.LinkClicked += value2;
+                    _LinkLabel_Menu_6.LinkClicked += linkClickedHandler;
             }
         }
 
@@ -545,12 +545,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = LinkLabel_Menu_5_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Menu_5_LinkClicked;
                 if (_LinkLabel_Menu_5 != null)
-                    _LinkLabel_Menu_5.LinkClicked -= value2;
+                    _LinkLabel_Menu_5.LinkClicked -= linkClickedHandler;
                 _LinkLabel_Menu_5 = value;
                 if (_LinkLabel_Menu_5 != null)
-                    _LinkLabel_Menu_5.LinkClicked += value2;
+                    _LinkLabel_Menu_5.LinkClicked += linkClickedHandler;
             }
         }
 
@@ -566,12 +566,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = LinkLabel_Menu_4_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Menu_4_LinkClicked;
                 if (_LinkLabel_Menu_4 != null)
-                    _LinkLabel_Menu_4.LinkClicked -= value2;
+                    _LinkLabel_Menu_4.LinkClicked -= linkClickedHandler;
                 _LinkLabel_Menu_4 = value;
                 if (_LinkLabel_Menu_4 != null)
-                    _LinkLabel_Menu_4.LinkClicked += value2;
+                    _LinkLabel_Menu_4.LinkClicked += linkClickedHandler;
             }
         }
 
@@ -587,12 +587,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = LinkLabel_Menu_3_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Menu_3_LinkClicked;
                 if (_LinkLabel_Menu_3 != null)
-                    _LinkLabel_Menu_3.LinkClicked -= value2;
+                    _LinkLabel_Menu_3.LinkClicked -= linkClickedHandler;
                 _LinkLabel_Menu_3 = value;
                 if (_LinkLabel_Menu_3 != null)
-                    _LinkLabel_Menu_3.LinkClicked += value2;
+                    _LinkLabel_Menu_3.LinkClicked += linkClickedHandler;
             }
         }
 
@@ -608,12 +608,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = LinkLabel_Menu_2_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Menu_2_LinkClicked;
                 if (_LinkLabel_Menu_2 != null)
-                    _LinkLabel_Menu_2.LinkClicked -= value2;
+                    _LinkLabel_Menu_2.LinkClicked -= linkClickedHandler;
                 _LinkLabel_Menu_2 = value;
                 if (_LinkLabel_Menu_2 != null)
-                    _LinkLabel_Menu_2.LinkClicked += value2;
+                    _LinkLabel_Menu_2.LinkClicked += linkClickedHandler;
             }
         }
 
@@ -629,12 +629,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = FlatCombo_NoScroll_MoreOptions_1_SelectedIndexChanged;
+                EventHandler selectedIndexChangedHandler = FlatCombo_NoScroll_MoreOptions_1_SelectedIndexChanged;
                 if (_FlatCombo_NoScroll_MoreOptions_1 != null)
-                    _FlatCombo_NoScroll_MoreOptions_1.SelectedIndexChanged -= value2;
+                    _FlatCombo_NoScroll_MoreOptions_1.SelectedIndexChanged -= selectedIndexChangedHandler;
                 _FlatCombo_NoScroll_MoreOptions_1 = value;
                 if (_FlatCombo_NoScroll_MoreOptions_1 != null)
-                    _FlatCombo_NoScroll_MoreOptions_1.SelectedIndexChanged += value2;
+                    _FlatCombo_NoScroll_MoreOptions_1.SelectedIndexChanged += selectedIndexChangedHandler;
             }
         }
 
@@ -650,12 +650,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = LinkLabel_Menu_1_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Menu_1_LinkClicked;
                 if (_LinkLabel_Menu_1 != null)
-                    _LinkLabel_Menu_1.LinkClicked -= value2;
+                    _LinkLabel_Menu_1.LinkClicked -= linkClickedHandler;
                 _LinkLabel_Menu_1 = value;
                 if (_LinkLabel_Menu_1 != null)
-                    _LinkLabel_Menu_1.LinkClicked += value2;
+                    _LinkLabel_Menu_1.LinkClicked += linkClickedHandler;
             }
         }
 
@@ -671,12 +671,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Label_Description_8_DoubleClick;
+                EventHandler doubleClickHandler = Label_Description_8_DoubleClick;
                 if (_Label_Description_8 != null)
-                    _Label_Description_8.DoubleClick -= value2;
+                    _Label_Description_8.DoubleClick -= doubleClickHandler;
                 _Label_Description_8 = value;
                 if (_Label_Description_8 != null)
-                    _Label_Description_8.DoubleClick += value2;
+                    _Label_Description_8.DoubleClick += doubleClickHandler;
             }
         }
 
@@ -708,12 +708,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button_Red_11_Click;
+                EventHandler clickHandler = Button_Red_11_Click;
                 if (_Button_Red_11 != null)
-                    _Button_Red_11.Click -= value2;
+                    _Button_Red_11.Click -= clickHandler;
                 _Button_Red_11 = value;
                 if (_Button_Red_11 != null)
-                    _Button_Red_11.Click += value2;
+                    _Button_Red_11.Click += clickHandler;
             }
         }
 
@@ -729,12 +729,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button_Yellow_11_Click;
+                EventHandler clickHandler = Button_Yellow_11_Click;
                 if (_Button_Yellow_11 != null)
-                    _Button_Yellow_11.Click -= value2;
+                    _Button_Yellow_11.Click -= clickHandler;
                 _Button_Yellow_11 = value;
                 if (_Button_Yellow_11 != null)
-                    _Button_Yellow_11.Click += value2;
+                    _Button_Yellow_11.Click += clickHandler;
             }
         }
 
@@ -750,12 +750,12 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button_Green_11_Click;
+                EventHandler clickHandler = Button_Green_11_Click;
                 if (_Button_Green_11 != null)
-                    _Button_Green_11.Click -= value2;
+                    _Button_Green_11.Click -= clickHandler;
                 _Button_Green_11 = value;
                 if (_Button_Green_11 != null)
-                    _Button_Green_11.Click += value2;
+                    _Button_Green_11.Click += clickHandler;
             }
         }
 

@@ -18,17 +18,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Save_6_Click;
+			EventHandler clickHandler = Button_Save_6_Click;
 			Button button_Save_ = _Button_Save_6;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click -= value2;
+				button_Save_.Click -= clickHandler;
 			}
 			_Button_Save_6 = value;
 			button_Save_ = _Button_Save_6;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click += value2;
+				button_Save_.Click += clickHandler;
 			}
 		}
 	}
@@ -44,18 +44,18 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Cancel_6_Click;
+			EventHandler clickHandler = Button_Cancel_6_Click;
 			var button_Cancel_ = _Button_Cancel_6;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click -= value2;
+				button_Cancel_.Click -= clickHandler;
 			}
 
 			_Button_Cancel_6 = value;
 			button_Cancel_ = _Button_Cancel_6;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click += value2;
+				button_Cancel_.Click += clickHandler;
 			}
 		}
 	}
@@ -86,17 +86,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Save_7_Click;
+			EventHandler clickHandler = Button_Save_7_Click;
 			Button button_Save_ = _Button_Save_7;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click -= value2;
+				button_Save_.Click -= clickHandler;
 			}
 			_Button_Save_7 = value;
 			button_Save_ = _Button_Save_7;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click += value2;
+				button_Save_.Click += clickHandler;
 			}
 		}
 	}
@@ -112,17 +112,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Cancel_7_Click;
+			EventHandler clickHandler = Button_Cancel_7_Click;
 			Button button_Cancel_ = _Button_Cancel_7;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click -= value2;
+				button_Cancel_.Click -= clickHandler;
 			}
 			_Button_Cancel_7 = value;
 			button_Cancel_ = _Button_Cancel_7;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click += value2;
+				button_Cancel_.Click += clickHandler;
 			}
 		}
 	}
@@ -153,17 +153,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Save_2_Click;
+			EventHandler clickHandler = Button_Save_2_Click;
 			Button button_Save_ = _Button_Save_2;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click -= value2;
+				button_Save_.Click -= clickHandler;
 			}
 			_Button_Save_2 = value;
 			button_Save_ = _Button_Save_2;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click += value2;
+				button_Save_.Click += clickHandler;
 			}
 		}
 	}
@@ -179,17 +179,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Cancel_2_Click;
+			EventHandler clickHandler = Button_Cancel_2_Click;
 			Button button_Cancel_ = _Button_Cancel_2;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click -= value2;
+				button_Cancel_.Click -= clickHandler;
 			}
 			_Button_Cancel_2 = value;
 			button_Cancel_ = _Button_Cancel_2;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click += value2;
+				button_Cancel_.Click += clickHandler;
 			}
 		}
 	}
@@ -220,17 +220,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Save_3_Click;
+			EventHandler clickHandler = Button_Save_3_Click;
 			Button button_Save_ = _Button_Save_3;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click -= value2;
+				button_Save_.Click -= clickHandler;
 			}
 			_Button_Save_3 = value;
 			button_Save_ = _Button_Save_3;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click += value2;
+				button_Save_.Click += clickHandler;
 			}
 		}
 	}
@@ -246,17 +246,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Cancel_3_Click;
+			EventHandler clickHandler = Button_Cancel_3_Click;
 			Button button_Cancel_ = _Button_Cancel_3;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click -= value2;
+				button_Cancel_.Click -= clickHandler;
 			}
 			_Button_Cancel_3 = value;
 			button_Cancel_ = _Button_Cancel_3;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click += value2;
+				button_Cancel_.Click += clickHandler;
 			}
 		}
 	}
@@ -287,17 +287,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Save_8_Click;
+			EventHandler clickHandler = Button_Save_8_Click;
 			Button button_Save_ = _Button_Save_8;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click -= value2;
+				button_Save_.Click -= clickHandler;
 			}
 			_Button_Save_8 = value;
 			button_Save_ = _Button_Save_8;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click += value2;
+				button_Save_.Click += clickHandler;
 			}
 		}
 	}
@@ -313,17 +313,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Cancel_8_Click;
+			EventHandler clickHandler = Button_Cancel_8_Click;
 			Button button_Cancel_ = _Button_Cancel_8;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click -= value2;
+				button_Cancel_.Click -= clickHandler;
 			}
 			_Button_Cancel_8 = value;
 			button_Cancel_ = _Button_Cancel_8;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click += value2;
+				button_Cancel_.Click += clickHandler;
 			}
 		}
 	}
@@ -354,17 +354,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Save_9_Click;
+			EventHandler clickHandler = Button_Save_9_Click;
 			Button button_Save_ = _Button_Save_9;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click -= value2;
+				button_Save_.Click -= clickHandler;
 			}
 			_Button_Save_9 = value;
 			button_Save_ = _Button_Save_9;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click += value2;
+				button_Save_.Click += clickHandler;
 			}
 		}
 	}
@@ -380,17 +380,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Cancel_9_Click;
+			EventHandler clickHandler = Button_Cancel_9_Click;
 			Button button_Cancel_ = _Button_Cancel_9;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click -= value2;
+				button_Cancel_.Click -= clickHandler;
 			}
 			_Button_Cancel_9 = value;
 			button_Cancel_ = _Button_Cancel_9;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click += value2;
+				button_Cancel_.Click += clickHandler;
 			}
 		}
 	}
@@ -421,17 +421,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Save_10_Click;
+			EventHandler clickHandler = Button_Save_10_Click;
 			Button button_Save_ = _Button_Save_10;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click -= value2;
+				button_Save_.Click -= clickHandler;
 			}
 			_Button_Save_10 = value;
 			button_Save_ = _Button_Save_10;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click += value2;
+				button_Save_.Click += clickHandler;
 			}
 		}
 	}
@@ -447,17 +447,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Cancel_10_Click;
+			EventHandler clickHandler = Button_Cancel_10_Click;
 			Button button_Cancel_ = _Button_Cancel_10;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click -= value2;
+				button_Cancel_.Click -= clickHandler;
 			}
 			_Button_Cancel_10 = value;
 			button_Cancel_ = _Button_Cancel_10;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click += value2;
+				button_Cancel_.Click += clickHandler;
 			}
 		}
 	}
@@ -488,17 +488,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Save_11_Click;
+			EventHandler clickHandler = Button_Save_11_Click;
 			Button button_Save_ = _Button_Save_11;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click -= value2;
+				button_Save_.Click -= clickHandler;
 			}
 			_Button_Save_11 = value;
 			button_Save_ = _Button_Save_11;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click += value2;
+				button_Save_.Click += clickHandler;
 			}
 		}
 	}
@@ -514,17 +514,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Cancel_11_Click;
+			EventHandler clickHandler = Button_Cancel_11_Click;
 			Button button_Cancel_ = _Button_Cancel_11;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click -= value2;
+				button_Cancel_.Click -= clickHandler;
 			}
 			_Button_Cancel_11 = value;
 			button_Cancel_ = _Button_Cancel_11;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click += value2;
+				button_Cancel_.Click += clickHandler;
 			}
 		}
 	}
@@ -555,17 +555,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Save_12_Click;
+			EventHandler clickHandler = Button_Save_12_Click;
 			Button button_Save_ = _Button_Save_12;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click -= value2;
+				button_Save_.Click -= clickHandler;
 			}
 			_Button_Save_12 = value;
 			button_Save_ = _Button_Save_12;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click += value2;
+				button_Save_.Click += clickHandler;
 			}
 		}
 	}
@@ -581,17 +581,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Cancel_12_Click;
+			EventHandler clickHandler = Button_Cancel_12_Click;
 			Button button_Cancel_ = _Button_Cancel_12;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click -= value2;
+				button_Cancel_.Click -= clickHandler;
 			}
 			_Button_Cancel_12 = value;
 			button_Cancel_ = _Button_Cancel_12;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click += value2;
+				button_Cancel_.Click += clickHandler;
 			}
 		}
 	}
@@ -622,17 +622,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Save_13_Click;
+			EventHandler clickHandler = Button_Save_13_Click;
 			Button button_Save_ = _Button_Save_13;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click -= value2;
+				button_Save_.Click -= clickHandler;
 			}
 			_Button_Save_13 = value;
 			button_Save_ = _Button_Save_13;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click += value2;
+				button_Save_.Click += clickHandler;
 			}
 		}
 	}
@@ -648,17 +648,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Cancel_13_Click;
+			EventHandler clickHandler = Button_Cancel_13_Click;
 			var button_Cancel_ = _Button_Cancel_13;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click -= value2;
+				button_Cancel_.Click -= clickHandler;
 			}
 			_Button_Cancel_13 = value;
 			button_Cancel_ = _Button_Cancel_13;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click += value2;
+				button_Cancel_.Click += clickHandler;
 			}
 		}
 	}
@@ -689,17 +689,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Save_14_Click;
+			EventHandler clickHandler = Button_Save_14_Click;
 			Button button_Save_ = _Button_Save_14;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click -= value2;
+				button_Save_.Click -= clickHandler;
 			}
 			_Button_Save_14 = value;
 			button_Save_ = _Button_Save_14;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click += value2;
+				button_Save_.Click += clickHandler;
 			}
 		}
 	}
@@ -715,17 +715,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Cancel_14_Click;
+			EventHandler clickHandler = Button_Cancel_14_Click;
 			Button button_Cancel_ = _Button_Cancel_14;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click -= value2;
+				button_Cancel_.Click -= clickHandler;
 			}
 			_Button_Cancel_14 = value;
 			button_Cancel_ = _Button_Cancel_14;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click += value2;
+				button_Cancel_.Click += clickHandler;
 			}
 		}
 	}
@@ -756,17 +756,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Save_15_Click;
+			EventHandler clickHandler = Button_Save_15_Click;
 			Button button_Save_ = _Button_Save_15;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click -= value2;
+				button_Save_.Click -= clickHandler;
 			}
 			_Button_Save_15 = value;
 			button_Save_ = _Button_Save_15;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click += value2;
+				button_Save_.Click += clickHandler;
 			}
 		}
 	}
@@ -782,17 +782,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Cancel_15_Click;
+			EventHandler clickHandler = Button_Cancel_15_Click;
 			var button_Cancel_ = _Button_Cancel_15;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click -= value2;
+				button_Cancel_.Click -= clickHandler;
 			}
 			_Button_Cancel_15 = value;
 			button_Cancel_ = _Button_Cancel_15;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click += value2;
+				button_Cancel_.Click += clickHandler;
 			}
 		}
 	}
@@ -823,17 +823,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Save_16_Click;
+			EventHandler clickHandler = Button_Save_16_Click;
 			Button button_Save_ = _Button_Save_16;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click -= value2;
+				button_Save_.Click -= clickHandler;
 			}
 			_Button_Save_16 = value;
 			button_Save_ = _Button_Save_16;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click += value2;
+				button_Save_.Click += clickHandler;
 			}
 		}
 	}
@@ -849,17 +849,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Cancel_16_Click;
+			EventHandler clickHandler = Button_Cancel_16_Click;
 			Button button_Cancel_ = _Button_Cancel_16;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click -= value2;
+				button_Cancel_.Click -= clickHandler;
 			}
 			_Button_Cancel_16 = value;
 			button_Cancel_ = _Button_Cancel_16;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click += value2;
+				button_Cancel_.Click += clickHandler;
 			}
 		}
 	}
@@ -890,17 +890,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Save_17_Click;
+			EventHandler clickHandler = Button_Save_17_Click;
 			Button button_Save_ = _Button_Save_17;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click -= value2;
+				button_Save_.Click -= clickHandler;
 			}
 			_Button_Save_17 = value;
 			button_Save_ = _Button_Save_17;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click += value2;
+				button_Save_.Click += clickHandler;
 			}
 		}
 	}
@@ -916,17 +916,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Cancel_17_Click;
+			EventHandler clickHandler = Button_Cancel_17_Click;
 			Button button_Cancel_ = _Button_Cancel_17;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click -= value2;
+				button_Cancel_.Click -= clickHandler;
 			}
 			_Button_Cancel_17 = value;
 			button_Cancel_ = _Button_Cancel_17;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click += value2;
+				button_Cancel_.Click += clickHandler;
 			}
 		}
 	}
@@ -957,17 +957,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Save_18_Click;
+			EventHandler clickHandler = Button_Save_18_Click;
 			Button button_Save_ = _Button_Save_18;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click -= value2;
+				button_Save_.Click -= clickHandler;
 			}
 			_Button_Save_18 = value;
 			button_Save_ = _Button_Save_18;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click += value2;
+				button_Save_.Click += clickHandler;
 			}
 		}
 	}
@@ -983,17 +983,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Cancel_18_Click;
+			EventHandler clickHandler = Button_Cancel_18_Click;
 			Button button_Cancel_ = _Button_Cancel_18;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click -= value2;
+				button_Cancel_.Click -= clickHandler;
 			}
 			_Button_Cancel_18 = value;
 			button_Cancel_ = _Button_Cancel_18;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click += value2;
+				button_Cancel_.Click += clickHandler;
 			}
 		}
 	}
@@ -1024,17 +1024,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Save_19_Click;
+			EventHandler clickHandler = Button_Save_19_Click;
 			Button button_Save_ = _Button_Save_19;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click -= value2;
+				button_Save_.Click -= clickHandler;
 			}
 			_Button_Save_19 = value;
 			button_Save_ = _Button_Save_19;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click += value2;
+				button_Save_.Click += clickHandler;
 			}
 		}
 	}
@@ -1050,17 +1050,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Cancel_19_Click;
+			EventHandler clickHandler = Button_Cancel_19_Click;
 			Button button_Cancel_ = _Button_Cancel_19;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click -= value2;
+				button_Cancel_.Click -= clickHandler;
 			}
 			_Button_Cancel_19 = value;
 			button_Cancel_ = _Button_Cancel_19;
 			if (button_Cancel_ != null)
 			{
-				button_Cancel_.Click += value2;
+				button_Cancel_.Click += clickHandler;
 			}
 		}
 	}
@@ -1091,17 +1091,17 @@ public partial class Form_ServiceCheckList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Save_20_Click;
+			EventHandler clickHandler = Button_Save_20_Click;
 			Button button_Save_ = _Button_Save_20;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click -= value2;
+				button_Save_.Click -= clickHandler;
 			}
 			_Button_Save_20 = value;
 			button_Save_ = _Button_Save_20;
 			if (button_Save_ != null)
 			{
-				button_Save_.Click += value2;
+				button_Save_.Click += clickHandler;
 			}
 		}
 	}

@@ -19,17 +19,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Label_Description_10_DoubleClick;
+				EventHandler doubleClickHandler = Label_Description_10_DoubleClick;
 				Label label = _Label_Description_10;
 				if (label != null)
 				{
-					label.DoubleClick -= value2;
+					label.DoubleClick -= doubleClickHandler;
 				}
 				_Label_Description_10 = value;
 				label = _Label_Description_10;
 				if (label != null)
 				{
-					label.DoubleClick += value2;
+					label.DoubleClick += doubleClickHandler;
 				}
 			}
 		}
@@ -60,17 +60,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Red_10_Click;
+				EventHandler clickHandler = Button_Red_10_Click;
 				Button button = _Button_Red_10;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Red_10 = value;
 				button = _Button_Red_10;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -86,17 +86,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Yellow_10_Click;
+				EventHandler clickHandler = Button_Yellow_10_Click;
 				Button button = _Button_Yellow_10;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Yellow_10 = value;
 				button = _Button_Yellow_10;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -112,17 +112,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Green_10_Click;
+				EventHandler clickHandler = Button_Green_10_Click;
 				Button button = _Button_Green_10;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Green_10 = value;
 				button = _Button_Green_10;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -153,17 +153,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Label_Description_14_DoubleClick;
+				EventHandler doubleClickHandler = Label_Description_14_DoubleClick;
 				Label label = _Label_Description_14;
 				if (label != null)
 				{
-					label.DoubleClick -= value2;
+					label.DoubleClick -= doubleClickHandler;
 				}
 				_Label_Description_14 = value;
 				label = _Label_Description_14;
 				if (label != null)
 				{
-					label.DoubleClick += value2;
+					label.DoubleClick += doubleClickHandler;
 				}
 			}
 		}
@@ -194,17 +194,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Red_14_Click;
+				EventHandler clickHandler = Button_Red_14_Click;
 				Button button = _Button_Red_14;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Red_14 = value;
 				button = _Button_Red_14;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -220,17 +220,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Yellow_14_Click;
+				EventHandler clickHandler = Button_Yellow_14_Click;
 				Button button = _Button_Yellow_14;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Yellow_14 = value;
 				button = _Button_Yellow_14;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -246,17 +246,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Green_14_Click;
+				EventHandler clickHandler = Button_Green_14_Click;
 				Button button = _Button_Green_14;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Green_14 = value;
 				button = _Button_Green_14;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -287,17 +287,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Label_Description_13_DoubleClick;
+				EventHandler doubleClickHandler = Label_Description_13_DoubleClick;
 				Label label = _Label_Description_13;
 				if (label != null)
 				{
-					label.DoubleClick -= value2;
+					label.DoubleClick -= doubleClickHandler;
 				}
 				_Label_Description_13 = value;
 				label = _Label_Description_13;
 				if (label != null)
 				{
-					label.DoubleClick += value2;
+					label.DoubleClick += doubleClickHandler;
 				}
 			}
 		}
@@ -328,17 +328,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Red_13_Click;
+				EventHandler clickHandler = Button_Red_13_Click;
 				Button button = _Button_Red_13;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Red_13 = value;
 				button = _Button_Red_13;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -354,17 +354,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Yellow_13_Click;
+				EventHandler clickHandler = Button_Yellow_13_Click;
 				Button button = _Button_Yellow_13;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Yellow_13 = value;
 				button = _Button_Yellow_13;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -380,17 +380,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Green_13_Click;
+				EventHandler clickHandler = Button_Green_13_Click;
 				Button button = _Button_Green_13;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Green_13 = value;
 				button = _Button_Green_13;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -421,17 +421,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Label_Description_12_DoubleClick;
+				EventHandler doubleClickHandler = Label_Description_12_DoubleClick;
 				Label label = _Label_Description_12;
 				if (label != null)
 				{
-					label.DoubleClick -= value2;
+					label.DoubleClick -= doubleClickHandler;
 				}
 				_Label_Description_12 = value;
 				label = _Label_Description_12;
 				if (label != null)
 				{
-					label.DoubleClick += value2;
+					label.DoubleClick += doubleClickHandler;
 				}
 			}
 		}
@@ -462,17 +462,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Red_12_Click;
+				EventHandler clickHandler = Button_Red_12_Click;
 				Button button = _Button_Red_12;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Red_12 = value;
 				button = _Button_Red_12;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -488,17 +488,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Yellow_12_Click;
+				EventHandler clickHandler = Button_Yellow_12_Click;
 				Button button = _Button_Yellow_12;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Yellow_12 = value;
 				button = _Button_Yellow_12;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -514,17 +514,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Green_12_Click;
+				EventHandler clickHandler = Button_Green_12_Click;
 				Button button = _Button_Green_12;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Green_12 = value;
 				button = _Button_Green_12;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -555,17 +555,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Label_Description_11_DoubleClick;
+				EventHandler doubleClickHandler = Label_Description_11_DoubleClick;
 				Label label = _Label_Description_11;
 				if (label != null)
 				{
-					label.DoubleClick -= value2;
+					label.DoubleClick -= doubleClickHandler;
 				}
 				_Label_Description_11 = value;
 				label = _Label_Description_11;
 				if (label != null)
 				{
-					label.DoubleClick += value2;
+					label.DoubleClick += doubleClickHandler;
 				}
 			}
 		}
@@ -596,17 +596,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Red_9_Click;
+				EventHandler clickHandler = Button_Red_9_Click;
 				Button button = _Button_Red_9;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Red_9 = value;
 				button = _Button_Red_9;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -622,17 +622,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Yellow_9_Click;
+				EventHandler clickHandler = Button_Yellow_9_Click;
 				Button button = _Button_Yellow_9;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Yellow_9 = value;
 				button = _Button_Yellow_9;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -648,17 +648,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Green_9_Click;
+				EventHandler clickHandler = Button_Green_9_Click;
 				Button button = _Button_Green_9;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Green_9 = value;
 				button = _Button_Green_9;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -689,17 +689,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Label_Description_9_DoubleClick;
+				EventHandler doubleClickHandler = Label_Description_9_DoubleClick;
 				Label label = _Label_Description_9;
 				if (label != null)
 				{
-					label.DoubleClick -= value2;
+					label.DoubleClick -= doubleClickHandler;
 				}
 				_Label_Description_9 = value;
 				label = _Label_Description_9;
 				if (label != null)
 				{
-					label.DoubleClick += value2;
+					label.DoubleClick += doubleClickHandler;
 				}
 			}
 		}
@@ -730,17 +730,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Red_8_Click;
+				EventHandler clickHandler = Button_Red_8_Click;
 				Button button = _Button_Red_8;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Red_8 = value;
 				button = _Button_Red_8;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -756,17 +756,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Yellow_8_Click;
+				EventHandler clickHandler = Button_Yellow_8_Click;
 				Button button = _Button_Yellow_8;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Yellow_8 = value;
 				button = _Button_Yellow_8;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -782,17 +782,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Green_8_Click;
+				EventHandler clickHandler = Button_Green_8_Click;
 				Button button = _Button_Green_8;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Green_8 = value;
 				button = _Button_Green_8;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -823,17 +823,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Label_Description_7_DoubleClick;
+				EventHandler doubleClickHandler = Label_Description_7_DoubleClick;
 				Label label = _Label_Description_7;
 				if (label != null)
 				{
-					label.DoubleClick -= value2;
+					label.DoubleClick -= doubleClickHandler;
 				}
 				_Label_Description_7 = value;
 				label = _Label_Description_7;
 				if (label != null)
 				{
-					label.DoubleClick += value2;
+					label.DoubleClick += doubleClickHandler;
 				}
 			}
 		}
@@ -864,17 +864,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Red_7_Click;
+				EventHandler clickHandler = Button_Red_7_Click;
 				Button button = _Button_Red_7;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Red_7 = value;
 				button = _Button_Red_7;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -890,17 +890,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Yellow_7_Click;
+				EventHandler clickHandler = Button_Yellow_7_Click;
 				Button button = _Button_Yellow_7;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Yellow_7 = value;
 				button = _Button_Yellow_7;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -916,17 +916,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Green_7_Click;
+				EventHandler clickHandler = Button_Green_7_Click;
 				Button button = _Button_Green_7;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Green_7 = value;
 				button = _Button_Green_7;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -957,17 +957,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Label_Description_4_DoubleClick;
+				EventHandler doubleClickHandler = Label_Description_4_DoubleClick;
 				Label label = _Label_Description_4;
 				if (label != null)
 				{
-					label.DoubleClick -= value2;
+					label.DoubleClick -= doubleClickHandler;
 				}
 				_Label_Description_4 = value;
 				label = _Label_Description_4;
 				if (label != null)
 				{
-					label.DoubleClick += value2;
+					label.DoubleClick += doubleClickHandler;
 				}
 			}
 		}
@@ -998,17 +998,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Red_6_Click;
+				EventHandler clickHandler = Button_Red_6_Click;
 				Button button = _Button_Red_6;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Red_6 = value;
 				button = _Button_Red_6;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -1024,17 +1024,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Yellow_6_Click;
+				EventHandler clickHandler = Button_Yellow_6_Click;
 				Button button = _Button_Yellow_6;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Yellow_6 = value;
 				button = _Button_Yellow_6;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -1050,17 +1050,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Green_6_Click;
+				EventHandler clickHandler = Button_Green_6_Click;
 				Button button = _Button_Green_6;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Green_6 = value;
 				button = _Button_Green_6;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -1091,17 +1091,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Label_Description_5_DoubleClick;
+				EventHandler doubleClickHandler = Label_Description_5_DoubleClick;
 				Label label = _Label_Description_5;
 				if (label != null)
 				{
-					label.DoubleClick -= value2;
+					label.DoubleClick -= doubleClickHandler;
 				}
 				_Label_Description_5 = value;
 				label = _Label_Description_5;
 				if (label != null)
 				{
-					label.DoubleClick += value2;
+					label.DoubleClick += doubleClickHandler;
 				}
 			}
 		}
@@ -1132,17 +1132,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Red_5_Click;
+				EventHandler clickHandler = Button_Red_5_Click;
 				Button button = _Button_Red_5;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Red_5 = value;
 				button = _Button_Red_5;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}
@@ -1158,17 +1158,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_Yellow_5_Click;
+				EventHandler clickHandler = Button_Yellow_5_Click;
 				Button button = _Button_Yellow_5;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= clickHandler;
 				}
 				_Button_Yellow_5 = value;
 				button = _Button_Yellow_5;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += clickHandler;
 				}
 			}
 		}

@@ -98,16 +98,16 @@ namespace VIP
                 // A new delegate made on the same target and method compares equal to the one
                 // added earlier. That equality is what lets the removal below find and drop the
                 // earlier subscription.
-                EventHandler value1 = new EventHandler(Timer_Hide_ComboBox_Tick);
+                EventHandler tickHandler = new EventHandler(Timer_Hide_ComboBox_Tick);
                 // The handler must come off the old timer before the field is replaced. Once the
                 // field is overwritten, nothing holds a reference to the old timer to unsubscribe
                 // from it.
-                Timer temp = _Timer_Hide_ComboBox_1;
+                Timer timer = _Timer_Hide_ComboBox_1;
                 // A null old value means there is nothing to unsubscribe, for example on the first
                 // assignment.
-                if (temp != null)
+                if (timer != null)
                 {
-                    temp.Tick -= value1;
+                    timer.Tick -= tickHandler;
                 }
 
                 // Assigning null here leaves the handler detached from everything and attaches
@@ -115,10 +115,10 @@ namespace VIP
                 _Timer_Hide_ComboBox_1 = value;
                 // Reassigning the same timer first removes the handler and then adds it back. The
                 // timer therefore ends with exactly one subscription and never a duplicate.
-                temp = _Timer_Hide_ComboBox_1;
-                if (temp != null)
+                timer = _Timer_Hide_ComboBox_1;
+                if (timer != null)
                 {
-                    temp.Tick += value1;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -137,18 +137,18 @@ namespace VIP
             {
                 // Same detach-then-attach pattern as the other timers. This one binds
                 // Timer_Hide_ComboBox_2_Tick.
-                EventHandler value1 = new EventHandler(Timer_Hide_ComboBox_2_Tick);
-                Timer temp = _Timer_Hide_ComboBox_2;
-                if (temp != null)
+                EventHandler tickHandler = new EventHandler(Timer_Hide_ComboBox_2_Tick);
+                Timer timer = _Timer_Hide_ComboBox_2;
+                if (timer != null)
                 {
-                    temp.Tick -= value1;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_2 = value;
-                temp = _Timer_Hide_ComboBox_2;
-                if (temp != null)
+                timer = _Timer_Hide_ComboBox_2;
+                if (timer != null)
                 {
-                    temp.Tick += value1;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -168,18 +168,18 @@ namespace VIP
                 // This property binds Timer_Hide_ComboBox_9_Tick. The declaration order of the
                 // properties does not follow the numbering, so match each property to its handler
                 // by name.
-                EventHandler value1 = new EventHandler(Timer_Hide_ComboBox_9_Tick);
-                Timer temp = _Timer_Hide_ComboBox_9;
-                if (temp != null)
+                EventHandler tickHandler = new EventHandler(Timer_Hide_ComboBox_9_Tick);
+                Timer timer = _Timer_Hide_ComboBox_9;
+                if (timer != null)
                 {
-                    temp.Tick -= value1;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_9 = value;
-                temp = _Timer_Hide_ComboBox_9;
-                if (temp != null)
+                timer = _Timer_Hide_ComboBox_9;
+                if (timer != null)
                 {
-                    temp.Tick += value1;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -196,18 +196,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Timer_Hide_ComboBox_3_Tick);
-                Timer temp = _Timer_Hide_ComboBox_3;
-                if (temp != null)
+                EventHandler tickHandler = new EventHandler(Timer_Hide_ComboBox_3_Tick);
+                Timer timer = _Timer_Hide_ComboBox_3;
+                if (timer != null)
                 {
-                    temp.Tick -= value1;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_3 = value;
-                temp = _Timer_Hide_ComboBox_3;
-                if (temp != null)
+                timer = _Timer_Hide_ComboBox_3;
+                if (timer != null)
                 {
-                    temp.Tick += value1;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -224,18 +224,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Timer_Hide_ComboBox_4_Tick);
-                Timer temp = _Timer_Hide_ComboBox_4;
-                if (temp != null)
+                EventHandler tickHandler = new EventHandler(Timer_Hide_ComboBox_4_Tick);
+                Timer timer = _Timer_Hide_ComboBox_4;
+                if (timer != null)
                 {
-                    temp.Tick -= value1;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_4 = value;
-                temp = _Timer_Hide_ComboBox_4;
-                if (temp != null)
+                timer = _Timer_Hide_ComboBox_4;
+                if (timer != null)
                 {
-                    temp.Tick += value1;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -252,18 +252,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Timer_Hide_ComboBox_5_Tick);
-                Timer temp = _Timer_Hide_ComboBox_5;
-                if (temp != null)
+                EventHandler tickHandler = new EventHandler(Timer_Hide_ComboBox_5_Tick);
+                Timer timer = _Timer_Hide_ComboBox_5;
+                if (timer != null)
                 {
-                    temp.Tick -= value1;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_5 = value;
-                temp = _Timer_Hide_ComboBox_5;
-                if (temp != null)
+                timer = _Timer_Hide_ComboBox_5;
+                if (timer != null)
                 {
-                    temp.Tick += value1;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -280,18 +280,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Timer_Hide_ComboBox_6_Tick);
-                Timer temp = _Timer_Hide_ComboBox_6;
-                if (temp != null)
+                EventHandler tickHandler = new EventHandler(Timer_Hide_ComboBox_6_Tick);
+                Timer timer = _Timer_Hide_ComboBox_6;
+                if (timer != null)
                 {
-                    temp.Tick -= value1;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_6 = value;
-                temp = _Timer_Hide_ComboBox_6;
-                if (temp != null)
+                timer = _Timer_Hide_ComboBox_6;
+                if (timer != null)
                 {
-                    temp.Tick += value1;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -308,18 +308,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Timer_Hide_ComboBox_11_Tick);
-                Timer temp = _Timer_Hide_ComboBox_11;
-                if (temp != null)
+                EventHandler tickHandler = new EventHandler(Timer_Hide_ComboBox_11_Tick);
+                Timer timer = _Timer_Hide_ComboBox_11;
+                if (timer != null)
                 {
-                    temp.Tick -= value1;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_11 = value;
-                temp = _Timer_Hide_ComboBox_11;
-                if (temp != null)
+                timer = _Timer_Hide_ComboBox_11;
+                if (timer != null)
                 {
-                    temp.Tick += value1;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -336,18 +336,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Timer_Hide_ComboBox_7_Tick);
-                Timer temp = _Timer_Hide_ComboBox_7;
-                if (temp != null)
+                EventHandler tickHandler = new EventHandler(Timer_Hide_ComboBox_7_Tick);
+                Timer timer = _Timer_Hide_ComboBox_7;
+                if (timer != null)
                 {
-                    temp.Tick -= value1;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_7 = value;
-                temp = _Timer_Hide_ComboBox_7;
-                if (temp != null)
+                timer = _Timer_Hide_ComboBox_7;
+                if (timer != null)
                 {
-                    temp.Tick += value1;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -364,18 +364,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Timer_Hide_ComboBox_8_Tick);
-                Timer temp = _Timer_Hide_ComboBox_8;
-                if (temp != null)
+                EventHandler tickHandler = new EventHandler(Timer_Hide_ComboBox_8_Tick);
+                Timer timer = _Timer_Hide_ComboBox_8;
+                if (timer != null)
                 {
-                    temp.Tick -= value1;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_8 = value;
-                temp = _Timer_Hide_ComboBox_8;
-                if (temp != null)
+                timer = _Timer_Hide_ComboBox_8;
+                if (timer != null)
                 {
-                    temp.Tick += value1;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -392,18 +392,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Timer_Hide_ComboBox_10_Tick);
-                Timer temp = _Timer_Hide_ComboBox_10;
-                if (temp != null)
+                EventHandler tickHandler = new EventHandler(Timer_Hide_ComboBox_10_Tick);
+                Timer timer = _Timer_Hide_ComboBox_10;
+                if (timer != null)
                 {
-                    temp.Tick -= value1;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_10 = value;
-                temp = _Timer_Hide_ComboBox_10;
-                if (temp != null)
+                timer = _Timer_Hide_ComboBox_10;
+                if (timer != null)
                 {
-                    temp.Tick += value1;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -420,18 +420,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Timer_Hide_ComboBox_12_Tick);
-                Timer temp = _Timer_Hide_ComboBox_12;
-                if (temp != null)
+                EventHandler tickHandler = new EventHandler(Timer_Hide_ComboBox_12_Tick);
+                Timer timer = _Timer_Hide_ComboBox_12;
+                if (timer != null)
                 {
-                    temp.Tick -= value1;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_12 = value;
-                temp = _Timer_Hide_ComboBox_12;
-                if (temp != null)
+                timer = _Timer_Hide_ComboBox_12;
+                if (timer != null)
                 {
-                    temp.Tick += value1;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -448,18 +448,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Timer_Hide_ComboBox_13_Tick);
-                Timer temp = _Timer_Hide_ComboBox_13;
-                if (temp != null)
+                EventHandler tickHandler = new EventHandler(Timer_Hide_ComboBox_13_Tick);
+                Timer timer = _Timer_Hide_ComboBox_13;
+                if (timer != null)
                 {
-                    temp.Tick -= value1;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_13 = value;
-                temp = _Timer_Hide_ComboBox_13;
-                if (temp != null)
+                timer = _Timer_Hide_ComboBox_13;
+                if (timer != null)
                 {
-                    temp.Tick += value1;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -476,18 +476,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Timer_Hide_ComboBox_14_Tick);
-                Timer temp = _Timer_Hide_ComboBox_14;
-                if (temp != null)
+                EventHandler tickHandler = new EventHandler(Timer_Hide_ComboBox_14_Tick);
+                Timer timer = _Timer_Hide_ComboBox_14;
+                if (timer != null)
                 {
-                    temp.Tick -= value1;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_14 = value;
-                temp = _Timer_Hide_ComboBox_14;
-                if (temp != null)
+                timer = _Timer_Hide_ComboBox_14;
+                if (timer != null)
                 {
-                    temp.Tick += value1;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -504,18 +504,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Timer_Hide_ComboBox_18_Tick);
-                Timer temp = _Timer_Hide_ComboBox_18;
-                if (temp != null)
+                EventHandler tickHandler = new EventHandler(Timer_Hide_ComboBox_18_Tick);
+                Timer timer = _Timer_Hide_ComboBox_18;
+                if (timer != null)
                 {
-                    temp.Tick -= value1;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_18 = value;
-                temp = _Timer_Hide_ComboBox_18;
-                if (temp != null)
+                timer = _Timer_Hide_ComboBox_18;
+                if (timer != null)
                 {
-                    temp.Tick += value1;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -532,18 +532,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Timer_Hide_ComboBox_15_Tick);
-                Timer temp = _Timer_Hide_ComboBox_15;
-                if (temp != null)
+                EventHandler tickHandler = new EventHandler(Timer_Hide_ComboBox_15_Tick);
+                Timer timer = _Timer_Hide_ComboBox_15;
+                if (timer != null)
                 {
-                    temp.Tick -= value1;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_15 = value;
-                temp = _Timer_Hide_ComboBox_15;
-                if (temp != null)
+                timer = _Timer_Hide_ComboBox_15;
+                if (timer != null)
                 {
-                    temp.Tick += value1;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -560,18 +560,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Timer_Hide_ComboBox_19_Tick);
-                Timer temp = _Timer_Hide_ComboBox_19;
-                if (temp != null)
+                EventHandler tickHandler = new EventHandler(Timer_Hide_ComboBox_19_Tick);
+                Timer timer = _Timer_Hide_ComboBox_19;
+                if (timer != null)
                 {
-                    temp.Tick -= value1;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_19 = value;
-                temp = _Timer_Hide_ComboBox_19;
-                if (temp != null)
+                timer = _Timer_Hide_ComboBox_19;
+                if (timer != null)
                 {
-                    temp.Tick += value1;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -588,18 +588,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Timer_Hide_ComboBox_16_Tick);
-                Timer temp = _Timer_Hide_ComboBox_16;
-                if (temp != null)
+                EventHandler tickHandler = new EventHandler(Timer_Hide_ComboBox_16_Tick);
+                Timer timer = _Timer_Hide_ComboBox_16;
+                if (timer != null)
                 {
-                    temp.Tick -= value1;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_16 = value;
-                temp = _Timer_Hide_ComboBox_16;
-                if (temp != null)
+                timer = _Timer_Hide_ComboBox_16;
+                if (timer != null)
                 {
-                    temp.Tick += value1;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -616,18 +616,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Timer_Hide_ComboBox_20_Tick);
-                Timer temp = _Timer_Hide_ComboBox_20;
-                if (temp != null)
+                EventHandler tickHandler = new EventHandler(Timer_Hide_ComboBox_20_Tick);
+                Timer timer = _Timer_Hide_ComboBox_20;
+                if (timer != null)
                 {
-                    temp.Tick -= value1;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_20 = value;
-                temp = _Timer_Hide_ComboBox_20;
-                if (temp != null)
+                timer = _Timer_Hide_ComboBox_20;
+                if (timer != null)
                 {
-                    temp.Tick += value1;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -644,18 +644,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Timer_Hide_ComboBox_17_Tick);
-                Timer temp = _Timer_Hide_ComboBox_17;
-                if (temp != null)
+                EventHandler tickHandler = new EventHandler(Timer_Hide_ComboBox_17_Tick);
+                Timer timer = _Timer_Hide_ComboBox_17;
+                if (timer != null)
                 {
-                    temp.Tick -= value1;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ComboBox_17 = value;
-                temp = _Timer_Hide_ComboBox_17;
-                if (temp != null)
+                timer = _Timer_Hide_ComboBox_17;
+                if (timer != null)
                 {
-                    temp.Tick += value1;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -680,18 +680,18 @@ namespace VIP
             {
                 // Delegate equality by target and method allows this freshly created delegate to
                 // remove the one attached on a previous assignment.
-                EventHandler value1 = new EventHandler(Button_PassAll_Click);
-                Button temp = _Button_PassAll;
-                if (temp != null)
+                EventHandler clickHandler = new EventHandler(Button_PassAll_Click);
+                Button button = _Button_PassAll;
+                if (button != null)
                 {
-                    temp.Click -= value1;
+                    button.Click -= clickHandler;
                 }
 
                 _Button_PassAll = value;
-                temp = _Button_PassAll;
-                if (temp != null)
+                button = _Button_PassAll;
+                if (button != null)
                 {
-                    temp.Click += value1;
+                    button.Click += clickHandler;
                 }
             }
         }
@@ -708,18 +708,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Button_Fail_All_Click);
-                Button temp = _Button_Fail_All;
-                if (temp != null)
+                EventHandler clickHandler = new EventHandler(Button_Fail_All_Click);
+                Button button = _Button_Fail_All;
+                if (button != null)
                 {
-                    temp.Click -= value1;
+                    button.Click -= clickHandler;
                 }
 
                 _Button_Fail_All = value;
-                temp = _Button_Fail_All;
-                if (temp != null)
+                button = _Button_Fail_All;
+                if (button != null)
                 {
-                    temp.Click += value1;
+                    button.Click += clickHandler;
                 }
             }
         }
@@ -736,18 +736,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Button_Reset_Click);
-                Button temp = _Button_Reset;
-                if (temp != null)
+                EventHandler clickHandler = new EventHandler(Button_Reset_Click);
+                Button button = _Button_Reset;
+                if (button != null)
                 {
-                    temp.Click -= value1;
+                    button.Click -= clickHandler;
                 }
 
                 _Button_Reset = value;
-                temp = _Button_Reset;
-                if (temp != null)
+                button = _Button_Reset;
+                if (button != null)
                 {
-                    temp.Click += value1;
+                    button.Click += clickHandler;
                 }
             }
         }
@@ -764,18 +764,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Button_PerformService_Click);
-                Button temp = _Button_PerformService;
-                if (temp != null)
+                EventHandler clickHandler = new EventHandler(Button_PerformService_Click);
+                Button button = _Button_PerformService;
+                if (button != null)
                 {
-                    temp.Click -= value1;
+                    button.Click -= clickHandler;
                 }
 
                 _Button_PerformService = value;
-                temp = _Button_PerformService;
-                if (temp != null)
+                button = _Button_PerformService;
+                if (button != null)
                 {
-                    temp.Click += value1;
+                    button.Click += clickHandler;
                 }
             }
         }
@@ -792,18 +792,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Button_Decline_Click);
-                Button temp = _Button_Decline;
-                if (temp != null)
+                EventHandler clickHandler = new EventHandler(Button_Decline_Click);
+                Button button = _Button_Decline;
+                if (button != null)
                 {
-                    temp.Click -= value1;
+                    button.Click -= clickHandler;
                 }
 
                 _Button_Decline = value;
-                temp = _Button_Decline;
-                if (temp != null)
+                button = _Button_Decline;
+                if (button != null)
                 {
-                    temp.Click += value1;
+                    button.Click += clickHandler;
                 }
             }
         }
@@ -839,18 +839,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Button_Attach_Click);
-                Button temp = _Button_Attach;
-                if (temp != null)
+                EventHandler clickHandler = new EventHandler(Button_Attach_Click);
+                Button button = _Button_Attach;
+                if (button != null)
                 {
-                    temp.Click -= value1;
+                    button.Click -= clickHandler;
                 }
 
                 _Button_Attach = value;
-                temp = _Button_Attach;
-                if (temp != null)
+                button = _Button_Attach;
+                if (button != null)
                 {
-                    temp.Click += value1;
+                    button.Click += clickHandler;
                 }
             }
         }
@@ -874,18 +874,18 @@ namespace VIP
             {
                 // Removing and adding use this same delegate, so the close handler stays bound
                 // exactly once to whichever button is current.
-                EventHandler value1 = new EventHandler(Button_TALRONORInspection_Close_Click);
-                Button temp = _Button_Close_Detach;
-                if (temp != null)
+                EventHandler clickHandler = new EventHandler(Button_TALRONORInspection_Close_Click);
+                Button button = _Button_Close_Detach;
+                if (button != null)
                 {
-                    temp.Click -= value1;
+                    button.Click -= clickHandler;
                 }
 
                 _Button_Close_Detach = value;
-                temp = _Button_Close_Detach;
-                if (temp != null)
+                button = _Button_Close_Detach;
+                if (button != null)
                 {
-                    temp.Click += value1;
+                    button.Click += clickHandler;
                 }
             }
         }
@@ -902,18 +902,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Button_Hide_Click);
-                Button temp = _Button_Hide;
-                if (temp != null)
+                EventHandler clickHandler = new EventHandler(Button_Hide_Click);
+                Button button = _Button_Hide;
+                if (button != null)
                 {
-                    temp.Click -= value1;
+                    button.Click -= clickHandler;
                 }
 
                 _Button_Hide = value;
-                temp = _Button_Hide;
-                if (temp != null)
+                button = _Button_Hide;
+                if (button != null)
                 {
-                    temp.Click += value1;
+                    button.Click += clickHandler;
                 }
             }
         }
@@ -971,28 +971,28 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler value1 = new DoWorkEventHandler(BackgroundWorker_Create_Custom_Checklist_Database_DoWork);
-                RunWorkerCompletedEventHandler value2 = new RunWorkerCompletedEventHandler(BackgroundWorker_Create_Custom_Checklist_Database_RunWorkerCompleted);
+                DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(BackgroundWorker_Create_Custom_Checklist_Database_DoWork);
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_Create_Custom_Checklist_Database_RunWorkerCompleted);
                 // Both handlers come off the old worker before the field changes. If that worker
                 // were run again, it would not report completion into this form.
-                BackgroundWorker temp = _BackgroundWorker_Create_Custom_Checklist_Database;
-                if (temp != null)
+                BackgroundWorker backgroundWorker = _BackgroundWorker_Create_Custom_Checklist_Database;
+                if (backgroundWorker != null)
                 {
-                    temp.DoWork -= value1;
-                    temp.RunWorkerCompleted -= value2;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 // A null worker leaves both handlers unbound. A later RunWorkerAsync call through
                 // this property would then fail on null.
                 _BackgroundWorker_Create_Custom_Checklist_Database = value;
-                temp = _BackgroundWorker_Create_Custom_Checklist_Database;
+                backgroundWorker = _BackgroundWorker_Create_Custom_Checklist_Database;
                 // DoWork is attached before RunWorkerCompleted, but both are in place before the
                 // setter returns. Callers that start the worker only after assigning it therefore
                 // always see both handlers.
-                if (temp != null)
+                if (backgroundWorker != null)
                 {
-                    temp.DoWork += value1;
-                    temp.RunWorkerCompleted += value2;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -1012,21 +1012,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler value1 = new DoWorkEventHandler(BackgroundWorker_Read_CustomCheckList_DoWork);
-                RunWorkerCompletedEventHandler value2 = new RunWorkerCompletedEventHandler(BackgroundWorker_Read_CustomCheckList_RunWorkerCompleted);
-                BackgroundWorker temp = _BackgroundWorker_Read_CustomCheckList;
-                if (temp != null)
+                DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(BackgroundWorker_Read_CustomCheckList_DoWork);
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_Read_CustomCheckList_RunWorkerCompleted);
+                BackgroundWorker backgroundWorker = _BackgroundWorker_Read_CustomCheckList;
+                if (backgroundWorker != null)
                 {
-                    temp.DoWork -= value1;
-                    temp.RunWorkerCompleted -= value2;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Read_CustomCheckList = value;
-                temp = _BackgroundWorker_Read_CustomCheckList;
-                if (temp != null)
+                backgroundWorker = _BackgroundWorker_Read_CustomCheckList;
+                if (backgroundWorker != null)
                 {
-                    temp.DoWork += value1;
-                    temp.RunWorkerCompleted += value2;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -1046,21 +1046,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler value1 = new DoWorkEventHandler(BackgroundWorker_Write_CustomCheckList_DoWork);
-                RunWorkerCompletedEventHandler value2 = new RunWorkerCompletedEventHandler(BackgroundWorker_Write_CustomCheckList_RunWorkerCompleted);
-                BackgroundWorker temp = _BackgroundWorker_Write_CustomCheckList;
-                if (temp != null)
+                DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(BackgroundWorker_Write_CustomCheckList_DoWork);
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_Write_CustomCheckList_RunWorkerCompleted);
+                BackgroundWorker backgroundWorker = _BackgroundWorker_Write_CustomCheckList;
+                if (backgroundWorker != null)
                 {
-                    temp.DoWork -= value1;
-                    temp.RunWorkerCompleted -= value2;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Write_CustomCheckList = value;
-                temp = _BackgroundWorker_Write_CustomCheckList;
-                if (temp != null)
+                backgroundWorker = _BackgroundWorker_Write_CustomCheckList;
+                if (backgroundWorker != null)
                 {
-                    temp.DoWork += value1;
-                    temp.RunWorkerCompleted += value2;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -1081,18 +1081,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Button_Cancel_1_Click);
-                Button temp = _Button_Cancel_1;
-                if (temp != null)
+                EventHandler clickHandler = new EventHandler(Button_Cancel_1_Click);
+                Button button = _Button_Cancel_1;
+                if (button != null)
                 {
-                    temp.Click -= value1;
+                    button.Click -= clickHandler;
                 }
 
                 _Button_Cancel_1 = value;
-                temp = _Button_Cancel_1;
-                if (temp != null)
+                button = _Button_Cancel_1;
+                if (button != null)
                 {
-                    temp.Click += value1;
+                    button.Click += clickHandler;
                 }
             }
         }
@@ -1113,18 +1113,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Button_Save_1_Click);
-                Button temp = _Button_Save_1;
-                if (temp != null)
+                EventHandler clickHandler = new EventHandler(Button_Save_1_Click);
+                Button button = _Button_Save_1;
+                if (button != null)
                 {
-                    temp.Click -= value1;
+                    button.Click -= clickHandler;
                 }
 
                 _Button_Save_1 = value;
-                temp = _Button_Save_1;
-                if (temp != null)
+                button = _Button_Save_1;
+                if (button != null)
                 {
-                    temp.Click += value1;
+                    button.Click += clickHandler;
                 }
             }
         }
@@ -1164,18 +1164,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(Button_Cancel_20_Click);
-                Button temp = _Button_Cancel_20;
-                if (temp != null)
+                EventHandler clickHandler = new EventHandler(Button_Cancel_20_Click);
+                Button button = _Button_Cancel_20;
+                if (button != null)
                 {
-                    temp.Click -= value1;
+                    button.Click -= clickHandler;
                 }
 
                 _Button_Cancel_20 = value;
-                temp = _Button_Cancel_20;
-                if (temp != null)
+                button = _Button_Cancel_20;
+                if (button != null)
                 {
-                    temp.Click += value1;
+                    button.Click += clickHandler;
                 }
             }
         }
