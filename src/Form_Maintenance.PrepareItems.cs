@@ -24,31 +24,31 @@ namespace VIP
 			{
 				if (Microsoft.VisualBasic.Conversion.Val(Estimate.LaborRate) == 0.0)
 				{
-					laborRate = Conversions.ToDouble(Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Local_PartsLaborMarkup.HourlyRate1), "0.00"));
+					laborRate = Conversions.ToDouble(Strings.Format(Microsoft.VisualBasic.Conversion.Val(Local_PartsLaborMarkup.HourlyRate1), "0.00"));
 				}
 				else if (Microsoft.VisualBasic.Conversion.Val(Estimate.LaborRate) == 1.0)
 				{
-					laborRate = Conversions.ToDouble(Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Local_PartsLaborMarkup.HourlyRate2), "0.00"));
+					laborRate = Conversions.ToDouble(Strings.Format(Microsoft.VisualBasic.Conversion.Val(Local_PartsLaborMarkup.HourlyRate2), "0.00"));
 				}
 				else if (Microsoft.VisualBasic.Conversion.Val(Estimate.LaborRate) == 2.0)
 				{
-					laborRate = Conversions.ToDouble(Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Local_PartsLaborMarkup.HourlyRate3), "0.00"));
+					laborRate = Conversions.ToDouble(Strings.Format(Microsoft.VisualBasic.Conversion.Val(Local_PartsLaborMarkup.HourlyRate3), "0.00"));
 				}
 				else if (Microsoft.VisualBasic.Conversion.Val(Estimate.LaborRate) == 3.0)
 				{
-					laborRate = Conversions.ToDouble(Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Local_PartsLaborMarkup.HourlyRate4), "0.00"));
+					laborRate = Conversions.ToDouble(Strings.Format(Microsoft.VisualBasic.Conversion.Val(Local_PartsLaborMarkup.HourlyRate4), "0.00"));
 				}
 				else if (Microsoft.VisualBasic.Conversion.Val(Estimate.LaborRate) == 4.0)
 				{
-					laborRate = Conversions.ToDouble(Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Local_PartsLaborMarkup.HourlyRate5), "0.00"));
+					laborRate = Conversions.ToDouble(Strings.Format(Microsoft.VisualBasic.Conversion.Val(Local_PartsLaborMarkup.HourlyRate5), "0.00"));
 				}
 				else if (Microsoft.VisualBasic.Conversion.Val(Estimate.LaborRate) == 5.0)
 				{
-					laborRate = Conversions.ToDouble(Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Local_PartsLaborMarkup.HourlyRate6), "0.00"));
+					laborRate = Conversions.ToDouble(Strings.Format(Microsoft.VisualBasic.Conversion.Val(Local_PartsLaborMarkup.HourlyRate6), "0.00"));
 				}
 				else
 				{
-					laborRate = Conversions.ToDouble(Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Local_PartsLaborMarkup.HourlyRate1), "0.00"));
+					laborRate = Conversions.ToDouble(Strings.Format(Microsoft.VisualBasic.Conversion.Val(Local_PartsLaborMarkup.HourlyRate1), "0.00"));
 				}
 			}
 			else
@@ -70,14 +70,14 @@ namespace VIP
 					Vendor = "none",
 					PartNumber = "none",
 					Description = description.Replace("'", "’"),
-					Cost = Strings.Format((object)0, "0.00"),
-					Core = Strings.Format((object)0, "0.00"),
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Cost = Strings.Format(0, "0.00"),
+					Core = Strings.Format(0, "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(1)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.PartsTax,
-					Total_Cost = Strings.Format((object)0, "0.00"),
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Total_Cost = Strings.Format(0, "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					ProductID = "none",
 					CartID = "0"
 				};
@@ -94,14 +94,14 @@ namespace VIP
 					Vendor = "none",
 					PartNumber = "none",
 					Description = description.Replace("'", "’"),
-					Cost = Strings.Format((object)0, "0.00"),
-					Core = Strings.Format((object)0, "0.00"),
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Cost = Strings.Format(0, "0.00"),
+					Core = Strings.Format(0, "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(1)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.PartsTax,
-					Total_Cost = Strings.Format((object)0, "0.00"),
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Total_Cost = Strings.Format(0, "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					ProductID = "none",
 					CartID = "0"
 				};
@@ -121,12 +121,12 @@ namespace VIP
 					Description = description.Replace("'", "’"),
 					Core = "0.00",
 					Cost = "-",
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(laborHours)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.LaborTax,
 					Total_Cost = "0.00",
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
 					ProductID = "none"
 				};
 				PartsLabor_List.Add(oilChangeLabor);
@@ -146,14 +146,14 @@ namespace VIP
 					Vendor = "none",
 					PartNumber = "none",
 					Description = description.Replace("'", "’"),
-					Cost = Strings.Format((object)0, "0.00"),
-					Core = Strings.Format((object)0, "0.00"),
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Cost = Strings.Format(0, "0.00"),
+					Core = Strings.Format(0, "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(1)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.PartsTax,
-					Total_Cost = Strings.Format((object)0, "0.00"),
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Total_Cost = Strings.Format(0, "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					ProductID = "none",
 					CartID = "0"
 				};
@@ -170,14 +170,14 @@ namespace VIP
 					Vendor = "none",
 					PartNumber = "none",
 					Description = description.Replace("'", "’"),
-					Cost = Strings.Format((object)0, "0.00"),
-					Core = Strings.Format((object)0, "0.00"),
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Cost = Strings.Format(0, "0.00"),
+					Core = Strings.Format(0, "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(1)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.PartsTax,
-					Total_Cost = Strings.Format((object)0, "0.00"),
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Total_Cost = Strings.Format(0, "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					ProductID = "none",
 					CartID = "0"
 				};
@@ -197,12 +197,12 @@ namespace VIP
 					Description = description.Replace("'", "’"),
 					Core = "0.00",
 					Cost = "-",
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(laborHours)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.LaborTax,
 					Total_Cost = "0.00",
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
 					ProductID = "none"
 				};
 				PartsLabor_List.Add(transmissionServiceLabor);
@@ -222,14 +222,14 @@ namespace VIP
 					Vendor = "none",
 					PartNumber = "none",
 					Description = description.Replace("'", "’"),
-					Cost = Strings.Format((object)0, "0.00"),
-					Core = Strings.Format((object)0, "0.00"),
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Cost = Strings.Format(0, "0.00"),
+					Core = Strings.Format(0, "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(1)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.PartsTax,
-					Total_Cost = Strings.Format((object)0, "0.00"),
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Total_Cost = Strings.Format(0, "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					ProductID = "none",
 					CartID = "0"
 				};
@@ -249,12 +249,12 @@ namespace VIP
 					Description = description.Replace("'", "’"),
 					Core = "0.00",
 					Cost = "-",
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(laborHours)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.LaborTax,
 					Total_Cost = "0.00",
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
 					ProductID = "none"
 				};
 				PartsLabor_List.Add(coolantServiceLabor);
@@ -274,14 +274,14 @@ namespace VIP
 					Vendor = "none",
 					PartNumber = "none",
 					Description = description.Replace("'", "’"),
-					Cost = Strings.Format((object)0, "0.00"),
-					Core = Strings.Format((object)0, "0.00"),
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Cost = Strings.Format(0, "0.00"),
+					Core = Strings.Format(0, "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(1)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.PartsTax,
-					Total_Cost = Strings.Format((object)0, "0.00"),
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Total_Cost = Strings.Format(0, "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					ProductID = "none",
 					CartID = "0"
 				};
@@ -301,12 +301,12 @@ namespace VIP
 					Description = description.Replace("'", "’"),
 					Core = "0.00",
 					Cost = "-",
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(laborHours)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.LaborTax,
 					Total_Cost = "0.00",
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
 					ProductID = "none"
 				};
 				PartsLabor_List.Add(brakeFluidLabor);
@@ -326,14 +326,14 @@ namespace VIP
 					Vendor = "none",
 					PartNumber = "none",
 					Description = description.Replace("'", "’"),
-					Cost = Strings.Format((object)0, "0.00"),
-					Core = Strings.Format((object)0, "0.00"),
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Cost = Strings.Format(0, "0.00"),
+					Core = Strings.Format(0, "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(1)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.PartsTax,
-					Total_Cost = Strings.Format((object)0, "0.00"),
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Total_Cost = Strings.Format(0, "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					ProductID = "none",
 					CartID = "0"
 				};
@@ -353,12 +353,12 @@ namespace VIP
 					Description = description.Replace("'", "’"),
 					Core = "0.00",
 					Cost = "-",
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(laborHours)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.LaborTax,
 					Total_Cost = "0.00",
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
 					ProductID = "none"
 				};
 				PartsLabor_List.Add(powerSteeringLabor);
@@ -378,14 +378,14 @@ namespace VIP
 					Vendor = "none",
 					PartNumber = "none",
 					Description = description.Replace("'", "’"),
-					Cost = Strings.Format((object)0, "0.00"),
-					Core = Strings.Format((object)0, "0.00"),
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Cost = Strings.Format(0, "0.00"),
+					Core = Strings.Format(0, "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(1)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.PartsTax,
-					Total_Cost = Strings.Format((object)0, "0.00"),
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Total_Cost = Strings.Format(0, "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					ProductID = "none",
 					CartID = "0"
 				};
@@ -405,12 +405,12 @@ namespace VIP
 					Description = description.Replace("'", "’"),
 					Core = "0.00",
 					Cost = "-",
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(laborHours)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.LaborTax,
 					Total_Cost = "0.00",
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
 					ProductID = "none"
 				};
 				PartsLabor_List.Add(sparkPlugsLabor);
@@ -430,14 +430,14 @@ namespace VIP
 					Vendor = "none",
 					PartNumber = "none",
 					Description = description.Replace("'", "’"),
-					Cost = Strings.Format((object)0, "0.00"),
-					Core = Strings.Format((object)0, "0.00"),
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Cost = Strings.Format(0, "0.00"),
+					Core = Strings.Format(0, "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(1)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.PartsTax,
-					Total_Cost = Strings.Format((object)0, "0.00"),
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Total_Cost = Strings.Format(0, "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					ProductID = "none",
 					CartID = "0"
 				};
@@ -457,12 +457,12 @@ namespace VIP
 					Description = description.Replace("'", "’"),
 					Core = "0.00",
 					Cost = "-",
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(laborHours)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.LaborTax,
 					Total_Cost = "0.00",
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
 					ProductID = "none"
 				};
 				PartsLabor_List.Add(airFilterLabor);
@@ -482,14 +482,14 @@ namespace VIP
 					Vendor = "none",
 					PartNumber = "none",
 					Description = description.Replace("'", "’"),
-					Cost = Strings.Format((object)0, "0.00"),
-					Core = Strings.Format((object)0, "0.00"),
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Cost = Strings.Format(0, "0.00"),
+					Core = Strings.Format(0, "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(1)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.PartsTax,
-					Total_Cost = Strings.Format((object)0, "0.00"),
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Total_Cost = Strings.Format(0, "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					ProductID = "none",
 					CartID = "0"
 				};
@@ -509,12 +509,12 @@ namespace VIP
 					Description = description.Replace("'", "’"),
 					Core = "0.00",
 					Cost = "-",
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(laborHours)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.LaborTax,
 					Total_Cost = "0.00",
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
 					ProductID = "none"
 				};
 				PartsLabor_List.Add(cabinAirFilterLabor);
@@ -534,14 +534,14 @@ namespace VIP
 					Vendor = "none",
 					PartNumber = "none",
 					Description = description.Replace("'", "’"),
-					Cost = Strings.Format((object)0, "0.00"),
-					Core = Strings.Format((object)0, "0.00"),
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Cost = Strings.Format(0, "0.00"),
+					Core = Strings.Format(0, "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(1)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.PartsTax,
-					Total_Cost = Strings.Format((object)0, "0.00"),
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Total_Cost = Strings.Format(0, "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					ProductID = "none",
 					CartID = "0"
 				};
@@ -561,12 +561,12 @@ namespace VIP
 					Description = description.Replace("'", "’"),
 					Core = "0.00",
 					Cost = "-",
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(laborHours)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.LaborTax,
 					Total_Cost = "0.00",
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
 					ProductID = "none"
 				};
 				PartsLabor_List.Add(fuelFilterLabor);
@@ -586,14 +586,14 @@ namespace VIP
 					Vendor = "none",
 					PartNumber = "none",
 					Description = description.Replace("'", "’"),
-					Cost = Strings.Format((object)0, "0.00"),
-					Core = Strings.Format((object)0, "0.00"),
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Cost = Strings.Format(0, "0.00"),
+					Core = Strings.Format(0, "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(1)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.PartsTax,
-					Total_Cost = Strings.Format((object)0, "0.00"),
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Total_Cost = Strings.Format(0, "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					ProductID = "none",
 					CartID = "0"
 				};
@@ -613,12 +613,12 @@ namespace VIP
 					Description = description.Replace("'", "’"),
 					Core = "0.00",
 					Cost = "-",
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(laborHours)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.LaborTax,
 					Total_Cost = "0.00",
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
 					ProductID = "none"
 				};
 				PartsLabor_List.Add(serpentineBeltLabor);
@@ -638,14 +638,14 @@ namespace VIP
 					Vendor = "none",
 					PartNumber = "none",
 					Description = description.Replace("'", "’"),
-					Cost = Strings.Format((object)0, "0.00"),
-					Core = Strings.Format((object)0, "0.00"),
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Cost = Strings.Format(0, "0.00"),
+					Core = Strings.Format(0, "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(1)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.PartsTax,
-					Total_Cost = Strings.Format((object)0, "0.00"),
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Total_Cost = Strings.Format(0, "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					ProductID = "none",
 					CartID = "0"
 				};
@@ -665,12 +665,12 @@ namespace VIP
 					Description = description.Replace("'", "’"),
 					Core = "0.00",
 					Cost = "-",
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(laborHours)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.LaborTax,
 					Total_Cost = "0.00",
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
 					ProductID = "none"
 				};
 				PartsLabor_List.Add(pcvValveLabor);
@@ -690,14 +690,14 @@ namespace VIP
 					Vendor = "none",
 					PartNumber = "none",
 					Description = description.Replace("'", "’"),
-					Cost = Strings.Format((object)0, "0.00"),
-					Core = Strings.Format((object)0, "0.00"),
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Cost = Strings.Format(0, "0.00"),
+					Core = Strings.Format(0, "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(2)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.PartsTax,
-					Total_Cost = Strings.Format((object)0, "0.00"),
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Total_Cost = Strings.Format(0, "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					ProductID = "none",
 					CartID = "0"
 				};
@@ -717,12 +717,12 @@ namespace VIP
 					Description = description.Replace("'", "’"),
 					Core = "0.00",
 					Cost = "-",
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(laborHours)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.LaborTax,
 					Total_Cost = "0.00",
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
 					ProductID = "none"
 				};
 				PartsLabor_List.Add(wiperBladeLabor);
@@ -742,14 +742,14 @@ namespace VIP
 					Vendor = "none",
 					PartNumber = "none",
 					Description = description.Replace("'", "’"),
-					Cost = Strings.Format((object)0, "0.00"),
-					Core = Strings.Format((object)0, "0.00"),
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Cost = Strings.Format(0, "0.00"),
+					Core = Strings.Format(0, "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(1)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.PartsTax,
-					Total_Cost = Strings.Format((object)0, "0.00"),
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Total_Cost = Strings.Format(0, "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					ProductID = "none",
 					CartID = "0"
 				};
@@ -769,12 +769,12 @@ namespace VIP
 					Description = description.Replace("'", "’"),
 					Core = "0.00",
 					Cost = "-",
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(laborHours)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.LaborTax,
 					Total_Cost = "0.00",
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
 					ProductID = "none"
 				};
 				PartsLabor_List.Add(rearWiperBladeLabor);
@@ -794,14 +794,14 @@ namespace VIP
 					Vendor = "none",
 					PartNumber = "none",
 					Description = description.Replace("'", "’"),
-					Cost = Strings.Format((object)0, "0.00"),
-					Core = Strings.Format((object)0, "0.00"),
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Cost = Strings.Format(0, "0.00"),
+					Core = Strings.Format(0, "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(1)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.PartsTax,
-					Total_Cost = Strings.Format((object)0, "0.00"),
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Total_Cost = Strings.Format(0, "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					ProductID = "none",
 					CartID = "0"
 				};
@@ -821,12 +821,12 @@ namespace VIP
 					Description = description.Replace("'", "’"),
 					Core = "0.00",
 					Cost = "-",
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(laborHours)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.LaborTax,
 					Total_Cost = "0.00",
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
 					ProductID = "none"
 				};
 				PartsLabor_List.Add(batteryLabor);
@@ -849,12 +849,12 @@ namespace VIP
 					Description = description.Replace("'", "’"),
 					Core = "0.00",
 					Cost = "-",
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(laborHours)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.LaborTax,
 					Total_Cost = "0.00",
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
 					ProductID = "none"
 				};
 				PartsLabor_List.Add(tireRotationLabor);
@@ -877,12 +877,12 @@ namespace VIP
 					Description = description.Replace("'", "’"),
 					Core = "0.00",
 					Cost = "-",
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(laborHours)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.LaborTax,
 					Total_Cost = "0.00",
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
 					ProductID = "none"
 				};
 				PartsLabor_List.Add(alignmentLabor);
@@ -902,14 +902,14 @@ namespace VIP
 					Vendor = "none",
 					PartNumber = "none",
 					Description = description.Replace("'", "’"),
-					Cost = Strings.Format((object)0, "0.00"),
-					Core = Strings.Format((object)0, "0.00"),
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Cost = Strings.Format(0, "0.00"),
+					Core = Strings.Format(0, "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(1)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.PartsTax,
-					Total_Cost = Strings.Format((object)0, "0.00"),
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Total_Cost = Strings.Format(0, "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					ProductID = "none",
 					CartID = "0"
 				};
@@ -926,14 +926,14 @@ namespace VIP
 					Vendor = "none",
 					PartNumber = "none",
 					Description = description.Replace("'", "’"),
-					Cost = Strings.Format((object)0, "0.00"),
-					Core = Strings.Format((object)0, "0.00"),
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Cost = Strings.Format(0, "0.00"),
+					Core = Strings.Format(0, "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(1)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.PartsTax,
-					Total_Cost = Strings.Format((object)0, "0.00"),
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Total_Cost = Strings.Format(0, "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					ProductID = "none",
 					CartID = "0"
 				};
@@ -953,12 +953,12 @@ namespace VIP
 					Description = description.Replace("'", "’"),
 					Core = "0.00",
 					Cost = "-",
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(laborHours)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.LaborTax,
 					Total_Cost = "0.00",
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
 					ProductID = "none"
 				};
 				PartsLabor_List.Add(frontBrakeLabor);
@@ -978,14 +978,14 @@ namespace VIP
 					Vendor = "none",
 					PartNumber = "none",
 					Description = description.Replace("'", "’"),
-					Cost = Strings.Format((object)0, "0.00"),
-					Core = Strings.Format((object)0, "0.00"),
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Cost = Strings.Format(0, "0.00"),
+					Core = Strings.Format(0, "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(1)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.PartsTax,
-					Total_Cost = Strings.Format((object)0, "0.00"),
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Total_Cost = Strings.Format(0, "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					ProductID = "none",
 					CartID = "0"
 				};
@@ -1002,14 +1002,14 @@ namespace VIP
 					Vendor = "none",
 					PartNumber = "none",
 					Description = description.Replace("'", "’"),
-					Cost = Strings.Format((object)0, "0.00"),
-					Core = Strings.Format((object)0, "0.00"),
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Cost = Strings.Format(0, "0.00"),
+					Core = Strings.Format(0, "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(1)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.PartsTax,
-					Total_Cost = Strings.Format((object)0, "0.00"),
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
+					Total_Cost = Strings.Format(0, "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(0), "0.00"),
 					ProductID = "none",
 					CartID = "0"
 				};
@@ -1029,12 +1029,12 @@ namespace VIP
 					Description = description.Replace("'", "’"),
 					Core = "0.00",
 					Cost = "-",
-					Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
+					Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(laborRate), "0.00"),
 					Qty = Conversions.ToString(Microsoft.VisualBasic.Conversion.Val(laborHours)),
 					Disc = "_",
 					TaxRate = Shop_SalesTax.LaborTax,
 					Total_Cost = "0.00",
-					Total_Sell = Strings.Format((object)Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
+					Total_Sell = Strings.Format(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Conversion.Val(laborRate) * laborHours), "0.00"),
 					ProductID = "none"
 				};
 				PartsLabor_List.Add(rearBrakeLabor);
