@@ -287,7 +287,7 @@ namespace VIP
       if (!Print_Images)
       {
         {
-          var withBlock = e.Graphics;
+          var graphics = e.Graphics;
           int loopTo = checked(InspectionPoints_List.Count - 1);
           // Resumes from PrintCounter, the point where the previous page stopped. A page break
           // below leaves this loop with break, so the next call starts with the next entry.
@@ -310,32 +310,32 @@ namespace VIP
                 // heading sits centred in a 25-unit band. Only 15 units are advanced afterwards,
                 // so the band reaches into the next row.
                 var GreyRectBigger = new RectangleF(10f, checked(PrintedYaxis - 2), 805f, 25f);
-                withBlock.FillRectangle(GreyBrush, GreyRectBigger);
-                withBlock.DrawString(InspectionPoints_List[PrintCounter].ToString(), fontINSPEC_INFO, Brushes.Black, 10f, checked(PrintedYaxis + 2));
+                graphics.FillRectangle(GreyBrush, GreyRectBigger);
+                graphics.DrawString(InspectionPoints_List[PrintCounter].ToString(), fontINSPEC_INFO, Brushes.Black, 10f, checked(PrintedYaxis + 2));
               }
               else if (Operators.CompareString(InspectionPoints_List[PrintCounter].ToString(), " ♦ UNDERBODY INSPECTION:", false) == 0)
               {
                 var GreyRectBigger = new RectangleF(10f, checked(PrintedYaxis - 2), 805f, 25f);
-                withBlock.FillRectangle(GreyBrush, GreyRectBigger);
-                withBlock.DrawString(InspectionPoints_List[PrintCounter].ToString(), fontINSPEC_INFO, Brushes.Black, 10f, checked(PrintedYaxis + 2));
+                graphics.FillRectangle(GreyBrush, GreyRectBigger);
+                graphics.DrawString(InspectionPoints_List[PrintCounter].ToString(), fontINSPEC_INFO, Brushes.Black, 10f, checked(PrintedYaxis + 2));
               }
               else if (Operators.CompareString(InspectionPoints_List[PrintCounter].ToString(), " ♦ EXTERIOR INSPECTION:", false) == 0)
               {
                 var GreyRectBigger = new RectangleF(10f, checked(PrintedYaxis - 2), 805f, 25f);
-                withBlock.FillRectangle(GreyBrush, GreyRectBigger);
-                withBlock.DrawString(InspectionPoints_List[PrintCounter].ToString(), fontINSPEC_INFO, Brushes.Black, 10f, checked(PrintedYaxis + 2));
+                graphics.FillRectangle(GreyBrush, GreyRectBigger);
+                graphics.DrawString(InspectionPoints_List[PrintCounter].ToString(), fontINSPEC_INFO, Brushes.Black, 10f, checked(PrintedYaxis + 2));
               }
               else if (Operators.CompareString(InspectionPoints_List[PrintCounter].ToString(), " ♦ INTERIOR INSPECTION:", false) == 0)
               {
                 var GreyRectBigger = new RectangleF(10f, checked(PrintedYaxis - 2), 805f, 25f);
-                withBlock.FillRectangle(GreyBrush, GreyRectBigger);
-                withBlock.DrawString(InspectionPoints_List[PrintCounter].ToString(), fontINSPEC_INFO, Brushes.Black, 10f, checked(PrintedYaxis + 2));
+                graphics.FillRectangle(GreyBrush, GreyRectBigger);
+                graphics.DrawString(InspectionPoints_List[PrintCounter].ToString(), fontINSPEC_INFO, Brushes.Black, 10f, checked(PrintedYaxis + 2));
               }
               else if (Operators.CompareString(InspectionPoints_List[PrintCounter].ToString(), " ▶ SUMMARY:", false) == 0)
               {
                 var GreyRectBigger = new RectangleF(10f, checked(PrintedYaxis - 2), 805f, 25f);
-                withBlock.FillRectangle(GreyBrush, GreyRectBigger);
-                withBlock.DrawString(InspectionPoints_List[PrintCounter].ToString(), fontINSPEC_INFO, Brushes.Black, 10f, checked(PrintedYaxis + 2));
+                graphics.FillRectangle(GreyBrush, GreyRectBigger);
+                graphics.DrawString(InspectionPoints_List[PrintCounter].ToString(), fontINSPEC_INFO, Brushes.Black, 10f, checked(PrintedYaxis + 2));
               }
               else if (InspectionPoints_List[PrintCounter].ToString().Contains("|"))
               {
@@ -356,23 +356,23 @@ namespace VIP
                 var GreyPenBigger = new Pen(System.Drawing.Color.Black, 2f);
 
                 // Draw Inspection Points
-                withBlock.DrawString(sINSPECTION_POINT, fontINSPEC_ITEMS, Brushes.Black, rectPOINTS, sf);
+                graphics.DrawString(sINSPECTION_POINT, fontINSPEC_ITEMS, Brushes.Black, rectPOINTS, sf);
                 // Draw+Fill Status Shape
                 if (Operators.CompareString(sSTATUS, "PASS", false) == 0)
                 {
-                  withBlock.FillRectangle(PassBrush, rectangleF);
+                  graphics.FillRectangle(PassBrush, rectangleF);
                 }
                 else if (Operators.CompareString(sSTATUS, "FIX SOON", false) == 0)
                 {
-                  withBlock.FillRectangle(FixSoonBrush, rectangleF);
+                  graphics.FillRectangle(FixSoonBrush, rectangleF);
                 }
                 else if (Operators.CompareString(sSTATUS, "FIX IMMEDIATELY", false) == 0)
                 {
-                  withBlock.FillRectangle(FixNowBrush, rectangleF);
+                  graphics.FillRectangle(FixNowBrush, rectangleF);
                 }
 
                 // Draw Status
-                withBlock.DrawString(sSTATUS, fontSUMMARY_STATUS, Brushes.White, rectSTATUS, sfCenter);
+                graphics.DrawString(sSTATUS, fontSUMMARY_STATUS, Brushes.White, rectSTATUS, sfCenter);
                 PassBrush.Dispose();
                 FixSoonBrush.Dispose();
                 FixNowBrush.Dispose();
@@ -385,7 +385,7 @@ namespace VIP
                 var sf = new StringFormat();
                 sf.Alignment = StringAlignment.Near;
                 var rect = new Rectangle(40, PrintedYaxis, 800, 20);
-                withBlock.DrawString(InspectionPoints_List[PrintCounter].ToString(), fontINSPEC_ITEMS, Brushes.Black, rect, sf);
+                graphics.DrawString(InspectionPoints_List[PrintCounter].ToString(), fontINSPEC_ITEMS, Brushes.Black, rect, sf);
               }
               // Each line takes 15 units. For example, from 185 after a break, 55 lines end at 185
               // + 55 × 15 = 1010, which is just above the footer rule at 1020.
@@ -397,18 +397,18 @@ namespace VIP
             if (NumberOfPages == 1 & NoOfLinesPerPage == 45)
             {
               // Draw a line at the bottom of the page
-              withBlock.DrawLine(GreyPen, 10, 1020, 810, 1020);
-              withBlock.DrawString("VIP", fontSNAP, Brushes.Black, 20f, 1028f);
-              withBlock.DrawString(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Page: " + Conversions.ToString(NumberOfPages) + "  |  L8D: ", VIP.My.MyProject.Forms.Form_main.FormatLast8DigitVinNumber(VIP.My.MyProject.Forms.Form_main.Label_VIN.Text.Replace("_", ""))), "  |  Printed On: "), System.DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"))), fontFOOTER, Brushes.Black, 50f, 1030f);
+              graphics.DrawLine(GreyPen, 10, 1020, 810, 1020);
+              graphics.DrawString("VIP", fontSNAP, Brushes.Black, 20f, 1028f);
+              graphics.DrawString(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Page: " + Conversions.ToString(NumberOfPages) + "  |  L8D: ", VIP.My.MyProject.Forms.Form_main.FormatLast8DigitVinNumber(VIP.My.MyProject.Forms.Form_main.Label_VIN.Text.Replace("_", ""))), "  |  Printed On: "), System.DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"))), fontFOOTER, Brushes.Black, 50f, 1030f);
               NumberOfPages = checked(NumberOfPages + 1);
               // The continuation banner is printed only when more than 40 units are free above
               // 1000. For example, a cursor at 955 leaves 45 units, so the banner is drawn. A
               // cursor at 965 leaves 35, so it is not.
               if (checked(1000 - PrintedYaxis) > 40)
               {
-                withBlock.DrawString("******************************************************************************************************************************", fontFOOTER, Brushes.Black, 50f, 970f);
-                withBlock.DrawString("**************************************************", fontFOOTER, Brushes.Black, 265f, 960f);
-                withBlock.DrawString("CONTINUE...", fontSNAP, Brushes.Black, 680f, 990f);
+                graphics.DrawString("******************************************************************************************************************************", fontFOOTER, Brushes.Black, 50f, 970f);
+                graphics.DrawString("**************************************************", fontFOOTER, Brushes.Black, 265f, 960f);
+                graphics.DrawString("CONTINUE...", fontSNAP, Brushes.Black, 680f, 990f);
               }
 
               // Every following page restarts the list at Y 185, just below the repeated shop
@@ -423,16 +423,16 @@ namespace VIP
             else if (NumberOfPages > 1 & NoOfLinesPerPage == 55)
             {
               // Draw a line at the bottom of the page
-              withBlock.DrawLine(GreyPen, 10, 1020, 810, 1020);
-              withBlock.DrawString("VIP", fontSNAP, Brushes.Black, 20f, 1028f);
-              withBlock.DrawString(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Page: " + Conversions.ToString(NumberOfPages) + "  |  L8D: ", VIP.My.MyProject.Forms.Form_main.FormatLast8DigitVinNumber(VIP.My.MyProject.Forms.Form_main.Label_VIN.Text.Replace("_", ""))), "  |  Printed On: "), System.DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"))), fontFOOTER, Brushes.Black, 50f, 1030f);
+              graphics.DrawLine(GreyPen, 10, 1020, 810, 1020);
+              graphics.DrawString("VIP", fontSNAP, Brushes.Black, 20f, 1028f);
+              graphics.DrawString(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Page: " + Conversions.ToString(NumberOfPages) + "  |  L8D: ", VIP.My.MyProject.Forms.Form_main.FormatLast8DigitVinNumber(VIP.My.MyProject.Forms.Form_main.Label_VIN.Text.Replace("_", ""))), "  |  Printed On: "), System.DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"))), fontFOOTER, Brushes.Black, 50f, 1030f);
               NumberOfPages = checked(NumberOfPages + 1);
 
               if (checked(1000 - PrintedYaxis) > 40)
               {
-                withBlock.DrawString("******************************************************************************************************************************", fontFOOTER, Brushes.Black, 50f, 970f);
-                withBlock.DrawString("**************************************************", fontFOOTER, Brushes.Black, 265f, 960f);
-                withBlock.DrawString("CONTINUE...", fontSNAP, Brushes.Black, 680f, 990f);
+                graphics.DrawString("******************************************************************************************************************************", fontFOOTER, Brushes.Black, 50f, 970f);
+                graphics.DrawString("**************************************************", fontFOOTER, Brushes.Black, 265f, 960f);
+                graphics.DrawString("CONTINUE...", fontSNAP, Brushes.Black, 680f, 990f);
               }
 
               PrintedYaxis = 185;
@@ -455,7 +455,6 @@ namespace VIP
       else
       {
         {
-          var withBlock1 = e;
           // Every photo is stretched to this 810 × 600 box, whatever its aspect ratio.
           var rectImage = new Rectangle(10, 300, 810, 600);
           // Each call prints the first box that holds an image and has not yet been printed. The
@@ -465,7 +464,7 @@ namespace VIP
             var img1Image = PictureBox1.Image;
             try
             {
-              withBlock1.Graphics.DrawImage(img1Image, rectImage);
+              e.Graphics.DrawImage(img1Image, rectImage);
             }
             catch (Exception exX)
             {
@@ -480,14 +479,14 @@ namespace VIP
             // Another page is requested only when the next box has an image and the image list is
             // long enough to include it. Otherwise the photos stop with this one.
             if ((PictureBox2.Image is object) & (Estimate_Images_List.Count > 1))
-              withBlock1.HasMorePages = true;
+              e.HasMorePages = true;
           }
           else if ((PictureBox2.Image is object) & (PictureBox2_IsPrinted == false))
           {
             var img2Image = PictureBox2.Image;
             try
             {
-              withBlock1.Graphics.DrawImage(img2Image, rectImage);
+              e.Graphics.DrawImage(img2Image, rectImage);
             }
             catch (Exception exX)
             {
@@ -501,14 +500,14 @@ namespace VIP
             // Same rule for photo three: box 3 must hold an image and the list must have more than
             // two entries.
             if ((PictureBox3.Image is object) & (Estimate_Images_List.Count > 2))
-              withBlock1.HasMorePages = true;
+              e.HasMorePages = true;
           }
           else if ((PictureBox3.Image is object) & (PictureBox3_IsPrinted == false))
           {
             var img3Image = PictureBox3.Image;
             try
             {
-              withBlock1.Graphics.DrawImage(img3Image, rectImage);
+              e.Graphics.DrawImage(img3Image, rectImage);
             }
             catch (Exception exX)
             {
@@ -521,14 +520,14 @@ namespace VIP
             PictureBox3_IsPrinted = true;
             // Same rule for photo four: the list must have more than three entries.
             if ((PictureBox4.Image is object) & (Estimate_Images_List.Count > 3))
-              withBlock1.HasMorePages = true;
+              e.HasMorePages = true;
           }
           else if ((PictureBox4.Image is object) & (PictureBox4_IsPrinted == false))
           {
             var img4Image = PictureBox4.Image;
             try
             {
-              withBlock1.Graphics.DrawImage(img4Image, rectImage);
+              e.Graphics.DrawImage(img4Image, rectImage);
             }
             catch (Exception exX)
             {
@@ -541,14 +540,14 @@ namespace VIP
             PictureBox4_IsPrinted = true;
             // Same rule for photo five: the list must have more than four entries.
             if ((PictureBox5.Image is object) & (Estimate_Images_List.Count > 4))
-              withBlock1.HasMorePages = true;
+              e.HasMorePages = true;
           }
           else if ((PictureBox5.Image is object) & (PictureBox5_IsPrinted == false))
           {
             var img5Image = PictureBox5.Image;
             try
             {
-              withBlock1.Graphics.DrawImage(img5Image, rectImage);
+              e.Graphics.DrawImage(img5Image, rectImage);
             }
             catch (Exception exX)
             {

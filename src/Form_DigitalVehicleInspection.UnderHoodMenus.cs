@@ -13,7 +13,7 @@ namespace VIP
         private void FlatCombo_NoScroll_MoreOptions_4_SelectedIndexChanged(object sender, EventArgs e)
         {
             {
-                var withBlock = FlatCombo_NoScroll_MoreOptions_4;
+                var optionsCombo = FlatCombo_NoScroll_MoreOptions_4;
                 // The timer starts before any branch runs, so it starts even when the text matches
                 // none of them. In that case nothing below changes, the state left by the menu
                 // link stays, the code stays 0, and the colour buttons stay hidden.
@@ -22,47 +22,47 @@ namespace VIP
                 // entry holding two keywords takes the code of the earlier branch. Matching uses
                 // String.Contains, which is case-sensitive and ordinal, so the entries must spell
                 // the keywords in this exact case.
-                if (withBlock.Text.Contains("CUSTOMER OK'D"))
+                if (optionsCombo.Text.Contains("CUSTOMER OK'D"))
                 {
                     // The codes run from 4 to 9 for the menu statuses, and 0 means none. They are
                     // stored as strings (for example 4 becomes "4"), so anything reading UD_4
                     // compares text, not numbers.
                     UnderHood.UD_4 = Conversions.ToString(4);
                     CustomTextboxContainer_Label_4.Show();
-                    CustomTextboxContainer_Label_4.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_4.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("ADDED"))
+                else if (optionsCombo.Text.Contains("ADDED"))
                 {
                     UnderHood.UD_4 = Conversions.ToString(5);
                     CustomTextboxContainer_Label_4.Show();
-                    CustomTextboxContainer_Label_4.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_4.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("CHANGED") | withBlock.Text.Contains("REPLACED") | withBlock.Text.Contains("INSPECTED"))
+                else if (optionsCombo.Text.Contains("CHANGED") | optionsCombo.Text.Contains("REPLACED") | optionsCombo.Text.Contains("INSPECTED"))
                 {
                     UnderHood.UD_4 = Conversions.ToString(6);
                     CustomTextboxContainer_Label_4.Show();
-                    CustomTextboxContainer_Label_4.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_4.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("SEALED"))
+                else if (optionsCombo.Text.Contains("SEALED"))
                 {
                     UnderHood.UD_4 = Conversions.ToString(7);
                     CustomTextboxContainer_Label_4.Show();
-                    CustomTextboxContainer_Label_4.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_4.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("RESET") | withBlock.Text.Contains("SET"))
+                else if (optionsCombo.Text.Contains("RESET") | optionsCombo.Text.Contains("SET"))
                 {
                     UnderHood.UD_4 = Conversions.ToString(8);
                     CustomTextboxContainer_Label_4.Show();
-                    CustomTextboxContainer_Label_4.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_4.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("N/A"))
+                else if (optionsCombo.Text.Contains("N/A"))
                 {
                     UnderHood.UD_4 = Conversions.ToString(9);
                     CustomTextboxContainer_Label_4.Show();
-                    CustomTextboxContainer_Label_4.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_4.Text = optionsCombo.Text;
                 }
 
-                else if (withBlock.Text.Contains("Exit"))
+                else if (optionsCombo.Text.Contains("Exit"))
                 {
                     CustomTextboxContainer_Label_4.Text = "";
                     CustomTextboxContainer_Label_4.Hide();
@@ -128,48 +128,48 @@ namespace VIP
         private void FlatCombo_NoScroll_MoreOptions_5_SelectedIndexChanged(object sender, EventArgs e)
         {
             {
-                var withBlock = FlatCombo_NoScroll_MoreOptions_5;
+                var optionsCombo = FlatCombo_NoScroll_MoreOptions_5;
                 Timer_Hide_ComboBox_5.Start();
                 // "CUSTOMER OK'D" includes the apostrophe, so the entry text must contain it
                 // exactly for code 4 to be set.
-                if (withBlock.Text.Contains("CUSTOMER OK'D"))
+                if (optionsCombo.Text.Contains("CUSTOMER OK'D"))
                 {
                     UnderHood.UD_5 = Conversions.ToString(4);
                     CustomTextboxContainer_Label_5.Show();
-                    CustomTextboxContainer_Label_5.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_5.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("ADDED"))
+                else if (optionsCombo.Text.Contains("ADDED"))
                 {
                     UnderHood.UD_5 = Conversions.ToString(5);
                     CustomTextboxContainer_Label_5.Show();
-                    CustomTextboxContainer_Label_5.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_5.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("CHANGED") | withBlock.Text.Contains("REPLACED") | withBlock.Text.Contains("INSPECTED"))
+                else if (optionsCombo.Text.Contains("CHANGED") | optionsCombo.Text.Contains("REPLACED") | optionsCombo.Text.Contains("INSPECTED"))
                 {
                     UnderHood.UD_5 = Conversions.ToString(6);
                     CustomTextboxContainer_Label_5.Show();
-                    CustomTextboxContainer_Label_5.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_5.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("SEALED"))
+                else if (optionsCombo.Text.Contains("SEALED"))
                 {
                     UnderHood.UD_5 = Conversions.ToString(7);
                     CustomTextboxContainer_Label_5.Show();
-                    CustomTextboxContainer_Label_5.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_5.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("RESET") | withBlock.Text.Contains("SET"))
+                else if (optionsCombo.Text.Contains("RESET") | optionsCombo.Text.Contains("SET"))
                 {
                     UnderHood.UD_5 = Conversions.ToString(8);
                     CustomTextboxContainer_Label_5.Show();
-                    CustomTextboxContainer_Label_5.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_5.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("N/A"))
+                else if (optionsCombo.Text.Contains("N/A"))
                 {
                     UnderHood.UD_5 = Conversions.ToString(9);
                     CustomTextboxContainer_Label_5.Show();
-                    CustomTextboxContainer_Label_5.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_5.Text = optionsCombo.Text;
                 }
 
-                else if (withBlock.Text.Contains("Exit"))
+                else if (optionsCombo.Text.Contains("Exit"))
                 {
                     CustomTextboxContainer_Label_5.Text = "";
                     CustomTextboxContainer_Label_5.Hide();
@@ -216,46 +216,46 @@ namespace VIP
         private void FlatCombo_NoScroll_MoreOptions_6_SelectedIndexChanged(object sender, EventArgs e)
         {
             {
-                var withBlock = FlatCombo_NoScroll_MoreOptions_6;
+                var optionsCombo = FlatCombo_NoScroll_MoreOptions_6;
                 Timer_Hide_ComboBox_6.Start();
-                if (withBlock.Text.Contains("CUSTOMER OK'D"))
+                if (optionsCombo.Text.Contains("CUSTOMER OK'D"))
                 {
                     UnderHood.UD_6 = Conversions.ToString(4);
                     CustomTextboxContainer_Label_6.Show();
-                    CustomTextboxContainer_Label_6.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_6.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("ADDED"))
+                else if (optionsCombo.Text.Contains("ADDED"))
                 {
                     UnderHood.UD_6 = Conversions.ToString(5);
                     CustomTextboxContainer_Label_6.Show();
-                    CustomTextboxContainer_Label_6.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_6.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("CHANGED") | withBlock.Text.Contains("REPLACED") | withBlock.Text.Contains("INSPECTED"))
+                else if (optionsCombo.Text.Contains("CHANGED") | optionsCombo.Text.Contains("REPLACED") | optionsCombo.Text.Contains("INSPECTED"))
                 {
                     UnderHood.UD_6 = Conversions.ToString(6);
                     CustomTextboxContainer_Label_6.Show();
-                    CustomTextboxContainer_Label_6.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_6.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("SEALED"))
+                else if (optionsCombo.Text.Contains("SEALED"))
                 {
                     UnderHood.UD_6 = Conversions.ToString(7);
                     CustomTextboxContainer_Label_6.Show();
-                    CustomTextboxContainer_Label_6.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_6.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("RESET") | withBlock.Text.Contains("SET"))
+                else if (optionsCombo.Text.Contains("RESET") | optionsCombo.Text.Contains("SET"))
                 {
                     UnderHood.UD_6 = Conversions.ToString(8);
                     CustomTextboxContainer_Label_6.Show();
-                    CustomTextboxContainer_Label_6.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_6.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("N/A"))
+                else if (optionsCombo.Text.Contains("N/A"))
                 {
                     UnderHood.UD_6 = Conversions.ToString(9);
                     CustomTextboxContainer_Label_6.Show();
-                    CustomTextboxContainer_Label_6.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_6.Text = optionsCombo.Text;
                 }
 
-                else if (withBlock.Text.Contains("Exit"))
+                else if (optionsCombo.Text.Contains("Exit"))
                 {
                     CustomTextboxContainer_Label_6.Text = "";
                     CustomTextboxContainer_Label_6.Hide();
@@ -299,47 +299,47 @@ namespace VIP
         private void FlatCombo_NoScroll_MoreOptions_7_SelectedIndexChanged(object sender, EventArgs e)
         {
             {
-                var withBlock = FlatCombo_NoScroll_MoreOptions_7;
+                var optionsCombo = FlatCombo_NoScroll_MoreOptions_7;
                 // The hide timer is started before matching, as in the other items.
                 Timer_Hide_ComboBox_7.Start();
-                if (withBlock.Text.Contains("CUSTOMER OK'D"))
+                if (optionsCombo.Text.Contains("CUSTOMER OK'D"))
                 {
                     UnderHood.UD_7 = Conversions.ToString(4);
                     CustomTextboxContainer_Label_7.Show();
-                    CustomTextboxContainer_Label_7.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_7.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("ADDED"))
+                else if (optionsCombo.Text.Contains("ADDED"))
                 {
                     UnderHood.UD_7 = Conversions.ToString(5);
                     CustomTextboxContainer_Label_7.Show();
-                    CustomTextboxContainer_Label_7.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_7.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("CHANGED") | withBlock.Text.Contains("REPLACED") | withBlock.Text.Contains("INSPECTED"))
+                else if (optionsCombo.Text.Contains("CHANGED") | optionsCombo.Text.Contains("REPLACED") | optionsCombo.Text.Contains("INSPECTED"))
                 {
                     UnderHood.UD_7 = Conversions.ToString(6);
                     CustomTextboxContainer_Label_7.Show();
-                    CustomTextboxContainer_Label_7.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_7.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("SEALED"))
+                else if (optionsCombo.Text.Contains("SEALED"))
                 {
                     UnderHood.UD_7 = Conversions.ToString(7);
                     CustomTextboxContainer_Label_7.Show();
-                    CustomTextboxContainer_Label_7.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_7.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("RESET") | withBlock.Text.Contains("SET"))
+                else if (optionsCombo.Text.Contains("RESET") | optionsCombo.Text.Contains("SET"))
                 {
                     UnderHood.UD_7 = Conversions.ToString(8);
                     CustomTextboxContainer_Label_7.Show();
-                    CustomTextboxContainer_Label_7.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_7.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("N/A"))
+                else if (optionsCombo.Text.Contains("N/A"))
                 {
                     UnderHood.UD_7 = Conversions.ToString(9);
                     CustomTextboxContainer_Label_7.Show();
-                    CustomTextboxContainer_Label_7.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_7.Text = optionsCombo.Text;
                 }
 
-                else if (withBlock.Text.Contains("Exit"))
+                else if (optionsCombo.Text.Contains("Exit"))
                 {
                     CustomTextboxContainer_Label_7.Text = "";
                     CustomTextboxContainer_Label_7.Hide();
@@ -383,46 +383,46 @@ namespace VIP
         private void FlatCombo_NoScroll_MoreOptions_8_SelectedIndexChanged(object sender, EventArgs e)
         {
             {
-                var withBlock = FlatCombo_NoScroll_MoreOptions_8;
+                var optionsCombo = FlatCombo_NoScroll_MoreOptions_8;
                 Timer_Hide_ComboBox_8.Start();
-                if (withBlock.Text.Contains("CUSTOMER OK'D"))
+                if (optionsCombo.Text.Contains("CUSTOMER OK'D"))
                 {
                     UnderHood.UD_8 = Conversions.ToString(4);
                     CustomTextboxContainer_Label_8.Show();
-                    CustomTextboxContainer_Label_8.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_8.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("ADDED"))
+                else if (optionsCombo.Text.Contains("ADDED"))
                 {
                     UnderHood.UD_8 = Conversions.ToString(5);
                     CustomTextboxContainer_Label_8.Show();
-                    CustomTextboxContainer_Label_8.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_8.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("CHANGED") | withBlock.Text.Contains("REPLACED") | withBlock.Text.Contains("INSPECTED"))
+                else if (optionsCombo.Text.Contains("CHANGED") | optionsCombo.Text.Contains("REPLACED") | optionsCombo.Text.Contains("INSPECTED"))
                 {
                     UnderHood.UD_8 = Conversions.ToString(6);
                     CustomTextboxContainer_Label_8.Show();
-                    CustomTextboxContainer_Label_8.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_8.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("SEALED"))
+                else if (optionsCombo.Text.Contains("SEALED"))
                 {
                     UnderHood.UD_8 = Conversions.ToString(7);
                     CustomTextboxContainer_Label_8.Show();
-                    CustomTextboxContainer_Label_8.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_8.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("RESET") | withBlock.Text.Contains("SET"))
+                else if (optionsCombo.Text.Contains("RESET") | optionsCombo.Text.Contains("SET"))
                 {
                     UnderHood.UD_8 = Conversions.ToString(8);
                     CustomTextboxContainer_Label_8.Show();
-                    CustomTextboxContainer_Label_8.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_8.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("N/A"))
+                else if (optionsCombo.Text.Contains("N/A"))
                 {
                     UnderHood.UD_8 = Conversions.ToString(9);
                     CustomTextboxContainer_Label_8.Show();
-                    CustomTextboxContainer_Label_8.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_8.Text = optionsCombo.Text;
                 }
 
-                else if (withBlock.Text.Contains("Exit"))
+                else if (optionsCombo.Text.Contains("Exit"))
                 {
                     CustomTextboxContainer_Label_8.Text = "";
                     CustomTextboxContainer_Label_8.Hide();
@@ -466,46 +466,46 @@ namespace VIP
         private void FlatCombo_NoScroll_MoreOptions_9_SelectedIndexChanged(object sender, EventArgs e)
         {
             {
-                var withBlock = FlatCombo_NoScroll_MoreOptions_9;
+                var optionsCombo = FlatCombo_NoScroll_MoreOptions_9;
                 Timer_Hide_ComboBox_9.Start();
-                if (withBlock.Text.Contains("CUSTOMER OK'D"))
+                if (optionsCombo.Text.Contains("CUSTOMER OK'D"))
                 {
                     UnderHood.UD_9 = Conversions.ToString(4);
                     CustomTextboxContainer_Label_9.Show();
-                    CustomTextboxContainer_Label_9.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_9.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("ADDED"))
+                else if (optionsCombo.Text.Contains("ADDED"))
                 {
                     UnderHood.UD_9 = Conversions.ToString(5);
                     CustomTextboxContainer_Label_9.Show();
-                    CustomTextboxContainer_Label_9.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_9.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("CHANGED") | withBlock.Text.Contains("REPLACED") | withBlock.Text.Contains("INSPECTED"))
+                else if (optionsCombo.Text.Contains("CHANGED") | optionsCombo.Text.Contains("REPLACED") | optionsCombo.Text.Contains("INSPECTED"))
                 {
                     UnderHood.UD_9 = Conversions.ToString(6);
                     CustomTextboxContainer_Label_9.Show();
-                    CustomTextboxContainer_Label_9.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_9.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("SEALED"))
+                else if (optionsCombo.Text.Contains("SEALED"))
                 {
                     UnderHood.UD_9 = Conversions.ToString(7);
                     CustomTextboxContainer_Label_9.Show();
-                    CustomTextboxContainer_Label_9.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_9.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("RESET") | withBlock.Text.Contains("SET"))
+                else if (optionsCombo.Text.Contains("RESET") | optionsCombo.Text.Contains("SET"))
                 {
                     UnderHood.UD_9 = Conversions.ToString(8);
                     CustomTextboxContainer_Label_9.Show();
-                    CustomTextboxContainer_Label_9.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_9.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("N/A"))
+                else if (optionsCombo.Text.Contains("N/A"))
                 {
                     UnderHood.UD_9 = Conversions.ToString(9);
                     CustomTextboxContainer_Label_9.Show();
-                    CustomTextboxContainer_Label_9.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_9.Text = optionsCombo.Text;
                 }
 
-                else if (withBlock.Text.Contains("Exit"))
+                else if (optionsCombo.Text.Contains("Exit"))
                 {
                     CustomTextboxContainer_Label_9.Text = "";
                     CustomTextboxContainer_Label_9.Hide();
@@ -549,46 +549,46 @@ namespace VIP
         private void FlatCombo_NoScroll_MoreOptions_10_SelectedIndexChanged(object sender, EventArgs e)
         {
             {
-                var withBlock = FlatCombo_NoScroll_MoreOptions_10;
+                var optionsCombo = FlatCombo_NoScroll_MoreOptions_10;
                 Timer_Hide_ComboBox_10.Start();
-                if (withBlock.Text.Contains("CUSTOMER OK'D"))
+                if (optionsCombo.Text.Contains("CUSTOMER OK'D"))
                 {
                     UnderHood.UD_10 = Conversions.ToString(4);
                     CustomTextboxContainer_Label_10.Show();
-                    CustomTextboxContainer_Label_10.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_10.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("ADDED"))
+                else if (optionsCombo.Text.Contains("ADDED"))
                 {
                     UnderHood.UD_10 = Conversions.ToString(5);
                     CustomTextboxContainer_Label_10.Show();
-                    CustomTextboxContainer_Label_10.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_10.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("CHANGED") | withBlock.Text.Contains("REPLACED") | withBlock.Text.Contains("INSPECTED"))
+                else if (optionsCombo.Text.Contains("CHANGED") | optionsCombo.Text.Contains("REPLACED") | optionsCombo.Text.Contains("INSPECTED"))
                 {
                     UnderHood.UD_10 = Conversions.ToString(6);
                     CustomTextboxContainer_Label_10.Show();
-                    CustomTextboxContainer_Label_10.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_10.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("SEALED"))
+                else if (optionsCombo.Text.Contains("SEALED"))
                 {
                     UnderHood.UD_10 = Conversions.ToString(7);
                     CustomTextboxContainer_Label_10.Show();
-                    CustomTextboxContainer_Label_10.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_10.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("RESET") | withBlock.Text.Contains("SET"))
+                else if (optionsCombo.Text.Contains("RESET") | optionsCombo.Text.Contains("SET"))
                 {
                     UnderHood.UD_10 = Conversions.ToString(8);
                     CustomTextboxContainer_Label_10.Show();
-                    CustomTextboxContainer_Label_10.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_10.Text = optionsCombo.Text;
                 }
-                else if (withBlock.Text.Contains("N/A"))
+                else if (optionsCombo.Text.Contains("N/A"))
                 {
                     UnderHood.UD_10 = Conversions.ToString(9);
                     CustomTextboxContainer_Label_10.Show();
-                    CustomTextboxContainer_Label_10.Text = withBlock.Text;
+                    CustomTextboxContainer_Label_10.Text = optionsCombo.Text;
                 }
 
-                else if (withBlock.Text.Contains("Exit"))
+                else if (optionsCombo.Text.Contains("Exit"))
                 {
                     CustomTextboxContainer_Label_10.Text = "";
                     CustomTextboxContainer_Label_10.Hide();
