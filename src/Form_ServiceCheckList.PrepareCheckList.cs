@@ -59,10 +59,10 @@ namespace VIP
             if (Operators.CompareString(str_Status, "none", false) != 0)
             {
                 {
-                    var withBlock = new Service_CheckList_Class();
-                    withBlock.Description = str_Description;
-                    withBlock.Status = str_Status;
-                    Service_Checklist_List.Add(withBlock);
+                    var checkListItem = new Service_CheckList_Class();
+                    checkListItem.Description = str_Description;
+                    checkListItem.Status = str_Status;
+                    Service_Checklist_List.Add(checkListItem);
                 }
             }
 
@@ -113,10 +113,10 @@ namespace VIP
             if (Operators.CompareString(str_Status, "none", false) != 0)
             {
                 {
-                    var withBlock1 = new Service_CheckList_Class();
-                    withBlock1.Description = str_Description;
-                    withBlock1.Status = str_Status;
-                    Service_Checklist_List.Add(withBlock1);
+                    var checkListItem = new Service_CheckList_Class();
+                    checkListItem.Description = str_Description;
+                    checkListItem.Status = str_Status;
+                    Service_Checklist_List.Add(checkListItem);
                 }
             }
 
@@ -167,10 +167,10 @@ namespace VIP
             if (Operators.CompareString(str_Status, "none", false) != 0)
             {
                 {
-                    var withBlock2 = new Service_CheckList_Class();
-                    withBlock2.Description = str_Description;
-                    withBlock2.Status = str_Status;
-                    Service_Checklist_List.Add(withBlock2);
+                    var checkListItem = new Service_CheckList_Class();
+                    checkListItem.Description = str_Description;
+                    checkListItem.Status = str_Status;
+                    Service_Checklist_List.Add(checkListItem);
                 }
             }
 
@@ -221,10 +221,10 @@ namespace VIP
             if (Operators.CompareString(str_Status, "none", false) != 0)
             {
                 {
-                    var withBlock3 = new Service_CheckList_Class();
-                    withBlock3.Description = str_Description;
-                    withBlock3.Status = str_Status;
-                    Service_Checklist_List.Add(withBlock3);
+                    var checkListItem = new Service_CheckList_Class();
+                    checkListItem.Description = str_Description;
+                    checkListItem.Status = str_Status;
+                    Service_Checklist_List.Add(checkListItem);
                 }
             }
 
@@ -275,10 +275,10 @@ namespace VIP
             if (Operators.CompareString(str_Status, "none", false) != 0)
             {
                 {
-                    var withBlock4 = new Service_CheckList_Class();
-                    withBlock4.Description = str_Description;
-                    withBlock4.Status = str_Status;
-                    Service_Checklist_List.Add(withBlock4);
+                    var checkListItem = new Service_CheckList_Class();
+                    checkListItem.Description = str_Description;
+                    checkListItem.Status = str_Status;
+                    Service_Checklist_List.Add(checkListItem);
                 }
             }
 
@@ -329,10 +329,10 @@ namespace VIP
             if (Operators.CompareString(str_Status, "none", false) != 0)
             {
                 {
-                    var withBlock5 = new Service_CheckList_Class();
-                    withBlock5.Description = str_Description;
-                    withBlock5.Status = str_Status;
-                    Service_Checklist_List.Add(withBlock5);
+                    var checkListItem = new Service_CheckList_Class();
+                    checkListItem.Description = str_Description;
+                    checkListItem.Status = str_Status;
+                    Service_Checklist_List.Add(checkListItem);
                 }
             }
 
@@ -383,10 +383,10 @@ namespace VIP
             if (Operators.CompareString(str_Status, "none", false) != 0)
             {
                 {
-                    var withBlock6 = new Service_CheckList_Class();
-                    withBlock6.Description = str_Description;
-                    withBlock6.Status = str_Status;
-                    Service_Checklist_List.Add(withBlock6);
+                    var checkListItem = new Service_CheckList_Class();
+                    checkListItem.Description = str_Description;
+                    checkListItem.Status = str_Status;
+                    Service_Checklist_List.Add(checkListItem);
                 }
             }
 
@@ -437,10 +437,10 @@ namespace VIP
             if (Operators.CompareString(str_Status, "none", false) != 0)
             {
                 {
-                    var withBlock7 = new Service_CheckList_Class();
-                    withBlock7.Description = str_Description;
-                    withBlock7.Status = str_Status;
-                    Service_Checklist_List.Add(withBlock7);
+                    var checkListItem = new Service_CheckList_Class();
+                    checkListItem.Description = str_Description;
+                    checkListItem.Status = str_Status;
+                    Service_Checklist_List.Add(checkListItem);
                 }
             }
 
@@ -491,10 +491,10 @@ namespace VIP
             if (Operators.CompareString(str_Status, "none", false) != 0)
             {
                 {
-                    var withBlock8 = new Service_CheckList_Class();
-                    withBlock8.Description = str_Description;
-                    withBlock8.Status = str_Status;
-                    Service_Checklist_List.Add(withBlock8);
+                    var checkListItem = new Service_CheckList_Class();
+                    checkListItem.Description = str_Description;
+                    checkListItem.Status = str_Status;
+                    Service_Checklist_List.Add(checkListItem);
                 }
             }
 
@@ -545,10 +545,10 @@ namespace VIP
             if (Operators.CompareString(str_Status, "none", false) != 0)
             {
                 {
-                    var withBlock9 = new Service_CheckList_Class();
-                    withBlock9.Description = str_Description;
-                    withBlock9.Status = str_Status;
-                    Service_Checklist_List.Add(withBlock9);
+                    var checkListItem = new Service_CheckList_Class();
+                    checkListItem.Description = str_Description;
+                    checkListItem.Status = str_Status;
+                    Service_Checklist_List.Add(checkListItem);
                 }
             }
 
@@ -599,10 +599,10 @@ namespace VIP
             if (Operators.CompareString(str_Status, "none", false) != 0)
             {
                 {
-                    var withBlock10 = new Service_CheckList_Class();
-                    withBlock10.Description = str_Description;
-                    withBlock10.Status = str_Status;
-                    Service_Checklist_List.Add(withBlock10);
+                    var checkListItem = new Service_CheckList_Class();
+                    checkListItem.Description = str_Description;
+                    checkListItem.Status = str_Status;
+                    Service_Checklist_List.Add(checkListItem);
                 }
             }
 
@@ -653,10 +653,10 @@ namespace VIP
             if (Operators.CompareString(str_Status, "none", false) != 0)
             {
                 {
-                    var withBlock11 = new Service_CheckList_Class();
-                    withBlock11.Description = str_Description;
-                    withBlock11.Status = str_Status;
-                    Service_Checklist_List.Add(withBlock11);
+                    var checkListItem = new Service_CheckList_Class();
+                    checkListItem.Description = str_Description;
+                    checkListItem.Status = str_Status;
+                    Service_Checklist_List.Add(checkListItem);
                 }
             }
 
@@ -707,10 +707,10 @@ namespace VIP
             if (Operators.CompareString(str_Status, "none", false) != 0)
             {
                 {
-                    var withBlock12 = new Service_CheckList_Class();
-                    withBlock12.Description = str_Description;
-                    withBlock12.Status = str_Status;
-                    Service_Checklist_List.Add(withBlock12);
+                    var checkListItem = new Service_CheckList_Class();
+                    checkListItem.Description = str_Description;
+                    checkListItem.Status = str_Status;
+                    Service_Checklist_List.Add(checkListItem);
                 }
             }
 
@@ -761,10 +761,10 @@ namespace VIP
             if (Operators.CompareString(str_Status, "none", false) != 0)
             {
                 {
-                    var withBlock13 = new Service_CheckList_Class();
-                    withBlock13.Description = str_Description;
-                    withBlock13.Status = str_Status;
-                    Service_Checklist_List.Add(withBlock13);
+                    var checkListItem = new Service_CheckList_Class();
+                    checkListItem.Description = str_Description;
+                    checkListItem.Status = str_Status;
+                    Service_Checklist_List.Add(checkListItem);
                 }
             }
 
@@ -815,10 +815,10 @@ namespace VIP
             if (Operators.CompareString(str_Status, "none", false) != 0)
             {
                 {
-                    var withBlock14 = new Service_CheckList_Class();
-                    withBlock14.Description = str_Description;
-                    withBlock14.Status = str_Status;
-                    Service_Checklist_List.Add(withBlock14);
+                    var checkListItem = new Service_CheckList_Class();
+                    checkListItem.Description = str_Description;
+                    checkListItem.Status = str_Status;
+                    Service_Checklist_List.Add(checkListItem);
                 }
             }
 
@@ -869,10 +869,10 @@ namespace VIP
             if (Operators.CompareString(str_Status, "none", false) != 0)
             {
                 {
-                    var withBlock15 = new Service_CheckList_Class();
-                    withBlock15.Description = str_Description;
-                    withBlock15.Status = str_Status;
-                    Service_Checklist_List.Add(withBlock15);
+                    var checkListItem = new Service_CheckList_Class();
+                    checkListItem.Description = str_Description;
+                    checkListItem.Status = str_Status;
+                    Service_Checklist_List.Add(checkListItem);
                 }
             }
 
@@ -923,10 +923,10 @@ namespace VIP
             if (Operators.CompareString(str_Status, "none", false) != 0)
             {
                 {
-                    var withBlock16 = new Service_CheckList_Class();
-                    withBlock16.Description = str_Description;
-                    withBlock16.Status = str_Status;
-                    Service_Checklist_List.Add(withBlock16);
+                    var checkListItem = new Service_CheckList_Class();
+                    checkListItem.Description = str_Description;
+                    checkListItem.Status = str_Status;
+                    Service_Checklist_List.Add(checkListItem);
                 }
             }
 
@@ -977,10 +977,10 @@ namespace VIP
             if (Operators.CompareString(str_Status, "none", false) != 0)
             {
                 {
-                    var withBlock17 = new Service_CheckList_Class();
-                    withBlock17.Description = str_Description;
-                    withBlock17.Status = str_Status;
-                    Service_Checklist_List.Add(withBlock17);
+                    var checkListItem = new Service_CheckList_Class();
+                    checkListItem.Description = str_Description;
+                    checkListItem.Status = str_Status;
+                    Service_Checklist_List.Add(checkListItem);
                 }
             }
 
@@ -1031,10 +1031,10 @@ namespace VIP
             if (Operators.CompareString(str_Status, "none", false) != 0)
             {
                 {
-                    var withBlock18 = new Service_CheckList_Class();
-                    withBlock18.Description = str_Description;
-                    withBlock18.Status = str_Status;
-                    Service_Checklist_List.Add(withBlock18);
+                    var checkListItem = new Service_CheckList_Class();
+                    checkListItem.Description = str_Description;
+                    checkListItem.Status = str_Status;
+                    Service_Checklist_List.Add(checkListItem);
                 }
             }
 
@@ -1085,10 +1085,10 @@ namespace VIP
             if (Operators.CompareString(str_Status, "none", false) != 0)
             {
                 {
-                    var withBlock19 = new Service_CheckList_Class();
-                    withBlock19.Description = str_Description;
-                    withBlock19.Status = str_Status;
-                    Service_Checklist_List.Add(withBlock19);
+                    var checkListItem = new Service_CheckList_Class();
+                    checkListItem.Description = str_Description;
+                    checkListItem.Status = str_Status;
+                    Service_Checklist_List.Add(checkListItem);
                 }
             }
 
