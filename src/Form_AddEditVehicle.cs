@@ -179,7 +179,7 @@ namespace VIP
             // InitializeComponent runs last, so every field above already holds its default before
             // controls are built and before Load and Shown fire.
             InitializeComponent();
-            // These controls are auto-properties (Form_AddEditVehicle.avout.cs), so their handlers are joined here.
+            // These controls are auto-properties (Form_AddEditVehicle.ImagesAndOwnership.cs), so their handlers are joined here.
             Timer_Close.Tick += Timer_Close_Tick;
             Timer_ShowOptions.Tick += Timer_ShowOptions_Tick;
             BackgroundWorker_Transfer_Unassigned_Vehicle.DoWork += BackgroundWorker_Transfer_Unassigned_Vehicle_DoWork;
