@@ -109,17 +109,17 @@ public partial class Form_AddCustomer : Form
 	public object ADDRefferral()
 	{
 		object result;
-		int num = 0;
+		int started = 0;
 		if (Operators.CompareString(TextBox_Referral.Text.Trim(), "", TextCompare: false) != 0)
 		{
-			int num2 = 0;
-			int num3 = ComboBox_Referral.Items.Count - 1;
-			for (num2 = 0; num2 <= num3; num2++)
+			int index = 0;
+			int lastIndex = ComboBox_Referral.Items.Count - 1;
+			for (index = 0; index <= lastIndex; index++)
 			{
 				// The duplicate check compares against the same normalised form that gets stored
 				// (trimmed, quotes removed, title case), and the comparison is case-sensitive. For
 				// example, "bob's shop" becomes "Bobs Shop".
-				if (Operators.CompareString(ComboBox_Referral.Items[num2].ToString(), CultureInfo.CurrentCulture.TextInfo.ToTitleCase(TextBox_Referral.Text.Trim().Replace("'", "")), TextCompare: false) == 0)
+				if (Operators.CompareString(ComboBox_Referral.Items[index].ToString(), CultureInfo.CurrentCulture.TextInfo.ToTitleCase(TextBox_Referral.Text.Trim().Replace("'", "")), TextCompare: false) == 0)
 				{
 					Label_Notification.Show();
 					Label_Notification.ForeColor = Color.Orange;
@@ -128,11 +128,11 @@ public partial class Form_AddCustomer : Form
 					ComboBox_Referral.SelectedText = CultureInfo.CurrentCulture.TextInfo.ToTitleCase(TextBox_Referral.Text.Trim().Replace("'", ""));
 					// Returns 0 both for a duplicate and for empty input; 1 only when the save was
 					// started.
-					result = num;
+					result = started;
 					return result;
 				}
 			}
-			num = 1;
+			started = 1;
 			ReferralSource = CultureInfo.CurrentCulture.TextInfo.ToTitleCase(TextBox_Referral.Text.Trim().Replace("'", ""));
 			if (UpdateReferral)
 			{
@@ -140,7 +140,7 @@ public partial class Form_AddCustomer : Form
 				Interaction.MsgBox(ReferralSource);
 			}
 
-			// If a save is already running, this request is dropped without notice, but num is
+			// If a save is already running, this request is dropped without notice, but started is
 			// still 1.
 			if (!BackgroundWorker_Referral.IsBusy)
 			{
@@ -149,10 +149,10 @@ public partial class Form_AddCustomer : Form
 		}
 		else
 		{
-			result = num;
+			result = started;
 			return result;
 		}
-		result = num;
+		result = started;
 		return result;
 	}
 
@@ -253,12 +253,12 @@ public partial class Form_AddCustomer : Form
 		ReferralList.Clear();
 		using MySqlConnection mySqlConnection = new MySqlConnection(_ServerString_vip);
 		MySqlCommand mySqlCommand = new MySqlCommand();
-		string text = "SELECT * FROM referral Order By Name ASC";
+		string query = "SELECT * FROM referral Order By Name ASC";
 		try
 		{
 			mySqlConnection.Open();
 			mySqlCommand.Connection = mySqlConnection;
-			mySqlCommand.CommandText = text;
+			mySqlCommand.CommandText = query;
 			using (MySqlDataReader mySqlDataReader = mySqlCommand.ExecuteReader())
 			{
 				while (mySqlDataReader.Read())
@@ -300,8 +300,8 @@ public partial class Form_AddCustomer : Form
 		// nothing.
 		if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) == 1.0)
 		{
-			int num = ReferralList.Count - 1;
-			for (int i = 0; i <= num; i++)
+			int lastIndex = ReferralList.Count - 1;
+			for (int i = 0; i <= lastIndex; i++)
 			{
 				ComboBox_Referral.Items.Add(ReferralList[i]);
 			}
@@ -451,41 +451,41 @@ public partial class Form_AddCustomer : Form
 					{
 						// Fields are split on carriage returns; each line's marker is removed from
 						// its text wherever it occurs, not only as a prefix.
-						string[] array = Strings.UCase(TextBox_Search_ScanDriverLicense.Text).Split('\r');
-						int num = array.Length - 1;
-						for (int i = 0; i <= num; i++)
+						string[] lines = Strings.UCase(TextBox_Search_ScanDriverLicense.Text).Split('\r');
+						int lastLine = lines.Length - 1;
+						for (int i = 0; i <= lastLine; i++)
 						{
-							if (array[i].Contains("DCT"))
+							if (lines[i].Contains("DCT"))
 							{
-								First = array[i].ToString().Replace("DCT", "").ToString().Trim();
+								First = lines[i].ToString().Replace("DCT", "").ToString().Trim();
 							}
-							if (array[i].Contains("DCS"))
+							if (lines[i].Contains("DCS"))
 							{
-								Last = array[i].ToString().Replace("DCS", "").ToString().Trim();
+								Last = lines[i].ToString().Replace("DCS", "").ToString().Trim();
 							}
-							if (array[i].Contains("DAG"))
+							if (lines[i].Contains("DAG"))
 							{
-								TextBox_Street.Text = CultureInfo.CurrentCulture.TextInfo.ToTitleCase(Strings.LCase(array[i].ToString().Replace("DAG", "")).ToString().Trim());
+								TextBox_Street.Text = CultureInfo.CurrentCulture.TextInfo.ToTitleCase(Strings.LCase(lines[i].ToString().Replace("DAG", "")).ToString().Trim());
 								if (Operators.CompareString(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.PhoneMain, "(555) 010-0100", TextCompare: false) == 0)
 								{
 									TextBox_Street.Text = "00100 Sample St";
 								}
 							}
-							if (array[i].Contains("DAI"))
+							if (lines[i].Contains("DAI"))
 							{
-								TextBox_City.Text = CultureInfo.CurrentCulture.TextInfo.ToTitleCase(Strings.LCase(array[i].ToString().Replace("DAI", "")).ToString().Trim());
+								TextBox_City.Text = CultureInfo.CurrentCulture.TextInfo.ToTitleCase(Strings.LCase(lines[i].ToString().Replace("DAI", "")).ToString().Trim());
 							}
-							if (array[i].Contains("DAJ"))
+							if (lines[i].Contains("DAJ"))
 							{
-								TextBox_State.Text = array[i].ToString().Replace("DAJ", "").ToString().Trim();
+								TextBox_State.Text = lines[i].ToString().Replace("DAJ", "").ToString().Trim();
 							}
-							if (array[i].Contains("DAK"))
+							if (lines[i].Contains("DAK"))
 							{
 								// Substring(1, 5) skips the first character after the marker and
 								// keeps five digits; a shorter line throws and ends decoding
 								// through the catch. The break stops the loop, so fields after
 								// this line are not read.
-								TextBox_Zip.Text = array[i].ToString().Replace("DAK", "").Substring(1, 5)
+								TextBox_Zip.Text = lines[i].ToString().Replace("DAK", "").Substring(1, 5)
 									.ToString()
 									.Trim();
 								break;
@@ -522,33 +522,33 @@ public partial class Form_AddCustomer : Form
 					Label_Notification.Text = "Decoding Driver License  ---  Please Wait ...";
 					if (!StartDecoding)
 					{
-						string[] array2 = Strings.UCase(TextBox_Search_ScanDriverLicense.Text).Split('\r');
-						int num2 = array2.Length - 1;
-						for (int j = 0; j <= num2; j++)
+						string[] lines = Strings.UCase(TextBox_Search_ScanDriverLicense.Text).Split('\r');
+						int lastLine = lines.Length - 1;
+						for (int j = 0; j <= lastLine; j++)
 						{
-							if (array2[j].Contains("DAC"))
+							if (lines[j].Contains("DAC"))
 							{
-								First = array2[j].ToString().Replace("DAC", "").ToString().Trim();
+								First = lines[j].ToString().Replace("DAC", "").ToString().Trim();
 							}
-							if (array2[j].Contains("DCS"))
+							if (lines[j].Contains("DCS"))
 							{
-								Last = array2[j].ToString().Replace("DCS", "").ToString().Trim();
+								Last = lines[j].ToString().Replace("DCS", "").ToString().Trim();
 							}
-							if (array2[j].Contains("DAG"))
+							if (lines[j].Contains("DAG"))
 							{
-								TextBox_Street.Text = CultureInfo.CurrentCulture.TextInfo.ToTitleCase(Strings.LCase(array2[j].ToString().Replace("DAG", ""))).ToString().Trim();
+								TextBox_Street.Text = CultureInfo.CurrentCulture.TextInfo.ToTitleCase(Strings.LCase(lines[j].ToString().Replace("DAG", ""))).ToString().Trim();
 							}
-							if (array2[j].Contains("DAI"))
+							if (lines[j].Contains("DAI"))
 							{
-								TextBox_City.Text = CultureInfo.CurrentCulture.TextInfo.ToTitleCase(Strings.LCase(array2[j].ToString().Replace("DAI", ""))).ToString().Trim();
+								TextBox_City.Text = CultureInfo.CurrentCulture.TextInfo.ToTitleCase(Strings.LCase(lines[j].ToString().Replace("DAI", ""))).ToString().Trim();
 							}
-							if (array2[j].Contains("DAJ"))
+							if (lines[j].Contains("DAJ"))
 							{
-								TextBox_State.Text = array2[j].ToString().Replace("DAJ", "").ToString().Trim();
+								TextBox_State.Text = lines[j].ToString().Replace("DAJ", "").ToString().Trim();
 							}
-							if (array2[j].Contains("DAK"))
+							if (lines[j].Contains("DAK"))
 							{
-								TextBox_Zip.Text = array2[j].ToString().Replace("DAK", "").Substring(1, 5)
+								TextBox_Zip.Text = lines[j].ToString().Replace("DAK", "").Substring(1, 5)
 									.ToString()
 									.Trim();
 							}
@@ -578,13 +578,13 @@ public partial class Form_AddCustomer : Form
 					Label_Notification.Text = "Decoding Driver License  ---  Please Wait ...";
 					if (!StartDecoding)
 					{
-						string[] array3 = Strings.UCase(TextBox_Search_ScanDriverLicense.Text).Split('\r');
-						int num3 = array3.Length - 1;
-						for (int k = 0; k <= num3; k++)
+						string[] lines = Strings.UCase(TextBox_Search_ScanDriverLicense.Text).Split('\r');
+						int lastLine = lines.Length - 1;
+						for (int k = 0; k <= lastLine; k++)
 						{
-							if (array3[k].Contains("DAA"))
+							if (lines[k].Contains("DAA"))
 							{
-								First = array3[k].ToString().Replace("DAA", "").ToString().Trim();
+								First = lines[k].ToString().Replace("DAA", "").ToString().Trim();
 								break;
 							}
 						}
@@ -594,10 +594,10 @@ public partial class Form_AddCustomer : Form
 					if (Conversions.ToBoolean(Strings.LCase(Conversions.ToString(First.Trim().Replace("\r", "").Replace("\n", "")
 						.Contains(" ")))))
 					{
-						string[] array4 = Strings.LCase(First.Trim().Replace("\r", "").Replace("\n", "")).Split(' ');
-						if (array4.Length > 2)
+						string[] nameWords = Strings.LCase(First.Trim().Replace("\r", "").Replace("\n", "")).Split(' ');
+						if (nameWords.Length > 2)
 						{
-							Last = array4[2];
+							Last = nameWords[2];
 						}
 						First = Strings.LCase(First.Trim().Replace("\r", "").Replace("\n", "")).Split(' ')[0];
 					}

@@ -174,8 +174,8 @@ namespace VIP
                     int selectionStart = textBox.SelectionStart;
                     int selectionLength = textBox.SelectionLength;
                     string[] words = textBox.Text.Split(' ');
-                    int num = checked(words.Length - 1);
-                    for (int i = 0, loopTo = (int)num; i <= loopTo; i = checked(i + 1))
+                    int lastWord = checked(words.Length - 1);
+                    for (int i = 0; i <= lastWord; i = checked(i + 1))
                     {
                         if (words[i].Length > 0)
                         {

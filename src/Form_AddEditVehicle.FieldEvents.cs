@@ -507,8 +507,7 @@ namespace VIP
 		{
 			if (TextBox_VIN.Focused)
 			{
-				string text = TextBox_VIN.Text;
-				TextBox_VIN.Text = text.ToUpper();
+				TextBox_VIN.Text = TextBox_VIN.Text.ToUpper();
 				TextBox_VIN.SelectionStart = TextBox_VIN.Text.Length;
 				if (TextBox_VIN.TextLength >= 0)
 				{
@@ -521,8 +520,7 @@ namespace VIP
 		{
 			if (TextBox_Decode_PlateVIN.Enabled && TextBox_PlateNumber.Focused)
 			{
-				string text = TextBox_PlateNumber.Text;
-				TextBox_PlateNumber.Text = text.ToUpper();
+				TextBox_PlateNumber.Text = TextBox_PlateNumber.Text.ToUpper();
 				TextBox_PlateNumber.SelectionStart = TextBox_PlateNumber.Text.Length;
 				if (TextBox_PlateNumber.TextLength >= 0)
 				{

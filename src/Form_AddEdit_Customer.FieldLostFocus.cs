@@ -124,8 +124,8 @@ namespace VIP
                     int Index = textbox.SelectionStart;
                     int Length = textbox.SelectionLength;
                     string[] words = textbox.Text.Split(' ');
-                    int loopTo = Conversions.ToInteger(Conversions.ToDouble("0") + words.Length - 1d);
-                    for (int i = 0, loopTo1 = loopTo; i <= loopTo1; i++)
+                    int lastWord = Conversions.ToInteger(Conversions.ToDouble("0") + words.Length - 1d);
+                    for (int i = 0; i <= lastWord; i++)
                     {
                         if (Conversions.ToDouble("0") + words[i].Length > 0d)
                             words[i] = Conversions.ToString(char.ToUpper(words[i][Conversions.ToInteger("0")])) + words[i].Substring(1);

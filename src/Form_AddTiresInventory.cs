@@ -1080,9 +1080,9 @@ namespace VIP
             FlatCombo_Vendor.Items.Clear();
 
             // The checked context makes an overflow throw instead of wrapping. With an empty
-            // vendor list, loopTo1 is -1, so the loop is skipped and only the add entry remains.
-            int loopTo1 = checked(Vendors_Parts_List.Count - 1);
-            for (int index = 0; index <= loopTo1; index++)
+            // vendor list, lastVendor is -1, so the loop is skipped and only the add entry remains.
+            int lastVendor = checked(Vendors_Parts_List.Count - 1);
+            for (int index = 0; index <= lastVendor; index++)
                 FlatCombo_Vendor.Items.Add(Vendors_Parts_List[index].Name);
 
             // Add the last one to add new one

@@ -513,8 +513,8 @@ public partial class Form_CustomersList : Form
 			{
 				imageList.ImageSize = checked(new Size((int)Math.Round(16.0 * Scale_Form), (int)Math.Round(40.0 * Scale_Form)));
 			}
-			int num = checked(ListView_CustomersList.Columns.Count - 1);
-			for (int i = 0; i <= num; i = checked(i + 1))
+			int lastColumn = checked(ListView_CustomersList.Columns.Count - 1);
+			for (int i = 0; i <= lastColumn; i = checked(i + 1))
 			{
 				ListView_CustomersList.Columns[i].Width = checked((int)Math.Round(Conversion.Val(ListView_CustomersList.Columns[i].Width) * Scale_Form));
 			}

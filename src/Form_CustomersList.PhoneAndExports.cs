@@ -387,8 +387,7 @@ namespace VIP
                 Font font3 = CustomFont.GetInstance((float)46, FontStyle.Regular);
                 Rectangle rectangle2 = new Rectangle(520, 80, 600, 200);
                 Rectangle rectangle3 = new Rectangle(580, 130, 600, 200);
-                int num = count;
-                int index = num;
+                int index = count;
                 while (index <= this.ListView_CustomersList.Items.Count - 1)
                 {
                     // hx counts the column within the current row, from 1 to 3. A row is counted

@@ -48,11 +48,11 @@ namespace VIP
                         // Form_AddEdit_Customer.
                         My.MyProject.Forms.Form_AddEdit_Customer = null;
                         My.MyProject.Forms.Form_AddEdit_Customer.Adjust_Resolution();
-                        int num = checked(ListCustomers_AutoComplete.Count - 1);
+                        int lastIndex = checked(ListCustomers_AutoComplete.Count - 1);
                         // Rows are matched by the ID text in SubItems[1]. Column 0 is the item's
                         // own text, which is left empty, so the ID is the first added subitem. If
                         // no ID matches, Customer keeps whatever it held before.
-                        for (int index2 = 0; index2 <= num; ++index2)
+                        for (int index2 = 0; index2 <= lastIndex; ++index2)
                             if (Operators.CompareString(
 
   ListCustomers_AutoComplete[index2].CustomerID, ListView_CustomersList.Items[index].SubItems[1].Text, false) == 0)
@@ -108,8 +108,8 @@ namespace VIP
                                 // fresh, as with the edit form above.
                                 My.MyProject.Forms.Form_SelectVehicle = null;
                                 My.MyProject.Forms.Form_SelectVehicle.Adjust_Resolution();
-                                int num2 = checked(ListCustomers_AutoComplete.Count - 1);
-                                for (int i = 0; i <= num2; ++i)
+                                int lastIndex = checked(ListCustomers_AutoComplete.Count - 1);
+                                for (int i = 0; i <= lastIndex; ++i)
                                     if (Operators.CompareString(
   ListCustomers_AutoComplete[i].CustomerID, ListView_CustomersList.Items[index].SubItems[1].Text, false) == 0)
                                     {
@@ -361,9 +361,9 @@ namespace VIP
                         // Each CustomerID from the vehicle rows is looked up in turn, and hidden
                         // customers are skipped. If two vehicles share a customer, the same
                         // customer is added twice.
-                        int num = checked(ListCustomers_From_Vehicle.Count - 1);
+                        int lastIndex = checked(ListCustomers_From_Vehicle.Count - 1);
                         z = 0;
-                        while (z <= num)
+                        while (z <= lastIndex)
                         {
                             query = "SELECT * FROM customers_list where CustomerID = @CustomerID AND Hide_Customer = '0' ORDER BY Name ASC";
 
@@ -577,8 +577,8 @@ namespace VIP
 
                 ListView_CustomersList.BeginUpdate();
 
-                int num = checked(ListCustomers_AutoComplete.Count - 1);
-                for (int index = 0; index <= num; ++index)
+                int lastIndex = checked(ListCustomers_AutoComplete.Count - 1);
+                for (int index = 0; index <= lastIndex; ++index)
                 {
                     var listViewItem = new ListViewItem();
 

@@ -140,18 +140,16 @@ namespace VIP
         private void PrintDocument_Barcode_PrintPage(object sender, PrintPageEventArgs e)
         {
             var instance = CustomFont.GetInstance(16f, FontStyle.Regular);
-            var obj = new StringFormat();
-            obj.Alignment = StringAlignment.Center;
+            var centered = new StringFormat();
+            centered.Alignment = StringAlignment.Center;
             new Font("Calibri", 8f, FontStyle.Regular, GraphicsUnit.Point).Dispose();
             var font = new Font("Calibri", 11f, FontStyle.Regular, GraphicsUnit.Point);
-            int num = 0;
+            int labelRows = 0;
             int x = 20;
             try
             {
-                int num2 = ListCustomers_AutoComplete.Count - 1;
-                int num3 = lines;
-                int num4 = num2;
-                for (int i = num3; i <= num4; i++)
+                int lastIndex = ListCustomers_AutoComplete.Count - 1;
+                for (int i = lines; i <= lastIndex; i++)
                 {
                     var rect = new Rectangle(x, yaxis, 225, 35);
                     var rect2 = new Rectangle(x, yaxis + 16, 225, 35);
@@ -161,9 +159,9 @@ namespace VIP
                         lines++;
                         continue;
                     }
-                    e.Graphics.DrawString(ListCustomers_AutoComplete[i].Name, font, Brushes.Black, rect, obj);
-                    e.Graphics.DrawString(ListCustomers_AutoComplete[i].Street, font, Brushes.Black, rect2, obj);
-                    e.Graphics.DrawString(ListCustomers_AutoComplete[i].City + "  " + ListCustomers_AutoComplete[i].State + "  " + ListCustomers_AutoComplete[i].Zip, font, Brushes.Black, rect3, obj);
+                    e.Graphics.DrawString(ListCustomers_AutoComplete[i].Name, font, Brushes.Black, rect, centered);
+                    e.Graphics.DrawString(ListCustomers_AutoComplete[i].Street, font, Brushes.Black, rect2, centered);
+                    e.Graphics.DrawString(ListCustomers_AutoComplete[i].City + "  " + ListCustomers_AutoComplete[i].State + "  " + ListCustomers_AutoComplete[i].Zip, font, Brushes.Black, rect3, centered);
                     if (x == 20)
                     {
                         x = 292;
@@ -176,15 +174,15 @@ namespace VIP
                     {
                         x = 20;
                         yaxis += 100;
-                        num++;
+                        labelRows++;
                     }
                     lines++;
-                    if (num >= 10)
+                    if (labelRows >= 10)
                     {
                         e.HasMorePages = true;
                         yaxis = 62;
                         next_page = true;
-                        num = 0;
+                        labelRows = 0;
                         break;
                     }
                 }
@@ -197,7 +195,7 @@ namespace VIP
             }
             finally
             {
-                obj.Dispose();
+                centered.Dispose();
                 font.Dispose();
             }
         }
@@ -353,8 +351,8 @@ namespace VIP
                 {
                     Module_Keyboard_Status.Hide_VIP_Keyboard();
                 }
-                int num = ListCustomers_AutoComplete.Count - 1;
-                for (int i = 0; i <= num; i++)
+                int lastIndex = ListCustomers_AutoComplete.Count - 1;
+                for (int i = 0; i <= lastIndex; i++)
                 {
                     var listViewItem = new ListViewItem();
 

@@ -21,10 +21,10 @@ namespace VIP
                 ListviewInPrEx_Invoices.BeginUpdate();
 
                 int I;
-                // checked subtraction: with an empty collection loopTo is -1 and the loop body
+                // checked subtraction: with an empty collection lastIndex is -1 and the loop body
                 // never runs.
-                var loopTo = (int)(checked(Estimates_Invoices.Count - 1));
-                for (I = 0; I <= loopTo; I++)
+                var lastIndex = (int)(checked(Estimates_Invoices.Count - 1));
+                for (I = 0; I <= lastIndex; I++)
                 {
                     var ListviewItem = new System.Windows.Forms.ListViewItem();
                     // Required for the per-cell colours and fonts set below; without it every
@@ -154,8 +154,8 @@ namespace VIP
                 double LastVisit;
 
                 LifeTimeSpend = 0d;
-                var loopTo1 = (int)(checked(ListviewInPrEx_Invoices.Items.Count - 1));
-                for (I = 0; I <= loopTo1; I++)
+                var lastRow = (int)(checked(ListviewInPrEx_Invoices.Items.Count - 1));
+                for (I = 0; I <= lastRow; I++)
                     LifeTimeSpend += Conversion.Val(ListviewInPrEx_Invoices.Items[I].SubItems[13].Text);
                 FirstVisit = 0d;
                 LastVisit = 0d;
@@ -235,8 +235,8 @@ namespace VIP
             Estimates_Invoices_Found.Clear();
 
             int I;
-            var loopTo = (int)(checked(Estimates_Invoices.Count - 1));
-            for (I = 0; I <= loopTo; I++)
+            var lastIndex = (int)(checked(Estimates_Invoices.Count - 1));
+            for (I = 0; I <= lastIndex; I++)
             {
                 // SearchTerm is already lower-cased, but only VehicleInfo is lower-cased here, so
                 // a term matches the invoice or estimate numbers only if their formatted text
@@ -266,8 +266,8 @@ namespace VIP
                 ListviewInPrEx_Invoices.BeginUpdate();
 
                 int I;
-                var loopTo = (int)(checked(Estimates_Invoices_Found.Count - 1));
-                for (I = 0; I <= loopTo; I++)
+                var lastIndex = (int)(checked(Estimates_Invoices_Found.Count - 1));
+                for (I = 0; I <= lastIndex; I++)
                 {
                     var ListviewItem = new System.Windows.Forms.ListViewItem();
                     ListviewItem.UseItemStyleForSubItems = false;
@@ -367,8 +367,8 @@ namespace VIP
                 double LastVisit;
 
                 LifeTimeSpend = 0d;
-                var loopTo1 = (int)(checked(ListviewInPrEx_Invoices.Items.Count - 1));
-                for (I = 0; I <= loopTo1; I++)
+                var lastRow = (int)(checked(ListviewInPrEx_Invoices.Items.Count - 1));
+                for (I = 0; I <= lastRow; I++)
                     LifeTimeSpend += Conversion.Val(ListviewInPrEx_Invoices.Items[I].SubItems[13].Text);
                 FirstVisit = 0d;
                 LastVisit = 0d;
@@ -427,8 +427,8 @@ namespace VIP
                 {
                     ListviewInPrEx_Invoices.Items.Clear();
                     int I;
-                    var loopTo = (int)(checked(Estimates_Invoices.Count - 1));
-                    for (I = 0; I <= loopTo; I++)
+                    var lastIndex = (int)(checked(Estimates_Invoices.Count - 1));
+                    for (I = 0; I <= lastIndex; I++)
                     {
                         var ListviewItem = new System.Windows.Forms.ListViewItem();
                         ListviewItem.UseItemStyleForSubItems = false;
@@ -526,8 +526,8 @@ namespace VIP
                     double LastVisit;
 
                     LifeTimeSpend = 0d;
-                    var loopTo1 = (int)(checked(ListviewInPrEx_Invoices.Items.Count - 1));
-                    for (I = 0; I <= loopTo1; I++)
+                    var lastRow = (int)(checked(ListviewInPrEx_Invoices.Items.Count - 1));
+                    for (I = 0; I <= lastRow; I++)
                         LifeTimeSpend += Conversion.Val(ListviewInPrEx_Invoices.Items[I].SubItems[13].Text);
                     FirstVisit = 0d;
                     LastVisit = 0d;

@@ -361,10 +361,10 @@ namespace VIP
         /// </summary>
         private bool CheckPrinter(string printerName)
         {
-            bool flag;
+            bool isValid;
             try
             {
-                flag = new PrintDocument()
+                isValid = new PrintDocument()
                 {
                     PrinterSettings = {
             PrinterName = printerName
@@ -374,10 +374,10 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                flag = false;
+                isValid = false;
                 ProjectData.ClearProjectError();
             }
-            return flag;
+            return isValid;
         }
 
         /// <summary>
@@ -388,7 +388,7 @@ namespace VIP
 
         public object search_for_pdf_printer()
         {
-            bool flag = false;
+            bool found = false;
             IEnumerator enumerator = default;
             try
             {
@@ -397,7 +397,7 @@ namespace VIP
                 {
                     if (Conversions.ToString(enumerator.Current).Replace('_', ' ').IndexOf("Print to PDF", StringComparison.OrdinalIgnoreCase) >= 0)
                     {
-                        flag = true;
+                        found = true;
                         PDF_Printer = Conversions.ToString(enumerator.Current);
                     }
                 }
@@ -407,7 +407,7 @@ namespace VIP
                 if (enumerator is IDisposable)
                     (enumerator as IDisposable).Dispose();
             }
-            return flag;
+            return found;
         }
 
         /// <summary>
