@@ -192,7 +192,7 @@ public partial class Form_AddCustomer : Form
 			ProjectData.SetProjectError(ex);
 			MySqlException ex2 = ex;
 			e.Result = 0;
-			Console.WriteLine("Error: " + ((ExternalException)ex2).ToString());
+			Console.WriteLine("Error: " + ex2.ToString());
 			mySqlConnection.Close();
 			ProjectData.ClearProjectError();
 		}
@@ -273,8 +273,8 @@ public partial class Form_AddCustomer : Form
 		{
 			ProjectData.SetProjectError(ex);
 			MySqlException ex2 = ex;
-			e.Result = ((Exception)(object)ex2).Message;
-			Console.WriteLine("Error: " + ((ExternalException)ex2).ToString());
+			e.Result = ex2.Message;
+			Console.WriteLine("Error: " + ex2.ToString());
 			mySqlConnection.Close();
 			ProjectData.ClearProjectError();
 		}
@@ -338,8 +338,8 @@ public partial class Form_AddCustomer : Form
 		{
 			ProjectData.SetProjectError(ex);
 			MySqlException ex2 = ex;
-			e.Result = ((Exception)(object)ex2).Message;
-			Console.WriteLine("Error: " + ((ExternalException)ex2).ToString());
+			e.Result = ex2.Message;
+			Console.WriteLine("Error: " + ex2.ToString());
 			mySqlConnection.Close();
 			ProjectData.ClearProjectError();
 		}

@@ -93,7 +93,7 @@ public partial class Form_AddEditVehicle : Form
             EventHandler value3 = PictureBox_CarImage_MouseEnter;
             EventHandler value4 = PictureBox_CarImage_MouseLeave;
             PictureBox carImage = _PictureBox_CarImage;
-            if ((object)carImage != null)
+            if (carImage != null)
             {
                 carImage.Click -= value2;
                 carImage.MouseEnter -= value3;
@@ -102,7 +102,7 @@ public partial class Form_AddEditVehicle : Form
 
             _PictureBox_CarImage = value;
             carImage = _PictureBox_CarImage;
-            if ((object)carImage != null)
+            if (carImage != null)
             {
                 carImage.Click += value2;
                 carImage.MouseEnter += value3;
@@ -139,7 +139,7 @@ public partial class Form_AddEditVehicle : Form
             EventHandler value5 = TextBox_PlateNumber_GotFocus;
             EventHandler value6 = TextBox1_TextChanged;
             TextBox platenumber = _TextBox_PlateNumber;
-            if ((object)platenumber != null)
+            if (platenumber != null)
             {
                 platenumber.KeyPress -= value2;
                 platenumber.TextChanged -= value3;
@@ -150,7 +150,7 @@ public partial class Form_AddEditVehicle : Form
 
             _TextBox_PlateNumber = value;
             platenumber = _TextBox_PlateNumber;
-            if ((object)platenumber != null)
+            if (platenumber != null)
             {
                 platenumber.KeyPress += value2;
                 platenumber.TextChanged += value3;
@@ -172,14 +172,14 @@ public partial class Form_AddEditVehicle : Form
         {
             EventHandler value2 = Label_PlateNumber_Click;
             Label plateNumber = _Label_PlateNumber;
-            if ((object)plateNumber != null)
+            if (plateNumber != null)
             {
                 plateNumber.Click -= value2;
             }
 
             _Label_PlateNumber = value;
             plateNumber = _Label_PlateNumber;
-            if ((object)plateNumber != null)
+            if (plateNumber != null)
             {
                 plateNumber.Click += value2;
             }
@@ -201,7 +201,7 @@ public partial class Form_AddEditVehicle : Form
             EventHandler value5 = TextBox_VIN_GotFocus;
             EventHandler value6 = TextBox_vin_LosTFocus;
             TextBox vin = _TextBox_VIN;
-            if ((object)vin != null)
+            if (vin != null)
             {
                 vin.KeyPress -= value2;
                 vin.TextChanged -= value3;
@@ -212,7 +212,7 @@ public partial class Form_AddEditVehicle : Form
 
             _TextBox_VIN = value;
             vin = _TextBox_VIN;
-            if ((object)vin != null)
+            if (vin != null)
             {
                 vin.KeyPress += value2;
                 vin.TextChanged += value3;
@@ -247,14 +247,14 @@ public partial class Form_AddEditVehicle : Form
         {
             EventHandler value2 = Label_Engine_Click;
             Label engine = _Label_Engine;
-            if ((object)engine != null)
+            if (engine != null)
             {
                 engine.Click -= value2;
             }
 
             _Label_Engine = value;
             engine = _Label_Engine;
-            if ((object)engine != null)
+            if (engine != null)
             {
                 engine.Click += value2;
             }
@@ -285,14 +285,14 @@ public partial class Form_AddEditVehicle : Form
         {
             EventHandler value2 = Label_Make_Click;
             Label make = _Label_Make;
-            if ((object)make != null)
+            if (make != null)
             {
                 make.Click -= value2;
             }
 
             _Label_Make = value;
             make = _Label_Make;
-            if ((object)make != null)
+            if (make != null)
             {
                 make.Click += value2;
             }
@@ -310,14 +310,14 @@ public partial class Form_AddEditVehicle : Form
         {
             EventHandler value2 = Label1_Click;
             Label year = _Label_Year;
-            if ((object)year != null)
+            if (year != null)
             {
                 year.Click -= value2;
             }
 
             _Label_Year = value;
             year = _Label_Year;
-            if ((object)year != null)
+            if (year != null)
             {
                 year.Click += value2;
             }
@@ -337,7 +337,7 @@ public partial class Form_AddEditVehicle : Form
             EventHandler value3 = ComboBox_model_SelectedIndexChanged;
             KeyPressEventHandler value4 = ComboBox_Model_KeyPress;
             FlatCombo model = _ComboBox_Model;
-            if ((object)model != null)
+            if (model != null)
             {
                 model.LostFocus -= value2;
                 model.SelectedIndexChanged -= value3;
@@ -346,7 +346,7 @@ public partial class Form_AddEditVehicle : Form
 
             _ComboBox_Model = value;
             model = _ComboBox_Model;
-            if ((object)model != null)
+            if (model != null)
             {
                 model.LostFocus += value2;
                 model.SelectedIndexChanged += value3;
@@ -367,7 +367,7 @@ public partial class Form_AddEditVehicle : Form
             EventHandler value2 = ComboBox_engine_SelectedIndexChanged;
             EventHandler value3 = ComboBox_engine_lost;
             FlatCombo engine = _ComboBox_Engine;
-            if ((object)engine != null)
+            if (engine != null)
             {
                 engine.SelectedIndexChanged -= value2;
                 engine.LostFocus -= value3;
@@ -375,7 +375,7 @@ public partial class Form_AddEditVehicle : Form
 
             _ComboBox_Engine = value;
             engine = _ComboBox_Engine;
-            if ((object)engine != null)
+            if (engine != null)
             {
                 engine.SelectedIndexChanged += value2;
                 engine.LostFocus += value3;
@@ -395,7 +395,7 @@ public partial class Form_AddEditVehicle : Form
             EventHandler value2 = ComboBox_make_lost;
             EventHandler value3 = ComboBox_make_SelectedIndexChanged;
             FlatCombo make = _ComboBox_Make;
-            if ((object)make != null)
+            if (make != null)
             {
                 make.LostFocus -= value2;
                 make.SelectedIndexChanged -= value3;
@@ -403,7 +403,7 @@ public partial class Form_AddEditVehicle : Form
 
             _ComboBox_Make = value;
             make = _ComboBox_Make;
-            if ((object)make != null)
+            if (make != null)
             {
                 make.LostFocus += value2;
                 make.SelectedIndexChanged += value3;
@@ -423,7 +423,7 @@ public partial class Form_AddEditVehicle : Form
             KeyPressEventHandler value2 = TeSelectedIndexChanged_KeyPress;
             EventHandler value3 = ComboBox_year_SelectedIndexChanged;
             FlatCombo year = _ComboBox_Year;
-            if ((object)year != null)
+            if (year != null)
             {
                 year.KeyPress -= value2;
                 year.SelectedIndexChanged -= value3;
@@ -431,7 +431,7 @@ public partial class Form_AddEditVehicle : Form
 
             _ComboBox_Year = value;
             year = _ComboBox_Year;
-            if ((object)year != null)
+            if (year != null)
             {
                 year.KeyPress += value2;
                 year.SelectedIndexChanged += value3;
@@ -476,14 +476,14 @@ public partial class Form_AddEditVehicle : Form
         {
             EventHandler value2 = GroupBox_MoreOptions_Enter;
             GroupBox moreOptions = _GroupBox_MoreOptions;
-            if ((object)moreOptions != null)
+            if (moreOptions != null)
             {
                 moreOptions.Enter -= value2;
             }
 
             _GroupBox_MoreOptions = value;
             moreOptions = _GroupBox_MoreOptions;
-            if ((object)moreOptions != null)
+            if (moreOptions != null)
             {
                 moreOptions.Enter += value2;
             }
@@ -527,14 +527,14 @@ public partial class Form_AddEditVehicle : Form
         {
             EventHandler value2 = Timer_SpinImage__Button_Tick;
             global::System.Windows.Forms.Timer spinImage__Button = _Timer_SpinImage__Button;
-            if ((object)spinImage__Button != null)
+            if (spinImage__Button != null)
             {
                 spinImage__Button.Tick -= value2;
             }
 
             _Timer_SpinImage__Button = value;
             spinImage__Button = _Timer_SpinImage__Button;
-            if ((object)spinImage__Button != null)
+            if (spinImage__Button != null)
             {
                 spinImage__Button.Tick += value2;
             }
@@ -565,14 +565,14 @@ public partial class Form_AddEditVehicle : Form
         {
             LinkLabelLinkClickedEventHandler value2 = LinkLabel1_LinkClicked;
             LinkLabel moreOptions = _LinkLabel_MoreOptions;
-            if ((object)moreOptions != null)
+            if (moreOptions != null)
             {
                 moreOptions.LinkClicked -= value2;
             }
 
             _LinkLabel_MoreOptions = value;
             moreOptions = _LinkLabel_MoreOptions;
-            if ((object)moreOptions != null)
+            if (moreOptions != null)
             {
                 moreOptions.LinkClicked += value2;
             }
@@ -603,14 +603,14 @@ public partial class Form_AddEditVehicle : Form
         {
             EventHandler value2 = Timer_ClearNotification_Tick;
             global::System.Windows.Forms.Timer clearNotification = _Timer_ClearNotification;
-            if ((object)clearNotification != null)
+            if (clearNotification != null)
             {
                 clearNotification.Tick -= value2;
             }
 
             _Timer_ClearNotification = value;
             clearNotification = _Timer_ClearNotification;
-            if ((object)clearNotification != null)
+            if (clearNotification != null)
             {
                 clearNotification.Tick += value2;
             }
@@ -642,7 +642,7 @@ public partial class Form_AddEditVehicle : Form
             DoWorkEventHandler value2 = BackgroundWorker_CheckIF_VIN_AlreadyExist_DoWork;
             RunWorkerCompletedEventHandler value3 = BackgroundWorker_CheckIF_VIN_AlreadyExist_AlreadyExist_RunWorkerCompleted;
             global::System.ComponentModel.BackgroundWorker backgroundWorker_CheckIF_VIN_AlreadyExist = _BackgroundWorker_CheckIF_VIN_AlreadyExist;
-            if ((object)backgroundWorker_CheckIF_VIN_AlreadyExist != null)
+            if (backgroundWorker_CheckIF_VIN_AlreadyExist != null)
             {
                 backgroundWorker_CheckIF_VIN_AlreadyExist.DoWork -= value2;
                 backgroundWorker_CheckIF_VIN_AlreadyExist.RunWorkerCompleted -= value3;
@@ -650,7 +650,7 @@ public partial class Form_AddEditVehicle : Form
 
             _BackgroundWorker_CheckIF_VIN_AlreadyExist = value;
             backgroundWorker_CheckIF_VIN_AlreadyExist = _BackgroundWorker_CheckIF_VIN_AlreadyExist;
-            if ((object)backgroundWorker_CheckIF_VIN_AlreadyExist != null)
+            if (backgroundWorker_CheckIF_VIN_AlreadyExist != null)
             {
                 backgroundWorker_CheckIF_VIN_AlreadyExist.DoWork += value2;
                 backgroundWorker_CheckIF_VIN_AlreadyExist.RunWorkerCompleted += value3;
@@ -670,7 +670,7 @@ public partial class Form_AddEditVehicle : Form
             DoWorkEventHandler value2 = BackgroundWorker_Add_Customer_Vehicle_UpdateEstimate_DoWork;
             RunWorkerCompletedEventHandler value3 = BackgroundWorker_CreateEstimate_RunWorkerCompleted;
             global::System.ComponentModel.BackgroundWorker backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice = _BackgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice;
-            if ((object)backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice != null)
+            if (backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice != null)
             {
                 backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice.DoWork -= value2;
                 backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice.RunWorkerCompleted -= value3;
@@ -678,7 +678,7 @@ public partial class Form_AddEditVehicle : Form
 
             _BackgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice = value;
             backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice = _BackgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice;
-            if ((object)backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice != null)
+            if (backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice != null)
             {
                 backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice.DoWork += value2;
                 backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice.RunWorkerCompleted += value3;
@@ -697,14 +697,14 @@ public partial class Form_AddEditVehicle : Form
         {
             EventHandler value2 = Timer_Close_FromSelectedCustomer_Tick;
             global::System.Windows.Forms.Timer close_FromSelectedCustomer = _Timer_Close_FromSelectedCustomer;
-            if ((object)close_FromSelectedCustomer != null)
+            if (close_FromSelectedCustomer != null)
             {
                 close_FromSelectedCustomer.Tick -= value2;
             }
 
             _Timer_Close_FromSelectedCustomer = value;
             close_FromSelectedCustomer = _Timer_Close_FromSelectedCustomer;
-            if ((object)close_FromSelectedCustomer != null)
+            if (close_FromSelectedCustomer != null)
             {
                 close_FromSelectedCustomer.Tick += value2;
             }
@@ -749,7 +749,7 @@ public partial class Form_AddEditVehicle : Form
             DoWorkEventHandler value2 = BackgroundWorker_ReadImages_DoWork;
             RunWorkerCompletedEventHandler value3 = BackgroundWorker_ReadImages_RunWorkerCompleted;
             global::System.ComponentModel.BackgroundWorker backgroundWorker_ReadImages = _BackgroundWorker_ReadImages;
-            if ((object)backgroundWorker_ReadImages != null)
+            if (backgroundWorker_ReadImages != null)
             {
                 backgroundWorker_ReadImages.DoWork -= value2;
                 backgroundWorker_ReadImages.RunWorkerCompleted -= value3;
@@ -757,7 +757,7 @@ public partial class Form_AddEditVehicle : Form
 
             _BackgroundWorker_ReadImages = value;
             backgroundWorker_ReadImages = _BackgroundWorker_ReadImages;
-            if ((object)backgroundWorker_ReadImages != null)
+            if (backgroundWorker_ReadImages != null)
             {
                 backgroundWorker_ReadImages.DoWork += value2;
                 backgroundWorker_ReadImages.RunWorkerCompleted += value3;
@@ -776,14 +776,14 @@ public partial class Form_AddEditVehicle : Form
         {
             EventHandler value2 = Timer_LoadImages_Tick;
             global::System.Windows.Forms.Timer loadImages = _Timer_LoadImages;
-            if ((object)loadImages != null)
+            if (loadImages != null)
             {
                 loadImages.Tick -= value2;
             }
 
             _Timer_LoadImages = value;
             loadImages = _Timer_LoadImages;
-            if ((object)loadImages != null)
+            if (loadImages != null)
             {
                 loadImages.Tick += value2;
             }
@@ -802,7 +802,7 @@ public partial class Form_AddEditVehicle : Form
             DoWorkEventHandler value2 = BackgroundWorker_Check_Vehicle_OwnerShip_DoWork;
             RunWorkerCompletedEventHandler value3 = BackgroundWorker_Check_Vehicle_OwnerShip_RunWorkerCompleted;
             global::System.ComponentModel.BackgroundWorker backgroundWorker_Check_Vehicle_OwnerShip = _BackgroundWorker_Check_Vehicle_OwnerShip;
-            if ((object)backgroundWorker_Check_Vehicle_OwnerShip != null)
+            if (backgroundWorker_Check_Vehicle_OwnerShip != null)
             {
                 backgroundWorker_Check_Vehicle_OwnerShip.DoWork -= value2;
                 backgroundWorker_Check_Vehicle_OwnerShip.RunWorkerCompleted -= value3;
@@ -810,7 +810,7 @@ public partial class Form_AddEditVehicle : Form
 
             _BackgroundWorker_Check_Vehicle_OwnerShip = value;
             backgroundWorker_Check_Vehicle_OwnerShip = _BackgroundWorker_Check_Vehicle_OwnerShip;
-            if ((object)backgroundWorker_Check_Vehicle_OwnerShip != null)
+            if (backgroundWorker_Check_Vehicle_OwnerShip != null)
             {
                 backgroundWorker_Check_Vehicle_OwnerShip.DoWork += value2;
                 backgroundWorker_Check_Vehicle_OwnerShip.RunWorkerCompleted += value3;
@@ -830,7 +830,7 @@ public partial class Form_AddEditVehicle : Form
             DoWorkEventHandler value2 = BackgroundWorker_Switch_Vehicle_DoWork;
             RunWorkerCompletedEventHandler value3 = BackgroundWorker_Switch_Vehicle_RunWorkerCompleted;
             global::System.ComponentModel.BackgroundWorker backgroundWorker_Switch_Vehicle = _BackgroundWorker_Switch_Vehicle;
-            if ((object)backgroundWorker_Switch_Vehicle != null)
+            if (backgroundWorker_Switch_Vehicle != null)
             {
                 backgroundWorker_Switch_Vehicle.DoWork -= value2;
                 backgroundWorker_Switch_Vehicle.RunWorkerCompleted -= value3;
@@ -838,7 +838,7 @@ public partial class Form_AddEditVehicle : Form
 
             _BackgroundWorker_Switch_Vehicle = value;
             backgroundWorker_Switch_Vehicle = _BackgroundWorker_Switch_Vehicle;
-            if ((object)backgroundWorker_Switch_Vehicle != null)
+            if (backgroundWorker_Switch_Vehicle != null)
             {
                 backgroundWorker_Switch_Vehicle.DoWork += value2;
                 backgroundWorker_Switch_Vehicle.RunWorkerCompleted += value3;
@@ -860,7 +860,7 @@ public partial class Form_AddEditVehicle : Form
             EventHandler value4 = TextBox_Decode_PlateVIN_GotFocus;
             EventHandler value5 = TextBox_Decode_PlateVIN_LostFocus;
             TextBoxWaterMark decode_PlateVIN = _TextBox_Decode_PlateVIN;
-            if ((object)decode_PlateVIN != null)
+            if (decode_PlateVIN != null)
             {
                 decode_PlateVIN.KeyDown -= value2;
                 decode_PlateVIN.TextChanged -= value3;
@@ -870,7 +870,7 @@ public partial class Form_AddEditVehicle : Form
 
             _TextBox_Decode_PlateVIN = value;
             decode_PlateVIN = _TextBox_Decode_PlateVIN;
-            if ((object)decode_PlateVIN != null)
+            if (decode_PlateVIN != null)
             {
                 decode_PlateVIN.KeyDown += value2;
                 decode_PlateVIN.TextChanged += value3;
@@ -905,7 +905,7 @@ public partial class Form_AddEditVehicle : Form
             DoWorkEventHandler value2 = BackgroundWorker_Disconnect_Vehicle_DoWork;
             RunWorkerCompletedEventHandler value3 = BackgroundWorker_Disconnect_Vehicle_RunWorkerCompleted;
             global::System.ComponentModel.BackgroundWorker backgroundWorker_Disconnect_Vehicle = _BackgroundWorker_Disconnect_Vehicle;
-            if ((object)backgroundWorker_Disconnect_Vehicle != null)
+            if (backgroundWorker_Disconnect_Vehicle != null)
             {
                 backgroundWorker_Disconnect_Vehicle.DoWork -= value2;
                 backgroundWorker_Disconnect_Vehicle.RunWorkerCompleted -= value3;
@@ -913,7 +913,7 @@ public partial class Form_AddEditVehicle : Form
 
             _BackgroundWorker_Disconnect_Vehicle = value;
             backgroundWorker_Disconnect_Vehicle = _BackgroundWorker_Disconnect_Vehicle;
-            if ((object)backgroundWorker_Disconnect_Vehicle != null)
+            if (backgroundWorker_Disconnect_Vehicle != null)
             {
                 backgroundWorker_Disconnect_Vehicle.DoWork += value2;
                 backgroundWorker_Disconnect_Vehicle.RunWorkerCompleted += value3;

@@ -374,7 +374,7 @@ namespace VIP
                 // '?'.
                 byte[] requestData = Encoding.ASCII.GetBytes(postData);
                 httpWReq.ContentType = "application/json";
-                httpWReq.ContentLength = (long)requestData.Length;
+                httpWReq.ContentLength = requestData.Length;
                 httpWReq.Method = "POST";
                 Stream requestStream = httpWReq.GetRequestStream();
                 requestStream.Write(requestData, 0, requestData.Length);

@@ -294,7 +294,7 @@ namespace VIP
                 // Digits alone, or text containing "(", ")" and "-", switch input to the phone
                 // mask. The caret is placed one position past the copied length so it skips the
                 // opening "(".
-                if (TextBox_Search.Text.Length > 0 && Conversions.ToBoolean(Versioned.IsNumeric((object)TextBox_Search.Text)) || TextBox_Search.Text.Trim().Contains("(") && TextBox_Search.Text.Trim().Contains(")") && TextBox_Search.Text.Trim().Contains("-"))
+                if (TextBox_Search.Text.Length > 0 && Conversions.ToBoolean(Versioned.IsNumeric(TextBox_Search.Text)) || TextBox_Search.Text.Trim().Contains("(") && TextBox_Search.Text.Trim().Contains(")") && TextBox_Search.Text.Trim().Contains("-"))
                 {
                     MaskedTextBox_Phone.Visible = true;
                     MaskedTextBox_Phone.Text = TextBox_Search.Text;
@@ -367,8 +367,8 @@ namespace VIP
             try
             {
                 page_num = checked(page_num + 1);
-                float left = (float)e.MarginBounds.Left;
-                float top = (float)e.MarginBounds.Top;
+                float left = e.MarginBounds.Left;
+                float top = e.MarginBounds.Top;
                 Pen pen = new Pen(Color.Black, 1f);
                 Pen p1 = new Pen(Color.Black, 1f);
                 float[] dashArray = new float[4] { 3f, 3f, 3f, 3f };
@@ -478,7 +478,7 @@ namespace VIP
             {
                 ProjectData.SetProjectError(ex);
                 Exception err = ex;
-                Interaction.MsgBox((object)err.ToString());
+                Interaction.MsgBox(err.ToString());
                 ProjectData.ClearProjectError();
             }
             // The state is reset only after the final page, so the next print job starts from the

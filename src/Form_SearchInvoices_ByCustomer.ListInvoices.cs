@@ -23,7 +23,7 @@ namespace VIP
                 int I;
                 // checked subtraction: with an empty collection lastIndex is -1 and the loop body
                 // never runs.
-                var lastIndex = (int)(checked(Estimates_Invoices.Count - 1));
+                var lastIndex = checked(Estimates_Invoices.Count - 1);
                 for (I = 0; I <= lastIndex; I++)
                 {
                     var ListviewItem = new System.Windows.Forms.ListViewItem();
@@ -154,7 +154,7 @@ namespace VIP
                 double LastVisit;
 
                 LifeTimeSpend = 0d;
-                var lastRow = (int)(checked(ListviewInPrEx_Invoices.Items.Count - 1));
+                var lastRow = checked(ListviewInPrEx_Invoices.Items.Count - 1);
                 for (I = 0; I <= lastRow; I++)
                     LifeTimeSpend += Conversion.Val(ListviewInPrEx_Invoices.Items[I].SubItems[13].Text);
                 FirstVisit = 0d;
@@ -235,7 +235,7 @@ namespace VIP
             Estimates_Invoices_Found.Clear();
 
             int I;
-            var lastIndex = (int)(checked(Estimates_Invoices.Count - 1));
+            var lastIndex = checked(Estimates_Invoices.Count - 1);
             for (I = 0; I <= lastIndex; I++)
             {
                 // SearchTerm is already lower-cased, but only VehicleInfo is lower-cased here, so
@@ -266,7 +266,7 @@ namespace VIP
                 ListviewInPrEx_Invoices.BeginUpdate();
 
                 int I;
-                var lastIndex = (int)(checked(Estimates_Invoices_Found.Count - 1));
+                var lastIndex = checked(Estimates_Invoices_Found.Count - 1);
                 for (I = 0; I <= lastIndex; I++)
                 {
                     var ListviewItem = new System.Windows.Forms.ListViewItem();
@@ -367,7 +367,7 @@ namespace VIP
                 double LastVisit;
 
                 LifeTimeSpend = 0d;
-                var lastRow = (int)(checked(ListviewInPrEx_Invoices.Items.Count - 1));
+                var lastRow = checked(ListviewInPrEx_Invoices.Items.Count - 1);
                 for (I = 0; I <= lastRow; I++)
                     LifeTimeSpend += Conversion.Val(ListviewInPrEx_Invoices.Items[I].SubItems[13].Text);
                 FirstVisit = 0d;
@@ -427,7 +427,7 @@ namespace VIP
                 {
                     ListviewInPrEx_Invoices.Items.Clear();
                     int I;
-                    var lastIndex = (int)(checked(Estimates_Invoices.Count - 1));
+                    var lastIndex = checked(Estimates_Invoices.Count - 1);
                     for (I = 0; I <= lastIndex; I++)
                     {
                         var ListviewItem = new System.Windows.Forms.ListViewItem();
@@ -526,7 +526,7 @@ namespace VIP
                     double LastVisit;
 
                     LifeTimeSpend = 0d;
-                    var lastRow = (int)(checked(ListviewInPrEx_Invoices.Items.Count - 1));
+                    var lastRow = checked(ListviewInPrEx_Invoices.Items.Count - 1);
                     for (I = 0; I <= lastRow; I++)
                         LifeTimeSpend += Conversion.Val(ListviewInPrEx_Invoices.Items[I].SubItems[13].Text);
                     FirstVisit = 0d;

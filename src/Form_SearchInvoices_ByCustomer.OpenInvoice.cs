@@ -16,7 +16,7 @@ namespace VIP
             System.Console.WriteLine("Index: " + Index.ToString());
             // Uses the non-short-circuit &, so all three tests always run; with Count 0 the range
             // test fails anyway, because Index <= -1 cannot hold when Index > -1.
-            if (ListviewInPrEx_Invoices.Items.Count > (int)0 & Index > -1 & Index <= ListviewInPrEx_Invoices.Items.Count - 1)
+            if (ListviewInPrEx_Invoices.Items.Count > 0 & Index > -1 & Index <= ListviewInPrEx_Invoices.Items.Count - 1)
             {
                 try
                 {
