@@ -31,7 +31,7 @@ namespace VIP
                 // A fresh delegate is built on every set. Removal still works because delegates
                 // with the same target and method compare equal, so -= finds the copy that an
                 // earlier set added.
-                EventHandler value1 = new EventHandler(ComboBox_Cell_SelectedIndexChanged);
+                EventHandler selectedIndexChangedHandler = new EventHandler(ComboBox_Cell_SelectedIndexChanged);
                 var combobox_cellVB_Temp = _ComboBox_Cell;
                 // The old control is null the first time the property is set, so there is nothing
                 // to unhook on that pass.
@@ -40,7 +40,7 @@ namespace VIP
                     // Unhooking must happen before the field is overwritten. Once the field is
                     // replaced, the old control can no longer be reached and would keep calling
                     // into this form.
-                    combobox_cellVB_Temp.SelectedIndexChanged -= value1;
+                    combobox_cellVB_Temp.SelectedIndexChanged -= selectedIndexChangedHandler;
                 }
 
                 // Assigning null is allowed. The old control is detached, and the null check below
@@ -53,7 +53,7 @@ namespace VIP
                 {
                     // Setting the same instance twice leaves exactly one subscription, because it
                     // is first removed above and then added once here.
-                    combobox_cellVB_Temp.SelectedIndexChanged += value1;
+                    combobox_cellVB_Temp.SelectedIndexChanged += selectedIndexChangedHandler;
                 }
             }
         }
@@ -70,18 +70,18 @@ namespace VIP
             }
             set
             {
-                EventHandler value1 = new EventHandler(ComboBox_Work_SelectedIndexChanged);
+                EventHandler selectedIndexChangedHandler = new EventHandler(ComboBox_Work_SelectedIndexChanged);
                 var combobox_workVB_Temp = _ComboBox_Work;
                 if (combobox_workVB_Temp != null)
                 {
-                    combobox_workVB_Temp.SelectedIndexChanged -= value1;
+                    combobox_workVB_Temp.SelectedIndexChanged -= selectedIndexChangedHandler;
                 }
 
                 _ComboBox_Work = value;
                 combobox_workVB_Temp = _ComboBox_Work;
                 if (combobox_workVB_Temp != null)
                 {
-                    combobox_workVB_Temp.SelectedIndexChanged += value1;
+                    combobox_workVB_Temp.SelectedIndexChanged += selectedIndexChangedHandler;
                 }
             }
         }
@@ -101,18 +101,18 @@ namespace VIP
             }
             set
             {
-                EventHandler value1 = new EventHandler(ComboBox_Email_SelectedIndexChanged);
+                EventHandler selectedIndexChangedHandler = new EventHandler(ComboBox_Email_SelectedIndexChanged);
                 var combobox_emailVB_Temp = _ComboBox_Email;
                 if (combobox_emailVB_Temp != null)
                 {
-                    combobox_emailVB_Temp.SelectedIndexChanged -= value1;
+                    combobox_emailVB_Temp.SelectedIndexChanged -= selectedIndexChangedHandler;
                 }
 
                 _ComboBox_Email = value;
                 combobox_emailVB_Temp = _ComboBox_Email;
                 if (combobox_emailVB_Temp != null)
                 {
-                    combobox_emailVB_Temp.SelectedIndexChanged += value1;
+                    combobox_emailVB_Temp.SelectedIndexChanged += selectedIndexChangedHandler;
                 }
             }
         }
@@ -135,23 +135,23 @@ namespace VIP
             }
             set
             {
-                EventHandler value1 = new EventHandler(TextBox_Memo_GotFocus);
-                EventHandler value2 = new EventHandler(TextBox_Memo_LostFocus);
+                EventHandler gotFocusHandler = new EventHandler(TextBox_Memo_GotFocus);
+                EventHandler lostFocusHandler = new EventHandler(TextBox_Memo_LostFocus);
                 var textbox_memoVB_Temp = _TextBox_Memo;
                 if (textbox_memoVB_Temp != null)
                 {
                     // GotFocus and LostFocus are removed in pairs so the old text box is left with
                     // no handler from this form.
-                    textbox_memoVB_Temp.GotFocus -= value1;
-                    textbox_memoVB_Temp.LostFocus -= value2;
+                    textbox_memoVB_Temp.GotFocus -= gotFocusHandler;
+                    textbox_memoVB_Temp.LostFocus -= lostFocusHandler;
                 }
 
                 _TextBox_Memo = value;
                 textbox_memoVB_Temp = _TextBox_Memo;
                 if (textbox_memoVB_Temp != null)
                 {
-                    textbox_memoVB_Temp.GotFocus += value1;
-                    textbox_memoVB_Temp.LostFocus += value2;
+                    textbox_memoVB_Temp.GotFocus += gotFocusHandler;
+                    textbox_memoVB_Temp.LostFocus += lostFocusHandler;
                 }
             }
         }
@@ -170,18 +170,18 @@ namespace VIP
             }
             set
             {
-                LinkLabelLinkClickedEventHandler value1 = new LinkLabelLinkClickedEventHandler(LinkLabel_AddMemo_LinkClicked);
+                LinkLabelLinkClickedEventHandler linkClickedHandler = new LinkLabelLinkClickedEventHandler(LinkLabel_AddMemo_LinkClicked);
                 var linklabel_addmemoVB_Temp = _LinkLabel_AddMemo;
                 if (linklabel_addmemoVB_Temp != null)
                 {
-                    linklabel_addmemoVB_Temp.LinkClicked -= value1;
+                    linklabel_addmemoVB_Temp.LinkClicked -= linkClickedHandler;
                 }
 
                 _LinkLabel_AddMemo = value;
                 linklabel_addmemoVB_Temp = _LinkLabel_AddMemo;
                 if (linklabel_addmemoVB_Temp != null)
                 {
-                    linklabel_addmemoVB_Temp.LinkClicked += value1;
+                    linklabel_addmemoVB_Temp.LinkClicked += linkClickedHandler;
                 }
             }
         }
@@ -200,18 +200,18 @@ namespace VIP
             }
             set
             {
-                EventHandler value1 = new EventHandler(ComboBox_Referral_SelectedIndexChanged);
+                EventHandler selectedIndexChangedHandler = new EventHandler(ComboBox_Referral_SelectedIndexChanged);
                 var combobox_referralVB_Temp = _ComboBox_Referral;
                 if (combobox_referralVB_Temp != null)
                 {
-                    combobox_referralVB_Temp.SelectedIndexChanged -= value1;
+                    combobox_referralVB_Temp.SelectedIndexChanged -= selectedIndexChangedHandler;
                 }
 
                 _ComboBox_Referral = value;
                 combobox_referralVB_Temp = _ComboBox_Referral;
                 if (combobox_referralVB_Temp != null)
                 {
-                    combobox_referralVB_Temp.SelectedIndexChanged += value1;
+                    combobox_referralVB_Temp.SelectedIndexChanged += selectedIndexChangedHandler;
                 }
             }
         }
@@ -228,21 +228,21 @@ namespace VIP
             }
             set
             {
-                EventHandler value1 = new EventHandler(TextBox_Referral_TextChanged);
-                EventHandler value2 = new EventHandler(TextBox_Referral_LostFocus);
+                EventHandler textChangedHandler = new EventHandler(TextBox_Referral_TextChanged);
+                EventHandler lostFocusHandler = new EventHandler(TextBox_Referral_LostFocus);
                 var textbox_referralVB_Temp = _TextBox_Referral;
                 if (textbox_referralVB_Temp != null)
                 {
-                    textbox_referralVB_Temp.TextChanged -= value1;
-                    textbox_referralVB_Temp.LostFocus -= value2;
+                    textbox_referralVB_Temp.TextChanged -= textChangedHandler;
+                    textbox_referralVB_Temp.LostFocus -= lostFocusHandler;
                 }
 
                 _TextBox_Referral = value;
                 textbox_referralVB_Temp = _TextBox_Referral;
                 if (textbox_referralVB_Temp != null)
                 {
-                    textbox_referralVB_Temp.TextChanged += value1;
-                    textbox_referralVB_Temp.LostFocus += value2;
+                    textbox_referralVB_Temp.TextChanged += textChangedHandler;
+                    textbox_referralVB_Temp.LostFocus += lostFocusHandler;
                 }
             }
         }
@@ -262,26 +262,26 @@ namespace VIP
             }
             set
             {
-                EventHandler value1 = new EventHandler(ToolStripButton_FM_Edit_MouseEnter);
-                EventHandler value2 = new EventHandler(ToolStripButton_Edit_MouseLeave);
-                EventHandler value3 = new EventHandler(ToolStripButton_FM_Edit_Click);
+                EventHandler mouseEnterHandler = new EventHandler(ToolStripButton_FM_Edit_MouseEnter);
+                EventHandler mouseLeaveHandler = new EventHandler(ToolStripButton_Edit_MouseLeave);
+                EventHandler clickHandler = new EventHandler(ToolStripButton_FM_Edit_Click);
                 var toolstripbutton_fm_editVB_Temp = _ToolStripButton_FM_Edit;
                 if (toolstripbutton_fm_editVB_Temp != null)
                 {
                     // All three are removed from the old button before the field changes, so a
                     // button that has been swapped out stops raising edits into this form.
-                    toolstripbutton_fm_editVB_Temp.MouseEnter -= value1;
-                    toolstripbutton_fm_editVB_Temp.MouseLeave -= value2;
-                    toolstripbutton_fm_editVB_Temp.Click -= value3;
+                    toolstripbutton_fm_editVB_Temp.MouseEnter -= mouseEnterHandler;
+                    toolstripbutton_fm_editVB_Temp.MouseLeave -= mouseLeaveHandler;
+                    toolstripbutton_fm_editVB_Temp.Click -= clickHandler;
                 }
 
                 _ToolStripButton_FM_Edit = value;
                 toolstripbutton_fm_editVB_Temp = _ToolStripButton_FM_Edit;
                 if (toolstripbutton_fm_editVB_Temp != null)
                 {
-                    toolstripbutton_fm_editVB_Temp.MouseEnter += value1;
-                    toolstripbutton_fm_editVB_Temp.MouseLeave += value2;
-                    toolstripbutton_fm_editVB_Temp.Click += value3;
+                    toolstripbutton_fm_editVB_Temp.MouseEnter += mouseEnterHandler;
+                    toolstripbutton_fm_editVB_Temp.MouseLeave += mouseLeaveHandler;
+                    toolstripbutton_fm_editVB_Temp.Click += clickHandler;
                 }
             }
         }
@@ -298,24 +298,24 @@ namespace VIP
             }
             set
             {
-                EventHandler value1 = new EventHandler(ToolStripButton_Delete_MouseEnter);
-                EventHandler value2 = new EventHandler(ToolStripButton_Delete_MouseLeave);
-                EventHandler value3 = new EventHandler(ToolStripButton_Delete_Click);
+                EventHandler mouseEnterHandler = new EventHandler(ToolStripButton_Delete_MouseEnter);
+                EventHandler mouseLeaveHandler = new EventHandler(ToolStripButton_Delete_MouseLeave);
+                EventHandler clickHandler = new EventHandler(ToolStripButton_Delete_Click);
                 var toolstripbutton_deleteVB_Temp = _ToolStripButton_Delete;
                 if (toolstripbutton_deleteVB_Temp != null)
                 {
-                    toolstripbutton_deleteVB_Temp.MouseEnter -= value1;
-                    toolstripbutton_deleteVB_Temp.MouseLeave -= value2;
-                    toolstripbutton_deleteVB_Temp.Click -= value3;
+                    toolstripbutton_deleteVB_Temp.MouseEnter -= mouseEnterHandler;
+                    toolstripbutton_deleteVB_Temp.MouseLeave -= mouseLeaveHandler;
+                    toolstripbutton_deleteVB_Temp.Click -= clickHandler;
                 }
 
                 _ToolStripButton_Delete = value;
                 toolstripbutton_deleteVB_Temp = _ToolStripButton_Delete;
                 if (toolstripbutton_deleteVB_Temp != null)
                 {
-                    toolstripbutton_deleteVB_Temp.MouseEnter += value1;
-                    toolstripbutton_deleteVB_Temp.MouseLeave += value2;
-                    toolstripbutton_deleteVB_Temp.Click += value3;
+                    toolstripbutton_deleteVB_Temp.MouseEnter += mouseEnterHandler;
+                    toolstripbutton_deleteVB_Temp.MouseLeave += mouseLeaveHandler;
+                    toolstripbutton_deleteVB_Temp.Click += clickHandler;
                 }
             }
         }
@@ -332,18 +332,18 @@ namespace VIP
             }
             set
             {
-                LinkLabelLinkClickedEventHandler value1 = new LinkLabelLinkClickedEventHandler(LinkLabel_Add_LinkClicked);
+                LinkLabelLinkClickedEventHandler linkClickedHandler = new LinkLabelLinkClickedEventHandler(LinkLabel_Add_LinkClicked);
                 var linklabel_addVB_Temp = _LinkLabel_Add;
                 if (linklabel_addVB_Temp != null)
                 {
-                    linklabel_addVB_Temp.LinkClicked -= value1;
+                    linklabel_addVB_Temp.LinkClicked -= linkClickedHandler;
                 }
 
                 _LinkLabel_Add = value;
                 linklabel_addVB_Temp = _LinkLabel_Add;
                 if (linklabel_addVB_Temp != null)
                 {
-                    linklabel_addVB_Temp.LinkClicked += value1;
+                    linklabel_addVB_Temp.LinkClicked += linkClickedHandler;
                 }
             }
         }
@@ -361,24 +361,24 @@ namespace VIP
             }
             set
             {
-                DoWorkEventHandler value1 = new DoWorkEventHandler(BackgroundWorker_AddNewCustomer_DoWork);
-                RunWorkerCompletedEventHandler value2 = new RunWorkerCompletedEventHandler(BackgroundWorker_AddNewCustomer_RunWorkerCompleted);
+                DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(BackgroundWorker_AddNewCustomer_DoWork);
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_AddNewCustomer_RunWorkerCompleted);
                 var backgroundworker_addnewcustomerVB_Temp = _BackgroundWorker_AddNewCustomer;
                 if (backgroundworker_addnewcustomerVB_Temp != null)
                 {
                     // Both worker events are detached from the old instance before the field is
                     // overwritten. Otherwise a replaced worker would still run this form's DoWork
                     // code.
-                    backgroundworker_addnewcustomerVB_Temp.DoWork -= value1;
-                    backgroundworker_addnewcustomerVB_Temp.RunWorkerCompleted -= value2;
+                    backgroundworker_addnewcustomerVB_Temp.DoWork -= doWorkHandler;
+                    backgroundworker_addnewcustomerVB_Temp.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_AddNewCustomer = value;
                 backgroundworker_addnewcustomerVB_Temp = _BackgroundWorker_AddNewCustomer;
                 if (backgroundworker_addnewcustomerVB_Temp != null)
                 {
-                    backgroundworker_addnewcustomerVB_Temp.DoWork += value1;
-                    backgroundworker_addnewcustomerVB_Temp.RunWorkerCompleted += value2;
+                    backgroundworker_addnewcustomerVB_Temp.DoWork += doWorkHandler;
+                    backgroundworker_addnewcustomerVB_Temp.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -396,25 +396,25 @@ namespace VIP
             }
             set
             {
-                EventHandler value1 = new EventHandler(TextBox_LaborRate_Markup_TextChanged);
-                EventHandler value2 = new EventHandler(TextBox_LaborRate_Markup_GotFocus);
-                EventHandler value3 = new EventHandler(TextBox_LaborRate_Markup_LostFocus);
+                EventHandler textChangedHandler = new EventHandler(TextBox_LaborRate_Markup_TextChanged);
+                EventHandler gotFocusHandler = new EventHandler(TextBox_LaborRate_Markup_GotFocus);
+                EventHandler lostFocusHandler = new EventHandler(TextBox_LaborRate_Markup_LostFocus);
                 var textbox_laborrate_markupVB_Temp = _TextBox_LaborRate_Markup;
                 if (textbox_laborrate_markupVB_Temp != null)
                 {
                     // All three are removed from the old text box before the new one is stored.
-                    textbox_laborrate_markupVB_Temp.TextChanged -= value1;
-                    textbox_laborrate_markupVB_Temp.GotFocus -= value2;
-                    textbox_laborrate_markupVB_Temp.LostFocus -= value3;
+                    textbox_laborrate_markupVB_Temp.TextChanged -= textChangedHandler;
+                    textbox_laborrate_markupVB_Temp.GotFocus -= gotFocusHandler;
+                    textbox_laborrate_markupVB_Temp.LostFocus -= lostFocusHandler;
                 }
 
                 _TextBox_LaborRate_Markup = value;
                 textbox_laborrate_markupVB_Temp = _TextBox_LaborRate_Markup;
                 if (textbox_laborrate_markupVB_Temp != null)
                 {
-                    textbox_laborrate_markupVB_Temp.TextChanged += value1;
-                    textbox_laborrate_markupVB_Temp.GotFocus += value2;
-                    textbox_laborrate_markupVB_Temp.LostFocus += value3;
+                    textbox_laborrate_markupVB_Temp.TextChanged += textChangedHandler;
+                    textbox_laborrate_markupVB_Temp.GotFocus += gotFocusHandler;
+                    textbox_laborrate_markupVB_Temp.LostFocus += lostFocusHandler;
                 }
             }
         }
@@ -431,21 +431,21 @@ namespace VIP
             }
             set
             {
-                DoWorkEventHandler value1 = new DoWorkEventHandler(BackgroundWorker_Referral_DoWork);
-                RunWorkerCompletedEventHandler value2 = new RunWorkerCompletedEventHandler(BackgroundWorker_Referral_RunWorkerCompleted);
+                DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(BackgroundWorker_Referral_DoWork);
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_Referral_RunWorkerCompleted);
                 var backgroundworker_referralVB_Temp = _BackgroundWorker_Referral;
                 if (backgroundworker_referralVB_Temp != null)
                 {
-                    backgroundworker_referralVB_Temp.DoWork -= value1;
-                    backgroundworker_referralVB_Temp.RunWorkerCompleted -= value2;
+                    backgroundworker_referralVB_Temp.DoWork -= doWorkHandler;
+                    backgroundworker_referralVB_Temp.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Referral = value;
                 backgroundworker_referralVB_Temp = _BackgroundWorker_Referral;
                 if (backgroundworker_referralVB_Temp != null)
                 {
-                    backgroundworker_referralVB_Temp.DoWork += value1;
-                    backgroundworker_referralVB_Temp.RunWorkerCompleted += value2;
+                    backgroundworker_referralVB_Temp.DoWork += doWorkHandler;
+                    backgroundworker_referralVB_Temp.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -462,21 +462,21 @@ namespace VIP
             }
             set
             {
-                DoWorkEventHandler value1 = new DoWorkEventHandler(BackgroundWorker_LoadReferrals_DoWork);
-                RunWorkerCompletedEventHandler value2 = new RunWorkerCompletedEventHandler(BackgroundWorker_LoadReferrals_RunWorkerCompleted);
+                DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(BackgroundWorker_LoadReferrals_DoWork);
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_LoadReferrals_RunWorkerCompleted);
                 var backgroundworker_loadreferralsVB_Temp = _BackgroundWorker_LoadReferrals;
                 if (backgroundworker_loadreferralsVB_Temp != null)
                 {
-                    backgroundworker_loadreferralsVB_Temp.DoWork -= value1;
-                    backgroundworker_loadreferralsVB_Temp.RunWorkerCompleted -= value2;
+                    backgroundworker_loadreferralsVB_Temp.DoWork -= doWorkHandler;
+                    backgroundworker_loadreferralsVB_Temp.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_LoadReferrals = value;
                 backgroundworker_loadreferralsVB_Temp = _BackgroundWorker_LoadReferrals;
                 if (backgroundworker_loadreferralsVB_Temp != null)
                 {
-                    backgroundworker_loadreferralsVB_Temp.DoWork += value1;
-                    backgroundworker_loadreferralsVB_Temp.RunWorkerCompleted += value2;
+                    backgroundworker_loadreferralsVB_Temp.DoWork += doWorkHandler;
+                    backgroundworker_loadreferralsVB_Temp.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -511,21 +511,21 @@ namespace VIP
             {
                 // Toggle.CheckedChangedEventHandler is a distinct delegate type, so the handler
                 // method must match its signature rather than EventHandler's.
-                Toggle.CheckedChangedEventHandler value1 = new Toggle.CheckedChangedEventHandler(Toggle_IsFleet1_CheckedChanged);
-                EventHandler value2 = new EventHandler(Toggle_IsFleet1_Load);
+                Toggle.CheckedChangedEventHandler checkedChangedHandler = new Toggle.CheckedChangedEventHandler(Toggle_IsFleet1_CheckedChanged);
+                EventHandler loadHandler = new EventHandler(Toggle_IsFleet1_Load);
                 var toggle_isfleet1VB_Temp = _Toggle_IsFleet1;
                 if (toggle_isfleet1VB_Temp != null)
                 {
-                    toggle_isfleet1VB_Temp.CheckedChanged -= value1;
-                    toggle_isfleet1VB_Temp.Load -= value2;
+                    toggle_isfleet1VB_Temp.CheckedChanged -= checkedChangedHandler;
+                    toggle_isfleet1VB_Temp.Load -= loadHandler;
                 }
 
                 _Toggle_IsFleet1 = value;
                 toggle_isfleet1VB_Temp = _Toggle_IsFleet1;
                 if (toggle_isfleet1VB_Temp != null)
                 {
-                    toggle_isfleet1VB_Temp.CheckedChanged += value1;
-                    toggle_isfleet1VB_Temp.Load += value2;
+                    toggle_isfleet1VB_Temp.CheckedChanged += checkedChangedHandler;
+                    toggle_isfleet1VB_Temp.Load += loadHandler;
                 }
             }
         }
@@ -544,18 +544,18 @@ namespace VIP
             {
                 // The same method, Toggle_LaborDiscount_Load, is used for both the -= and the +=.
                 // Keeping them identical is what makes the removal match the earlier add.
-                EventHandler value1 = new EventHandler(Toggle_LaborDiscount_Load);
+                EventHandler clickHandler = new EventHandler(Toggle_LaborDiscount_Load);
                 var toggle_laborDiscount1VB_Temp = _Toggle_LaborDiscount1;
                 if (toggle_laborDiscount1VB_Temp != null)
                 {
-                    toggle_laborDiscount1VB_Temp.Click -= value1;
+                    toggle_laborDiscount1VB_Temp.Click -= clickHandler;
                 }
 
                 _Toggle_LaborDiscount1 = value;
                 toggle_laborDiscount1VB_Temp = _Toggle_LaborDiscount1;
                 if (toggle_laborDiscount1VB_Temp != null)
                 {
-                    toggle_laborDiscount1VB_Temp.Click += value1;
+                    toggle_laborDiscount1VB_Temp.Click += clickHandler;
                 }
             }
         }
@@ -571,18 +571,18 @@ namespace VIP
             }
             set
             {
-                EventHandler value1 = new EventHandler(Toggle_PartsDiscount_Load);
+                EventHandler clickHandler = new EventHandler(Toggle_PartsDiscount_Load);
                 var toggle_partsDiscount1VB_Temp = _Toggle_PartsDiscount1;
                 if (toggle_partsDiscount1VB_Temp != null)
                 {
-                    toggle_partsDiscount1VB_Temp.Click -= value1;
+                    toggle_partsDiscount1VB_Temp.Click -= clickHandler;
                 }
 
                 _Toggle_PartsDiscount1 = value;
                 toggle_partsDiscount1VB_Temp = _Toggle_PartsDiscount1;
                 if (toggle_partsDiscount1VB_Temp != null)
                 {
-                    toggle_partsDiscount1VB_Temp.Click += value1;
+                    toggle_partsDiscount1VB_Temp.Click += clickHandler;
                 }
             }
         }
@@ -598,18 +598,18 @@ namespace VIP
             }
             set
             {
-                Toggle.CheckedChangedEventHandler value1 = new Toggle.CheckedChangedEventHandler(Toggle_IsTaxExempt1_CheckedChanged);
+                Toggle.CheckedChangedEventHandler checkedChangedHandler = new Toggle.CheckedChangedEventHandler(Toggle_IsTaxExempt1_CheckedChanged);
                 var toggle_isTaxExempt1VB_Temp = _Toggle_IsTaxExempt1;
                 if (toggle_isTaxExempt1VB_Temp != null)
                 {
-                    toggle_isTaxExempt1VB_Temp.CheckedChanged -= value1;
+                    toggle_isTaxExempt1VB_Temp.CheckedChanged -= checkedChangedHandler;
                 }
 
                 _Toggle_IsTaxExempt1 = value;
                 toggle_isTaxExempt1VB_Temp = _Toggle_IsTaxExempt1;
                 if (toggle_isTaxExempt1VB_Temp != null)
                 {
-                    toggle_isTaxExempt1VB_Temp.CheckedChanged += value1;
+                    toggle_isTaxExempt1VB_Temp.CheckedChanged += checkedChangedHandler;
                 }
             }
         }
@@ -626,23 +626,23 @@ namespace VIP
             }
             set
             {
-                DoWorkEventHandler value1 = new DoWorkEventHandler(BackgroundWorker_DeleteReferral_DoWork);
-                RunWorkerCompletedEventHandler value2 = new RunWorkerCompletedEventHandler(BackgroundWorker_DeleteReferral_RunWorkerCompleted);
+                DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(BackgroundWorker_DeleteReferral_DoWork);
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_DeleteReferral_RunWorkerCompleted);
                 var backgroundworker_deletereferralVB_Temp = _BackgroundWorker_DeleteReferral;
                 if (backgroundworker_deletereferralVB_Temp != null)
                 {
                     // The old worker is detached first so that a replaced worker cannot complete
                     // into this form.
-                    backgroundworker_deletereferralVB_Temp.DoWork -= value1;
-                    backgroundworker_deletereferralVB_Temp.RunWorkerCompleted -= value2;
+                    backgroundworker_deletereferralVB_Temp.DoWork -= doWorkHandler;
+                    backgroundworker_deletereferralVB_Temp.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_DeleteReferral = value;
                 backgroundworker_deletereferralVB_Temp = _BackgroundWorker_DeleteReferral;
                 if (backgroundworker_deletereferralVB_Temp != null)
                 {
-                    backgroundworker_deletereferralVB_Temp.DoWork += value1;
-                    backgroundworker_deletereferralVB_Temp.RunWorkerCompleted += value2;
+                    backgroundworker_deletereferralVB_Temp.DoWork += doWorkHandler;
+                    backgroundworker_deletereferralVB_Temp.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -667,20 +667,20 @@ namespace VIP
             }
             set
             {
-                EventHandler value1 = new EventHandler(Timer_SpinImage__Button_Tick);
+                EventHandler tickHandler = new EventHandler(Timer_SpinImage__Button_Tick);
                 var timer_spinImage__ButtonVB_Temp = _Timer_SpinImage__Button;
                 if (timer_spinImage__ButtonVB_Temp != null)
                 {
                     // Removing Tick from the old timer does not stop that timer. It only keeps
                     // that timer's ticks from reaching this form.
-                    timer_spinImage__ButtonVB_Temp.Tick -= value1;
+                    timer_spinImage__ButtonVB_Temp.Tick -= tickHandler;
                 }
 
                 _Timer_SpinImage__Button = value;
                 timer_spinImage__ButtonVB_Temp = _Timer_SpinImage__Button;
                 if (timer_spinImage__ButtonVB_Temp != null)
                 {
-                    timer_spinImage__ButtonVB_Temp.Tick += value1;
+                    timer_spinImage__ButtonVB_Temp.Tick += tickHandler;
                 }
             }
         }

@@ -89,24 +89,24 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = PictureBox_CarImage_Click;
-            EventHandler value3 = PictureBox_CarImage_MouseEnter;
-            EventHandler value4 = PictureBox_CarImage_MouseLeave;
+            EventHandler clickHandler = PictureBox_CarImage_Click;
+            EventHandler mouseEnterHandler = PictureBox_CarImage_MouseEnter;
+            EventHandler mouseLeaveHandler = PictureBox_CarImage_MouseLeave;
             PictureBox carImage = _PictureBox_CarImage;
             if (carImage != null)
             {
-                carImage.Click -= value2;
-                carImage.MouseEnter -= value3;
-                carImage.MouseLeave -= value4;
+                carImage.Click -= clickHandler;
+                carImage.MouseEnter -= mouseEnterHandler;
+                carImage.MouseLeave -= mouseLeaveHandler;
             }
 
             _PictureBox_CarImage = value;
             carImage = _PictureBox_CarImage;
             if (carImage != null)
             {
-                carImage.Click += value2;
-                carImage.MouseEnter += value3;
-                carImage.MouseLeave += value4;
+                carImage.Click += clickHandler;
+                carImage.MouseEnter += mouseEnterHandler;
+                carImage.MouseLeave += mouseLeaveHandler;
             }
         }
     }
@@ -133,30 +133,30 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            KeyPressEventHandler value2 = TextBox_lic_plate_onenter;
-            EventHandler value3 = TextBox_PlateNumber_TextChanged;
-            KeyEventHandler value4 = TextBox_PlateNumber_KeyDown;
-            EventHandler value5 = TextBox_PlateNumber_GotFocus;
-            EventHandler value6 = TextBox1_TextChanged;
+            KeyPressEventHandler keyPressHandler = TextBox_lic_plate_onenter;
+            EventHandler textChangedHandler = TextBox_PlateNumber_TextChanged;
+            KeyEventHandler keyDownHandler = TextBox_PlateNumber_KeyDown;
+            EventHandler gotFocusHandler = TextBox_PlateNumber_GotFocus;
+            EventHandler lostFocusHandler = TextBox1_TextChanged;
             TextBox platenumber = _TextBox_PlateNumber;
             if (platenumber != null)
             {
-                platenumber.KeyPress -= value2;
-                platenumber.TextChanged -= value3;
-                platenumber.KeyDown -= value4;
-                platenumber.GotFocus -= value5;
-                platenumber.LostFocus -= value6;
+                platenumber.KeyPress -= keyPressHandler;
+                platenumber.TextChanged -= textChangedHandler;
+                platenumber.KeyDown -= keyDownHandler;
+                platenumber.GotFocus -= gotFocusHandler;
+                platenumber.LostFocus -= lostFocusHandler;
             }
 
             _TextBox_PlateNumber = value;
             platenumber = _TextBox_PlateNumber;
             if (platenumber != null)
             {
-                platenumber.KeyPress += value2;
-                platenumber.TextChanged += value3;
-                platenumber.KeyDown += value4;
-                platenumber.GotFocus += value5;
-                platenumber.LostFocus += value6;
+                platenumber.KeyPress += keyPressHandler;
+                platenumber.TextChanged += textChangedHandler;
+                platenumber.KeyDown += keyDownHandler;
+                platenumber.GotFocus += gotFocusHandler;
+                platenumber.LostFocus += lostFocusHandler;
             }
         }
     }
@@ -170,18 +170,18 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Label_PlateNumber_Click;
+            EventHandler clickHandler = Label_PlateNumber_Click;
             Label plateNumber = _Label_PlateNumber;
             if (plateNumber != null)
             {
-                plateNumber.Click -= value2;
+                plateNumber.Click -= clickHandler;
             }
 
             _Label_PlateNumber = value;
             plateNumber = _Label_PlateNumber;
             if (plateNumber != null)
             {
-                plateNumber.Click += value2;
+                plateNumber.Click += clickHandler;
             }
         }
     }
@@ -195,30 +195,30 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            KeyPressEventHandler value2 = TextBox_vin_Textenter;
-            EventHandler value3 = TextBox_VIN_TextChanged;
-            KeyEventHandler value4 = TextBox_VIN_KeyDown;
-            EventHandler value5 = TextBox_VIN_GotFocus;
-            EventHandler value6 = TextBox_vin_LosTFocus;
+            KeyPressEventHandler keyPressHandler = TextBox_vin_Textenter;
+            EventHandler textChangedHandler = TextBox_VIN_TextChanged;
+            KeyEventHandler keyDownHandler = TextBox_VIN_KeyDown;
+            EventHandler gotFocusHandler = TextBox_VIN_GotFocus;
+            EventHandler lostFocusHandler = TextBox_vin_LosTFocus;
             TextBox vin = _TextBox_VIN;
             if (vin != null)
             {
-                vin.KeyPress -= value2;
-                vin.TextChanged -= value3;
-                vin.KeyDown -= value4;
-                vin.GotFocus -= value5;
-                vin.LostFocus -= value6;
+                vin.KeyPress -= keyPressHandler;
+                vin.TextChanged -= textChangedHandler;
+                vin.KeyDown -= keyDownHandler;
+                vin.GotFocus -= gotFocusHandler;
+                vin.LostFocus -= lostFocusHandler;
             }
 
             _TextBox_VIN = value;
             vin = _TextBox_VIN;
             if (vin != null)
             {
-                vin.KeyPress += value2;
-                vin.TextChanged += value3;
-                vin.KeyDown += value4;
-                vin.GotFocus += value5;
-                vin.LostFocus += value6;
+                vin.KeyPress += keyPressHandler;
+                vin.TextChanged += textChangedHandler;
+                vin.KeyDown += keyDownHandler;
+                vin.GotFocus += gotFocusHandler;
+                vin.LostFocus += lostFocusHandler;
             }
         }
     }
@@ -245,18 +245,18 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Label_Engine_Click;
+            EventHandler clickHandler = Label_Engine_Click;
             Label engine = _Label_Engine;
             if (engine != null)
             {
-                engine.Click -= value2;
+                engine.Click -= clickHandler;
             }
 
             _Label_Engine = value;
             engine = _Label_Engine;
             if (engine != null)
             {
-                engine.Click += value2;
+                engine.Click += clickHandler;
             }
         }
     }
@@ -283,18 +283,18 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Label_Make_Click;
+            EventHandler clickHandler = Label_Make_Click;
             Label make = _Label_Make;
             if (make != null)
             {
-                make.Click -= value2;
+                make.Click -= clickHandler;
             }
 
             _Label_Make = value;
             make = _Label_Make;
             if (make != null)
             {
-                make.Click += value2;
+                make.Click += clickHandler;
             }
         }
     }
@@ -308,18 +308,18 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Label1_Click;
+            EventHandler clickHandler = Label1_Click;
             Label year = _Label_Year;
             if (year != null)
             {
-                year.Click -= value2;
+                year.Click -= clickHandler;
             }
 
             _Label_Year = value;
             year = _Label_Year;
             if (year != null)
             {
-                year.Click += value2;
+                year.Click += clickHandler;
             }
         }
     }
@@ -333,24 +333,24 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = ComboBox_model_lost;
-            EventHandler value3 = ComboBox_model_SelectedIndexChanged;
-            KeyPressEventHandler value4 = ComboBox_Model_KeyPress;
+            EventHandler lostFocusHandler = ComboBox_model_lost;
+            EventHandler selectedIndexChangedHandler = ComboBox_model_SelectedIndexChanged;
+            KeyPressEventHandler keyPressHandler = ComboBox_Model_KeyPress;
             FlatCombo model = _ComboBox_Model;
             if (model != null)
             {
-                model.LostFocus -= value2;
-                model.SelectedIndexChanged -= value3;
-                model.KeyPress -= value4;
+                model.LostFocus -= lostFocusHandler;
+                model.SelectedIndexChanged -= selectedIndexChangedHandler;
+                model.KeyPress -= keyPressHandler;
             }
 
             _ComboBox_Model = value;
             model = _ComboBox_Model;
             if (model != null)
             {
-                model.LostFocus += value2;
-                model.SelectedIndexChanged += value3;
-                model.KeyPress += value4;
+                model.LostFocus += lostFocusHandler;
+                model.SelectedIndexChanged += selectedIndexChangedHandler;
+                model.KeyPress += keyPressHandler;
             }
         }
     }
@@ -364,21 +364,21 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = ComboBox_engine_SelectedIndexChanged;
-            EventHandler value3 = ComboBox_engine_lost;
+            EventHandler selectedIndexChangedHandler = ComboBox_engine_SelectedIndexChanged;
+            EventHandler lostFocusHandler = ComboBox_engine_lost;
             FlatCombo engine = _ComboBox_Engine;
             if (engine != null)
             {
-                engine.SelectedIndexChanged -= value2;
-                engine.LostFocus -= value3;
+                engine.SelectedIndexChanged -= selectedIndexChangedHandler;
+                engine.LostFocus -= lostFocusHandler;
             }
 
             _ComboBox_Engine = value;
             engine = _ComboBox_Engine;
             if (engine != null)
             {
-                engine.SelectedIndexChanged += value2;
-                engine.LostFocus += value3;
+                engine.SelectedIndexChanged += selectedIndexChangedHandler;
+                engine.LostFocus += lostFocusHandler;
             }
         }
     }
@@ -392,21 +392,21 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = ComboBox_make_lost;
-            EventHandler value3 = ComboBox_make_SelectedIndexChanged;
+            EventHandler lostFocusHandler = ComboBox_make_lost;
+            EventHandler selectedIndexChangedHandler = ComboBox_make_SelectedIndexChanged;
             FlatCombo make = _ComboBox_Make;
             if (make != null)
             {
-                make.LostFocus -= value2;
-                make.SelectedIndexChanged -= value3;
+                make.LostFocus -= lostFocusHandler;
+                make.SelectedIndexChanged -= selectedIndexChangedHandler;
             }
 
             _ComboBox_Make = value;
             make = _ComboBox_Make;
             if (make != null)
             {
-                make.LostFocus += value2;
-                make.SelectedIndexChanged += value3;
+                make.LostFocus += lostFocusHandler;
+                make.SelectedIndexChanged += selectedIndexChangedHandler;
             }
         }
     }
@@ -420,21 +420,21 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            KeyPressEventHandler value2 = TeSelectedIndexChanged_KeyPress;
-            EventHandler value3 = ComboBox_year_SelectedIndexChanged;
+            KeyPressEventHandler keyPressHandler = TeSelectedIndexChanged_KeyPress;
+            EventHandler selectedIndexChangedHandler = ComboBox_year_SelectedIndexChanged;
             FlatCombo year = _ComboBox_Year;
             if (year != null)
             {
-                year.KeyPress -= value2;
-                year.SelectedIndexChanged -= value3;
+                year.KeyPress -= keyPressHandler;
+                year.SelectedIndexChanged -= selectedIndexChangedHandler;
             }
 
             _ComboBox_Year = value;
             year = _ComboBox_Year;
             if (year != null)
             {
-                year.KeyPress += value2;
-                year.SelectedIndexChanged += value3;
+                year.KeyPress += keyPressHandler;
+                year.SelectedIndexChanged += selectedIndexChangedHandler;
             }
         }
     }
@@ -474,18 +474,18 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = GroupBox_MoreOptions_Enter;
+            EventHandler enterHandler = GroupBox_MoreOptions_Enter;
             GroupBox moreOptions = _GroupBox_MoreOptions;
             if (moreOptions != null)
             {
-                moreOptions.Enter -= value2;
+                moreOptions.Enter -= enterHandler;
             }
 
             _GroupBox_MoreOptions = value;
             moreOptions = _GroupBox_MoreOptions;
             if (moreOptions != null)
             {
-                moreOptions.Enter += value2;
+                moreOptions.Enter += enterHandler;
             }
         }
     }
@@ -525,18 +525,18 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Timer_SpinImage__Button_Tick;
+            EventHandler tickHandler = Timer_SpinImage__Button_Tick;
             global::System.Windows.Forms.Timer spinImage__Button = _Timer_SpinImage__Button;
             if (spinImage__Button != null)
             {
-                spinImage__Button.Tick -= value2;
+                spinImage__Button.Tick -= tickHandler;
             }
 
             _Timer_SpinImage__Button = value;
             spinImage__Button = _Timer_SpinImage__Button;
             if (spinImage__Button != null)
             {
-                spinImage__Button.Tick += value2;
+                spinImage__Button.Tick += tickHandler;
             }
         }
     }
@@ -563,18 +563,18 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            LinkLabelLinkClickedEventHandler value2 = LinkLabel1_LinkClicked;
+            LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel1_LinkClicked;
             LinkLabel moreOptions = _LinkLabel_MoreOptions;
             if (moreOptions != null)
             {
-                moreOptions.LinkClicked -= value2;
+                moreOptions.LinkClicked -= linkClickedHandler;
             }
 
             _LinkLabel_MoreOptions = value;
             moreOptions = _LinkLabel_MoreOptions;
             if (moreOptions != null)
             {
-                moreOptions.LinkClicked += value2;
+                moreOptions.LinkClicked += linkClickedHandler;
             }
         }
     }
@@ -601,18 +601,18 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Timer_ClearNotification_Tick;
+            EventHandler tickHandler = Timer_ClearNotification_Tick;
             global::System.Windows.Forms.Timer clearNotification = _Timer_ClearNotification;
             if (clearNotification != null)
             {
-                clearNotification.Tick -= value2;
+                clearNotification.Tick -= tickHandler;
             }
 
             _Timer_ClearNotification = value;
             clearNotification = _Timer_ClearNotification;
             if (clearNotification != null)
             {
-                clearNotification.Tick += value2;
+                clearNotification.Tick += tickHandler;
             }
         }
     }
@@ -639,21 +639,21 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            DoWorkEventHandler value2 = BackgroundWorker_CheckIF_VIN_AlreadyExist_DoWork;
-            RunWorkerCompletedEventHandler value3 = BackgroundWorker_CheckIF_VIN_AlreadyExist_AlreadyExist_RunWorkerCompleted;
+            DoWorkEventHandler doWorkHandler = BackgroundWorker_CheckIF_VIN_AlreadyExist_DoWork;
+            RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_CheckIF_VIN_AlreadyExist_AlreadyExist_RunWorkerCompleted;
             global::System.ComponentModel.BackgroundWorker backgroundWorker_CheckIF_VIN_AlreadyExist = _BackgroundWorker_CheckIF_VIN_AlreadyExist;
             if (backgroundWorker_CheckIF_VIN_AlreadyExist != null)
             {
-                backgroundWorker_CheckIF_VIN_AlreadyExist.DoWork -= value2;
-                backgroundWorker_CheckIF_VIN_AlreadyExist.RunWorkerCompleted -= value3;
+                backgroundWorker_CheckIF_VIN_AlreadyExist.DoWork -= doWorkHandler;
+                backgroundWorker_CheckIF_VIN_AlreadyExist.RunWorkerCompleted -= runWorkerCompletedHandler;
             }
 
             _BackgroundWorker_CheckIF_VIN_AlreadyExist = value;
             backgroundWorker_CheckIF_VIN_AlreadyExist = _BackgroundWorker_CheckIF_VIN_AlreadyExist;
             if (backgroundWorker_CheckIF_VIN_AlreadyExist != null)
             {
-                backgroundWorker_CheckIF_VIN_AlreadyExist.DoWork += value2;
-                backgroundWorker_CheckIF_VIN_AlreadyExist.RunWorkerCompleted += value3;
+                backgroundWorker_CheckIF_VIN_AlreadyExist.DoWork += doWorkHandler;
+                backgroundWorker_CheckIF_VIN_AlreadyExist.RunWorkerCompleted += runWorkerCompletedHandler;
             }
         }
     }
@@ -667,21 +667,21 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            DoWorkEventHandler value2 = BackgroundWorker_Add_Customer_Vehicle_UpdateEstimate_DoWork;
-            RunWorkerCompletedEventHandler value3 = BackgroundWorker_CreateEstimate_RunWorkerCompleted;
+            DoWorkEventHandler doWorkHandler = BackgroundWorker_Add_Customer_Vehicle_UpdateEstimate_DoWork;
+            RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_CreateEstimate_RunWorkerCompleted;
             global::System.ComponentModel.BackgroundWorker backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice = _BackgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice;
             if (backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice != null)
             {
-                backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice.DoWork -= value2;
-                backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice.RunWorkerCompleted -= value3;
+                backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice.DoWork -= doWorkHandler;
+                backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice.RunWorkerCompleted -= runWorkerCompletedHandler;
             }
 
             _BackgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice = value;
             backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice = _BackgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice;
             if (backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice != null)
             {
-                backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice.DoWork += value2;
-                backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice.RunWorkerCompleted += value3;
+                backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice.DoWork += doWorkHandler;
+                backgroundWorker_Select_Customer_Vehicle_UpdateEstimate_Invoice.RunWorkerCompleted += runWorkerCompletedHandler;
             }
         }
     }
@@ -695,18 +695,18 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Timer_Close_FromSelectedCustomer_Tick;
+            EventHandler tickHandler = Timer_Close_FromSelectedCustomer_Tick;
             global::System.Windows.Forms.Timer close_FromSelectedCustomer = _Timer_Close_FromSelectedCustomer;
             if (close_FromSelectedCustomer != null)
             {
-                close_FromSelectedCustomer.Tick -= value2;
+                close_FromSelectedCustomer.Tick -= tickHandler;
             }
 
             _Timer_Close_FromSelectedCustomer = value;
             close_FromSelectedCustomer = _Timer_Close_FromSelectedCustomer;
             if (close_FromSelectedCustomer != null)
             {
-                close_FromSelectedCustomer.Tick += value2;
+                close_FromSelectedCustomer.Tick += tickHandler;
             }
         }
     }
@@ -746,21 +746,21 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            DoWorkEventHandler value2 = BackgroundWorker_ReadImages_DoWork;
-            RunWorkerCompletedEventHandler value3 = BackgroundWorker_ReadImages_RunWorkerCompleted;
+            DoWorkEventHandler doWorkHandler = BackgroundWorker_ReadImages_DoWork;
+            RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_ReadImages_RunWorkerCompleted;
             global::System.ComponentModel.BackgroundWorker backgroundWorker_ReadImages = _BackgroundWorker_ReadImages;
             if (backgroundWorker_ReadImages != null)
             {
-                backgroundWorker_ReadImages.DoWork -= value2;
-                backgroundWorker_ReadImages.RunWorkerCompleted -= value3;
+                backgroundWorker_ReadImages.DoWork -= doWorkHandler;
+                backgroundWorker_ReadImages.RunWorkerCompleted -= runWorkerCompletedHandler;
             }
 
             _BackgroundWorker_ReadImages = value;
             backgroundWorker_ReadImages = _BackgroundWorker_ReadImages;
             if (backgroundWorker_ReadImages != null)
             {
-                backgroundWorker_ReadImages.DoWork += value2;
-                backgroundWorker_ReadImages.RunWorkerCompleted += value3;
+                backgroundWorker_ReadImages.DoWork += doWorkHandler;
+                backgroundWorker_ReadImages.RunWorkerCompleted += runWorkerCompletedHandler;
             }
         }
     }
@@ -774,18 +774,18 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Timer_LoadImages_Tick;
+            EventHandler tickHandler = Timer_LoadImages_Tick;
             global::System.Windows.Forms.Timer loadImages = _Timer_LoadImages;
             if (loadImages != null)
             {
-                loadImages.Tick -= value2;
+                loadImages.Tick -= tickHandler;
             }
 
             _Timer_LoadImages = value;
             loadImages = _Timer_LoadImages;
             if (loadImages != null)
             {
-                loadImages.Tick += value2;
+                loadImages.Tick += tickHandler;
             }
         }
     }
@@ -799,21 +799,21 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            DoWorkEventHandler value2 = BackgroundWorker_Check_Vehicle_OwnerShip_DoWork;
-            RunWorkerCompletedEventHandler value3 = BackgroundWorker_Check_Vehicle_OwnerShip_RunWorkerCompleted;
+            DoWorkEventHandler doWorkHandler = BackgroundWorker_Check_Vehicle_OwnerShip_DoWork;
+            RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Check_Vehicle_OwnerShip_RunWorkerCompleted;
             global::System.ComponentModel.BackgroundWorker backgroundWorker_Check_Vehicle_OwnerShip = _BackgroundWorker_Check_Vehicle_OwnerShip;
             if (backgroundWorker_Check_Vehicle_OwnerShip != null)
             {
-                backgroundWorker_Check_Vehicle_OwnerShip.DoWork -= value2;
-                backgroundWorker_Check_Vehicle_OwnerShip.RunWorkerCompleted -= value3;
+                backgroundWorker_Check_Vehicle_OwnerShip.DoWork -= doWorkHandler;
+                backgroundWorker_Check_Vehicle_OwnerShip.RunWorkerCompleted -= runWorkerCompletedHandler;
             }
 
             _BackgroundWorker_Check_Vehicle_OwnerShip = value;
             backgroundWorker_Check_Vehicle_OwnerShip = _BackgroundWorker_Check_Vehicle_OwnerShip;
             if (backgroundWorker_Check_Vehicle_OwnerShip != null)
             {
-                backgroundWorker_Check_Vehicle_OwnerShip.DoWork += value2;
-                backgroundWorker_Check_Vehicle_OwnerShip.RunWorkerCompleted += value3;
+                backgroundWorker_Check_Vehicle_OwnerShip.DoWork += doWorkHandler;
+                backgroundWorker_Check_Vehicle_OwnerShip.RunWorkerCompleted += runWorkerCompletedHandler;
             }
         }
     }
@@ -827,21 +827,21 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            DoWorkEventHandler value2 = BackgroundWorker_Switch_Vehicle_DoWork;
-            RunWorkerCompletedEventHandler value3 = BackgroundWorker_Switch_Vehicle_RunWorkerCompleted;
+            DoWorkEventHandler doWorkHandler = BackgroundWorker_Switch_Vehicle_DoWork;
+            RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Switch_Vehicle_RunWorkerCompleted;
             global::System.ComponentModel.BackgroundWorker backgroundWorker_Switch_Vehicle = _BackgroundWorker_Switch_Vehicle;
             if (backgroundWorker_Switch_Vehicle != null)
             {
-                backgroundWorker_Switch_Vehicle.DoWork -= value2;
-                backgroundWorker_Switch_Vehicle.RunWorkerCompleted -= value3;
+                backgroundWorker_Switch_Vehicle.DoWork -= doWorkHandler;
+                backgroundWorker_Switch_Vehicle.RunWorkerCompleted -= runWorkerCompletedHandler;
             }
 
             _BackgroundWorker_Switch_Vehicle = value;
             backgroundWorker_Switch_Vehicle = _BackgroundWorker_Switch_Vehicle;
             if (backgroundWorker_Switch_Vehicle != null)
             {
-                backgroundWorker_Switch_Vehicle.DoWork += value2;
-                backgroundWorker_Switch_Vehicle.RunWorkerCompleted += value3;
+                backgroundWorker_Switch_Vehicle.DoWork += doWorkHandler;
+                backgroundWorker_Switch_Vehicle.RunWorkerCompleted += runWorkerCompletedHandler;
             }
         }
     }
@@ -855,27 +855,27 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            KeyEventHandler value2 = TextBox_Search_KeyDown;
-            EventHandler value3 = TextBox_Decode_PlateVIN_TextChanged;
-            EventHandler value4 = TextBox_Decode_PlateVIN_GotFocus;
-            EventHandler value5 = TextBox_Decode_PlateVIN_LostFocus;
+            KeyEventHandler keyDownHandler = TextBox_Search_KeyDown;
+            EventHandler textChangedHandler = TextBox_Decode_PlateVIN_TextChanged;
+            EventHandler gotFocusHandler = TextBox_Decode_PlateVIN_GotFocus;
+            EventHandler lostFocusHandler = TextBox_Decode_PlateVIN_LostFocus;
             TextBoxWaterMark decode_PlateVIN = _TextBox_Decode_PlateVIN;
             if (decode_PlateVIN != null)
             {
-                decode_PlateVIN.KeyDown -= value2;
-                decode_PlateVIN.TextChanged -= value3;
-                decode_PlateVIN.GotFocus -= value4;
-                decode_PlateVIN.LostFocus -= value5;
+                decode_PlateVIN.KeyDown -= keyDownHandler;
+                decode_PlateVIN.TextChanged -= textChangedHandler;
+                decode_PlateVIN.GotFocus -= gotFocusHandler;
+                decode_PlateVIN.LostFocus -= lostFocusHandler;
             }
 
             _TextBox_Decode_PlateVIN = value;
             decode_PlateVIN = _TextBox_Decode_PlateVIN;
             if (decode_PlateVIN != null)
             {
-                decode_PlateVIN.KeyDown += value2;
-                decode_PlateVIN.TextChanged += value3;
-                decode_PlateVIN.GotFocus += value4;
-                decode_PlateVIN.LostFocus += value5;
+                decode_PlateVIN.KeyDown += keyDownHandler;
+                decode_PlateVIN.TextChanged += textChangedHandler;
+                decode_PlateVIN.GotFocus += gotFocusHandler;
+                decode_PlateVIN.LostFocus += lostFocusHandler;
             }
         }
     }
@@ -902,21 +902,21 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            DoWorkEventHandler value2 = BackgroundWorker_Disconnect_Vehicle_DoWork;
-            RunWorkerCompletedEventHandler value3 = BackgroundWorker_Disconnect_Vehicle_RunWorkerCompleted;
+            DoWorkEventHandler doWorkHandler = BackgroundWorker_Disconnect_Vehicle_DoWork;
+            RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Disconnect_Vehicle_RunWorkerCompleted;
             global::System.ComponentModel.BackgroundWorker backgroundWorker_Disconnect_Vehicle = _BackgroundWorker_Disconnect_Vehicle;
             if (backgroundWorker_Disconnect_Vehicle != null)
             {
-                backgroundWorker_Disconnect_Vehicle.DoWork -= value2;
-                backgroundWorker_Disconnect_Vehicle.RunWorkerCompleted -= value3;
+                backgroundWorker_Disconnect_Vehicle.DoWork -= doWorkHandler;
+                backgroundWorker_Disconnect_Vehicle.RunWorkerCompleted -= runWorkerCompletedHandler;
             }
 
             _BackgroundWorker_Disconnect_Vehicle = value;
             backgroundWorker_Disconnect_Vehicle = _BackgroundWorker_Disconnect_Vehicle;
             if (backgroundWorker_Disconnect_Vehicle != null)
             {
-                backgroundWorker_Disconnect_Vehicle.DoWork += value2;
-                backgroundWorker_Disconnect_Vehicle.RunWorkerCompleted += value3;
+                backgroundWorker_Disconnect_Vehicle.DoWork += doWorkHandler;
+                backgroundWorker_Disconnect_Vehicle.RunWorkerCompleted += runWorkerCompletedHandler;
             }
         }
     }

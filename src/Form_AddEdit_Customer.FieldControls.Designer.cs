@@ -29,18 +29,18 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Toggle_LaborDiscount_Load;
+            EventHandler clickHandler = Toggle_LaborDiscount_Load;
             var toggle_LaborDiscount = _Toggle_LaborDiscount1;
             if (toggle_LaborDiscount != null)
             {
-                toggle_LaborDiscount.Click -= value2;
+                toggle_LaborDiscount.Click -= clickHandler;
             }
 
             _Toggle_LaborDiscount1 = value;
             toggle_LaborDiscount = _Toggle_LaborDiscount1;
             if (toggle_LaborDiscount != null)
             {
-                toggle_LaborDiscount.Click += value2;
+                toggle_LaborDiscount.Click += clickHandler;
             }
         }
     }
@@ -51,18 +51,18 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Toggle_PartsDiscount_Load;
+            EventHandler clickHandler = Toggle_PartsDiscount_Load;
             var toggle_PartsDiscount = _Toggle_PartsDiscount1;
             if (toggle_PartsDiscount != null)
             {
-                toggle_PartsDiscount.Click -= value2;
+                toggle_PartsDiscount.Click -= clickHandler;
             }
 
             _Toggle_PartsDiscount1 = value;
             toggle_PartsDiscount = _Toggle_PartsDiscount1;
             if (toggle_PartsDiscount != null)
             {
-                toggle_PartsDiscount.Click += value2;
+                toggle_PartsDiscount.Click += clickHandler;
             }
         }
     }
@@ -73,18 +73,18 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            Toggle.CheckedChangedEventHandler value2 = Toggle_IsTaxExempt1_CheckedChanged;
+            Toggle.CheckedChangedEventHandler checkedChangedHandler = Toggle_IsTaxExempt1_CheckedChanged;
             var toggle_IsTaxExempt = _Toggle_IsTaxExempt1;
             if (toggle_IsTaxExempt != null)
             {
-                toggle_IsTaxExempt.CheckedChanged -= value2;
+                toggle_IsTaxExempt.CheckedChanged -= checkedChangedHandler;
             }
 
             _Toggle_IsTaxExempt1 = value;
             toggle_IsTaxExempt = _Toggle_IsTaxExempt1;
             if (toggle_IsTaxExempt != null)
             {
-                toggle_IsTaxExempt.CheckedChanged += value2;
+                toggle_IsTaxExempt.CheckedChanged += checkedChangedHandler;
             }
         }
     }
@@ -95,18 +95,18 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            Toggle.CheckedChangedEventHandler value2 = Toggle_IsFleet1_CheckedChanged;
+            Toggle.CheckedChangedEventHandler checkedChangedHandler = Toggle_IsFleet1_CheckedChanged;
             var toggle_IsFleet = _Toggle_IsFleet1;
             if (toggle_IsFleet != null)
             {
-                toggle_IsFleet.CheckedChanged -= value2;
+                toggle_IsFleet.CheckedChanged -= checkedChangedHandler;
             }
 
             _Toggle_IsFleet1 = value;
             toggle_IsFleet = _Toggle_IsFleet1;
             if (toggle_IsFleet != null)
             {
-                toggle_IsFleet.CheckedChanged += value2;
+                toggle_IsFleet.CheckedChanged += checkedChangedHandler;
             }
         }
     }
@@ -124,18 +124,18 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            LinkLabelLinkClickedEventHandler value2 = LinkLabel_Add_LinkClicked;
+            LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Add_LinkClicked;
             var linkLabel_Add = _LinkLabel_Add;
             if (linkLabel_Add != null)
             {
-                linkLabel_Add.LinkClicked -= value2;
+                linkLabel_Add.LinkClicked -= linkClickedHandler;
             }
 
             _LinkLabel_Add = value;
             linkLabel_Add = _LinkLabel_Add;
             if (linkLabel_Add != null)
             {
-                linkLabel_Add.LinkClicked += value2;
+                linkLabel_Add.LinkClicked += linkClickedHandler;
             }
         }
     }
@@ -146,21 +146,21 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = TextBox_Referral_TextChanged;
-            EventHandler value3 = TextBox_Referral_LostFocus;
+            EventHandler textChangedHandler = TextBox_Referral_TextChanged;
+            EventHandler lostFocusHandler = TextBox_Referral_LostFocus;
             var textBox_Referral = _TextBox_Referral;
             if (textBox_Referral != null)
             {
-                textBox_Referral.TextChanged -= value2;
-                textBox_Referral.LostFocus -= value3;
+                textBox_Referral.TextChanged -= textChangedHandler;
+                textBox_Referral.LostFocus -= lostFocusHandler;
             }
 
             _TextBox_Referral = value;
             textBox_Referral = _TextBox_Referral;
             if (textBox_Referral != null)
             {
-                textBox_Referral.TextChanged += value2;
-                textBox_Referral.LostFocus += value3;
+                textBox_Referral.TextChanged += textChangedHandler;
+                textBox_Referral.LostFocus += lostFocusHandler;
             }
         }
     }
@@ -178,24 +178,24 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = TextBox_LaborRate_Markup_TextChanged;
-            EventHandler value3 = TextBox_LaborRate_Markup_GotFocus;
-            EventHandler value4 = TextBox_LaborRate_Markup_LostFocus;
+            EventHandler textChangedHandler = TextBox_LaborRate_Markup_TextChanged;
+            EventHandler gotFocusHandler = TextBox_LaborRate_Markup_GotFocus;
+            EventHandler lostFocusHandler = TextBox_LaborRate_Markup_LostFocus;
             var textBox_LaborRate_Markup = _TextBox_LaborRate_Markup;
             if (textBox_LaborRate_Markup != null)
             {
-                textBox_LaborRate_Markup.TextChanged -= value2;
-                textBox_LaborRate_Markup.GotFocus -= value3;
-                textBox_LaborRate_Markup.LostFocus -= value4;
+                textBox_LaborRate_Markup.TextChanged -= textChangedHandler;
+                textBox_LaborRate_Markup.GotFocus -= gotFocusHandler;
+                textBox_LaborRate_Markup.LostFocus -= lostFocusHandler;
             }
 
             _TextBox_LaborRate_Markup = value;
             textBox_LaborRate_Markup = _TextBox_LaborRate_Markup;
             if (textBox_LaborRate_Markup != null)
             {
-                textBox_LaborRate_Markup.TextChanged += value2;
-                textBox_LaborRate_Markup.GotFocus += value3;
-                textBox_LaborRate_Markup.LostFocus += value4;
+                textBox_LaborRate_Markup.TextChanged += textChangedHandler;
+                textBox_LaborRate_Markup.GotFocus += gotFocusHandler;
+                textBox_LaborRate_Markup.LostFocus += lostFocusHandler;
             }
         }
     }
@@ -206,24 +206,24 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = TextBox_PartsMarkup_TextChanged;
-            EventHandler value3 = TextBox_PartsMarkup_GotFocus;
-            EventHandler value4 = TextBox_PartsMarkup_LostFocus;
+            EventHandler textChangedHandler = TextBox_PartsMarkup_TextChanged;
+            EventHandler gotFocusHandler = TextBox_PartsMarkup_GotFocus;
+            EventHandler lostFocusHandler = TextBox_PartsMarkup_LostFocus;
             var textBox_PartsMarkup = _TextBox_PartsMarkup;
             if (textBox_PartsMarkup != null)
             {
-                textBox_PartsMarkup.TextChanged -= value2;
-                textBox_PartsMarkup.GotFocus -= value3;
-                textBox_PartsMarkup.LostFocus -= value4;
+                textBox_PartsMarkup.TextChanged -= textChangedHandler;
+                textBox_PartsMarkup.GotFocus -= gotFocusHandler;
+                textBox_PartsMarkup.LostFocus -= lostFocusHandler;
             }
 
             _TextBox_PartsMarkup = value;
             textBox_PartsMarkup = _TextBox_PartsMarkup;
             if (textBox_PartsMarkup != null)
             {
-                textBox_PartsMarkup.TextChanged += value2;
-                textBox_PartsMarkup.GotFocus += value3;
-                textBox_PartsMarkup.LostFocus += value4;
+                textBox_PartsMarkup.TextChanged += textChangedHandler;
+                textBox_PartsMarkup.GotFocus += gotFocusHandler;
+                textBox_PartsMarkup.LostFocus += lostFocusHandler;
             }
         }
     }
@@ -283,18 +283,18 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = ComboBox_Referral_SelectedIndexChanged;
+            EventHandler selectedIndexChangedHandler = ComboBox_Referral_SelectedIndexChanged;
             var comboBox_Referral = _ComboBox_Referral;
             if (comboBox_Referral != null)
             {
-                comboBox_Referral.SelectedIndexChanged -= value2;
+                comboBox_Referral.SelectedIndexChanged -= selectedIndexChangedHandler;
             }
 
             _ComboBox_Referral = value;
             comboBox_Referral = _ComboBox_Referral;
             if (comboBox_Referral != null)
             {
-                comboBox_Referral.SelectedIndexChanged += value2;
+                comboBox_Referral.SelectedIndexChanged += selectedIndexChangedHandler;
             }
         }
     }
@@ -305,18 +305,18 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            LinkLabelLinkClickedEventHandler value2 = LinkLabel_MoreOptions_LinkClicked;
+            LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_MoreOptions_LinkClicked;
             var linkLabel_MoreOptions = _LinkLabel_MoreOptions;
             if (linkLabel_MoreOptions != null)
             {
-                linkLabel_MoreOptions.LinkClicked -= value2;
+                linkLabel_MoreOptions.LinkClicked -= linkClickedHandler;
             }
 
             _LinkLabel_MoreOptions = value;
             linkLabel_MoreOptions = _LinkLabel_MoreOptions;
             if (linkLabel_MoreOptions != null)
             {
-                linkLabel_MoreOptions.LinkClicked += value2;
+                linkLabel_MoreOptions.LinkClicked += linkClickedHandler;
             }
         }
     }
@@ -334,18 +334,18 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            LinkLabelLinkClickedEventHandler value2 = LinkLabel_AddMemo_LinkClicked;
+            LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_AddMemo_LinkClicked;
             var linkLabel_AddMemo = _LinkLabel_AddMemo;
             if (linkLabel_AddMemo != null)
             {
-                linkLabel_AddMemo.LinkClicked -= value2;
+                linkLabel_AddMemo.LinkClicked -= linkClickedHandler;
             }
 
             _LinkLabel_AddMemo = value;
             linkLabel_AddMemo = _LinkLabel_AddMemo;
             if (linkLabel_AddMemo != null)
             {
-                linkLabel_AddMemo.LinkClicked += value2;
+                linkLabel_AddMemo.LinkClicked += linkClickedHandler;
             }
         }
     }
@@ -363,21 +363,21 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = TextBox_Memo_GotFocus;
-            EventHandler value3 = TextBox_Memo_LostFocus;
+            EventHandler gotFocusHandler = TextBox_Memo_GotFocus;
+            EventHandler lostFocusHandler = TextBox_Memo_LostFocus;
             var textBox_Memo = _TextBox_Memo;
             if (textBox_Memo != null)
             {
-                textBox_Memo.GotFocus -= value2;
-                textBox_Memo.LostFocus -= value3;
+                textBox_Memo.GotFocus -= gotFocusHandler;
+                textBox_Memo.LostFocus -= lostFocusHandler;
             }
 
             _TextBox_Memo = value;
             textBox_Memo = _TextBox_Memo;
             if (textBox_Memo != null)
             {
-                textBox_Memo.GotFocus += value2;
-                textBox_Memo.LostFocus += value3;
+                textBox_Memo.GotFocus += gotFocusHandler;
+                textBox_Memo.LostFocus += lostFocusHandler;
             }
         }
     }
@@ -388,18 +388,18 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = ComboBox_Email_SelectedIndexChanged;
+            EventHandler selectedIndexChangedHandler = ComboBox_Email_SelectedIndexChanged;
             var comboBox_Email = _ComboBox_Email;
             if (comboBox_Email != null)
             {
-                comboBox_Email.SelectedIndexChanged -= value2;
+                comboBox_Email.SelectedIndexChanged -= selectedIndexChangedHandler;
             }
 
             _ComboBox_Email = value;
             comboBox_Email = _ComboBox_Email;
             if (comboBox_Email != null)
             {
-                comboBox_Email.SelectedIndexChanged += value2;
+                comboBox_Email.SelectedIndexChanged += selectedIndexChangedHandler;
             }
         }
     }
@@ -410,18 +410,18 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = ComboBox_Work_SelectedIndexChanged;
+            EventHandler selectedIndexChangedHandler = ComboBox_Work_SelectedIndexChanged;
             var comboBox_Work = _ComboBox_Work;
             if (comboBox_Work != null)
             {
-                comboBox_Work.SelectedIndexChanged -= value2;
+                comboBox_Work.SelectedIndexChanged -= selectedIndexChangedHandler;
             }
 
             _ComboBox_Work = value;
             comboBox_Work = _ComboBox_Work;
             if (comboBox_Work != null)
             {
-                comboBox_Work.SelectedIndexChanged += value2;
+                comboBox_Work.SelectedIndexChanged += selectedIndexChangedHandler;
             }
         }
     }
@@ -432,18 +432,18 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = ComboBox_Cell_SelectedIndexChanged;
+            EventHandler selectedIndexChangedHandler = ComboBox_Cell_SelectedIndexChanged;
             var comboBox_Cell = _ComboBox_Cell;
             if (comboBox_Cell != null)
             {
-                comboBox_Cell.SelectedIndexChanged -= value2;
+                comboBox_Cell.SelectedIndexChanged -= selectedIndexChangedHandler;
             }
 
             _ComboBox_Cell = value;
             comboBox_Cell = _ComboBox_Cell;
             if (comboBox_Cell != null)
             {
-                comboBox_Cell.SelectedIndexChanged += value2;
+                comboBox_Cell.SelectedIndexChanged += selectedIndexChangedHandler;
             }
         }
     }
@@ -454,30 +454,30 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            PreviewKeyDownEventHandler value2 = ListBox_AddressPrediction_PreviewKeyDown;
-            EventHandler value3 = ListBox_AddressPrediction_Click;
-            DrawItemEventHandler value4 = listBox2_DrawItem;
-            MeasureItemEventHandler value5 = listBox2_MeasureItem;
-            EventHandler value6 = ListBox_AddressPrediction_LostFocus;
+            PreviewKeyDownEventHandler previewKeyDownHandler = ListBox_AddressPrediction_PreviewKeyDown;
+            EventHandler clickHandler = ListBox_AddressPrediction_Click;
+            DrawItemEventHandler drawItemHandler = listBox2_DrawItem;
+            MeasureItemEventHandler measureItemHandler = listBox2_MeasureItem;
+            EventHandler lostFocusHandler = ListBox_AddressPrediction_LostFocus;
             var listBox_AddressPrediction = _ListBox_AddressPrediction;
             if (listBox_AddressPrediction != null)
             {
-                listBox_AddressPrediction.PreviewKeyDown -= value2;
-                listBox_AddressPrediction.Click -= value3;
-                listBox_AddressPrediction.DrawItem -= value4;
-                listBox_AddressPrediction.MeasureItem -= value5;
-                listBox_AddressPrediction.LostFocus -= value6;
+                listBox_AddressPrediction.PreviewKeyDown -= previewKeyDownHandler;
+                listBox_AddressPrediction.Click -= clickHandler;
+                listBox_AddressPrediction.DrawItem -= drawItemHandler;
+                listBox_AddressPrediction.MeasureItem -= measureItemHandler;
+                listBox_AddressPrediction.LostFocus -= lostFocusHandler;
             }
 
             _ListBox_AddressPrediction = value;
             listBox_AddressPrediction = _ListBox_AddressPrediction;
             if (listBox_AddressPrediction != null)
             {
-                listBox_AddressPrediction.PreviewKeyDown += value2;
-                listBox_AddressPrediction.Click += value3;
-                listBox_AddressPrediction.DrawItem += value4;
-                listBox_AddressPrediction.MeasureItem += value5;
-                listBox_AddressPrediction.LostFocus += value6;
+                listBox_AddressPrediction.PreviewKeyDown += previewKeyDownHandler;
+                listBox_AddressPrediction.Click += clickHandler;
+                listBox_AddressPrediction.DrawItem += drawItemHandler;
+                listBox_AddressPrediction.MeasureItem += measureItemHandler;
+                listBox_AddressPrediction.LostFocus += lostFocusHandler;
             }
         }
     }
@@ -495,30 +495,30 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            MouseEventHandler value2 = MaskedTextBox_work_gotfocus;
-            EventHandler value3 = MaskedTextBox_work_TextChanged;
-            EventHandler value4 = MaskedTextBox_work_MaskInputRejected;
-            MaskInputRejectedEventHandler value5 = MaskedTextBox_work_MaskInputRejected;
-            EventHandler value6 = MaskedTextBox_work_LostFocus;
+            MouseEventHandler mouseClickHandler = MaskedTextBox_work_gotfocus;
+            EventHandler textChangedHandler = MaskedTextBox_work_TextChanged;
+            EventHandler gotFocusHandler = MaskedTextBox_work_MaskInputRejected;
+            MaskInputRejectedEventHandler maskInputRejectedHandler = MaskedTextBox_work_MaskInputRejected;
+            EventHandler lostFocusHandler = MaskedTextBox_work_LostFocus;
             var maskedTextBox_work = _MaskedTextBox_work;
             if (maskedTextBox_work != null)
             {
-                maskedTextBox_work.MouseClick -= value2;
-                maskedTextBox_work.TextChanged -= value3;
-                maskedTextBox_work.GotFocus -= value4;
-                maskedTextBox_work.MaskInputRejected -= value5;
-                maskedTextBox_work.LostFocus -= value6;
+                maskedTextBox_work.MouseClick -= mouseClickHandler;
+                maskedTextBox_work.TextChanged -= textChangedHandler;
+                maskedTextBox_work.GotFocus -= gotFocusHandler;
+                maskedTextBox_work.MaskInputRejected -= maskInputRejectedHandler;
+                maskedTextBox_work.LostFocus -= lostFocusHandler;
             }
 
             _MaskedTextBox_work = value;
             maskedTextBox_work = _MaskedTextBox_work;
             if (maskedTextBox_work != null)
             {
-                maskedTextBox_work.MouseClick += value2;
-                maskedTextBox_work.TextChanged += value3;
-                maskedTextBox_work.GotFocus += value4;
-                maskedTextBox_work.MaskInputRejected += value5;
-                maskedTextBox_work.LostFocus += value6;
+                maskedTextBox_work.MouseClick += mouseClickHandler;
+                maskedTextBox_work.TextChanged += textChangedHandler;
+                maskedTextBox_work.GotFocus += gotFocusHandler;
+                maskedTextBox_work.MaskInputRejected += maskInputRejectedHandler;
+                maskedTextBox_work.LostFocus += lostFocusHandler;
             }
         }
     }
@@ -529,30 +529,30 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            MouseEventHandler value2 = MaskedTextBox_cell_gotfocus;
-            EventHandler value3 = MaskedTextBox_Cell_TextChanged;
-            EventHandler value4 = MaskedTextBox_cell_MaskInputRejected;
-            MaskInputRejectedEventHandler value5 = MaskedTextBox_cell_MaskInputRejected;
-            EventHandler value6 = MaskedTextBox_Cell_LostFocus;
+            MouseEventHandler mouseClickHandler = MaskedTextBox_cell_gotfocus;
+            EventHandler textChangedHandler = MaskedTextBox_Cell_TextChanged;
+            EventHandler gotFocusHandler = MaskedTextBox_cell_MaskInputRejected;
+            MaskInputRejectedEventHandler maskInputRejectedHandler = MaskedTextBox_cell_MaskInputRejected;
+            EventHandler lostFocusHandler = MaskedTextBox_Cell_LostFocus;
             var maskedTextBox_Cell = _MaskedTextBox_Cell;
             if (maskedTextBox_Cell != null)
             {
-                maskedTextBox_Cell.MouseClick -= value2;
-                maskedTextBox_Cell.TextChanged -= value3;
-                maskedTextBox_Cell.GotFocus -= value4;
-                maskedTextBox_Cell.MaskInputRejected -= value5;
-                maskedTextBox_Cell.LostFocus -= value6;
+                maskedTextBox_Cell.MouseClick -= mouseClickHandler;
+                maskedTextBox_Cell.TextChanged -= textChangedHandler;
+                maskedTextBox_Cell.GotFocus -= gotFocusHandler;
+                maskedTextBox_Cell.MaskInputRejected -= maskInputRejectedHandler;
+                maskedTextBox_Cell.LostFocus -= lostFocusHandler;
             }
 
             _MaskedTextBox_Cell = value;
             maskedTextBox_Cell = _MaskedTextBox_Cell;
             if (maskedTextBox_Cell != null)
             {
-                maskedTextBox_Cell.MouseClick += value2;
-                maskedTextBox_Cell.TextChanged += value3;
-                maskedTextBox_Cell.GotFocus += value4;
-                maskedTextBox_Cell.MaskInputRejected += value5;
-                maskedTextBox_Cell.LostFocus += value6;
+                maskedTextBox_Cell.MouseClick += mouseClickHandler;
+                maskedTextBox_Cell.TextChanged += textChangedHandler;
+                maskedTextBox_Cell.GotFocus += gotFocusHandler;
+                maskedTextBox_Cell.MaskInputRejected += maskInputRejectedHandler;
+                maskedTextBox_Cell.LostFocus += lostFocusHandler;
             }
         }
     }
@@ -563,24 +563,24 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = TextBox_Email_TextChanged;
-            EventHandler value3 = TextBox_Email_GotFocus;
-            EventHandler value4 = TextBox_Email_LostFocus;
+            EventHandler textChangedHandler = TextBox_Email_TextChanged;
+            EventHandler gotFocusHandler = TextBox_Email_GotFocus;
+            EventHandler lostFocusHandler = TextBox_Email_LostFocus;
             var textBox_Email = _TextBox_Email;
             if (textBox_Email != null)
             {
-                textBox_Email.TextChanged -= value2;
-                textBox_Email.GotFocus -= value3;
-                textBox_Email.LostFocus -= value4;
+                textBox_Email.TextChanged -= textChangedHandler;
+                textBox_Email.GotFocus -= gotFocusHandler;
+                textBox_Email.LostFocus -= lostFocusHandler;
             }
 
             _TextBox_Email = value;
             textBox_Email = _TextBox_Email;
             if (textBox_Email != null)
             {
-                textBox_Email.TextChanged += value2;
-                textBox_Email.GotFocus += value3;
-                textBox_Email.LostFocus += value4;
+                textBox_Email.TextChanged += textChangedHandler;
+                textBox_Email.GotFocus += gotFocusHandler;
+                textBox_Email.LostFocus += lostFocusHandler;
             }
         }
     }
@@ -591,27 +591,27 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            KeyEventHandler value2 = TextBox_Zip_KeyDown;
-            MouseEventHandler value3 = TextBox_Zip_MouseClick;
-            EventHandler value4 = TextBox_Zip_GotFocus;
-            EventHandler value5 = TextBox_zip_TextChanged;
+            KeyEventHandler keyDownHandler = TextBox_Zip_KeyDown;
+            MouseEventHandler mouseClickHandler = TextBox_Zip_MouseClick;
+            EventHandler gotFocusHandler = TextBox_Zip_GotFocus;
+            EventHandler lostFocusHandler = TextBox_zip_TextChanged;
             var textBox_Zip = _TextBox_Zip;
             if (textBox_Zip != null)
             {
-                textBox_Zip.KeyDown -= value2;
-                textBox_Zip.MouseClick -= value3;
-                textBox_Zip.GotFocus -= value4;
-                textBox_Zip.LostFocus -= value5;
+                textBox_Zip.KeyDown -= keyDownHandler;
+                textBox_Zip.MouseClick -= mouseClickHandler;
+                textBox_Zip.GotFocus -= gotFocusHandler;
+                textBox_Zip.LostFocus -= lostFocusHandler;
             }
 
             _TextBox_Zip = value;
             textBox_Zip = _TextBox_Zip;
             if (textBox_Zip != null)
             {
-                textBox_Zip.KeyDown += value2;
-                textBox_Zip.MouseClick += value3;
-                textBox_Zip.GotFocus += value4;
-                textBox_Zip.LostFocus += value5;
+                textBox_Zip.KeyDown += keyDownHandler;
+                textBox_Zip.MouseClick += mouseClickHandler;
+                textBox_Zip.GotFocus += gotFocusHandler;
+                textBox_Zip.LostFocus += lostFocusHandler;
             }
         }
     }
@@ -622,24 +622,24 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = TextBox_State_TextChanged_1;
-            EventHandler value3 = TextBox_State_GotFocus;
-            EventHandler value4 = TextBox_State_TextChanged;
+            EventHandler textChangedHandler = TextBox_State_TextChanged_1;
+            EventHandler gotFocusHandler = TextBox_State_GotFocus;
+            EventHandler lostFocusHandler = TextBox_State_TextChanged;
             var textBox_State = _TextBox_State;
             if (textBox_State != null)
             {
-                textBox_State.TextChanged -= value2;
-                textBox_State.GotFocus -= value3;
-                textBox_State.LostFocus -= value4;
+                textBox_State.TextChanged -= textChangedHandler;
+                textBox_State.GotFocus -= gotFocusHandler;
+                textBox_State.LostFocus -= lostFocusHandler;
             }
 
             _TextBox_State = value;
             textBox_State = _TextBox_State;
             if (textBox_State != null)
             {
-                textBox_State.TextChanged += value2;
-                textBox_State.GotFocus += value3;
-                textBox_State.LostFocus += value4;
+                textBox_State.TextChanged += textChangedHandler;
+                textBox_State.GotFocus += gotFocusHandler;
+                textBox_State.LostFocus += lostFocusHandler;
             }
         }
     }
@@ -650,24 +650,24 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = TextBox_City_GotFocus;
-            EventHandler value3 = TextBox_City_LosTFocus;
-            EventHandler value4 = TextBox_City_TextChanged;
+            EventHandler gotFocusHandler = TextBox_City_GotFocus;
+            EventHandler lostFocusHandler = TextBox_City_LosTFocus;
+            EventHandler textChangedHandler = TextBox_City_TextChanged;
             var textBox_City = _TextBox_City;
             if (textBox_City != null)
             {
-                textBox_City.GotFocus -= value2;
-                textBox_City.LostFocus -= value3;
-                textBox_City.TextChanged -= value4;
+                textBox_City.GotFocus -= gotFocusHandler;
+                textBox_City.LostFocus -= lostFocusHandler;
+                textBox_City.TextChanged -= textChangedHandler;
             }
 
             _TextBox_City = value;
             textBox_City = _TextBox_City;
             if (textBox_City != null)
             {
-                textBox_City.GotFocus += value2;
-                textBox_City.LostFocus += value3;
-                textBox_City.TextChanged += value4;
+                textBox_City.GotFocus += gotFocusHandler;
+                textBox_City.LostFocus += lostFocusHandler;
+                textBox_City.TextChanged += textChangedHandler;
             }
         }
     }
@@ -678,27 +678,27 @@ public partial class Form_AddEdit_Customer : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = TextBox_Street_TextChanged;
-            KeyEventHandler value3 = TextBox_Street_KeyDown;
-            EventHandler value4 = TextBox_Street_GotFocus;
-            EventHandler value5 = TextBox_Street_LosTFocus;
+            EventHandler textChangedHandler = TextBox_Street_TextChanged;
+            KeyEventHandler keyDownHandler = TextBox_Street_KeyDown;
+            EventHandler gotFocusHandler = TextBox_Street_GotFocus;
+            EventHandler lostFocusHandler = TextBox_Street_LosTFocus;
             var textBox_Street = _TextBox_Street;
             if (textBox_Street != null)
             {
-                textBox_Street.TextChanged -= value2;
-                textBox_Street.KeyDown -= value3;
-                textBox_Street.GotFocus -= value4;
-                textBox_Street.LostFocus -= value5;
+                textBox_Street.TextChanged -= textChangedHandler;
+                textBox_Street.KeyDown -= keyDownHandler;
+                textBox_Street.GotFocus -= gotFocusHandler;
+                textBox_Street.LostFocus -= lostFocusHandler;
             }
 
             _TextBox_Street = value;
             textBox_Street = _TextBox_Street;
             if (textBox_Street != null)
             {
-                textBox_Street.TextChanged += value2;
-                textBox_Street.KeyDown += value3;
-                textBox_Street.GotFocus += value4;
-                textBox_Street.LostFocus += value5;
+                textBox_Street.TextChanged += textChangedHandler;
+                textBox_Street.KeyDown += keyDownHandler;
+                textBox_Street.GotFocus += gotFocusHandler;
+                textBox_Street.LostFocus += lostFocusHandler;
             }
         }
     }

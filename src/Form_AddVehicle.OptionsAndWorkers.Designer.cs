@@ -37,19 +37,19 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = TextBox_Memo_GotFocus;
-                EventHandler obj2 = TextBox_Memo_LostFocus;
+                EventHandler gotFocusHandler = TextBox_Memo_GotFocus;
+                EventHandler lostFocusHandler = TextBox_Memo_LostFocus;
                 if (_TextBox_Memo != null)
                 {
-                    _TextBox_Memo.GotFocus -= obj;
-                    _TextBox_Memo.LostFocus -= obj2;
+                    _TextBox_Memo.GotFocus -= gotFocusHandler;
+                    _TextBox_Memo.LostFocus -= lostFocusHandler;
                 }
 
                 _TextBox_Memo = value;
                 if (_TextBox_Memo != null)
                 {
-                    _TextBox_Memo.GotFocus += obj;
-                    _TextBox_Memo.LostFocus += obj2;
+                    _TextBox_Memo.GotFocus += gotFocusHandler;
+                    _TextBox_Memo.LostFocus += lostFocusHandler;
                 }
             }
         }
@@ -106,16 +106,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler obj = LinkLabel1_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel1_LinkClicked;
                 if (_LinkLabel_MoreOptions != null)
                 {
-                    _LinkLabel_MoreOptions.LinkClicked -= obj;
+                    _LinkLabel_MoreOptions.LinkClicked -= linkClickedHandler;
                 }
 
                 _LinkLabel_MoreOptions = value;
                 if (_LinkLabel_MoreOptions != null)
                 {
-                    _LinkLabel_MoreOptions.LinkClicked += obj;
+                    _LinkLabel_MoreOptions.LinkClicked += linkClickedHandler;
                 }
             }
         }
@@ -214,19 +214,19 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = TextBox_ProductionDate_GotFocus;
-                EventHandler obj2 = TextBox_ProductionDate_LostFocus;
+                EventHandler gotFocusHandler = TextBox_ProductionDate_GotFocus;
+                EventHandler lostFocusHandler = TextBox_ProductionDate_LostFocus;
                 if (_TextBox_ProductionDate != null)
                 {
-                    _TextBox_ProductionDate.GotFocus -= obj;
-                    _TextBox_ProductionDate.LostFocus -= obj2;
+                    _TextBox_ProductionDate.GotFocus -= gotFocusHandler;
+                    _TextBox_ProductionDate.LostFocus -= lostFocusHandler;
                 }
 
                 _TextBox_ProductionDate = value;
                 if (_TextBox_ProductionDate != null)
                 {
-                    _TextBox_ProductionDate.GotFocus += obj;
-                    _TextBox_ProductionDate.LostFocus += obj2;
+                    _TextBox_ProductionDate.GotFocus += gotFocusHandler;
+                    _TextBox_ProductionDate.LostFocus += lostFocusHandler;
                 }
             }
         }
@@ -325,16 +325,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler obj = LinkLabel2_LinkClicked_2;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel2_LinkClicked_2;
                 if (_LinkLabel_AddMemo1 != null)
                 {
-                    _LinkLabel_AddMemo1.LinkClicked -= obj;
+                    _LinkLabel_AddMemo1.LinkClicked -= linkClickedHandler;
                 }
 
                 _LinkLabel_AddMemo1 = value;
                 if (_LinkLabel_AddMemo1 != null)
                 {
-                    _LinkLabel_AddMemo1.LinkClicked += obj;
+                    _LinkLabel_AddMemo1.LinkClicked += linkClickedHandler;
                 }
             }
         }
@@ -349,19 +349,19 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_AddVehicle_DoWork;
-                RunWorkerCompletedEventHandler obj2 = BackgroundWorker_AddVehicle_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_AddVehicle_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_AddVehicle_RunWorkerCompleted;
                 if (_BackgroundWorker_AddVehicle != null)
                 {
-                    _BackgroundWorker_AddVehicle.DoWork -= obj;
-                    _BackgroundWorker_AddVehicle.RunWorkerCompleted -= obj2;
+                    _BackgroundWorker_AddVehicle.DoWork -= doWorkHandler;
+                    _BackgroundWorker_AddVehicle.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_AddVehicle = value;
                 if (_BackgroundWorker_AddVehicle != null)
                 {
-                    _BackgroundWorker_AddVehicle.DoWork += obj;
-                    _BackgroundWorker_AddVehicle.RunWorkerCompleted += obj2;
+                    _BackgroundWorker_AddVehicle.DoWork += doWorkHandler;
+                    _BackgroundWorker_AddVehicle.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -376,19 +376,19 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_CreateEstimate_DoWork;
-                RunWorkerCompletedEventHandler obj2 = BackgroundWorker_CreateEstimate_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_CreateEstimate_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_CreateEstimate_RunWorkerCompleted;
                 if (_BackgroundWorker_Add_Vehicle_CreateEstimate != null)
                 {
-                    _BackgroundWorker_Add_Vehicle_CreateEstimate.DoWork -= obj;
-                    _BackgroundWorker_Add_Vehicle_CreateEstimate.RunWorkerCompleted -= obj2;
+                    _BackgroundWorker_Add_Vehicle_CreateEstimate.DoWork -= doWorkHandler;
+                    _BackgroundWorker_Add_Vehicle_CreateEstimate.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Add_Vehicle_CreateEstimate = value;
                 if (_BackgroundWorker_Add_Vehicle_CreateEstimate != null)
                 {
-                    _BackgroundWorker_Add_Vehicle_CreateEstimate.DoWork += obj;
-                    _BackgroundWorker_Add_Vehicle_CreateEstimate.RunWorkerCompleted += obj2;
+                    _BackgroundWorker_Add_Vehicle_CreateEstimate.DoWork += doWorkHandler;
+                    _BackgroundWorker_Add_Vehicle_CreateEstimate.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -403,19 +403,19 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_Load_Make_DoWork;
-                RunWorkerCompletedEventHandler obj2 = BackgroundWorker_Load_Make_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_Load_Make_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Load_Make_RunWorkerCompleted;
                 if (_BackgroundWorker_Load_Make != null)
                 {
-                    _BackgroundWorker_Load_Make.DoWork -= obj;
-                    _BackgroundWorker_Load_Make.RunWorkerCompleted -= obj2;
+                    _BackgroundWorker_Load_Make.DoWork -= doWorkHandler;
+                    _BackgroundWorker_Load_Make.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Load_Make = value;
                 if (_BackgroundWorker_Load_Make != null)
                 {
-                    _BackgroundWorker_Load_Make.DoWork += obj;
-                    _BackgroundWorker_Load_Make.RunWorkerCompleted += obj2;
+                    _BackgroundWorker_Load_Make.DoWork += doWorkHandler;
+                    _BackgroundWorker_Load_Make.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -430,19 +430,19 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_Load_Models_DoWork;
-                RunWorkerCompletedEventHandler obj2 = BackgroundWorker_Load_Models_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_Load_Models_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Load_Models_RunWorkerCompleted;
                 if (_BackgroundWorker_Load_Models != null)
                 {
-                    _BackgroundWorker_Load_Models.DoWork -= obj;
-                    _BackgroundWorker_Load_Models.RunWorkerCompleted -= obj2;
+                    _BackgroundWorker_Load_Models.DoWork -= doWorkHandler;
+                    _BackgroundWorker_Load_Models.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Load_Models = value;
                 if (_BackgroundWorker_Load_Models != null)
                 {
-                    _BackgroundWorker_Load_Models.DoWork += obj;
-                    _BackgroundWorker_Load_Models.RunWorkerCompleted += obj2;
+                    _BackgroundWorker_Load_Models.DoWork += doWorkHandler;
+                    _BackgroundWorker_Load_Models.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -457,19 +457,19 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_Load_Engines_DoWork;
-                RunWorkerCompletedEventHandler obj2 = BackgroundWorker_Load_Engines_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_Load_Engines_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Load_Engines_RunWorkerCompleted;
                 if (_BackgroundWorker_Load_Engines != null)
                 {
-                    _BackgroundWorker_Load_Engines.DoWork -= obj;
-                    _BackgroundWorker_Load_Engines.RunWorkerCompleted -= obj2;
+                    _BackgroundWorker_Load_Engines.DoWork -= doWorkHandler;
+                    _BackgroundWorker_Load_Engines.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Load_Engines = value;
                 if (_BackgroundWorker_Load_Engines != null)
                 {
-                    _BackgroundWorker_Load_Engines.DoWork += obj;
-                    _BackgroundWorker_Load_Engines.RunWorkerCompleted += obj2;
+                    _BackgroundWorker_Load_Engines.DoWork += doWorkHandler;
+                    _BackgroundWorker_Load_Engines.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -498,16 +498,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_SpinImage__Button_Tick;
+                EventHandler tickHandler = Timer_SpinImage__Button_Tick;
                 if (_Timer_SpinImage__Button != null)
                 {
-                    _Timer_SpinImage__Button.Tick -= obj;
+                    _Timer_SpinImage__Button.Tick -= tickHandler;
                 }
 
                 _Timer_SpinImage__Button = value;
                 if (_Timer_SpinImage__Button != null)
                 {
-                    _Timer_SpinImage__Button.Tick += obj;
+                    _Timer_SpinImage__Button.Tick += tickHandler;
                 }
             }
         }
@@ -522,19 +522,19 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_CreateEstimateOnly_DoWork;
-                RunWorkerCompletedEventHandler obj2 = BackgroundWorker_CreateEstimateOnly_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_CreateEstimateOnly_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_CreateEstimateOnly_RunWorkerCompleted;
                 if (_BackgroundWorker_CreateEstimateOnly != null)
                 {
-                    _BackgroundWorker_CreateEstimateOnly.DoWork -= obj;
-                    _BackgroundWorker_CreateEstimateOnly.RunWorkerCompleted -= obj2;
+                    _BackgroundWorker_CreateEstimateOnly.DoWork -= doWorkHandler;
+                    _BackgroundWorker_CreateEstimateOnly.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_CreateEstimateOnly = value;
                 if (_BackgroundWorker_CreateEstimateOnly != null)
                 {
-                    _BackgroundWorker_CreateEstimateOnly.DoWork += obj;
-                    _BackgroundWorker_CreateEstimateOnly.RunWorkerCompleted += obj2;
+                    _BackgroundWorker_CreateEstimateOnly.DoWork += doWorkHandler;
+                    _BackgroundWorker_CreateEstimateOnly.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -549,19 +549,19 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_CheckIF_VIN_AlreadyExist_DoWork;
-                RunWorkerCompletedEventHandler obj2 = BackgroundWorker_CheckIF_VIN_AlreadyExist_AlreadyExist_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_CheckIF_VIN_AlreadyExist_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_CheckIF_VIN_AlreadyExist_AlreadyExist_RunWorkerCompleted;
                 if (_BackgroundWorker_CheckIF_VIN_AlreadyExist != null)
                 {
-                    _BackgroundWorker_CheckIF_VIN_AlreadyExist.DoWork -= obj;
-                    _BackgroundWorker_CheckIF_VIN_AlreadyExist.RunWorkerCompleted -= obj2;
+                    _BackgroundWorker_CheckIF_VIN_AlreadyExist.DoWork -= doWorkHandler;
+                    _BackgroundWorker_CheckIF_VIN_AlreadyExist.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_CheckIF_VIN_AlreadyExist = value;
                 if (_BackgroundWorker_CheckIF_VIN_AlreadyExist != null)
                 {
-                    _BackgroundWorker_CheckIF_VIN_AlreadyExist.DoWork += obj;
-                    _BackgroundWorker_CheckIF_VIN_AlreadyExist.RunWorkerCompleted += obj2;
+                    _BackgroundWorker_CheckIF_VIN_AlreadyExist.DoWork += doWorkHandler;
+                    _BackgroundWorker_CheckIF_VIN_AlreadyExist.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -576,16 +576,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_CreateEstimate_From_VIN_Found_DoWork;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_CreateEstimate_From_VIN_Found_DoWork;
                 if (_BackgroundWorker_CreateEstimate_From_VIN_Found != null)
                 {
-                    _BackgroundWorker_CreateEstimate_From_VIN_Found.DoWork -= obj;
+                    _BackgroundWorker_CreateEstimate_From_VIN_Found.DoWork -= doWorkHandler;
                 }
 
                 _BackgroundWorker_CreateEstimate_From_VIN_Found = value;
                 if (_BackgroundWorker_CreateEstimate_From_VIN_Found != null)
                 {
-                    _BackgroundWorker_CreateEstimate_From_VIN_Found.DoWork += obj;
+                    _BackgroundWorker_CreateEstimate_From_VIN_Found.DoWork += doWorkHandler;
                 }
             }
         }
@@ -600,25 +600,25 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                KeyEventHandler obj = TextBox_Search_KeyDown;
-                EventHandler obj2 = TextBox_Decode_PlateVIN_TextChanged;
-                EventHandler obj3 = TextBox_Decode_PlateVIN_GotFocus;
-                EventHandler obj4 = TextBox_Decode_PlateVIN_LostFocus;
+                KeyEventHandler keyDownHandler = TextBox_Search_KeyDown;
+                EventHandler textChangedHandler = TextBox_Decode_PlateVIN_TextChanged;
+                EventHandler gotFocusHandler = TextBox_Decode_PlateVIN_GotFocus;
+                EventHandler lostFocusHandler = TextBox_Decode_PlateVIN_LostFocus;
                 if (_TextBox_Decode_PlateVIN != null)
                 {
-                    _TextBox_Decode_PlateVIN.KeyDown -= obj;
-                    _TextBox_Decode_PlateVIN.TextChanged -= obj2;
-                    _TextBox_Decode_PlateVIN.GotFocus -= obj3;
-                    _TextBox_Decode_PlateVIN.LostFocus -= obj4;
+                    _TextBox_Decode_PlateVIN.KeyDown -= keyDownHandler;
+                    _TextBox_Decode_PlateVIN.TextChanged -= textChangedHandler;
+                    _TextBox_Decode_PlateVIN.GotFocus -= gotFocusHandler;
+                    _TextBox_Decode_PlateVIN.LostFocus -= lostFocusHandler;
                 }
 
                 _TextBox_Decode_PlateVIN = value;
                 if (_TextBox_Decode_PlateVIN != null)
                 {
-                    _TextBox_Decode_PlateVIN.KeyDown += obj;
-                    _TextBox_Decode_PlateVIN.TextChanged += obj2;
-                    _TextBox_Decode_PlateVIN.GotFocus += obj3;
-                    _TextBox_Decode_PlateVIN.LostFocus += obj4;
+                    _TextBox_Decode_PlateVIN.KeyDown += keyDownHandler;
+                    _TextBox_Decode_PlateVIN.TextChanged += textChangedHandler;
+                    _TextBox_Decode_PlateVIN.GotFocus += gotFocusHandler;
+                    _TextBox_Decode_PlateVIN.LostFocus += lostFocusHandler;
                 }
             }
         }
@@ -633,16 +633,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Focus_Textbox_Plate_Tick;
+                EventHandler tickHandler = Timer_Focus_Textbox_Plate_Tick;
                 if (_Timer_Focus_Textbox_Plate != null)
                 {
-                    _Timer_Focus_Textbox_Plate.Tick -= obj;
+                    _Timer_Focus_Textbox_Plate.Tick -= tickHandler;
                 }
 
                 _Timer_Focus_Textbox_Plate = value;
                 if (_Timer_Focus_Textbox_Plate != null)
                 {
-                    _Timer_Focus_Textbox_Plate.Tick += obj;
+                    _Timer_Focus_Textbox_Plate.Tick += tickHandler;
                 }
             }
         }
@@ -657,16 +657,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = CheckBox_Add_Vehicles_Only_CheckedChanged;
+                EventHandler checkedChangedHandler = CheckBox_Add_Vehicles_Only_CheckedChanged;
                 if (_CheckBox_Add_Vehicles_Only != null)
                 {
-                    _CheckBox_Add_Vehicles_Only.CheckedChanged -= obj;
+                    _CheckBox_Add_Vehicles_Only.CheckedChanged -= checkedChangedHandler;
                 }
 
                 _CheckBox_Add_Vehicles_Only = value;
                 if (_CheckBox_Add_Vehicles_Only != null)
                 {
-                    _CheckBox_Add_Vehicles_Only.CheckedChanged += obj;
+                    _CheckBox_Add_Vehicles_Only.CheckedChanged += checkedChangedHandler;
                 }
             }
         }
@@ -681,16 +681,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Reload_Tick;
+                EventHandler tickHandler = Timer_Reload_Tick;
                 if (_Timer_Reload != null)
                 {
-                    _Timer_Reload.Tick -= obj;
+                    _Timer_Reload.Tick -= tickHandler;
                 }
 
                 _Timer_Reload = value;
                 if (_Timer_Reload != null)
                 {
-                    _Timer_Reload.Tick += obj;
+                    _Timer_Reload.Tick += tickHandler;
                 }
             }
         }
@@ -719,19 +719,19 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_Transfer_Unassigned_Vehicle_DoWork;
-                RunWorkerCompletedEventHandler obj2 = BackgroundWorker_Transfer_Unassigned_Vehicle_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_Transfer_Unassigned_Vehicle_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Transfer_Unassigned_Vehicle_RunWorkerCompleted;
                 if (_BackgroundWorker_Transfer_Unassigned_Vehicle != null)
                 {
-                    _BackgroundWorker_Transfer_Unassigned_Vehicle.DoWork -= obj;
-                    _BackgroundWorker_Transfer_Unassigned_Vehicle.RunWorkerCompleted -= obj2;
+                    _BackgroundWorker_Transfer_Unassigned_Vehicle.DoWork -= doWorkHandler;
+                    _BackgroundWorker_Transfer_Unassigned_Vehicle.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Transfer_Unassigned_Vehicle = value;
                 if (_BackgroundWorker_Transfer_Unassigned_Vehicle != null)
                 {
-                    _BackgroundWorker_Transfer_Unassigned_Vehicle.DoWork += obj;
-                    _BackgroundWorker_Transfer_Unassigned_Vehicle.RunWorkerCompleted += obj2;
+                    _BackgroundWorker_Transfer_Unassigned_Vehicle.DoWork += doWorkHandler;
+                    _BackgroundWorker_Transfer_Unassigned_Vehicle.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -746,16 +746,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Focus_TextBox_SearchVehicle_Tick;
+                EventHandler tickHandler = Timer_Focus_TextBox_SearchVehicle_Tick;
                 if (_Timer_Focus_TextBox_SearchVehicle != null)
                 {
-                    _Timer_Focus_TextBox_SearchVehicle.Tick -= obj;
+                    _Timer_Focus_TextBox_SearchVehicle.Tick -= tickHandler;
                 }
 
                 _Timer_Focus_TextBox_SearchVehicle = value;
                 if (_Timer_Focus_TextBox_SearchVehicle != null)
                 {
-                    _Timer_Focus_TextBox_SearchVehicle.Tick += obj;
+                    _Timer_Focus_TextBox_SearchVehicle.Tick += tickHandler;
                 }
             }
         }
@@ -784,16 +784,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Check_Tick;
+                EventHandler tickHandler = Timer_Check_Tick;
                 if (_Timer_Check != null)
                 {
-                    _Timer_Check.Tick -= obj;
+                    _Timer_Check.Tick -= tickHandler;
                 }
 
                 _Timer_Check = value;
                 if (_Timer_Check != null)
                 {
-                    _Timer_Check.Tick += obj;
+                    _Timer_Check.Tick += tickHandler;
                 }
             }
         }
@@ -808,16 +808,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler obj = LinkLabel_UnMask_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_UnMask_LinkClicked;
                 if (_LinkLabel_UnMask != null)
                 {
-                    _LinkLabel_UnMask.LinkClicked -= obj;
+                    _LinkLabel_UnMask.LinkClicked -= linkClickedHandler;
                 }
 
                 _LinkLabel_UnMask = value;
                 if (_LinkLabel_UnMask != null)
                 {
-                    _LinkLabel_UnMask.LinkClicked += obj;
+                    _LinkLabel_UnMask.LinkClicked += linkClickedHandler;
                 }
             }
         }

@@ -35,17 +35,17 @@ public partial class Form_CustomersList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Timer_Show_VIP_Keyboard_Tick;
+			EventHandler tickHandler = Timer_Show_VIP_Keyboard_Tick;
 			Timer timer = _Timer_Show_ResetBackColor;
 			if (timer != null)
 			{
-				timer.Tick -= value2;
+				timer.Tick -= tickHandler;
 			}
 			_Timer_Show_ResetBackColor = value;
 			timer = _Timer_Show_ResetBackColor;
 			if (timer != null)
 			{
-				timer.Tick += value2;
+				timer.Tick += tickHandler;
 			}
 		}
 	}
@@ -72,17 +72,17 @@ public partial class Form_CustomersList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_VoiceTyping_Click;
+			EventHandler clickHandler = Button_VoiceTyping_Click;
 			Button button = _Button_VoiceTyping;
 			if (button != null)
 			{
-				button.Click -= value2;
+				button.Click -= clickHandler;
 			}
 			_Button_VoiceTyping = value;
 			button = _Button_VoiceTyping;
 			if (button != null)
 			{
-				button.Click += value2;
+				button.Click += clickHandler;
 			}
 		}
 	}
@@ -109,17 +109,17 @@ public partial class Form_CustomersList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Timer_Run_Merge_Customers_Tick;
+			EventHandler tickHandler = Timer_Run_Merge_Customers_Tick;
 			Timer timer = _Timer_Run_Merge_Customers;
 			if (timer != null)
 			{
-				timer.Tick -= value2;
+				timer.Tick -= tickHandler;
 			}
 			_Timer_Run_Merge_Customers = value;
 			timer = _Timer_Run_Merge_Customers;
 			if (timer != null)
 			{
-				timer.Tick += value2;
+				timer.Tick += tickHandler;
 			}
 		}
 	}
@@ -146,17 +146,17 @@ public partial class Form_CustomersList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = AttachDetachToolStripMenuItem_ExportData_Click;
+			EventHandler clickHandler = AttachDetachToolStripMenuItem_ExportData_Click;
 			ToolStripMenuItem toolStripMenuItem = _AttachDetachToolStripMenuItem_ExportData;
 			if (toolStripMenuItem != null)
 			{
-				toolStripMenuItem.Click -= value2;
+				toolStripMenuItem.Click -= clickHandler;
 			}
 			_AttachDetachToolStripMenuItem_ExportData = value;
 			toolStripMenuItem = _AttachDetachToolStripMenuItem_ExportData;
 			if (toolStripMenuItem != null)
 			{
-				toolStripMenuItem.Click += value2;
+				toolStripMenuItem.Click += clickHandler;
 			}
 		}
 	}
@@ -183,17 +183,17 @@ public partial class Form_CustomersList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = ToolStripMenuItem_ExportEmails_Click;
+			EventHandler clickHandler = ToolStripMenuItem_ExportEmails_Click;
 			ToolStripMenuItem toolStripMenuItem = _ToolStripMenuItem_ExportEmails;
 			if (toolStripMenuItem != null)
 			{
-				toolStripMenuItem.Click -= value2;
+				toolStripMenuItem.Click -= clickHandler;
 			}
 			_ToolStripMenuItem_ExportEmails = value;
 			toolStripMenuItem = _ToolStripMenuItem_ExportEmails;
 			if (toolStripMenuItem != null)
 			{
-				toolStripMenuItem.Click += value2;
+				toolStripMenuItem.Click += clickHandler;
 			}
 		}
 	}
@@ -246,17 +246,17 @@ public partial class Form_CustomersList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = ExportCustomersCellPhoneToATextFileToolStripMenuItem_Click;
+			EventHandler clickHandler = ExportCustomersCellPhoneToATextFileToolStripMenuItem_Click;
 			ToolStripMenuItem toolStripMenuItem = _ExportCustomersCellPhoneToATextFileToolStripMenuItem;
 			if (toolStripMenuItem != null)
 			{
-				toolStripMenuItem.Click -= value2;
+				toolStripMenuItem.Click -= clickHandler;
 			}
 			_ExportCustomersCellPhoneToATextFileToolStripMenuItem = value;
 			toolStripMenuItem = _ExportCustomersCellPhoneToATextFileToolStripMenuItem;
 			if (toolStripMenuItem != null)
 			{
-				toolStripMenuItem.Click += value2;
+				toolStripMenuItem.Click += clickHandler;
 			}
 		}
 	}
@@ -283,17 +283,17 @@ public partial class Form_CustomersList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = PrintCustomersMailingAddresss30LabelsToolStripMenuItem_Click;
+			EventHandler clickHandler = PrintCustomersMailingAddresss30LabelsToolStripMenuItem_Click;
 			ToolStripMenuItem toolStripMenuItem = _PrintCustomersMailingAddresss30LabelsToolStripMenuItem;
 			if (toolStripMenuItem != null)
 			{
-				toolStripMenuItem.Click -= value2;
+				toolStripMenuItem.Click -= clickHandler;
 			}
 			_PrintCustomersMailingAddresss30LabelsToolStripMenuItem = value;
 			toolStripMenuItem = _PrintCustomersMailingAddresss30LabelsToolStripMenuItem;
 			if (toolStripMenuItem != null)
 			{
-				toolStripMenuItem.Click += value2;
+				toolStripMenuItem.Click += clickHandler;
 			}
 		}
 	}
@@ -320,17 +320,17 @@ public partial class Form_CustomersList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			PrintPageEventHandler value2 = PrintDocument_Barcode_PrintPage;
+			PrintPageEventHandler printPageHandler = PrintDocument_Barcode_PrintPage;
 			PrintDocument printDocument = _PrintDocument_Barcode;
 			if (printDocument != null)
 			{
-				printDocument.PrintPage -= value2;
+				printDocument.PrintPage -= printPageHandler;
 			}
 			_PrintDocument_Barcode = value;
 			printDocument = _PrintDocument_Barcode;
 			if (printDocument != null)
 			{
-				printDocument.PrintPage += value2;
+				printDocument.PrintPage += printPageHandler;
 			}
 		}
 	}
@@ -344,20 +344,20 @@ public partial class Form_CustomersList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			DoWorkEventHandler value2 = BackgroundWorker_Search_ByCustomerID_DoWork;
-			RunWorkerCompletedEventHandler value3 = BackgroundWorker_Search_ByCustomerID_RunWorkerCompleted;
+			DoWorkEventHandler doWorkHandler = BackgroundWorker_Search_ByCustomerID_DoWork;
+			RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Search_ByCustomerID_RunWorkerCompleted;
 			BackgroundWorker backgroundWorker = _BackgroundWorker_Search_ByCustomerID;
 			if (backgroundWorker != null)
 			{
-				backgroundWorker.DoWork -= value2;
-				backgroundWorker.RunWorkerCompleted -= value3;
+				backgroundWorker.DoWork -= doWorkHandler;
+				backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
 			}
 			_BackgroundWorker_Search_ByCustomerID = value;
 			backgroundWorker = _BackgroundWorker_Search_ByCustomerID;
 			if (backgroundWorker != null)
 			{
-				backgroundWorker.DoWork += value2;
-				backgroundWorker.RunWorkerCompleted += value3;
+				backgroundWorker.DoWork += doWorkHandler;
+				backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
 			}
 		}
 	}
@@ -371,17 +371,17 @@ public partial class Form_CustomersList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Timer_ReloadLastSearch_Tick;
+			EventHandler tickHandler = Timer_ReloadLastSearch_Tick;
 			Timer timer = _Timer_ReloadLastSearch;
 			if (timer != null)
 			{
-				timer.Tick -= value2;
+				timer.Tick -= tickHandler;
 			}
 			_Timer_ReloadLastSearch = value;
 			timer = _Timer_ReloadLastSearch;
 			if (timer != null)
 			{
-				timer.Tick += value2;
+				timer.Tick += tickHandler;
 			}
 		}
 	}
@@ -395,17 +395,17 @@ public partial class Form_CustomersList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Timer_Exit_Tick;
+			EventHandler tickHandler = Timer_Exit_Tick;
 			Timer timer = _Timer_Exit;
 			if (timer != null)
 			{
-				timer.Tick -= value2;
+				timer.Tick -= tickHandler;
 			}
 			_Timer_Exit = value;
 			timer = _Timer_Exit;
 			if (timer != null)
 			{
-				timer.Tick += value2;
+				timer.Tick += tickHandler;
 			}
 		}
 	}
@@ -419,17 +419,17 @@ public partial class Form_CustomersList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = PictureBox_SW_Click;
+			EventHandler clickHandler = PictureBox_SW_Click;
 			PictureBox pictureBox = _PictureBox_SW;
 			if (pictureBox != null)
 			{
-				pictureBox.Click -= value2;
+				pictureBox.Click -= clickHandler;
 			}
 			_PictureBox_SW = value;
 			pictureBox = _PictureBox_SW;
 			if (pictureBox != null)
 			{
-				pictureBox.Click += value2;
+				pictureBox.Click += clickHandler;
 			}
 		}
 	}
@@ -443,17 +443,17 @@ public partial class Form_CustomersList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Clear_Search_Click;
+			EventHandler clickHandler = Button_Clear_Search_Click;
 			Button button = _Button_Clear_Search;
 			if (button != null)
 			{
-				button.Click -= value2;
+				button.Click -= clickHandler;
 			}
 			_Button_Clear_Search = value;
 			button = _Button_Clear_Search;
 			if (button != null)
 			{
-				button.Click += value2;
+				button.Click += clickHandler;
 			}
 		}
 	}
@@ -467,17 +467,17 @@ public partial class Form_CustomersList : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Timer_Hide_ClearButton_Tick;
+			EventHandler tickHandler = Timer_Hide_ClearButton_Tick;
 			Timer timer = _Timer_Hide_ClearButton;
 			if (timer != null)
 			{
-				timer.Tick -= value2;
+				timer.Tick -= tickHandler;
 			}
 			_Timer_Hide_ClearButton = value;
 			timer = _Timer_Hide_ClearButton;
 			if (timer != null)
 			{
-				timer.Tick += value2;
+				timer.Tick += tickHandler;
 			}
 		}
 	}

@@ -18,17 +18,17 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button_SelectFile_Click;
+                EventHandler clickHandler = Button_SelectFile_Click;
                 Button button = this._Button_SelectFile;
                 if (button != null)
                 {
-                    button.Click -= value2;
+                    button.Click -= clickHandler;
                 }
                 this._Button_SelectFile = value;
                 button = this._Button_SelectFile;
                 if (button != null)
                 {
-                    button.Click += value2;
+                    button.Click += clickHandler;
                 }
             }
         }
@@ -43,17 +43,17 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button_close_Click;
+                EventHandler clickHandler = Button_close_Click;
                 Button button = this._Button_close;
                 if (button != null)
                 {
-                    button.Click -= value2;
+                    button.Click -= clickHandler;
                 }
                 this._Button_close = value;
                 button = this._Button_close;
                 if (button != null)
                 {
-                    button.Click += value2;
+                    button.Click += clickHandler;
                 }
             }
         }
@@ -68,20 +68,20 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.ComponentModel.DoWorkEventHandler value2 = BackgroundWorker_Import_DoWork;
-                System.ComponentModel.RunWorkerCompletedEventHandler value3 = BackgroundWorker_Import_RunWorkerCompleted;
+                System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_Import_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Import_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker = this._BackgroundWorker_Import;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
                 this._BackgroundWorker_Import = value;
                 backgroundWorker = this._BackgroundWorker_Import;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -124,17 +124,17 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Label_Notification_Click;
+                EventHandler clickHandler = Label_Notification_Click;
                 Label label = this._Label_Notification;
                 if (label != null)
                 {
-                    label.Click -= value2;
+                    label.Click -= clickHandler;
                 }
                 this._Label_Notification = value;
                 label = this._Label_Notification;
                 if (label != null)
                 {
-                    label.Click += value2;
+                    label.Click += clickHandler;
                 }
             }
         }
@@ -149,17 +149,17 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Timer_ClearNotification_Tick;
+                EventHandler tickHandler = Timer_ClearNotification_Tick;
                 Timer timer = this._Timer_ClearNotification;
                 if (timer != null)
                 {
-                    timer.Tick -= value2;
+                    timer.Tick -= tickHandler;
                 }
                 this._Timer_ClearNotification = value;
                 timer = this._Timer_ClearNotification;
                 if (timer != null)
                 {
-                    timer.Tick += value2;
+                    timer.Tick += tickHandler;
                 }
             }
         }
@@ -216,17 +216,17 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = LinkLabel_ImportCustomers_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_ImportCustomers_LinkClicked;
                 LinkLabel linkLabel = this._LinkLabel_Repair;
                 if (linkLabel != null)
                 {
-                    linkLabel.LinkClicked -= value2;
+                    linkLabel.LinkClicked -= linkClickedHandler;
                 }
                 this._LinkLabel_Repair = value;
                 linkLabel = this._LinkLabel_Repair;
                 if (linkLabel != null)
                 {
-                    linkLabel.LinkClicked += value2;
+                    linkLabel.LinkClicked += linkClickedHandler;
                 }
             }
         }
@@ -241,17 +241,17 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = LinkLabel_Reset_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Reset_LinkClicked;
                 LinkLabel linkLabel = this._LinkLabel_Reset;
                 if (linkLabel != null)
                 {
-                    linkLabel.LinkClicked -= value2;
+                    linkLabel.LinkClicked -= linkClickedHandler;
                 }
                 this._LinkLabel_Reset = value;
                 linkLabel = this._LinkLabel_Reset;
                 if (linkLabel != null)
                 {
-                    linkLabel.LinkClicked += value2;
+                    linkLabel.LinkClicked += linkClickedHandler;
                 }
             }
         }
@@ -280,17 +280,17 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = LinkLabel_ResetXM_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_ResetXM_LinkClicked;
                 LinkLabel linkLabel = this._LinkLabel_ResetXM;
                 if (linkLabel != null)
                 {
-                    linkLabel.LinkClicked -= value2;
+                    linkLabel.LinkClicked -= linkClickedHandler;
                 }
                 this._LinkLabel_ResetXM = value;
                 linkLabel = this._LinkLabel_ResetXM;
                 if (linkLabel != null)
                 {
-                    linkLabel.LinkClicked += value2;
+                    linkLabel.LinkClicked += linkClickedHandler;
                 }
             }
         }
@@ -305,20 +305,20 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.ComponentModel.DoWorkEventHandler value2 = BackgroundWorker_Repair_Estimates_Invoices_DoWork;
-                System.ComponentModel.RunWorkerCompletedEventHandler value3 = BackgroundWorker_Repair_Estimates_Invoices_RunWorkerCompleted;
+                System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_Repair_Estimates_Invoices_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Repair_Estimates_Invoices_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker = this._BackgroundWorker_Repair_Estimates_Invoices;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
                 this._BackgroundWorker_Repair_Estimates_Invoices = value;
                 backgroundWorker = this._BackgroundWorker_Repair_Estimates_Invoices;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -389,20 +389,20 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.ComponentModel.DoWorkEventHandler value2 = BackgroundWorker_Import_GeneralInventory_DoWork;
-                System.ComponentModel.RunWorkerCompletedEventHandler value3 = BackgroundWorker_Import_GeneralInventory_RunWorkerCompleted;
+                System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_Import_GeneralInventory_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Import_GeneralInventory_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker = this._BackgroundWorker_Import_GeneralInventory;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
                 this._BackgroundWorker_Import_GeneralInventory = value;
                 backgroundWorker = this._BackgroundWorker_Import_GeneralInventory;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -417,20 +417,20 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.ComponentModel.DoWorkEventHandler value2 = BackgroundWorker_Import_TiresInventory_DoWork;
-                System.ComponentModel.RunWorkerCompletedEventHandler value3 = BackgroundWorker_Import_TiresInventory_RunWorkerCompleted;
+                System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_Import_TiresInventory_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Import_TiresInventory_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker = this._BackgroundWorker_Import_TiresInventory;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
                 this._BackgroundWorker_Import_TiresInventory = value;
                 backgroundWorker = this._BackgroundWorker_Import_TiresInventory;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -459,17 +459,17 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = LinkLabel_ResetSubID_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_ResetSubID_LinkClicked;
                 LinkLabel linkLabel = this._LinkLabel_ResetSubID;
                 if (linkLabel != null)
                 {
-                    linkLabel.LinkClicked -= value2;
+                    linkLabel.LinkClicked -= linkClickedHandler;
                 }
                 this._LinkLabel_ResetSubID = value;
                 linkLabel = this._LinkLabel_ResetSubID;
                 if (linkLabel != null)
                 {
-                    linkLabel.LinkClicked += value2;
+                    linkLabel.LinkClicked += linkClickedHandler;
                 }
             }
         }
@@ -484,20 +484,20 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.ComponentModel.DoWorkEventHandler value2 = BackgroundWorker_ResetSubID_DoWork;
-                System.ComponentModel.RunWorkerCompletedEventHandler value3 = BackgroundWorker_ResetSubID_DoWork_RunWorkerCompleted;
+                System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_ResetSubID_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_ResetSubID_DoWork_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker = this._BackgroundWorker_ResetSubID;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
                 this._BackgroundWorker_ResetSubID = value;
                 backgroundWorker = this._BackgroundWorker_ResetSubID;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -512,20 +512,20 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.ComponentModel.DoWorkEventHandler value2 = BackgroundWorker_SMS_Import_CustomersList_DoWork;
-                System.ComponentModel.RunWorkerCompletedEventHandler value3 = BackgroundWorker_SMS_Import_CustomersList_DoWork_RunWorkerCompleted;
+                System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_SMS_Import_CustomersList_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_SMS_Import_CustomersList_DoWork_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker = this._BackgroundWorker_SMS_Import_CustomersList;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
                 this._BackgroundWorker_SMS_Import_CustomersList = value;
                 backgroundWorker = this._BackgroundWorker_SMS_Import_CustomersList;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -540,20 +540,20 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.ComponentModel.DoWorkEventHandler value2 = BackgroundWorker_SMS_Import_vehiclesList_DoWork;
-                System.ComponentModel.RunWorkerCompletedEventHandler value3 = BackgroundWorker_SMS_Import_vehiclesList_DoWork_RunWorkerCompleted;
+                System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_SMS_Import_vehiclesList_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_SMS_Import_vehiclesList_DoWork_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker = this._BackgroundWorker_SMS_Import_VehiclesList;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
                 this._BackgroundWorker_SMS_Import_VehiclesList = value;
                 backgroundWorker = this._BackgroundWorker_SMS_Import_VehiclesList;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -568,20 +568,20 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.ComponentModel.DoWorkEventHandler value2 = BackgroundWorker_SMS_Import_estimatesList_DoWork;
-                System.ComponentModel.RunWorkerCompletedEventHandler value3 = BackgroundWorker_SMS_Import_estimatesList_DoWork_RunWorkerCompleted;
+                System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_SMS_Import_estimatesList_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_SMS_Import_estimatesList_DoWork_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker = this._BackgroundWorker_SMS_Import_EstimatesList;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
                 this._BackgroundWorker_SMS_Import_EstimatesList = value;
                 backgroundWorker = this._BackgroundWorker_SMS_Import_EstimatesList;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -596,20 +596,20 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.ComponentModel.DoWorkEventHandler value2 = BackgroundWorker_SMS_Import_Estimate_PartsLabor_DoWork;
-                System.ComponentModel.RunWorkerCompletedEventHandler value3 = BackgroundWorker_SMS_Import_Estimate_PartsLabor_DoWork_RunWorkerCompleted;
+                System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_SMS_Import_Estimate_PartsLabor_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_SMS_Import_Estimate_PartsLabor_DoWork_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker = this._BackgroundWorker_SMS_Import_Estimate_PartsLabor;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
                 this._BackgroundWorker_SMS_Import_Estimate_PartsLabor = value;
                 backgroundWorker = this._BackgroundWorker_SMS_Import_Estimate_PartsLabor;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -624,20 +624,20 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.ComponentModel.DoWorkEventHandler value2 = BackgroundWorker_SMS_Import_invoicesList_DoWork;
-                System.ComponentModel.RunWorkerCompletedEventHandler value3 = BackgroundWorker_SMS_Import_invoicesList_DoWork_RunWorkerCompleted;
+                System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_SMS_Import_invoicesList_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_SMS_Import_invoicesList_DoWork_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker = this._BackgroundWorker_SMS_Import_InvoicesList;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
                 this._BackgroundWorker_SMS_Import_InvoicesList = value;
                 backgroundWorker = this._BackgroundWorker_SMS_Import_InvoicesList;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -652,20 +652,20 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.ComponentModel.DoWorkEventHandler value2 = BackgroundWorker_SMS_Import_vendorList_DoWork;
-                System.ComponentModel.RunWorkerCompletedEventHandler value3 = BackgroundWorker_SMS_Import_vendorList_DoWork_RunWorkerCompleted;
+                System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_SMS_Import_vendorList_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_SMS_Import_vendorList_DoWork_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker = this._BackgroundWorker_SMS_Import_VendorList;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
                 this._BackgroundWorker_SMS_Import_VendorList = value;
                 backgroundWorker = this._BackgroundWorker_SMS_Import_VendorList;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -680,20 +680,20 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.ComponentModel.DoWorkEventHandler value2 = BackgroundWorker_Temp_Customers_DoWork;
-                System.ComponentModel.RunWorkerCompletedEventHandler value3 = BackgroundWorker_Temp_Customers_DoWork_RunWorkerCompleted;
+                System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_Temp_Customers_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Temp_Customers_DoWork_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker = this._BackgroundWorker_Temp_Customers;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
                 this._BackgroundWorker_Temp_Customers = value;
                 backgroundWorker = this._BackgroundWorker_Temp_Customers;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -708,20 +708,20 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.ComponentModel.DoWorkEventHandler value2 = BackgroundWorker_Temp_Vehicles_DoWork;
-                System.ComponentModel.RunWorkerCompletedEventHandler value3 = BackgroundWorker_Temp_Vehicles_DoWork_RunWorkerCompleted;
+                System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_Temp_Vehicles_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Temp_Vehicles_DoWork_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker = this._BackgroundWorker_Temp_Vehicles;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
                 this._BackgroundWorker_Temp_Vehicles = value;
                 backgroundWorker = this._BackgroundWorker_Temp_Vehicles;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -736,20 +736,20 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.ComponentModel.DoWorkEventHandler value2 = BackgroundWorker_Temp_Get_CustomerID_DoWork;
-                System.ComponentModel.RunWorkerCompletedEventHandler value3 = BackgroundWorker_Temp_Get_CustomerID_DoWork_RunWorkerCompleted;
+                System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_Temp_Get_CustomerID_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Temp_Get_CustomerID_DoWork_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker = this._BackgroundWorker_Temp_Get_CustomerID;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
                 this._BackgroundWorker_Temp_Get_CustomerID = value;
                 backgroundWorker = this._BackgroundWorker_Temp_Get_CustomerID;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -764,20 +764,20 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.ComponentModel.DoWorkEventHandler value2 = BackgroundWorker_Temp_Phone_Email_DoWork;
-                System.ComponentModel.RunWorkerCompletedEventHandler value3 = BackgroundWorker_Temp_Phone_Email_DoWork_RunWorkerCompleted;
+                System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_Temp_Phone_Email_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Temp_Phone_Email_DoWork_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker = this._BackgroundWorker_Temp_Phone_Email;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= value2;
-                    backgroundWorker.RunWorkerCompleted -= value3;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
                 this._BackgroundWorker_Temp_Phone_Email = value;
                 backgroundWorker = this._BackgroundWorker_Temp_Phone_Email;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += value2;
-                    backgroundWorker.RunWorkerCompleted += value3;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -792,17 +792,17 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                PaintEventHandler value2 = Panel_ImportTransactions_Paint;
+                PaintEventHandler paintHandler = Panel_ImportTransactions_Paint;
                 Panel panel = this._Panel_ImportTransactions;
                 if (panel != null)
                 {
-                    panel.Paint -= value2;
+                    panel.Paint -= paintHandler;
                 }
                 this._Panel_ImportTransactions = value;
                 panel = this._Panel_ImportTransactions;
                 if (panel != null)
                 {
-                    panel.Paint += value2;
+                    panel.Paint += paintHandler;
                 }
             }
         }
@@ -817,17 +817,17 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button_Panel_Close_Click;
+                EventHandler clickHandler = Button_Panel_Close_Click;
                 Button button = this._Button_Panel_Close;
                 if (button != null)
                 {
-                    button.Click -= value2;
+                    button.Click -= clickHandler;
                 }
                 this._Button_Panel_Close = value;
                 button = this._Button_Panel_Close;
                 if (button != null)
                 {
-                    button.Click += value2;
+                    button.Click += clickHandler;
                 }
             }
         }
