@@ -335,7 +335,7 @@ namespace VIP
                 }
         }
 
-        private void listBox2_DrawItem(object sender, DrawItemEventArgs e)
+        private void ListBox_AddressPrediction_DrawItem(object sender, DrawItemEventArgs e)
         {
             try
             {
@@ -349,7 +349,7 @@ namespace VIP
             }
         }
 
-        private void listBox2_MeasureItem(object sender, MeasureItemEventArgs e)
+        private void ListBox_AddressPrediction_MeasureItem(object sender, MeasureItemEventArgs e)
         {
             e.ItemHeight = checked(e.ItemHeight + 10);
         }

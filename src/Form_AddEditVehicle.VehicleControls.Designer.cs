@@ -420,7 +420,7 @@ public partial class Form_AddEditVehicle : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            KeyPressEventHandler keyPressHandler = TeSelectedIndexChanged_KeyPress;
+            KeyPressEventHandler keyPressHandler = ComboBox_Year_KeyPress;
             EventHandler selectedIndexChangedHandler = ComboBox_year_SelectedIndexChanged;
             FlatCombo year = _ComboBox_Year;
             if (year != null)

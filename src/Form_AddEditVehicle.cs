@@ -69,7 +69,7 @@ namespace VIP
 
         public Form_AddEditVehicle()
         {
-            Load += Form_Select_Vehicle_Load;
+            Load += Form_AddEditVehicle_Load;
             // Closing is the older cancelable close event; its handler receives CancelEventArgs
             // and can stop the form from closing.
             Closing += Form_AddEditVehicle_Closing;
@@ -251,7 +251,7 @@ namespace VIP
         }
 
         // Opened with a vehicle to edit, the boxes show its saved values; the year list and the makes are loaded.
-        private void Form_Select_Vehicle_Load(object sender, EventArgs e)
+        private void Form_AddEditVehicle_Load(object sender, EventArgs e)
         {
             // Activity rows are signed by the writer who signed in, as the customer editor's are.
             Selected_ServiceWriter = My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter;
@@ -348,7 +348,7 @@ namespace VIP
         }
 
         // The year box takes digits only.
-        private void TeSelectedIndexChanged_KeyPress(object sender, KeyPressEventArgs e)
+        private void ComboBox_Year_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
             {

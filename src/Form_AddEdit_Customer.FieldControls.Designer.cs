@@ -456,8 +456,8 @@ public partial class Form_AddEdit_Customer : Form
         {
             PreviewKeyDownEventHandler previewKeyDownHandler = ListBox_AddressPrediction_PreviewKeyDown;
             EventHandler clickHandler = ListBox_AddressPrediction_Click;
-            DrawItemEventHandler drawItemHandler = listBox2_DrawItem;
-            MeasureItemEventHandler measureItemHandler = listBox2_MeasureItem;
+            DrawItemEventHandler drawItemHandler = ListBox_AddressPrediction_DrawItem;
+            MeasureItemEventHandler measureItemHandler = ListBox_AddressPrediction_MeasureItem;
             EventHandler lostFocusHandler = ListBox_AddressPrediction_LostFocus;
             var listBox_AddressPrediction = _ListBox_AddressPrediction;
             if (listBox_AddressPrediction != null)

@@ -652,7 +652,7 @@ namespace VIP
         /// The catch also covers redraws with an index of -1, which can arrive while the list is
         /// empty.
         /// </summary>
-        private void listBox2_DrawItem(object sender, DrawItemEventArgs e)
+        private void ListBox_AddressPrediction_DrawItem(object sender, DrawItemEventArgs e)
         {
             try
             {
@@ -668,7 +668,7 @@ namespace VIP
             }
         }
 
-        private void listBox2_MeasureItem(object sender, MeasureItemEventArgs e)
+        private void ListBox_AddressPrediction_MeasureItem(object sender, MeasureItemEventArgs e)
         {
             // Adds 10 pixels to each row so the suggestions are easier to click. This only takes
             // effect when the list uses variable-height owner drawing.

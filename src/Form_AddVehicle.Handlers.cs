@@ -14,7 +14,7 @@ namespace VIP
     // Form_SelectVehicle, which do the same steps for an existing vehicle.
     public partial class Form_AddVehicle : Form
     {
-        private void Form_Select_Vehicle_Load(object sender, EventArgs e)
+        private void Form_AddVehicle_Load(object sender, EventArgs e)
         {
             // The buttons, combo boxes and timers are plain properties here, so they are joined once.
             Button_Save.Click += Button_Save_Click;

@@ -277,7 +277,7 @@ namespace VIP
     {
       // Load and Shown are attached before InitializeComponent, but they only fire once the form
       // is shown, so this order does not change when they run.
-      this.Load += new EventHandler(this.Form_Select_Vehicle_Load);
+      this.Load += new EventHandler(this.Form_AddVehicle_Load);
       this.Shown += new EventHandler(this.Form_AddVehicle_Shown);
       this.Mysql = new Class_Mysql();
       this.ShopSetup = new Class_ShopSetup();
