@@ -318,16 +318,16 @@ namespace VIP
                     if (Invoice_ID > 0)
                     {
                         {
-                            var withBlock = ListviewInPrEx_Invoices;
+                            var invoiceList = ListviewInPrEx_Invoices;
 
-                            for (int i = 0, loopTo = checked(withBlock.Items.Count - 1); i <= loopTo; i = checked(i + 1))
+                            for (int i = 0, loopTo = checked(invoiceList.Items.Count - 1); i <= loopTo; i = checked(i + 1))
                             {
-                                Console.WriteLine("InvoiceID+++: " + Conversions.ToString(Conversion.Val(withBlock.Items[i].SubItems[1].Text)));
+                                Console.WriteLine("InvoiceID+++: " + Conversions.ToString(Conversion.Val(invoiceList.Items[i].SubItems[1].Text)));
 
                                 // The invoice row whose column 1 value equals this ID is clicked;
                                 // only the first match is used, and an error from the click is
                                 // written to the console instead of being raised.
-                                if (Invoice_ID == Conversion.Val(withBlock.Items[i].SubItems[1].Text))
+                                if (Invoice_ID == Conversion.Val(invoiceList.Items[i].SubItems[1].Text))
                                 {
                                     try
                                     {
@@ -350,15 +350,15 @@ namespace VIP
             if (ListView_PartsLaborList.FocusedItem == null) return;
 
             {
-                var withBlock3 = ListCustomers_AutoComplete;
+                var customers = ListCustomers_AutoComplete;
                 // This lookup runs only when an item is focused, as checked just above.
-                for (int i = 0, loopTo2 = checked(withBlock3.Count - 1); i <= loopTo2; i = checked(i + 1))
+                for (int i = 0, lastCustomer = checked(customers.Count - 1); i <= lastCustomer; i = checked(i + 1))
                 {
                     // IDs are compared as text, with null treated as an empty string on both
                     // sides.
-                    if ((withBlock3[i].CustomerID ?? "") == (ListView_PartsLaborList.Items[ListView_PartsLaborList.FocusedItem.Index].SubItems[1].Text ?? ""))
+                    if ((customers[i].CustomerID ?? "") == (ListView_PartsLaborList.Items[ListView_PartsLaborList.FocusedItem.Index].SubItems[1].Text ?? ""))
                     {
-                        Customer = withBlock3[i];
+                        Customer = customers[i];
                         break;
                     }
                 }
@@ -705,12 +705,12 @@ namespace VIP
                         // customer's invoices; FocusedItem must be set or the lookup below throws.
                         My.MyProject.Forms.Form_SelectVehicle = null;
                         {
-                            var withBlock = ListCustomers_AutoComplete;
-                            for (int i = 0, loopTo = checked(withBlock.Count - 1); i <= loopTo; i = checked(i + 1))
+                            var customers = ListCustomers_AutoComplete;
+                            for (int i = 0, loopTo = checked(customers.Count - 1); i <= loopTo; i = checked(i + 1))
                             {
-                                if ((withBlock[i].CustomerID ?? "") == (ListView_PartsLaborList.Items[ListView_PartsLaborList.FocusedItem.Index].SubItems[1].Text ?? ""))
+                                if ((customers[i].CustomerID ?? "") == (ListView_PartsLaborList.Items[ListView_PartsLaborList.FocusedItem.Index].SubItems[1].Text ?? ""))
                                 {
-                                    Customer = withBlock[i];
+                                    Customer = customers[i];
                                     break;
                                 }
                             }

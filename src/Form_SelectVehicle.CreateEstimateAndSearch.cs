@@ -155,9 +155,8 @@ namespace VIP
                 catch (MySqlException ex)
                 {
                     {
-                        var withBlock = ex;
-                        e.Result = withBlock.Message;
-                        Console.WriteLine("Error: " + withBlock.Message);
+                        e.Result = ex.Message;
+                        Console.WriteLine("Error: " + ex.Message);
                         connection.Close();
                     }
                     return;
@@ -165,9 +164,8 @@ namespace VIP
                 catch (IndexOutOfRangeException ex)
                 {
                     {
-                        var withBlock1 = ex;
-                        Console.WriteLine("Error: " + withBlock1.Message);
-                        e.Result = withBlock1.Message;
+                        Console.WriteLine("Error: " + ex.Message);
+                        e.Result = ex.Message;
                         connection.Close();
                     }
                     return;
@@ -323,7 +321,6 @@ namespace VIP
             catch (Exception ex)
             {
                 {
-                    var withBlock = ex;
                     Timer_SpinImage__Button.Stop();
                 }
             }
@@ -342,7 +339,6 @@ namespace VIP
             catch (Exception ex)
             {
                 {
-                    var withBlock = ex;
                     Timer_SpinImage__Button.Stop();
                 }
             }
@@ -373,8 +369,7 @@ namespace VIP
             catch (Exception ex)
             {
                 {
-                    var withBlock = ex;
-                    Console.WriteLine("Error:" + withBlock.Message);
+                    Console.WriteLine("Error:" + ex.Message);
                 }
             }
 
@@ -651,8 +646,7 @@ namespace VIP
                 catch (Exception ex)
                 {
                     {
-                        var withBlock = ex;
-                        Console.WriteLine(withBlock.Message);
+                        Console.WriteLine(ex.Message);
                     }
                 }
             }
