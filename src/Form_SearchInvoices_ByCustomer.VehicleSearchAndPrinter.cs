@@ -437,14 +437,14 @@ namespace VIP
         /// </summary>
         public string PDfile_Path_Summary(object sender, EventArgs e)
         {
-            string str = null;
+            string result = null;
             string folderPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             if (!Directory.Exists(folderPath + "\\TALRONORFolder\\Temp"))
                 Directory.CreateDirectory(folderPath + "\\TALRONORFolder\\Temp");
             string Printer_Name = Get_Printer_Name();
-            string str1 = "SMT_";
+            string prefix = "SMT_";
             // The date and a zero-padded time to the millisecond keep each file name distinct.
-            string str2 = str1 + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
+            string fileName = prefix + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
             PrinterSettings pdfPathSummary = new PrinterSettings();
             if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(search_for_pdf_printer()), true, false))
                 pdfPathSummary.PrinterName = PDF_Printer;
@@ -452,14 +452,14 @@ namespace VIP
             {
                 My.MyProject.Forms.Form_AddPrinterAsPDF = null;
                 My.MyProject.Forms.Form_AddPrinterAsPDF.ShowDialog();
-                return str;
+                return result;
             }
             // Print counters must be reset before Print(), because the page handler reads them.
             Prepare_Print();
             // Routes output to a file in Documents\TALRONORFolder\Temp instead of paper.
             pdfPathSummary.PrintToFile = true;
             // Joined by Path.Combine: the printer's native side takes the file name as it stands.
-            pdfPathSummary.PrintFileName = Path.Combine(folderPath, "TALRONORFolder", "Temp", str2 + ".pdf");
+            pdfPathSummary.PrintFileName = Path.Combine(folderPath, "TALRONORFolder", "Temp", fileName + ".pdf");
             PrintDocument_Summary.PrinterSettings = pdfPathSummary;
             try
             {
@@ -469,9 +469,9 @@ namespace VIP
             {
                 ProjectData.SetProjectError(ex);
                 Exception exception1 = ex;
-                str = exception1.Message;
+                result = exception1.Message;
                 ProjectData.ClearProjectError();
-                return str;
+                return result;
             }
             PrintDocument_Summary.Dispose();
             // After the file is written, the document's settings are pointed back at the saved
@@ -482,8 +482,8 @@ namespace VIP
             pdfPathSummary1.DefaultPageSettings.Landscape = false;
             PrintDocument_Summary.PrinterSettings = pdfPathSummary1;
             PrintDocument_Summary.Dispose();
-            str = str2;
-            return str;
+            result = fileName;
+            return result;
         }
 
         public void Preview_PDF_Summary(object sender, EventArgs e)
