@@ -20,8 +20,7 @@ namespace VIP
             TimeSpan forAppointmentLength = default(TimeSpan);
             // Only drag text containing '|' is treated as an appointment record. Any other text
             // skips all the moving steps but still resets the mouse-down timer below.
-            bool flag = e.Data.GetData(DataFormats.Text).ToString().Contains("|");
-            if (flag)
+            if (e.Data.GetData(DataFormats.Text).ToString().Contains("|"))
             {
                 this.AppTime = "1PM";
                 // Saturday is the selected Monday plus five days. The invariant short date pattern
@@ -138,8 +137,7 @@ namespace VIP
         /// </summary>
         private void Link_SAT_2PM_4_DragOver(object sender, DragEventArgs e)
         {
-            bool flag = this.Link_SAT_2PM_4.Text.Contains("+");
-            if (flag)
+            if (this.Link_SAT_2PM_4.Text.Contains("+"))
             {
                 this.Link_SAT_2PM_4.BackColor = Color.Orange;
             }
@@ -151,8 +149,7 @@ namespace VIP
         /// </summary>
         private void Link_SAT_2PM_4_DragEnter(object sender, DragEventArgs e)
         {
-            bool flag = this.Link_SAT_2PM_4.Text.Contains("+") && e.Data.GetDataPresent(DataFormats.Text);
-            if (flag)
+            if (this.Link_SAT_2PM_4.Text.Contains("+") && e.Data.GetDataPresent(DataFormats.Text))
             {
                 e.Effect = DragDropEffects.Copy;
             }
@@ -164,8 +161,7 @@ namespace VIP
         /// </summary>
         private void Link_SAT_2PM_4_DragLeave(object sender, EventArgs e)
         {
-            bool flag = this.Link_SAT_2PM_4.Width > 100;
-            if (flag)
+            if (this.Link_SAT_2PM_4.Width > 100)
             {
                 this.Link_SAT_2PM_4.BackColor = Color.White;
             }
@@ -182,8 +178,7 @@ namespace VIP
         private void Link_SAT_2PM_4_DragDrop(object sender, DragEventArgs e)
         {
             TimeSpan forAppointmentLength = default(TimeSpan);
-            bool flag = e.Data.GetData(DataFormats.Text).ToString().Contains("|");
-            if (flag)
+            if (e.Data.GetData(DataFormats.Text).ToString().Contains("|"))
             {
                 // AppTime must stay an hour followed by AM or PM with no minutes. The time built
                 // below relies on stripping out exactly those two parts.
@@ -268,8 +263,7 @@ namespace VIP
         /// </summary>
         private void Link_SAT_3PM_4_DragOver(object sender, DragEventArgs e)
         {
-            bool flag = this.Link_SAT_3PM_4.Text.Contains("+");
-            if (flag)
+            if (this.Link_SAT_3PM_4.Text.Contains("+"))
             {
                 this.Link_SAT_3PM_4.BackColor = Color.Orange;
             }
@@ -280,8 +274,7 @@ namespace VIP
         /// </summary>
         private void Link_SAT_3PM_4_DragEnter(object sender, DragEventArgs e)
         {
-            bool flag = this.Link_SAT_3PM_4.Text.Contains("+") && e.Data.GetDataPresent(DataFormats.Text);
-            if (flag)
+            if (this.Link_SAT_3PM_4.Text.Contains("+") && e.Data.GetDataPresent(DataFormats.Text))
             {
                 e.Effect = DragDropEffects.Copy;
             }
@@ -292,8 +285,7 @@ namespace VIP
         /// </summary>
         private void Link_SAT_3PM_4_DragLeave(object sender, EventArgs e)
         {
-            bool flag = this.Link_SAT_3PM_4.Width > 100;
-            if (flag)
+            if (this.Link_SAT_3PM_4.Width > 100)
             {
                 this.Link_SAT_3PM_4.BackColor = Color.White;
             }
@@ -310,8 +302,7 @@ namespace VIP
         private void Link_SAT_3PM_4_DragDrop(object sender, DragEventArgs e)
         {
             TimeSpan forAppointmentLength = default(TimeSpan);
-            bool flag = e.Data.GetData(DataFormats.Text).ToString().Contains("|");
-            if (flag)
+            if (e.Data.GetData(DataFormats.Text).ToString().Contains("|"))
             {
                 this.AppTime = "3PM";
                 this.AppDate = this.MondaySelectedDate.AddDays(5.0).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
@@ -394,8 +385,7 @@ namespace VIP
         /// </summary>
         private void Link_SAT_4PM_4_DragOver(object sender, DragEventArgs e)
         {
-            bool flag = this.Link_SAT_4PM_4.Text.Contains("+");
-            if (flag)
+            if (this.Link_SAT_4PM_4.Text.Contains("+"))
             {
                 this.Link_SAT_4PM_4.BackColor = Color.Orange;
             }
@@ -406,8 +396,7 @@ namespace VIP
         /// </summary>
         private void Link_SAT_4PM_4_DragEnter(object sender, DragEventArgs e)
         {
-            bool flag = this.Link_SAT_4PM_4.Text.Contains("+") && e.Data.GetDataPresent(DataFormats.Text);
-            if (flag)
+            if (this.Link_SAT_4PM_4.Text.Contains("+") && e.Data.GetDataPresent(DataFormats.Text))
             {
                 e.Effect = DragDropEffects.Copy;
             }
@@ -418,8 +407,7 @@ namespace VIP
         /// </summary>
         private void Link_SAT_4PM_4_DragLeave(object sender, EventArgs e)
         {
-            bool flag = this.Link_SAT_4PM_4.Width > 100;
-            if (flag)
+            if (this.Link_SAT_4PM_4.Width > 100)
             {
                 this.Link_SAT_4PM_4.BackColor = Color.White;
             }
@@ -435,8 +423,7 @@ namespace VIP
         private void Link_SAT_4PM_4_DragDrop(object sender, DragEventArgs e)
         {
             TimeSpan forAppointmentLength = default(TimeSpan);
-            bool flag = e.Data.GetData(DataFormats.Text).ToString().Contains("|");
-            if (flag)
+            if (e.Data.GetData(DataFormats.Text).ToString().Contains("|"))
             {
                 this.AppTime = "4PM";
                 this.AppDate = this.MondaySelectedDate.AddDays(5.0).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
@@ -520,8 +507,7 @@ namespace VIP
         /// </summary>
         private void Link_SAT_5PM_4_DragOver(object sender, DragEventArgs e)
         {
-            bool flag = this.Link_SAT_5PM_4.Text.Contains("+");
-            if (flag)
+            if (this.Link_SAT_5PM_4.Text.Contains("+"))
             {
                 this.Link_SAT_5PM_4.BackColor = Color.Orange;
             }
@@ -532,8 +518,7 @@ namespace VIP
         /// </summary>
         private void Link_SAT_5PM_4_DragEnter(object sender, DragEventArgs e)
         {
-            bool flag = this.Link_SAT_5PM_4.Text.Contains("+") && e.Data.GetDataPresent(DataFormats.Text);
-            if (flag)
+            if (this.Link_SAT_5PM_4.Text.Contains("+") && e.Data.GetDataPresent(DataFormats.Text))
             {
                 e.Effect = DragDropEffects.Copy;
             }
@@ -544,8 +529,7 @@ namespace VIP
         /// </summary>
         private void Link_SAT_5PM_4_DragLeave(object sender, EventArgs e)
         {
-            bool flag = this.Link_SAT_5PM_4.Width > 100;
-            if (flag)
+            if (this.Link_SAT_5PM_4.Width > 100)
             {
                 this.Link_SAT_5PM_4.BackColor = Color.White;
             }
