@@ -17,81 +17,81 @@ namespace VIP
 		/// </summary>
 		private void Link_FRI_6PM_4_DragDrop(object sender, DragEventArgs e)
 		{
-			TimeSpan value = default(TimeSpan);
+			TimeSpan length = default(TimeSpan);
 			// Only pipe-separated appointment text is acted on. Any other dropped text leaves the
-			// calendar unchanged. The payload needs at least 15 fields, since array[14] is read.
+			// calendar unchanged. The payload needs at least 15 fields, since fields[14] is read.
 			if (e.Data.GetData(DataFormats.Text).ToString().Contains("|"))
 			{
 				AppTime = "6PM";
 				// Friday is four days after the selected Monday.
 				AppDate = MondaySelectedDate.AddDays(4.0).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 				Link_FRI_6PM_4.BackColor = Color.White;
-				string[] array = e.Data.GetData(DataFormats.Text).ToString().Split('|');
-				string Text = array[6];
-				switch (Text)
+				string[] fields = e.Data.GetData(DataFormats.Text).ToString().Split('|');
+				string duration = fields[6];
+				switch (duration)
 				{
 					case "15 Minutes":
-						value = TimeSpan.FromMinutes(15.0);
+						length = TimeSpan.FromMinutes(15.0);
 						break;
 					case "30 Minutes":
-						value = TimeSpan.FromMinutes(30.0);
+						length = TimeSpan.FromMinutes(30.0);
 						break;
 					case "45 Minutes":
-						value = TimeSpan.FromMinutes(45.0);
+						length = TimeSpan.FromMinutes(45.0);
 						break;
 					case "1 Hour":
-						value = TimeSpan.FromHours(1.0);
+						length = TimeSpan.FromHours(1.0);
 						break;
 					case "2 Hours":
-						value = TimeSpan.FromHours(2.0);
+						length = TimeSpan.FromHours(2.0);
 						break;
 					case "3 Hours":
-						value = TimeSpan.FromHours(3.0);
+						length = TimeSpan.FromHours(3.0);
 						break;
 					case "4 Hours":
-						value = TimeSpan.FromHours(4.0);
+						length = TimeSpan.FromHours(4.0);
 						break;
 					case "5 Hours":
-						value = TimeSpan.FromHours(5.0);
+						length = TimeSpan.FromHours(5.0);
 						break;
 					case "6 Hours":
-						value = TimeSpan.FromHours(6.0);
+						length = TimeSpan.FromHours(6.0);
 						break;
 					case "All Day":
-						value = TimeSpan.FromDays(1.0);
+						length = TimeSpan.FromDays(1.0);
 						break;
 				}
 				// Builds the parse string from the slot's hour, the minutes of the old start in
-				// array[5], and the AM/PM suffix. The regex strips digits and hyphens from
-				// AppTime, leaving only "PM". For example, with AppTime "6PM" and array[5]
+				// fields[5], and the AM/PM suffix. The regex strips digits and hyphens from
+				// AppTime, leaving only "PM". For example, with AppTime "6PM" and fields[5]
 				// "2:30PM" the result is "6:30 PM", so the appointment keeps its minutes but takes
-				// the slot's hour. array[5] must contain a colon, or Split(':')[1] throws.
-				string s = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty);
+				// the slot's hour. fields[5] must contain a colon, or Split(':')[1] throws.
+				string startTimeText = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty);
 				// The "d" pattern of the invariant culture writes MM/dd/yyyy, which is the only
 				// format this ParseExact accepts.
-				DateTime dateTime = DateTime.ParseExact(AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
+				DateTime date = DateTime.ParseExact(AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
 				// "h:mm tt" accepts a one- or two-digit hour, but the minutes must be exactly two
 				// digits. The parsed date part is discarded.
-				DateTime value2 = DateTime.ParseExact(s, "h:mm tt", CultureInfo.InvariantCulture);
+				DateTime time = DateTime.ParseExact(startTimeText, "h:mm tt", CultureInfo.InvariantCulture);
 				// Only the time of day is taken, so the start falls on the slot's day rather than
 				// on the day of parsing.
-				DateTime value3 = dateTime.Date.Add(value2.TimeOfDay);
-				// A length not listed in the switch leaves value at zero, so the end equals the
+				DateTime start = date.Date.Add(time.TimeOfDay);
+				// A length not listed in the switch leaves length at zero, so the end equals the
 				// start. "All Day" gives an end 24 hours later, at the same time on the next day.
-				DateTime value4 = value3 + value;
+				DateTime end = start + length;
 				LinkLabelName = "Link_FRI_6PM_4";
-				// The time argument is rebuilt exactly as s, so the slot shows the same start that
+				// The time argument is rebuilt exactly as startTimeText, so the slot shows the same start that
 				// is saved.
-				AddInfoToLinkLabel(LinkLabelName, Conversions.ToString(Conversion.Val(array[1])), AppDate, AppTime, array[2], array[3], array[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty), array[6], array[7], array[14], 
-					array[8], array[9], array[12], array[10], array[13]);
+				AddInfoToLinkLabel(LinkLabelName, Conversions.ToString(Conversion.Val(fields[1])), AppDate, AppTime, fields[2], fields[3], fields[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty), fields[6], fields[7], fields[14], 
+					fields[8], fields[9], fields[12], fields[10], fields[13]);
 				// Conversion.Val reads the leading number of the ID text. The checked cast throws
 				// OverflowException for values outside the int range. Both times are written as
 				// yyyy-MM-dd HH:mm:ss, for example "2024-01-05 18:30:00" to "2024-01-05 19:30:00"
 				// for a one-hour appointment.
-				Update_Start_End_DragDrop(checked((int)Math.Round(Conversion.Val(array[1]))), value3.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), value4.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
-				// The old slot is cleared only after the new one has been filled. array[0] names
+				Update_Start_End_DragDrop(checked((int)Math.Round(Conversion.Val(fields[1]))), start.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), end.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
+				// The old slot is cleared only after the new one has been filled. fields[0] names
 				// the slot the drag started from.
-				RemoveLinkLabelInfo(array[0]);
+				RemoveLinkLabelInfo(fields[0]);
 			}
 			// These two lines run on every drop, even when the payload has no "|", so the hold
 			// timer never stays running after a drop.
@@ -135,57 +135,57 @@ namespace VIP
 		
 		private void Link_FRI_7PM_4_DragDrop(object sender, DragEventArgs e)
 		{
-			TimeSpan value = default(TimeSpan);
+			TimeSpan length = default(TimeSpan);
 			if (e.Data.GetData(DataFormats.Text).ToString().Contains("|"))
 			{
 				AppTime = "7PM";
 				AppDate = MondaySelectedDate.AddDays(4.0).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 				Link_FRI_7PM_4.BackColor = Color.White;
-				string[] array = e.Data.GetData(DataFormats.Text).ToString().Split('|');
-				string Text = array[6];
-				switch (Text)
+				string[] fields = e.Data.GetData(DataFormats.Text).ToString().Split('|');
+				string duration = fields[6];
+				switch (duration)
 				{
 					case "15 Minutes":
-						value = TimeSpan.FromMinutes(15.0);
+						length = TimeSpan.FromMinutes(15.0);
 						break;
 					case "30 Minutes":
-						value = TimeSpan.FromMinutes(30.0);
+						length = TimeSpan.FromMinutes(30.0);
 						break;
 					case "45 Minutes":
-						value = TimeSpan.FromMinutes(45.0);
+						length = TimeSpan.FromMinutes(45.0);
 						break;
 					case "1 Hour":
-						value = TimeSpan.FromHours(1.0);
+						length = TimeSpan.FromHours(1.0);
 						break;
 					case "2 Hours":
-						value = TimeSpan.FromHours(2.0);
+						length = TimeSpan.FromHours(2.0);
 						break;
 					case "3 Hours":
-						value = TimeSpan.FromHours(3.0);
+						length = TimeSpan.FromHours(3.0);
 						break;
 					case "4 Hours":
-						value = TimeSpan.FromHours(4.0);
+						length = TimeSpan.FromHours(4.0);
 						break;
 					case "5 Hours":
-						value = TimeSpan.FromHours(5.0);
+						length = TimeSpan.FromHours(5.0);
 						break;
 					case "6 Hours":
-						value = TimeSpan.FromHours(6.0);
+						length = TimeSpan.FromHours(6.0);
 						break;
 					case "All Day":
-						value = TimeSpan.FromDays(1.0);
+						length = TimeSpan.FromDays(1.0);
 						break;
 				}
-				string s = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty);
-				DateTime dateTime = DateTime.ParseExact(AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
-				DateTime value2 = DateTime.ParseExact(s, "h:mm tt", CultureInfo.InvariantCulture);
-				DateTime value3 = dateTime.Date.Add(value2.TimeOfDay);
-				DateTime value4 = value3 + value;
+				string startTimeText = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty);
+				DateTime date = DateTime.ParseExact(AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
+				DateTime time = DateTime.ParseExact(startTimeText, "h:mm tt", CultureInfo.InvariantCulture);
+				DateTime start = date.Date.Add(time.TimeOfDay);
+				DateTime end = start + length;
 				LinkLabelName = "Link_FRI_7PM_4";
-				AddInfoToLinkLabel(LinkLabelName, Conversions.ToString(Conversion.Val(array[1])), AppDate, AppTime, array[2], array[3], array[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty), array[6], array[7], array[14], 
-					array[8], array[9], array[12], array[10], array[13]);
-				Update_Start_End_DragDrop(checked((int)Math.Round(Conversion.Val(array[1]))), value3.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), value4.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
-				RemoveLinkLabelInfo(array[0]);
+				AddInfoToLinkLabel(LinkLabelName, Conversions.ToString(Conversion.Val(fields[1])), AppDate, AppTime, fields[2], fields[3], fields[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty), fields[6], fields[7], fields[14], 
+					fields[8], fields[9], fields[12], fields[10], fields[13]);
+				Update_Start_End_DragDrop(checked((int)Math.Round(Conversion.Val(fields[1]))), start.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), end.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
+				RemoveLinkLabelInfo(fields[0]);
 			}
 			Timer_MouseDown.Stop();
 			milliseconds = 0;
@@ -269,58 +269,58 @@ namespace VIP
 		/// </summary>
 		private void Link_SAT_7AM_4_DragDrop(object sender, DragEventArgs e)
 		{
-			TimeSpan value = default(TimeSpan);
+			TimeSpan length = default(TimeSpan);
 			if (e.Data.GetData(DataFormats.Text).ToString().Contains("|"))
 			{
 				AppTime = "7AM";
 				// Saturday is five days after the selected Monday.
 				AppDate = MondaySelectedDate.AddDays(5.0).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 				Link_SAT_7AM_4.BackColor = Color.White;
-				string[] array = e.Data.GetData(DataFormats.Text).ToString().Split('|');
-				string Text = array[6];
-				switch (Text)
+				string[] fields = e.Data.GetData(DataFormats.Text).ToString().Split('|');
+				string duration = fields[6];
+				switch (duration)
 				{
 					case "15 Minutes":
-						value = TimeSpan.FromMinutes(15.0);
+						length = TimeSpan.FromMinutes(15.0);
 						break;
 					case "30 Minutes":
-						value = TimeSpan.FromMinutes(30.0);
+						length = TimeSpan.FromMinutes(30.0);
 						break;
 					case "45 Minutes":
-						value = TimeSpan.FromMinutes(45.0);
+						length = TimeSpan.FromMinutes(45.0);
 						break;
 					case "1 Hour":
-						value = TimeSpan.FromHours(1.0);
+						length = TimeSpan.FromHours(1.0);
 						break;
 					case "2 Hours":
-						value = TimeSpan.FromHours(2.0);
+						length = TimeSpan.FromHours(2.0);
 						break;
 					case "3 Hours":
-						value = TimeSpan.FromHours(3.0);
+						length = TimeSpan.FromHours(3.0);
 						break;
 					case "4 Hours":
-						value = TimeSpan.FromHours(4.0);
+						length = TimeSpan.FromHours(4.0);
 						break;
 					case "5 Hours":
-						value = TimeSpan.FromHours(5.0);
+						length = TimeSpan.FromHours(5.0);
 						break;
 					case "6 Hours":
-						value = TimeSpan.FromHours(6.0);
+						length = TimeSpan.FromHours(6.0);
 						break;
 					case "All Day":
-						value = TimeSpan.FromDays(1.0);
+						length = TimeSpan.FromDays(1.0);
 						break;
 				}
-				string s = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty);
-				DateTime dateTime = DateTime.ParseExact(AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
-				DateTime value2 = DateTime.ParseExact(s, "h:mm tt", CultureInfo.InvariantCulture);
-				DateTime value3 = dateTime.Date.Add(value2.TimeOfDay);
-				DateTime value4 = value3 + value;
+				string startTimeText = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty);
+				DateTime date = DateTime.ParseExact(AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
+				DateTime time = DateTime.ParseExact(startTimeText, "h:mm tt", CultureInfo.InvariantCulture);
+				DateTime start = date.Date.Add(time.TimeOfDay);
+				DateTime end = start + length;
 				LinkLabelName = "Link_SAT_7AM_4";
-				AddInfoToLinkLabel(LinkLabelName, Conversions.ToString(Conversion.Val(array[1])), AppDate, AppTime, array[2], array[3], array[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty), array[6], array[7], array[14], 
-					array[8], array[9], array[12], array[10], array[13]);
-				Update_Start_End_DragDrop(checked((int)Math.Round(Conversion.Val(array[1]))), value3.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), value4.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
-				RemoveLinkLabelInfo(array[0]);
+				AddInfoToLinkLabel(LinkLabelName, Conversions.ToString(Conversion.Val(fields[1])), AppDate, AppTime, fields[2], fields[3], fields[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty), fields[6], fields[7], fields[14], 
+					fields[8], fields[9], fields[12], fields[10], fields[13]);
+				Update_Start_End_DragDrop(checked((int)Math.Round(Conversion.Val(fields[1]))), start.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), end.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
+				RemoveLinkLabelInfo(fields[0]);
 			}
 			Timer_MouseDown.Stop();
 			milliseconds = 0;
@@ -366,57 +366,57 @@ namespace VIP
 		/// </summary>
 		private void Link_SAT_8AM_4_DragDrop(object sender, DragEventArgs e)
 		{
-			TimeSpan value = default(TimeSpan);
+			TimeSpan length = default(TimeSpan);
 			if (e.Data.GetData(DataFormats.Text).ToString().Contains("|"))
 			{
 				AppTime = "8AM";
 				AppDate = MondaySelectedDate.AddDays(5.0).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 				Link_SAT_8AM_4.BackColor = Color.White;
-				string[] array = e.Data.GetData(DataFormats.Text).ToString().Split('|');
-				string Text = array[6];
-				switch (Text)
+				string[] fields = e.Data.GetData(DataFormats.Text).ToString().Split('|');
+				string duration = fields[6];
+				switch (duration)
 				{
 					case "15 Minutes":
-						value = TimeSpan.FromMinutes(15.0);
+						length = TimeSpan.FromMinutes(15.0);
 						break;
 					case "30 Minutes":
-						value = TimeSpan.FromMinutes(30.0);
+						length = TimeSpan.FromMinutes(30.0);
 						break;
 					case "45 Minutes":
-						value = TimeSpan.FromMinutes(45.0);
+						length = TimeSpan.FromMinutes(45.0);
 						break;
 					case "1 Hour":
-						value = TimeSpan.FromHours(1.0);
+						length = TimeSpan.FromHours(1.0);
 						break;
 					case "2 Hours":
-						value = TimeSpan.FromHours(2.0);
+						length = TimeSpan.FromHours(2.0);
 						break;
 					case "3 Hours":
-						value = TimeSpan.FromHours(3.0);
+						length = TimeSpan.FromHours(3.0);
 						break;
 					case "4 Hours":
-						value = TimeSpan.FromHours(4.0);
+						length = TimeSpan.FromHours(4.0);
 						break;
 					case "5 Hours":
-						value = TimeSpan.FromHours(5.0);
+						length = TimeSpan.FromHours(5.0);
 						break;
 					case "6 Hours":
-						value = TimeSpan.FromHours(6.0);
+						length = TimeSpan.FromHours(6.0);
 						break;
 					case "All Day":
-						value = TimeSpan.FromDays(1.0);
+						length = TimeSpan.FromDays(1.0);
 						break;
 				}
-				string s = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty);
-				DateTime dateTime = DateTime.ParseExact(AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
-				DateTime value2 = DateTime.ParseExact(s, "h:mm tt", CultureInfo.InvariantCulture);
-				DateTime value3 = dateTime.Date.Add(value2.TimeOfDay);
-				DateTime value4 = value3 + value;
+				string startTimeText = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty);
+				DateTime date = DateTime.ParseExact(AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
+				DateTime time = DateTime.ParseExact(startTimeText, "h:mm tt", CultureInfo.InvariantCulture);
+				DateTime start = date.Date.Add(time.TimeOfDay);
+				DateTime end = start + length;
 				LinkLabelName = "Link_SAT_8AM_4";
-				AddInfoToLinkLabel(LinkLabelName, Conversions.ToString(Conversion.Val(array[1])), AppDate, AppTime, array[2], array[3], array[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty), array[6], array[7], array[14], 
-					array[8], array[9], array[12], array[10], array[13]);
-				Update_Start_End_DragDrop(checked((int)Math.Round(Conversion.Val(array[1]))), value3.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), value4.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
-				RemoveLinkLabelInfo(array[0]);
+				AddInfoToLinkLabel(LinkLabelName, Conversions.ToString(Conversion.Val(fields[1])), AppDate, AppTime, fields[2], fields[3], fields[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty), fields[6], fields[7], fields[14], 
+					fields[8], fields[9], fields[12], fields[10], fields[13]);
+				Update_Start_End_DragDrop(checked((int)Math.Round(Conversion.Val(fields[1]))), start.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), end.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
+				RemoveLinkLabelInfo(fields[0]);
 			}
 			Timer_MouseDown.Stop();
 			milliseconds = 0;

@@ -21,79 +21,76 @@ public partial class Form_Scheduling : Form
 			if (e.Data.GetData(DataFormats.Text).ToString().Contains("|"))
 			{
 				AppTime = "5PM";
-				Form_Scheduling form_Scheduling = this;
 				// Saturday is found as the selected Monday plus five days. The invariant "d"
 				// pattern produces MM/dd/yyyy, the form that ParseExact below expects.
-				string text = MondaySelectedDate.AddDays(5.0).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo);
-				form_Scheduling.AppDate = text;
+				AppDate = MondaySelectedDate.AddDays(5.0).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo);
 				Link_SAT_5PM_4.BackColor = Color.White;
 				// Field 0 names the source slot, field 1 is the numeric id, field 5 is the start
 				// time with a ':' and field 6 is the length text that the switch below matches.
-				string[] array = e.Data.GetData(DataFormats.Text).ToString().Split('|');
-				string text2 = array[6];
-				TimeSpan value = TimeSpan.Zero;
-				string text3 = text2;
-				switch (text3)
+				string[] fields = e.Data.GetData(DataFormats.Text).ToString().Split('|');
+				string duration = fields[6];
+				TimeSpan length = TimeSpan.Zero;
+				switch (duration)
 				{
 				case "15 Minutes":
-					value = TimeSpan.FromMinutes(15.0);
+					length = TimeSpan.FromMinutes(15.0);
 					break;
 				case "30 Minutes":
-					value = TimeSpan.FromMinutes(30.0);
+					length = TimeSpan.FromMinutes(30.0);
 					break;
 				case "45 Minutes":
-					value = TimeSpan.FromMinutes(45.0);
+					length = TimeSpan.FromMinutes(45.0);
 					break;
 				case "1 Hour":
-					value = TimeSpan.FromHours(1.0);
+					length = TimeSpan.FromHours(1.0);
 					break;
 				case "2 Hours":
-					value = TimeSpan.FromHours(2.0);
+					length = TimeSpan.FromHours(2.0);
 					break;
 				case "3 Hours":
-					value = TimeSpan.FromHours(3.0);
+					length = TimeSpan.FromHours(3.0);
 					break;
 				case "4 Hours":
-					value = TimeSpan.FromHours(4.0);
+					length = TimeSpan.FromHours(4.0);
 					break;
 				case "5 Hours":
-					value = TimeSpan.FromHours(5.0);
+					length = TimeSpan.FromHours(5.0);
 					break;
 				case "6 Hours":
-					value = TimeSpan.FromHours(6.0);
+					length = TimeSpan.FromHours(6.0);
 					break;
 				case "All Day":
-					value = TimeSpan.FromDays(1.0);
+					length = TimeSpan.FromDays(1.0);
 					break;
 				}
 				// Builds "h:mm tt" text from the slot hour plus the minutes of the dragged start
-				// time. With AppTime "5PM" and array[5] "2:30 PM", "5" + ":" + "30" + " " + "PM"
+				// time. With AppTime "5PM" and fields[5] "2:30 PM", "5" + ":" + "30" + " " + "PM"
 				// gives "5:30 PM", so the appointment keeps its minutes and takes the slot's hour
 				// and AM/PM.
-				string value2 = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
+				string startTimeText = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
 					.Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty);
 				// AppDate must be in MM/dd/yyyy form here. It was produced by the invariant "d"
 				// pattern, and that pattern is MM/dd/yyyy, so ParseExact accepts it. A
 				// culture-specific date string would throw a FormatException.
-				DateTime dateTime = DateTime.ParseExact(AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
-				DateTime dateTime2 = DateTime.ParseExact(value2, "h:mm tt", CultureInfo.InvariantCulture);
-				DateTime dateTime3 = dateTime.Date.Add(dateTime2.TimeOfDay);
+				DateTime date = DateTime.ParseExact(AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
+				DateTime time = DateTime.ParseExact(startTimeText, "h:mm tt", CultureInfo.InvariantCulture);
+				DateTime start = date.Date.Add(time.TimeOfDay);
 				// An unrecognised length text leaves the span at zero, so the end time equals the
 				// start time. "All Day" adds 24 hours, which puts the end at the same clock time
 				// on Sunday.
-				DateTime dateTime4 = dateTime3 + value;
+				DateTime end = start + length;
 				// The DragDrop handler for each slot differs only in the hour text and this label
 				// name. A change here has to be made in every copy.
 				LinkLabelName = "Link_SAT_5PM_4";
-				AddInfoToLinkLabel(LinkLabelName, Conversions.ToString(Conversion.Val(array[1])), AppDate, AppTime, array[2], array[3], array[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
-					.Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty), array[6], array[7], array[14], array[8], array[9], array[12], array[10], array[13]);
+				AddInfoToLinkLabel(LinkLabelName, Conversions.ToString(Conversion.Val(fields[1])), AppDate, AppTime, fields[2], fields[3], fields[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
+					.Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty), fields[6], fields[7], fields[14], fields[8], fields[9], fields[12], fields[10], fields[13]);
 				// The start and end times are saved as "yyyy-MM-dd HH:mm:ss" 24-hour text. A 5:30
 				// PM start with a 1 Hour length on 2024-06-08 is saved as "2024-06-08 17:30:00"
 				// and "2024-06-08 18:30:00".
-				Update_Start_End_DragDrop((int)Math.Round(Conversion.Val(array[1])), dateTime3.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), dateTime4.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
+				Update_Start_End_DragDrop((int)Math.Round(Conversion.Val(fields[1])), start.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), end.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
 				// The old slot is cleared only after the new slot is filled and the times are
 				// saved, so an exception thrown earlier leaves the old slot as it was.
-				RemoveLinkLabelInfo(array[0]);
+				RemoveLinkLabelInfo(fields[0]);
 			}
 			// This stops the press timer started on MouseDown and resets it, so a drag does not
 			// count as a long press on the next MouseUp.
@@ -145,58 +142,55 @@ public partial class Form_Scheduling : Form
 			if (e.Data.GetData(DataFormats.Text).ToString().Contains("|"))
 			{
 				AppTime = "6PM";
-				Form_Scheduling form_Scheduling = this;
-				string text = MondaySelectedDate.AddDays(5.0).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo);
-				form_Scheduling.AppDate = text;
+				AppDate = MondaySelectedDate.AddDays(5.0).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo);
 				Link_SAT_6PM_4.BackColor = Color.White;
-				string[] array = e.Data.GetData(DataFormats.Text).ToString().Split('|');
-				string text2 = array[6];
-				TimeSpan value = TimeSpan.Zero;
-				string text3 = text2;
-				switch (text3)
+				string[] fields = e.Data.GetData(DataFormats.Text).ToString().Split('|');
+				string duration = fields[6];
+				TimeSpan length = TimeSpan.Zero;
+				switch (duration)
 				{
 				case "15 Minutes":
-					value = TimeSpan.FromMinutes(15.0);
+					length = TimeSpan.FromMinutes(15.0);
 					break;
 				case "30 Minutes":
-					value = TimeSpan.FromMinutes(30.0);
+					length = TimeSpan.FromMinutes(30.0);
 					break;
 				case "45 Minutes":
-					value = TimeSpan.FromMinutes(45.0);
+					length = TimeSpan.FromMinutes(45.0);
 					break;
 				case "1 Hour":
-					value = TimeSpan.FromHours(1.0);
+					length = TimeSpan.FromHours(1.0);
 					break;
 				case "2 Hours":
-					value = TimeSpan.FromHours(2.0);
+					length = TimeSpan.FromHours(2.0);
 					break;
 				case "3 Hours":
-					value = TimeSpan.FromHours(3.0);
+					length = TimeSpan.FromHours(3.0);
 					break;
 				case "4 Hours":
-					value = TimeSpan.FromHours(4.0);
+					length = TimeSpan.FromHours(4.0);
 					break;
 				case "5 Hours":
-					value = TimeSpan.FromHours(5.0);
+					length = TimeSpan.FromHours(5.0);
 					break;
 				case "6 Hours":
-					value = TimeSpan.FromHours(6.0);
+					length = TimeSpan.FromHours(6.0);
 					break;
 				case "All Day":
-					value = TimeSpan.FromDays(1.0);
+					length = TimeSpan.FromDays(1.0);
 					break;
 				}
-				string value2 = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
+				string startTimeText = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
 					.Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty);
-				DateTime dateTime = DateTime.ParseExact(AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
-				DateTime dateTime2 = DateTime.ParseExact(value2, "h:mm tt", CultureInfo.InvariantCulture);
-				DateTime dateTime3 = dateTime.Date.Add(dateTime2.TimeOfDay);
-				DateTime dateTime4 = dateTime3 + value;
+				DateTime date = DateTime.ParseExact(AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
+				DateTime time = DateTime.ParseExact(startTimeText, "h:mm tt", CultureInfo.InvariantCulture);
+				DateTime start = date.Date.Add(time.TimeOfDay);
+				DateTime end = start + length;
 				LinkLabelName = "Link_SAT_6PM_4";
-				AddInfoToLinkLabel(LinkLabelName, Conversions.ToString(Conversion.Val(array[1])), AppDate, AppTime, array[2], array[3], array[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
-					.Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty), array[6], array[7], array[14], array[8], array[9], array[12], array[10], array[13]);
-				Update_Start_End_DragDrop((int)Math.Round(Conversion.Val(array[1])), dateTime3.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), dateTime4.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
-				RemoveLinkLabelInfo(array[0]);
+				AddInfoToLinkLabel(LinkLabelName, Conversions.ToString(Conversion.Val(fields[1])), AppDate, AppTime, fields[2], fields[3], fields[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
+					.Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty), fields[6], fields[7], fields[14], fields[8], fields[9], fields[12], fields[10], fields[13]);
+				Update_Start_End_DragDrop((int)Math.Round(Conversion.Val(fields[1])), start.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), end.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
+				RemoveLinkLabelInfo(fields[0]);
 			}
 			Timer_MouseDown.Stop();
 			milliseconds = 0;
@@ -241,58 +235,55 @@ public partial class Form_Scheduling : Form
 			if (e.Data.GetData(DataFormats.Text).ToString().Contains("|"))
 			{
 				AppTime = "7PM";
-				Form_Scheduling form_Scheduling = this;
-				string text = MondaySelectedDate.AddDays(5.0).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo);
-				form_Scheduling.AppDate = text;
+				AppDate = MondaySelectedDate.AddDays(5.0).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo);
 				Link_SAT_7PM_4.BackColor = Color.White;
-				string[] array = e.Data.GetData(DataFormats.Text).ToString().Split('|');
-				string text2 = array[6];
-				TimeSpan value = TimeSpan.Zero;
-				string text3 = text2;
-				switch (text3)
+				string[] fields = e.Data.GetData(DataFormats.Text).ToString().Split('|');
+				string duration = fields[6];
+				TimeSpan length = TimeSpan.Zero;
+				switch (duration)
 				{
 				case "15 Minutes":
-					value = TimeSpan.FromMinutes(15.0);
+					length = TimeSpan.FromMinutes(15.0);
 					break;
 				case "30 Minutes":
-					value = TimeSpan.FromMinutes(30.0);
+					length = TimeSpan.FromMinutes(30.0);
 					break;
 				case "45 Minutes":
-					value = TimeSpan.FromMinutes(45.0);
+					length = TimeSpan.FromMinutes(45.0);
 					break;
 				case "1 Hour":
-					value = TimeSpan.FromHours(1.0);
+					length = TimeSpan.FromHours(1.0);
 					break;
 				case "2 Hours":
-					value = TimeSpan.FromHours(2.0);
+					length = TimeSpan.FromHours(2.0);
 					break;
 				case "3 Hours":
-					value = TimeSpan.FromHours(3.0);
+					length = TimeSpan.FromHours(3.0);
 					break;
 				case "4 Hours":
-					value = TimeSpan.FromHours(4.0);
+					length = TimeSpan.FromHours(4.0);
 					break;
 				case "5 Hours":
-					value = TimeSpan.FromHours(5.0);
+					length = TimeSpan.FromHours(5.0);
 					break;
 				case "6 Hours":
-					value = TimeSpan.FromHours(6.0);
+					length = TimeSpan.FromHours(6.0);
 					break;
 				case "All Day":
-					value = TimeSpan.FromDays(1.0);
+					length = TimeSpan.FromDays(1.0);
 					break;
 				}
-				string value2 = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
+				string startTimeText = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
 					.Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty);
-				DateTime dateTime = DateTime.ParseExact(AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
-				DateTime dateTime2 = DateTime.ParseExact(value2, "h:mm tt", CultureInfo.InvariantCulture);
-				DateTime dateTime3 = dateTime.Date.Add(dateTime2.TimeOfDay);
-				DateTime dateTime4 = dateTime3 + value;
+				DateTime date = DateTime.ParseExact(AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
+				DateTime time = DateTime.ParseExact(startTimeText, "h:mm tt", CultureInfo.InvariantCulture);
+				DateTime start = date.Date.Add(time.TimeOfDay);
+				DateTime end = start + length;
 				LinkLabelName = "Link_SAT_7PM_4";
-				AddInfoToLinkLabel(LinkLabelName, Conversions.ToString(Conversion.Val(array[1])), AppDate, AppTime, array[2], array[3], array[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
-					.Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty), array[6], array[7], array[14], array[8], array[9], array[12], array[10], array[13]);
-				Update_Start_End_DragDrop((int)Math.Round(Conversion.Val(array[1])), dateTime3.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), dateTime4.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
-				RemoveLinkLabelInfo(array[0]);
+				AddInfoToLinkLabel(LinkLabelName, Conversions.ToString(Conversion.Val(fields[1])), AppDate, AppTime, fields[2], fields[3], fields[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
+					.Trim() + " " + Regex.Replace(AppTime, "[\\d-]", string.Empty), fields[6], fields[7], fields[14], fields[8], fields[9], fields[12], fields[10], fields[13]);
+				Update_Start_End_DragDrop((int)Math.Round(Conversion.Val(fields[1])), start.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), end.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
+				RemoveLinkLabelInfo(fields[0]);
 			}
 			Timer_MouseDown.Stop();
 			milliseconds = 0;

@@ -6,92 +6,92 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 {
 	private void Link_SUN_11AM_4_DragDrop(object sender, global::System.Windows.Forms.DragEventArgs e)
 	{
-		global::System.TimeSpan temporalSpan = default;
+		global::System.TimeSpan length = default;
 		if (e.Data.GetData(global::System.Windows.Forms.DataFormats.Text).ToString().Contains("|"))
 		{
 			AppTime = "11AM";
 			AppDate = MondaySelectedDate.AddDays(6.0).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo);
 			Link_SUN_11AM_4.BackColor = global::System.Drawing.Color.White;
-			string[] array = e.Data.GetData(global::System.Windows.Forms.DataFormats.Text).ToString().Split('|');
-			string text = array[6];
-			if (!(text == "15 Minutes"))
+			string[] fields = e.Data.GetData(global::System.Windows.Forms.DataFormats.Text).ToString().Split('|');
+			string duration = fields[6];
+			if (!(duration == "15 Minutes"))
 			{
-				if (!(text == "30 Minutes"))
+				if (!(duration == "30 Minutes"))
 				{
-					if (!(text == "45 Minutes"))
+					if (!(duration == "45 Minutes"))
 					{
-						if (!(text == "1 Hour"))
+						if (!(duration == "1 Hour"))
 						{
-							if (!(text == "2 Hours"))
+							if (!(duration == "2 Hours"))
 							{
-								if (!(text == "3 Hours"))
+								if (!(duration == "3 Hours"))
 								{
-									if (!(text == "4 Hours"))
+									if (!(duration == "4 Hours"))
 									{
-										if (!(text == "5 Hours"))
+										if (!(duration == "5 Hours"))
 										{
-											if (!(text == "6 Hours"))
+											if (!(duration == "6 Hours"))
 											{
-												if (text == "All Day")
+												if (duration == "All Day")
 												{
-													temporalSpan = global::System.TimeSpan.FromDays(1.0);
+													length = global::System.TimeSpan.FromDays(1.0);
 												}
 											}
 											else
 											{
-												temporalSpan = global::System.TimeSpan.FromHours(6.0);
+												length = global::System.TimeSpan.FromHours(6.0);
 											}
 										}
 										else
 										{
-											temporalSpan = global::System.TimeSpan.FromHours(5.0);
+											length = global::System.TimeSpan.FromHours(5.0);
 										}
 									}
 									else
 									{
-										temporalSpan = global::System.TimeSpan.FromHours(4.0);
+										length = global::System.TimeSpan.FromHours(4.0);
 									}
 								}
 								else
 								{
-									temporalSpan = global::System.TimeSpan.FromHours(3.0);
+									length = global::System.TimeSpan.FromHours(3.0);
 								}
 							}
 							else
 							{
-								temporalSpan = global::System.TimeSpan.FromHours(2.0);
+								length = global::System.TimeSpan.FromHours(2.0);
 							}
 						}
 						else
 						{
-							temporalSpan = global::System.TimeSpan.FromHours(1.0);
+							length = global::System.TimeSpan.FromHours(1.0);
 						}
 					}
 					else
 					{
-						temporalSpan = global::System.TimeSpan.FromMinutes(45.0);
+						length = global::System.TimeSpan.FromMinutes(45.0);
 					}
 				}
 				else
 				{
-					temporalSpan = global::System.TimeSpan.FromMinutes(30.0);
+					length = global::System.TimeSpan.FromMinutes(30.0);
 				}
 			}
 			else
 			{
-				temporalSpan = global::System.TimeSpan.FromMinutes(15.0);
+				length = global::System.TimeSpan.FromMinutes(15.0);
 			}
-			string text2 = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
+			string startTimeText = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
 				.Trim() + " " + global::System.Text.RegularExpressions.Regex.Replace(AppTime, "[\\d-]", string.Empty);
-			System.DateTime dateTime = global::System.DateTime.ParseExact(AppDate, "MM/dd/yyyy", global::System.Globalization.CultureInfo.InvariantCulture);
-			System.DateTime dateTime2 = global::System.DateTime.ParseExact(text2, "h:mm tt", global::System.Globalization.CultureInfo.InvariantCulture);
-			System.DateTime dateTime3 = dateTime.Date.Add(dateTime2.TimeOfDay);
-			System.DateTime dateTime4 = dateTime3 + temporalSpan;
+			System.DateTime date = global::System.DateTime.ParseExact(AppDate, "MM/dd/yyyy", global::System.Globalization.CultureInfo.InvariantCulture);
+			System.DateTime time = global::System.DateTime.ParseExact(startTimeText, "h:mm tt", global::System.Globalization.CultureInfo.InvariantCulture);
+			System.DateTime start = date.Date.Add(time.TimeOfDay);
+			System.DateTime end = start + length;
 			LinkLabelName = "Link_SUN_11AM_4";
-			AddInfoToLinkLabel(LinkLabelName, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(array[1])), AppDate, AppTime, array[2], array[3], array[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
-				.Trim() + " " + global::System.Text.RegularExpressions.Regex.Replace(AppTime, "[\\d-]", string.Empty), array[6], array[7], array[14], array[8], array[9], array[12], array[10], array[13]);
-			Update_Start_End_DragDrop(checked((int)global::System.Math.Round(global::Microsoft.VisualBasic.Conversion.Val(array[1]))), dateTime3.ToString("yyyy-MM-dd HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture), dateTime4.ToString("yyyy-MM-dd HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture));
-			RemoveLinkLabelInfo(array[0]);
+			AddInfoToLinkLabel(LinkLabelName, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(fields[1])), AppDate, AppTime, fields[2], fields[3], fields[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
+				.Trim() + " " + global::System.Text.RegularExpressions.Regex.Replace(AppTime, "[\\d-]", string.Empty), fields[6], fields[7], fields[14], fields[8], fields[9], fields[12], fields[10], fields[13]);
+			Update_Start_End_DragDrop(checked((int)global::System.Math.Round(global::Microsoft.VisualBasic.Conversion.Val(fields[1]))), start.ToString("yyyy-MM-dd HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture), end.ToString("yyyy-MM-dd HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture));
+			RemoveLinkLabelInfo(fields[0]);
 		}
 		Timer_MouseDown.Stop();
 		milliseconds = 0;
@@ -125,92 +125,92 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 
 	private void Link_SUN_12PM_4_DragDrop(object sender, global::System.Windows.Forms.DragEventArgs e)
 	{
-		global::System.TimeSpan temporalSpan = default;
+		global::System.TimeSpan length = default;
 		if (e.Data.GetData(global::System.Windows.Forms.DataFormats.Text).ToString().Contains("|"))
 		{
 			AppTime = "12PM";
 			AppDate = MondaySelectedDate.AddDays(6.0).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo);
 			Link_SUN_12PM_4.BackColor = global::System.Drawing.Color.White;
-			string[] array = e.Data.GetData(global::System.Windows.Forms.DataFormats.Text).ToString().Split('|');
-			string text = array[6];
-			if (!(text == "15 Minutes"))
+			string[] fields = e.Data.GetData(global::System.Windows.Forms.DataFormats.Text).ToString().Split('|');
+			string duration = fields[6];
+			if (!(duration == "15 Minutes"))
 			{
-				if (!(text == "30 Minutes"))
+				if (!(duration == "30 Minutes"))
 				{
-					if (!(text == "45 Minutes"))
+					if (!(duration == "45 Minutes"))
 					{
-						if (!(text == "1 Hour"))
+						if (!(duration == "1 Hour"))
 						{
-							if (!(text == "2 Hours"))
+							if (!(duration == "2 Hours"))
 							{
-								if (!(text == "3 Hours"))
+								if (!(duration == "3 Hours"))
 								{
-									if (!(text == "4 Hours"))
+									if (!(duration == "4 Hours"))
 									{
-										if (!(text == "5 Hours"))
+										if (!(duration == "5 Hours"))
 										{
-											if (!(text == "6 Hours"))
+											if (!(duration == "6 Hours"))
 											{
-												if (text == "All Day")
+												if (duration == "All Day")
 												{
-													temporalSpan = global::System.TimeSpan.FromDays(1.0);
+													length = global::System.TimeSpan.FromDays(1.0);
 												}
 											}
 											else
 											{
-												temporalSpan = global::System.TimeSpan.FromHours(6.0);
+												length = global::System.TimeSpan.FromHours(6.0);
 											}
 										}
 										else
 										{
-											temporalSpan = global::System.TimeSpan.FromHours(5.0);
+											length = global::System.TimeSpan.FromHours(5.0);
 										}
 									}
 									else
 									{
-										temporalSpan = global::System.TimeSpan.FromHours(4.0);
+										length = global::System.TimeSpan.FromHours(4.0);
 									}
 								}
 								else
 								{
-									temporalSpan = global::System.TimeSpan.FromHours(3.0);
+									length = global::System.TimeSpan.FromHours(3.0);
 								}
 							}
 							else
 							{
-								temporalSpan = global::System.TimeSpan.FromHours(2.0);
+								length = global::System.TimeSpan.FromHours(2.0);
 							}
 						}
 						else
 						{
-							temporalSpan = global::System.TimeSpan.FromHours(1.0);
+							length = global::System.TimeSpan.FromHours(1.0);
 						}
 					}
 					else
 					{
-						temporalSpan = global::System.TimeSpan.FromMinutes(45.0);
+						length = global::System.TimeSpan.FromMinutes(45.0);
 					}
 				}
 				else
 				{
-					temporalSpan = global::System.TimeSpan.FromMinutes(30.0);
+					length = global::System.TimeSpan.FromMinutes(30.0);
 				}
 			}
 			else
 			{
-				temporalSpan = global::System.TimeSpan.FromMinutes(15.0);
+				length = global::System.TimeSpan.FromMinutes(15.0);
 			}
-			string text2 = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
+			string startTimeText = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
 				.Trim() + " " + global::System.Text.RegularExpressions.Regex.Replace(AppTime, "[\\d-]", string.Empty);
-			System.DateTime dateTime = global::System.DateTime.ParseExact(AppDate, "MM/dd/yyyy", global::System.Globalization.CultureInfo.InvariantCulture);
-			System.DateTime dateTime2 = global::System.DateTime.ParseExact(text2, "h:mm tt", global::System.Globalization.CultureInfo.InvariantCulture);
-			System.DateTime dateTime3 = dateTime.Date.Add(dateTime2.TimeOfDay);
-			System.DateTime dateTime4 = dateTime3 + temporalSpan;
+			System.DateTime date = global::System.DateTime.ParseExact(AppDate, "MM/dd/yyyy", global::System.Globalization.CultureInfo.InvariantCulture);
+			System.DateTime time = global::System.DateTime.ParseExact(startTimeText, "h:mm tt", global::System.Globalization.CultureInfo.InvariantCulture);
+			System.DateTime start = date.Date.Add(time.TimeOfDay);
+			System.DateTime end = start + length;
 			LinkLabelName = "Link_SUN_12PM_4";
-			AddInfoToLinkLabel(LinkLabelName, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(array[1])), AppDate, AppTime, array[2], array[3], array[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
-				.Trim() + " " + global::System.Text.RegularExpressions.Regex.Replace(AppTime, "[\\d-]", string.Empty), array[6], array[7], array[14], array[8], array[9], array[12], array[10], array[13]);
-			Update_Start_End_DragDrop(checked((int)global::System.Math.Round(global::Microsoft.VisualBasic.Conversion.Val(array[1]))), dateTime3.ToString("yyyy-MM-dd HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture), dateTime4.ToString("yyyy-MM-dd HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture));
-			RemoveLinkLabelInfo(array[0]);
+			AddInfoToLinkLabel(LinkLabelName, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(fields[1])), AppDate, AppTime, fields[2], fields[3], fields[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
+				.Trim() + " " + global::System.Text.RegularExpressions.Regex.Replace(AppTime, "[\\d-]", string.Empty), fields[6], fields[7], fields[14], fields[8], fields[9], fields[12], fields[10], fields[13]);
+			Update_Start_End_DragDrop(checked((int)global::System.Math.Round(global::Microsoft.VisualBasic.Conversion.Val(fields[1]))), start.ToString("yyyy-MM-dd HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture), end.ToString("yyyy-MM-dd HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture));
+			RemoveLinkLabelInfo(fields[0]);
 		}
 		Timer_MouseDown.Stop();
 		milliseconds = 0;
@@ -244,92 +244,92 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 
 	private void Link_SUN_1PM_4_DragDrop(object sender, global::System.Windows.Forms.DragEventArgs e)
 	{
-		global::System.TimeSpan temporalSpan = default;
+		global::System.TimeSpan length = default;
 		if (e.Data.GetData(global::System.Windows.Forms.DataFormats.Text).ToString().Contains("|"))
 		{
 			AppTime = "1PM";
 			AppDate = MondaySelectedDate.AddDays(6.0).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo);
 			Link_SUN_1PM_4.BackColor = global::System.Drawing.Color.White;
-			string[] array = e.Data.GetData(global::System.Windows.Forms.DataFormats.Text).ToString().Split('|');
-			string text = array[6];
-			if (!(text == "15 Minutes"))
+			string[] fields = e.Data.GetData(global::System.Windows.Forms.DataFormats.Text).ToString().Split('|');
+			string duration = fields[6];
+			if (!(duration == "15 Minutes"))
 			{
-				if (!(text == "30 Minutes"))
+				if (!(duration == "30 Minutes"))
 				{
-					if (!(text == "45 Minutes"))
+					if (!(duration == "45 Minutes"))
 					{
-						if (!(text == "1 Hour"))
+						if (!(duration == "1 Hour"))
 						{
-							if (!(text == "2 Hours"))
+							if (!(duration == "2 Hours"))
 							{
-								if (!(text == "3 Hours"))
+								if (!(duration == "3 Hours"))
 								{
-									if (!(text == "4 Hours"))
+									if (!(duration == "4 Hours"))
 									{
-										if (!(text == "5 Hours"))
+										if (!(duration == "5 Hours"))
 										{
-											if (!(text == "6 Hours"))
+											if (!(duration == "6 Hours"))
 											{
-												if (text == "All Day")
+												if (duration == "All Day")
 												{
-													temporalSpan = global::System.TimeSpan.FromDays(1.0);
+													length = global::System.TimeSpan.FromDays(1.0);
 												}
 											}
 											else
 											{
-												temporalSpan = global::System.TimeSpan.FromHours(6.0);
+												length = global::System.TimeSpan.FromHours(6.0);
 											}
 										}
 										else
 										{
-											temporalSpan = global::System.TimeSpan.FromHours(5.0);
+											length = global::System.TimeSpan.FromHours(5.0);
 										}
 									}
 									else
 									{
-										temporalSpan = global::System.TimeSpan.FromHours(4.0);
+										length = global::System.TimeSpan.FromHours(4.0);
 									}
 								}
 								else
 								{
-									temporalSpan = global::System.TimeSpan.FromHours(3.0);
+									length = global::System.TimeSpan.FromHours(3.0);
 								}
 							}
 							else
 							{
-								temporalSpan = global::System.TimeSpan.FromHours(2.0);
+								length = global::System.TimeSpan.FromHours(2.0);
 							}
 						}
 						else
 						{
-							temporalSpan = global::System.TimeSpan.FromHours(1.0);
+							length = global::System.TimeSpan.FromHours(1.0);
 						}
 					}
 					else
 					{
-						temporalSpan = global::System.TimeSpan.FromMinutes(45.0);
+						length = global::System.TimeSpan.FromMinutes(45.0);
 					}
 				}
 				else
 				{
-					temporalSpan = global::System.TimeSpan.FromMinutes(30.0);
+					length = global::System.TimeSpan.FromMinutes(30.0);
 				}
 			}
 			else
 			{
-				temporalSpan = global::System.TimeSpan.FromMinutes(15.0);
+				length = global::System.TimeSpan.FromMinutes(15.0);
 			}
-			string text2 = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
+			string startTimeText = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
 				.Trim() + " " + global::System.Text.RegularExpressions.Regex.Replace(AppTime, "[\\d-]", string.Empty);
-			System.DateTime dateTime = global::System.DateTime.ParseExact(AppDate, "MM/dd/yyyy", global::System.Globalization.CultureInfo.InvariantCulture);
-			System.DateTime dateTime2 = global::System.DateTime.ParseExact(text2, "h:mm tt", global::System.Globalization.CultureInfo.InvariantCulture);
-			System.DateTime dateTime3 = dateTime.Date.Add(dateTime2.TimeOfDay);
-			System.DateTime dateTime4 = dateTime3 + temporalSpan;
+			System.DateTime date = global::System.DateTime.ParseExact(AppDate, "MM/dd/yyyy", global::System.Globalization.CultureInfo.InvariantCulture);
+			System.DateTime time = global::System.DateTime.ParseExact(startTimeText, "h:mm tt", global::System.Globalization.CultureInfo.InvariantCulture);
+			System.DateTime start = date.Date.Add(time.TimeOfDay);
+			System.DateTime end = start + length;
 			LinkLabelName = "Link_SUN_1PM_4";
-			AddInfoToLinkLabel(LinkLabelName, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(array[1])), AppDate, AppTime, array[2], array[3], array[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
-				.Trim() + " " + global::System.Text.RegularExpressions.Regex.Replace(AppTime, "[\\d-]", string.Empty), array[6], array[7], array[14], array[8], array[9], array[12], array[10], array[13]);
-			Update_Start_End_DragDrop(checked((int)global::System.Math.Round(global::Microsoft.VisualBasic.Conversion.Val(array[1]))), dateTime3.ToString("yyyy-MM-dd HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture), dateTime4.ToString("yyyy-MM-dd HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture));
-			RemoveLinkLabelInfo(array[0]);
+			AddInfoToLinkLabel(LinkLabelName, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(fields[1])), AppDate, AppTime, fields[2], fields[3], fields[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
+				.Trim() + " " + global::System.Text.RegularExpressions.Regex.Replace(AppTime, "[\\d-]", string.Empty), fields[6], fields[7], fields[14], fields[8], fields[9], fields[12], fields[10], fields[13]);
+			Update_Start_End_DragDrop(checked((int)global::System.Math.Round(global::Microsoft.VisualBasic.Conversion.Val(fields[1]))), start.ToString("yyyy-MM-dd HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture), end.ToString("yyyy-MM-dd HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture));
+			RemoveLinkLabelInfo(fields[0]);
 		}
 		Timer_MouseDown.Stop();
 		milliseconds = 0;
@@ -363,92 +363,92 @@ public partial class Form_Scheduling : global::System.Windows.Forms.Form
 
 	private void Link_SUN_2PM_4_DragDrop(object sender, global::System.Windows.Forms.DragEventArgs e)
 	{
-		global::System.TimeSpan temporalSpan = default;
+		global::System.TimeSpan length = default;
 		if (e.Data.GetData(global::System.Windows.Forms.DataFormats.Text).ToString().Contains("|"))
 		{
 			AppTime = "2PM";
 			AppDate = MondaySelectedDate.AddDays(6.0).Date.ToString("d", global::System.Globalization.DateTimeFormatInfo.InvariantInfo);
 			Link_SUN_2PM_4.BackColor = global::System.Drawing.Color.White;
-			string[] array = e.Data.GetData(global::System.Windows.Forms.DataFormats.Text).ToString().Split('|');
-			string text = array[6];
-			if (!(text == "15 Minutes"))
+			string[] fields = e.Data.GetData(global::System.Windows.Forms.DataFormats.Text).ToString().Split('|');
+			string duration = fields[6];
+			if (!(duration == "15 Minutes"))
 			{
-				if (!(text == "30 Minutes"))
+				if (!(duration == "30 Minutes"))
 				{
-					if (!(text == "45 Minutes"))
+					if (!(duration == "45 Minutes"))
 					{
-						if (!(text == "1 Hour"))
+						if (!(duration == "1 Hour"))
 						{
-							if (!(text == "2 Hours"))
+							if (!(duration == "2 Hours"))
 							{
-								if (!(text == "3 Hours"))
+								if (!(duration == "3 Hours"))
 								{
-									if (!(text == "4 Hours"))
+									if (!(duration == "4 Hours"))
 									{
-										if (!(text == "5 Hours"))
+										if (!(duration == "5 Hours"))
 										{
-											if (!(text == "6 Hours"))
+											if (!(duration == "6 Hours"))
 											{
-												if (text == "All Day")
+												if (duration == "All Day")
 												{
-													temporalSpan = global::System.TimeSpan.FromDays(1.0);
+													length = global::System.TimeSpan.FromDays(1.0);
 												}
 											}
 											else
 											{
-												temporalSpan = global::System.TimeSpan.FromHours(6.0);
+												length = global::System.TimeSpan.FromHours(6.0);
 											}
 										}
 										else
 										{
-											temporalSpan = global::System.TimeSpan.FromHours(5.0);
+											length = global::System.TimeSpan.FromHours(5.0);
 										}
 									}
 									else
 									{
-										temporalSpan = global::System.TimeSpan.FromHours(4.0);
+										length = global::System.TimeSpan.FromHours(4.0);
 									}
 								}
 								else
 								{
-									temporalSpan = global::System.TimeSpan.FromHours(3.0);
+									length = global::System.TimeSpan.FromHours(3.0);
 								}
 							}
 							else
 							{
-								temporalSpan = global::System.TimeSpan.FromHours(2.0);
+								length = global::System.TimeSpan.FromHours(2.0);
 							}
 						}
 						else
 						{
-							temporalSpan = global::System.TimeSpan.FromHours(1.0);
+							length = global::System.TimeSpan.FromHours(1.0);
 						}
 					}
 					else
 					{
-						temporalSpan = global::System.TimeSpan.FromMinutes(45.0);
+						length = global::System.TimeSpan.FromMinutes(45.0);
 					}
 				}
 				else
 				{
-					temporalSpan = global::System.TimeSpan.FromMinutes(30.0);
+					length = global::System.TimeSpan.FromMinutes(30.0);
 				}
 			}
 			else
 			{
-				temporalSpan = global::System.TimeSpan.FromMinutes(15.0);
+				length = global::System.TimeSpan.FromMinutes(15.0);
 			}
-			string text2 = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
+			string startTimeText = AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
 				.Trim() + " " + global::System.Text.RegularExpressions.Regex.Replace(AppTime, "[\\d-]", string.Empty);
-			System.DateTime dateTime = global::System.DateTime.ParseExact(AppDate, "MM/dd/yyyy", global::System.Globalization.CultureInfo.InvariantCulture);
-			System.DateTime dateTime2 = global::System.DateTime.ParseExact(text2, "h:mm tt", global::System.Globalization.CultureInfo.InvariantCulture);
-			System.DateTime dateTime3 = dateTime.Date.Add(dateTime2.TimeOfDay);
-			System.DateTime dateTime4 = dateTime3 + temporalSpan;
+			System.DateTime date = global::System.DateTime.ParseExact(AppDate, "MM/dd/yyyy", global::System.Globalization.CultureInfo.InvariantCulture);
+			System.DateTime time = global::System.DateTime.ParseExact(startTimeText, "h:mm tt", global::System.Globalization.CultureInfo.InvariantCulture);
+			System.DateTime start = date.Date.Add(time.TimeOfDay);
+			System.DateTime end = start + length;
 			LinkLabelName = "Link_SUN_2PM_4";
-			AddInfoToLinkLabel(LinkLabelName, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(array[1])), AppDate, AppTime, array[2], array[3], array[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
-				.Trim() + " " + global::System.Text.RegularExpressions.Regex.Replace(AppTime, "[\\d-]", string.Empty), array[6], array[7], array[14], array[8], array[9], array[12], array[10], array[13]);
-			Update_Start_End_DragDrop(checked((int)global::System.Math.Round(global::Microsoft.VisualBasic.Conversion.Val(array[1]))), dateTime3.ToString("yyyy-MM-dd HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture), dateTime4.ToString("yyyy-MM-dd HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture));
-			RemoveLinkLabelInfo(array[0]);
+			AddInfoToLinkLabel(LinkLabelName, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(fields[1])), AppDate, AppTime, fields[2], fields[3], fields[4], AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(':')[1].Replace("AM", "").Replace("PM", "")
+				.Trim() + " " + global::System.Text.RegularExpressions.Regex.Replace(AppTime, "[\\d-]", string.Empty), fields[6], fields[7], fields[14], fields[8], fields[9], fields[12], fields[10], fields[13]);
+			Update_Start_End_DragDrop(checked((int)global::System.Math.Round(global::Microsoft.VisualBasic.Conversion.Val(fields[1]))), start.ToString("yyyy-MM-dd HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture), end.ToString("yyyy-MM-dd HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture));
+			RemoveLinkLabelInfo(fields[0]);
 		}
 		Timer_MouseDown.Stop();
 		milliseconds = 0;

@@ -17,73 +17,72 @@ namespace VIP
 			if (e.Data.GetData(DataFormats.Text).ToString().Contains("|"))
 			{
 				this.AppTime = "7PM";
-				Form_Scheduling form = this;
-				DateTime value = this.MondaySelectedDate.AddDays(3.0);
-				value = value.Date;
-				form.AppDate = value.ToString("d", DateTimeFormatInfo.InvariantInfo);
+				DateTime day = this.MondaySelectedDate.AddDays(3.0);
+				day = day.Date;
+				this.AppDate = day.ToString("d", DateTimeFormatInfo.InvariantInfo);
 				this.Link_THU_7PM_4.BackColor = Color.White;
-				string[] array = e.Data.GetData(DataFormats.Text).ToString().Split(new char[]
+				string[] fields = e.Data.GetData(DataFormats.Text).ToString().Split(new char[]
 				{
 					'|'
 				});
-				string Left = array[6];
-				TimeSpan value2 = default(TimeSpan);
-				if (Operators.CompareString(Left, "15 Minutes", false) == 0)
+				string duration = fields[6];
+				TimeSpan length = default(TimeSpan);
+				if (Operators.CompareString(duration, "15 Minutes", false) == 0)
 				{
-					value2 = TimeSpan.FromMinutes(15.0);
+					length = TimeSpan.FromMinutes(15.0);
 				}
-				else if (Operators.CompareString(Left, "30 Minutes", false) == 0)
+				else if (Operators.CompareString(duration, "30 Minutes", false) == 0)
 				{
-					value2 = TimeSpan.FromMinutes(30.0);
+					length = TimeSpan.FromMinutes(30.0);
 				}
-				else if (Operators.CompareString(Left, "45 Minutes", false) == 0)
+				else if (Operators.CompareString(duration, "45 Minutes", false) == 0)
 				{
-					value2 = TimeSpan.FromMinutes(45.0);
+					length = TimeSpan.FromMinutes(45.0);
 				}
-				else if (Operators.CompareString(Left, "1 Hour", false) == 0)
+				else if (Operators.CompareString(duration, "1 Hour", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(1.0);
+					length = TimeSpan.FromHours(1.0);
 				}
-				else if (Operators.CompareString(Left, "2 Hours", false) == 0)
+				else if (Operators.CompareString(duration, "2 Hours", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(2.0);
+					length = TimeSpan.FromHours(2.0);
 				}
-				else if (Operators.CompareString(Left, "3 Hours", false) == 0)
+				else if (Operators.CompareString(duration, "3 Hours", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(3.0);
+					length = TimeSpan.FromHours(3.0);
 				}
-				else if (Operators.CompareString(Left, "4 Hours", false) == 0)
+				else if (Operators.CompareString(duration, "4 Hours", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(4.0);
+					length = TimeSpan.FromHours(4.0);
 				}
-				else if (Operators.CompareString(Left, "5 Hours", false) == 0)
+				else if (Operators.CompareString(duration, "5 Hours", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(5.0);
+					length = TimeSpan.FromHours(5.0);
 				}
-				else if (Operators.CompareString(Left, "6 Hours", false) == 0)
+				else if (Operators.CompareString(duration, "6 Hours", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(6.0);
+					length = TimeSpan.FromHours(6.0);
 				}
-				else if (Operators.CompareString(Left, "All Day", false) == 0)
+				else if (Operators.CompareString(duration, "All Day", false) == 0)
 				{
-					value2 = TimeSpan.FromDays(1.0);
+					length = TimeSpan.FromDays(1.0);
 				}
-				string text = this.AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(new char[]
+				string startTimeText = this.AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(new char[]
 				{
 					':'
 				})[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(this.AppTime, "[\\d-]", string.Empty);
-				DateTime value3 = DateTime.ParseExact(this.AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
-				DateTime value4 = DateTime.ParseExact(text, "h:mm tt", CultureInfo.InvariantCulture);
-				value = value3.Date;
-				DateTime d = value.Add(value4.TimeOfDay);
-				DateTime d2 = d + value2;
+				DateTime date = DateTime.ParseExact(this.AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
+				DateTime time = DateTime.ParseExact(startTimeText, "h:mm tt", CultureInfo.InvariantCulture);
+				day = date.Date;
+				DateTime start = day.Add(time.TimeOfDay);
+				DateTime end = start + length;
 				this.LinkLabelName = "Link_THU_7PM_4";
-				this.AddInfoToLinkLabel(this.LinkLabelName, Conversions.ToString(Conversion.Val(array[1])), this.AppDate, this.AppTime, array[2], array[3], array[4], this.AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(new char[]
+				this.AddInfoToLinkLabel(this.LinkLabelName, Conversions.ToString(Conversion.Val(fields[1])), this.AppDate, this.AppTime, fields[2], fields[3], fields[4], this.AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(new char[]
 				{
 					':'
-				})[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(this.AppTime, "[\\d-]", string.Empty), array[6], array[7], array[14], array[8], array[9], array[12], array[10], array[13]);
-				this.Update_Start_End_DragDrop(checked((int)Math.Round(Conversion.Val(array[1]))), d.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), d2.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
-				this.RemoveLinkLabelInfo(array[0]);
+				})[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(this.AppTime, "[\\d-]", string.Empty), fields[6], fields[7], fields[14], fields[8], fields[9], fields[12], fields[10], fields[13]);
+				this.Update_Start_End_DragDrop(checked((int)Math.Round(Conversion.Val(fields[1]))), start.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), end.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
+				this.RemoveLinkLabelInfo(fields[0]);
 			}
 			this.Timer_MouseDown.Stop();
 			this.milliseconds = 0;
@@ -127,73 +126,72 @@ namespace VIP
 			if (e.Data.GetData(DataFormats.Text).ToString().Contains("|"))
 			{
 				this.AppTime = "7AM";
-				Form_Scheduling form = this;
-				DateTime value = this.MondaySelectedDate.AddDays(4.0);
-				value = value.Date;
-				form.AppDate = value.ToString("d", DateTimeFormatInfo.InvariantInfo);
+				DateTime day = this.MondaySelectedDate.AddDays(4.0);
+				day = day.Date;
+				this.AppDate = day.ToString("d", DateTimeFormatInfo.InvariantInfo);
 				this.Link_FRI_7AM_4.BackColor = Color.White;
-				string[] array = e.Data.GetData(DataFormats.Text).ToString().Split(new char[]
+				string[] fields = e.Data.GetData(DataFormats.Text).ToString().Split(new char[]
 				{
 					'|'
 				});
-				string Left = array[6];
-				TimeSpan value2 = default(TimeSpan);
-				if (Operators.CompareString(Left, "15 Minutes", false) == 0)
+				string duration = fields[6];
+				TimeSpan length = default(TimeSpan);
+				if (Operators.CompareString(duration, "15 Minutes", false) == 0)
 				{
-					value2 = TimeSpan.FromMinutes(15.0);
+					length = TimeSpan.FromMinutes(15.0);
 				}
-				else if (Operators.CompareString(Left, "30 Minutes", false) == 0)
+				else if (Operators.CompareString(duration, "30 Minutes", false) == 0)
 				{
-					value2 = TimeSpan.FromMinutes(30.0);
+					length = TimeSpan.FromMinutes(30.0);
 				}
-				else if (Operators.CompareString(Left, "45 Minutes", false) == 0)
+				else if (Operators.CompareString(duration, "45 Minutes", false) == 0)
 				{
-					value2 = TimeSpan.FromMinutes(45.0);
+					length = TimeSpan.FromMinutes(45.0);
 				}
-				else if (Operators.CompareString(Left, "1 Hour", false) == 0)
+				else if (Operators.CompareString(duration, "1 Hour", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(1.0);
+					length = TimeSpan.FromHours(1.0);
 				}
-				else if (Operators.CompareString(Left, "2 Hours", false) == 0)
+				else if (Operators.CompareString(duration, "2 Hours", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(2.0);
+					length = TimeSpan.FromHours(2.0);
 				}
-				else if (Operators.CompareString(Left, "3 Hours", false) == 0)
+				else if (Operators.CompareString(duration, "3 Hours", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(3.0);
+					length = TimeSpan.FromHours(3.0);
 				}
-				else if (Operators.CompareString(Left, "4 Hours", false) == 0)
+				else if (Operators.CompareString(duration, "4 Hours", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(4.0);
+					length = TimeSpan.FromHours(4.0);
 				}
-				else if (Operators.CompareString(Left, "5 Hours", false) == 0)
+				else if (Operators.CompareString(duration, "5 Hours", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(5.0);
+					length = TimeSpan.FromHours(5.0);
 				}
-				else if (Operators.CompareString(Left, "6 Hours", false) == 0)
+				else if (Operators.CompareString(duration, "6 Hours", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(6.0);
+					length = TimeSpan.FromHours(6.0);
 				}
-				else if (Operators.CompareString(Left, "All Day", false) == 0)
+				else if (Operators.CompareString(duration, "All Day", false) == 0)
 				{
-					value2 = TimeSpan.FromDays(1.0);
+					length = TimeSpan.FromDays(1.0);
 				}
-				string text = this.AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(new char[]
+				string startTimeText = this.AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(new char[]
 				{
 					':'
 				})[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(this.AppTime, "[\\d-]", string.Empty);
-				DateTime value3 = DateTime.ParseExact(this.AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
-				DateTime value4 = DateTime.ParseExact(text, "h:mm tt", CultureInfo.InvariantCulture);
-				value = value3.Date;
-				DateTime d = value.Add(value4.TimeOfDay);
-				DateTime d2 = d + value2;
+				DateTime date = DateTime.ParseExact(this.AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
+				DateTime time = DateTime.ParseExact(startTimeText, "h:mm tt", CultureInfo.InvariantCulture);
+				day = date.Date;
+				DateTime start = day.Add(time.TimeOfDay);
+				DateTime end = start + length;
 				this.LinkLabelName = "Link_FRI_7AM_4";
-				this.AddInfoToLinkLabel(this.LinkLabelName, Conversions.ToString(Conversion.Val(array[1])), this.AppDate, this.AppTime, array[2], array[3], array[4], this.AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(new char[]
+				this.AddInfoToLinkLabel(this.LinkLabelName, Conversions.ToString(Conversion.Val(fields[1])), this.AppDate, this.AppTime, fields[2], fields[3], fields[4], this.AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(new char[]
 				{
 					':'
-				})[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(this.AppTime, "[\\d-]", string.Empty), array[6], array[7], array[14], array[8], array[9], array[12], array[10], array[13]);
-				this.Update_Start_End_DragDrop(checked((int)Math.Round(Conversion.Val(array[1]))), d.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), d2.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
-				this.RemoveLinkLabelInfo(array[0]);
+				})[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(this.AppTime, "[\\d-]", string.Empty), fields[6], fields[7], fields[14], fields[8], fields[9], fields[12], fields[10], fields[13]);
+				this.Update_Start_End_DragDrop(checked((int)Math.Round(Conversion.Val(fields[1]))), start.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), end.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
+				this.RemoveLinkLabelInfo(fields[0]);
 			}
 			this.Timer_MouseDown.Stop();
 			this.milliseconds = 0;
@@ -237,73 +235,72 @@ namespace VIP
 			if (e.Data.GetData(DataFormats.Text).ToString().Contains("|"))
 			{
 				this.AppTime = "8AM";
-				Form_Scheduling form = this;
-				DateTime value = this.MondaySelectedDate.AddDays(4.0);
-				value = value.Date;
-				form.AppDate = value.ToString("d", DateTimeFormatInfo.InvariantInfo);
+				DateTime day = this.MondaySelectedDate.AddDays(4.0);
+				day = day.Date;
+				this.AppDate = day.ToString("d", DateTimeFormatInfo.InvariantInfo);
 				this.Link_FRI_8AM_4.BackColor = Color.White;
-				string[] array = e.Data.GetData(DataFormats.Text).ToString().Split(new char[]
+				string[] fields = e.Data.GetData(DataFormats.Text).ToString().Split(new char[]
 				{
 					'|'
 				});
-				string Left = array[6];
-				TimeSpan value2 = default(TimeSpan);
-				if (Operators.CompareString(Left, "15 Minutes", false) == 0)
+				string duration = fields[6];
+				TimeSpan length = default(TimeSpan);
+				if (Operators.CompareString(duration, "15 Minutes", false) == 0)
 				{
-					value2 = TimeSpan.FromMinutes(15.0);
+					length = TimeSpan.FromMinutes(15.0);
 				}
-				else if (Operators.CompareString(Left, "30 Minutes", false) == 0)
+				else if (Operators.CompareString(duration, "30 Minutes", false) == 0)
 				{
-					value2 = TimeSpan.FromMinutes(30.0);
+					length = TimeSpan.FromMinutes(30.0);
 				}
-				else if (Operators.CompareString(Left, "45 Minutes", false) == 0)
+				else if (Operators.CompareString(duration, "45 Minutes", false) == 0)
 				{
-					value2 = TimeSpan.FromMinutes(45.0);
+					length = TimeSpan.FromMinutes(45.0);
 				}
-				else if (Operators.CompareString(Left, "1 Hour", false) == 0)
+				else if (Operators.CompareString(duration, "1 Hour", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(1.0);
+					length = TimeSpan.FromHours(1.0);
 				}
-				else if (Operators.CompareString(Left, "2 Hours", false) == 0)
+				else if (Operators.CompareString(duration, "2 Hours", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(2.0);
+					length = TimeSpan.FromHours(2.0);
 				}
-				else if (Operators.CompareString(Left, "3 Hours", false) == 0)
+				else if (Operators.CompareString(duration, "3 Hours", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(3.0);
+					length = TimeSpan.FromHours(3.0);
 				}
-				else if (Operators.CompareString(Left, "4 Hours", false) == 0)
+				else if (Operators.CompareString(duration, "4 Hours", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(4.0);
+					length = TimeSpan.FromHours(4.0);
 				}
-				else if (Operators.CompareString(Left, "5 Hours", false) == 0)
+				else if (Operators.CompareString(duration, "5 Hours", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(5.0);
+					length = TimeSpan.FromHours(5.0);
 				}
-				else if (Operators.CompareString(Left, "6 Hours", false) == 0)
+				else if (Operators.CompareString(duration, "6 Hours", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(6.0);
+					length = TimeSpan.FromHours(6.0);
 				}
-				else if (Operators.CompareString(Left, "All Day", false) == 0)
+				else if (Operators.CompareString(duration, "All Day", false) == 0)
 				{
-					value2 = TimeSpan.FromDays(1.0);
+					length = TimeSpan.FromDays(1.0);
 				}
-				string text = this.AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(new char[]
+				string startTimeText = this.AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(new char[]
 				{
 					':'
 				})[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(this.AppTime, "[\\d-]", string.Empty);
-				DateTime value3 = DateTime.ParseExact(this.AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
-				DateTime value4 = DateTime.ParseExact(text, "h:mm tt", CultureInfo.InvariantCulture);
-				value = value3.Date;
-				DateTime d = value.Add(value4.TimeOfDay);
-				DateTime d2 = d + value2;
+				DateTime date = DateTime.ParseExact(this.AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
+				DateTime time = DateTime.ParseExact(startTimeText, "h:mm tt", CultureInfo.InvariantCulture);
+				day = date.Date;
+				DateTime start = day.Add(time.TimeOfDay);
+				DateTime end = start + length;
 				this.LinkLabelName = "Link_FRI_8AM_4";
-				this.AddInfoToLinkLabel(this.LinkLabelName, Conversions.ToString(Conversion.Val(array[1])), this.AppDate, this.AppTime, array[2], array[3], array[4], this.AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(new char[]
+				this.AddInfoToLinkLabel(this.LinkLabelName, Conversions.ToString(Conversion.Val(fields[1])), this.AppDate, this.AppTime, fields[2], fields[3], fields[4], this.AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(new char[]
 				{
 					':'
-				})[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(this.AppTime, "[\\d-]", string.Empty), array[6], array[7], array[14], array[8], array[9], array[12], array[10], array[13]);
-				this.Update_Start_End_DragDrop(checked((int)Math.Round(Conversion.Val(array[1]))), d.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), d2.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
-				this.RemoveLinkLabelInfo(array[0]);
+				})[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(this.AppTime, "[\\d-]", string.Empty), fields[6], fields[7], fields[14], fields[8], fields[9], fields[12], fields[10], fields[13]);
+				this.Update_Start_End_DragDrop(checked((int)Math.Round(Conversion.Val(fields[1]))), start.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), end.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
+				this.RemoveLinkLabelInfo(fields[0]);
 			}
 			this.Timer_MouseDown.Stop();
 			this.milliseconds = 0;
@@ -340,73 +337,72 @@ namespace VIP
 			if (e.Data.GetData(DataFormats.Text).ToString().Contains("|"))
 			{
 				this.AppTime = "9AM";
-				Form_Scheduling form = this;
-				DateTime value = this.MondaySelectedDate.AddDays(4.0);
-				value = value.Date;
-				form.AppDate = value.ToString("d", DateTimeFormatInfo.InvariantInfo);
+				DateTime day = this.MondaySelectedDate.AddDays(4.0);
+				day = day.Date;
+				this.AppDate = day.ToString("d", DateTimeFormatInfo.InvariantInfo);
 				this.Link_FRI_9AM_4.BackColor = Color.White;
-				string[] array = e.Data.GetData(DataFormats.Text).ToString().Split(new char[]
+				string[] fields = e.Data.GetData(DataFormats.Text).ToString().Split(new char[]
 				{
 					'|'
 				});
-				string Left = array[6];
-				TimeSpan value2 = default(TimeSpan);
-				if (Operators.CompareString(Left, "15 Minutes", false) == 0)
+				string duration = fields[6];
+				TimeSpan length = default(TimeSpan);
+				if (Operators.CompareString(duration, "15 Minutes", false) == 0)
 				{
-					value2 = TimeSpan.FromMinutes(15.0);
+					length = TimeSpan.FromMinutes(15.0);
 				}
-				else if (Operators.CompareString(Left, "30 Minutes", false) == 0)
+				else if (Operators.CompareString(duration, "30 Minutes", false) == 0)
 				{
-					value2 = TimeSpan.FromMinutes(30.0);
+					length = TimeSpan.FromMinutes(30.0);
 				}
-				else if (Operators.CompareString(Left, "45 Minutes", false) == 0)
+				else if (Operators.CompareString(duration, "45 Minutes", false) == 0)
 				{
-					value2 = TimeSpan.FromMinutes(45.0);
+					length = TimeSpan.FromMinutes(45.0);
 				}
-				else if (Operators.CompareString(Left, "1 Hour", false) == 0)
+				else if (Operators.CompareString(duration, "1 Hour", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(1.0);
+					length = TimeSpan.FromHours(1.0);
 				}
-				else if (Operators.CompareString(Left, "2 Hours", false) == 0)
+				else if (Operators.CompareString(duration, "2 Hours", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(2.0);
+					length = TimeSpan.FromHours(2.0);
 				}
-				else if (Operators.CompareString(Left, "3 Hours", false) == 0)
+				else if (Operators.CompareString(duration, "3 Hours", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(3.0);
+					length = TimeSpan.FromHours(3.0);
 				}
-				else if (Operators.CompareString(Left, "4 Hours", false) == 0)
+				else if (Operators.CompareString(duration, "4 Hours", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(4.0);
+					length = TimeSpan.FromHours(4.0);
 				}
-				else if (Operators.CompareString(Left, "5 Hours", false) == 0)
+				else if (Operators.CompareString(duration, "5 Hours", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(5.0);
+					length = TimeSpan.FromHours(5.0);
 				}
-				else if (Operators.CompareString(Left, "6 Hours", false) == 0)
+				else if (Operators.CompareString(duration, "6 Hours", false) == 0)
 				{
-					value2 = TimeSpan.FromHours(6.0);
+					length = TimeSpan.FromHours(6.0);
 				}
-				else if (Operators.CompareString(Left, "All Day", false) == 0)
+				else if (Operators.CompareString(duration, "All Day", false) == 0)
 				{
-					value2 = TimeSpan.FromDays(1.0);
+					length = TimeSpan.FromDays(1.0);
 				}
-				string text = this.AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(new char[]
+				string startTimeText = this.AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(new char[]
 				{
 					':'
 				})[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(this.AppTime, "[\\d-]", string.Empty);
-				DateTime value3 = DateTime.ParseExact(this.AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
-				DateTime value4 = DateTime.ParseExact(text, "h:mm tt", CultureInfo.InvariantCulture);
-				value = value3.Date;
-				DateTime d = value.Add(value4.TimeOfDay);
-				DateTime d2 = d + value2;
+				DateTime date = DateTime.ParseExact(this.AppDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
+				DateTime time = DateTime.ParseExact(startTimeText, "h:mm tt", CultureInfo.InvariantCulture);
+				day = date.Date;
+				DateTime start = day.Add(time.TimeOfDay);
+				DateTime end = start + length;
 				this.LinkLabelName = "Link_FRI_9AM_4";
-				this.AddInfoToLinkLabel(this.LinkLabelName, Conversions.ToString(Conversion.Val(array[1])), this.AppDate, this.AppTime, array[2], array[3], array[4], this.AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + array[5].Split(new char[]
+				this.AddInfoToLinkLabel(this.LinkLabelName, Conversions.ToString(Conversion.Val(fields[1])), this.AppDate, this.AppTime, fields[2], fields[3], fields[4], this.AppTime.ToString().Replace("AM", "").Replace("PM", "") + ":" + fields[5].Split(new char[]
 				{
 					':'
-				})[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(this.AppTime, "[\\d-]", string.Empty), array[6], array[7], array[14], array[8], array[9], array[12], array[10], array[13]);
-				this.Update_Start_End_DragDrop(checked((int)Math.Round(Conversion.Val(array[1]))), d.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), d2.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
-				this.RemoveLinkLabelInfo(array[0]);
+				})[1].Replace("AM", "").Replace("PM", "").Trim() + " " + Regex.Replace(this.AppTime, "[\\d-]", string.Empty), fields[6], fields[7], fields[14], fields[8], fields[9], fields[12], fields[10], fields[13]);
+				this.Update_Start_End_DragDrop(checked((int)Math.Round(Conversion.Val(fields[1]))), start.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), end.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
+				this.RemoveLinkLabelInfo(fields[0]);
 			}
 			this.Timer_MouseDown.Stop();
 			this.milliseconds = 0;

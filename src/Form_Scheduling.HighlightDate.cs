@@ -48,62 +48,60 @@ namespace VIP
 		{
 			Highlight_Time();
 			highlight_Day(MouseEntered);
-			DateTime value = DateTime.Now;
-			string text = value.ToString("hh:mm:ss tt");
-			Label_CurrentTime.Text = text;
+			Label_CurrentTime.Text = DateTime.Now.ToString("hh:mm:ss tt");
 		}
 
 		public void highlight_Day(bool Mouse_Entered)
 		{
 			ResetForeBackColorDay();
-			string left = Conversions.ToString(DateTime.Now.Day);
-			string text = Conversions.ToString(DateTime.Now.Month);
-			if (!Mouse_Entered || Conversions.ToDouble(text) != SelectedDate.Month || DateTime.Now.Year != SelectedDate.Year)
+			string todayDay = Conversions.ToString(DateTime.Now.Day);
+			string todayMonth = Conversions.ToString(DateTime.Now.Month);
+			if (!Mouse_Entered || Conversions.ToDouble(todayMonth) != SelectedDate.Month || DateTime.Now.Year != SelectedDate.Year)
 			{
 				return;
 			}
-			if (Operators.CompareString(Label_Sun_Day.Text, left, TextCompare: false) == 0)
+			if (Operators.CompareString(Label_Sun_Day.Text, todayDay, TextCompare: false) == 0)
 			{
 				Label_Sun_Day.ForeColor = Color.White;
 				Label_Sun_Day.BackColor = Color.DodgerBlue;
 				Label_Sunday.ForeColor = Color.DodgerBlue;
 				return;
 			}
-			if (Operators.CompareString(label_Mon_Day.Text, left, TextCompare: false) == 0)
+			if (Operators.CompareString(label_Mon_Day.Text, todayDay, TextCompare: false) == 0)
 			{
 				label_Mon_Day.ForeColor = Color.White;
 				label_Mon_Day.BackColor = Color.DodgerBlue;
 				Label_Monday.ForeColor = Color.DodgerBlue;
 				return;
 			}
-			if (Operators.CompareString(Label_Tue_Day.Text, left, TextCompare: false) == 0)
+			if (Operators.CompareString(Label_Tue_Day.Text, todayDay, TextCompare: false) == 0)
 			{
 				Label_Tue_Day.ForeColor = Color.White;
 				Label_Tue_Day.BackColor = Color.DodgerBlue;
 				Label_Tuesday.ForeColor = Color.DodgerBlue;
 				return;
 			}
-			if (Operators.CompareString(Label_Wed_Day.Text, left, TextCompare: false) == 0)
+			if (Operators.CompareString(Label_Wed_Day.Text, todayDay, TextCompare: false) == 0)
 			{
 				Label_Wed_Day.ForeColor = Color.White;
 				Label_Wed_Day.BackColor = Color.DodgerBlue;
 				Label_Wednesday.ForeColor = Color.DodgerBlue;
 				return;
 			}
-			if (Operators.CompareString(Label_Thu_Day.Text, left, TextCompare: false) == 0)
+			if (Operators.CompareString(Label_Thu_Day.Text, todayDay, TextCompare: false) == 0)
 			{
 				Label_Thu_Day.ForeColor = Color.White;
 				Label_Thu_Day.BackColor = Color.DodgerBlue;
 				Label_Thursday.ForeColor = Color.DodgerBlue;
 				return;
 			}
-			if (Operators.CompareString(Label_Fri_Day.Text, left, TextCompare: false) == 0)
+			if (Operators.CompareString(Label_Fri_Day.Text, todayDay, TextCompare: false) == 0)
 			{
 				Label_Fri_Day.ForeColor = Color.White;
 				Label_Fri_Day.BackColor = Color.DodgerBlue;
 				Label_Friday.ForeColor = Color.DodgerBlue;
 			}
-			else if (Operators.CompareString(Label_Sat_Day.Text, left, TextCompare: false) == 0)
+			else if (Operators.CompareString(Label_Sat_Day.Text, todayDay, TextCompare: false) == 0)
 			{
 				Label_Sat_Day.ForeColor = Color.White;
 				Label_Sat_Day.BackColor = Color.DodgerBlue;
