@@ -20,24 +20,24 @@ public partial class Form_AddAppointment : Form
 			MySql.Data.MySqlClient.MySqlCommand customerCommand = new MySql.Data.MySqlClient.MySqlCommand(cmdText, mySqlConnection);
 			customerCommand.Parameters.AddWithValue("@Name", Customer.Name.Replace("'", "’"));
 			customerCommand.Parameters.AddWithValue("@CellPhone", Customer.CellPhone.Replace("'", "’"));
-			int num = Conversions.ToInteger(customerCommand.ExecuteScalar());
-			Customer.CustomerID = Conversions.ToString(num);
-			if (num > 0 & (Operators.CompareString(DecrptedVehicle.Year, "error", TextCompare: false) != 0))
+			int customerId = Conversions.ToInteger(customerCommand.ExecuteScalar());
+			Customer.CustomerID = Conversions.ToString(customerId);
+			if (customerId > 0 & (Operators.CompareString(DecrptedVehicle.Year, "error", TextCompare: false) != 0))
 			{
 				string cmdText2 = "INSERT INTO vehicles_list(CustomerID, Year,Make,Model,Engine,VIN, PlateNumber) VALUES(@CustomerID, @Year, @Make, @Model, @Engine, @VIN, @PlateNumber);SELECT LAST_INSERT_ID()";
 				MySql.Data.MySqlClient.MySqlCommand vehicleCommand = new MySql.Data.MySqlClient.MySqlCommand(cmdText2, mySqlConnection);
-				vehicleCommand.Parameters.AddWithValue("@CustomerID", Conversions.ToString(num));
+				vehicleCommand.Parameters.AddWithValue("@CustomerID", Conversions.ToString(customerId));
 				vehicleCommand.Parameters.AddWithValue("@Year", DecrptedVehicle.Year);
 				vehicleCommand.Parameters.AddWithValue("@Make", DecrptedVehicle.Make.Replace("'", "’"));
 				vehicleCommand.Parameters.AddWithValue("@Model", DecrptedVehicle.Model.Replace("'", "’"));
 				vehicleCommand.Parameters.AddWithValue("@Engine", DecrptedVehicle.Engine.Replace("'", "’"));
 				vehicleCommand.Parameters.AddWithValue("@VIN", DecrptedVehicle.VIN.Replace("'", "’"));
 				vehicleCommand.Parameters.AddWithValue("@PlateNumber", DecrptedVehicle.PlateNumber.Replace("'", "’"));
-				int num2 = Conversions.ToInteger(vehicleCommand.ExecuteScalar());
-				DecrptedVehicle.VehicleID = Conversions.ToString(num2);
+				int vehicleId = Conversions.ToInteger(vehicleCommand.ExecuteScalar());
+				DecrptedVehicle.VehicleID = Conversions.ToString(vehicleId);
 				Console.WriteLine("DecrptedVehicle.VehicleID: " + DecrptedVehicle.VehicleID);
 			}
-			e.Result = num;
+			e.Result = customerId;
 			mySqlConnection.Close();
 		}
 		catch (MySql.Data.MySqlClient.MySqlException ex)
@@ -116,8 +116,8 @@ public partial class Form_AddAppointment : Form
 			vehicleCommand.Parameters.AddWithValue("@Engine", DecrptedVehicle.Engine.Replace("'", "’"));
 			vehicleCommand.Parameters.AddWithValue("@VIN", DecrptedVehicle.VIN.Replace("'", "’"));
 			vehicleCommand.Parameters.AddWithValue("@PlateNumber", DecrptedVehicle.PlateNumber.Replace("'", "’"));
-			int num = Conversions.ToInteger(vehicleCommand.ExecuteScalar());
-			e.Result = num;
+			int vehicleId = Conversions.ToInteger(vehicleCommand.ExecuteScalar());
+			e.Result = vehicleId;
 			mySqlConnection.Close();
 		}
 		catch (MySql.Data.MySqlClient.MySqlException ex)
@@ -207,17 +207,17 @@ public partial class Form_AddAppointment : Form
 				{
 					int selectionStart = textBox.SelectionStart;
 					int selectionLength = textBox.SelectionLength;
-					string[] array = textBox.Text.Split(' ');
-					int num = array.Length - 1;
-					for (int i = 0; i <= num; i = checked(i + 1))
+					string[] words = textBox.Text.Split(' ');
+					int lastIndex = words.Length - 1;
+					for (int i = 0; i <= lastIndex; i = checked(i + 1))
 					{
-						if (array[i].Length > 0)
+						if (words[i].Length > 0)
 						{
-							array[i] = Conversions.ToString(char.ToUpper(array[i][0])) + array[i].Substring(1);
+							words[i] = Conversions.ToString(char.ToUpper(words[i][0])) + words[i].Substring(1);
 						}
 					}
 
-					textBox.Text = string.Join(" ", array);
+					textBox.Text = string.Join(" ", words);
 					textBox.SelectionStart = selectionStart;
 					textBox.SelectionLength = selectionLength;
 				}

@@ -88,40 +88,40 @@ public partial class Form_AddAppointment_Web : Form
 			MySqlCommand mySqlCommand = new MySqlCommand();
 			mySqlConnection.Open();
 			mySqlCommand.Connection = mySqlConnection;
-			int num = 0;
+			int added = 0;
 			if (AutoSend_Reminders_Appointment_Data.Count > 0)
 			{
-				int num2 = checked(AutoSend_Reminders_Appointment_Data.Count - 1);
-				for (int num3 = 0; num3 <= num2; num3 = checked(num3 + 1))
+				int lastIndex = checked(AutoSend_Reminders_Appointment_Data.Count - 1);
+				for (int i = 0; i <= lastIndex; i = checked(i + 1))
 				{
 					// A new command is built for each row, so parameters never carry over between
 					// rows. Each row is its own insert with no transaction, so a failure partway
 					// keeps the earlier rows, and the count for the rows already added is lost.
 					mySqlCommand = new MySqlCommand("INSERT INTO appointments_web(Type,Title,Start,Ends,Is_AllDay,Memo,CustomerID,VehicleID,CustomerName,CellPhone,Email,Vehicle,Tech_Assigned,Is_Confirmed) VALUES(@Type,@Title,@Start,@Ends,@Is_AllDay,@Memo,@CustomerID,@VehicleID,@CustomerName,@CellPhone,@Email,@Vehicle,@Tech_Assigned,@Is_Confirmed);SELECT LAST_INSERT_ID()", mySqlConnection);
-					mySqlCommand.Parameters.AddWithValue("@Type", AutoSend_Reminders_Appointment_Data[num3].Type);
+					mySqlCommand.Parameters.AddWithValue("@Type", AutoSend_Reminders_Appointment_Data[i].Type);
 					// Straight apostrophes become ’ in the text fields. A null field throws
 					// NullReferenceException here; that is not a MySqlException, so it is not
 					// caught below.
-					mySqlCommand.Parameters.AddWithValue("@Title", AutoSend_Reminders_Appointment_Data[num3].Title.Replace("'", "’"));
-					mySqlCommand.Parameters.AddWithValue("@Start", AutoSend_Reminders_Appointment_Data[num3].Start);
-					mySqlCommand.Parameters.AddWithValue("@Ends", AutoSend_Reminders_Appointment_Data[num3].Ends);
+					mySqlCommand.Parameters.AddWithValue("@Title", AutoSend_Reminders_Appointment_Data[i].Title.Replace("'", "’"));
+					mySqlCommand.Parameters.AddWithValue("@Start", AutoSend_Reminders_Appointment_Data[i].Start);
+					mySqlCommand.Parameters.AddWithValue("@Ends", AutoSend_Reminders_Appointment_Data[i].Ends);
 					mySqlCommand.Parameters.AddWithValue("@Is_AllDay", Conversions.ToString(0));
-					mySqlCommand.Parameters.AddWithValue("@Memo", AutoSend_Reminders_Appointment_Data[num3].Memo.Replace("'", "’"));
-					mySqlCommand.Parameters.AddWithValue("@CustomerID", Conversions.ToString(AutoSend_Reminders_Appointment_Data[num3].CustomerID));
-					mySqlCommand.Parameters.AddWithValue("@VehicleID", Conversions.ToString(AutoSend_Reminders_Appointment_Data[num3].VehicleID));
-					mySqlCommand.Parameters.AddWithValue("@CustomerName", AutoSend_Reminders_Appointment_Data[num3].CustomerName.Replace("'", "’"));
-					mySqlCommand.Parameters.AddWithValue("@CellPhone", AutoSend_Reminders_Appointment_Data[num3].CellPhone.Replace("'", "’"));
-					mySqlCommand.Parameters.AddWithValue("@Email", AutoSend_Reminders_Appointment_Data[num3].Email.Replace("'", "’"));
-					mySqlCommand.Parameters.AddWithValue("@Vehicle", AutoSend_Reminders_Appointment_Data[num3].Vehicle.Replace("'", "’"));
-					mySqlCommand.Parameters.AddWithValue("@Tech_Assigned", AutoSend_Reminders_Appointment_Data[num3].Tech_Assigned.Replace("'", "’"));
-					mySqlCommand.Parameters.AddWithValue("@Is_Confirmed", AutoSend_Reminders_Appointment_Data[num3].Is_Confirmed);
+					mySqlCommand.Parameters.AddWithValue("@Memo", AutoSend_Reminders_Appointment_Data[i].Memo.Replace("'", "’"));
+					mySqlCommand.Parameters.AddWithValue("@CustomerID", Conversions.ToString(AutoSend_Reminders_Appointment_Data[i].CustomerID));
+					mySqlCommand.Parameters.AddWithValue("@VehicleID", Conversions.ToString(AutoSend_Reminders_Appointment_Data[i].VehicleID));
+					mySqlCommand.Parameters.AddWithValue("@CustomerName", AutoSend_Reminders_Appointment_Data[i].CustomerName.Replace("'", "’"));
+					mySqlCommand.Parameters.AddWithValue("@CellPhone", AutoSend_Reminders_Appointment_Data[i].CellPhone.Replace("'", "’"));
+					mySqlCommand.Parameters.AddWithValue("@Email", AutoSend_Reminders_Appointment_Data[i].Email.Replace("'", "’"));
+					mySqlCommand.Parameters.AddWithValue("@Vehicle", AutoSend_Reminders_Appointment_Data[i].Vehicle.Replace("'", "’"));
+					mySqlCommand.Parameters.AddWithValue("@Tech_Assigned", AutoSend_Reminders_Appointment_Data[i].Tech_Assigned.Replace("'", "’"));
+					mySqlCommand.Parameters.AddWithValue("@Is_Confirmed", AutoSend_Reminders_Appointment_Data[i].Is_Confirmed);
 					// The new id from LAST_INSERT_ID() is converted and discarded. The call is
 					// only made to run the insert.
 					Conversions.ToInteger(mySqlCommand.ExecuteScalar());
-					num = checked(num + 1);
+					added = checked(added + 1);
 				}
 			}
-			e.Result = num;
+			e.Result = added;
 			mySqlConnection.Close();
 		}
 		catch (MySqlException ex)

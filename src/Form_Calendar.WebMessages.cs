@@ -222,8 +222,8 @@ namespace VIP
                         // the previous ID.
                         Not_ID = checked((int)Math.Round(Conversion.Val(apptInfo["Notification_ID"].ToString())));
                         // An empty Notifications_List skips the loop, and nothing opens.
-                        int num = checked(Notifications_List.Count - 1);
-                        for (int i = 0; i <= num; i = checked(i + 1))
+                        int lastIndex = checked(Notifications_List.Count - 1);
+                        for (int i = 0; i <= lastIndex; i = checked(i + 1))
                         {
                             // IDs are compared as numbers, so "007" matches 7.
                             if (Not_ID == Conversions.ToDouble(Notifications_List[i].ID))
@@ -236,19 +236,19 @@ namespace VIP
                                 // The status must hold exactly four '|'-separated fields: vehicle
                                 // ID, date, time and comment. Any other count, or no '|' at all,
                                 // abandons the request.
-                                string[] array = Notifications_List[i].Status.Split('|');
-                                if (array.Count() != 4)
+                                string[] statusFields = Notifications_List[i].Status.Split('|');
+                                if (statusFields.Count() != 4)
                                 {
                                     return;
                                 }
 
                                 My.MyProject.Forms.Form_AppointmentRequest = null;
                                 My.MyProject.Forms.Form_AppointmentRequest.Vehicle.CustomerID = Notifications_List[i].EstimateID;
-                                My.MyProject.Forms.Form_AppointmentRequest.Vehicle.VehicleID = array[0];
+                                My.MyProject.Forms.Form_AppointmentRequest.Vehicle.VehicleID = statusFields[0];
                                 // A date field that cannot be read as a date falls back to today.
-                                if (Information.IsDate(array[1]))
+                                if (Information.IsDate(statusFields[1]))
                                 {
-                                    My.MyProject.Forms.Form_AppointmentRequest.Appointment_Data.ApptDate = array[1];
+                                    My.MyProject.Forms.Form_AppointmentRequest.Appointment_Data.ApptDate = statusFields[1];
                                 }
                                 else
                                 {
@@ -258,8 +258,8 @@ namespace VIP
                                 // The calendar moves to the requested date before the modal dialog
                                 // blocks.
                                 Go_To_Selected_Date(Conversions.ToDate(My.MyProject.Forms.Form_AppointmentRequest.Appointment_Data.ApptDate));
-                                My.MyProject.Forms.Form_AppointmentRequest.Appointment_Data.ApptTime = array[2];
-                                My.MyProject.Forms.Form_AppointmentRequest.Appointment_Data.Comment = array[3];
+                                My.MyProject.Forms.Form_AppointmentRequest.Appointment_Data.ApptTime = statusFields[2];
+                                My.MyProject.Forms.Form_AppointmentRequest.Appointment_Data.Comment = statusFields[3];
                                 My.MyProject.Forms.Form_AppointmentRequest.Notification_ID = Conversions.ToInteger(Notifications_List[i].ID);
                                 My.MyProject.Forms.Form_AppointmentRequest.Button_Close.Visible = true;
                                 My.MyProject.Forms.Form_AppointmentRequest.ShowDialog();
@@ -285,26 +285,26 @@ namespace VIP
                             v_calendar_start_date = Conversions.ToString(ObjectValue);
                             if (calendar_start_date)
                             {
-                                string text = apptInfo["calendar_start_date"].ToString();
-                                string text2 = apptInfo["calendar_end_date"].ToString();
-                                if (Information.IsDate(text))
+                                string startDateText = apptInfo["calendar_start_date"].ToString();
+                                string endDateText = apptInfo["calendar_end_date"].ToString();
+                                if (Information.IsDate(startDateText))
                                 {
                                     // The dates go through a "yyyy-MM-dd" string and back, so only
                                     // the date part is kept for the range check.
-                                    DateTime dateTime = Conversions.ToDate(Convert.ToDateTime(text).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
-                                    DateTime dateTime2 = Conversions.ToDate(Convert.ToDateTime(text2).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+                                    DateTime startDate = Conversions.ToDate(Convert.ToDateTime(startDateText).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+                                    DateTime endDate = Conversions.ToDate(Convert.ToDateTime(endDateText).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
                                     // Data is reloaded only when the visible range is no longer
                                     // strictly inside the window already read. The new window is
                                     // two months wider on each side. For example, a March–April
                                     // view loads January through June, and later views inside that
                                     // window cause no database read.
-                                    if (!(System.DateTime.Compare(dateTime, Tracking_StartingDate) > 0 & System.DateTime.Compare(dateTime2, Tracking_EndingDate) < 0))
+                                    if (!(System.DateTime.Compare(startDate, Tracking_StartingDate) > 0 & System.DateTime.Compare(endDate, Tracking_EndingDate) < 0))
                                     {
-                                        dateTime = dateTime.AddMonths(-2);
-                                        dateTime2 = dateTime2.AddMonths(2);
-                                        Tracking_StartingDate = dateTime;
-                                        Tracking_EndingDate = dateTime2;
-                                        Read_Old_Future_Appointments(Format(dateTime, "yyyy-MM-dd"), Format(dateTime2, "yyyy-MM-dd"));
+                                        startDate = startDate.AddMonths(-2);
+                                        endDate = endDate.AddMonths(2);
+                                        Tracking_StartingDate = startDate;
+                                        Tracking_EndingDate = endDate;
+                                        Read_Old_Future_Appointments(Format(startDate, "yyyy-MM-dd"), Format(endDate, "yyyy-MM-dd"));
                                     }
                                 }
                             }
@@ -316,13 +316,13 @@ namespace VIP
                                 if (SearchResults_APPID)
                                 {
                                     // Val turns a malformed ID into "0" instead of throwing.
-                                    string text3 = Conversions.ToString(Conversion.Val(apptInfo["SearchResults_APPID"].ToString()));
+                                    string appointmentId = Conversions.ToString(Conversion.Val(apptInfo["SearchResults_APPID"].ToString()));
                                     Search_Customer_Appointment = new Appointments_Web();
                                     // "none" marks a search field as unused, so the worker
                                     // searches by ID alone.
                                     Search_Customer_Appointment.CellPhone = "none";
                                     Search_Customer_Appointment.CustomerName = "none";
-                                    Search_Customer_Appointment.ID = text3;
+                                    Search_Customer_Appointment.ID = appointmentId;
                                     // A search already in progress is not restarted, and this
                                     // request is dropped.
                                     if (!BackgroundWorker_SearchAppointments.IsBusy)
@@ -340,17 +340,17 @@ namespace VIP
                                         // SelectedYear goes up on every calendar_start_next
                                         // message, even when no data is loaded.
                                         SelectedYear = checked(SelectedYear + 1);
-                                        string text4 = apptInfo["calendar_start_next"].ToString();
-                                        if (Information.IsDate(text4))
+                                        string nextStartText = apptInfo["calendar_start_next"].ToString();
+                                        if (Information.IsDate(nextStartText))
                                         {
-                                            DateTime dateTime3 = Conversions.ToDate(Convert.ToDateTime(text4).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
+                                            DateTime nextStart = Conversions.ToDate(Convert.ToDateTime(nextStartText).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
                                             // Next-period data is read only for dates more than 11
                                             // months ahead and later than any date already
                                             // handled. Repeat messages for the same or an earlier
                                             // date do not read the database again.
-                                            if (System.DateTime.Compare(dateTime3, System.DateTime.Now.AddMonths(11)) > 0 & System.DateTime.Compare(dateTime3, Latest_DateRecived) > 0)
+                                            if (System.DateTime.Compare(nextStart, System.DateTime.Now.AddMonths(11)) > 0 & System.DateTime.Compare(nextStart, Latest_DateRecived) > 0)
                                             {
-                                                Latest_DateRecived = dateTime3;
+                                                Latest_DateRecived = nextStart;
                                                 Read_Old_Future_Appointments(apptInfo["calendar_start_next"].ToString(), apptInfo["calendar_end_next"].ToString());
                                             }
                                         }
@@ -384,32 +384,31 @@ namespace VIP
                                                 v_search_text = Conversions.ToString(ObjectValue);
                                                 if (search_text)
                                                 {
-                                                    string text5 = apptInfo["search_text"].ToString();
+                                                    string searchText = apptInfo["search_text"].ToString();
                                                     // Ten digits are taken as a bare phone number and
                                                     // formatted to match the stored form. For example,
                                                     // 1234567890 becomes "(123) 456-7890".
-                                                    if (Conversion.Val(text5) > 0d & text5.Length == 10)
+                                                    if (Conversion.Val(searchText) > 0d & searchText.Length == 10)
                                                     {
-                                                        string text6 = text5;
-                                                        string text7 = $"({text6.Substring(0, 3)}) {text6.Substring(3, 3)}-{text6.Substring(6, 4)}";
+                                                        string formattedPhone = $"({searchText.Substring(0, 3)}) {searchText.Substring(3, 3)}-{searchText.Substring(6, 4)}";
                                                         Search_Customer_Appointment = new Appointments_Web();
                                                         Search_Customer_Appointment.ID = "0";
-                                                        Search_Customer_Appointment.CellPhone = text7;
+                                                        Search_Customer_Appointment.CellPhone = formattedPhone;
                                                         Search_Customer_Appointment.CustomerName = "none";
                                                         if (!BackgroundWorker_SearchAppointments.IsBusy)
                                                         {
                                                             BackgroundWorker_SearchAppointments.RunWorkerAsync();
                                                         }
                                                     }
-                                                    else if (text5.Contains("(") & text5.Contains(")") & text5.Length == 14)
+                                                    else if (searchText.Contains("(") & searchText.Contains(")") & searchText.Length == 14)
                                                     {
-                                                        string stringToCheck = text5;
+                                                        string stringToCheck = searchText;
                                                         string pattern = "\\(\\d{3}\\) \\d{3}-\\d{4}";
                                                         var regex = new Regex(pattern);
                                                         if (regex.Match(stringToCheck).Success)
                                                         {
                                                             Search_Customer_Appointment = new Appointments_Web();
-                                                            Search_Customer_Appointment.CellPhone = text5;
+                                                            Search_Customer_Appointment.CellPhone = searchText;
                                                             Search_Customer_Appointment.CustomerName = "none";
                                                             Search_Customer_Appointment.ID = "0";
                                                             if (!BackgroundWorker_SearchAppointments.IsBusy)
@@ -418,10 +417,10 @@ namespace VIP
                                                             }
                                                         }
                                                     }
-                                                    else if (text5.Length > 3)
+                                                    else if (searchText.Length > 3)
                                                     {
                                                         Search_Customer_Appointment = new Appointments_Web();
-                                                        Search_Customer_Appointment.CustomerName = text5;
+                                                        Search_Customer_Appointment.CustomerName = searchText;
                                                         Search_Customer_Appointment.CellPhone = "none";
                                                         Search_Customer_Appointment.ID = "0";
                                                         if (!BackgroundWorker_SearchAppointments_ByName.IsBusy)
@@ -460,7 +459,7 @@ namespace VIP
                                                                 // DateTime.Parse with the invariant culture throws
                                                                 // FormatException if the date is not in an
                                                                 // invariant-readable form.
-                                                                var dateTime4 = DateTime.Parse(apptInfo["date"].ToString(), CultureInfo.InvariantCulture);
+                                                                var requestedDate = DateTime.Parse(apptInfo["date"].ToString(), CultureInfo.InvariantCulture);
                                                                 My.MyProject.Forms.Form_AddAppointment_Web = null;
                                                                 My.MyProject.Forms.Form_AddAppointment_Web.Calendar_Starting = CalendarSettings.StartTime;
                                                                 My.MyProject.Forms.Form_AddAppointment_Web.Calendar_Ending = CalendarSettings.EndTime;
