@@ -48,8 +48,8 @@ namespace VIP
                                 vip.Ends = Clock_Out;
                                 vip.allDay = Conversions.ToInteger(reader.GetBoolean(reader.GetOrdinal("Is_AllDay")));
                                 vip.Memo = Regex.Replace(reader.GetString(reader.GetOrdinal("Memo")).ToString().Replace("none", ""), Pattern, "");
-                                vip.CustomerID = (int)Math.Round((double)Conversion.Val(reader.GetInt32(reader.GetOrdinal("CustomerID")).ToString()));
-                                vip.VehicleID = (int)Math.Round((double)Conversion.Val(reader.GetInt32(reader.GetOrdinal("VehicleID")).ToString()));
+                                vip.CustomerID = (int)Math.Round(Conversion.Val(reader.GetInt32(reader.GetOrdinal("CustomerID")).ToString()));
+                                vip.VehicleID = (int)Math.Round(Conversion.Val(reader.GetInt32(reader.GetOrdinal("VehicleID")).ToString()));
                                 vip.CustomerName = Regex.Replace(reader.GetString(reader.GetOrdinal("CustomerName")).ToString().Replace("none", ""), Pattern, "");
                                 vip.CellPhone = reader.GetString(reader.GetOrdinal("CellPhone"));
                                 vip.Email = Regex.Replace(reader.GetString(reader.GetOrdinal("Email")).ToString().Replace("none", ""), Pattern, "");
@@ -345,8 +345,8 @@ namespace VIP
                                 // or 1.
                                 vip.allDay = Conversions.ToInteger(reader.GetBoolean(reader.GetOrdinal("Is_AllDay")));
                                 vip.Memo = Regex.Replace(reader.GetString(reader.GetOrdinal("Memo")).ToString().Replace("none", ""), Pattern, "");
-                                vip.CustomerID = (int)Math.Round((double)Conversion.Val(reader.GetInt32(reader.GetOrdinal("CustomerID")).ToString()));
-                                vip.VehicleID = (int)Math.Round((double)Conversion.Val(reader.GetInt32(reader.GetOrdinal("VehicleID")).ToString()));
+                                vip.CustomerID = (int)Math.Round(Conversion.Val(reader.GetInt32(reader.GetOrdinal("CustomerID")).ToString()));
+                                vip.VehicleID = (int)Math.Round(Conversion.Val(reader.GetInt32(reader.GetOrdinal("VehicleID")).ToString()));
                                 vip.CustomerName = Regex.Replace(reader.GetString(reader.GetOrdinal("CustomerName")).ToString().Replace("none", ""), Pattern, "");
                                 vip.CellPhone = reader.GetString(reader.GetOrdinal("CellPhone"));
                                 vip.Email = Regex.Replace(reader.GetString(reader.GetOrdinal("Email")).ToString().Replace("none", ""), Pattern, "");
@@ -515,8 +515,8 @@ namespace VIP
                                 vip.allDay = 0;
                                 // "none" is the placeholder that readers strip back to empty.
                                 vip.Memo = "none";
-                                vip.CustomerID = (int)Math.Round((double)Conversion.Val(Old_Apointments_List[i].CustomerID));
-                                vip.VehicleID = (int)Math.Round((double)Conversion.Val(Old_Apointments_List[i].VehicleID));
+                                vip.CustomerID = (int)Math.Round(Conversion.Val(Old_Apointments_List[i].CustomerID));
+                                vip.VehicleID = (int)Math.Round(Conversion.Val(Old_Apointments_List[i].VehicleID));
                                 vip.CustomerName = Old_Apointments_List[i].Name;
                                 vip.CellPhone = Old_Apointments_List[i].Cell;
                                 vip.Email = "none";

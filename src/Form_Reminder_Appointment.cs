@@ -441,7 +441,7 @@ public class Form_Reminder_Appointment : Form
     {
         // The counter grows by Interval (2) each tick, so movement begins on the sixth tick, when
         // it reaches 12 and passes 10.
-        tick_keyboard = Conversions.ToString(Conversions.ToDouble(tick_keyboard) + (double)Timer_Keyboard.Interval);
+        tick_keyboard = Conversions.ToString(Conversions.ToDouble(tick_keyboard) + Timer_Keyboard.Interval);
         if (Conversions.ToDouble(tick_keyboard) > 10.0)
         {
             // Each tick after the delay raises the form 30 px; checked makes an overflow throw
@@ -460,7 +460,7 @@ public class Form_Reminder_Appointment : Form
 
     public void Timer_Keyboard_Close_Tick(object sender, EventArgs e)
     {
-        tick_keyboard_close = Conversions.ToString(Conversions.ToDouble(tick_keyboard_close) + (double)Timer_Keyboard_Close.Interval);
+        tick_keyboard_close = Conversions.ToString(Conversions.ToDouble(tick_keyboard_close) + Timer_Keyboard_Close.Interval);
         if (Conversions.ToDouble(tick_keyboard_close) > 10.0)
         {
             // Mirrors the slide-in: after the same delay the form drops 30 px per tick until its

@@ -47,7 +47,7 @@ namespace VIP
                     cmd.Parameters.AddWithValue("@Vehicle", Vehicle.Replace("'", "’"));
                     cmd.Parameters.AddWithValue("@Memo", Memo.Replace("'", "’"));
 
-                    RowInserted = (int)Conversions.ToInteger(cmd.ExecuteScalar());
+                    RowInserted = Conversions.ToInteger(cmd.ExecuteScalar());
                     conn.Close();
                 }
                 catch (MySqlException ex)

@@ -12,7 +12,7 @@ public partial class Form_Scheduling : Form
 	private void Link_MON_7PM_3_MouseUp(object sender, MouseEventArgs e)
 	{
 		Timer_MouseDown.Stop();
-		if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_MON_7PM_3.Text, "+", false) != 0)
+		if (milliseconds < 1000.0 && Operators.CompareString(Link_MON_7PM_3.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_MON_7PM[2];
@@ -52,7 +52,7 @@ public partial class Form_Scheduling : Form
 			My.MyProject.Forms.Form_AddAppointment.datee = selectedDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 			My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 		}
-		else if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_MON_7PM_4.Text, "+", false) != 0)
+		else if (milliseconds < 1000.0 && Operators.CompareString(Link_MON_7PM_4.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_MON_7PM[3];
@@ -83,7 +83,7 @@ public partial class Form_Scheduling : Form
 	private void Link_TUE_7AM_1_MouseUp(object sender, MouseEventArgs e)
 	{
 		Timer_MouseDown.Stop();
-		if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_TUE_7AM_1.Text, "+", false) != 0)
+		if (milliseconds < 1000.0 && Operators.CompareString(Link_TUE_7AM_1.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_TUE_7AM[0];
@@ -114,7 +114,7 @@ public partial class Form_Scheduling : Form
 	private void Link_TUE_7AM_2_MouseUp(object sender, MouseEventArgs e)
 	{
 		Timer_MouseDown.Stop();
-		if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_TUE_7AM_2.Text, "+", false) != 0)
+		if (milliseconds < 1000.0 && Operators.CompareString(Link_TUE_7AM_2.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_TUE_7AM[1];
@@ -145,7 +145,7 @@ public partial class Form_Scheduling : Form
 	private void Link_TUE_7AM_3_MouseUp(object sender, MouseEventArgs e)
 	{
 		Timer_MouseDown.Stop();
-		if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_TUE_7AM_3.Text, "+", false) != 0)
+		if (milliseconds < 1000.0 && Operators.CompareString(Link_TUE_7AM_3.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_TUE_7AM[2];
@@ -185,7 +185,7 @@ public partial class Form_Scheduling : Form
 			My.MyProject.Forms.Form_AddAppointment.datee = selectedDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 			My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 		}
-		else if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_TUE_7AM_4.Text, "+", false) != 0)
+		else if (milliseconds < 1000.0 && Operators.CompareString(Link_TUE_7AM_4.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_TUE_7AM[3];
@@ -216,7 +216,7 @@ public partial class Form_Scheduling : Form
 	private void Link_TUE_8AM_1_MouseUp(object sender, MouseEventArgs e)
 	{
 		Timer_MouseDown.Stop();
-		if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_TUE_8AM_1.Text, "+", false) != 0)
+		if (milliseconds < 1000.0 && Operators.CompareString(Link_TUE_8AM_1.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_TUE_8AM[0];
@@ -247,7 +247,7 @@ public partial class Form_Scheduling : Form
 	private void Link_TUE_8AM_2_MouseUp(object sender, MouseEventArgs e)
 	{
 		Timer_MouseDown.Stop();
-		if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_TUE_8AM_2.Text, "+", false) != 0)
+		if (milliseconds < 1000.0 && Operators.CompareString(Link_TUE_8AM_2.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_TUE_8AM[1];
@@ -278,7 +278,7 @@ public partial class Form_Scheduling : Form
 	private void Link_TUE_8AM_3_MouseUp(object sender, MouseEventArgs e)
 	{
 		Timer_MouseDown.Stop();
-		if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_TUE_8AM_3.Text, "+", false) != 0)
+		if (milliseconds < 1000.0 && Operators.CompareString(Link_TUE_8AM_3.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_TUE_8AM[2];
@@ -318,7 +318,7 @@ public partial class Form_Scheduling : Form
 			My.MyProject.Forms.Form_AddAppointment.datee = selectedDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 			My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 		}
-		else if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_TUE_8AM_4.Text, "+", false) != 0)
+		else if (milliseconds < 1000.0 && Operators.CompareString(Link_TUE_8AM_4.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_TUE_8AM[3];
@@ -349,7 +349,7 @@ public partial class Form_Scheduling : Form
 	private void Link_TUE_9AM_1_MouseUp(object sender, MouseEventArgs e)
 	{
 		Timer_MouseDown.Stop();
-		if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_TUE_9AM_1.Text, "+", false) != 0)
+		if (milliseconds < 1000.0 && Operators.CompareString(Link_TUE_9AM_1.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_TUE_9AM[0];
@@ -380,7 +380,7 @@ public partial class Form_Scheduling : Form
 	private void Link_TUE_9AM_2_MouseUp(object sender, MouseEventArgs e)
 	{
 		Timer_MouseDown.Stop();
-		if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_TUE_9AM_2.Text, "+", false) != 0)
+		if (milliseconds < 1000.0 && Operators.CompareString(Link_TUE_9AM_2.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_TUE_9AM[1];
@@ -411,7 +411,7 @@ public partial class Form_Scheduling : Form
 	private void Link_TUE_9AM_3_MouseUp(object sender, MouseEventArgs e)
 	{
 		Timer_MouseDown.Stop();
-		if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_TUE_9AM_3.Text, "+", false) != 0)
+		if (milliseconds < 1000.0 && Operators.CompareString(Link_TUE_9AM_3.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_TUE_9AM[2];
@@ -451,7 +451,7 @@ public partial class Form_Scheduling : Form
 			My.MyProject.Forms.Form_AddAppointment.datee = selectedDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 			My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 		}
-		else if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_TUE_9AM_4.Text, "+", false) != 0)
+		else if (milliseconds < 1000.0 && Operators.CompareString(Link_TUE_9AM_4.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_TUE_9AM[3];
@@ -482,7 +482,7 @@ public partial class Form_Scheduling : Form
 	private void Link_TUE_10AM_1_MouseUp(object sender, MouseEventArgs e)
 	{
 		Timer_MouseDown.Stop();
-		if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_TUE_10AM_1.Text, "+", false) != 0)
+		if (milliseconds < 1000.0 && Operators.CompareString(Link_TUE_10AM_1.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_TUE_10AM[0];
@@ -513,7 +513,7 @@ public partial class Form_Scheduling : Form
 	private void Link_TUE_10AM_2_MouseUp(object sender, MouseEventArgs e)
 	{
 		Timer_MouseDown.Stop();
-		if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_TUE_10AM_2.Text, "+", false) != 0)
+		if (milliseconds < 1000.0 && Operators.CompareString(Link_TUE_10AM_2.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_TUE_10AM[1];
@@ -544,7 +544,7 @@ public partial class Form_Scheduling : Form
 	private void Link_TUE_10AM_3_MouseUp(object sender, MouseEventArgs e)
 	{
 		Timer_MouseDown.Stop();
-		if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_TUE_10AM_3.Text, "+", false) != 0)
+		if (milliseconds < 1000.0 && Operators.CompareString(Link_TUE_10AM_3.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_TUE_10AM[2];
@@ -584,7 +584,7 @@ public partial class Form_Scheduling : Form
 			My.MyProject.Forms.Form_AddAppointment.datee = selectedDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 			My.MyProject.Forms.Form_AddAppointment.ShowDialog();
 		}
-		else if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_TUE_10AM_4.Text, "+", false) != 0)
+		else if (milliseconds < 1000.0 && Operators.CompareString(Link_TUE_10AM_4.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_TUE_10AM[3];
@@ -615,7 +615,7 @@ public partial class Form_Scheduling : Form
 	private void Link_TUE_11AM_1_MouseUp(object sender, MouseEventArgs e)
 	{
 		Timer_MouseDown.Stop();
-		if ((double)milliseconds < 1000.0 && Operators.CompareString(Link_TUE_11AM_1.Text, "+", false) != 0)
+		if (milliseconds < 1000.0 && Operators.CompareString(Link_TUE_11AM_1.Text, "+", false) != 0)
 		{
 			Selected_Appointment = new AppointmentsInfo();
 			Selected_Appointment = ilist_TUE_11AM[0];

@@ -199,7 +199,7 @@ namespace VIP
                 My.MyProject.Forms.Form_AddAppointment.timee = "9AM";
                 // The date is the Thursday shifted by x days and then formatted as an invariant
                 // short date. For example, with x at 0 the date is the Thursday itself.
-                My.MyProject.Forms.Form_AddAppointment.datee = _MondaySelectedDate.AddDays((double)x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
+                My.MyProject.Forms.Form_AddAppointment.datee = _MondaySelectedDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
             else if (milliseconds < 1000 & Operators.CompareString(Link_THU_9AM_4.Text, "+", false) != 0)
@@ -349,7 +349,7 @@ namespace VIP
                 // The hour text must match this row's list, ilist_THU_10AM, which is used on the
                 // edit path.
                 My.MyProject.Forms.Form_AddAppointment.timee = "10AM";
-                My.MyProject.Forms.Form_AddAppointment.datee = _MondaySelectedDate.AddDays((double)x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
+                My.MyProject.Forms.Form_AddAppointment.datee = _MondaySelectedDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
             else if (milliseconds < 1000 & Operators.CompareString(Link_THU_10AM_4.Text, "+", false) != 0)
@@ -494,7 +494,7 @@ namespace VIP
                 // The hour text must match this row's list, ilist_THU_11AM, which is used on the
                 // edit path.
                 My.MyProject.Forms.Form_AddAppointment.timee = "11AM";
-                My.MyProject.Forms.Form_AddAppointment.datee = _MondaySelectedDate.AddDays((double)x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
+                My.MyProject.Forms.Form_AddAppointment.datee = _MondaySelectedDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
             else if (milliseconds < 1000 & Operators.CompareString(Link_THU_11AM_4.Text, "+", false) != 0)
@@ -640,7 +640,7 @@ namespace VIP
                 // The hour text must match this row's list, ilist_THU_12PM, which is used on the
                 // edit path.
                 My.MyProject.Forms.Form_AddAppointment.timee = "12PM";
-                My.MyProject.Forms.Form_AddAppointment.datee = _MondaySelectedDate.AddDays((double)x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
+                My.MyProject.Forms.Form_AddAppointment.datee = _MondaySelectedDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
             else if (milliseconds < 1000 & Operators.CompareString(Link_THU_12PM_4.Text, "+", false) != 0)
