@@ -24,8 +24,7 @@ namespace VIP
                     case HorizontalAlignment.Right:
                         {
                             {
-                                var withBlock = sf;
-                                withBlock.Alignment = StringAlignment.Far;
+                                sf.Alignment = StringAlignment.Far;
                             }
 
                             break;
@@ -34,8 +33,7 @@ namespace VIP
                     case HorizontalAlignment.Center:
                         {
                             {
-                                var withBlock1 = sf;
-                                withBlock1.Alignment = StringAlignment.Center;
+                                sf.Alignment = StringAlignment.Center;
                             }
 
                             break;
@@ -113,8 +111,7 @@ namespace VIP
             var TxtFlags = TextFormatFlags.Default;
             var sf = new StringFormat();
             {
-                var withBlock = sf;
-                withBlock.LineAlignment = StringAlignment.Center;
+                sf.LineAlignment = StringAlignment.Center;
             }
 
             try
@@ -124,9 +121,8 @@ namespace VIP
                     case HorizontalAlignment.Center:
                         {
                             {
-                                var withBlock1 = sf;
-                                withBlock1.LineAlignment = StringAlignment.Center;
-                                withBlock1.Alignment = StringAlignment.Center;
+                                sf.LineAlignment = StringAlignment.Center;
+                                sf.Alignment = StringAlignment.Center;
                             }
 
                             TxtFlags = TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter;
@@ -136,8 +132,7 @@ namespace VIP
                     case HorizontalAlignment.Right:
                         {
                             {
-                                var withBlock2 = sf;
-                                withBlock2.Alignment = StringAlignment.Far;
+                                sf.Alignment = StringAlignment.Far;
                             }
 
                             TxtFlags = TextFormatFlags.Right | TextFormatFlags.VerticalCenter;
@@ -147,8 +142,7 @@ namespace VIP
                     case HorizontalAlignment.Left:
                         {
                             {
-                                var withBlock3 = sf;
-                                withBlock3.Alignment = StringAlignment.Near;
+                                sf.Alignment = StringAlignment.Near;
                             }
 
                             TxtFlags = TextFormatFlags.VerticalCenter;
@@ -191,8 +185,7 @@ namespace VIP
                     case HorizontalAlignment.Right:
                         {
                             {
-                                var withBlock = sf;
-                                withBlock.Alignment = StringAlignment.Far;
+                                sf.Alignment = StringAlignment.Far;
                             }
 
                             break;
@@ -201,8 +194,7 @@ namespace VIP
                     case HorizontalAlignment.Center:
                         {
                             {
-                                var withBlock1 = sf;
-                                withBlock1.Alignment = StringAlignment.Center;
+                                sf.Alignment = StringAlignment.Center;
                             }
 
                             break;
@@ -277,8 +269,7 @@ namespace VIP
             var TxtFlags = TextFormatFlags.Default;
             var sf = new StringFormat();
             {
-                var withBlock = sf;
-                withBlock.LineAlignment = StringAlignment.Center;
+                sf.LineAlignment = StringAlignment.Center;
             }
 
             try
@@ -288,9 +279,8 @@ namespace VIP
                     case HorizontalAlignment.Center:
                         {
                             {
-                                var withBlock1 = sf;
-                                withBlock1.LineAlignment = StringAlignment.Center;
-                                withBlock1.Alignment = StringAlignment.Center;
+                                sf.LineAlignment = StringAlignment.Center;
+                                sf.Alignment = StringAlignment.Center;
                             }
 
                             TxtFlags = TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter;
@@ -300,8 +290,7 @@ namespace VIP
                     case HorizontalAlignment.Right:
                         {
                             {
-                                var withBlock2 = sf;
-                                withBlock2.Alignment = StringAlignment.Far;
+                                sf.Alignment = StringAlignment.Far;
                             }
 
                             TxtFlags = TextFormatFlags.Right | TextFormatFlags.VerticalCenter;
@@ -311,8 +300,7 @@ namespace VIP
                     case HorizontalAlignment.Left:
                         {
                             {
-                                var withBlock3 = sf;
-                                withBlock3.Alignment = StringAlignment.Near;
+                                sf.Alignment = StringAlignment.Near;
                             }
 
                             TxtFlags = TextFormatFlags.VerticalCenter;
