@@ -43,9 +43,8 @@ public partial class Form_AddAppointment : Form
 		catch (MySql.Data.MySqlClient.MySqlException ex)
 		{
 			ProjectData.SetProjectError(ex);
-			MySql.Data.MySqlClient.MySqlException ex2 = ex;
-			e.Result = ex2.Message;
-			Console.WriteLine("Error: " + ex2.ToString());
+			e.Result = ex.Message;
+			Console.WriteLine("Error: " + ex.ToString());
 			mySqlConnection.Close();
 			ProjectData.ClearProjectError();
 		}
@@ -123,9 +122,8 @@ public partial class Form_AddAppointment : Form
 		catch (MySql.Data.MySqlClient.MySqlException ex)
 		{
 			ProjectData.SetProjectError(ex);
-			MySql.Data.MySqlClient.MySqlException ex2 = ex;
-			e.Result = ex2.Message;
-			Console.WriteLine("Error: " + ex2.ToString());
+			e.Result = ex.Message;
+			Console.WriteLine("Error: " + ex.ToString());
 			mySqlConnection.Close();
 			ProjectData.ClearProjectError();
 		}
@@ -225,8 +223,7 @@ public partial class Form_AddAppointment : Form
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				Console.WriteLine(ex2.Message);
+				Console.WriteLine(ex.Message);
 				ProjectData.ClearProjectError();
 			}
 
@@ -320,9 +317,8 @@ public partial class Form_AddAppointment : Form
 		catch (MySql.Data.MySqlClient.MySqlException ex)
 		{
 			ProjectData.SetProjectError(ex);
-			MySql.Data.MySqlClient.MySqlException ex2 = ex;
-			e.Result = ex2.Message;
-			Console.WriteLine("Error: " + ex2.ToString());
+			e.Result = ex.Message;
+			Console.WriteLine("Error: " + ex.ToString());
 			mySqlConnection.Close();
 			ProjectData.ClearProjectError();
 		}

@@ -127,9 +127,8 @@ public partial class Form_AddAppointment_Web : Form
 		catch (MySqlException ex)
 		{
 			ProjectData.SetProjectError(ex);
-			MySqlException ex2 = ex;
-			e.Result = ex2.Message;
-			Console.WriteLine("Error: " + ex2.ToString());
+			e.Result = ex.Message;
+			Console.WriteLine("Error: " + ex.ToString());
 			mySqlConnection.Close();
 			ProjectData.ClearProjectError();
 		}

@@ -47,7 +47,6 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex2 = ex;
                 // If reading the source fails, the browser is initialized again with URI.
                 InitializeBrowser_Calendar(URI);
                 ProjectData.ClearProjectError();
@@ -575,8 +574,7 @@ namespace VIP
                 // Any failure, whether credentials file, authorization or API call, is returned as
                 // its message text instead of being thrown.
                 ProjectData.SetProjectError(ex);
-                var ex2 = ex;
-                Result = ex2.Message;
+                Result = ex.Message;
                 ProjectData.ClearProjectError();
             }
 
@@ -635,10 +633,9 @@ namespace VIP
                 catch (MySqlException ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    MySqlException ex2 = ex;
                     // Only MySqlException is caught here. Any other exception ends the worker with
                     // e.Error set and no Result.
-                    e.Result = ex2.Message;
+                    e.Result = ex.Message;
                     conn.Close();
                     ProjectData.ClearProjectError();
                 }

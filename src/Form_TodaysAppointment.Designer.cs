@@ -457,7 +457,6 @@ namespace VIP
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex2 = ex;
                     Is_Confirmed = "No";
                     ProjectData.ClearProjectError();
                 }
