@@ -110,8 +110,8 @@ namespace VIP
                 string Json = JsonConvert.SerializeObject(Appointments_Web_List);
                 Appointments_Json = Json;
 
-                string s = "document.getElementById('add-googlecalendar-data').value = '" + HttpUtility.JavaScriptStringEncode(Appointments_Json) + "';";
-                Add_Google_Data_Appointments(s);
+                string script = "document.getElementById('add-googlecalendar-data').value = '" + HttpUtility.JavaScriptStringEncode(Appointments_Json) + "';";
+                Add_Google_Data_Appointments(script);
                 APPT_MessageNotification();
             }
         }
@@ -381,7 +381,7 @@ namespace VIP
                 catch (MySqlException ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    var x = ex; e.Result = x.Message; conn.Close();
+                    e.Result = ex.Message; conn.Close();
                     ProjectData.ClearProjectError();
                 }
                 finally
@@ -395,8 +395,8 @@ namespace VIP
         {
             if (Operators.ConditionalCompareObjectEqual(e.Result, "1", false))
             {
-                string s = "document.getElementById('existing-appointment').value = '" + HttpUtility.JavaScriptStringEncode(Existing_Appointment_Json) + "';";
-                TurnOnOff_AutoSend_Notification_Setting(s);
+                string script = "document.getElementById('existing-appointment').value = '" + HttpUtility.JavaScriptStringEncode(Existing_Appointment_Json) + "';";
+                TurnOnOff_AutoSend_Notification_Setting(script);
             }
         }
 

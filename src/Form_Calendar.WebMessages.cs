@@ -483,8 +483,7 @@ namespace VIP
 
         public void Get_Appointment_Data_New(Appointments_Web Appointment_Data)
         {
-            string v = JsonConvert.SerializeObject(Appointment_Data);
-            New_Appointment_Json = v;
+            New_Appointment_Json = JsonConvert.SerializeObject(Appointment_Data);
             // The booking JSON is escaped as a string literal before it is placed into the page
             // script.
             string script = "document.getElementById('new-appointment').value = " + JsonConvert.ToString(New_Appointment_Json) + ";";
@@ -584,8 +583,7 @@ namespace VIP
         // Update Appointment
         public void Get_Appointment_Data_Existing(Appointments_Web Appointment_Data)
         {
-            string v = JsonConvert.SerializeObject(Appointment_Data);
-            Existing_Appointment_Json = v;
+            Existing_Appointment_Json = JsonConvert.SerializeObject(Appointment_Data);
             // Existing-appointment updates, deletes and notifications all share the
             // 'existing-appointment' field. Only the page function called afterwards differs.
             string script = "document.getElementById('existing-appointment').value = " + JsonConvert.ToString(Existing_Appointment_Json) + ";";
@@ -595,8 +593,7 @@ namespace VIP
         // Delete Appointment
         public void Delete_Appointment(Appointments_Web Appointment_Data)
         {
-            string v = JsonConvert.SerializeObject(Appointment_Data);
-            Existing_Appointment_Json = v;
+            Existing_Appointment_Json = JsonConvert.SerializeObject(Appointment_Data);
             string script = "document.getElementById('existing-appointment').value = " + JsonConvert.ToString(Existing_Appointment_Json) + ";";
             Delete_ExistingAppointment(script);
         }
@@ -604,8 +601,7 @@ namespace VIP
         // Send Notification
         public void Send_Appointment_Notification(Appointments_Web Appointment_Data)
         {
-            string v = JsonConvert.SerializeObject(Appointment_Data);
-            Existing_Appointment_Json = v;
+            Existing_Appointment_Json = JsonConvert.SerializeObject(Appointment_Data);
             string script = "document.getElementById('existing-appointment').value = " + JsonConvert.ToString(Existing_Appointment_Json) + ";";
             APPT_Notification(script);
         }
