@@ -359,13 +359,13 @@ namespace VIP
             {
                 int cntMon = 0;
 
-                string temp = Conversions.ToString(sDate.Year);
+                string sYear = Conversions.ToString(sDate.Year);
                 string sEMon = Conversions.ToString(sDate.Month);
                 string sDay = Conversions.ToString(sDate.Day);
 
                 if (Conversions.ToDouble(sEMon) == 1d)
                 {
-                    int dayOfMonth = DateTime.DaysInMonth(Conversions.ToInteger(temp), Conversions.ToInteger(sEMon));
+                    int dayOfMonth = DateTime.DaysInMonth(Conversions.ToInteger(sYear), Conversions.ToInteger(sEMon));
 
                     int i = Conversions.ToInteger(dayOfMonth.ToString());
 
@@ -412,13 +412,13 @@ namespace VIP
             {
                 int cntMon = 0;
 
-                string temp = Conversions.ToString(sDate.Year);
+                string sYear = Conversions.ToString(sDate.Year);
                 string sEMon = Conversions.ToString(sDate.Month);
                 string sDay = Conversions.ToString(sDate.Day);
 
                 if (Conversions.ToDouble(sEMon) == 2d)
                 {
-                    int dayOfMonth = DateTime.DaysInMonth(Conversions.ToInteger(temp), Conversions.ToInteger(sEMon));
+                    int dayOfMonth = DateTime.DaysInMonth(Conversions.ToInteger(sYear), Conversions.ToInteger(sEMon));
 
                     int i = Conversions.ToInteger(dayOfMonth.ToString());
 
@@ -456,7 +456,7 @@ namespace VIP
             // This counter is kept up, but the result depends only on sMem.
             int cntMon = 0;
 
-            string temp = Conversions.ToString(sDate.Year);
+            string sYear = Conversions.ToString(sDate.Year);
             string sEMon = Conversions.ToString(sDate.Month);
             string sDay = Conversions.ToString(sDate.Day);
 
@@ -465,7 +465,7 @@ namespace VIP
 
             if (Conversions.ToDouble(sEMon) == 5d)
             {
-                int dayOfMonth = DateTime.DaysInMonth(Conversions.ToInteger(temp), Conversions.ToInteger(sEMon));
+                int dayOfMonth = DateTime.DaysInMonth(Conversions.ToInteger(sYear), Conversions.ToInteger(sEMon));
 
                 int i = Conversions.ToInteger(dayOfMonth.ToString());
 
@@ -496,7 +496,7 @@ namespace VIP
         {
             object v;
 
-            string temp = Conversions.ToString(sDate.Year);
+            string sYear = Conversions.ToString(sDate.Year);
             string sEMon = Conversions.ToString(sDate.Month);
             string sDay = Conversions.ToString(sDate.Day);
 
@@ -506,7 +506,7 @@ namespace VIP
 
             if (Conversions.ToDouble(sEMon) == 9d)
             {
-                int dayOfMonth = DateTime.DaysInMonth(Conversions.ToInteger(temp), Conversions.ToInteger(sEMon));
+                int dayOfMonth = DateTime.DaysInMonth(Conversions.ToInteger(sYear), Conversions.ToInteger(sEMon));
 
                 int i = Conversions.ToInteger(dayOfMonth.ToString());
 
@@ -541,13 +541,13 @@ namespace VIP
             {
                 int cntMon = 0;
 
-                string temp = Conversions.ToString(sDate.Year);
+                string sYear = Conversions.ToString(sDate.Year);
                 string sEMon = Conversions.ToString(sDate.Month);
                 string sDay = Conversions.ToString(sDate.Day);
 
                 if (Conversions.ToDouble(sEMon) == 10d)
                 {
-                    int dayOfMonth = DateTime.DaysInMonth(Conversions.ToInteger(temp), Conversions.ToInteger(sEMon));
+                    int dayOfMonth = DateTime.DaysInMonth(Conversions.ToInteger(sYear), Conversions.ToInteger(sEMon));
 
                     int i = Conversions.ToInteger(dayOfMonth.ToString());
 
@@ -586,13 +586,13 @@ namespace VIP
             {
                 int cntThr = 0;
 
-                string temp = Conversions.ToString(sDate.Year);
+                string sYear = Conversions.ToString(sDate.Year);
                 string sEMon = Conversions.ToString(sDate.Month);
                 string sDay = Conversions.ToString(sDate.Day);
 
                 if (Conversions.ToDouble(sEMon) == 11d)
                 {
-                    int dayOfMonth = DateTime.DaysInMonth(Conversions.ToInteger(temp), Conversions.ToInteger(sEMon));
+                    int dayOfMonth = DateTime.DaysInMonth(Conversions.ToInteger(sYear), Conversions.ToInteger(sEMon));
 
                     int i = Conversions.ToInteger(dayOfMonth.ToString());
 
@@ -632,13 +632,13 @@ namespace VIP
             {
                 int cntSun = 0;
 
-                string temp = Conversions.ToString(sDate.Year);
+                string sYear = Conversions.ToString(sDate.Year);
                 string sEMon = Conversions.ToString(sDate.Month);
                 string sDay = Conversions.ToString(sDate.Day);
 
                 if (Conversions.ToDouble(sEMon) == 6d)
                 {
-                    int dayOfMonth = DateTime.DaysInMonth(Conversions.ToInteger(temp), Conversions.ToInteger(sEMon));
+                    int dayOfMonth = DateTime.DaysInMonth(Conversions.ToInteger(sYear), Conversions.ToInteger(sEMon));
 
                     int i = Conversions.ToInteger(dayOfMonth.ToString());
 
@@ -677,13 +677,13 @@ namespace VIP
             {
                 int cntSun = 0;
 
-                string temp = Conversions.ToString(sDate.Year);
+                string sYear = Conversions.ToString(sDate.Year);
                 string sEMon = Conversions.ToString(sDate.Month);
                 string sDay = Conversions.ToString(sDate.Day);
 
                 if (Conversions.ToDouble(sEMon) == 5d)
                 {
-                    int dayOfMonth = DateTime.DaysInMonth(Conversions.ToInteger(temp), Conversions.ToInteger(sEMon));
+                    int dayOfMonth = DateTime.DaysInMonth(Conversions.ToInteger(sYear), Conversions.ToInteger(sEMon));
 
                     int i = Conversions.ToInteger(dayOfMonth.ToString());
 

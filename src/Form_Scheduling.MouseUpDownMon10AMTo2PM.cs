@@ -137,7 +137,7 @@ public partial class Form_Scheduling : Form
 		Timer_MouseDown.Stop();
 		// The selected date is reduced to its date part and converted to text and back. The time
 		// of day is dropped before days are added.
-		DateTime d = DateTime.Parse(MondaySelectedDate.Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo);
+		DateTime mondayDate = DateTime.Parse(MondaySelectedDate.Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo);
 		// This uses Contains, while the else branch compares for exact equality. Any text holding
 		// "+" goes to the add path, and only other texts reach the edit path.
 		if (Link_MON_10AM_4.Text.Contains("+"))
@@ -149,7 +149,7 @@ public partial class Form_Scheduling : Form
 			MyProject.Forms.Form_AddAppointment.timee = "10AM";
 			// The date is sent in invariant short form (month/day/year). It is offset by x days
 			// from the selected date, so x = 0 gives that same day and x = 2 gives two days later.
-			MyProject.Forms.Form_AddAppointment.datee = d.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
+			MyProject.Forms.Form_AddAppointment.datee = mondayDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 			MyProject.Forms.Form_AddAppointment.ShowDialog();
 		}
 		else if (Operators.CompareString(Link_MON_10AM_4.Text, "+", false) != 0)
@@ -273,13 +273,13 @@ public partial class Form_Scheduling : Form
 		Timer_MouseDown.Stop();
 		// The date is normalised the same way as for 10AM, so only the hour string differs between
 		// the fourth-entry handlers.
-		DateTime d = DateTime.Parse(MondaySelectedDate.Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo);
+		DateTime mondayDate = DateTime.Parse(MondaySelectedDate.Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo);
 		if (Link_MON_11AM_4.Text.Contains("+"))
 		{
 			MyProject.Forms.Form_AddAppointment = null;
 			MyProject.Forms.Form_AddAppointment.LinkLabelName = "Link_MON_11AM_4";
 			MyProject.Forms.Form_AddAppointment.timee = "11AM";
-			MyProject.Forms.Form_AddAppointment.datee = d.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
+			MyProject.Forms.Form_AddAppointment.datee = mondayDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 			MyProject.Forms.Form_AddAppointment.ShowDialog();
 		}
 		else if (Operators.CompareString(Link_MON_11AM_4.Text, "+", false) != 0)
@@ -401,13 +401,13 @@ public partial class Form_Scheduling : Form
 		Timer_MouseDown.Stop();
 		// The date is normalised the same way again. The new booking carries "12PM" with the
 		// offset date.
-		DateTime d = DateTime.Parse(MondaySelectedDate.Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo);
+		DateTime mondayDate = DateTime.Parse(MondaySelectedDate.Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo);
 		if (Link_MON_12PM_4.Text.Contains("+"))
 		{
 			MyProject.Forms.Form_AddAppointment = null;
 			MyProject.Forms.Form_AddAppointment.LinkLabelName = "Link_MON_12PM_4";
 			MyProject.Forms.Form_AddAppointment.timee = "12PM";
-			MyProject.Forms.Form_AddAppointment.datee = d.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
+			MyProject.Forms.Form_AddAppointment.datee = mondayDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 			MyProject.Forms.Form_AddAppointment.ShowDialog();
 		}
 		else if (Operators.CompareString(Link_MON_12PM_4.Text, "+", false) != 0)
@@ -529,13 +529,13 @@ public partial class Form_Scheduling : Form
 		Timer_MouseDown.Stop();
 		// The fourth-entry handler for 1PM is the last one in the Monday column. The 2PM row has
 		// no fourth-entry handler, so no 2PM add path starts from this code.
-		DateTime d = DateTime.Parse(MondaySelectedDate.Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo);
+		DateTime mondayDate = DateTime.Parse(MondaySelectedDate.Date.ToString("d", DateTimeFormatInfo.InvariantInfo), DateTimeFormatInfo.InvariantInfo);
 		if (Link_MON_1PM_4.Text.Contains("+"))
 		{
 			MyProject.Forms.Form_AddAppointment = null;
 			MyProject.Forms.Form_AddAppointment.LinkLabelName = "Link_MON_1PM_4";
 			MyProject.Forms.Form_AddAppointment.timee = "1PM";
-			MyProject.Forms.Form_AddAppointment.datee = d.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
+			MyProject.Forms.Form_AddAppointment.datee = mondayDate.AddDays(x).Date.ToString("d", DateTimeFormatInfo.InvariantInfo);
 			MyProject.Forms.Form_AddAppointment.ShowDialog();
 		}
 		else if (Operators.CompareString(Link_MON_1PM_4.Text, "+", false) != 0)
