@@ -33,8 +33,8 @@ namespace VIP
             this.Appointments_Web_List.Clear();
             UserCredential credential = default;
             string AppChangeCalendarList = default;
-            DateTime dt = default;
-            DateTime dt2 = default;
+            DateTime rangeStart = default;
+            DateTime rangeEnd = default;
             Events events = default;
             string credPath = default;
             try
@@ -51,12 +51,12 @@ namespace VIP
 
                 // Define parameters of request.
                 AppChangeCalendarList = "primary";
-                dt = DateTime.Now;
-                dt2 = dt.AddDays(30.0d);
+                rangeStart = DateTime.Now;
+                rangeEnd = rangeStart.AddDays(30.0d);
 
                 var request = service.Events.List(AppChangeCalendarList);
-                request.TimeMin = dt;
-                request.TimeMax = dt2;
+                request.TimeMin = rangeStart;
+                request.TimeMax = rangeEnd;
                 request.ShowDeleted = false;
                 request.SingleEvents = true;
                 request.OrderBy = (Google.Apis.Calendar.v3.EventsResource.ListRequest.OrderByEnum?)EventsResource.ListRequest.OrderByEnum.StartTime;
@@ -92,8 +92,7 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var er = ex;
-                e.Result = er.Message;
+                e.Result = ex.Message;
                 ProjectData.ClearProjectError();
             }
         }
@@ -170,7 +169,7 @@ namespace VIP
                 catch (MySqlException ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    var er = ex; e.Result = er.Message; conn.Close();
+                    e.Result = ex.Message; conn.Close();
                     ProjectData.ClearProjectError();
                 }
                 finally
@@ -256,7 +255,6 @@ namespace VIP
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        var erex = ex;
                         ProjectData.ClearProjectError();
                     }
 
@@ -268,7 +266,6 @@ namespace VIP
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        var erex = ex;
                         ProjectData.ClearProjectError();
                     }
 
@@ -280,7 +277,6 @@ namespace VIP
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        var erex = ex;
                         ProjectData.ClearProjectError();
                     }
                     try
@@ -292,7 +288,6 @@ namespace VIP
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        var erex = ex;
                         ProjectData.ClearProjectError();
                     }
                     e.Result = "1";
@@ -300,15 +295,14 @@ namespace VIP
                 catch (MySqlException ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    var er = ex; e.Result = er.Message;
-                    Console.WriteLine("Error: " + er.ToString()); conn.Close();
+                    e.Result = ex.Message;
+                    Console.WriteLine("Error: " + ex.ToString()); conn.Close();
                     ProjectData.ClearProjectError();
                 }
                 catch (IndexOutOfRangeException ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    var er = ex;
-                    Console.WriteLine("Error: " + er.ToString()); e.Result = er.Message; conn.Close();
+                    Console.WriteLine("Error: " + ex.ToString()); e.Result = ex.Message; conn.Close();
                     ProjectData.ClearProjectError();
                 }
                 finally

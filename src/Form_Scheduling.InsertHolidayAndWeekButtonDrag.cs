@@ -274,8 +274,7 @@ namespace VIP
                 // Stores and then clears the VB Err state so the exception is not also reported
                 // through Microsoft.VisualBasic error handling.
                 ProjectData.SetProjectError(ex);
-                Exception Err = ex;
-                e.Result = Err.Message;
+                e.Result = ex.Message;
                 ProjectData.ClearProjectError();
             }
         }

@@ -608,11 +608,10 @@ namespace VIP
                     ProjectData.SetProjectError(ex);
                     // Only the message is returned to the caller. The full exception, with its
                     // stack, goes to the console.
-                    var mySqlException = ex;
                     // Rows filed before the failure stay in their slot lists, so a failed load can
                     // leave a partly filled week.
-                    result = mySqlException.Message;
-                    Console.WriteLine("Error: " + mySqlException.ToString());
+                    result = ex.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
                     connection.Close();
                     // ProjectData keeps the Visual Basic Err state in step with this handler. It
                     // is set on entry and cleared on exit.

@@ -347,8 +347,7 @@ namespace VIP
                 catch (global::System.Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception er = ex;
-                    functionReturnValue = er.Message;
+                    functionReturnValue = ex.Message;
                     ProjectData.ClearProjectError();
                     return functionReturnValue;
                 }
