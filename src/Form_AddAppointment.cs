@@ -520,10 +520,10 @@ namespace VIP
 
         public void Load_Techs()
         {
-            int nn = MyProject.Forms.Form_MainContainer.Tech_List.Count - 1;
+            int lastIndex = MyProject.Forms.Form_MainContainer.Tech_List.Count - 1;
             // Names are added in Tech_List order, so each combo index matches its position in
             // Tech_List.
-            for (int nc = 0; nc <= nn; nc++)
+            for (int nc = 0; nc <= lastIndex; nc++)
                 ComboBox_Techs.Items.Add(MyProject.Forms.Form_MainContainer.Tech_List[nc].Name);
         }
 
@@ -728,7 +728,6 @@ namespace VIP
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    var nfe0 = ex;
                     ProjectData.ClearProjectError();
                 }
             }

@@ -311,11 +311,11 @@ namespace VIP
                         string Time = "";
                         if (Information.IsDate(reader.GetString(reader.GetOrdinal("Start"))))
                         {
-                            var cd = DateTime.Parse(reader.GetString(reader.GetOrdinal("Start")).ToString(), CultureInfo.InvariantCulture);
-                            Clock_In = Conversions.ToString(cd);
+                            var startTime = DateTime.Parse(reader.GetString(reader.GetOrdinal("Start")).ToString(), CultureInfo.InvariantCulture);
+                            Clock_In = Conversions.ToString(startTime);
                             // 12-hour clock for the calendar label. For example, 14:30 becomes
                             // "2:30 PM".
-                            Time = cd.ToString("h:mm tt");
+                            Time = startTime.ToString("h:mm tt");
                             if (Information.IsDate(reader.GetString(reader.GetOrdinal("Ends"))))
                             {
                                 Clock_Out = Conversions.ToString(DateTime.Parse(reader.GetString(reader.GetOrdinal("Ends")).ToString(), CultureInfo.InvariantCulture));
@@ -498,10 +498,10 @@ namespace VIP
                                 { "5 Hours", TimeSpan.FromHours(5) },
                                 { "All Day", TimeSpan.FromDays(1) }
                             };
-                            string dur = Old_Apointments_List[i].Time_Out;
-                            if (durations.ContainsKey(dur))
+                            string durationText = Old_Apointments_List[i].Time_Out;
+                            if (durations.ContainsKey(durationText))
                             {
-                                TimeSpan duration = durations[dur];
+                                TimeSpan duration = durations[durationText];
                                 DateTime baseTime = parsedDate;
                                 DateTime newTime = baseTime.Add(duration);
                                 var vip = new Appointments_Web();

@@ -67,13 +67,13 @@ namespace VIP
         {
             Timer_MouseDown.Stop();
             var datFormat = MondaySelectedDate.AddDays(6).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
-            var dat = System.DateTime.Parse(datFormat, System.Globalization.DateTimeFormatInfo.InvariantInfo);
+            var slotDate = System.DateTime.Parse(datFormat, System.Globalization.DateTimeFormatInfo.InvariantInfo);
             if (Link_SUN_6PM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
                 My.MyProject.Forms.Form_AddAppointment.LinkLabelName = "Link_SUN_6PM_4";
                 My.MyProject.Forms.Form_AddAppointment.timee = "6PM";
-                My.MyProject.Forms.Form_AddAppointment.datee = dat.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
+                My.MyProject.Forms.Form_AddAppointment.datee = slotDate.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
             else if (milliseconds < 1000 && Strings.StrComp(Link_SUN_6PM_4.Text, "+", 0) != 0)
@@ -193,13 +193,13 @@ namespace VIP
         {
             Timer_MouseDown.Stop();
             var datFormat = MondaySelectedDate.AddDays(6).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
-            var dat = System.DateTime.Parse(datFormat, System.Globalization.DateTimeFormatInfo.InvariantInfo);
+            var slotDate = System.DateTime.Parse(datFormat, System.Globalization.DateTimeFormatInfo.InvariantInfo);
             if (Link_SUN_7PM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
                 My.MyProject.Forms.Form_AddAppointment.LinkLabelName = "Link_SUN_7PM_4";
                 My.MyProject.Forms.Form_AddAppointment.timee = "7PM";
-                My.MyProject.Forms.Form_AddAppointment.datee = dat.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
+                My.MyProject.Forms.Form_AddAppointment.datee = slotDate.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
             else if (milliseconds < 1000 && Strings.StrComp(Link_SUN_7PM_4.Text, "+", 0) != 0)
@@ -319,13 +319,13 @@ namespace VIP
         {
             Timer_MouseDown.Stop();
             var datFormat = MondaySelectedDate.Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
-            var dat = System.DateTime.Parse(datFormat, System.Globalization.DateTimeFormatInfo.InvariantInfo);
+            var slotDate = System.DateTime.Parse(datFormat, System.Globalization.DateTimeFormatInfo.InvariantInfo);
             if (Link_MON_7AM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
                 My.MyProject.Forms.Form_AddAppointment.LinkLabelName = "Link_MON_7AM_4";
                 My.MyProject.Forms.Form_AddAppointment.timee = "7AM";
-                My.MyProject.Forms.Form_AddAppointment.datee = dat.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
+                My.MyProject.Forms.Form_AddAppointment.datee = slotDate.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
             else if (milliseconds < 1000 && Strings.StrComp(Link_MON_7AM_4.Text, "+", 0) != 0)
@@ -445,13 +445,13 @@ namespace VIP
         {
             Timer_MouseDown.Stop();
             var datFormat = MondaySelectedDate.Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
-            var dat = System.DateTime.Parse(datFormat, System.Globalization.DateTimeFormatInfo.InvariantInfo);
+            var slotDate = System.DateTime.Parse(datFormat, System.Globalization.DateTimeFormatInfo.InvariantInfo);
             if (Link_MON_8AM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
                 My.MyProject.Forms.Form_AddAppointment.LinkLabelName = "Link_MON_8AM_4";
                 My.MyProject.Forms.Form_AddAppointment.timee = "8AM";
-                My.MyProject.Forms.Form_AddAppointment.datee = dat.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
+                My.MyProject.Forms.Form_AddAppointment.datee = slotDate.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
             else if (milliseconds < 1000 && Strings.StrComp(Link_MON_8AM_4.Text, "+", 0) != 0)
@@ -571,13 +571,13 @@ namespace VIP
         {
             Timer_MouseDown.Stop();
             var datFormat = MondaySelectedDate.Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
-            var dat = System.DateTime.Parse(datFormat, System.Globalization.DateTimeFormatInfo.InvariantInfo);
+            var slotDate = System.DateTime.Parse(datFormat, System.Globalization.DateTimeFormatInfo.InvariantInfo);
             if (Link_MON_9AM_4.Text.Contains("+"))
             {
                 My.MyProject.Forms.Form_AddAppointment = null;
                 My.MyProject.Forms.Form_AddAppointment.LinkLabelName = "Link_MON_9AM_4";
                 My.MyProject.Forms.Form_AddAppointment.timee = "9AM";
-                My.MyProject.Forms.Form_AddAppointment.datee = dat.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
+                My.MyProject.Forms.Form_AddAppointment.datee = slotDate.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
                 My.MyProject.Forms.Form_AddAppointment.ShowDialog();
             }
             else if (milliseconds < 1000 && Strings.StrComp(Link_MON_9AM_4.Text, "+", 0) != 0)

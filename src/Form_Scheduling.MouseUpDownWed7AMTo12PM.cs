@@ -9,13 +9,13 @@ namespace VIP
     private void Link_WED_7AM_4_MouseUp(object sender, MouseEventArgs e)
 {
         Timer_MouseDown.Stop();
-        DateTime a = MondaySelectedDate.AddDays(2).Date;
+        DateTime wednesday = MondaySelectedDate.AddDays(2).Date;
         if ((Link_WED_7AM_4.Text.Contains("+")))
         {
             My.MyProject.Forms.Form_AddAppointment = null;
             My.MyProject.Forms.Form_AddAppointment.LinkLabelName = "Link_WED_7AM_4";
             My.MyProject.Forms.Form_AddAppointment.timee = "7AM";
-            My.MyProject.Forms.Form_AddAppointment.datee = a.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
+            My.MyProject.Forms.Form_AddAppointment.datee = wednesday.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
             My.MyProject.Forms.Form_AddAppointment.ShowDialog();
         }
 		else if (Operators.CompareString(Link_WED_7AM_4.Text, "+", false) != 0)
@@ -163,13 +163,13 @@ namespace VIP
     private void Link_WED_8AM_4_MouseUp(object sender, MouseEventArgs e)
 {
         Timer_MouseDown.Stop();
-        DateTime a = MondaySelectedDate.AddDays(2).Date;
+        DateTime wednesday = MondaySelectedDate.AddDays(2).Date;
         if ((Link_WED_8AM_4.Text.Contains("+")))
         {
             My.MyProject.Forms.Form_AddAppointment = null;
             My.MyProject.Forms.Form_AddAppointment.LinkLabelName = "Link_WED_8AM_4";
             My.MyProject.Forms.Form_AddAppointment.timee = "8AM";
-            My.MyProject.Forms.Form_AddAppointment.datee = a.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
+            My.MyProject.Forms.Form_AddAppointment.datee = wednesday.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
             My.MyProject.Forms.Form_AddAppointment.ShowDialog();
         }
 		else if (Operators.CompareString(Link_WED_8AM_4.Text, "+", false) != 0)
@@ -317,13 +317,13 @@ namespace VIP
     private void Link_WED_9AM_4_MouseUp(object sender, MouseEventArgs e)
 {
         Timer_MouseDown.Stop();
-        DateTime a = MondaySelectedDate.AddDays(2).Date;
+        DateTime wednesday = MondaySelectedDate.AddDays(2).Date;
         if ((Link_WED_9AM_4.Text.Contains("+")))
         {
             My.MyProject.Forms.Form_AddAppointment = null;
             My.MyProject.Forms.Form_AddAppointment.LinkLabelName = "Link_WED_9AM_4";
             My.MyProject.Forms.Form_AddAppointment.timee = "9AM";
-            My.MyProject.Forms.Form_AddAppointment.datee = a.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
+            My.MyProject.Forms.Form_AddAppointment.datee = wednesday.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
             My.MyProject.Forms.Form_AddAppointment.ShowDialog();
         }
 		else if (Operators.CompareString(Link_WED_9AM_4.Text, "+", false) != 0)
@@ -471,13 +471,13 @@ namespace VIP
     private void Link_WED_10AM_4_MouseUp(object sender, MouseEventArgs e)
 {
         Timer_MouseDown.Stop();
-        DateTime a = MondaySelectedDate.AddDays(2).Date;
+        DateTime wednesday = MondaySelectedDate.AddDays(2).Date;
         if ((Link_WED_10AM_4.Text.Contains("+")))
         {
             My.MyProject.Forms.Form_AddAppointment = null;
             My.MyProject.Forms.Form_AddAppointment.LinkLabelName = "Link_WED_10AM_4";
             My.MyProject.Forms.Form_AddAppointment.timee = "10AM";
-            My.MyProject.Forms.Form_AddAppointment.datee = a.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
+            My.MyProject.Forms.Form_AddAppointment.datee = wednesday.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
             My.MyProject.Forms.Form_AddAppointment.ShowDialog();
         }
 		else if (Operators.CompareString(Link_WED_10AM_4.Text, "+", false) != 0)
@@ -625,13 +625,13 @@ namespace VIP
     private void Link_WED_11AM_4_MouseUp(object sender, MouseEventArgs e)
 {
         Timer_MouseDown.Stop();
-        DateTime a = MondaySelectedDate.AddDays(2).Date;
+        DateTime wednesday = MondaySelectedDate.AddDays(2).Date;
         if ((Link_WED_11AM_4.Text.Contains("+")))
         {
             My.MyProject.Forms.Form_AddAppointment = null;
             My.MyProject.Forms.Form_AddAppointment.LinkLabelName = "Link_WED_11AM_4";
             My.MyProject.Forms.Form_AddAppointment.timee = "11AM";
-            My.MyProject.Forms.Form_AddAppointment.datee = a.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
+            My.MyProject.Forms.Form_AddAppointment.datee = wednesday.AddDays(x).Date.ToString("d", System.Globalization.DateTimeFormatInfo.InvariantInfo);
             My.MyProject.Forms.Form_AddAppointment.ShowDialog();
         }
 		else if (Operators.CompareString(Link_WED_11AM_4.Text, "+", false) != 0)
