@@ -23,32 +23,32 @@ namespace VIP
         /// </summary>
         private void BackgroundWorker_CLoudFleet_ReadAndLoadCustomerVehicleInvoice_DoWork(object sender, DoWorkEventArgs e)
         {
-            string text = Read_Invoice_Local ? _ServerString_vip : "Server =" + My.MySettingsProperty.Settings.IPAddress + ";Port=" + My.MySettingsProperty.Settings.Port + ";User Id =" + My.MySettingsProperty.Settings.UserID + ";Password= " + My.MySettingsProperty.Settings.Password + ";Database=" + ShopSetup.PrimaryLocation;
+            string connectionString = Read_Invoice_Local ? _ServerString_vip : "Server =" + My.MySettingsProperty.Settings.IPAddress + ";Port=" + My.MySettingsProperty.Settings.Port + ";User Id =" + My.MySettingsProperty.Settings.UserID + ";Password= " + My.MySettingsProperty.Settings.Password + ";Database=" + ShopSetup.PrimaryLocation;
             if (Conversions.ToDouble(Estimate.CustomerID) != -1.0 | Conversions.ToDouble(Estimate.VehicleID) != -1.0)
             {
-                using (MySqlConnection mySqlConnection = new MySqlConnection(text))
+                using (MySqlConnection mySqlConnection = new MySqlConnection(connectionString))
                 {
                     MySqlCommand mySqlCommand = new MySqlCommand();
                     MySqlDataReader mySqlDataReader;
                     // The default query covers the case where both IDs are set. It cross-joins one
                     // vehicle row with one customer row, so if either ID matches nothing the
                     // result is empty and neither object changes.
-                    string text2 = "SELECT vehicles_list.*,customers_list.*  FROM  vehicles_list, customers_list WHERE customers_list.CustomerID = @CustomerID  AND vehicles_list.VehicleID = @VehicleID";
+                    string query = "SELECT vehicles_list.*,customers_list.*  FROM  vehicles_list, customers_list WHERE customers_list.CustomerID = @CustomerID  AND vehicles_list.VehicleID = @VehicleID";
                     // With only one ID set, only that table is queried. This keeps the join from
                     // returning nothing when the other side is missing.
                     if (Conversions.ToDouble(Estimate.CustomerID) == -1.0 & Conversions.ToDouble(Estimate.VehicleID) != -1.0)
                     {
-                        text2 = "SELECT vehicles_list.* FROM  vehicles_list  Where vehicles_list.VehicleID = @VehicleID";
+                        query = "SELECT vehicles_list.* FROM  vehicles_list  Where vehicles_list.VehicleID = @VehicleID";
                     }
                     else if (Conversions.ToDouble(Estimate.CustomerID) != -1.0 & Conversions.ToDouble(Estimate.VehicleID) == -1.0)
                     {
-                        text2 = "SELECT customers_list.*  FROM  customers_list WHERE  customers_list.CustomerID = @CustomerID";
+                        query = "SELECT customers_list.*  FROM  customers_list WHERE  customers_list.CustomerID = @CustomerID";
                     }
                     try
                     {
                         mySqlConnection.Open();
                         mySqlCommand.Connection = mySqlConnection;
-                        mySqlCommand.CommandText = text2;
+                        mySqlCommand.CommandText = query;
                         // Both parameters are always bound, so the three query texts can share one
                         // command setup whichever of them was chosen.
                         mySqlCommand.Parameters.AddWithValue("@CustomerID", Estimate.CustomerID);
@@ -148,18 +148,18 @@ namespace VIP
             using (MySqlConnection mySqlConnection2 = new MySqlConnection(_ServerString_vip))
             {
                 MySqlCommand mySqlCommand2 = new MySqlCommand();
-                string text3 = "";
+                string invoiceQuery = "";
                 // The inner joins return the invoice only when rows for the EstimateID exist in
                 // all four tables. If any one is missing, the loop reads nothing and every
                 // invoice, tax, note and authorization field keeps its earlier value. EstimateID
                 // appears in each joined table, and GetOrdinal returns the first matching column,
                 // which is the one from invoices_list because it is listed first.
-                text3 = "SELECT invoices_list.*,estimate_salestax.*,estimate_notes.*,estimate_auth.*   FROM  invoices_list INNER JOIN estimate_salestax ON invoices_list.EstimateID = estimate_salestax.EstimateID INNER JOIN estimate_notes ON invoices_list.EstimateID = estimate_notes.EstimateID INNER JOIN estimate_auth ON invoices_list.EstimateID = estimate_auth.EstimateID  Where invoices_list.EstimateID = @EstimateID";
+                invoiceQuery = "SELECT invoices_list.*,estimate_salestax.*,estimate_notes.*,estimate_auth.*   FROM  invoices_list INNER JOIN estimate_salestax ON invoices_list.EstimateID = estimate_salestax.EstimateID INNER JOIN estimate_notes ON invoices_list.EstimateID = estimate_notes.EstimateID INNER JOIN estimate_auth ON invoices_list.EstimateID = estimate_auth.EstimateID  Where invoices_list.EstimateID = @EstimateID";
                 try
                 {
                     mySqlConnection2.Open();
                     mySqlCommand2.Connection = mySqlConnection2;
-                    mySqlCommand2.CommandText = text3;
+                    mySqlCommand2.CommandText = invoiceQuery;
                     // The EstimateID already held by Invoice drives the whole stage. The same
                     // value is read back into Invoice.EstimateID from the row below.
                     mySqlCommand2.Parameters.AddWithValue("@EstimateID", Invoice.EstimateID);

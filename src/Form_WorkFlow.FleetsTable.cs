@@ -28,8 +28,8 @@ namespace VIP
 			{
 				Listview_Fleets.BeginUpdate();
 				// With an empty list, Count - 1 is -1, so the loop body never runs.
-				int num = checked(Fleet_Accounts_List.Count - 1);
-				for (int i = 0; i <= num; i++)
+				int lastIndex = checked(Fleet_Accounts_List.Count - 1);
+				for (int i = 0; i <= lastIndex; i++)
 				{
 					// SubItems[0] is the item's own empty text, so the added columns land at
 					// indices 1 to 10. The colour and total lines below depend on that order.
@@ -44,17 +44,17 @@ namespace VIP
 					}
 					DateTime dateTime = Conversions.ToDate(Fleet_Accounts_List[i].Created);
 					listViewItem.SubItems.Add(dateTime.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
-					string text = Fleet_Accounts_List[i].Company;
+					string company = Fleet_Accounts_List[i].Company;
 					// The stored placeholder "none" is shown as underscores. The compare is
 					// case-sensitive, so "None" is shown as it is.
-					if (Operators.CompareString(text, "none", TextCompare: false) == 0)
+					if (Operators.CompareString(company, "none", TextCompare: false) == 0)
 					{
 						listViewItem.SubItems.Add("_____");
 					}
 					else
 					{
 						// Typographic apostrophes are shown as plain ones.
-						listViewItem.SubItems.Add(text.Replace("’", "'"));
+						listViewItem.SubItems.Add(company.Replace("’", "'"));
 					}
 					// Val then "0.00" formatting normalises the stored text, so "12.5" is shown as
 					// "12.50". Non-numeric text is shown as "0.00".
@@ -104,10 +104,10 @@ namespace VIP
 					{
 						// In unpaid mode column 10 holds a day count instead of a date.
 						Listview_Fleets.Columns[10].Text = "Past Due";
-						string text2 = Fleet_Accounts_List[i].LastPaymentDate.ToString();
-						if (Information.IsDate(text2))
+						string lastPaymentDate = Fleet_Accounts_List[i].LastPaymentDate.ToString();
+						if (Information.IsDate(lastPaymentDate))
 						{
-							DateTime dateTime3 = DateTime.Parse(text2).Date;
+							DateTime dateTime3 = DateTime.Parse(lastPaymentDate).Date;
 							// Whole-day difference between dates. For example, a payment 10 days
 							// before today gives 10. 0 is blue, 31 or more is crimson, and 1 to 30
 							// is orange.
@@ -155,18 +155,18 @@ namespace VIP
 			Listview_Fleets.EndUpdate();
 			// The count reflects the rows actually shown, which is 0 after a failed load.
 			Label_OrderNumbers.Text = Conversions.ToString(Listview_Fleets.Items.Count);
-			double num2 = 0.0;
-			double num3 = 0.0;
+			double grandTotal = 0.0;
+			double balanceDue = 0.0;
 			// The totals re-parse the displayed "0.00" text of columns 5 (grand total) and 9
 			// (balance). Any change to that column layout changes these sums.
-			int num4 = checked(Listview_Fleets.Items.Count - 1);
-			for (int i = 0; i <= num4; i++)
+			int lastRow = checked(Listview_Fleets.Items.Count - 1);
+			for (int i = 0; i <= lastRow; i++)
 			{
-				num2 += Conversion.Val(Listview_Fleets.Items[i].SubItems[5].Text);
-				num3 += Conversion.Val(Listview_Fleets.Items[i].SubItems[9].Text);
+				grandTotal += Conversion.Val(Listview_Fleets.Items[i].SubItems[5].Text);
+				balanceDue += Conversion.Val(Listview_Fleets.Items[i].SubItems[9].Text);
 			}
-			Label_GrandTotal.Text = VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Currency + " " + Strings.Format(num2, "0.00");
-			Label_BalanceDue.Text = VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Currency + " " + Strings.Format(num3, "0.00");
+			Label_GrandTotal.Text = VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Currency + " " + Strings.Format(grandTotal, "0.00");
+			Label_BalanceDue.Text = VIP.My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Currency + " " + Strings.Format(balanceDue, "0.00");
 			Button_InProgress_Estimates.Enabled = true;
 			Button_DroppedOff_Estimates.Enabled = true;
 			Button_InProgress_Invoices.Enabled = true;
@@ -209,16 +209,16 @@ namespace VIP
 				MySqlCommand mySqlCommand = new MySqlCommand();
 				// Is_FullyPaid '0' selects unpaid statements. The paid flag below switches the
 				// query to '1'.
-				string text = "SELECT SMT_ID,CustomerID,Created,Company,Qty_Invoices,GrandTotal,Payments,Qty_Payments,BalanceDue,LastPaymentDate FROM fleet_statements WHERE Is_FullyPaid='" + Conversions.ToString(0) + "'";
+				string query = "SELECT SMT_ID,CustomerID,Created,Company,Qty_Invoices,GrandTotal,Payments,Qty_Payments,BalanceDue,LastPaymentDate FROM fleet_statements WHERE Is_FullyPaid='" + Conversions.ToString(0) + "'";
 				if (Paid_Statements)
 				{
-					text = "SELECT SMT_ID,CustomerID,Created,Company,Qty_Invoices,GrandTotal,Payments,Qty_Payments,BalanceDue,LastPaymentDate FROM fleet_statements WHERE Is_FullyPaid='" + Conversions.ToString(1) + "'";
+					query = "SELECT SMT_ID,CustomerID,Created,Company,Qty_Invoices,GrandTotal,Payments,Qty_Payments,BalanceDue,LastPaymentDate FROM fleet_statements WHERE Is_FullyPaid='" + Conversions.ToString(1) + "'";
 				}
 				try
 				{
 					mySqlConnection.Open();
 					mySqlCommand.Connection = mySqlConnection;
-					mySqlCommand.CommandText = text;
+					mySqlCommand.CommandText = query;
 					using (MySqlDataReader mySqlDataReader = mySqlCommand.ExecuteReader())
 					{
 						while (mySqlDataReader.Read())
@@ -232,14 +232,14 @@ namespace VIP
 							listViewItem.SubItems.Add(Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("CustomerID"))));
 							DateTime dateTime = Conversions.ToDate(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Created")));
 							listViewItem.SubItems.Add(dateTime.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
-							string text2 = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Company")));
-							if (Operators.CompareString(text2, "none", TextCompare: false) == 0)
+							string company = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Company")));
+							if (Operators.CompareString(company, "none", TextCompare: false) == 0)
 							{
 								listViewItem.SubItems.Add("_____");
 							}
 							else
 							{
-								listViewItem.SubItems.Add(text2);
+								listViewItem.SubItems.Add(company);
 							}
 							listViewItem.SubItems.Add(Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("GrandTotal"))));
 							listViewItem.SubItems[5].ForeColor = Color.DodgerBlue;
@@ -437,12 +437,12 @@ namespace VIP
 			{
 				MySqlCommand mySqlCommand = new MySqlCommand();
 				// Voided invoices are left out of the statement's invoice list.
-				string text = "SELECT InvoiceID,EstimateID,CustomerID,VehicleID,Created,Closed,PromiseDate,CustomerName,VehicleInfo,Total,Payments,BalanceDue,TechAssigned,Status,KeyTag,Is_Busy FROM invoices_list WHERE SMT_ID=@SMT_ID AND Is_Voided='" + Conversions.ToString(0) + "'";
+				string query = "SELECT InvoiceID,EstimateID,CustomerID,VehicleID,Created,Closed,PromiseDate,CustomerName,VehicleInfo,Total,Payments,BalanceDue,TechAssigned,Status,KeyTag,Is_Busy FROM invoices_list WHERE SMT_ID=@SMT_ID AND Is_Voided='" + Conversions.ToString(0) + "'";
 				try
 				{
 					mySqlConnection.Open();
 					mySqlCommand.Connection = mySqlConnection;
-					mySqlCommand.CommandText = text;
+					mySqlCommand.CommandText = query;
 					// The SMT_ID value goes in as a parameter, and the payment query below reuses
 					// this same parameter.
 					mySqlCommand.Parameters.AddWithValue("@SMT_ID", Fleet_Statement.SMT_ID);

@@ -26,8 +26,8 @@ namespace VIP
 			if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) == 1.0)
 			{
 				ListView_Estimates.BeginUpdate();
-				int num = Estimates_Invoices.Count - 1;
-				for (int i = 0; i <= num; i++)
+				int lastIndex = Estimates_Invoices.Count - 1;
+				for (int i = 0; i <= lastIndex; i++)
 				{
 					// A new ListViewItem already holds one subitem at index 0, so the first Add
 					// lands at index 1. The layout is 1 invoice, 2 estimate, 3 customer ID, 4
@@ -87,41 +87,41 @@ namespace VIP
 					// vehicle columns are all filled with "__".
 					if (vehicleInfo.Contains("@"))
 					{
-						string[] array = vehicleInfo.Split('@');
-						if (Operators.CompareString(array[0], "none", TextCompare: false) == 0)
+						string[] vehicleParts = vehicleInfo.Split('@');
+						if (Operators.CompareString(vehicleParts[0], "none", TextCompare: false) == 0)
 						{
 							listViewItem.SubItems.Add("__");
 						}
 						else
 						{
-							listViewItem.SubItems.Add(array[0]);
+							listViewItem.SubItems.Add(vehicleParts[0]);
 						}
-						if (Operators.CompareString(array[1], "none", TextCompare: false) == 0)
+						if (Operators.CompareString(vehicleParts[1], "none", TextCompare: false) == 0)
 						{
 							listViewItem.SubItems.Add("__");
 						}
 						else
 						{
-							listViewItem.SubItems.Add(array[1]);
+							listViewItem.SubItems.Add(vehicleParts[1]);
 						}
-						if (Operators.CompareString(array[2], "none", TextCompare: false) == 0)
+						if (Operators.CompareString(vehicleParts[2], "none", TextCompare: false) == 0)
 						{
 							listViewItem.SubItems.Add("__");
 						}
 						else
 						{
-							listViewItem.SubItems.Add(array[2]);
+							listViewItem.SubItems.Add(vehicleParts[2]);
 						}
-						listViewItem.SubItems.Add(array[3].ToString().Replace("none", "__"));
+						listViewItem.SubItems.Add(vehicleParts[3].ToString().Replace("none", "__"));
 						// Only the part before the first "~" is shown. For example, "ABC123~x"
 						// displays "ABC123".
-						if (array[4] != null && array[4].ToString().Contains("~"))
+						if (vehicleParts[4] != null && vehicleParts[4].ToString().Contains("~"))
 						{
-							listViewItem.SubItems.Add(array[4].ToString().Split('~')[0].Replace("none", "__"));
+							listViewItem.SubItems.Add(vehicleParts[4].ToString().Split('~')[0].Replace("none", "__"));
 						}
 						else
 						{
-							listViewItem.SubItems.Add(array[4].ToString().Replace("none", "__"));
+							listViewItem.SubItems.Add(vehicleParts[4].ToString().Replace("none", "__"));
 						}
 						// This styles vehicle field 3 at index 11. The second Font call keeps the
 						// scaled size and adds bold. With AdjustFont at 1.2 this gives 12pt bold.
@@ -129,13 +129,13 @@ namespace VIP
 						listViewItem.SubItems[11].Font = new Font("Courier New", listViewItem.SubItems[11].Font.SizeInPoints, FontStyle.Bold);
 						listViewItem.SubItems[11].ForeColor = Color.SteelBlue;
 						listViewItem.SubItems[12].ForeColor = Color.Orange;
-						if (Operators.CompareString(array[5], "none", TextCompare: false) == 0)
+						if (Operators.CompareString(vehicleParts[5], "none", TextCompare: false) == 0)
 						{
 							listViewItem.SubItems.Add("__");
 						}
 						else
 						{
-							listViewItem.SubItems.Add(array[5]);
+							listViewItem.SubItems.Add(vehicleParts[5]);
 						}
 					}
 					else
@@ -265,13 +265,13 @@ namespace VIP
 					if (Information.IsDate(closed))
 					{
 						DateTime date = DateTime.Parse(closed).Date;
-						int num2 = checked((int)Math.Round(Conversion.Val(DateAndTime.DateDiff(DateInterval.Day, date, DateTime.Now.Date, FirstDayOfWeek.Sunday, FirstWeekOfYear.Jan1))));
-						listViewItem.SubItems.Add("( " + Conversions.ToString(num2) + " days )");
-						if (num2 == 0)
+						int ageInDays = checked((int)Math.Round(Conversion.Val(DateAndTime.DateDiff(DateInterval.Day, date, DateTime.Now.Date, FirstDayOfWeek.Sunday, FirstWeekOfYear.Jan1))));
+						listViewItem.SubItems.Add("( " + Conversions.ToString(ageInDays) + " days )");
+						if (ageInDays == 0)
 						{
 							listViewItem.SubItems[20].ForeColor = Color.DodgerBlue;
 						}
-						else if (num2 > 30)
+						else if (ageInDays > 30)
 						{
 							listViewItem.SubItems[20].ForeColor = Color.Crimson;
 						}
@@ -284,13 +284,13 @@ namespace VIP
 					{
 						// A value of dateTime after the repair above is normally a date, so this
 						// branch carries the age for rows that are not closed.
-						int num3 = checked((int)Math.Round(Conversion.Val(DateAndTime.DateDiff(DateInterval.Day, dateTime, DateTime.Now.Date, FirstDayOfWeek.Sunday, FirstWeekOfYear.Jan1))));
-						listViewItem.SubItems.Add("( " + Conversions.ToString(num3) + " days )");
-						if (num3 == 0)
+						int ageInDays = checked((int)Math.Round(Conversion.Val(DateAndTime.DateDiff(DateInterval.Day, dateTime, DateTime.Now.Date, FirstDayOfWeek.Sunday, FirstWeekOfYear.Jan1))));
+						listViewItem.SubItems.Add("( " + Conversions.ToString(ageInDays) + " days )");
+						if (ageInDays == 0)
 						{
 							listViewItem.SubItems[20].ForeColor = Color.DodgerBlue;
 						}
-						else if (num3 > 30)
+						else if (ageInDays > 30)
 						{
 							listViewItem.SubItems[20].ForeColor = Color.Crimson;
 						}
@@ -315,19 +315,19 @@ namespace VIP
 				// The count is taken from the list after EndUpdate, so it equals the number of
 				// rows added.
 				Label_OrderNumbers.Text = Conversions.ToString(ListView_Estimates.Items.Count);
-				double num4 = 0.0;
-				double num5 = 0.0;
-				int num6 = checked(ListView_Estimates.Items.Count - 1);
-				for (int j = 0; j <= num6; j = checked(j + 1))
+				double grandTotal = 0.0;
+				double balanceDue = 0.0;
+				int lastRow = checked(ListView_Estimates.Items.Count - 1);
+				for (int j = 0; j <= lastRow; j = checked(j + 1))
 				{
 					// Totals are summed from the displayed text with the currency symbol removed.
 					// For example, "$125.50" adds 125.5. Val reads only the leading number of the
 					// text.
-					num4 += Conversion.Val(ListView_Estimates.Items[j].SubItems[18].Text.Replace(Forms.Form_MainContainer.ShopSetup_Class.Currency, ""));
-					num5 += Conversion.Val(ListView_Estimates.Items[j].SubItems[19].Text.Replace(Forms.Form_MainContainer.ShopSetup_Class.Currency, ""));
+					grandTotal += Conversion.Val(ListView_Estimates.Items[j].SubItems[18].Text.Replace(Forms.Form_MainContainer.ShopSetup_Class.Currency, ""));
+					balanceDue += Conversion.Val(ListView_Estimates.Items[j].SubItems[19].Text.Replace(Forms.Form_MainContainer.ShopSetup_Class.Currency, ""));
 				}
-				Label_GrandTotal.Text = Forms.Form_MainContainer.ShopSetup_Class.Currency + " " + Strings.Format(num4, "0.00");
-				Label_BalanceDue.Text = Forms.Form_MainContainer.ShopSetup_Class.Currency + " " + Strings.Format(num5, "0.00");
+				Label_GrandTotal.Text = Forms.Form_MainContainer.ShopSetup_Class.Currency + " " + Strings.Format(grandTotal, "0.00");
+				Label_BalanceDue.Text = Forms.Form_MainContainer.ShopSetup_Class.Currency + " " + Strings.Format(balanceDue, "0.00");
 			}
 			else
 			{
@@ -363,7 +363,7 @@ namespace VIP
 				{
 					cmdText = "SELECT InvoiceID,EstimateID,CustomerID,VehicleID,Created,PromiseDate,CustomerName,VehicleInfo,Total,BalanceDue,TechAssigned,Status,KeyTag,Is_Busy FROM invoices_list WHERE Is_Invoiced='" + Conversions.ToString(1) + "' AND Is_FullyPaid='" + Conversions.ToString(0) + "'";
 				}
-				int num = 0;
+				int rowsRead = 0;
 				try
 				{
 					mySqlConnection.Open();
@@ -395,52 +395,52 @@ namespace VIP
 							{
 								listViewItem.SubItems.Add(compareString);
 							}
-							string text = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("VehicleInfo")));
-							if (text.Contains("@"))
+							string vehicleInfo = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("VehicleInfo")));
+							if (vehicleInfo.Contains("@"))
 							{
-								string[] array = text.Split('@');
-								if (Operators.CompareString(array[0], "none", TextCompare: false) == 0)
+								string[] vehicleParts = vehicleInfo.Split('@');
+								if (Operators.CompareString(vehicleParts[0], "none", TextCompare: false) == 0)
 								{
 									listViewItem.SubItems.Add("__");
 								}
 								else
 								{
-									listViewItem.SubItems.Add(array[0]);
+									listViewItem.SubItems.Add(vehicleParts[0]);
 								}
-								if (Operators.CompareString(array[1], "none", TextCompare: false) == 0)
+								if (Operators.CompareString(vehicleParts[1], "none", TextCompare: false) == 0)
 								{
 									listViewItem.SubItems.Add("__");
 								}
 								else
 								{
-									listViewItem.SubItems.Add(array[1]);
+									listViewItem.SubItems.Add(vehicleParts[1]);
 								}
-								if (Operators.CompareString(array[2], "none", TextCompare: false) == 0)
+								if (Operators.CompareString(vehicleParts[2], "none", TextCompare: false) == 0)
 								{
 									listViewItem.SubItems.Add("__");
 								}
 								else
 								{
-									listViewItem.SubItems.Add(array[2]);
+									listViewItem.SubItems.Add(vehicleParts[2]);
 								}
-								listViewItem.SubItems.Add(array[3]);
-								if (array[4] != null && array[4].ToString().Contains("~"))
+								listViewItem.SubItems.Add(vehicleParts[3]);
+								if (vehicleParts[4] != null && vehicleParts[4].ToString().Contains("~"))
 								{
-									listViewItem.SubItems.Add(array[4].ToString().Split('~')[0].Replace("none", "__"));
+									listViewItem.SubItems.Add(vehicleParts[4].ToString().Split('~')[0].Replace("none", "__"));
 								}
 								else
 								{
-									listViewItem.SubItems.Add(array[4].ToString().Replace("none", "__"));
+									listViewItem.SubItems.Add(vehicleParts[4].ToString().Replace("none", "__"));
 								}
 								// This path uses the same six-field VehicleInfo layout as the
 								// completion handler, so the subitem indexes match.
-								if (Operators.CompareString(array[5], "none", TextCompare: false) == 0)
+								if (Operators.CompareString(vehicleParts[5], "none", TextCompare: false) == 0)
 								{
 									listViewItem.SubItems.Add("__");
 								}
 								else
 								{
-									listViewItem.SubItems.Add(array[5]);
+									listViewItem.SubItems.Add(vehicleParts[5]);
 								}
 							}
 							else
@@ -452,30 +452,30 @@ namespace VIP
 								listViewItem.SubItems.Add("__");
 								listViewItem.SubItems.Add("__");
 							}
-							string text2 = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("TechAssigned")));
-							if (Operators.CompareString(text2, "none", TextCompare: false) == 0)
+							string techAssigned = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("TechAssigned")));
+							if (Operators.CompareString(techAssigned, "none", TextCompare: false) == 0)
 							{
 								listViewItem.SubItems.Add("_____");
 							}
 							else
 							{
-								listViewItem.SubItems.Add(text2.Replace("Pending Order", "_____").Replace("Inventory", "_____").Replace("Ordered", "_____")
+								listViewItem.SubItems.Add(techAssigned.Replace("Pending Order", "_____").Replace("Inventory", "_____").Replace("Ordered", "_____")
 									.Replace("In Stock", "_____")
 									.Replace("Shipped", "_____")
 									.Replace("Core", "_____"));
 							}
 							NewLateBinding.LateCall(listViewItem.SubItems, null, "Add", new object[1] { mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("KeyTag")) }, null, null, null, IgnoreReturn: true);
-							string text3 = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("PromiseDate")));
-							if (Operators.CompareString(text3, "none", TextCompare: false) == 0)
+							string promiseDate = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("PromiseDate")));
+							if (Operators.CompareString(promiseDate, "none", TextCompare: false) == 0)
 							{
 								listViewItem.SubItems.Add("_____");
 							}
 							else
 							{
-								listViewItem.SubItems.Add(text3);
-								if (text3.Contains("|"))
+								listViewItem.SubItems.Add(promiseDate);
+								if (promiseDate.Contains("|"))
 								{
-									DateTime dateTime2 = Conversions.ToDate(text3.Split('|')[0]);
+									DateTime dateTime2 = Conversions.ToDate(promiseDate.Split('|')[0]);
 									dateTime2 = dateTime2.Add(DateTime.Now.TimeOfDay);
 									if (DateTime.Compare(dateTime2, DateTime.Now) >= 0)
 									{
@@ -524,11 +524,11 @@ namespace VIP
 							listViewItem.SubItems[18].ForeColor = Color.DodgerBlue;
 							NewLateBinding.LateCall(listViewItem.SubItems, null, "Add", new object[1] { mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("BalanceDue")) }, null, null, null, IgnoreReturn: true);
 							listViewItem.SubItems[19].ForeColor = Color.DarkOrange;
-							num = checked(num + 1);
+							rowsRead = checked(rowsRead + 1);
 							// The progress value is the row count halved with banker's rounding.
 							// The 5th row reports 2 and the 7th reports 4. It is not capped at
 							// 100.
-							worker.ReportProgress(checked((int)Math.Round((double)num / 2.0)), listViewItem);
+							worker.ReportProgress(checked((int)Math.Round((double)rowsRead / 2.0)), listViewItem);
 						}
 						// This is set only after every row has been read. On a caught
 						// MySqlException or IndexOutOfRangeException, the result is the message

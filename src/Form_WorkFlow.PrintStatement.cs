@@ -26,13 +26,13 @@ namespace VIP
 			stringFormat2.Alignment = StringAlignment.Center;
 			StringFormat stringFormat3 = new StringFormat();
 			stringFormat3.Alignment = StringAlignment.Far;
-			string text = ShopSetup.Company;
-			string text2 = ShopSetup.Street + "   " + ShopSetup.City + ",   " + ShopSetup.State + "   " + ShopSetup.Zip;
-			string text3 = Conversions.ToString(My.MyProject.Forms.Form_main.FormatShopPhones());
-			string text4 = "EMAIL: " + ShopSetup.Email;
-			string text5 = "WEB: " + ShopSetup.Web;
-			string text6 = Conversions.ToString(Operators.ConcatenateObject(My.MyProject.Forms.Form_GeneralSettings.Get_State_Cert1(ShopSetup.State), ShopSetup.Cert1));
-			string text7 = Conversions.ToString(Operators.ConcatenateObject(My.MyProject.Forms.Form_GeneralSettings.Get_State_Cert2(ShopSetup.State), ShopSetup.Cert2));
+			string companyName = ShopSetup.Company;
+			string shopAddress = ShopSetup.Street + "   " + ShopSetup.City + ",   " + ShopSetup.State + "   " + ShopSetup.Zip;
+			string shopPhones = Conversions.ToString(My.MyProject.Forms.Form_main.FormatShopPhones());
+			string emailLine = "EMAIL: " + ShopSetup.Email;
+			string webLine = "WEB: " + ShopSetup.Web;
+			string cert1Line = Conversions.ToString(Operators.ConcatenateObject(My.MyProject.Forms.Form_GeneralSettings.Get_State_Cert1(ShopSetup.State), ShopSetup.Cert1));
+			string cert2Line = Conversions.ToString(Operators.ConcatenateObject(My.MyProject.Forms.Form_GeneralSettings.Get_State_Cert2(ShopSetup.State), ShopSetup.Cert2));
 			// Title size comes from the company name's length. The font face follows
 			// ShopSetup.FontName, and any name other than "Recharge" uses Copperplate Gothic Bold.
 			System.Drawing.Font font = new System.Drawing.Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Bold, GraphicsUnit.Point);
@@ -57,14 +57,14 @@ namespace VIP
 			Pen pen = new Pen(Color.FromArgb(31, 31, 31), 1f);
 			new Pen(Color.DarkGray, 1f).Dispose();
 			Pen pen2 = new Pen(Color.WhiteSmoke, 3f);
-			e.Graphics.DrawString(text, font, Brushes.DarkSlateGray, 5f, 12f);
+			e.Graphics.DrawString(companyName, font, Brushes.DarkSlateGray, 5f, 12f);
 			e.Graphics.DrawLine(pen2, 10, 39, 630, 39);
-			e.Graphics.DrawString(text2, font2, Brushes.Black, 15f, 45f);
-			e.Graphics.DrawString(text3, font2, Brushes.Black, 15f, 60f);
-			e.Graphics.DrawString(Conversions.ToString(My.MyProject.Forms.Form_main.FormatEmailWebEpa(text4, text5, text6, text7)), font2, Brushes.Black, 15f, 75f);
+			e.Graphics.DrawString(shopAddress, font2, Brushes.Black, 15f, 45f);
+			e.Graphics.DrawString(shopPhones, font2, Brushes.Black, 15f, 60f);
+			e.Graphics.DrawString(Conversions.ToString(My.MyProject.Forms.Form_main.FormatEmailWebEpa(emailLine, webLine, cert1Line, cert2Line)), font2, Brushes.Black, 15f, 75f);
 			e.Graphics.DrawLine(pen, 10, 95, 1200, 95);
 			e.Graphics.DrawLine(pen, 10, 97, 1200, 97);
-			string text8 = Conversions.ToString(FormatInvoiceNumber(Fleet_Statement.SMT_ID));
+			string statementNumber = Conversions.ToString(FormatInvoiceNumber(Fleet_Statement.SMT_ID));
 			System.Drawing.Font font5 = CustomFont.GetInstance(30f, FontStyle.Regular);
 			StringFormat stringFormat4 = new StringFormat();
 			stringFormat4.Alignment = StringAlignment.Center;
@@ -81,20 +81,20 @@ namespace VIP
 			System.Drawing.Font font9 = new System.Drawing.Font("Calibri", 10f, FontStyle.Regular, GraphicsUnit.Point);
 			// The statement number is wrapped in asterisks both in the large barcode-font text and
 			// in the small caption under it.
-			e.Graphics.DrawString("*" + text8 + "*", font5, Brushes.Black, rectangle, stringFormat5);
-			e.Graphics.DrawString("*SMT NO." + text8 + "*", font6, Brushes.Black, rectangle2, stringFormat6);
+			e.Graphics.DrawString("*" + statementNumber + "*", font5, Brushes.Black, rectangle, stringFormat5);
+			e.Graphics.DrawString("*SMT NO." + statementNumber + "*", font6, Brushes.Black, rectangle2, stringFormat6);
 			// Backticks in stored names and addresses are shown as typographic apostrophes. The
 			// name line then turns them into plain apostrophes.
-			string text9 = Customer_Print.Name.Trim().Replace("`", "’");
-			string text10 = Customer_Print.Street.Trim().Replace("`", "’") + "   " + Customer_Print.City.Trim().Replace("`", "’") + ",   " + Customer_Print.State + "   " + Customer_Print.Zip;
+			string customerName = Customer_Print.Name.Trim().Replace("`", "’");
+			string customerAddress = Customer_Print.Street.Trim().Replace("`", "’") + "   " + Customer_Print.City.Trim().Replace("`", "’") + ",   " + Customer_Print.State + "   " + Customer_Print.Zip;
 			e.Graphics.DrawString("Customer", font7, Brushes.Black, 15f, 100f);
-			e.Graphics.DrawString(":   " + text9.Replace("’", "'"), font7, Brushes.Black, 70f, 100f);
+			e.Graphics.DrawString(":   " + customerName.Replace("’", "'"), font7, Brushes.Black, 70f, 100f);
 			e.Graphics.DrawString("Address", font7, Brushes.Black, 15f, 115f);
 			// The address prints only when Street is neither "none" nor empty. Otherwise a blank
 			// line is drawn.
 			if (Operators.CompareString(Customer_Print.Street.Trim(), "none", false) != 0 & Operators.CompareString(Customer_Print.Street, "", false) != 0)
 			{
-				e.Graphics.DrawString(":   " + text10, font7, Brushes.Black, 70f, 115f);
+				e.Graphics.DrawString(":   " + customerAddress, font7, Brushes.Black, 70f, 115f);
 			}
 			else
 			{
@@ -124,25 +124,25 @@ namespace VIP
 			{
 				if (Customer_Print.Email.ToString().Contains(","))
 				{
-					string[] array = Customer_Print.Email.ToString().Split(',');
+					string[] emailPairs = Customer_Print.Email.ToString().Split(',');
 					// When only one half of the comma-separated value has a colon, the whole
 					// string is split on ":" and only its first two pieces are shown.
-					if (array[0].ToString().Contains(":") & array[1].ToString().Contains(":"))
+					if (emailPairs[0].ToString().Contains(":") & emailPairs[1].ToString().Contains(":"))
 					{
-						string[] array2 = array[0].Split(':');
-						string[] array3 = array[1].Split(':');
-						e.Graphics.DrawString(array2[0].ToString().Trim() + "    :   " + array2[1].ToString().Trim().ToString().Replace("none", "") + "       |       " + array3[0].ToString().Trim() + "    :    " + array3[1].ToString().Trim().ToString().Replace("none", ""), font7, Brushes.Black, 430f, 115f);
+						string[] firstPair = emailPairs[0].Split(':');
+						string[] secondPair = emailPairs[1].Split(':');
+						e.Graphics.DrawString(firstPair[0].ToString().Trim() + "    :   " + firstPair[1].ToString().Trim().ToString().Replace("none", "") + "       |       " + secondPair[0].ToString().Trim() + "    :    " + secondPair[1].ToString().Trim().ToString().Replace("none", ""), font7, Brushes.Black, 430f, 115f);
 					}
 					else
 					{
-						string[] array4 = Customer_Print.Email.ToString().Split(':');
-						e.Graphics.DrawString(array4[0].ToString().Trim() + "    :   " + array4[1].ToString().Trim().ToString().Replace("none", ""), font7, Brushes.Black, 430f, 115f);
+						string[] emailParts = Customer_Print.Email.ToString().Split(':');
+						e.Graphics.DrawString(emailParts[0].ToString().Trim() + "    :   " + emailParts[1].ToString().Trim().ToString().Replace("none", ""), font7, Brushes.Black, 430f, 115f);
 					}
 				}
 				else
 				{
-					string[] array5 = Customer_Print.Email.ToString().Split(':');
-					e.Graphics.DrawString(array5[0].ToString().Trim() + "    :   " + array5[1].ToString().Trim().ToString().Replace("none", ""), font7, Brushes.Black, 430f, 115f);
+					string[] emailParts = Customer_Print.Email.ToString().Split(':');
+					e.Graphics.DrawString(emailParts[0].ToString().Trim() + "    :   " + emailParts[1].ToString().Trim().ToString().Replace("none", ""), font7, Brushes.Black, 430f, 115f);
 				}
 			}
 			else
@@ -159,14 +159,11 @@ namespace VIP
 				e.Graphics.DrawString(" ♦ Invoice #" + Strings.Space(8) + "Created" + Strings.Space(15) + "Closed" + Strings.Space(15) + "Vehicle" + Strings.Space(80) + "VIN" + Strings.Space(25) + "Unit#" + Strings.Space(12) + "Total" + Strings.Space(12) + "Payment" + Strings.Space(9) + "Balance Due" + Strings.Space(8) + "Status", font8, Brushes.Black, 10f, 152f);
 				// PrintCounter carries over between pages. Each pass increments it before reading
 				// the row, so a page starts with the row after the last one printed.
-				int num = PrintCounter;
-				int num2 = checked(ListView_Invoices_Fleet.Items.Count - 1);
-				int num3 = num;
+				int row = PrintCounter;
+				int lastRow = checked(ListView_Invoices_Fleet.Items.Count - 1);
 				while (true)
 				{
-					int num4 = num3;
-					int num5 = num2;
-					if (num4 > num5)
+					if (row > lastRow)
 					{
 						break;
 					}
@@ -178,24 +175,23 @@ namespace VIP
 					// That equality is what the totals block below tests for.
 					if (PrintCounter < ListView_Invoices_Fleet.Items.Count)
 					{
-						string text11 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[1].Text;
-						string text12 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[6].Text;
-						string text13 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[7].Text;
-						string text14 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[9].Text + " " + ListView_Invoices_Fleet.Items[PrintCounter].SubItems[10].Text + " " + ListView_Invoices_Fleet.Items[PrintCounter].SubItems[11].Text;
+						string invoiceNumber = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[1].Text;
+						string created = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[6].Text;
+						string closed = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[7].Text;
+						string vehicle = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[9].Text + " " + ListView_Invoices_Fleet.Items[PrintCounter].SubItems[10].Text + " " + ListView_Invoices_Fleet.Items[PrintCounter].SubItems[11].Text;
 						// Joins the three vehicle columns and cuts anything over 35 characters to
 						// its first 34. A 40-character vehicle prints as 34; one of exactly 35
 						// prints whole.
-						if (text14.Length > 35)
+						if (vehicle.Length > 35)
 						{
-							text14 = text14.Substring(0, 34);
+							vehicle = vehicle.Substring(0, 34);
 						}
-						string text15 = text14;
-						string text16 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[12].Text;
-						string text17 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[14].Text;
-						string text18 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[15].Text;
-						string text19 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[16].Text;
-						string text20 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[17].Text;
-						string text21 = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[18].Text;
+						string vin = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[12].Text;
+						string unit = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[14].Text;
+						string total = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[15].Text;
+						string payment = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[16].Text;
+						string balanceDue = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[17].Text;
+						string status = ListView_Invoices_Fleet.Items[PrintCounter].SubItems[18].Text;
 						// All columns share PrintedYaxis as their top edge. It moves down 20 units
 						// per row and goes back to 180 for the first row of each new page.
 						Rectangle layoutRectangle = new Rectangle(20, PrintedYaxis, 550, 20);
@@ -208,16 +204,16 @@ namespace VIP
 						RectangleF layoutRectangle8 = new RectangleF(780f, PrintedYaxis, 150f, 15f);
 						RectangleF layoutRectangle9 = new RectangleF(865f, PrintedYaxis, 150f, 15f);
 						RectangleF layoutRectangle10 = new RectangleF(975f, PrintedYaxis, 100f, 15f);
-						e.Graphics.DrawString(text11, font9, Brushes.Black, layoutRectangle, stringFormat);
-						e.Graphics.DrawString(text12, font9, Brushes.Black, layoutRectangle2, stringFormat);
-						e.Graphics.DrawString(text13, font9, Brushes.Black, layoutRectangle3, stringFormat2);
-						e.Graphics.DrawString(text15, font9, Brushes.Black, layoutRectangle4, stringFormat);
-						e.Graphics.DrawString(text16, font9, Brushes.Black, layoutRectangle5, stringFormat2);
-						e.Graphics.DrawString(text17, font9, Brushes.Black, layoutRectangle6, stringFormat2);
-						e.Graphics.DrawString(text18, font9, Brushes.Black, layoutRectangle7, stringFormat2);
-						e.Graphics.DrawString(text19, font9, Brushes.Black, layoutRectangle8, stringFormat2);
-						e.Graphics.DrawString(text20, font9, Brushes.Black, layoutRectangle9, stringFormat2);
-						e.Graphics.DrawString(text21, font9, Brushes.Black, layoutRectangle10, stringFormat2);
+						e.Graphics.DrawString(invoiceNumber, font9, Brushes.Black, layoutRectangle, stringFormat);
+						e.Graphics.DrawString(created, font9, Brushes.Black, layoutRectangle2, stringFormat);
+						e.Graphics.DrawString(closed, font9, Brushes.Black, layoutRectangle3, stringFormat2);
+						e.Graphics.DrawString(vehicle, font9, Brushes.Black, layoutRectangle4, stringFormat);
+						e.Graphics.DrawString(vin, font9, Brushes.Black, layoutRectangle5, stringFormat2);
+						e.Graphics.DrawString(unit, font9, Brushes.Black, layoutRectangle6, stringFormat2);
+						e.Graphics.DrawString(total, font9, Brushes.Black, layoutRectangle7, stringFormat2);
+						e.Graphics.DrawString(payment, font9, Brushes.Black, layoutRectangle8, stringFormat2);
+						e.Graphics.DrawString(balanceDue, font9, Brushes.Black, layoutRectangle9, stringFormat2);
+						e.Graphics.DrawString(status, font9, Brushes.Black, layoutRectangle10, stringFormat2);
 						PrintedYaxis = checked(PrintedYaxis + 20);
 					}
 					else
@@ -238,7 +234,7 @@ namespace VIP
 					// rows leaves HasMorePages set from the loop.
 					e.HasMorePages = false;
 					FinalPage = true;
-					num3 = checked(num3 + 1);
+					row = checked(row + 1);
 				}
 				System.Drawing.Font font10 = new System.Drawing.Font("Segoe Script", 22f, FontStyle.Bold, GraphicsUnit.Pixel, 3);
 				System.Drawing.Font font11 = new System.Drawing.Font("Calibri", 9.5f, FontStyle.Bold, GraphicsUnit.Point);
@@ -247,7 +243,7 @@ namespace VIP
 				System.Drawing.Font font14 = new System.Drawing.Font("Calibri", 10f, FontStyle.Bold, GraphicsUnit.Point);
 				System.Drawing.Font font15 = new System.Drawing.Font("Calibri", 10f, FontStyle.Bold, GraphicsUnit.Point);
 				StringFormat stringFormat7 = new StringFormat();
-				float[] array6 = new float[4]
+				float[] dashPattern = new float[4]
 				{
 					3f,
 					3f,
@@ -255,7 +251,7 @@ namespace VIP
 					3f
 				};
 				Pen pen3 = new Pen(Color.FromArgb(31, 31, 31), 1f);
-				pen3.DashPattern = array6;
+				pen3.DashPattern = dashPattern;
 				Pen pen4 = new Pen(Color.FromArgb(31, 31, 31), 1f);
 				stringFormat7.Alignment = StringAlignment.Near;
 				Rectangle layoutRectangle11 = new Rectangle(20, 720, 500, 100);
@@ -325,9 +321,9 @@ namespace VIP
 				{
 					// PrintCounter_Payments carries over between payment pages, the same way
 					// PrintCounter does for invoices.
-					int num6 = PrintCounter_Payments;
-					int num7 = checked(MultiplePayments.Count - 1);
-					for (int num8 = num6; num8 <= num7; num8 = checked(num8 + 1))
+					int firstPayment = PrintCounter_Payments;
+					int lastPayment = checked(MultiplePayments.Count - 1);
+					for (int paymentIndex = firstPayment; paymentIndex <= lastPayment; paymentIndex = checked(paymentIndex + 1))
 					{
 						PrintCounter_Payments = checked(PrintCounter_Payments + 1);
 						// The line count goes up before the separator check, so an entry without
@@ -343,29 +339,29 @@ namespace VIP
 							{
 								continue;
 							}
-							string[] array7 = MultiplePayments[PrintCounter_Payments].ToString().Split('|');
-							string text22 = array7[0];
+							string[] paymentFields = MultiplePayments[PrintCounter_Payments].ToString().Split('|');
+							string paymentDate = paymentFields[0];
 							// Dates that parse are rewritten as MM/dd/yyyy with the invariant
 							// culture, so the column does not depend on the machine's regional
 							// settings. Other text prints as stored.
-							text22 = ((!Information.IsDate(text22)) ? text22 : Convert.ToDateTime(text22).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture));
-							string text23 = array7[1];
-							string text24 = array7[2];
-							string text25 = array7[3];
-							string text26 = array7[4];
-							string text27 = array7[5];
+							paymentDate = ((!Information.IsDate(paymentDate)) ? paymentDate : Convert.ToDateTime(paymentDate).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture));
+							string method = paymentFields[1];
+							string last4Digits = paymentFields[2];
+							string authorization = paymentFields[3];
+							string checkNumber = paymentFields[4];
+							string amount = paymentFields[5];
 							Rectangle layoutRectangle18 = new Rectangle(40, PrintedYaxis, 550, 20);
 							Rectangle layoutRectangle19 = new Rectangle(210, PrintedYaxis, 150, 40);
 							Rectangle layoutRectangle20 = new Rectangle(295, PrintedYaxis, 100, 40);
 							Rectangle layoutRectangle21 = new Rectangle(410, PrintedYaxis, 150, 40);
 							RectangleF layoutRectangle22 = new RectangleF(542f, PrintedYaxis, 150f, 15f);
 							RectangleF layoutRectangle23 = new RectangleF(620f, PrintedYaxis, 150f, 15f);
-							e.Graphics.DrawString(text22, font17, Brushes.Black, layoutRectangle18, stringFormat);
-							e.Graphics.DrawString(text23, font17, Brushes.Black, layoutRectangle19, stringFormat);
-							e.Graphics.DrawString(text24, font17, Brushes.Black, layoutRectangle20, stringFormat2);
-							e.Graphics.DrawString(text25, font17, Brushes.Black, layoutRectangle21, stringFormat2);
-							e.Graphics.DrawString(text26, font17, Brushes.Black, layoutRectangle22, stringFormat2);
-							e.Graphics.DrawString(text27, font17, Brushes.Black, layoutRectangle23, stringFormat3);
+							e.Graphics.DrawString(paymentDate, font17, Brushes.Black, layoutRectangle18, stringFormat);
+							e.Graphics.DrawString(method, font17, Brushes.Black, layoutRectangle19, stringFormat);
+							e.Graphics.DrawString(last4Digits, font17, Brushes.Black, layoutRectangle20, stringFormat2);
+							e.Graphics.DrawString(authorization, font17, Brushes.Black, layoutRectangle21, stringFormat2);
+							e.Graphics.DrawString(checkNumber, font17, Brushes.Black, layoutRectangle22, stringFormat2);
+							e.Graphics.DrawString(amount, font17, Brushes.Black, layoutRectangle23, stringFormat3);
 							PrintedYaxis = checked(PrintedYaxis + 20);
 						}
 						// Breaks only when more payments remain after this one. A page whose 26th

@@ -272,36 +272,36 @@ namespace VIP
 
 		public object FormatEstimateNumber(string EST)
 		{
-			string text = "";
+			string estimateNumber = "";
 			if (EST.Length < 2)
 			{
-				text = "0000000" + EST;
+				estimateNumber = "0000000" + EST;
 			}
 			else if (EST.Length < 3)
 			{
-				text = "000000" + EST;
+				estimateNumber = "000000" + EST;
 			}
 			else if (EST.Length < 4)
 			{
-				text = "00000" + EST;
+				estimateNumber = "00000" + EST;
 			}
 			else if (EST.Length < 5)
 			{
-				text = "0000" + EST;
+				estimateNumber = "0000" + EST;
 			}
 			else if (EST.Length < 6)
 			{
-				text = "000" + EST;
+				estimateNumber = "000" + EST;
 			}
 			else if (EST.Length < 7)
 			{
-				text = "00" + EST;
+				estimateNumber = "00" + EST;
 			}
 			else
 			{
-				text = ((EST.Length >= 8) ? EST : ("0" + EST));
+				estimateNumber = ((EST.Length >= 8) ? EST : ("0" + EST));
 			}
-			return text;
+			return estimateNumber;
 		}
 
 		private void BackgroundWorker_Read_LoadInvoices_DoWork(object sender, DoWorkEventArgs e)
@@ -310,24 +310,24 @@ namespace VIP
 			using (MySqlConnection mySqlConnection = new MySqlConnection(_ServerString_vip))
 			{
 				MySqlCommand mySqlCommand = new MySqlCommand();
-				string text = "SELECT InvoiceID,EstimateID,CustomerID,VehicleID,Created,Closed,PromiseDate,CustomerName,VehicleInfo,Total,BalanceDue,TechAssigned,Status,KeyTag,Is_Busy FROM invoices_list WHERE Is_Invoiced='" + Conversions.ToString(2) + "'  AND Is_FullyPaid='" + Conversions.ToString(0) + "' AND Is_Voided='" + Conversions.ToString(0) + "'AND SMT_ID='" + Conversions.ToString(0) + "'ORDER BY DATE(Created) DESC, InvoiceID DESC";
+				string query = "SELECT InvoiceID,EstimateID,CustomerID,VehicleID,Created,Closed,PromiseDate,CustomerName,VehicleInfo,Total,BalanceDue,TechAssigned,Status,KeyTag,Is_Busy FROM invoices_list WHERE Is_Invoiced='" + Conversions.ToString(2) + "'  AND Is_FullyPaid='" + Conversions.ToString(0) + "' AND Is_Voided='" + Conversions.ToString(0) + "'AND SMT_ID='" + Conversions.ToString(0) + "'ORDER BY DATE(Created) DESC, InvoiceID DESC";
 				if (Invoice.Is_InProgress)
 				{
-					text = "SELECT InvoiceID,EstimateID,CustomerID,VehicleID,Created,Closed,PromiseDate,CustomerName,VehicleInfo,Total,BalanceDue,TechAssigned,Status,KeyTag,Is_Busy FROM invoices_list WHERE Is_Invoiced='" + Conversions.ToString(1) + "' AND Is_FullyPaid='" + Conversions.ToString(0) + "' AND Is_Voided='" + Conversions.ToString(0) + "'AND SMT_ID='" + Conversions.ToString(0) + "'ORDER BY DATE(Created) DESC, InvoiceID DESC";
+					query = "SELECT InvoiceID,EstimateID,CustomerID,VehicleID,Created,Closed,PromiseDate,CustomerName,VehicleInfo,Total,BalanceDue,TechAssigned,Status,KeyTag,Is_Busy FROM invoices_list WHERE Is_Invoiced='" + Conversions.ToString(1) + "' AND Is_FullyPaid='" + Conversions.ToString(0) + "' AND Is_Voided='" + Conversions.ToString(0) + "'AND SMT_ID='" + Conversions.ToString(0) + "'ORDER BY DATE(Created) DESC, InvoiceID DESC";
 				}
 				if (!SearchAnything)
 				{
-					text = "SELECT distinct invoices_list.InvoiceID,invoices_list.EstimateID,invoices_list.CustomerID,invoices_list.VehicleID,invoices_list.Created,invoices_list.Closed,invoices_list.PromiseDate,invoices_list.CustomerName,invoices_list.VehicleInfo,invoices_list.Total,invoices_list.BalanceDue,invoices_list.TechAssigned,invoices_list.Status,invoices_list.KeyTag,invoices_list.Is_Busy FROM invoices_list INNER JOIN estimate_partslabor ON invoices_list.EstimateID = estimate_partslabor.EstimateID WHERE invoices_list.Is_Invoiced='" + Conversions.ToString(2) + "'  AND invoices_list.Is_FullyPaid='" + Conversions.ToString(0) + "' AND invoices_list.Is_Voided='" + Conversions.ToString(0) + "'AND invoices_list.SMT_ID='" + Conversions.ToString(0) + "'AND estimate_partslabor.Description LIKE @Phrase OR invoices_list.Is_Invoiced='" + Conversions.ToString(2) + "'  AND invoices_list.Is_FullyPaid='" + Conversions.ToString(0) + "' AND invoices_list.Is_Voided='" + Conversions.ToString(0) + "'AND invoices_list.SMT_ID='" + Conversions.ToString(0) + "'AND estimate_partslabor.PartNumber LIKE @Phrase ORDER BY DATE(invoices_list.Created) DESC, invoices_list.InvoiceID DESC";
+					query = "SELECT distinct invoices_list.InvoiceID,invoices_list.EstimateID,invoices_list.CustomerID,invoices_list.VehicleID,invoices_list.Created,invoices_list.Closed,invoices_list.PromiseDate,invoices_list.CustomerName,invoices_list.VehicleInfo,invoices_list.Total,invoices_list.BalanceDue,invoices_list.TechAssigned,invoices_list.Status,invoices_list.KeyTag,invoices_list.Is_Busy FROM invoices_list INNER JOIN estimate_partslabor ON invoices_list.EstimateID = estimate_partslabor.EstimateID WHERE invoices_list.Is_Invoiced='" + Conversions.ToString(2) + "'  AND invoices_list.Is_FullyPaid='" + Conversions.ToString(0) + "' AND invoices_list.Is_Voided='" + Conversions.ToString(0) + "'AND invoices_list.SMT_ID='" + Conversions.ToString(0) + "'AND estimate_partslabor.Description LIKE @Phrase OR invoices_list.Is_Invoiced='" + Conversions.ToString(2) + "'  AND invoices_list.Is_FullyPaid='" + Conversions.ToString(0) + "' AND invoices_list.Is_Voided='" + Conversions.ToString(0) + "'AND invoices_list.SMT_ID='" + Conversions.ToString(0) + "'AND estimate_partslabor.PartNumber LIKE @Phrase ORDER BY DATE(invoices_list.Created) DESC, invoices_list.InvoiceID DESC";
 					if (Invoice.Is_InProgress)
 					{
-						text = "SELECT distinct invoices_list.InvoiceID,invoices_list.EstimateID,invoices_list.CustomerID,invoices_list.VehicleID,invoices_list.Created,invoices_list.Closed,invoices_list.PromiseDate,invoices_list.CustomerName,invoices_list.VehicleInfo,invoices_list.Total,invoices_list.BalanceDue,invoices_list.TechAssigned,invoices_list.Status,invoices_list.KeyTag,invoices_list.Is_Busy FROM invoices_list INNER JOIN estimate_partslabor ON invoices_list.EstimateID = estimate_partslabor.EstimateID WHERE invoices_list.Is_Invoiced='" + Conversions.ToString(1) + "'  AND invoices_list.Is_FullyPaid='" + Conversions.ToString(0) + "' AND invoices_list.Is_Voided='" + Conversions.ToString(0) + "'AND invoices_list.SMT_ID='" + Conversions.ToString(0) + "'AND estimate_partslabor.Description LIKE @Phrase OR invoices_list.Is_Invoiced='" + Conversions.ToString(1) + "'  AND invoices_list.Is_FullyPaid='" + Conversions.ToString(0) + "' AND invoices_list.Is_Voided='" + Conversions.ToString(0) + "'AND invoices_list.SMT_ID='" + Conversions.ToString(0) + "'AND estimate_partslabor.PartNumber LIKE @Phrase ORDER BY DATE(invoices_list.Created) DESC, invoices_list.InvoiceID DESC";
+						query = "SELECT distinct invoices_list.InvoiceID,invoices_list.EstimateID,invoices_list.CustomerID,invoices_list.VehicleID,invoices_list.Created,invoices_list.Closed,invoices_list.PromiseDate,invoices_list.CustomerName,invoices_list.VehicleInfo,invoices_list.Total,invoices_list.BalanceDue,invoices_list.TechAssigned,invoices_list.Status,invoices_list.KeyTag,invoices_list.Is_Busy FROM invoices_list INNER JOIN estimate_partslabor ON invoices_list.EstimateID = estimate_partslabor.EstimateID WHERE invoices_list.Is_Invoiced='" + Conversions.ToString(1) + "'  AND invoices_list.Is_FullyPaid='" + Conversions.ToString(0) + "' AND invoices_list.Is_Voided='" + Conversions.ToString(0) + "'AND invoices_list.SMT_ID='" + Conversions.ToString(0) + "'AND estimate_partslabor.Description LIKE @Phrase OR invoices_list.Is_Invoiced='" + Conversions.ToString(1) + "'  AND invoices_list.Is_FullyPaid='" + Conversions.ToString(0) + "' AND invoices_list.Is_Voided='" + Conversions.ToString(0) + "'AND invoices_list.SMT_ID='" + Conversions.ToString(0) + "'AND estimate_partslabor.PartNumber LIKE @Phrase ORDER BY DATE(invoices_list.Created) DESC, invoices_list.InvoiceID DESC";
 					}
 				}
 				try
 				{
 					mySqlConnection.Open();
 					mySqlCommand.Connection = mySqlConnection;
-					mySqlCommand.CommandText = text;
+					mySqlCommand.CommandText = query;
 					mySqlCommand.Parameters.AddWithValue("@Phrase", "%" + Phrase_From_Search + "%");
 					using (MySqlDataReader mySqlDataReader = mySqlCommand.ExecuteReader())
 					{
