@@ -60,16 +60,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler obj = LinkLabel_RestoreFLTerms_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_RestoreFLTerms_LinkClicked;
                 if (_LinkLabel_RestoreFLTerms != null)
                 {
-                    _LinkLabel_RestoreFLTerms.LinkClicked -= obj;
+                    _LinkLabel_RestoreFLTerms.LinkClicked -= linkClickedHandler;
                 }
 
                 _LinkLabel_RestoreFLTerms = value;
                 if (_LinkLabel_RestoreFLTerms != null)
                 {
-                    _LinkLabel_RestoreFLTerms.LinkClicked += obj;
+                    _LinkLabel_RestoreFLTerms.LinkClicked += linkClickedHandler;
                 }
             }
         }
@@ -112,16 +112,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Button_SaveTerms_Florida_Click;
+                EventHandler clickHandler = Button_SaveTerms_Florida_Click;
                 if (_Button_SaveTerms_Florida != null)
                 {
-                    _Button_SaveTerms_Florida.Click -= obj;
+                    _Button_SaveTerms_Florida.Click -= clickHandler;
                 }
 
                 _Button_SaveTerms_Florida = value;
                 if (_Button_SaveTerms_Florida != null)
                 {
-                    _Button_SaveTerms_Florida.Click += obj;
+                    _Button_SaveTerms_Florida.Click += clickHandler;
                 }
             }
         }
@@ -318,16 +318,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                PaintEventHandler obj = Panel3_Paint;
+                PaintEventHandler paintHandler = Panel3_Paint;
                 if (_Panel_WRNT != null)
                 {
-                    _Panel_WRNT.Paint -= obj;
+                    _Panel_WRNT.Paint -= paintHandler;
                 }
 
                 _Panel_WRNT = value;
                 if (_Panel_WRNT != null)
                 {
-                    _Panel_WRNT.Paint += obj;
+                    _Panel_WRNT.Paint += paintHandler;
                 }
             }
         }
@@ -370,16 +370,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Button_SaveTerms6_Click_1;
+                EventHandler clickHandler = Button_SaveTerms6_Click_1;
                 if (_Button_SaveTerms6 != null)
                 {
-                    _Button_SaveTerms6.Click -= obj;
+                    _Button_SaveTerms6.Click -= clickHandler;
                 }
 
                 _Button_SaveTerms6 = value;
                 if (_Button_SaveTerms6 != null)
                 {
-                    _Button_SaveTerms6.Click += obj;
+                    _Button_SaveTerms6.Click += clickHandler;
                 }
             }
         }
@@ -520,16 +520,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Button_SaveTerms4_Click_1;
+                EventHandler clickHandler = Button_SaveTerms4_Click_1;
                 if (_Button_SaveTerms4 != null)
                 {
-                    _Button_SaveTerms4.Click -= obj;
+                    _Button_SaveTerms4.Click -= clickHandler;
                 }
 
                 _Button_SaveTerms4 = value;
                 if (_Button_SaveTerms4 != null)
                 {
-                    _Button_SaveTerms4.Click += obj;
+                    _Button_SaveTerms4.Click += clickHandler;
                 }
             }
         }
@@ -768,22 +768,22 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = TextBox_LessThanFive_TextChanged;
-                EventHandler obj1 = TextBox_LessThanFive_LostFocus;
-                MouseEventHandler obj2 = TextBox_LessThanFive_MouseClick;
+                EventHandler textChangedHandler = TextBox_LessThanFive_TextChanged;
+                EventHandler lostFocusHandler = TextBox_LessThanFive_LostFocus;
+                MouseEventHandler mouseClickHandler = TextBox_LessThanFive_MouseClick;
                 if (_TextBox_LessThanFive != null)
                 {
-                    _TextBox_LessThanFive.TextChanged -= obj;
-                    _TextBox_LessThanFive.LostFocus -= obj1;
-                    _TextBox_LessThanFive.MouseClick -= obj2;
+                    _TextBox_LessThanFive.TextChanged -= textChangedHandler;
+                    _TextBox_LessThanFive.LostFocus -= lostFocusHandler;
+                    _TextBox_LessThanFive.MouseClick -= mouseClickHandler;
                 }
 
                 _TextBox_LessThanFive = value;
                 if (_TextBox_LessThanFive != null)
                 {
-                    _TextBox_LessThanFive.TextChanged += obj;
-                    _TextBox_LessThanFive.LostFocus += obj1;
-                    _TextBox_LessThanFive.MouseClick += obj2;
+                    _TextBox_LessThanFive.TextChanged += textChangedHandler;
+                    _TextBox_LessThanFive.LostFocus += lostFocusHandler;
+                    _TextBox_LessThanFive.MouseClick += mouseClickHandler;
                 }
             }
         }
@@ -812,22 +812,22 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = TextBox_20_TextChanged;
-                EventHandler obj1 = TextBox_20_LostFocus;
-                MouseEventHandler obj2 = TextBox_20_MouseClick;
+                EventHandler textChangedHandler = TextBox_20_TextChanged;
+                EventHandler lostFocusHandler = TextBox_20_LostFocus;
+                MouseEventHandler mouseClickHandler = TextBox_20_MouseClick;
                 if (_TextBox_20 != null)
                 {
-                    _TextBox_20.TextChanged -= obj;
-                    _TextBox_20.LostFocus -= obj1;
-                    _TextBox_20.MouseClick -= obj2;
+                    _TextBox_20.TextChanged -= textChangedHandler;
+                    _TextBox_20.LostFocus -= lostFocusHandler;
+                    _TextBox_20.MouseClick -= mouseClickHandler;
                 }
 
                 _TextBox_20 = value;
                 if (_TextBox_20 != null)
                 {
-                    _TextBox_20.TextChanged += obj;
-                    _TextBox_20.LostFocus += obj1;
-                    _TextBox_20.MouseClick += obj2;
+                    _TextBox_20.TextChanged += textChangedHandler;
+                    _TextBox_20.LostFocus += lostFocusHandler;
+                    _TextBox_20.MouseClick += mouseClickHandler;
                 }
             }
         }
@@ -842,22 +842,22 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = TextBox_Tires_TextChanged;
-                EventHandler obj1 = TextBox_Tires_LostFocus;
-                MouseEventHandler obj2 = TextBox_Tires_MouseClick;
+                EventHandler textChangedHandler = TextBox_Tires_TextChanged;
+                EventHandler lostFocusHandler = TextBox_Tires_LostFocus;
+                MouseEventHandler mouseClickHandler = TextBox_Tires_MouseClick;
                 if (_TextBox_Tires != null)
                 {
-                    _TextBox_Tires.TextChanged -= obj;
-                    _TextBox_Tires.LostFocus -= obj1;
-                    _TextBox_Tires.MouseClick -= obj2;
+                    _TextBox_Tires.TextChanged -= textChangedHandler;
+                    _TextBox_Tires.LostFocus -= lostFocusHandler;
+                    _TextBox_Tires.MouseClick -= mouseClickHandler;
                 }
 
                 _TextBox_Tires = value;
                 if (_TextBox_Tires != null)
                 {
-                    _TextBox_Tires.TextChanged += obj;
-                    _TextBox_Tires.LostFocus += obj1;
-                    _TextBox_Tires.MouseClick += obj2;
+                    _TextBox_Tires.TextChanged += textChangedHandler;
+                    _TextBox_Tires.LostFocus += lostFocusHandler;
+                    _TextBox_Tires.MouseClick += mouseClickHandler;
                 }
             }
         }

@@ -114,8 +114,8 @@ namespace VIP
                 // Both delegates are built before the old control is read. Delegate equality
                 // compares target and method, so removing a freshly built delegate detaches the
                 // one that was added earlier.
-                EventHandler obj = TextBox_Tires_Markup5_LostFocus;
-                MouseEventHandler obj2 = TextBox_Tires_Markup5_MouseClick;
+                EventHandler lostFocusHandler = TextBox_Tires_Markup5_LostFocus;
+                MouseEventHandler mouseClickHandler = TextBox_Tires_Markup5_MouseClick;
                 // The old value is read before the field is overwritten. Without this step the
                 // previous text box would keep its LostFocus and MouseClick handlers and would
                 // still fire into this form after being replaced.
@@ -124,8 +124,8 @@ namespace VIP
                 // detach, and assigning null only detaches.
                 if (textBox_Tires_Markup != null)
                 {
-                    textBox_Tires_Markup.LostFocus -= obj;
-                    textBox_Tires_Markup.MouseClick -= obj2;
+                    textBox_Tires_Markup.LostFocus -= lostFocusHandler;
+                    textBox_Tires_Markup.MouseClick -= mouseClickHandler;
                 }
 
                 // Detaching comes first, then the assignment, then attaching. Reassigning the same
@@ -138,8 +138,8 @@ namespace VIP
                 {
                     // Only the markup boxes get LostFocus and MouseClick handlers. The start-cost
                     // and end-cost boxes take none in this part of the class.
-                    textBox_Tires_Markup.LostFocus += obj;
-                    textBox_Tires_Markup.MouseClick += obj2;
+                    textBox_Tires_Markup.LostFocus += lostFocusHandler;
+                    textBox_Tires_Markup.MouseClick += mouseClickHandler;
                 }
             }
         }
@@ -198,21 +198,21 @@ namespace VIP
             {
                 // This setter follows the same detach, assign, attach order as the setter for
                 // TextBox_Tires_Markup5, applied to the row 4 markup handlers.
-                EventHandler obj = TextBox_Tires_Markup4_LostFocus;
-                MouseEventHandler obj2 = TextBox_Tires_Markup4_MouseClick;
+                EventHandler lostFocusHandler = TextBox_Tires_Markup4_LostFocus;
+                MouseEventHandler mouseClickHandler = TextBox_Tires_Markup4_MouseClick;
                 var textBox_Tires_Markup = _TextBox_Tires_Markup4;
                 if (textBox_Tires_Markup != null)
                 {
-                    textBox_Tires_Markup.LostFocus -= obj;
-                    textBox_Tires_Markup.MouseClick -= obj2;
+                    textBox_Tires_Markup.LostFocus -= lostFocusHandler;
+                    textBox_Tires_Markup.MouseClick -= mouseClickHandler;
                 }
 
                 _TextBox_Tires_Markup4 = value;
                 textBox_Tires_Markup = _TextBox_Tires_Markup4;
                 if (textBox_Tires_Markup != null)
                 {
-                    textBox_Tires_Markup.LostFocus += obj;
-                    textBox_Tires_Markup.MouseClick += obj2;
+                    textBox_Tires_Markup.LostFocus += lostFocusHandler;
+                    textBox_Tires_Markup.MouseClick += mouseClickHandler;
                 }
             }
         }
@@ -355,21 +355,21 @@ namespace VIP
             {
                 // This setter follows the same detach, assign, attach order, applied to the row 3
                 // markup handlers.
-                EventHandler obj = TextBox_Tires_Markup3_LostFocus;
-                MouseEventHandler obj2 = TextBox_Tires_Markup3_MouseClick;
+                EventHandler lostFocusHandler = TextBox_Tires_Markup3_LostFocus;
+                MouseEventHandler mouseClickHandler = TextBox_Tires_Markup3_MouseClick;
                 var textBox_Tires_Markup = _TextBox_Tires_Markup3;
                 if (textBox_Tires_Markup != null)
                 {
-                    textBox_Tires_Markup.LostFocus -= obj;
-                    textBox_Tires_Markup.MouseClick -= obj2;
+                    textBox_Tires_Markup.LostFocus -= lostFocusHandler;
+                    textBox_Tires_Markup.MouseClick -= mouseClickHandler;
                 }
 
                 _TextBox_Tires_Markup3 = value;
                 textBox_Tires_Markup = _TextBox_Tires_Markup3;
                 if (textBox_Tires_Markup != null)
                 {
-                    textBox_Tires_Markup.LostFocus += obj;
-                    textBox_Tires_Markup.MouseClick += obj2;
+                    textBox_Tires_Markup.LostFocus += lostFocusHandler;
+                    textBox_Tires_Markup.MouseClick += mouseClickHandler;
                 }
             }
         }
@@ -442,21 +442,21 @@ namespace VIP
             {
                 // This setter follows the same detach, assign, attach order, applied to the row 2
                 // markup handlers.
-                EventHandler obj = TextBox_Tires_Markup2_LostFocus;
-                MouseEventHandler obj2 = TextBox_Tires_Markup2_MouseClick;
+                EventHandler lostFocusHandler = TextBox_Tires_Markup2_LostFocus;
+                MouseEventHandler mouseClickHandler = TextBox_Tires_Markup2_MouseClick;
                 var textBox_Tires_Markup = _TextBox_Tires_Markup2;
                 if (textBox_Tires_Markup != null)
                 {
-                    textBox_Tires_Markup.LostFocus -= obj;
-                    textBox_Tires_Markup.MouseClick -= obj2;
+                    textBox_Tires_Markup.LostFocus -= lostFocusHandler;
+                    textBox_Tires_Markup.MouseClick -= mouseClickHandler;
                 }
 
                 _TextBox_Tires_Markup2 = value;
                 textBox_Tires_Markup = _TextBox_Tires_Markup2;
                 if (textBox_Tires_Markup != null)
                 {
-                    textBox_Tires_Markup.LostFocus += obj;
-                    textBox_Tires_Markup.MouseClick += obj2;
+                    textBox_Tires_Markup.LostFocus += lostFocusHandler;
+                    textBox_Tires_Markup.MouseClick += mouseClickHandler;
                 }
             }
         }
@@ -627,21 +627,21 @@ namespace VIP
             {
                 // This setter follows the same detach, assign, attach order, applied to the row 1
                 // markup handlers.
-                EventHandler obj = TextBox_Tires_Markup1_LostFocus;
-                MouseEventHandler obj2 = TextBox_Tires_Markup1_MouseClick;
+                EventHandler lostFocusHandler = TextBox_Tires_Markup1_LostFocus;
+                MouseEventHandler mouseClickHandler = TextBox_Tires_Markup1_MouseClick;
                 var textBox_Tires_Markup = _TextBox_Tires_Markup1;
                 if (textBox_Tires_Markup != null)
                 {
-                    textBox_Tires_Markup.LostFocus -= obj;
-                    textBox_Tires_Markup.MouseClick -= obj2;
+                    textBox_Tires_Markup.LostFocus -= lostFocusHandler;
+                    textBox_Tires_Markup.MouseClick -= mouseClickHandler;
                 }
 
                 _TextBox_Tires_Markup1 = value;
                 textBox_Tires_Markup = _TextBox_Tires_Markup1;
                 if (textBox_Tires_Markup != null)
                 {
-                    textBox_Tires_Markup.LostFocus += obj;
-                    textBox_Tires_Markup.MouseClick += obj2;
+                    textBox_Tires_Markup.LostFocus += lostFocusHandler;
+                    textBox_Tires_Markup.MouseClick += mouseClickHandler;
                 }
             }
         }
@@ -714,18 +714,18 @@ namespace VIP
             {
                 // Only LinkClicked is wired here. Replacing the link label moves that single
                 // handler to the new instance and leaves none behind on the old one.
-                LinkLabelLinkClickedEventHandler obj = LinkLabel_SwitchBack_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_SwitchBack_LinkClicked;
                 var linkLabel_SwitchBack = _LinkLabel_SwitchBack;
                 if (linkLabel_SwitchBack != null)
                 {
-                    linkLabel_SwitchBack.LinkClicked -= obj;
+                    linkLabel_SwitchBack.LinkClicked -= linkClickedHandler;
                 }
 
                 _LinkLabel_SwitchBack = value;
                 linkLabel_SwitchBack = _LinkLabel_SwitchBack;
                 if (linkLabel_SwitchBack != null)
                 {
-                    linkLabel_SwitchBack.LinkClicked += obj;
+                    linkLabel_SwitchBack.LinkClicked += linkClickedHandler;
                 }
             }
         }
@@ -743,24 +743,24 @@ namespace VIP
                 // Three handlers move together from the old button to the new one. Hover and click
                 // stay paired, so a replaced button never keeps a stale MouseEnter while losing
                 // its Click.
-                EventHandler obj = Button_TiresMatrix_MouseEnter;
-                EventHandler obj2 = Button_TiresMatrix_MouseLeave;
-                EventHandler obj3 = Button_TiresMatrix_Click;
+                EventHandler mouseEnterHandler = Button_TiresMatrix_MouseEnter;
+                EventHandler mouseLeaveHandler = Button_TiresMatrix_MouseLeave;
+                EventHandler clickHandler = Button_TiresMatrix_Click;
                 var button_TiresMatrix = _Button_TiresMatrix;
                 if (button_TiresMatrix != null)
                 {
-                    button_TiresMatrix.MouseEnter -= obj;
-                    button_TiresMatrix.MouseLeave -= obj2;
-                    button_TiresMatrix.Click -= obj3;
+                    button_TiresMatrix.MouseEnter -= mouseEnterHandler;
+                    button_TiresMatrix.MouseLeave -= mouseLeaveHandler;
+                    button_TiresMatrix.Click -= clickHandler;
                 }
 
                 _Button_TiresMatrix = value;
                 button_TiresMatrix = _Button_TiresMatrix;
                 if (button_TiresMatrix != null)
                 {
-                    button_TiresMatrix.MouseEnter += obj;
-                    button_TiresMatrix.MouseLeave += obj2;
-                    button_TiresMatrix.Click += obj3;
+                    button_TiresMatrix.MouseEnter += mouseEnterHandler;
+                    button_TiresMatrix.MouseLeave += mouseLeaveHandler;
+                    button_TiresMatrix.Click += clickHandler;
                 }
             }
         }
@@ -777,24 +777,24 @@ namespace VIP
             {
                 // This setter uses the same three-handler swap as Button_TiresMatrix, applied to
                 // the parts-matrix button.
-                EventHandler obj = Button_PartsMatrix_MouseEnter;
-                EventHandler obj2 = Button_PartsMatrix_MouseLeave;
-                EventHandler obj3 = Button_PartsMatrix_Click;
+                EventHandler mouseEnterHandler = Button_PartsMatrix_MouseEnter;
+                EventHandler mouseLeaveHandler = Button_PartsMatrix_MouseLeave;
+                EventHandler clickHandler = Button_PartsMatrix_Click;
                 var button_PartsMatrix = _Button_PartsMatrix;
                 if (button_PartsMatrix != null)
                 {
-                    button_PartsMatrix.MouseEnter -= obj;
-                    button_PartsMatrix.MouseLeave -= obj2;
-                    button_PartsMatrix.Click -= obj3;
+                    button_PartsMatrix.MouseEnter -= mouseEnterHandler;
+                    button_PartsMatrix.MouseLeave -= mouseLeaveHandler;
+                    button_PartsMatrix.Click -= clickHandler;
                 }
 
                 _Button_PartsMatrix = value;
                 button_PartsMatrix = _Button_PartsMatrix;
                 if (button_PartsMatrix != null)
                 {
-                    button_PartsMatrix.MouseEnter += obj;
-                    button_PartsMatrix.MouseLeave += obj2;
-                    button_PartsMatrix.Click += obj3;
+                    button_PartsMatrix.MouseEnter += mouseEnterHandler;
+                    button_PartsMatrix.MouseLeave += mouseLeaveHandler;
+                    button_PartsMatrix.Click += clickHandler;
                 }
             }
         }
@@ -813,23 +813,23 @@ namespace VIP
                 // directly. RunWorkerCompleted is raised on the thread that called RunWorkerAsync,
                 // which lets the completion handler update the form when the worker was started
                 // from the UI thread.
-                DoWorkEventHandler obj = BackgroundWorker_Update_UseMatrix_DoWork;
-                RunWorkerCompletedEventHandler obj2 = BackgroundWorker_Update_UseMatrix_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_Update_UseMatrix_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Update_UseMatrix_RunWorkerCompleted;
                 var backgroundWorker_Update_UseMatrix = _BackgroundWorker_Update_UseMatrix;
                 // If a replaced worker is still busy, detaching here means its completion never
                 // reaches this form's handler.
                 if (backgroundWorker_Update_UseMatrix != null)
                 {
-                    backgroundWorker_Update_UseMatrix.DoWork -= obj;
-                    backgroundWorker_Update_UseMatrix.RunWorkerCompleted -= obj2;
+                    backgroundWorker_Update_UseMatrix.DoWork -= doWorkHandler;
+                    backgroundWorker_Update_UseMatrix.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Update_UseMatrix = value;
                 backgroundWorker_Update_UseMatrix = _BackgroundWorker_Update_UseMatrix;
                 if (backgroundWorker_Update_UseMatrix != null)
                 {
-                    backgroundWorker_Update_UseMatrix.DoWork += obj;
-                    backgroundWorker_Update_UseMatrix.RunWorkerCompleted += obj2;
+                    backgroundWorker_Update_UseMatrix.DoWork += doWorkHandler;
+                    backgroundWorker_Update_UseMatrix.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -847,21 +847,21 @@ namespace VIP
                 // This setter uses the same DoWork and RunWorkerCompleted swap as
                 // BackgroundWorker_Update_UseMatrix. The two workers have separate handlers, so
                 // each can run independently.
-                DoWorkEventHandler obj = BackgroundWorker_WriteShopMatrix_DoWork;
-                RunWorkerCompletedEventHandler obj2 = BackgroundWorker_WriteShopMatrix_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_WriteShopMatrix_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_WriteShopMatrix_RunWorkerCompleted;
                 var backgroundWorker_WriteShopMatrix = _BackgroundWorker_WriteShopMatrix;
                 if (backgroundWorker_WriteShopMatrix != null)
                 {
-                    backgroundWorker_WriteShopMatrix.DoWork -= obj;
-                    backgroundWorker_WriteShopMatrix.RunWorkerCompleted -= obj2;
+                    backgroundWorker_WriteShopMatrix.DoWork -= doWorkHandler;
+                    backgroundWorker_WriteShopMatrix.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_WriteShopMatrix = value;
                 backgroundWorker_WriteShopMatrix = _BackgroundWorker_WriteShopMatrix;
                 if (backgroundWorker_WriteShopMatrix != null)
                 {
-                    backgroundWorker_WriteShopMatrix.DoWork += obj;
-                    backgroundWorker_WriteShopMatrix.RunWorkerCompleted += obj2;
+                    backgroundWorker_WriteShopMatrix.DoWork += doWorkHandler;
+                    backgroundWorker_WriteShopMatrix.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -879,18 +879,18 @@ namespace VIP
                 // This is the Windows Forms Timer, so Tick is raised on the UI thread and its
                 // handler may touch controls. Detaching from the old timer stops it from firing
                 // into this form after replacement, even if it is still enabled.
-                EventHandler obj = Timer_HideMatrix_Tick;
+                EventHandler tickHandler = Timer_HideMatrix_Tick;
                 var timer_HideMatrix = _Timer_HideMatrix;
                 if (timer_HideMatrix != null)
                 {
-                    timer_HideMatrix.Tick -= obj;
+                    timer_HideMatrix.Tick -= tickHandler;
                 }
 
                 _Timer_HideMatrix = value;
                 timer_HideMatrix = _Timer_HideMatrix;
                 if (timer_HideMatrix != null)
                 {
-                    timer_HideMatrix.Tick += obj;
+                    timer_HideMatrix.Tick += tickHandler;
                 }
             }
         }
@@ -938,18 +938,18 @@ namespace VIP
             {
                 // This setter uses the same single Tick handler swap as Timer_HideMatrix, and its
                 // Tick also runs on the UI thread.
-                EventHandler obj = Timer_PerformCLick_PartsMatrix_Tick;
+                EventHandler tickHandler = Timer_PerformCLick_PartsMatrix_Tick;
                 var timer_PerformCLick_PartsMatrix = _Timer_PerformCLick_PartsMatrix;
                 if (timer_PerformCLick_PartsMatrix != null)
                 {
-                    timer_PerformCLick_PartsMatrix.Tick -= obj;
+                    timer_PerformCLick_PartsMatrix.Tick -= tickHandler;
                 }
 
                 _Timer_PerformCLick_PartsMatrix = value;
                 timer_PerformCLick_PartsMatrix = _Timer_PerformCLick_PartsMatrix;
                 if (timer_PerformCLick_PartsMatrix != null)
                 {
-                    timer_PerformCLick_PartsMatrix.Tick += obj;
+                    timer_PerformCLick_PartsMatrix.Tick += tickHandler;
                 }
             }
         }

@@ -36,7 +36,7 @@ namespace VIP
                 // The delegate is built once, so the same instance is used for -= and +=. Removal
                 // only matches an equal delegate, and that is the same target and method, so
                 // unhooking does work.
-                EventHandler obj = RegisterNewTabletToolStripMenuItem_Click;
+                EventHandler clickHandler = RegisterNewTabletToolStripMenuItem_Click;
                 // The old field value is copied to a local before the field is replaced. That copy
                 // is the only reference left through which the handler can be unhooked from the
                 // old item.
@@ -46,7 +46,7 @@ namespace VIP
                 // hook.
                 if (registerNewTabletToolStripMenuItem != null)
                 {
-                    registerNewTabletToolStripMenuItem.Click -= obj;
+                    registerNewTabletToolStripMenuItem.Click -= clickHandler;
                 }
 
                 // Assigning the same item that is already stored still runs the unhook and then
@@ -57,7 +57,7 @@ namespace VIP
                 // and no handler attached anywhere.
                 if (registerNewTabletToolStripMenuItem != null)
                 {
-                    registerNewTabletToolStripMenuItem.Click += obj;
+                    registerNewTabletToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -89,18 +89,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = CustomersListToolStripMenuItem_Click;
+                EventHandler clickHandler = CustomersListToolStripMenuItem_Click;
                 ToolStripMenuItem customersListToolStripMenuItem = _CustomersListToolStripMenuItem;
                 if (customersListToolStripMenuItem != null)
                 {
-                    customersListToolStripMenuItem.Click -= obj;
+                    customersListToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _CustomersListToolStripMenuItem = value;
                 customersListToolStripMenuItem = _CustomersListToolStripMenuItem;
                 if (customersListToolStripMenuItem != null)
                 {
-                    customersListToolStripMenuItem.Click += obj;
+                    customersListToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -129,18 +129,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = SendAnAdToYourCustomersViaEmailToolStripMenuItem_Click;
+                EventHandler clickHandler = SendAnAdToYourCustomersViaEmailToolStripMenuItem_Click;
                 ToolStripMenuItem sendAnAdToYourCustomersViaEmailToolStripMenuItem = _SendAnAdToYourCustomersViaEmailToolStripMenuItem;
                 if (sendAnAdToYourCustomersViaEmailToolStripMenuItem != null)
                 {
-                    sendAnAdToYourCustomersViaEmailToolStripMenuItem.Click -= obj;
+                    sendAnAdToYourCustomersViaEmailToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _SendAnAdToYourCustomersViaEmailToolStripMenuItem = value;
                 sendAnAdToYourCustomersViaEmailToolStripMenuItem = _SendAnAdToYourCustomersViaEmailToolStripMenuItem;
                 if (sendAnAdToYourCustomersViaEmailToolStripMenuItem != null)
                 {
-                    sendAnAdToYourCustomersViaEmailToolStripMenuItem.Click += obj;
+                    sendAnAdToYourCustomersViaEmailToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -155,18 +155,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = VipShopManagementToolStripMenuItem_Click;
+                EventHandler clickHandler = VipShopManagementToolStripMenuItem_Click;
                 ToolStripMenuItem vipShopManagementToolStripMenuItem = _VipShopManagementToolStripMenuItem;
                 if (vipShopManagementToolStripMenuItem != null)
                 {
-                    vipShopManagementToolStripMenuItem.Click -= obj;
+                    vipShopManagementToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _VipShopManagementToolStripMenuItem = value;
                 vipShopManagementToolStripMenuItem = _VipShopManagementToolStripMenuItem;
                 if (vipShopManagementToolStripMenuItem != null)
                 {
-                    vipShopManagementToolStripMenuItem.Click += obj;
+                    vipShopManagementToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -181,18 +181,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = UpdateManuallyToolStripMenuItem_Click;
+                EventHandler clickHandler = UpdateManuallyToolStripMenuItem_Click;
                 ToolStripMenuItem updateManuallyToolStripMenuItem = _UpdateManuallyToolStripMenuItem;
                 if (updateManuallyToolStripMenuItem != null)
                 {
-                    updateManuallyToolStripMenuItem.Click -= obj;
+                    updateManuallyToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _UpdateManuallyToolStripMenuItem = value;
                 updateManuallyToolStripMenuItem = _UpdateManuallyToolStripMenuItem;
                 if (updateManuallyToolStripMenuItem != null)
                 {
-                    updateManuallyToolStripMenuItem.Click += obj;
+                    updateManuallyToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -226,18 +226,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Save_ConfigFile_Tick;
+                EventHandler tickHandler = Timer_Save_ConfigFile_Tick;
                 System.Windows.Forms.Timer timer_Save_ConfigFile = _Timer_Save_ConfigFile;
                 if (timer_Save_ConfigFile != null)
                 {
-                    timer_Save_ConfigFile.Tick -= obj;
+                    timer_Save_ConfigFile.Tick -= tickHandler;
                 }
 
                 _Timer_Save_ConfigFile = value;
                 timer_Save_ConfigFile = _Timer_Save_ConfigFile;
                 if (timer_Save_ConfigFile != null)
                 {
-                    timer_Save_ConfigFile.Tick += obj;
+                    timer_Save_ConfigFile.Tick += tickHandler;
                 }
             }
         }
@@ -252,18 +252,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = UpdateDatabaseToolStripMenuItem_Click;
+                EventHandler clickHandler = UpdateDatabaseToolStripMenuItem_Click;
                 ToolStripMenuItem updateDatabaseToolStripMenuItem = _UpdateDatabaseToolStripMenuItem;
                 if (updateDatabaseToolStripMenuItem != null)
                 {
-                    updateDatabaseToolStripMenuItem.Click -= obj;
+                    updateDatabaseToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _UpdateDatabaseToolStripMenuItem = value;
                 updateDatabaseToolStripMenuItem = _UpdateDatabaseToolStripMenuItem;
                 if (updateDatabaseToolStripMenuItem != null)
                 {
-                    updateDatabaseToolStripMenuItem.Click += obj;
+                    updateDatabaseToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -278,18 +278,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = ShowIPAddressToolStripMenuItem_File_ShowIP_Click;
+                EventHandler clickHandler = ShowIPAddressToolStripMenuItem_File_ShowIP_Click;
                 ToolStripMenuItem showIPAddressToolStripMenuItem_File_ShowIP = _ShowIPAddressToolStripMenuItem_File_ShowIP;
                 if (showIPAddressToolStripMenuItem_File_ShowIP != null)
                 {
-                    showIPAddressToolStripMenuItem_File_ShowIP.Click -= obj;
+                    showIPAddressToolStripMenuItem_File_ShowIP.Click -= clickHandler;
                 }
 
                 _ShowIPAddressToolStripMenuItem_File_ShowIP = value;
                 showIPAddressToolStripMenuItem_File_ShowIP = _ShowIPAddressToolStripMenuItem_File_ShowIP;
                 if (showIPAddressToolStripMenuItem_File_ShowIP != null)
                 {
-                    showIPAddressToolStripMenuItem_File_ShowIP.Click += obj;
+                    showIPAddressToolStripMenuItem_File_ShowIP.Click += clickHandler;
                 }
             }
         }
@@ -322,18 +322,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = DeleteAllHistoryToolStripMenuItem_Click;
+                EventHandler clickHandler = DeleteAllHistoryToolStripMenuItem_Click;
                 ToolStripMenuItem deleteAllHistoryToolStripMenuItem = _DeleteAllHistoryToolStripMenuItem;
                 if (deleteAllHistoryToolStripMenuItem != null)
                 {
-                    deleteAllHistoryToolStripMenuItem.Click -= obj;
+                    deleteAllHistoryToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _DeleteAllHistoryToolStripMenuItem = value;
                 deleteAllHistoryToolStripMenuItem = _DeleteAllHistoryToolStripMenuItem;
                 if (deleteAllHistoryToolStripMenuItem != null)
                 {
-                    deleteAllHistoryToolStripMenuItem.Click += obj;
+                    deleteAllHistoryToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -352,18 +352,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_GoTo_Workflow_Tick;
+                EventHandler tickHandler = Timer_GoTo_Workflow_Tick;
                 System.Windows.Forms.Timer timer_GoTo_Workflow = _Timer_GoTo_Workflow;
                 if (timer_GoTo_Workflow != null)
                 {
-                    timer_GoTo_Workflow.Tick -= obj;
+                    timer_GoTo_Workflow.Tick -= tickHandler;
                 }
 
                 _Timer_GoTo_Workflow = value;
                 timer_GoTo_Workflow = _Timer_GoTo_Workflow;
                 if (timer_GoTo_Workflow != null)
                 {
-                    timer_GoTo_Workflow.Tick += obj;
+                    timer_GoTo_Workflow.Tick += tickHandler;
                 }
             }
         }
@@ -385,23 +385,23 @@ namespace VIP
             {
                 // Both delegates are created before the swap, so the old worker loses both DoWork
                 // and RunWorkerCompleted, and the new worker gains both.
-                DoWorkEventHandler obj = BackgroundWorker_Read_MatrixOnly_DoWork;
-                RunWorkerCompletedEventHandler obj2 = BackgroundWorker_Read_MatrixOnly_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_Read_MatrixOnly_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Read_MatrixOnly_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker_Read_MatrixOnly = _BackgroundWorker_Read_MatrixOnly;
                 if (backgroundWorker_Read_MatrixOnly != null)
                 {
                     // DoWork and RunWorkerCompleted are removed as a pair. If only one were
                     // removed, the old worker would stay half-wired.
-                    backgroundWorker_Read_MatrixOnly.DoWork -= obj;
-                    backgroundWorker_Read_MatrixOnly.RunWorkerCompleted -= obj2;
+                    backgroundWorker_Read_MatrixOnly.DoWork -= doWorkHandler;
+                    backgroundWorker_Read_MatrixOnly.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Read_MatrixOnly = value;
                 backgroundWorker_Read_MatrixOnly = _BackgroundWorker_Read_MatrixOnly;
                 if (backgroundWorker_Read_MatrixOnly != null)
                 {
-                    backgroundWorker_Read_MatrixOnly.DoWork += obj;
-                    backgroundWorker_Read_MatrixOnly.RunWorkerCompleted += obj2;
+                    backgroundWorker_Read_MatrixOnly.DoWork += doWorkHandler;
+                    backgroundWorker_Read_MatrixOnly.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -420,18 +420,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = ImportTiresInventoryFromExcelFileToolStripMenuItem_Click_1;
+                EventHandler clickHandler = ImportTiresInventoryFromExcelFileToolStripMenuItem_Click_1;
                 ToolStripMenuItem importTiresInventoryFromExcelFileToolStripMenuItem = _ImportTiresInventoryFromExcelFileToolStripMenuItem;
                 if (importTiresInventoryFromExcelFileToolStripMenuItem != null)
                 {
-                    importTiresInventoryFromExcelFileToolStripMenuItem.Click -= obj;
+                    importTiresInventoryFromExcelFileToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _ImportTiresInventoryFromExcelFileToolStripMenuItem = value;
                 importTiresInventoryFromExcelFileToolStripMenuItem = _ImportTiresInventoryFromExcelFileToolStripMenuItem;
                 if (importTiresInventoryFromExcelFileToolStripMenuItem != null)
                 {
-                    importTiresInventoryFromExcelFileToolStripMenuItem.Click += obj;
+                    importTiresInventoryFromExcelFileToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -450,21 +450,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_Read_Vendors_Only_DoWork;
-                RunWorkerCompletedEventHandler obj2 = BackgroundWorker_Read_Vendors_Only_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_Read_Vendors_Only_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Read_Vendors_Only_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker_Read_Vendors_Only = _BackgroundWorker_Read_Vendors_Only;
                 if (backgroundWorker_Read_Vendors_Only != null)
                 {
-                    backgroundWorker_Read_Vendors_Only.DoWork -= obj;
-                    backgroundWorker_Read_Vendors_Only.RunWorkerCompleted -= obj2;
+                    backgroundWorker_Read_Vendors_Only.DoWork -= doWorkHandler;
+                    backgroundWorker_Read_Vendors_Only.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Read_Vendors_Only = value;
                 backgroundWorker_Read_Vendors_Only = _BackgroundWorker_Read_Vendors_Only;
                 if (backgroundWorker_Read_Vendors_Only != null)
                 {
-                    backgroundWorker_Read_Vendors_Only.DoWork += obj;
-                    backgroundWorker_Read_Vendors_Only.RunWorkerCompleted += obj2;
+                    backgroundWorker_Read_Vendors_Only.DoWork += doWorkHandler;
+                    backgroundWorker_Read_Vendors_Only.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -493,18 +493,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = ToolStripMenuItem_SiriusXM_Upload_Click;
+                EventHandler clickHandler = ToolStripMenuItem_SiriusXM_Upload_Click;
                 ToolStripMenuItem toolStripMenuItem_SiriusXM_Upload = _ToolStripMenuItem_SiriusXM_Upload;
                 if (toolStripMenuItem_SiriusXM_Upload != null)
                 {
-                    toolStripMenuItem_SiriusXM_Upload.Click -= obj;
+                    toolStripMenuItem_SiriusXM_Upload.Click -= clickHandler;
                 }
 
                 _ToolStripMenuItem_SiriusXM_Upload = value;
                 toolStripMenuItem_SiriusXM_Upload = _ToolStripMenuItem_SiriusXM_Upload;
                 if (toolStripMenuItem_SiriusXM_Upload != null)
                 {
-                    toolStripMenuItem_SiriusXM_Upload.Click += obj;
+                    toolStripMenuItem_SiriusXM_Upload.Click += clickHandler;
                 }
             }
         }
@@ -519,18 +519,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = ToolStripMenuItem_Theme_Click;
+                EventHandler clickHandler = ToolStripMenuItem_Theme_Click;
                 ToolStripMenuItem toolStripMenuItem_Theme = _ToolStripMenuItem_Theme;
                 if (toolStripMenuItem_Theme != null)
                 {
-                    toolStripMenuItem_Theme.Click -= obj;
+                    toolStripMenuItem_Theme.Click -= clickHandler;
                 }
 
                 _ToolStripMenuItem_Theme = value;
                 toolStripMenuItem_Theme = _ToolStripMenuItem_Theme;
                 if (toolStripMenuItem_Theme != null)
                 {
-                    toolStripMenuItem_Theme.Click += obj;
+                    toolStripMenuItem_Theme.Click += clickHandler;
                 }
             }
         }
@@ -545,18 +545,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = OrignalToolStripMenuItem_Click;
+                EventHandler clickHandler = OrignalToolStripMenuItem_Click;
                 ToolStripMenuItem orignalToolStripMenuItem = _OrignalToolStripMenuItem;
                 if (orignalToolStripMenuItem != null)
                 {
-                    orignalToolStripMenuItem.Click -= obj;
+                    orignalToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _OrignalToolStripMenuItem = value;
                 orignalToolStripMenuItem = _OrignalToolStripMenuItem;
                 if (orignalToolStripMenuItem != null)
                 {
-                    orignalToolStripMenuItem.Click += obj;
+                    orignalToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -571,18 +571,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = DarkModeToolStripMenuItem_Click;
+                EventHandler clickHandler = DarkModeToolStripMenuItem_Click;
                 ToolStripMenuItem darkModeToolStripMenuItem = _DarkModeToolStripMenuItem;
                 if (darkModeToolStripMenuItem != null)
                 {
-                    darkModeToolStripMenuItem.Click -= obj;
+                    darkModeToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _DarkModeToolStripMenuItem = value;
                 darkModeToolStripMenuItem = _DarkModeToolStripMenuItem;
                 if (darkModeToolStripMenuItem != null)
                 {
-                    darkModeToolStripMenuItem.Click += obj;
+                    darkModeToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -601,21 +601,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_UpdateTheme_DoWork;
-                RunWorkerCompletedEventHandler obj2 = BackgroundWorker_UpdateTheme_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_UpdateTheme_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_UpdateTheme_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker_UpdateTheme = _BackgroundWorker_UpdateTheme;
                 if (backgroundWorker_UpdateTheme != null)
                 {
-                    backgroundWorker_UpdateTheme.DoWork -= obj;
-                    backgroundWorker_UpdateTheme.RunWorkerCompleted -= obj2;
+                    backgroundWorker_UpdateTheme.DoWork -= doWorkHandler;
+                    backgroundWorker_UpdateTheme.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_UpdateTheme = value;
                 backgroundWorker_UpdateTheme = _BackgroundWorker_UpdateTheme;
                 if (backgroundWorker_UpdateTheme != null)
                 {
-                    backgroundWorker_UpdateTheme.DoWork += obj;
-                    backgroundWorker_UpdateTheme.RunWorkerCompleted += obj2;
+                    backgroundWorker_UpdateTheme.DoWork += doWorkHandler;
+                    backgroundWorker_UpdateTheme.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -635,18 +635,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = ToolStripMenuItem1_Click;
+                EventHandler clickHandler = ToolStripMenuItem1_Click;
                 ToolStripMenuItem toolStripMenuItem_SetupTechnicians = _ToolStripMenuItem_SetupTechnicians;
                 if (toolStripMenuItem_SetupTechnicians != null)
                 {
-                    toolStripMenuItem_SetupTechnicians.Click -= obj;
+                    toolStripMenuItem_SetupTechnicians.Click -= clickHandler;
                 }
 
                 _ToolStripMenuItem_SetupTechnicians = value;
                 toolStripMenuItem_SetupTechnicians = _ToolStripMenuItem_SetupTechnicians;
                 if (toolStripMenuItem_SetupTechnicians != null)
                 {
-                    toolStripMenuItem_SetupTechnicians.Click += obj;
+                    toolStripMenuItem_SetupTechnicians.Click += clickHandler;
                 }
             }
         }
@@ -665,18 +665,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = ToolStripMenuItem1_Click_1;
+                EventHandler clickHandler = ToolStripMenuItem1_Click_1;
                 ToolStripMenuItem toolStripMenuItem = _ToolStripMenuItem1;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click -= obj;
+                    toolStripMenuItem.Click -= clickHandler;
                 }
 
                 _ToolStripMenuItem1 = value;
                 toolStripMenuItem = _ToolStripMenuItem1;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click += obj;
+                    toolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -691,18 +691,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = ToolStripMenuItem3_Click;
+                EventHandler clickHandler = ToolStripMenuItem3_Click;
                 ToolStripMenuItem toolStripMenuItem = _ToolStripMenuItem3;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click -= obj;
+                    toolStripMenuItem.Click -= clickHandler;
                 }
 
                 _ToolStripMenuItem3 = value;
                 toolStripMenuItem = _ToolStripMenuItem3;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click += obj;
+                    toolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -717,18 +717,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = DarkestToolStripMenuItem_Click;
+                EventHandler clickHandler = DarkestToolStripMenuItem_Click;
                 ToolStripMenuItem darkestToolStripMenuItem = _DarkestToolStripMenuItem;
                 if (darkestToolStripMenuItem != null)
                 {
-                    darkestToolStripMenuItem.Click -= obj;
+                    darkestToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _DarkestToolStripMenuItem = value;
                 darkestToolStripMenuItem = _DarkestToolStripMenuItem;
                 if (darkestToolStripMenuItem != null)
                 {
-                    darkestToolStripMenuItem.Click += obj;
+                    darkestToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -748,18 +748,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_Get_LaborGuide_Data_DoWork;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_Get_LaborGuide_Data_DoWork;
                 System.ComponentModel.BackgroundWorker backgroundWorker_Get_LaborGuide_Data = _BackgroundWorker_Get_LaborGuide_Data;
                 if (backgroundWorker_Get_LaborGuide_Data != null)
                 {
-                    backgroundWorker_Get_LaborGuide_Data.DoWork -= obj;
+                    backgroundWorker_Get_LaborGuide_Data.DoWork -= doWorkHandler;
                 }
 
                 _BackgroundWorker_Get_LaborGuide_Data = value;
                 backgroundWorker_Get_LaborGuide_Data = _BackgroundWorker_Get_LaborGuide_Data;
                 if (backgroundWorker_Get_LaborGuide_Data != null)
                 {
-                    backgroundWorker_Get_LaborGuide_Data.DoWork += obj;
+                    backgroundWorker_Get_LaborGuide_Data.DoWork += doWorkHandler;
                 }
             }
         }
@@ -779,21 +779,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_PrepareCarfax_Data_For_LaborGuide_DoWork;
-                RunWorkerCompletedEventHandler obj2 = BackgroundWorker_PrepareCarfax_Data_For_LaborGuide_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_PrepareCarfax_Data_For_LaborGuide_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_PrepareCarfax_Data_For_LaborGuide_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker_PrepareCarfax_Data_For_LaborGuide = _BackgroundWorker_PrepareCarfax_Data_For_LaborGuide;
                 if (backgroundWorker_PrepareCarfax_Data_For_LaborGuide != null)
                 {
-                    backgroundWorker_PrepareCarfax_Data_For_LaborGuide.DoWork -= obj;
-                    backgroundWorker_PrepareCarfax_Data_For_LaborGuide.RunWorkerCompleted -= obj2;
+                    backgroundWorker_PrepareCarfax_Data_For_LaborGuide.DoWork -= doWorkHandler;
+                    backgroundWorker_PrepareCarfax_Data_For_LaborGuide.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_PrepareCarfax_Data_For_LaborGuide = value;
                 backgroundWorker_PrepareCarfax_Data_For_LaborGuide = _BackgroundWorker_PrepareCarfax_Data_For_LaborGuide;
                 if (backgroundWorker_PrepareCarfax_Data_For_LaborGuide != null)
                 {
-                    backgroundWorker_PrepareCarfax_Data_For_LaborGuide.DoWork += obj;
-                    backgroundWorker_PrepareCarfax_Data_For_LaborGuide.RunWorkerCompleted += obj2;
+                    backgroundWorker_PrepareCarfax_Data_For_LaborGuide.DoWork += doWorkHandler;
+                    backgroundWorker_PrepareCarfax_Data_For_LaborGuide.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -813,21 +813,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_ReportToCarfax_LaborGuide_DoWork;
-                RunWorkerCompletedEventHandler obj2 = BackgroundWorker_ReportToCarfax_LaborGuide_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_ReportToCarfax_LaborGuide_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_ReportToCarfax_LaborGuide_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker_ReportToCarfax_LaborGuide = _BackgroundWorker_ReportToCarfax_LaborGuide;
                 if (backgroundWorker_ReportToCarfax_LaborGuide != null)
                 {
-                    backgroundWorker_ReportToCarfax_LaborGuide.DoWork -= obj;
-                    backgroundWorker_ReportToCarfax_LaborGuide.RunWorkerCompleted -= obj2;
+                    backgroundWorker_ReportToCarfax_LaborGuide.DoWork -= doWorkHandler;
+                    backgroundWorker_ReportToCarfax_LaborGuide.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_ReportToCarfax_LaborGuide = value;
                 backgroundWorker_ReportToCarfax_LaborGuide = _BackgroundWorker_ReportToCarfax_LaborGuide;
                 if (backgroundWorker_ReportToCarfax_LaborGuide != null)
                 {
-                    backgroundWorker_ReportToCarfax_LaborGuide.DoWork += obj;
-                    backgroundWorker_ReportToCarfax_LaborGuide.RunWorkerCompleted += obj2;
+                    backgroundWorker_ReportToCarfax_LaborGuide.DoWork += doWorkHandler;
+                    backgroundWorker_ReportToCarfax_LaborGuide.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -846,18 +846,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = ToolStripMenuItem5_Click;
+                EventHandler clickHandler = ToolStripMenuItem5_Click;
                 ToolStripMenuItem toolStripMenuItem = _ToolStripMenuItem5;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click -= obj;
+                    toolStripMenuItem.Click -= clickHandler;
                 }
 
                 _ToolStripMenuItem5 = value;
                 toolStripMenuItem = _ToolStripMenuItem5;
                 if (toolStripMenuItem != null)
                 {
-                    toolStripMenuItem.Click += obj;
+                    toolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -900,18 +900,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = SetupOilChangeStickerPrinterToolStripMenuItem_Click;
+                EventHandler clickHandler = SetupOilChangeStickerPrinterToolStripMenuItem_Click;
                 ToolStripMenuItem setupOilChangeStickerPrinterToolStripMenuItem = _SetupOilChangeStickerPrinterToolStripMenuItem;
                 if (setupOilChangeStickerPrinterToolStripMenuItem != null)
                 {
-                    setupOilChangeStickerPrinterToolStripMenuItem.Click -= obj;
+                    setupOilChangeStickerPrinterToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _SetupOilChangeStickerPrinterToolStripMenuItem = value;
                 setupOilChangeStickerPrinterToolStripMenuItem = _SetupOilChangeStickerPrinterToolStripMenuItem;
                 if (setupOilChangeStickerPrinterToolStripMenuItem != null)
                 {
-                    setupOilChangeStickerPrinterToolStripMenuItem.Click += obj;
+                    setupOilChangeStickerPrinterToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -944,18 +944,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = UpdateCreditCardToolStripMenuItem_Click;
+                EventHandler clickHandler = UpdateCreditCardToolStripMenuItem_Click;
                 ToolStripMenuItem updateCreditCardToolStripMenuItem = _UpdateCreditCardToolStripMenuItem;
                 if (updateCreditCardToolStripMenuItem != null)
                 {
-                    updateCreditCardToolStripMenuItem.Click -= obj;
+                    updateCreditCardToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _UpdateCreditCardToolStripMenuItem = value;
                 updateCreditCardToolStripMenuItem = _UpdateCreditCardToolStripMenuItem;
                 if (updateCreditCardToolStripMenuItem != null)
                 {
-                    updateCreditCardToolStripMenuItem.Click += obj;
+                    updateCreditCardToolStripMenuItem.Click += clickHandler;
                 }
             }
         }

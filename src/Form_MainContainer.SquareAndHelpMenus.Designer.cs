@@ -14,21 +14,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.ComponentModel.DoWorkEventHandler obj = BackgroundWorker_Copy_TALRONOR_DoWork;
-                System.ComponentModel.RunWorkerCompletedEventHandler obj2 = BackgroundWorker_Copy_TALRONOR_RunWorkerCompleted;
+                System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_Copy_TALRONOR_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Copy_TALRONOR_RunWorkerCompleted;
                 var backgroundWorker_Copy_TALRONOR = _BackgroundWorker_Copy_TALRONOR;
                 if (backgroundWorker_Copy_TALRONOR != null)
                 {
-                    backgroundWorker_Copy_TALRONOR.DoWork -= obj;
-                    backgroundWorker_Copy_TALRONOR.RunWorkerCompleted -= obj2;
+                    backgroundWorker_Copy_TALRONOR.DoWork -= doWorkHandler;
+                    backgroundWorker_Copy_TALRONOR.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Copy_TALRONOR = value;
                 backgroundWorker_Copy_TALRONOR = _BackgroundWorker_Copy_TALRONOR;
                 if (backgroundWorker_Copy_TALRONOR != null)
                 {
-                    backgroundWorker_Copy_TALRONOR.DoWork += obj;
-                    backgroundWorker_Copy_TALRONOR.RunWorkerCompleted += obj2;
+                    backgroundWorker_Copy_TALRONOR.DoWork += doWorkHandler;
+                    backgroundWorker_Copy_TALRONOR.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -43,18 +43,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = SetupPartsTechToolStripMenuItem_Click;
+                System.EventHandler clickHandler = SetupPartsTechToolStripMenuItem_Click;
                 var setupPartsTechToolStripMenuItem = _SetupPartsTechToolStripMenuItem;
                 if (setupPartsTechToolStripMenuItem != null)
                 {
-                    setupPartsTechToolStripMenuItem.Click -= obj;
+                    setupPartsTechToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _SetupPartsTechToolStripMenuItem = value;
                 setupPartsTechToolStripMenuItem = _SetupPartsTechToolStripMenuItem;
                 if (setupPartsTechToolStripMenuItem != null)
                 {
-                    setupPartsTechToolStripMenuItem.Click += obj;
+                    setupPartsTechToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -69,18 +69,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = Timer_SendVersion_Tick;
+                System.EventHandler tickHandler = Timer_SendVersion_Tick;
                 var timer_SendVersion = _Timer_SendVersion;
                 if (timer_SendVersion != null)
                 {
-                    timer_SendVersion.Tick -= obj;
+                    timer_SendVersion.Tick -= tickHandler;
                 }
 
                 _Timer_SendVersion = value;
                 timer_SendVersion = _Timer_SendVersion;
                 if (timer_SendVersion != null)
                 {
-                    timer_SendVersion.Tick += obj;
+                    timer_SendVersion.Tick += tickHandler;
                 }
             }
         }
@@ -95,18 +95,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = ChooseCalendarTypeToolStripMenuItem_Click;
+                System.EventHandler clickHandler = ChooseCalendarTypeToolStripMenuItem_Click;
                 var chooseCalendarTypeToolStripMenuItem = _ChooseCalendarTypeToolStripMenuItem;
                 if (chooseCalendarTypeToolStripMenuItem != null)
                 {
-                    chooseCalendarTypeToolStripMenuItem.Click -= obj;
+                    chooseCalendarTypeToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _ChooseCalendarTypeToolStripMenuItem = value;
                 chooseCalendarTypeToolStripMenuItem = _ChooseCalendarTypeToolStripMenuItem;
                 if (chooseCalendarTypeToolStripMenuItem != null)
                 {
-                    chooseCalendarTypeToolStripMenuItem.Click += obj;
+                    chooseCalendarTypeToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -121,21 +121,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.ComponentModel.DoWorkEventHandler obj = BackgroundWorker_Validate_Subscription_CLD_DoWork;
-                System.ComponentModel.RunWorkerCompletedEventHandler obj2 = BackgroundWorker_Validate_Subscription_CLD_RunWorkerCompleted;
+                System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_Validate_Subscription_CLD_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Validate_Subscription_CLD_RunWorkerCompleted;
                 var backgroundWorker_Validate_Subscription_CLD = _BackgroundWorker_Validate_Subscription_CLD;
                 if (backgroundWorker_Validate_Subscription_CLD != null)
                 {
-                    backgroundWorker_Validate_Subscription_CLD.DoWork -= obj;
-                    backgroundWorker_Validate_Subscription_CLD.RunWorkerCompleted -= obj2;
+                    backgroundWorker_Validate_Subscription_CLD.DoWork -= doWorkHandler;
+                    backgroundWorker_Validate_Subscription_CLD.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Validate_Subscription_CLD = value;
                 backgroundWorker_Validate_Subscription_CLD = _BackgroundWorker_Validate_Subscription_CLD;
                 if (backgroundWorker_Validate_Subscription_CLD != null)
                 {
-                    backgroundWorker_Validate_Subscription_CLD.DoWork += obj;
-                    backgroundWorker_Validate_Subscription_CLD.RunWorkerCompleted += obj2;
+                    backgroundWorker_Validate_Subscription_CLD.DoWork += doWorkHandler;
+                    backgroundWorker_Validate_Subscription_CLD.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -150,18 +150,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = CancelRefundToolStripMenuItem_Click;
+                System.EventHandler clickHandler = CancelRefundToolStripMenuItem_Click;
                 var cancelRefundToolStripMenuItem = _CancelRefundToolStripMenuItem;
                 if (cancelRefundToolStripMenuItem != null)
                 {
-                    cancelRefundToolStripMenuItem.Click -= obj;
+                    cancelRefundToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _CancelRefundToolStripMenuItem = value;
                 cancelRefundToolStripMenuItem = _CancelRefundToolStripMenuItem;
                 if (cancelRefundToolStripMenuItem != null)
                 {
-                    cancelRefundToolStripMenuItem.Click += obj;
+                    cancelRefundToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -190,18 +190,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = PaymentsCancelPaymentRequestedToolStripMenuItem_Click;
+                System.EventHandler clickHandler = PaymentsCancelPaymentRequestedToolStripMenuItem_Click;
                 var paymentsCancelPaymentRequestedToolStripMenuItem = _PaymentsCancelPaymentRequestedToolStripMenuItem;
                 if (paymentsCancelPaymentRequestedToolStripMenuItem != null)
                 {
-                    paymentsCancelPaymentRequestedToolStripMenuItem.Click -= obj;
+                    paymentsCancelPaymentRequestedToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _PaymentsCancelPaymentRequestedToolStripMenuItem = value;
                 paymentsCancelPaymentRequestedToolStripMenuItem = _PaymentsCancelPaymentRequestedToolStripMenuItem;
                 if (paymentsCancelPaymentRequestedToolStripMenuItem != null)
                 {
-                    paymentsCancelPaymentRequestedToolStripMenuItem.Click += obj;
+                    paymentsCancelPaymentRequestedToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -216,18 +216,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = ManageVendorsToolStripMenuItem_Click;
+                System.EventHandler clickHandler = ManageVendorsToolStripMenuItem_Click;
                 var manageVendorsToolStripMenuItem = _ManageVendorsToolStripMenuItem;
                 if (manageVendorsToolStripMenuItem != null)
                 {
-                    manageVendorsToolStripMenuItem.Click -= obj;
+                    manageVendorsToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _ManageVendorsToolStripMenuItem = value;
                 manageVendorsToolStripMenuItem = _ManageVendorsToolStripMenuItem;
                 if (manageVendorsToolStripMenuItem != null)
                 {
-                    manageVendorsToolStripMenuItem.Click += obj;
+                    manageVendorsToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -256,18 +256,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = DisconnectSquareTerminalToolStripMenuItem_Click;
+                System.EventHandler clickHandler = DisconnectSquareTerminalToolStripMenuItem_Click;
                 var disconnectSquareTerminalToolStripMenuItem = _DisconnectSquareTerminalToolStripMenuItem;
                 if (disconnectSquareTerminalToolStripMenuItem != null)
                 {
-                    disconnectSquareTerminalToolStripMenuItem.Click -= obj;
+                    disconnectSquareTerminalToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _DisconnectSquareTerminalToolStripMenuItem = value;
                 disconnectSquareTerminalToolStripMenuItem = _DisconnectSquareTerminalToolStripMenuItem;
                 if (disconnectSquareTerminalToolStripMenuItem != null)
                 {
-                    disconnectSquareTerminalToolStripMenuItem.Click += obj;
+                    disconnectSquareTerminalToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -282,18 +282,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = SetupVIPShopManagementProToolStripMenuItem_Click;
+                System.EventHandler clickHandler = SetupVIPShopManagementProToolStripMenuItem_Click;
                 var setupVIPShopManagementProToolStripMenuItem = _SetupVIPShopManagementProToolStripMenuItem;
                 if (setupVIPShopManagementProToolStripMenuItem != null)
                 {
-                    setupVIPShopManagementProToolStripMenuItem.Click -= obj;
+                    setupVIPShopManagementProToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _SetupVIPShopManagementProToolStripMenuItem = value;
                 setupVIPShopManagementProToolStripMenuItem = _SetupVIPShopManagementProToolStripMenuItem;
                 if (setupVIPShopManagementProToolStripMenuItem != null)
                 {
-                    setupVIPShopManagementProToolStripMenuItem.Click += obj;
+                    setupVIPShopManagementProToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -308,18 +308,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = HowToChangeServiceWriterToolStripMenuItem_Click;
+                System.EventHandler clickHandler = HowToChangeServiceWriterToolStripMenuItem_Click;
                 var howToChangeServiceWriterToolStripMenuItem = _HowToChangeServiceWriterToolStripMenuItem;
                 if (howToChangeServiceWriterToolStripMenuItem != null)
                 {
-                    howToChangeServiceWriterToolStripMenuItem.Click -= obj;
+                    howToChangeServiceWriterToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _HowToChangeServiceWriterToolStripMenuItem = value;
                 howToChangeServiceWriterToolStripMenuItem = _HowToChangeServiceWriterToolStripMenuItem;
                 if (howToChangeServiceWriterToolStripMenuItem != null)
                 {
-                    howToChangeServiceWriterToolStripMenuItem.Click += obj;
+                    howToChangeServiceWriterToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -334,18 +334,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = HowToUsePartsCatalogToolStripMenuItem_Click;
+                System.EventHandler clickHandler = HowToUsePartsCatalogToolStripMenuItem_Click;
                 var howToUsePartsCatalogToolStripMenuItem = _HowToUsePartsCatalogToolStripMenuItem;
                 if (howToUsePartsCatalogToolStripMenuItem != null)
                 {
-                    howToUsePartsCatalogToolStripMenuItem.Click -= obj;
+                    howToUsePartsCatalogToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _HowToUsePartsCatalogToolStripMenuItem = value;
                 howToUsePartsCatalogToolStripMenuItem = _HowToUsePartsCatalogToolStripMenuItem;
                 if (howToUsePartsCatalogToolStripMenuItem != null)
                 {
-                    howToUsePartsCatalogToolStripMenuItem.Click += obj;
+                    howToUsePartsCatalogToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -360,18 +360,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = HowToUseTextMessagingToolStripMenuItem_Click;
+                System.EventHandler clickHandler = HowToUseTextMessagingToolStripMenuItem_Click;
                 var howToUseTextMessagingToolStripMenuItem = _HowToUseTextMessagingToolStripMenuItem;
                 if (howToUseTextMessagingToolStripMenuItem != null)
                 {
-                    howToUseTextMessagingToolStripMenuItem.Click -= obj;
+                    howToUseTextMessagingToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _HowToUseTextMessagingToolStripMenuItem = value;
                 howToUseTextMessagingToolStripMenuItem = _HowToUseTextMessagingToolStripMenuItem;
                 if (howToUseTextMessagingToolStripMenuItem != null)
                 {
-                    howToUseTextMessagingToolStripMenuItem.Click += obj;
+                    howToUseTextMessagingToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -386,18 +386,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = SetupAutoZoneToolStripMenuItem_Click;
+                System.EventHandler clickHandler = SetupAutoZoneToolStripMenuItem_Click;
                 var setupAutoZoneToolStripMenuItem = _SetupAutoZoneToolStripMenuItem;
                 if (setupAutoZoneToolStripMenuItem != null)
                 {
-                    setupAutoZoneToolStripMenuItem.Click -= obj;
+                    setupAutoZoneToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _SetupAutoZoneToolStripMenuItem = value;
                 setupAutoZoneToolStripMenuItem = _SetupAutoZoneToolStripMenuItem;
                 if (setupAutoZoneToolStripMenuItem != null)
                 {
-                    setupAutoZoneToolStripMenuItem.Click += obj;
+                    setupAutoZoneToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -412,18 +412,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = Timer_TrackMouseDown_Tick;
+                System.EventHandler tickHandler = Timer_TrackMouseDown_Tick;
                 var timer_TrackMouseDown = _Timer_TrackMouseDown;
                 if (timer_TrackMouseDown != null)
                 {
-                    timer_TrackMouseDown.Tick -= obj;
+                    timer_TrackMouseDown.Tick -= tickHandler;
                 }
 
                 _Timer_TrackMouseDown = value;
                 timer_TrackMouseDown = _Timer_TrackMouseDown;
                 if (timer_TrackMouseDown != null)
                 {
-                    timer_TrackMouseDown.Tick += obj;
+                    timer_TrackMouseDown.Tick += tickHandler;
                 }
             }
         }
@@ -438,21 +438,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.ComponentModel.DoWorkEventHandler obj = BackgroundWorker_Backup_Update_Cloud_DoWork;
-                System.ComponentModel.RunWorkerCompletedEventHandler obj2 = BackgroundWorker_Backup_Update_Cloud_RunWorkerCompleted;
+                System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_Backup_Update_Cloud_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Backup_Update_Cloud_RunWorkerCompleted;
                 var backgroundWorker_Backup_Update_Cloud = _BackgroundWorker_Backup_Update_Cloud;
                 if (backgroundWorker_Backup_Update_Cloud != null)
                 {
-                    backgroundWorker_Backup_Update_Cloud.DoWork -= obj;
-                    backgroundWorker_Backup_Update_Cloud.RunWorkerCompleted -= obj2;
+                    backgroundWorker_Backup_Update_Cloud.DoWork -= doWorkHandler;
+                    backgroundWorker_Backup_Update_Cloud.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Backup_Update_Cloud = value;
                 backgroundWorker_Backup_Update_Cloud = _BackgroundWorker_Backup_Update_Cloud;
                 if (backgroundWorker_Backup_Update_Cloud != null)
                 {
-                    backgroundWorker_Backup_Update_Cloud.DoWork += obj;
-                    backgroundWorker_Backup_Update_Cloud.RunWorkerCompleted += obj2;
+                    backgroundWorker_Backup_Update_Cloud.DoWork += doWorkHandler;
+                    backgroundWorker_Backup_Update_Cloud.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -467,18 +467,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = TroubleshootSquareTerminalToolStripMenuItem_Click;
+                System.EventHandler clickHandler = TroubleshootSquareTerminalToolStripMenuItem_Click;
                 var troubleshootSquareTerminalToolStripMenuItem = _TroubleshootSquareTerminalToolStripMenuItem;
                 if (troubleshootSquareTerminalToolStripMenuItem != null)
                 {
-                    troubleshootSquareTerminalToolStripMenuItem.Click -= obj;
+                    troubleshootSquareTerminalToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _TroubleshootSquareTerminalToolStripMenuItem = value;
                 troubleshootSquareTerminalToolStripMenuItem = _TroubleshootSquareTerminalToolStripMenuItem;
                 if (troubleshootSquareTerminalToolStripMenuItem != null)
                 {
-                    troubleshootSquareTerminalToolStripMenuItem.Click += obj;
+                    troubleshootSquareTerminalToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -493,18 +493,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = HowToConnectSquareToTerminalToolStripMenuItem_Click;
+                System.EventHandler clickHandler = HowToConnectSquareToTerminalToolStripMenuItem_Click;
                 var howToConnectSquareToTerminalToolStripMenuItem = _HowToConnectSquareToTerminalToolStripMenuItem;
                 if (howToConnectSquareToTerminalToolStripMenuItem != null)
                 {
-                    howToConnectSquareToTerminalToolStripMenuItem.Click -= obj;
+                    howToConnectSquareToTerminalToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _HowToConnectSquareToTerminalToolStripMenuItem = value;
                 howToConnectSquareToTerminalToolStripMenuItem = _HowToConnectSquareToTerminalToolStripMenuItem;
                 if (howToConnectSquareToTerminalToolStripMenuItem != null)
                 {
-                    howToConnectSquareToTerminalToolStripMenuItem.Click += obj;
+                    howToConnectSquareToTerminalToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -533,18 +533,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = VideoHowToConnectSquareTerminalToVIPToolStripMenuItem_Click;
+                System.EventHandler clickHandler = VideoHowToConnectSquareTerminalToVIPToolStripMenuItem_Click;
                 var videoHowToConnectSquareTerminalToVIPToolStripMenuItem = _VideoHowToConnectSquareTerminalToVIPToolStripMenuItem;
                 if (videoHowToConnectSquareTerminalToVIPToolStripMenuItem != null)
                 {
-                    videoHowToConnectSquareTerminalToVIPToolStripMenuItem.Click -= obj;
+                    videoHowToConnectSquareTerminalToVIPToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _VideoHowToConnectSquareTerminalToVIPToolStripMenuItem = value;
                 videoHowToConnectSquareTerminalToVIPToolStripMenuItem = _VideoHowToConnectSquareTerminalToVIPToolStripMenuItem;
                 if (videoHowToConnectSquareTerminalToVIPToolStripMenuItem != null)
                 {
-                    videoHowToConnectSquareTerminalToVIPToolStripMenuItem.Click += obj;
+                    videoHowToConnectSquareTerminalToVIPToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -559,18 +559,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = TroubleshootSquareTerminalToolStripMenuItem1_Click;
+                System.EventHandler clickHandler = TroubleshootSquareTerminalToolStripMenuItem1_Click;
                 var troubleshootSquareTerminalToolStripMenuItem = _TroubleshootSquareTerminalToolStripMenuItem1;
                 if (troubleshootSquareTerminalToolStripMenuItem != null)
                 {
-                    troubleshootSquareTerminalToolStripMenuItem.Click -= obj;
+                    troubleshootSquareTerminalToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _TroubleshootSquareTerminalToolStripMenuItem1 = value;
                 troubleshootSquareTerminalToolStripMenuItem = _TroubleshootSquareTerminalToolStripMenuItem1;
                 if (troubleshootSquareTerminalToolStripMenuItem != null)
                 {
-                    troubleshootSquareTerminalToolStripMenuItem.Click += obj;
+                    troubleshootSquareTerminalToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -599,21 +599,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.ComponentModel.DoWorkEventHandler obj = BackgroundWorker_Read_CalendarSettings_DoWork;
-                System.ComponentModel.RunWorkerCompletedEventHandler obj2 = BackgroundWorker_Read_CalendarSettings_RunWorkerCompleted;
+                System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_Read_CalendarSettings_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Read_CalendarSettings_RunWorkerCompleted;
                 var backgroundWorker_Read_CalendarSettings = _BackgroundWorker_Read_CalendarSettings;
                 if (backgroundWorker_Read_CalendarSettings != null)
                 {
-                    backgroundWorker_Read_CalendarSettings.DoWork -= obj;
-                    backgroundWorker_Read_CalendarSettings.RunWorkerCompleted -= obj2;
+                    backgroundWorker_Read_CalendarSettings.DoWork -= doWorkHandler;
+                    backgroundWorker_Read_CalendarSettings.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Read_CalendarSettings = value;
                 backgroundWorker_Read_CalendarSettings = _BackgroundWorker_Read_CalendarSettings;
                 if (backgroundWorker_Read_CalendarSettings != null)
                 {
-                    backgroundWorker_Read_CalendarSettings.DoWork += obj;
-                    backgroundWorker_Read_CalendarSettings.RunWorkerCompleted += obj2;
+                    backgroundWorker_Read_CalendarSettings.DoWork += doWorkHandler;
+                    backgroundWorker_Read_CalendarSettings.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -628,18 +628,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = SetupAutoRemindersListToolStripMenuItem_Click;
+                System.EventHandler clickHandler = SetupAutoRemindersListToolStripMenuItem_Click;
                 var setupAutoRemindersListToolStripMenuItem = _SetupAutoRemindersListToolStripMenuItem;
                 if (setupAutoRemindersListToolStripMenuItem != null)
                 {
-                    setupAutoRemindersListToolStripMenuItem.Click -= obj;
+                    setupAutoRemindersListToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _SetupAutoRemindersListToolStripMenuItem = value;
                 setupAutoRemindersListToolStripMenuItem = _SetupAutoRemindersListToolStripMenuItem;
                 if (setupAutoRemindersListToolStripMenuItem != null)
                 {
-                    setupAutoRemindersListToolStripMenuItem.Click += obj;
+                    setupAutoRemindersListToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -668,18 +668,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = StickerPrinterBrotherQL810W800InstallationToolStripMenuItem_Click;
+                System.EventHandler clickHandler = StickerPrinterBrotherQL810W800InstallationToolStripMenuItem_Click;
                 var stickerPrinterBrotherQL810W800InstallationToolStripMenuItem = _StickerPrinterBrotherQL810W800InstallationToolStripMenuItem;
                 if (stickerPrinterBrotherQL810W800InstallationToolStripMenuItem != null)
                 {
-                    stickerPrinterBrotherQL810W800InstallationToolStripMenuItem.Click -= obj;
+                    stickerPrinterBrotherQL810W800InstallationToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _StickerPrinterBrotherQL810W800InstallationToolStripMenuItem = value;
                 stickerPrinterBrotherQL810W800InstallationToolStripMenuItem = _StickerPrinterBrotherQL810W800InstallationToolStripMenuItem;
                 if (stickerPrinterBrotherQL810W800InstallationToolStripMenuItem != null)
                 {
-                    stickerPrinterBrotherQL810W800InstallationToolStripMenuItem.Click += obj;
+                    stickerPrinterBrotherQL810W800InstallationToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -694,18 +694,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = CashDrawerHKSystemOnlyWithUSBToolStripMenuItem_Click;
+                System.EventHandler clickHandler = CashDrawerHKSystemOnlyWithUSBToolStripMenuItem_Click;
                 var cashDrawerHKSystemOnlyWithUSBToolStripMenuItem = _CashDrawerHKSystemOnlyWithUSBToolStripMenuItem;
                 if (cashDrawerHKSystemOnlyWithUSBToolStripMenuItem != null)
                 {
-                    cashDrawerHKSystemOnlyWithUSBToolStripMenuItem.Click -= obj;
+                    cashDrawerHKSystemOnlyWithUSBToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _CashDrawerHKSystemOnlyWithUSBToolStripMenuItem = value;
                 cashDrawerHKSystemOnlyWithUSBToolStripMenuItem = _CashDrawerHKSystemOnlyWithUSBToolStripMenuItem;
                 if (cashDrawerHKSystemOnlyWithUSBToolStripMenuItem != null)
                 {
-                    cashDrawerHKSystemOnlyWithUSBToolStripMenuItem.Click += obj;
+                    cashDrawerHKSystemOnlyWithUSBToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -720,18 +720,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = FirewallToolStripMenuItem_Click;
+                System.EventHandler clickHandler = FirewallToolStripMenuItem_Click;
                 var firewallToolStripMenuItem = _FirewallToolStripMenuItem;
                 if (firewallToolStripMenuItem != null)
                 {
-                    firewallToolStripMenuItem.Click -= obj;
+                    firewallToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _FirewallToolStripMenuItem = value;
                 firewallToolStripMenuItem = _FirewallToolStripMenuItem;
                 if (firewallToolStripMenuItem != null)
                 {
-                    firewallToolStripMenuItem.Click += obj;
+                    firewallToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -746,18 +746,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = Timer_Open_Form_Main_Tick;
+                System.EventHandler tickHandler = Timer_Open_Form_Main_Tick;
                 var timer_Open_Form_Main = _Timer_Open_Form_Main;
                 if (timer_Open_Form_Main != null)
                 {
-                    timer_Open_Form_Main.Tick -= obj;
+                    timer_Open_Form_Main.Tick -= tickHandler;
                 }
 
                 _Timer_Open_Form_Main = value;
                 timer_Open_Form_Main = _Timer_Open_Form_Main;
                 if (timer_Open_Form_Main != null)
                 {
-                    timer_Open_Form_Main.Tick += obj;
+                    timer_Open_Form_Main.Tick += tickHandler;
                 }
             }
         }
@@ -772,18 +772,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = Timer_OpenCloudLogin_Tick;
+                System.EventHandler tickHandler = Timer_OpenCloudLogin_Tick;
                 var timer_OpenCloudLogin = _Timer_OpenCloudLogin;
                 if (timer_OpenCloudLogin != null)
                 {
-                    timer_OpenCloudLogin.Tick -= obj;
+                    timer_OpenCloudLogin.Tick -= tickHandler;
                 }
 
                 _Timer_OpenCloudLogin = value;
                 timer_OpenCloudLogin = _Timer_OpenCloudLogin;
                 if (timer_OpenCloudLogin != null)
                 {
-                    timer_OpenCloudLogin.Tick += obj;
+                    timer_OpenCloudLogin.Tick += tickHandler;
                 }
             }
         }
@@ -798,21 +798,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.ComponentModel.DoWorkEventHandler obj = BackgroundWorker_Upload_Signed_Document_DoWork;
-                System.ComponentModel.RunWorkerCompletedEventHandler obj2 = BackgroundWorker_Upload_DocumentForApporval_RunWorkerCompleted;
+                System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_Upload_Signed_Document_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Upload_DocumentForApporval_RunWorkerCompleted;
                 var backgroundWorker_Upload_DocumentForApporval = _BackgroundWorker_Upload_DocumentForApporval;
                 if (backgroundWorker_Upload_DocumentForApporval != null)
                 {
-                    backgroundWorker_Upload_DocumentForApporval.DoWork -= obj;
-                    backgroundWorker_Upload_DocumentForApporval.RunWorkerCompleted -= obj2;
+                    backgroundWorker_Upload_DocumentForApporval.DoWork -= doWorkHandler;
+                    backgroundWorker_Upload_DocumentForApporval.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Upload_DocumentForApporval = value;
                 backgroundWorker_Upload_DocumentForApporval = _BackgroundWorker_Upload_DocumentForApporval;
                 if (backgroundWorker_Upload_DocumentForApporval != null)
                 {
-                    backgroundWorker_Upload_DocumentForApporval.DoWork += obj;
-                    backgroundWorker_Upload_DocumentForApporval.RunWorkerCompleted += obj2;
+                    backgroundWorker_Upload_DocumentForApporval.DoWork += doWorkHandler;
+                    backgroundWorker_Upload_DocumentForApporval.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -855,18 +855,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = TabletToolStripMenuItem1_Click;
+                System.EventHandler clickHandler = TabletToolStripMenuItem1_Click;
                 var tabletToolStripMenuItem = _TabletToolStripMenuItem1;
                 if (tabletToolStripMenuItem != null)
                 {
-                    tabletToolStripMenuItem.Click -= obj;
+                    tabletToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _TabletToolStripMenuItem1 = value;
                 tabletToolStripMenuItem = _TabletToolStripMenuItem1;
                 if (tabletToolStripMenuItem != null)
                 {
-                    tabletToolStripMenuItem.Click += obj;
+                    tabletToolStripMenuItem.Click += clickHandler;
                 }
             }
         }

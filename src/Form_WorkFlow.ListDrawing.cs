@@ -27,16 +27,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_SelectFleetInvoice_Tick;
+                EventHandler tickHandler = Timer_SelectFleetInvoice_Tick;
                 if (_Timer_SelectFleetInvoice is not null)
                 {
-                    _Timer_SelectFleetInvoice.Tick -= obj;
+                    _Timer_SelectFleetInvoice.Tick -= tickHandler;
                 }
 
                 _Timer_SelectFleetInvoice = value;
                 if (_Timer_SelectFleetInvoice is not null)
                 {
-                    _Timer_SelectFleetInvoice.Tick += obj;
+                    _Timer_SelectFleetInvoice.Tick += tickHandler;
                 }
             }
         }
@@ -53,16 +53,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_OpenFleetInvoice_Tick;
+                EventHandler tickHandler = Timer_OpenFleetInvoice_Tick;
                 if (_Timer_OpenFleetInvoice is not null)
                 {
-                    _Timer_OpenFleetInvoice.Tick -= obj;
+                    _Timer_OpenFleetInvoice.Tick -= tickHandler;
                 }
 
                 _Timer_OpenFleetInvoice = value;
                 if (_Timer_OpenFleetInvoice is not null)
                 {
-                    _Timer_OpenFleetInvoice.Tick += obj;
+                    _Timer_OpenFleetInvoice.Tick += tickHandler;
                 }
             }
         }
@@ -79,16 +79,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Highlight_InProg_Invoice_Tick;
+                EventHandler tickHandler = Timer_Highlight_InProg_Invoice_Tick;
                 if (_Timer_Highlight_InProg_Invoice is not null)
                 {
-                    _Timer_Highlight_InProg_Invoice.Tick -= obj;
+                    _Timer_Highlight_InProg_Invoice.Tick -= tickHandler;
                 }
 
                 _Timer_Highlight_InProg_Invoice = value;
                 if (_Timer_Highlight_InProg_Invoice is not null)
                 {
-                    _Timer_Highlight_InProg_Invoice.Tick += obj;
+                    _Timer_Highlight_InProg_Invoice.Tick += tickHandler;
                 }
             }
         }
@@ -105,16 +105,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Highlight_ArchivedEstimate_Tick;
+                EventHandler tickHandler = Timer_Highlight_ArchivedEstimate_Tick;
                 if (_Timer_Highlight_ArchivedEstimate is not null)
                 {
-                    _Timer_Highlight_ArchivedEstimate.Tick -= obj;
+                    _Timer_Highlight_ArchivedEstimate.Tick -= tickHandler;
                 }
 
                 _Timer_Highlight_ArchivedEstimate = value;
                 if (_Timer_Highlight_ArchivedEstimate is not null)
                 {
-                    _Timer_Highlight_ArchivedEstimate.Tick += obj;
+                    _Timer_Highlight_ArchivedEstimate.Tick += tickHandler;
                 }
             }
         }
@@ -153,16 +153,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Button_Clear_Search_Click;
+                EventHandler clickHandler = Button_Clear_Search_Click;
                 if (_Button_Clear_Search is not null)
                 {
-                    _Button_Clear_Search.Click -= obj;
+                    _Button_Clear_Search.Click -= clickHandler;
                 }
 
                 _Button_Clear_Search = value;
                 if (_Button_Clear_Search is not null)
                 {
-                    _Button_Clear_Search.Click += obj;
+                    _Button_Clear_Search.Click += clickHandler;
                 }
             }
         }
@@ -179,16 +179,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Hide_ClearButton_Tick;
+                EventHandler tickHandler = Timer_Hide_ClearButton_Tick;
                 if (_Timer_Hide_ClearButton is not null)
                 {
-                    _Timer_Hide_ClearButton.Tick -= obj;
+                    _Timer_Hide_ClearButton.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_ClearButton = value;
                 if (_Timer_Hide_ClearButton is not null)
                 {
-                    _Timer_Hide_ClearButton.Tick += obj;
+                    _Timer_Hide_ClearButton.Tick += tickHandler;
                 }
             }
         }
