@@ -17,12 +17,12 @@ namespace VIP
 			using (MySqlConnection mySqlConnection = new MySqlConnection(this._ServerString_vip))
 			{
 				MySqlCommand mySqlCommand = new MySqlCommand();
-				string text = "SELECT * FROM shop_settings where id='" + Conversions.ToString(1) + "'";
+				string query = "SELECT * FROM shop_settings where id='" + Conversions.ToString(1) + "'";
 				try
 				{
 					mySqlConnection.Open();
 					mySqlCommand.Connection = mySqlConnection;
-					mySqlCommand.CommandText = text;
+					mySqlCommand.CommandText = query;
 					using (MySqlDataReader mySqlDataReader = mySqlCommand.ExecuteReader())
 					{
 						while (mySqlDataReader.Read())

@@ -492,7 +492,7 @@ namespace VIP
 
         private void BackgroundWorker_Read_Notifications_DoWork(object sender, DoWorkEventArgs e)
         {
-            var list = new System.Collections.Generic.List<Class_Notification>();
+            var notifications = new System.Collections.Generic.List<Class_Notification>();
             using (var conn = new MySql.Data.MySqlClient.MySqlConnection(_ServerString_vip))
             using (var cmd = new MySql.Data.MySqlClient.MySqlCommand("SELECT * FROM notification WHERE Seen = @Seen ORDER BY ID DESC", conn))
             {
@@ -502,7 +502,7 @@ namespace VIP
                 {
                     while (Reader.Read())
                     {
-                        list.Add(new Class_Notification()
+                        notifications.Add(new Class_Notification()
                         {
                             ID = Reader["ID"].ToString(),
                             EstimateID = Reader["EstimateID"].ToString(),
@@ -515,7 +515,7 @@ namespace VIP
                     }
                 }
             }
-            e.Result = list;
+            e.Result = notifications;
         }
 
         private void BackgroundWorker_Read_Notifications_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

@@ -82,11 +82,11 @@ namespace VIP
             // from an earlier run.
             Appointment_Data_Manual_list.Clear();
             Appointment_Data_Auto_list.Clear();
-            int num = MyProject.Forms.Form_MainContainer.Auto_RemindersList.Count - 1;
-            for (int i = 0; i <= num; i = checked(i + 1))
+            int lastReminder = MyProject.Forms.Form_MainContainer.Auto_RemindersList.Count - 1;
+            for (int i = 0; i <= lastReminder; i = checked(i + 1))
             {
-                int num2 = MyProject.Forms.Form_main.ListView_Parts.Items.Count - 1;
-                for (int j = 0; j <= num2; j = checked(j + 1))
+                int lastPart = MyProject.Forms.Form_main.ListView_Parts.Items.Count - 1;
+                for (int j = 0; j <= lastPart; j = checked(j + 1))
                 {
                     // A reminder matches when the part's column-6 text contains the reminder
                     // description, ignoring case. For example, the description "oil filter"
@@ -228,8 +228,8 @@ namespace VIP
             }
             Appointment_Data_Auto_list = autoUnique;
 
-            int num3 = checked(Appointment_Data_Manual_list.Count - 1);
-            for (int k = 0; k <= num3; k = checked(k + 1))
+            int lastManual = checked(Appointment_Data_Manual_list.Count - 1);
+            for (int k = 0; k <= lastManual; k = checked(k + 1))
             {
                 Console.WriteLine(Appointment_Data_Manual_list[k].Title);
                 Console.WriteLine(Appointment_Data_Manual_list[k].Start);
@@ -240,8 +240,8 @@ namespace VIP
                 Console.WriteLine(Appointment_Data_Manual_list[k].CellPhone);
                 Console.WriteLine(Appointment_Data_Manual_list[k].Vehicle);
             }
-            int num4 = checked(autoUnique.Count - 1);
-            for (int l = 0; l <= num4; l = checked(l + 1))
+            int lastAuto = checked(autoUnique.Count - 1);
+            for (int l = 0; l <= lastAuto; l = checked(l + 1))
             {
                 Console.WriteLine(autoUnique[l].Title);
                 Console.WriteLine(autoUnique[l].Start);
@@ -307,7 +307,7 @@ namespace VIP
                     MySqlCommand mySqlCommand = new MySqlCommand();
                     ListAppointments = new List<string>();
                     Appointments_Web appointments_Web = new Appointments_Web();
-                    List<Appointments_Web> list = new List<Appointments_Web>();
+                    List<Appointments_Web> appointments = new List<Appointments_Web>();
                     mySqlConnection.Open();
                     mySqlCommand.Connection = mySqlConnection;
                     mySqlCommand.CommandText = sQL;
@@ -321,13 +321,13 @@ namespace VIP
                             // NULL Start would throw inside GetDateTime before this point.
                             if (Information.IsDate(mySqlDataReader.GetDateTime(mySqlDataReader.GetOrdinal("Start"))))
                             {
-                                DateTime dateTime = mySqlDataReader.GetDateTime(mySqlDataReader.GetOrdinal("Start"));
+                                DateTime startTime = mySqlDataReader.GetDateTime(mySqlDataReader.GetOrdinal("Start"));
                                 appointments_Web = new Appointments_Web();
-                                appointments_Web.Start = dateTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+                                appointments_Web.Start = startTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
                                 appointments_Web.Title = mySqlDataReader.GetString(mySqlDataReader.GetOrdinal("Title")).ToString().Trim();
                                 appointments_Web.ID = Conversions.ToString(mySqlDataReader.GetInt32(mySqlDataReader.GetOrdinal("APP_ID")));
                                 appointments_Web.Memo = mySqlDataReader.GetString(mySqlDataReader.GetOrdinal("Memo"));
-                                list.Add(appointments_Web);
+                                appointments.Add(appointments_Web);
                             }
                         }
                     }
@@ -335,7 +335,7 @@ namespace VIP
                     // Every future appointment title for this vehicle goes into ListAppointments,
                     // not just "Auto Set" ones. A hand-made appointment with the same title is
                     // never moved, but it still stops the reminder being created further down.
-                    list.ForEach(item =>
+                    appointments.ForEach(item =>
                     {
                         ListAppointments.Add(Strings.LCase(item.Title.Trim()));
                         // Only rows whose Memo is exactly "Auto Set" are rescheduled. That is the
@@ -526,8 +526,8 @@ namespace VIP
                 Panel_AssignTech.Hide();
                 return;
             }
-            int num = checked(MyProject.Forms.Form_MainContainer.Tech_List.Count - 1);
-            for (int i = 0; i <= num; i = checked(i + 1))
+            int lastTech = checked(MyProject.Forms.Form_MainContainer.Tech_List.Count - 1);
+            for (int i = 0; i <= lastTech; i = checked(i + 1))
             {
                 // Technicians are matched by exact, case-sensitive name. Only the first match is
                 // used, and no action is taken if the name is not found.

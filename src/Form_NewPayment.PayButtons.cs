@@ -260,8 +260,8 @@ public partial class Form_NewPayment : Form
 			if ((My.MyProject.Forms.Form_main.Invoice.TechAssigned).ToString().Contains("UnAssign") || My.MyProject.Forms.Form_main.Invoice.TechAssigned == "" || My.MyProject.Forms.Form_main.Invoice.TechAssigned == "none")
 			{
 				ComboBox_Techs.Items.Clear();
-				int num = checked(My.MyProject.Forms.Form_MainContainer.Tech_List.Count - 1);
-				for (int i = 0; i <= num; i = checked(i + 1))
+				int lastTech = checked(My.MyProject.Forms.Form_MainContainer.Tech_List.Count - 1);
+				for (int i = 0; i <= lastTech; i = checked(i + 1))
 				{
 					ComboBox_Techs.Items.Add(My.MyProject.Forms.Form_MainContainer.Tech_List[i].Name);
 				}
@@ -275,8 +275,8 @@ public partial class Form_NewPayment : Form
 			}
 			else
 			{
-				int num2 = checked(My.MyProject.Forms.Form_MainContainer.Tech_List.Count - 1);
-				for (int j = 0; j <= num2; j = checked(j + 1))
+				int lastTech = checked(My.MyProject.Forms.Form_MainContainer.Tech_List.Count - 1);
+				for (int j = 0; j <= lastTech; j = checked(j + 1))
 				{
 					// With a technician already assigned, the first name match marks that
 					// technician's jobs as completed.
@@ -431,13 +431,13 @@ public partial class Form_NewPayment : Form
 		using MySqlConnection connection = new MySqlConnection(_ServerString_vip);
 		MySqlCommand mySqlCommand = new MySqlCommand();
 		// Only statements not fully paid are read, so a fully paid one is never reused.
-		string text = "SELECT * FROM fleet_statements Where CustomerID=@CustomerID AND Is_FullyPaid = 0 ";
-		int num = 0;
+		string query = "SELECT * FROM fleet_statements Where CustomerID=@CustomerID AND Is_FullyPaid = 0 ";
+		int statementsRead = 0;
 		try
 		{
 			connection.Open();
 			mySqlCommand.Connection = connection;
-			mySqlCommand.CommandText = text;
+			mySqlCommand.CommandText = query;
 			mySqlCommand.Parameters.AddWithValue("@CustomerID", Customer.CustomerID);
 			using MySqlDataReader mySqlDataReader = mySqlCommand.ExecuteReader();
 			while (mySqlDataReader.Read())
@@ -446,11 +446,11 @@ public partial class Form_NewPayment : Form
 				Fleet_Statement.GrandTotal = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("GrandTotal")));
 				Fleet_Statement.Qty_Invoices = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Qty_Invoices")));
 				Fleet_Statement.BalanceDue = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("BalanceDue")));
-				num = checked(num + 1);
+				statementsRead = checked(statementsRead + 1);
 			}
 			// The count of open statements; the form fields hold the values of the last row read,
 			// so with several open statements only the last one is shown and updated.
-			e.Result = num;
+			e.Result = statementsRead;
 			connection.Close();
 		}
 		catch (MySqlException ex)

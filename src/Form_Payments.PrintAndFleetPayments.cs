@@ -44,7 +44,7 @@ namespace VIP
             // NumberOfPages is the value shown in the footer.
             NumberOfPages = checked(NumberOfPages + 1);
             page = checked(page + 1);
-            int num = 0;
+            int rowsOnPage = 0;
             // Reset per page; only the 50-row break sets it again, and the check after the loop
             // depends on that.
             next_page = false;
@@ -63,13 +63,13 @@ namespace VIP
             {
                 Alignment = StringAlignment.Far
             };
-            string text = ShopSetup.Company;
-            string text2 = ShopSetup.Street + "   " + ShopSetup.City + ",   " + ShopSetup.State + "   " + ShopSetup.Zip;
-            string text3 = Conversions.ToString(MyProject.Forms.Form_main.FormatShopPhones());
-            string text4 = "EMAIL: " + ShopSetup.Email;
-            string text5 = "WEB: ";
-            string text6 = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert1(ShopSetup.State), ShopSetup.Cert1));
-            string text7 = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert1(ShopSetup.State), ShopSetup.Cert2));
+            string companyName = ShopSetup.Company;
+            string shopAddress = ShopSetup.Street + "   " + ShopSetup.City + ",   " + ShopSetup.State + "   " + ShopSetup.Zip;
+            string shopPhones = Conversions.ToString(MyProject.Forms.Form_main.FormatShopPhones());
+            string emailLine = "EMAIL: " + ShopSetup.Email;
+            string webLine = "WEB: ";
+            string cert1Line = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert1(ShopSetup.State), ShopSetup.Cert1));
+            string cert2Line = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert1(ShopSetup.State), ShopSetup.Cert2));
             Font font = new Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Bold, GraphicsUnit.Point);
             font.Dispose();
             // Only "Recharge" selects the Recharge font; "Copperplate Gothic" and every other
@@ -87,11 +87,11 @@ namespace VIP
             Pen pen = new Pen(Color.FromArgb(31, 31, 31), 1f);
             new Pen(Color.DarkGray, 1f).Dispose();
             Pen pen2 = new Pen(Color.WhiteSmoke, 3f);
-            e.Graphics.DrawString(text, font, Brushes.DarkSlateGray, 5f, 12f);
+            e.Graphics.DrawString(companyName, font, Brushes.DarkSlateGray, 5f, 12f);
             e.Graphics.DrawLine(pen2, 10, 39, 630, 39);
-            e.Graphics.DrawString(text2, font2, Brushes.Black, 15f, 45f);
-            e.Graphics.DrawString(text3, font2, Brushes.Black, 15f, 60f);
-            e.Graphics.DrawString(Conversions.ToString(MyProject.Forms.Form_main.FormatEmailWebEpa(text4, text5, text6, text7)), font2, Brushes.Black, 15f, 75f);
+            e.Graphics.DrawString(shopAddress, font2, Brushes.Black, 15f, 45f);
+            e.Graphics.DrawString(shopPhones, font2, Brushes.Black, 15f, 60f);
+            e.Graphics.DrawString(Conversions.ToString(MyProject.Forms.Form_main.FormatEmailWebEpa(emailLine, webLine, cert1Line, cert2Line)), font2, Brushes.Black, 15f, 75f);
             e.Graphics.DrawLine(pen, 10, 95, 1200, 95);
             e.Graphics.DrawLine(pen, 10, 97, 1200, 97);
             StringFormat stringFormat = new StringFormat
@@ -126,7 +126,7 @@ namespace VIP
             }
             // Formats the current calendar year, not the report's selected year, and shows it
             // large and again as "YEAR NO.".
-            string text8 = Conversions.ToString(FormatInvoiceNumber(Conversions.ToString(System.DateTime.Now.Year)));
+            string yearNumber = Conversions.ToString(FormatInvoiceNumber(Conversions.ToString(System.DateTime.Now.Year)));
             Font font9 = CustomFont.GetInstance(30f, FontStyle.Regular);
             StringFormat stringFormat2 = new StringFormat
             {
@@ -147,8 +147,8 @@ namespace VIP
             SolidBrush brush = new SolidBrush(Color.WhiteSmoke);
             Font font12 = new Font("Calibri", 10f, FontStyle.Bold, GraphicsUnit.Point);
             new Font("Calibri", 10f, FontStyle.Regular, GraphicsUnit.Point).Dispose();
-            e.Graphics.DrawString("*" + text8 + "*", font9, Brushes.Black, rect, stringFormat3);
-            e.Graphics.DrawString("*YEAR NO." + text8 + "*", font10, Brushes.Black, rect2, stringFormat4);
+            e.Graphics.DrawString("*" + yearNumber + "*", font9, Brushes.Black, rect, stringFormat3);
+            e.Graphics.DrawString("*YEAR NO." + yearNumber + "*", font10, Brushes.Black, rect2, stringFormat4);
             Font font13 = new Font("Calibri", 9f, FontStyle.Regular, GraphicsUnit.Point);
             _ = Conversions.ToString(0);
             _ = e.MarginBounds.Left;
@@ -194,14 +194,14 @@ namespace VIP
             try
             {
                 int count = ListView_Payments.Items.Count;
-                int num8 = lines;
+                int firstRow = lines;
                 checked
                 {
                     // Resumes from the field "lines", not from zero, so each PrintPage call
                     // continues where the previous page stopped; "lines", "y_axis", "page" and
                     // "NumberOfPages" must be reset before a new print job or a second print
                     // starts past the end.
-                    for (int i = num8; i <= count - 1; i++)
+                    for (int i = firstRow; i <= count - 1; i++)
                     {
                         // Every cell reads Items[lines], not Items[i]; both advance together
                         // inside this loop, so they stay equal, but changing one without the other
@@ -221,10 +221,10 @@ namespace VIP
                         e.Graphics.DrawString(ListView_Payments.Items[lines].SubItems[2].Text, font13, Brushes.Black, 725f, y_axis);
                         y_axis += 15;
                         lines++;
-                        num++;
+                        rowsOnPage++;
                         // Page break after 50 rows only when rows remain; with exactly 50 rows
                         // left the loop ends normally, so no empty trailing page is requested.
-                        if (num == 50 && lines < ListView_Payments.Items.Count)
+                        if (rowsOnPage == 50 && lines < ListView_Payments.Items.Count)
                         {
                             e.HasMorePages = true;
                             // Rows on continuation pages start at y = 150, just below the column
@@ -232,7 +232,7 @@ namespace VIP
                             // y = 900, where the "Continue" rule is drawn.
                             y_axis = 150;
                             next_page = true;
-                            num = 0;
+                            rowsOnPage = 0;
                             e.Graphics.DrawString("________________________________________________________________________________________________________________________________________________________ Continue ...", font13, Brushes.Black, 30f, 900f);
                             break;
                         }
