@@ -189,9 +189,9 @@ namespace VIP
             this.Close_AllForms_Auto(VIP.My.MyProject.Forms.Form_ShopCategory);
             // A fresh instance is created so Go_To_WelcomePage = false applies to this dialog and
             // not to an older one.
-            VIP.My.MyProject.Forms.Form_ShopCategory = (VIP.Form_ShopCategory)null;
+            VIP.My.MyProject.Forms.Form_ShopCategory = null;
             VIP.My.MyProject.Forms.Form_ShopCategory.Go_To_WelcomePage = false;
-            int num = (int)VIP.My.MyProject.Forms.Form_ShopCategory.ShowDialog();
+            VIP.My.MyProject.Forms.Form_ShopCategory.ShowDialog();
         }
 
         private void ShowShopTypeToolStripMenuItem_Click(object sender, EventArgs e)
@@ -220,7 +220,7 @@ namespace VIP
                 Exception exception = ex;
                 // Reached when Process.Start throws, for example when the TeamViewer executable is
                 // not at that path. The user is then sent to the contact page.
-                int num = (int)Interaction.MsgBox("You need to download TeamViewer first! Click Ok to go to the download page.", MsgBoxStyle.Information, "Download TeamViewer");
+                Interaction.MsgBox("You need to download TeamViewer first! Click Ok to go to the download page.", MsgBoxStyle.Information, "Download TeamViewer");
                 try
                 {
                     _ = System.Diagnostics.Process.Start("https://shop-software.example/contact.php");

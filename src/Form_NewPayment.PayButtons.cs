@@ -562,8 +562,7 @@ public partial class Form_NewPayment : Form
 			// ExecuteScalar returns the value of the trailing SELECT LAST_INSERT_ID(), which is
 			// the new statement's SMT_ID; it stays in e.Result so the completed handler can test
 			// for success.
-			int num = Conversions.ToInteger(insertCommand.ExecuteScalar());
-			e.Result = num;
+			e.Result = Conversions.ToInteger(insertCommand.ExecuteScalar());
 			// The invoice is only linked to the statement when an id came back; Is_Invoiced "3"
 			// and the status text mark it as posted to fleet.
 			if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) != 0.0)
