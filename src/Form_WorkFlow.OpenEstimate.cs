@@ -34,11 +34,11 @@ namespace VIP
                     // A CustomerID or VehicleID of -1 means the estimate has no linked customer or
                     // vehicle. That table is left out of the join, because an INNER JOIN against a
                     // missing row would return nothing at all.
-                    if ((double)Conversions.ToDouble(Estimate.CustomerID) == -1 && (double)Conversions.ToDouble(Estimate.VehicleID) == -1)
+                    if (Conversions.ToDouble(Estimate.CustomerID) == -1 && Conversions.ToDouble(Estimate.VehicleID) == -1)
                         cmdText = "SELECT estimates_list.*,estimate_salestax.*,estimate_notes.* FROM estimates_list INNER JOIN estimate_salestax ON estimates_list.EstimateID = estimate_salestax.EstimateID INNER JOIN estimate_notes ON estimates_list.EstimateID = estimate_notes.EstimateID WHERE estimates_list.EstimateID = @EstimateID";
-                    else if ((double)Conversions.ToDouble(Estimate.CustomerID) == -1 && (double)Conversions.ToDouble(Estimate.VehicleID) != -1)
+                    else if (Conversions.ToDouble(Estimate.CustomerID) == -1 && Conversions.ToDouble(Estimate.VehicleID) != -1)
                         cmdText = "SELECT estimates_list.*,vehicles_list.*,estimate_salestax.*,estimate_notes.* FROM estimates_list INNER JOIN vehicles_list ON estimates_list.VehicleID = vehicles_list.VehicleID INNER JOIN estimate_salestax ON estimates_list.EstimateID = estimate_salestax.EstimateID INNER JOIN estimate_notes ON estimates_list.EstimateID = estimate_notes.EstimateID WHERE estimates_list.EstimateID = @EstimateID";
-                    else if ((double)Conversions.ToDouble(Estimate.CustomerID) != -1 && (double)Conversions.ToDouble(Estimate.VehicleID) == -1)
+                    else if (Conversions.ToDouble(Estimate.CustomerID) != -1 && Conversions.ToDouble(Estimate.VehicleID) == -1)
                         cmdText = "SELECT estimates_list.*,customers_list.*,estimate_salestax.*,estimate_notes.* FROM estimates_list INNER JOIN customers_list ON estimates_list.CustomerID = customers_list.CustomerID INNER JOIN estimate_salestax ON estimates_list.EstimateID = estimate_salestax.EstimateID INNER JOIN estimate_notes ON estimates_list.EstimateID = estimate_notes.EstimateID WHERE estimates_list.EstimateID = @EstimateID";
                     else
                         cmdText = "SELECT estimates_list.*,customers_list.*,vehicles_list.*,estimate_salestax.*,estimate_notes.* FROM estimates_list INNER JOIN customers_list ON estimates_list.CustomerID = customers_list.CustomerID INNER JOIN vehicles_list ON estimates_list.VehicleID = vehicles_list.VehicleID INNER JOIN estimate_salestax ON estimates_list.EstimateID = estimate_salestax.EstimateID INNER JOIN estimate_notes ON estimates_list.EstimateID = estimate_notes.EstimateID WHERE estimates_list.EstimateID = @EstimateID";
@@ -55,7 +55,7 @@ namespace VIP
                                 // Reading a Customer or Vehicle column that was not selected
                                 // throws IndexOutOfRangeException, which is caught below.
                                 // ToString reads a NULL column (DBNull) as an empty string.
-                                if ((double)Conversions.ToDouble(Estimate.CustomerID) != -1)
+                                if (Conversions.ToDouble(Estimate.CustomerID) != -1)
                                 {
                                     Customer.CustomerType = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("CustomerType")).ToString();
                                     Customer.Name = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Name")).ToString();
@@ -79,7 +79,7 @@ namespace VIP
                                     Customer.ReferralSource = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("ReferralSource")).ToString();
                                     Customer.Rating = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Rating")).ToString();
                                 }
-                                if ((double)Conversions.ToDouble(Estimate.VehicleID) != -1)
+                                if (Conversions.ToDouble(Estimate.VehicleID) != -1)
                                 {
                                     Vehicle.Year = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Year")).ToString();
                                     Vehicle.Make = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Make")).ToString();
@@ -250,7 +250,7 @@ namespace VIP
                 Hide_Loading_Label();
                 return;
             }
-            if ((double)Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) == 1)
+            if (Conversion.Val(RuntimeHelpers.GetObjectValue(e.Result)) == 1)
             {
                 // This must run before the checks below. It replaces null or empty flag fields
                 // with defaults so the Val and string comparisons that follow see "0", "1" or
@@ -273,13 +273,13 @@ namespace VIP
                 // Is_Authorized of 0 means the row is still an estimate. Any other value sends the
                 // user to the "converted to an Invoice" message instead. Val turns "" or text into
                 // 0, for example Val("abc") = 0.
-                if ((double)Conversion.Val(Estimate.Is_Authorized) == 0)
+                if (Conversion.Val(Estimate.Is_Authorized) == 0)
                 {
                     // Is_Busy holds either "none" or the MAC address text of the computer that has
                     // the estimate open. The estimate opens here only when it is free or already
                     // held by this machine. Any other holder falls through to the take-over
                     // prompt.
-                    if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareString(Estimate.Is_Busy, "none", false) == 0, Operators.CompareObjectEqual((object)Estimate.Is_Busy, (object)MacAddress(), false))))
+                    if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareString(Estimate.Is_Busy, "none", false) == 0, Operators.CompareObjectEqual(Estimate.Is_Busy, MacAddress(), false))))
                     {
                         if (Show_TechMode)
                         {
