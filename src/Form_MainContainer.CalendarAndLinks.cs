@@ -169,11 +169,11 @@ namespace VIP
         {
             this.Enable_File_Menu();
             this.Enable_Main_Menu();
-            VIP.My.MyProject.Forms.Form_main = (VIP.Form_main)null;
+            VIP.My.MyProject.Forms.Form_main = null;
             this.Open_WorkFlow();
             // Only Form_MainMenu is released here. Other forms keep their instances.
             if (Operators.CompareString(OpenForm.Name, "Form_MainMenu", false) == 0)
-                VIP.My.MyProject.Forms.Form_MainMenu = (VIP.Form_MainMenu)null;
+                VIP.My.MyProject.Forms.Form_MainMenu = null;
             // The reporting date check runs only for United States or Canada. The comparison is
             // exact and case-sensitive.
             if (Operators.CompareString(this.ShopSetup_Class.Country, "United States", false) == 0 | Operators.CompareString(this.ShopSetup_Class.Country, "Canada", false) == 0)
