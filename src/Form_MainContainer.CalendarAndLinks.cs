@@ -217,7 +217,6 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 // Reached when Process.Start throws, for example when the TeamViewer executable is
                 // not at that path. The user is then sent to the contact page.
                 Interaction.MsgBox("You need to download TeamViewer first! Click Ok to go to the download page.", MsgBoxStyle.Information, "Download TeamViewer");
@@ -301,7 +300,6 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 ProjectData.ClearProjectError();
             }
 
@@ -317,7 +315,6 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -331,7 +328,6 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -366,7 +362,6 @@ namespace VIP
                             catch (Exception ex)
                             {
                                 ProjectData.SetProjectError(ex);
-                                Exception exception = ex;
                                 ProjectData.ClearProjectError();
                             }
                         }
@@ -427,7 +422,6 @@ namespace VIP
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        Exception exception = ex;
                         ProjectData.ClearProjectError();
                     }
 
@@ -475,7 +469,6 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 ProjectData.ClearProjectError();
             }
         }
