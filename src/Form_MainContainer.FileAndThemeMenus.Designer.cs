@@ -36,7 +36,7 @@ namespace VIP
                 // The delegate is built once, so the same instance is used for -= and +=. Removal
                 // only matches an equal delegate, and that is the same target and method, so
                 // unhooking does work.
-                EventHandler clickHandler = RegisterNewTabletToolStripMenuItem_Click;
+                EventHandler obj = RegisterNewTabletToolStripMenuItem_Click;
                 // The old field value is copied to a local before the field is replaced. That copy
                 // is the only reference left through which the handler can be unhooked from the
                 // old item.
@@ -46,7 +46,7 @@ namespace VIP
                 // hook.
                 if (registerNewTabletToolStripMenuItem != null)
                 {
-                    registerNewTabletToolStripMenuItem.Click -= clickHandler;
+                    registerNewTabletToolStripMenuItem.Click -= obj;
                 }
 
                 // Assigning the same item that is already stored still runs the unhook and then
@@ -57,7 +57,7 @@ namespace VIP
                 // and no handler attached anywhere.
                 if (registerNewTabletToolStripMenuItem != null)
                 {
-                    registerNewTabletToolStripMenuItem.Click += clickHandler;
+                    registerNewTabletToolStripMenuItem.Click += obj;
                 }
             }
         }
@@ -944,18 +944,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler clickHandler = UpdateCreditCardToolStripMenuItem_Click;
+                EventHandler obj = UpdateCreditCardToolStripMenuItem_Click;
                 ToolStripMenuItem updateCreditCardToolStripMenuItem = _UpdateCreditCardToolStripMenuItem;
                 if (updateCreditCardToolStripMenuItem != null)
                 {
-                    updateCreditCardToolStripMenuItem.Click -= clickHandler;
+                    updateCreditCardToolStripMenuItem.Click -= obj;
                 }
 
                 _UpdateCreditCardToolStripMenuItem = value;
                 updateCreditCardToolStripMenuItem = _UpdateCreditCardToolStripMenuItem;
                 if (updateCreditCardToolStripMenuItem != null)
                 {
-                    updateCreditCardToolStripMenuItem.Click += clickHandler;
+                    updateCreditCardToolStripMenuItem.Click += obj;
                 }
             }
         }

@@ -121,21 +121,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.ComponentModel.DoWorkEventHandler doWorkHandler = BackgroundWorker_Validate_Subscription_CLD_DoWork;
-                System.ComponentModel.RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Validate_Subscription_CLD_RunWorkerCompleted;
+                System.ComponentModel.DoWorkEventHandler obj = BackgroundWorker_Validate_Subscription_CLD_DoWork;
+                System.ComponentModel.RunWorkerCompletedEventHandler obj2 = BackgroundWorker_Validate_Subscription_CLD_RunWorkerCompleted;
                 var backgroundWorker_Validate_Subscription_CLD = _BackgroundWorker_Validate_Subscription_CLD;
                 if (backgroundWorker_Validate_Subscription_CLD != null)
                 {
-                    backgroundWorker_Validate_Subscription_CLD.DoWork -= doWorkHandler;
-                    backgroundWorker_Validate_Subscription_CLD.RunWorkerCompleted -= runWorkerCompletedHandler;
+                    backgroundWorker_Validate_Subscription_CLD.DoWork -= obj;
+                    backgroundWorker_Validate_Subscription_CLD.RunWorkerCompleted -= obj2;
                 }
 
                 _BackgroundWorker_Validate_Subscription_CLD = value;
                 backgroundWorker_Validate_Subscription_CLD = _BackgroundWorker_Validate_Subscription_CLD;
                 if (backgroundWorker_Validate_Subscription_CLD != null)
                 {
-                    backgroundWorker_Validate_Subscription_CLD.DoWork += doWorkHandler;
-                    backgroundWorker_Validate_Subscription_CLD.RunWorkerCompleted += runWorkerCompletedHandler;
+                    backgroundWorker_Validate_Subscription_CLD.DoWork += obj;
+                    backgroundWorker_Validate_Subscription_CLD.RunWorkerCompleted += obj2;
                 }
             }
         }
