@@ -8,7 +8,7 @@ using QRCoder;
 
 namespace VIP
 {
-    // The modules and small types that Form_TechHours_Details.2.cs calls.
+    // The modules and small types that Form_TechHours_Details.LaborAndPayChecks.cs calls.
 
     public static class MySqlApps
     {
