@@ -58,11 +58,9 @@ namespace VIP
 		{
 			try
 			{
-				bool flag = e.Column == this.sortColumn;
-				if (flag)
+				if (e.Column == this.sortColumn)
 				{
-					bool flag2 = ListView_Cart.Sorting == SortOrder.Ascending;
-					if (flag2)
+					if (ListView_Cart.Sorting == SortOrder.Ascending)
 					{
 						ListView_Cart.Sorting = SortOrder.Descending;
 					}
@@ -129,15 +127,13 @@ namespace VIP
 
 		private void ListView_Cart_DrawItem(object sender, DrawListViewItemEventArgs e)
 		{
-			bool flag = (e.State & ListViewItemStates.Selected) > 0;
-			if (flag)
+			if ((e.State & ListViewItemStates.Selected) > 0)
 			{
 				using Font font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold);
 				e.Graphics.FillRectangle(Brushes.AliceBlue, e.Bounds);
 				e.DrawFocusRectangle();
 			}
-			bool flag2 = ListView_Cart.View != View.Details;
-			if (flag2)
+			if (ListView_Cart.View != View.Details)
 			{
 				e.DrawText();
 			}
@@ -167,11 +163,9 @@ namespace VIP
 						textFormatFlags = (TextFormatFlags.Default | TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
 						break;
 					}
-					bool flag = e.ColumnIndex > 0 & double.TryParse(e.SubItem.Text, NumberStyles.Currency, NumberFormatInfo.CurrentInfo, out double num) && num < 0.0;
-					if (flag)
+					if (e.ColumnIndex > 0 & double.TryParse(e.SubItem.Text, NumberStyles.Currency, NumberFormatInfo.CurrentInfo, out double num) && num < 0.0)
 					{
-						bool flag2 = (e.ItemState & ListViewItemStates.Selected) == 0;
-						if (flag2)
+						if ((e.ItemState & ListViewItemStates.Selected) == 0)
 						{
 							e.DrawBackground();
 						}
@@ -195,11 +189,9 @@ namespace VIP
 		{
 			try
 			{
-				bool flag = e.Column == this.sortColumn;
-				if (flag)
+				if (e.Column == this.sortColumn)
 				{
-					bool flag2 = ListView_PoNumbers.Sorting == SortOrder.Ascending;
-					if (flag2)
+					if (ListView_PoNumbers.Sorting == SortOrder.Ascending)
 					{
 						ListView_PoNumbers.Sorting = SortOrder.Descending;
 					}
@@ -268,8 +260,7 @@ namespace VIP
 		{
 			checked
 			{
-				bool flag = (e.State & ListViewItemStates.Selected) > 0;
-				if (flag)
+				if ((e.State & ListViewItemStates.Selected) > 0)
 				{
 					Font font = new Font("Microsoft Sans Serif", (float)(12.0 * Conversion.Val(this.AdjustFont)));
 					using (var fontBase = font)
@@ -278,8 +269,7 @@ namespace VIP
 					e.Graphics.FillRectangle(Brushes.AliceBlue, e.Bounds);
 					e.DrawFocusRectangle();
 				}
-				bool flag2 = ListView_PoNumbers.View != View.Details;
-				if (flag2)
+				if (ListView_PoNumbers.View != View.Details)
 				{
 					e.DrawText();
 				}
@@ -310,11 +300,9 @@ namespace VIP
 						textFormatFlags = (TextFormatFlags.Default | TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
 						break;
 					}
-					bool flag = e.ColumnIndex > 0 & double.TryParse(e.SubItem.Text, NumberStyles.Currency, NumberFormatInfo.CurrentInfo, out double num) && num < 0.0;
-					if (flag)
+					if (e.ColumnIndex > 0 & double.TryParse(e.SubItem.Text, NumberStyles.Currency, NumberFormatInfo.CurrentInfo, out double num) && num < 0.0)
 					{
-						bool flag2 = (e.ItemState & ListViewItemStates.Selected) == 0;
-						if (flag2)
+						if ((e.ItemState & ListViewItemStates.Selected) == 0)
 						{
 							e.DrawBackground();
 						}
@@ -343,16 +331,14 @@ namespace VIP
 		{
 			checked
 			{
-				bool flag = this.SelectedIndex >= 0;
-				if (flag)
+				if (this.SelectedIndex >= 0)
 				{
 					this.Purchased_Order.OrderID = Conversions.ToString(this.Purchase_Orders_List[this.SelectedIndex].OrderID);
 				}
 				this.Purchased_Order.EntryMethod = "Manual";
 				this.Purchased_Order.EstimateID = this.Estimate.EstimateID;
 				this.Purchased_Order.VehicleID = this.Estimate.VehicleID;
-				bool flag2 = (this.Estimate.VehicleInfo ?? "").Contains("@");
-				if (flag2)
+				if ((this.Estimate.VehicleInfo ?? "").Contains("@"))
 				{
 					this.Purchased_Order.Vehicle = Strings.Split(this.Estimate.VehicleInfo, "@", -1, CompareMethod.Binary)[0] + " " + Strings.Split(this.Estimate.VehicleInfo, "@", -1, CompareMethod.Binary)[1] + " " + Strings.Split(this.Estimate.VehicleInfo, "@", -1, CompareMethod.Binary)[2];
 				}
@@ -395,8 +381,7 @@ namespace VIP
 						this.ListView_Cart.Columns[num4].Width = (int)Math.Round(Conversion.Val(this.ListView_Cart.Columns[num4].Width) * this.Scale_Form);
 					}
 					this.ListView_Cart.SmallImageList = imageList;
-					bool flag2 = Conversions.ToBoolean(Module_Keyboard_Status.Is_Device_Tablet_SurFacePro_7_8_9());
-					if (flag2)
+					if (Conversions.ToBoolean(Module_Keyboard_Status.Is_Device_Tablet_SurFacePro_7_8_9()))
 					{
 						imageList.ImageSize = new Size((int)Math.Round((double)Conversions.ToInteger(16.0) * this.Scale_Form), (int)Math.Round((double)Conversions.ToInteger(55.0) * this.Scale_Form));
 					}
@@ -451,8 +436,7 @@ namespace VIP
 				this.ListView_PoNumbers.AllowColumnReorder = false;
 				this.ListView_PoNumbers.HideSelection = true;
 				this.ShopSetup = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
-				bool flag = this.Is_Multi;
-				if (flag)
+				if (this.Is_Multi)
 				{
 					My.MyProject.Forms.Form_main.ShopSetup = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
 					My.MyProject.Forms.Form_main.Load_Logo();
@@ -469,8 +453,7 @@ namespace VIP
 				}
 				else
 				{
-					bool flag2 = this.Is_Reports;
-					if (flag2)
+					if (this.Is_Reports)
 					{
 						this.LinkLabel_ShowStore_Orders.Show();
 						My.MyProject.Forms.Form_main.ShopSetup = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
@@ -490,8 +473,7 @@ namespace VIP
 						{
 							this.ComboBox_Sublet.Items.Add(My.MyProject.Forms.Form_MainContainer.Vendors_Parts_List[i].Name);
 						}
-						bool flag3 = this.ComboBox_Sublet.Items.Count > 0;
-						if (flag3)
+						if (this.ComboBox_Sublet.Items.Count > 0)
 						{
 							this.ComboBox_Sublet.SelectedIndex = 0;
 							this.VendorName = Conversions.ToString(this.ComboBox_Sublet.Text);
@@ -510,15 +492,13 @@ namespace VIP
 				{
 					this.FlatCombo_Vendor_Parts.Items.Add(My.MyProject.Forms.Form_MainContainer.Vendors_Parts_List[j].Name);
 				}
-				bool flag4 = this.FlatCombo_Vendor_Parts.Items.Count > 0;
-				if (flag4)
+				if (this.FlatCombo_Vendor_Parts.Items.Count > 0)
 				{
 					this.FlatCombo_Vendor_Parts.SelectedIndex = 0;
 					this.VendorName = Conversions.ToString(this.FlatCombo_Vendor_Parts.Text);
 				}
 				this.TextBox_Time.Text = DateAndTime.Now.ToString("h:mm tt");
-				bool flag5 = Conversion.Val(this.Invoice.InvoiceID) > 0.0;
-				if (flag5)
+				if (Conversion.Val(this.Invoice.InvoiceID) > 0.0)
 				{
 					this.Estimate.EstimateID = Conversions.ToString(Conversion.Val(this.Invoice.EstimateID));
 					this.Estimate.VehicleID = this.Invoice.VehicleID;
@@ -526,8 +506,7 @@ namespace VIP
 				}
 				this.ListView_Cart.GridLines = false;
 				this.ListView_PoNumbers.GridLines = false;
-				bool flag6 = Conversion.Val(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0.0;
-				if (flag6)
+				if (Conversion.Val(My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Theme) > 0.0)
 				{
 					this.ListView_Cart.BackColor = Theme_Settings.MyTheme.Second_BK_Color;
 					this.ListView_PoNumbers.BackColor = Theme_Settings.MyTheme.Second_BK_Color;
@@ -559,12 +538,10 @@ namespace VIP
 				new DailyReport_Invoices();
 				MySqlCommand command = new MySqlCommand();
 				string query = "SELECT * from purchased_orders WHERE EstimateID= @EstimateID AND Type = 'Customer'";
-				bool flag = this.Is_Reports;
-				if (flag)
+				if (this.Is_Reports)
 				{
 					query = "SELECT * from purchased_orders WHERE DATE(purchased_orders.Created) BETWEEN @StartDate AND @EndDate AND VendorName = @VendorName AND Type = 'Customer'";
-					bool flag2 = this.Is_StoreOrder;
-					if (flag2)
+					if (this.Is_StoreOrder)
 					{
 						query = "SELECT * from purchased_orders WHERE DATE(purchased_orders.Created) BETWEEN @StartDate AND @EndDate AND Type = 'Creator'";
 					}
@@ -670,11 +647,9 @@ namespace VIP
 		{
 			checked
 			{
-				bool flag = Conversion.Val(e.Result) > 0.0;
-				if (flag)
+				if (Conversion.Val(e.Result) > 0.0)
 				{
-					bool flag2 = this.Purchase_Orders_List.Count > 0;
-					if (flag2)
+					if (this.Purchase_Orders_List.Count > 0)
 					{
 						int num = this.Purchase_Orders_List.Count - 1;
 						for (int i = 0; i <= num; i++)
@@ -683,8 +658,7 @@ namespace VIP
 							listViewItem.UseItemStyleForSubItems = false;
 							listViewItem.SubItems.Add(this.Purchase_Orders_List[i].OrderID);
 							listViewItem.SubItems.Add(this.Purchase_Orders_List[i].VendorName);
-							bool flag3 = this.Is_StoreOrder;
-							if (flag3)
+							if (this.Is_StoreOrder)
 							{
 								listViewItem.SubItems.Add(this.Purchase_Orders_List[i].OrderID);
 							}
@@ -693,8 +667,7 @@ namespace VIP
 								listViewItem.SubItems.Add(this.Purchase_Orders_List[i].PoNumber);
 							}
 							listViewItem.SubItems[1].ForeColor = Color.SteelBlue;
-							bool flag4 = Information.IsDate(this.Purchase_Orders_List[i].Created);
-							if (flag4)
+							if (Information.IsDate(this.Purchase_Orders_List[i].Created))
 							{
 								listViewItem.SubItems.Add(Convert.ToDateTime(this.Purchase_Orders_List[i].Created).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
 							}
@@ -704,8 +677,7 @@ namespace VIP
 							}
 							listViewItem.SubItems.Add(this.Purchase_Orders_List[i].TimeCreated);
 							listViewItem.SubItems.Add(this.Purchase_Orders_List[i].EntryMethod);
-							bool flag5 = Operators.CompareString(this.Purchase_Orders_List[i].EntryMethod, "Auto", false) == 0;
-							if (flag5)
+							if (Operators.CompareString(this.Purchase_Orders_List[i].EntryMethod, "Auto", false) == 0)
 							{
 								listViewItem.SubItems[6].ForeColor = Color.DodgerBlue;
 							}
@@ -717,8 +689,7 @@ namespace VIP
 							listViewItem.SubItems.Add(Conversions.ToString(Conversion.Val(this.Purchase_Orders_List[i].Qty)));
 							listViewItem.SubItems.Add(Strings.Format(Conversion.Val(this.Purchase_Orders_List[i].Total), "0.00"));
 							listViewItem.SubItems.Add(this.Purchase_Orders_List[i].Status);
-							bool flag6 = Operators.CompareString(this.Purchase_Orders_List[i].Status, "Ordered", false) == 0 | Operators.CompareString(Strings.LCase(this.Purchase_Orders_List[i].Status), "success", false) == 0 | Operators.CompareString(Strings.LCase(this.Purchase_Orders_List[i].Status), "accepted", false) == 0;
-							if (flag6)
+							if (Operators.CompareString(this.Purchase_Orders_List[i].Status, "Ordered", false) == 0 | Operators.CompareString(Strings.LCase(this.Purchase_Orders_List[i].Status), "success", false) == 0 | Operators.CompareString(Strings.LCase(this.Purchase_Orders_List[i].Status), "accepted", false) == 0)
 							{
 								listViewItem.SubItems[10].ForeColor = Color.MediumSeaGreen;
 							}
@@ -742,8 +713,7 @@ namespace VIP
 				{
 					this.Label_Notification.Text = Conversions.ToString(e.Result);
 				}
-				bool flag7 = this.Button_Submit.Visible;
-				if (flag7)
+				if (this.Button_Submit.Visible)
 				{
 					this.Button_Submit.BackColor = Color.MediumSeaGreen;
 					this.Button_Submit.Text = "✓";
