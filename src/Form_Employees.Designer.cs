@@ -19,14 +19,14 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = TextBox_LaborCommission_GotFocus;
-                EventHandler value2 = TextBox_LaborCommission_LostFocus;
-                EventHandler value3 = TextBox_LaborCommission_TextChanged;
+                EventHandler gotFocusHandler = TextBox_LaborCommission_GotFocus;
+                EventHandler lostFocusHandler = TextBox_LaborCommission_LostFocus;
+                EventHandler textChangedHandler = TextBox_LaborCommission_TextChanged;
                 if (_TextBox_LaborCommission != null)
                 {
-                    _TextBox_LaborCommission.GotFocus -= obj;
-                    _TextBox_LaborCommission.LostFocus -= value2;
-                    _TextBox_LaborCommission.TextChanged -= value3;
+                    _TextBox_LaborCommission.GotFocus -= gotFocusHandler;
+                    _TextBox_LaborCommission.LostFocus -= lostFocusHandler;
+                    _TextBox_LaborCommission.TextChanged -= textChangedHandler;
                     _TextBox_LaborCommission.KeyDown -= TextBox_LaborCommission_KeyDown;
                     _TextBox_LaborCommission.KeyPress -= TextBox_LaborCommission_KeyPress;
                 }
@@ -34,9 +34,9 @@ namespace VIP
                 _TextBox_LaborCommission = value;
                 if (_TextBox_LaborCommission != null)
                 {
-                    _TextBox_LaborCommission.GotFocus += obj;
-                    _TextBox_LaborCommission.LostFocus += value2;
-                    _TextBox_LaborCommission.TextChanged += value3;
+                    _TextBox_LaborCommission.GotFocus += gotFocusHandler;
+                    _TextBox_LaborCommission.LostFocus += lostFocusHandler;
+                    _TextBox_LaborCommission.TextChanged += textChangedHandler;
                     _TextBox_LaborCommission.KeyDown += TextBox_LaborCommission_KeyDown;
                     _TextBox_LaborCommission.KeyPress += TextBox_LaborCommission_KeyPress;
                 }
@@ -95,14 +95,14 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = TextBox_PartsCommission_GotFocus;
-                EventHandler value2 = TextBox_PartsCommission_LostFocus;
-                EventHandler value3 = TextBox_PartsCommission_TextChanged;
+                EventHandler gotFocusHandler = TextBox_PartsCommission_GotFocus;
+                EventHandler lostFocusHandler = TextBox_PartsCommission_LostFocus;
+                EventHandler textChangedHandler = TextBox_PartsCommission_TextChanged;
                 if (_TextBox_PartsCommission != null)
                 {
-                    _TextBox_PartsCommission.GotFocus -= obj;
-                    _TextBox_PartsCommission.LostFocus -= value2;
-                    _TextBox_PartsCommission.TextChanged -= value3;
+                    _TextBox_PartsCommission.GotFocus -= gotFocusHandler;
+                    _TextBox_PartsCommission.LostFocus -= lostFocusHandler;
+                    _TextBox_PartsCommission.TextChanged -= textChangedHandler;
                     _TextBox_PartsCommission.KeyDown -= TextBox_PartsCommission_KeyDown;
                     _TextBox_PartsCommission.KeyPress -= TextBox_PartsCommission_KeyPress;
                 }
@@ -110,9 +110,9 @@ namespace VIP
                 _TextBox_PartsCommission = value;
                 if (_TextBox_PartsCommission != null)
                 {
-                    _TextBox_PartsCommission.GotFocus += obj;
-                    _TextBox_PartsCommission.LostFocus += value2;
-                    _TextBox_PartsCommission.TextChanged += value3;
+                    _TextBox_PartsCommission.GotFocus += gotFocusHandler;
+                    _TextBox_PartsCommission.LostFocus += lostFocusHandler;
+                    _TextBox_PartsCommission.TextChanged += textChangedHandler;
                     _TextBox_PartsCommission.KeyDown += TextBox_PartsCommission_KeyDown;
                     _TextBox_PartsCommission.KeyPress += TextBox_PartsCommission_KeyPress;
                 }
@@ -157,14 +157,14 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = TextBox_TiresCommission_GotFocus;
-                EventHandler value2 = TextBox_TiresCommission_LostFocus;
-                EventHandler value3 = TextBox_TiresCommission_TextChanged;
+                EventHandler gotFocusHandler = TextBox_TiresCommission_GotFocus;
+                EventHandler lostFocusHandler = TextBox_TiresCommission_LostFocus;
+                EventHandler textChangedHandler = TextBox_TiresCommission_TextChanged;
                 if (_TextBox_TiresCommission != null)
                 {
-                    _TextBox_TiresCommission.GotFocus -= obj;
-                    _TextBox_TiresCommission.LostFocus -= value2;
-                    _TextBox_TiresCommission.TextChanged -= value3;
+                    _TextBox_TiresCommission.GotFocus -= gotFocusHandler;
+                    _TextBox_TiresCommission.LostFocus -= lostFocusHandler;
+                    _TextBox_TiresCommission.TextChanged -= textChangedHandler;
                     _TextBox_TiresCommission.KeyDown -= TextBox_TiresCommission_KeyDown;
                     _TextBox_TiresCommission.KeyPress -= TextBox_TiresCommission_KeyPress;
                 }
@@ -172,9 +172,9 @@ namespace VIP
                 _TextBox_TiresCommission = value;
                 if (_TextBox_TiresCommission != null)
                 {
-                    _TextBox_TiresCommission.GotFocus += obj;
-                    _TextBox_TiresCommission.LostFocus += value2;
-                    _TextBox_TiresCommission.TextChanged += value3;
+                    _TextBox_TiresCommission.GotFocus += gotFocusHandler;
+                    _TextBox_TiresCommission.LostFocus += lostFocusHandler;
+                    _TextBox_TiresCommission.TextChanged += textChangedHandler;
                     _TextBox_TiresCommission.KeyDown += TextBox_TiresCommission_KeyDown;
                     _TextBox_TiresCommission.KeyPress += TextBox_TiresCommission_KeyPress;
                 }
@@ -261,16 +261,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = CheckBox_ManagerUsers_CheckedChanged;
+                EventHandler checkedChangedHandler = CheckBox_ManagerUsers_CheckedChanged;
                 if (_CheckBox_ManagerUsers != null)
                 {
-                    _CheckBox_ManagerUsers.CheckedChanged -= value2;
+                    _CheckBox_ManagerUsers.CheckedChanged -= checkedChangedHandler;
                 }
 
                 _CheckBox_ManagerUsers = value;
                 if (_CheckBox_ManagerUsers != null)
                 {
-                    _CheckBox_ManagerUsers.CheckedChanged += value2;
+                    _CheckBox_ManagerUsers.CheckedChanged += checkedChangedHandler;
                 }
             }
         }
@@ -327,16 +327,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = CheckBox_FullControl_CheckedChanged;
+                EventHandler checkedChangedHandler = CheckBox_FullControl_CheckedChanged;
                 if (_CheckBox_FullControl != null)
                 {
-                    _CheckBox_FullControl.CheckedChanged -= value2;
+                    _CheckBox_FullControl.CheckedChanged -= checkedChangedHandler;
                 }
 
                 _CheckBox_FullControl = value;
                 if (_CheckBox_FullControl != null)
                 {
-                    _CheckBox_FullControl.CheckedChanged += value2;
+                    _CheckBox_FullControl.CheckedChanged += checkedChangedHandler;
                 }
             }
         }
@@ -351,17 +351,17 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Toggle_EnforcePasscode_Click;
+                EventHandler clickHandler = Toggle_EnforcePasscode_Click;
                 if (_Toggle_EnforcePasscode != null)
                 {
-                    _Toggle_EnforcePasscode.Click -= value2;
+                    _Toggle_EnforcePasscode.Click -= clickHandler;
                     _Toggle_EnforcePasscode.CheckedChanged -= Toggle_EnforcePasscode_OnCheckChanged;
                 }
 
                 _Toggle_EnforcePasscode = value;
                 if (_Toggle_EnforcePasscode != null)
                 {
-                    _Toggle_EnforcePasscode.Click += value2;
+                    _Toggle_EnforcePasscode.Click += clickHandler;
                     _Toggle_EnforcePasscode.CheckedChanged += Toggle_EnforcePasscode_OnCheckChanged;
                 }
             }
@@ -377,16 +377,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button_Dismiss_Click;
+                EventHandler clickHandler = Button_Dismiss_Click;
                 if (_Button_Dismiss != null)
                 {
-                    _Button_Dismiss.Click -= value2;
+                    _Button_Dismiss.Click -= clickHandler;
                 }
 
                 _Button_Dismiss = value;
                 if (_Button_Dismiss != null)
                 {
-                    _Button_Dismiss.Click += value2;
+                    _Button_Dismiss.Click += clickHandler;
                 }
             }
         }
@@ -415,16 +415,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Timer_Cloud_Users_Tick;
+                EventHandler tickHandler = Timer_Cloud_Users_Tick;
                 if (_Timer_Cloud_Users != null)
                 {
-                    _Timer_Cloud_Users.Tick -= value2;
+                    _Timer_Cloud_Users.Tick -= tickHandler;
                 }
 
                 _Timer_Cloud_Users = value;
                 if (_Timer_Cloud_Users != null)
                 {
-                    _Timer_Cloud_Users.Tick += value2;
+                    _Timer_Cloud_Users.Tick += tickHandler;
                 }
             }
         }
@@ -439,19 +439,19 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_Delete_DoWork;
-                RunWorkerCompletedEventHandler value2 = BackgroundWorker_Delete_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_Delete_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Delete_RunWorkerCompleted;
                 if (_BackgroundWorker_Delete != null)
                 {
-                    _BackgroundWorker_Delete.DoWork -= obj;
-                    _BackgroundWorker_Delete.RunWorkerCompleted -= value2;
+                    _BackgroundWorker_Delete.DoWork -= doWorkHandler;
+                    _BackgroundWorker_Delete.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Delete = value;
                 if (_BackgroundWorker_Delete != null)
                 {
-                    _BackgroundWorker_Delete.DoWork += obj;
-                    _BackgroundWorker_Delete.RunWorkerCompleted += value2;
+                    _BackgroundWorker_Delete.DoWork += doWorkHandler;
+                    _BackgroundWorker_Delete.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -466,16 +466,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Timer_LoadData_Tick;
+                EventHandler tickHandler = Timer_LoadData_Tick;
                 if (_Timer_LoadData != null)
                 {
-                    _Timer_LoadData.Tick -= value2;
+                    _Timer_LoadData.Tick -= tickHandler;
                 }
 
                 _Timer_LoadData = value;
                 if (_Timer_LoadData != null)
                 {
-                    _Timer_LoadData.Tick += value2;
+                    _Timer_LoadData.Tick += tickHandler;
                 }
             }
         }
@@ -490,16 +490,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Timer_ClearNotification_Tick;
+                EventHandler tickHandler = Timer_ClearNotification_Tick;
                 if (_Timer_ClearNotification != null)
                 {
-                    _Timer_ClearNotification.Tick -= value2;
+                    _Timer_ClearNotification.Tick -= tickHandler;
                 }
 
                 _Timer_ClearNotification = value;
                 if (_Timer_ClearNotification != null)
                 {
-                    _Timer_ClearNotification.Tick += value2;
+                    _Timer_ClearNotification.Tick += tickHandler;
                 }
             }
         }
@@ -514,16 +514,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button_Delete_Click;
+                EventHandler clickHandler = Button_Delete_Click;
                 if (_Button_Delete != null)
                 {
-                    _Button_Delete.Click -= value2;
+                    _Button_Delete.Click -= clickHandler;
                 }
 
                 _Button_Delete = value;
                 if (_Button_Delete != null)
                 {
-                    _Button_Delete.Click += value2;
+                    _Button_Delete.Click += clickHandler;
                 }
             }
         }
@@ -538,19 +538,19 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_UpdateData_DoWork;
-                RunWorkerCompletedEventHandler value2 = BackgroundWorker_UpdateData_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_UpdateData_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_UpdateData_RunWorkerCompleted;
                 if (_BackgroundWorker_UpdateData != null)
                 {
-                    _BackgroundWorker_UpdateData.DoWork -= obj;
-                    _BackgroundWorker_UpdateData.RunWorkerCompleted -= value2;
+                    _BackgroundWorker_UpdateData.DoWork -= doWorkHandler;
+                    _BackgroundWorker_UpdateData.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_UpdateData = value;
                 if (_BackgroundWorker_UpdateData != null)
                 {
-                    _BackgroundWorker_UpdateData.DoWork += obj;
-                    _BackgroundWorker_UpdateData.RunWorkerCompleted += value2;
+                    _BackgroundWorker_UpdateData.DoWork += doWorkHandler;
+                    _BackgroundWorker_UpdateData.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -565,19 +565,19 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_ReadData_DoWork;
-                RunWorkerCompletedEventHandler value2 = BackgroundWorker_ReadData_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_ReadData_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_ReadData_RunWorkerCompleted;
                 if (_BackgroundWorker_ReadData != null)
                 {
-                    _BackgroundWorker_ReadData.DoWork -= obj;
-                    _BackgroundWorker_ReadData.RunWorkerCompleted -= value2;
+                    _BackgroundWorker_ReadData.DoWork -= doWorkHandler;
+                    _BackgroundWorker_ReadData.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_ReadData = value;
                 if (_BackgroundWorker_ReadData != null)
                 {
-                    _BackgroundWorker_ReadData.DoWork += obj;
-                    _BackgroundWorker_ReadData.RunWorkerCompleted += value2;
+                    _BackgroundWorker_ReadData.DoWork += doWorkHandler;
+                    _BackgroundWorker_ReadData.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -648,19 +648,19 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_WriteData_DoWork;
-                RunWorkerCompletedEventHandler value2 = BackgroundWorker_WriteData_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_WriteData_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_WriteData_RunWorkerCompleted;
                 if (_BackgroundWorker_WriteData != null)
                 {
-                    _BackgroundWorker_WriteData.DoWork -= obj;
-                    _BackgroundWorker_WriteData.RunWorkerCompleted -= value2;
+                    _BackgroundWorker_WriteData.DoWork -= doWorkHandler;
+                    _BackgroundWorker_WriteData.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_WriteData = value;
                 if (_BackgroundWorker_WriteData != null)
                 {
-                    _BackgroundWorker_WriteData.DoWork += obj;
-                    _BackgroundWorker_WriteData.RunWorkerCompleted += value2;
+                    _BackgroundWorker_WriteData.DoWork += doWorkHandler;
+                    _BackgroundWorker_WriteData.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -675,16 +675,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Button_Update_Click;
+                EventHandler clickHandler = Button_Update_Click;
                 if (_Button_Update != null)
                 {
-                    _Button_Update.Click -= value2;
+                    _Button_Update.Click -= clickHandler;
                 }
 
                 _Button_Update = value;
                 if (_Button_Update != null)
                 {
-                    _Button_Update.Click += value2;
+                    _Button_Update.Click += clickHandler;
                 }
             }
         }
@@ -699,14 +699,14 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = TextBox_Passcode_GotFocus;
-                EventHandler value2 = TextBox_Passcode_LostFocus;
-                EventHandler value3 = TextBox_Passcode_TextChanged;
+                EventHandler gotFocusHandler = TextBox_Passcode_GotFocus;
+                EventHandler lostFocusHandler = TextBox_Passcode_LostFocus;
+                EventHandler textChangedHandler = TextBox_Passcode_TextChanged;
                 if (_TextBox_Passcode != null)
                 {
-                    _TextBox_Passcode.GotFocus -= obj;
-                    _TextBox_Passcode.LostFocus -= value2;
-                    _TextBox_Passcode.TextChanged -= value3;
+                    _TextBox_Passcode.GotFocus -= gotFocusHandler;
+                    _TextBox_Passcode.LostFocus -= lostFocusHandler;
+                    _TextBox_Passcode.TextChanged -= textChangedHandler;
                     _TextBox_Passcode.KeyDown -= TextBox_Passcode_KeyDown;
                     _TextBox_Passcode.KeyPress -= TextBox_Passcode_KeyPress;
                 }
@@ -714,9 +714,9 @@ namespace VIP
                 _TextBox_Passcode = value;
                 if (_TextBox_Passcode != null)
                 {
-                    _TextBox_Passcode.GotFocus += obj;
-                    _TextBox_Passcode.LostFocus += value2;
-                    _TextBox_Passcode.TextChanged += value3;
+                    _TextBox_Passcode.GotFocus += gotFocusHandler;
+                    _TextBox_Passcode.LostFocus += lostFocusHandler;
+                    _TextBox_Passcode.TextChanged += textChangedHandler;
                     _TextBox_Passcode.KeyDown += TextBox_Passcode_KeyDown;
                     _TextBox_Passcode.KeyPress += TextBox_Passcode_KeyPress;
                 }
@@ -803,28 +803,28 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DrawListViewColumnHeaderEventHandler obj = listView1_DrawColumnHeader;
-                DrawListViewItemEventHandler value2 = listView1_DrawItem;
-                DrawListViewSubItemEventHandler value3 = listView1_DrawSubItem;
-                EventHandler value4 = ListView_Users_Click;
-                EventHandler value5 = ListView_Users_SelectedIndexChanged;
+                DrawListViewColumnHeaderEventHandler drawColumnHeaderHandler = listView1_DrawColumnHeader;
+                DrawListViewItemEventHandler drawItemHandler = listView1_DrawItem;
+                DrawListViewSubItemEventHandler drawSubItemHandler = listView1_DrawSubItem;
+                EventHandler clickHandler = ListView_Users_Click;
+                EventHandler selectedIndexChangedHandler = ListView_Users_SelectedIndexChanged;
                 if (_ListView_Users != null)
                 {
-                    _ListView_Users.DrawColumnHeader -= obj;
-                    _ListView_Users.DrawItem -= value2;
-                    _ListView_Users.DrawSubItem -= value3;
-                    _ListView_Users.Click -= value4;
-                    _ListView_Users.SelectedIndexChanged -= value5;
+                    _ListView_Users.DrawColumnHeader -= drawColumnHeaderHandler;
+                    _ListView_Users.DrawItem -= drawItemHandler;
+                    _ListView_Users.DrawSubItem -= drawSubItemHandler;
+                    _ListView_Users.Click -= clickHandler;
+                    _ListView_Users.SelectedIndexChanged -= selectedIndexChangedHandler;
                 }
 
                 _ListView_Users = value;
                 if (_ListView_Users != null)
                 {
-                    _ListView_Users.DrawColumnHeader += obj;
-                    _ListView_Users.DrawItem += value2;
-                    _ListView_Users.DrawSubItem += value3;
-                    _ListView_Users.Click += value4;
-                    _ListView_Users.SelectedIndexChanged += value5;
+                    _ListView_Users.DrawColumnHeader += drawColumnHeaderHandler;
+                    _ListView_Users.DrawItem += drawItemHandler;
+                    _ListView_Users.DrawSubItem += drawSubItemHandler;
+                    _ListView_Users.Click += clickHandler;
+                    _ListView_Users.SelectedIndexChanged += selectedIndexChangedHandler;
                 }
             }
         }
@@ -909,14 +909,14 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = TextBox_Confirm_GotFocus;
-                EventHandler value2 = TextBox_Confirm_LostFocus;
-                EventHandler value3 = TextBox_Confirm_TextChanged;
+                EventHandler gotFocusHandler = TextBox_Confirm_GotFocus;
+                EventHandler lostFocusHandler = TextBox_Confirm_LostFocus;
+                EventHandler textChangedHandler = TextBox_Confirm_TextChanged;
                 if (_TextBox_Confirm != null)
                 {
-                    _TextBox_Confirm.GotFocus -= obj;
-                    _TextBox_Confirm.LostFocus -= value2;
-                    _TextBox_Confirm.TextChanged -= value3;
+                    _TextBox_Confirm.GotFocus -= gotFocusHandler;
+                    _TextBox_Confirm.LostFocus -= lostFocusHandler;
+                    _TextBox_Confirm.TextChanged -= textChangedHandler;
                     _TextBox_Confirm.KeyDown -= TextBox_Confirm_KeyDown;
                     _TextBox_Confirm.KeyPress -= TextBox_Confirm_KeyPress;
                 }
@@ -924,9 +924,9 @@ namespace VIP
                 _TextBox_Confirm = value;
                 if (_TextBox_Confirm != null)
                 {
-                    _TextBox_Confirm.GotFocus += obj;
-                    _TextBox_Confirm.LostFocus += value2;
-                    _TextBox_Confirm.TextChanged += value3;
+                    _TextBox_Confirm.GotFocus += gotFocusHandler;
+                    _TextBox_Confirm.LostFocus += lostFocusHandler;
+                    _TextBox_Confirm.TextChanged += textChangedHandler;
                     _TextBox_Confirm.KeyDown += TextBox_Confirm_KeyDown;
                     _TextBox_Confirm.KeyPress += TextBox_Confirm_KeyPress;
                 }
