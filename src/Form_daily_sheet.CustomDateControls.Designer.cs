@@ -74,20 +74,20 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = DateTimePicker_EndDate_ValueChanged;
-                MouseEventHandler obj2 = DateTimePicker_EndDate_MouseClick;
+                EventHandler valueChangedHandler = DateTimePicker_EndDate_ValueChanged;
+                MouseEventHandler mouseClickHandler = DateTimePicker_EndDate_MouseClick;
                 DateTimePicker dateTimePicker_EndDate = _DateTimePicker_EndDate;
                 if (dateTimePicker_EndDate != null)
                 {
-                    dateTimePicker_EndDate.ValueChanged -= obj;
-                    dateTimePicker_EndDate.MouseClick -= obj2;
+                    dateTimePicker_EndDate.ValueChanged -= valueChangedHandler;
+                    dateTimePicker_EndDate.MouseClick -= mouseClickHandler;
                 }
                 _DateTimePicker_EndDate = value;
                 dateTimePicker_EndDate = _DateTimePicker_EndDate;
                 if (dateTimePicker_EndDate != null)
                 {
-                    dateTimePicker_EndDate.ValueChanged += obj;
-                    dateTimePicker_EndDate.MouseClick += obj2;
+                    dateTimePicker_EndDate.ValueChanged += valueChangedHandler;
+                    dateTimePicker_EndDate.MouseClick += mouseClickHandler;
                 }
             }
         }
@@ -116,18 +116,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = DateTimePicker_StartDate_ValueChanged;
+                EventHandler valueChangedHandler = DateTimePicker_StartDate_ValueChanged;
                 DateTimePicker dateTimePicker_StartDate = _DateTimePicker_StartDate;
                 if (dateTimePicker_StartDate != null)
                 {
-                    dateTimePicker_StartDate.ValueChanged -= obj;
+                    dateTimePicker_StartDate.ValueChanged -= valueChangedHandler;
                 }
 
                 _DateTimePicker_StartDate = value;
                 dateTimePicker_StartDate = _DateTimePicker_StartDate;
                 if (dateTimePicker_StartDate != null)
                 {
-                    dateTimePicker_StartDate.ValueChanged += obj;
+                    dateTimePicker_StartDate.ValueChanged += valueChangedHandler;
                 }
             }
         }
@@ -142,18 +142,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_LoadCustom_DateSearch_Tick;
+                EventHandler tickHandler = Timer_LoadCustom_DateSearch_Tick;
                 Timer timer_LoadCustom_DateSearch = _Timer_LoadCustom_DateSearch;
                 if (timer_LoadCustom_DateSearch != null)
                 {
-                    timer_LoadCustom_DateSearch.Tick -= obj;
+                    timer_LoadCustom_DateSearch.Tick -= tickHandler;
                 }
 
                 _Timer_LoadCustom_DateSearch = value;
                 timer_LoadCustom_DateSearch = _Timer_LoadCustom_DateSearch;
                 if (timer_LoadCustom_DateSearch != null)
                 {
-                    timer_LoadCustom_DateSearch.Tick += obj;
+                    timer_LoadCustom_DateSearch.Tick += tickHandler;
                 }
             }
         }
@@ -168,24 +168,24 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                ProgressChangedEventHandler obj = BackgroundWorker_Load_Data_ToListView_ProgressChanged;
-                DoWorkEventHandler obj2 = BackgroundWorker_Load_Data_ToListView_DoWork;
-                RunWorkerCompletedEventHandler obj3 = BackgroundWorker_Load_Data_ToListView_RunWorkerCompleted;
+                ProgressChangedEventHandler progressChangedHandler = BackgroundWorker_Load_Data_ToListView_ProgressChanged;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_Load_Data_ToListView_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Load_Data_ToListView_RunWorkerCompleted;
                 BackgroundWorker backgroundWorker_Load_Data_ToListView = _BackgroundWorker_Load_Data_ToListView;
                 if (backgroundWorker_Load_Data_ToListView != null)
                 {
-                    backgroundWorker_Load_Data_ToListView.ProgressChanged -= obj;
-                    backgroundWorker_Load_Data_ToListView.DoWork -= obj2;
-                    backgroundWorker_Load_Data_ToListView.RunWorkerCompleted -= obj3;
+                    backgroundWorker_Load_Data_ToListView.ProgressChanged -= progressChangedHandler;
+                    backgroundWorker_Load_Data_ToListView.DoWork -= doWorkHandler;
+                    backgroundWorker_Load_Data_ToListView.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Load_Data_ToListView = value;
                 backgroundWorker_Load_Data_ToListView = _BackgroundWorker_Load_Data_ToListView;
                 if (backgroundWorker_Load_Data_ToListView != null)
                 {
-                    backgroundWorker_Load_Data_ToListView.ProgressChanged += obj;
-                    backgroundWorker_Load_Data_ToListView.DoWork += obj2;
-                    backgroundWorker_Load_Data_ToListView.RunWorkerCompleted += obj3;
+                    backgroundWorker_Load_Data_ToListView.ProgressChanged += progressChangedHandler;
+                    backgroundWorker_Load_Data_ToListView.DoWork += doWorkHandler;
+                    backgroundWorker_Load_Data_ToListView.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -200,18 +200,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler obj = LinkLabel_Export_ToExcel_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Export_ToExcel_LinkClicked;
                 LinkLabel linkLabel_Export_ToExcel = _LinkLabel_Export_ToExcel;
                 if (linkLabel_Export_ToExcel != null)
                 {
-                    linkLabel_Export_ToExcel.LinkClicked -= obj;
+                    linkLabel_Export_ToExcel.LinkClicked -= linkClickedHandler;
                 }
 
                 _LinkLabel_Export_ToExcel = value;
                 linkLabel_Export_ToExcel = _LinkLabel_Export_ToExcel;
                 if (linkLabel_Export_ToExcel != null)
                 {
-                    linkLabel_Export_ToExcel.LinkClicked += obj;
+                    linkLabel_Export_ToExcel.LinkClicked += linkClickedHandler;
                 }
             }
         }
@@ -226,18 +226,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_UpdateFrom_FomMain_Tick;
+                EventHandler tickHandler = Timer_UpdateFrom_FomMain_Tick;
                 Timer timer_UpdateFrom_FomMain = _Timer_UpdateFrom_FomMain;
                 if (timer_UpdateFrom_FomMain != null)
                 {
-                    timer_UpdateFrom_FomMain.Tick -= obj;
+                    timer_UpdateFrom_FomMain.Tick -= tickHandler;
                 }
 
                 _Timer_UpdateFrom_FomMain = value;
                 timer_UpdateFrom_FomMain = _Timer_UpdateFrom_FomMain;
                 if (timer_UpdateFrom_FomMain != null)
                 {
-                    timer_UpdateFrom_FomMain.Tick += obj;
+                    timer_UpdateFrom_FomMain.Tick += tickHandler;
                 }
             }
         }
@@ -448,18 +448,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                PrintPageEventHandler obj = PrintDocument_Summary_PrintPage;
+                PrintPageEventHandler printPageHandler = PrintDocument_Summary_PrintPage;
                 PrintDocument printDocument_Summary = _PrintDocument_Summary;
                 if (printDocument_Summary != null)
                 {
-                    printDocument_Summary.PrintPage -= obj;
+                    printDocument_Summary.PrintPage -= printPageHandler;
                 }
 
                 _PrintDocument_Summary = value;
                 printDocument_Summary = _PrintDocument_Summary;
                 if (printDocument_Summary != null)
                 {
-                    printDocument_Summary.PrintPage += obj;
+                    printDocument_Summary.PrintPage += printPageHandler;
                 }
             }
         }
@@ -474,18 +474,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Reload_Invoices_Tick;
+                EventHandler tickHandler = Timer_Reload_Invoices_Tick;
                 Timer timer_Reload_Invoices = _Timer_Reload_Invoices;
                 if (timer_Reload_Invoices != null)
                 {
-                    timer_Reload_Invoices.Tick -= obj;
+                    timer_Reload_Invoices.Tick -= tickHandler;
                 }
 
                 _Timer_Reload_Invoices = value;
                 timer_Reload_Invoices = _Timer_Reload_Invoices;
                 if (timer_Reload_Invoices != null)
                 {
-                    timer_Reload_Invoices.Tick += obj;
+                    timer_Reload_Invoices.Tick += tickHandler;
                 }
             }
         }
@@ -542,18 +542,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler obj = LinkLabel1_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel1_LinkClicked;
                 LinkLabel linkLabel_ShopExpenses = _LinkLabel_ShopExpenses;
                 if (linkLabel_ShopExpenses != null)
                 {
-                    linkLabel_ShopExpenses.LinkClicked -= obj;
+                    linkLabel_ShopExpenses.LinkClicked -= linkClickedHandler;
                 }
 
                 _LinkLabel_ShopExpenses = value;
                 linkLabel_ShopExpenses = _LinkLabel_ShopExpenses;
                 if (linkLabel_ShopExpenses != null)
                 {
-                    linkLabel_ShopExpenses.LinkClicked += obj;
+                    linkLabel_ShopExpenses.LinkClicked += linkClickedHandler;
                 }
             }
         }
@@ -568,18 +568,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_ClearNotification_Tick;
+                EventHandler tickHandler = Timer_ClearNotification_Tick;
                 Timer timer_ClearNotification = _Timer_ClearNotification;
                 if (timer_ClearNotification != null)
                 {
-                    timer_ClearNotification.Tick -= obj;
+                    timer_ClearNotification.Tick -= tickHandler;
                 }
 
                 _Timer_ClearNotification = value;
                 timer_ClearNotification = _Timer_ClearNotification;
                 if (timer_ClearNotification != null)
                 {
-                    timer_ClearNotification.Tick += obj;
+                    timer_ClearNotification.Tick += tickHandler;
                 }
             }
         }
@@ -664,21 +664,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_CloudFleetReadAndLoadCustomerVehicleInvoice_DoWork;
-                RunWorkerCompletedEventHandler obj2 = BackgroundWorker_CloudFleetReadAndLoadCustomerVehicleInvoice_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_CloudFleetReadAndLoadCustomerVehicleInvoice_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_CloudFleetReadAndLoadCustomerVehicleInvoice_RunWorkerCompleted;
                 BackgroundWorker backgroundWorker_CloudFleetReadAndLoadCustomerVehicleInvoice = _BackgroundWorker_CloudFleetReadAndLoadCustomerVehicleInvoice;
                 if (backgroundWorker_CloudFleetReadAndLoadCustomerVehicleInvoice != null)
                 {
-                    backgroundWorker_CloudFleetReadAndLoadCustomerVehicleInvoice.DoWork -= obj;
-                    backgroundWorker_CloudFleetReadAndLoadCustomerVehicleInvoice.RunWorkerCompleted -= obj2;
+                    backgroundWorker_CloudFleetReadAndLoadCustomerVehicleInvoice.DoWork -= doWorkHandler;
+                    backgroundWorker_CloudFleetReadAndLoadCustomerVehicleInvoice.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_CloudFleetReadAndLoadCustomerVehicleInvoice = value;
                 backgroundWorker_CloudFleetReadAndLoadCustomerVehicleInvoice = _BackgroundWorker_CloudFleetReadAndLoadCustomerVehicleInvoice;
                 if (backgroundWorker_CloudFleetReadAndLoadCustomerVehicleInvoice != null)
                 {
-                    backgroundWorker_CloudFleetReadAndLoadCustomerVehicleInvoice.DoWork += obj;
-                    backgroundWorker_CloudFleetReadAndLoadCustomerVehicleInvoice.RunWorkerCompleted += obj2;
+                    backgroundWorker_CloudFleetReadAndLoadCustomerVehicleInvoice.DoWork += doWorkHandler;
+                    backgroundWorker_CloudFleetReadAndLoadCustomerVehicleInvoice.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -693,21 +693,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_Find_Lost_Invoice_DoWork;
-                RunWorkerCompletedEventHandler obj2 = BackgroundWorker_Find_Lost_Invoice_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_Find_Lost_Invoice_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Find_Lost_Invoice_RunWorkerCompleted;
                 BackgroundWorker backgroundWorker_Find_Lost_Invoice = _BackgroundWorker_Find_Lost_Invoice;
                 if (backgroundWorker_Find_Lost_Invoice != null)
                 {
-                    backgroundWorker_Find_Lost_Invoice.DoWork -= obj;
-                    backgroundWorker_Find_Lost_Invoice.RunWorkerCompleted -= obj2;
+                    backgroundWorker_Find_Lost_Invoice.DoWork -= doWorkHandler;
+                    backgroundWorker_Find_Lost_Invoice.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Find_Lost_Invoice = value;
                 backgroundWorker_Find_Lost_Invoice = _BackgroundWorker_Find_Lost_Invoice;
                 if (backgroundWorker_Find_Lost_Invoice != null)
                 {
-                    backgroundWorker_Find_Lost_Invoice.DoWork += obj;
-                    backgroundWorker_Find_Lost_Invoice.RunWorkerCompleted += obj2;
+                    backgroundWorker_Find_Lost_Invoice.DoWork += doWorkHandler;
+                    backgroundWorker_Find_Lost_Invoice.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -736,18 +736,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_ClearNotification_LostInvoice_Tick;
+                EventHandler tickHandler = Timer_ClearNotification_LostInvoice_Tick;
                 Timer timer_ClearNotification_LostInvoice = _Timer_ClearNotification_LostInvoice;
                 if (timer_ClearNotification_LostInvoice != null)
                 {
-                    timer_ClearNotification_LostInvoice.Tick -= obj;
+                    timer_ClearNotification_LostInvoice.Tick -= tickHandler;
                 }
 
                 _Timer_ClearNotification_LostInvoice = value;
                 timer_ClearNotification_LostInvoice = _Timer_ClearNotification_LostInvoice;
                 if (timer_ClearNotification_LostInvoice != null)
                 {
-                    timer_ClearNotification_LostInvoice.Tick += obj;
+                    timer_ClearNotification_LostInvoice.Tick += tickHandler;
                 }
             }
         }
@@ -762,21 +762,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_RepairInvoice_DoWork;
-                RunWorkerCompletedEventHandler obj2 = BackgroundWorker_RepairInvoice_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_RepairInvoice_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_RepairInvoice_RunWorkerCompleted;
                 BackgroundWorker backgroundWorker_RepairInvoice = _BackgroundWorker_RepairInvoice;
                 if (backgroundWorker_RepairInvoice != null)
                 {
-                    backgroundWorker_RepairInvoice.DoWork -= obj;
-                    backgroundWorker_RepairInvoice.RunWorkerCompleted -= obj2;
+                    backgroundWorker_RepairInvoice.DoWork -= doWorkHandler;
+                    backgroundWorker_RepairInvoice.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_RepairInvoice = value;
                 backgroundWorker_RepairInvoice = _BackgroundWorker_RepairInvoice;
                 if (backgroundWorker_RepairInvoice != null)
                 {
-                    backgroundWorker_RepairInvoice.DoWork += obj;
-                    backgroundWorker_RepairInvoice.RunWorkerCompleted += obj2;
+                    backgroundWorker_RepairInvoice.DoWork += doWorkHandler;
+                    backgroundWorker_RepairInvoice.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -791,21 +791,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler obj = BackgroundWorker_RepairPaidInvoice_Date_DoWork;
-                RunWorkerCompletedEventHandler obj2 = BackgroundWorker_RepairPaidInvoice_Date_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_RepairPaidInvoice_Date_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_RepairPaidInvoice_Date_RunWorkerCompleted;
                 BackgroundWorker backgroundWorker_RepairPaidInvoice_Date = _BackgroundWorker_RepairPaidInvoice_Date;
                 if (backgroundWorker_RepairPaidInvoice_Date != null)
                 {
-                    backgroundWorker_RepairPaidInvoice_Date.DoWork -= obj;
-                    backgroundWorker_RepairPaidInvoice_Date.RunWorkerCompleted -= obj2;
+                    backgroundWorker_RepairPaidInvoice_Date.DoWork -= doWorkHandler;
+                    backgroundWorker_RepairPaidInvoice_Date.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_RepairPaidInvoice_Date = value;
                 backgroundWorker_RepairPaidInvoice_Date = _BackgroundWorker_RepairPaidInvoice_Date;
                 if (backgroundWorker_RepairPaidInvoice_Date != null)
                 {
-                    backgroundWorker_RepairPaidInvoice_Date.DoWork += obj;
-                    backgroundWorker_RepairPaidInvoice_Date.RunWorkerCompleted += obj2;
+                    backgroundWorker_RepairPaidInvoice_Date.DoWork += doWorkHandler;
+                    backgroundWorker_RepairPaidInvoice_Date.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -834,18 +834,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler obj = LinkLabel_ShowActivity_LinkClicked;
+                LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_ShowActivity_LinkClicked;
                 LinkLabel linkLabel_ShowActivity = _LinkLabel_ShowActivity;
                 if (linkLabel_ShowActivity != null)
                 {
-                    linkLabel_ShowActivity.LinkClicked -= obj;
+                    linkLabel_ShowActivity.LinkClicked -= linkClickedHandler;
                 }
 
                 _LinkLabel_ShowActivity = value;
                 linkLabel_ShowActivity = _LinkLabel_ShowActivity;
                 if (linkLabel_ShowActivity != null)
                 {
-                    linkLabel_ShowActivity.LinkClicked += obj;
+                    linkLabel_ShowActivity.LinkClicked += linkClickedHandler;
                 }
             }
         }
@@ -902,18 +902,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Wait_Tick;
+                EventHandler tickHandler = Timer_Wait_Tick;
                 Timer timer_Wait = _Timer_Wait;
                 if (timer_Wait != null)
                 {
-                    timer_Wait.Tick -= obj;
+                    timer_Wait.Tick -= tickHandler;
                 }
 
                 _Timer_Wait = value;
                 timer_Wait = _Timer_Wait;
                 if (timer_Wait != null)
                 {
-                    timer_Wait.Tick += obj;
+                    timer_Wait.Tick += tickHandler;
                 }
             }
         }
@@ -928,18 +928,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Button_Submit_Click;
+                EventHandler clickHandler = Button_Submit_Click;
                 Button button_Submit = _Button_Submit;
                 if (button_Submit != null)
                 {
-                    button_Submit.Click -= obj;
+                    button_Submit.Click -= clickHandler;
                 }
 
                 _Button_Submit = value;
                 button_Submit = _Button_Submit;
                 if (button_Submit != null)
                 {
-                    button_Submit.Click += obj;
+                    button_Submit.Click += clickHandler;
                 }
             }
         }
@@ -954,18 +954,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Timer_Reset_Submit_Tick;
+                EventHandler tickHandler = Timer_Reset_Submit_Tick;
                 Timer timer_Reset_Submit = _Timer_Reset_Submit;
                 if (timer_Reset_Submit != null)
                 {
-                    timer_Reset_Submit.Tick -= obj;
+                    timer_Reset_Submit.Tick -= tickHandler;
                 }
 
                 _Timer_Reset_Submit = value;
                 timer_Reset_Submit = _Timer_Reset_Submit;
                 if (timer_Reset_Submit != null)
                 {
-                    timer_Reset_Submit.Tick += obj;
+                    timer_Reset_Submit.Tick += tickHandler;
                 }
             }
         }
