@@ -91,8 +91,8 @@ public partial class Form_PurchasedParts : Form
         Total_Qty = 0.0;
         // Empty list: the loop body never runs and all three totals stay 0, so the labels show
         // "0.00".
-        int num = ListView_Parts.Items.Count - 1;
-        for (int i = 0; i <= num; i = checked(i + 1))
+        int lastIndex = ListView_Parts.Items.Count - 1;
+        for (int i = 0; i <= lastIndex; i = checked(i + 1))
         {
             // Columns 8, 9 and 10 hold quantity, cost and selling price. Conversion.Val reads only
             // a leading number and gives 0 for text it cannot parse, so a bad cell adds nothing
@@ -120,8 +120,8 @@ public partial class Form_PurchasedParts : Form
         TotalTires_Commm = 0.0;
         TotalLabor_Commm = 0.0;
         Total_Commm = 0.0;
-        int num = Listview_SW.Items.Count - 1;
-        for (int i = 0; i <= num; i = checked(i + 1))
+        int lastIndex = Listview_SW.Items.Count - 1;
+        for (int i = 0; i <= lastIndex; i = checked(i + 1))
         {
             TotalParts_Commm = Conversions.ToDouble(Strings.Format(TotalParts_Commm + Conversion.Val(Listview_SW.Items[i].SubItems[7].Text), "0.00"));
             TotalTires_Commm = Conversions.ToDouble(Strings.Format(TotalTires_Commm + Conversion.Val(Listview_SW.Items[i].SubItems[8].Text), "0.00"));
@@ -165,16 +165,16 @@ public partial class Form_PurchasedParts : Form
                 imageList.ImageSize = new Size((int)Math.Round(16.0 * Scale_Form), (int)Math.Round(40.0 * Scale_Form));
             }
 
-            int num = ListView_Parts.Columns.Count - 1;
-            for (int i = 0; i <= num; i = checked(i + 1))
+            int lastPartsColumn = ListView_Parts.Columns.Count - 1;
+            for (int i = 0; i <= lastPartsColumn; i = checked(i + 1))
             {
                 // Widths are multiplied in place, so running this twice would scale them twice. It
                 // is only called from Load.
                 ListView_Parts.Columns[i].Width = checked((int)Math.Round(Conversion.Val(ListView_Parts.Columns[i].Width) * Scale_Form));
             }
 
-            int num2 = Listview_SW.Columns.Count - 1;
-            for (int i = 0; i <= num2; i = checked(i + 1))
+            int lastSwColumn = Listview_SW.Columns.Count - 1;
+            for (int i = 0; i <= lastSwColumn; i = checked(i + 1))
             {
                 Listview_SW.Columns[i].Width = checked((int)Math.Round(Conversion.Val(Listview_SW.Columns[i].Width) * Scale_Form));
             }
@@ -221,8 +221,8 @@ public partial class Form_PurchasedParts : Form
     {
         // Centers the combo inside the container vertically. For example, a container at Y=10,
         // height 40, and a combo of height 24 places the combo at Y=18.
-        int num = checked(container.Location.Y + (container.Height - comboBox.Height) / 2);
-        comboBox.Location = new Point(comboBox.Location.X, num);
+        int top = checked(container.Location.Y + (container.Height - comboBox.Height) / 2);
+        comboBox.Location = new Point(comboBox.Location.X, top);
     }
 
     /// <summary>
@@ -273,8 +273,8 @@ public partial class Form_PurchasedParts : Form
             FlatCombo_Search.SelectedIndex = 0;
             // The "All" entry goes first so that index 0 means no filter.
             FlatCombo_SW.Items.Add("       --- All SWs ---");
-            int num = MyProject.Forms.Form_MainContainer.SW_List.Count - 1;
-            for (int i = 0; i <= num; i = checked(i + 1))
+            int lastServiceWriter = MyProject.Forms.Form_MainContainer.SW_List.Count - 1;
+            for (int i = 0; i <= lastServiceWriter; i = checked(i + 1))
             {
                 if (Conversions.ToDouble(MyProject.Forms.Form_MainContainer.SW_List[i].Prev_5) != 1.0)
                 {
@@ -288,8 +288,8 @@ public partial class Form_PurchasedParts : Form
             }
 
             FlatCombo_Vendors.Items.Add("       --- All Vendors ---");
-            int num2 = MyProject.Forms.Form_MainContainer.Vendors_Parts_List.Count - 1;
-            for (int i = 0; i <= num2; i = checked(i + 1))
+            int lastVendor = MyProject.Forms.Form_MainContainer.Vendors_Parts_List.Count - 1;
+            for (int i = 0; i <= lastVendor; i = checked(i + 1))
             {
                 FlatCombo_Vendors.Items.Add(MyProject.Forms.Form_MainContainer.Vendors_Parts_List[i].Name);
             }
