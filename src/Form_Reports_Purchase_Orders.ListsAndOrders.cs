@@ -361,24 +361,23 @@ namespace VIP
 		{
 			ImageList imageList = new ImageList();
 			ImageList imageList2 = new ImageList();
-			bool flag = Conversions.ToBoolean(Module_Resolution.Adjust_Form_Resolution(this));
 			checked
 			{
-				if (flag)
+				if (Conversions.ToBoolean(Module_Resolution.Adjust_Form_Resolution(this)))
 				{
 					this.Is_Monitor_4k = Module_Resolution.Screen_Resolution.Is_Monitor_4k;
 					this.Is_Monitor_2k = Module_Resolution.Screen_Resolution.Is_Monitor_2k;
 					this.Scale_Form = Module_Resolution.Screen_Resolution.Scale_Form;
 					this.AdjustFont = Module_Resolution.Screen_Resolution.AdjustFont;
-					int num = this.ListView_PoNumbers.Columns.Count - 1;
-					for (int num2 = 0; num2 <= num; num2++)
+					int lastPoColumn = this.ListView_PoNumbers.Columns.Count - 1;
+					for (int column = 0; column <= lastPoColumn; column++)
 					{
-						this.ListView_PoNumbers.Columns[num2].Width = (int)Math.Round(Conversion.Val(this.ListView_PoNumbers.Columns[num2].Width) * this.Scale_Form);
+						this.ListView_PoNumbers.Columns[column].Width = (int)Math.Round(Conversion.Val(this.ListView_PoNumbers.Columns[column].Width) * this.Scale_Form);
 					}
-					int num3 = this.ListView_Cart.Columns.Count - 1;
-					for (int num4 = 0; num4 <= num3; num4++)
+					int lastCartColumn = this.ListView_Cart.Columns.Count - 1;
+					for (int column = 0; column <= lastCartColumn; column++)
 					{
-						this.ListView_Cart.Columns[num4].Width = (int)Math.Round(Conversion.Val(this.ListView_Cart.Columns[num4].Width) * this.Scale_Form);
+						this.ListView_Cart.Columns[column].Width = (int)Math.Round(Conversion.Val(this.ListView_Cart.Columns[column].Width) * this.Scale_Form);
 					}
 					this.ListView_Cart.SmallImageList = imageList;
 					if (Conversions.ToBoolean(Module_Keyboard_Status.Is_Device_Tablet_SurFacePro_7_8_9()))
@@ -468,8 +467,8 @@ namespace VIP
 						this.ComboBox_Sublet.Show();
 						this.CustomTextboxContainer_Code.Show();
 						this.CustomTextboxContainer_Code.border_color = Color.LightSkyBlue;
-						int num = My.MyProject.Forms.Form_MainContainer.Vendors_Parts_List.Count - 1;
-						for (int i = 0; i <= num; i++)
+						int lastSubletVendor = My.MyProject.Forms.Form_MainContainer.Vendors_Parts_List.Count - 1;
+						for (int i = 0; i <= lastSubletVendor; i++)
 						{
 							this.ComboBox_Sublet.Items.Add(My.MyProject.Forms.Form_MainContainer.Vendors_Parts_List[i].Name);
 						}
@@ -487,8 +486,8 @@ namespace VIP
 						this.CustomTextboxContainer_Code.Hide();
 					}
 				}
-				int num2 = My.MyProject.Forms.Form_MainContainer.Vendors_Parts_List.Count - 1;
-				for (int j = 0; j <= num2; j++)
+				int lastVendor = My.MyProject.Forms.Form_MainContainer.Vendors_Parts_List.Count - 1;
+				for (int j = 0; j <= lastVendor; j++)
 				{
 					this.FlatCombo_Vendor_Parts.Items.Add(My.MyProject.Forms.Form_MainContainer.Vendors_Parts_List[j].Name);
 				}
@@ -651,8 +650,8 @@ namespace VIP
 				{
 					if (this.Purchase_Orders_List.Count > 0)
 					{
-						int num = this.Purchase_Orders_List.Count - 1;
-						for (int i = 0; i <= num; i++)
+						int lastOrder = this.Purchase_Orders_List.Count - 1;
+						for (int i = 0; i <= lastOrder; i++)
 						{
 							ListViewItem listViewItem = new ListViewItem();
 							listViewItem.UseItemStyleForSubItems = false;
