@@ -340,26 +340,24 @@ namespace VIP
             PictureBox_SiteLogo.BackColor = ColorTranslator.FromHtml("#343a40");
             Adjust_Resolution();
             Users_List = new List<Users>();
-            int num = checked(My.MyProject.Forms.Form_MainContainer.Users_List.Count - 1);
-            int num2 = 0;
+            int lastUser = checked(My.MyProject.Forms.Form_MainContainer.Users_List.Count - 1);
+            int userIndex = 0;
             while (true)
             {
-                int num3 = num2;
-                int num4 = num;
-                if (num3 > num4)
+                if (userIndex > lastUser)
                 {
                     break;
                 }
 
-                if (Operators.CompareString(My.MyProject.Forms.Form_MainContainer.Users_List[num2].Prev_5, "1", false) != 0)
+                if (Operators.CompareString(My.MyProject.Forms.Form_MainContainer.Users_List[userIndex].Prev_5, "1", false) != 0)
                 {
-                    Users_List.Add(My.MyProject.Forms.Form_MainContainer.Users_List[num2]);
+                    Users_List.Add(My.MyProject.Forms.Form_MainContainer.Users_List[userIndex]);
                 }
 
-                num2 = checked(num2 + 1);
+                userIndex = checked(userIndex + 1);
             }
 
-            int num5 = 0;
+            int slot = 0;
             do
             {
                 TimeClock_Class item = new TimeClock_Class
@@ -377,9 +375,9 @@ namespace VIP
                     Vehicle = "none"
                 };
                 TimeClock_Users.Add(item);
-                num5 = checked(num5 + 1);
+                slot = checked(slot + 1);
             }
-            while (num5 <= 7);
+            while (slot <= 7);
             if (!BackgroundWorker_ReadData.IsBusy)
             {
                 BackgroundWorker_ReadData.RunWorkerAsync();
@@ -420,9 +418,9 @@ namespace VIP
             Button_Techs1.Hide();
             UserType = "Tech";
             FlatCombo_Users1.Items.Clear();
-            for (int num2 = 0; num2 < Users_List.Count; num2++)
+            for (int i = 0; i < Users_List.Count; i++)
             {
-                FlatCombo_Users1.Items.Add(Users_List[num2].Name);
+                FlatCombo_Users1.Items.Add(Users_List[i].Name);
             }
 
             Timer_OpenComboBox1.Start();
@@ -495,9 +493,9 @@ namespace VIP
             Button_Techs2.Hide();
             UserType = "Tech";
             FlatCombo_Users2.Items.Clear();
-            for (int num2 = 0; num2 < Users_List.Count; num2++)
+            for (int i = 0; i < Users_List.Count; i++)
             {
-                FlatCombo_Users2.Items.Add(Users_List[num2].Name);
+                FlatCombo_Users2.Items.Add(Users_List[i].Name);
             }
 
             Timer_OpenComboBox2.Start();
@@ -571,9 +569,9 @@ namespace VIP
             Button_Techs3.Hide();
             UserType = "Tech";
             FlatCombo_Users3.Items.Clear();
-            for (int num2 = 0; num2 < Users_List.Count; num2++)
+            for (int i = 0; i < Users_List.Count; i++)
             {
-                FlatCombo_Users3.Items.Add(Users_List[num2].Name);
+                FlatCombo_Users3.Items.Add(Users_List[i].Name);
             }
 
             Timer_OpenComboBox3.Start();
@@ -647,9 +645,9 @@ namespace VIP
             Button_Techs4.Hide();
             UserType = "Tech";
             FlatCombo_Users4.Items.Clear();
-            for (int num2 = 0; num2 < Users_List.Count; num2++)
+            for (int i = 0; i < Users_List.Count; i++)
             {
-                FlatCombo_Users4.Items.Add(Users_List[num2].Name);
+                FlatCombo_Users4.Items.Add(Users_List[i].Name);
             }
 
             Timer_OpenComboBox4.Start();
@@ -723,9 +721,9 @@ namespace VIP
             Button_Techs5.Hide();
             UserType = "Tech";
             FlatCombo_Users5.Items.Clear();
-            for (int num2 = 0; num2 < Users_List.Count; num2++)
+            for (int i = 0; i < Users_List.Count; i++)
             {
-                FlatCombo_Users5.Items.Add(Users_List[num2].Name);
+                FlatCombo_Users5.Items.Add(Users_List[i].Name);
             }
 
             Timer_OpenComboBox5.Start();
@@ -799,9 +797,9 @@ namespace VIP
             Button_Techs6.Hide();
             UserType = "Tech";
             FlatCombo_Users6.Items.Clear();
-            for (int num2 = 0; num2 < Users_List.Count; num2++)
+            for (int i = 0; i < Users_List.Count; i++)
             {
-                FlatCombo_Users6.Items.Add(Users_List[num2].Name);
+                FlatCombo_Users6.Items.Add(Users_List[i].Name);
             }
 
             Timer_OpenComboBox6.Start();
@@ -875,9 +873,9 @@ namespace VIP
             Button_Techs7.Hide();
             UserType = "Tech";
             FlatCombo_Users7.Items.Clear();
-            for (int num2 = 0; num2 < Users_List.Count; num2++)
+            for (int i = 0; i < Users_List.Count; i++)
             {
-                FlatCombo_Users7.Items.Add(Users_List[num2].Name);
+                FlatCombo_Users7.Items.Add(Users_List[i].Name);
             }
 
             Timer_OpenComboBox7.Start();
@@ -951,9 +949,9 @@ namespace VIP
             Button_Techs8.Hide();
             UserType = "Tech";
             FlatCombo_Users8.Items.Clear();
-            for (int num2 = 0; num2 < Users_List.Count; num2++)
+            for (int i = 0; i < Users_List.Count; i++)
             {
-                FlatCombo_Users8.Items.Add(Users_List[num2].Name);
+                FlatCombo_Users8.Items.Add(Users_List[i].Name);
             }
 
             Timer_OpenComboBox8.Start();
