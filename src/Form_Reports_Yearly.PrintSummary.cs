@@ -26,13 +26,13 @@ public partial class Form_Reports_Yearly : Form
         stringFormat2.Alignment = StringAlignment.Center;
         StringFormat stringFormat3 = new StringFormat();
         stringFormat3.Alignment = StringAlignment.Far;
-        string text = ShopSetup!.Company;
-        string text2 = ShopSetup!.Street + "   " + ShopSetup!.City + ",   " + ShopSetup!.State + "   " + ShopSetup!.Zip;
-        string text3 = Conversions.ToString(MyProject.Forms.Form_main.FormatShopPhones());
-        string text4 = "EMAIL: " + ShopSetup!.Email;
-        string text5 = "WEB: " + ShopSetup!.Web;
-        string text6 = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert1(ShopSetup!.State), ShopSetup!.Cert1));
-        string text7 = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert2(ShopSetup!.State), ShopSetup!.Cert2));
+        string company = ShopSetup!.Company;
+        string address = ShopSetup!.Street + "   " + ShopSetup!.City + ",   " + ShopSetup!.State + "   " + ShopSetup!.Zip;
+        string phones = Conversions.ToString(MyProject.Forms.Form_main.FormatShopPhones());
+        string email = "EMAIL: " + ShopSetup!.Email;
+        string web = "WEB: " + ShopSetup!.Web;
+        string cert1 = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert1(ShopSetup!.State), ShopSetup!.Cert1));
+        string cert2 = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert2(ShopSetup!.State), ShopSetup!.Cert2));
         Font font = new Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup!.Company!.Length)), FontStyle.Bold, GraphicsUnit.Point);
         font.Dispose();
         if (Operators.CompareString(ShopSetup!.FontName, "Copperplate Gothic", false) == 0)
@@ -56,11 +56,11 @@ public partial class Form_Reports_Yearly : Form
         Pen pen = new Pen(Color.FromArgb(31, 31, 31), 1.0f);
         Pen pen2 = new Pen(Color.DarkGray, 1.0f);
         Pen pen3 = new Pen(Color.WhiteSmoke, 3.0f);
-        e.Graphics.DrawString(text, font, Brushes.DarkSlateGray, 5f, 12f);
+        e.Graphics.DrawString(company, font, Brushes.DarkSlateGray, 5f, 12f);
         e.Graphics.DrawLine(pen3, 10, 39, 630, 39);
-        e.Graphics.DrawString(text2, font2, Brushes.Black, 15f, 45f);
-        e.Graphics.DrawString(text3, font2, Brushes.Black, 15f, 60f);
-        e.Graphics.DrawString(Conversions.ToString(MyProject.Forms.Form_main.FormatEmailWebEpa(text4, text5, text6, text7)), font2, Brushes.Black, 15f, 75f);
+        e.Graphics.DrawString(address, font2, Brushes.Black, 15f, 45f);
+        e.Graphics.DrawString(phones, font2, Brushes.Black, 15f, 60f);
+        e.Graphics.DrawString(Conversions.ToString(MyProject.Forms.Form_main.FormatEmailWebEpa(email, web, cert1, cert2)), font2, Brushes.Black, 15f, 75f);
         e.Graphics.DrawLine(pen, 10, 95, 1200, 95);
         e.Graphics.DrawLine(pen, 10, 97, 1200, 97);
         //End Of Header Details
@@ -561,10 +561,10 @@ public partial class Form_Reports_Yearly : Form
             e.Graphics.DrawLine(pen, 85, y_axis - 5, 320, y_axis - 5);
         }
 
-        decimal num;
-        num = default(decimal);
-        num = new decimal(GRD_Total);
-        e.Graphics.DrawString("Grand Total:     " + ShopSetup.Currency + " " + num.ToString("N2"), font38, Brushes.Black, 120, y_axis);
+        decimal grandTotal;
+        grandTotal = default(decimal);
+        grandTotal = new decimal(GRD_Total);
+        e.Graphics.DrawString("Grand Total:     " + ShopSetup.Currency + " " + grandTotal.ToString("N2"), font38, Brushes.Black, 120, y_axis);
 
 
         Pen pen2SoftLine = new Pen(Color.FromArgb(200, 200, 200), 1);

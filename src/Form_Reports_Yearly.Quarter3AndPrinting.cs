@@ -183,11 +183,11 @@ public partial class Form_Reports_Yearly : Form
         // Conversion.Val reads leading digits and stops at the first invalid character, so "2023x"
         // gives 2023 and an empty box gives 0. The checked cast throws OverflowException if the
         // text holds a number beyond the int range.
-        int num = checked((int)Math.Round(Conversion.Val(TextBox_ChartYear.Text)));
-        num = checked(num - 1);
-        TextBox_ChartYear.Text = Conversions.ToString(num);
+        int year = checked((int)Math.Round(Conversion.Val(TextBox_ChartYear.Text)));
+        year = checked(year - 1);
+        TextBox_ChartYear.Text = Conversions.ToString(year);
         // SelectedYear is kept as text to match the text box value.
-        SelectedYear = Conversions.ToString(num);
+        SelectedYear = Conversions.ToString(year);
         // All month and grand fields are zeroed before the timer reload, so the new year's figures
         // start from zero rather than adding onto the previous year.
         Reset_Var();
@@ -204,10 +204,10 @@ public partial class Form_Reports_Yearly : Form
         Label_Title.Text = "Yearly Report:";
         // The same parsing rules apply as for the previous-year button; only the step direction
         // differs.
-        int num = checked((int)Math.Round(Conversion.Val(TextBox_ChartYear.Text)));
-        num = checked(num + 1);
-        TextBox_ChartYear.Text = Conversions.ToString(num);
-        SelectedYear = Conversions.ToString(num);
+        int year = checked((int)Math.Round(Conversion.Val(TextBox_ChartYear.Text)));
+        year = checked(year + 1);
+        TextBox_ChartYear.Text = Conversions.ToString(year);
+        SelectedYear = Conversions.ToString(year);
         Reset_Var();
         ListView_Data.Items.Clear();
         Timer_Wait.Stop();

@@ -20,7 +20,7 @@ public partial class Form_Reports_Yearly : Form
             new DailyReport_Invoices();
             MySqlCommand mySqlCommand = new MySqlCommand();
             string text = "SELECT invoices_list.*,invoice_payments.* FROM invoices_list LEFT JOIN invoice_payments ON invoices_list.InvoiceID = invoice_payments.InvoiceID WHERE Year(invoices_list.Closed) = @SelectedYear AND invoices_list.Is_FullyPaid = '1' ORDER BY invoices_list.Closed, invoices_list.InvoiceID ";
-            int num = 0;
+            int invoiceCount = 0;
             mySqlConnection.Open();
             mySqlCommand.Connection = mySqlConnection;
             mySqlCommand.CommandText = text;
@@ -429,24 +429,24 @@ public partial class Form_Reports_Yearly : Form
                                 }
                             }
                         }
-                        num++;
+                        invoiceCount++;
                     }
-                    else if (Operators.CompareString(SelectedDate_Invoices_list[num - 1].InvoiceID, mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("InvoiceID")).ToString(), TextCompare: false) == 0)
+                    else if (Operators.CompareString(SelectedDate_Invoices_list[invoiceCount - 1].InvoiceID, mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("InvoiceID")).ToString(), TextCompare: false) == 0)
                     {
                         if (Operators.CompareString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("PaymentMethod")).ToString(), "Cash", TextCompare: false) == 0)
                         {
                             DailyReport_Invoices dailyReport_Invoices2;
-                            (dailyReport_Invoices2 = SelectedDate_Invoices_list[num - 1]).Cash = Conversions.ToString(Conversion.Val(dailyReport_Invoices2.Cash) + Conversion.Val(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Amount")).ToString()));
+                            (dailyReport_Invoices2 = SelectedDate_Invoices_list[invoiceCount - 1]).Cash = Conversions.ToString(Conversion.Val(dailyReport_Invoices2.Cash) + Conversion.Val(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Amount")).ToString()));
                         }
                         else if (Operators.CompareString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("PaymentMethod")).ToString(), "Card", TextCompare: false) == 0)
                         {
                             DailyReport_Invoices dailyReport_Invoices2;
-                            (dailyReport_Invoices2 = SelectedDate_Invoices_list[num - 1]).Credit = Conversions.ToString(Conversion.Val(dailyReport_Invoices2.Credit) + Conversion.Val(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Amount")).ToString()));
+                            (dailyReport_Invoices2 = SelectedDate_Invoices_list[invoiceCount - 1]).Credit = Conversions.ToString(Conversion.Val(dailyReport_Invoices2.Credit) + Conversion.Val(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Amount")).ToString()));
                         }
                         else if (Operators.CompareString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("PaymentMethod")).ToString(), "Check", TextCompare: false) == 0)
                         {
                             DailyReport_Invoices dailyReport_Invoices2;
-                            (dailyReport_Invoices2 = SelectedDate_Invoices_list[num - 1]).Check = Conversions.ToString(Conversion.Val(dailyReport_Invoices2.Check) + Conversion.Val(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Amount")).ToString()));
+                            (dailyReport_Invoices2 = SelectedDate_Invoices_list[invoiceCount - 1]).Check = Conversions.ToString(Conversion.Val(dailyReport_Invoices2.Check) + Conversion.Val(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Amount")).ToString()));
                         }
 
                         if (Operators.CompareString(DateMethod, "Yearly Report", TextCompare: false) == 0 && Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectEqual(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Is_Voided")), "0", TextCompare: false), Operators.CompareObjectEqual(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Is_Refunded")), "0", TextCompare: false))))
@@ -671,15 +671,15 @@ public partial class Form_Reports_Yearly : Form
                         SelectedDate_Invoices_list.Add(dailyReport_Invoices3);
                         if (Operators.CompareString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("PaymentMethod")).ToString(), "Cash", TextCompare: false) == 0)
                         {
-                            SelectedDate_Invoices_list[num].Cash = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Amount")).ToString();
+                            SelectedDate_Invoices_list[invoiceCount].Cash = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Amount")).ToString();
                         }
                         else if (Operators.CompareString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("PaymentMethod")).ToString(), "Card", TextCompare: false) == 0)
                         {
-                            SelectedDate_Invoices_list[num].Credit = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Amount")).ToString();
+                            SelectedDate_Invoices_list[invoiceCount].Credit = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Amount")).ToString();
                         }
                         else if (Operators.CompareString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("PaymentMethod")).ToString(), "Check", TextCompare: false) == 0)
                         {
-                            SelectedDate_Invoices_list[num].Check = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Amount")).ToString();
+                            SelectedDate_Invoices_list[invoiceCount].Check = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Amount")).ToString();
                         }
 
                         if (Operators.CompareString(DateMethod, "Yearly Report", TextCompare: false) == 0 && Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectEqual(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Is_Voided")), "0", TextCompare: false), Operators.CompareObjectEqual(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Is_Refunded")), "0", TextCompare: false))))
@@ -1037,7 +1037,7 @@ public partial class Form_Reports_Yearly : Form
                                 }
                             }
                         }
-                        num++;
+                        invoiceCount++;
                     }
                 }
                 e.Result = 1;
