@@ -141,9 +141,9 @@ namespace VIP
             try
             {
                 int bound = SelectedDate_Invoices_list.Count;
-                int num = lines;
-                int num2 = checked(bound - 1);
-                for (int i3 = num; i3 <= num2; i3 = checked(i3 + 1))
+                int firstLine = lines;
+                int lastLine = checked(bound - 1);
+                for (int row = firstLine; row <= lastLine; row = checked(row + 1))
                 {
                     e.Graphics.DrawString(Conversions.ToString(FormatInvoiceNumber(SelectedDate_Invoices_list[lines].InvoiceID)), font7, Brushes.Black, 15, y_axis);
                     e.Graphics.DrawString(SelectedDate_Invoices_list[lines].PartsCost, font7, Brushes.Black, 90, y_axis);
