@@ -19,94 +19,82 @@ namespace VIP
 		/// </summary>
 		public object GetSelectedMonth(DateTime Sld_Date)
 		{
-			string text = "none";
-			double num = Conversions.ToDouble("1");
+			string monthText = "none";
 			object objectValue = Sld_Date.Month;
 			// Compares the boxed month with a double using late binding, so the int 3 matches 3.0.
-			if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), num, false))
+			if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), Conversions.ToDouble("1"), false))
 			{
-				text = "January " + Conversions.ToString(Sld_Date.Year);
+				monthText = "January " + Conversions.ToString(Sld_Date.Year);
 			}
 			else
 			{
-				double num2 = Conversions.ToDouble("2");
-				if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), num2, false))
+				if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), Conversions.ToDouble("2"), false))
 				{
-					text = "February " + Conversions.ToString(Sld_Date.Year);
+					monthText = "February " + Conversions.ToString(Sld_Date.Year);
 				}
 				else
 				{
-					double num3 = Conversions.ToDouble("3");
-					if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), num3, false))
+					if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), Conversions.ToDouble("3"), false))
 					{
-						text = "March " + Conversions.ToString(Sld_Date.Year);
+						monthText = "March " + Conversions.ToString(Sld_Date.Year);
 					}
 					else
 					{
-						double num4 = Conversions.ToDouble("4");
-						if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), num4, false))
+						if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), Conversions.ToDouble("4"), false))
 						{
-							text = "April " + Conversions.ToString(Sld_Date.Year);
+							monthText = "April " + Conversions.ToString(Sld_Date.Year);
 						}
 						else
 						{
-							double num5 = Conversions.ToDouble("5");
-							if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), num5, false))
+							if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), Conversions.ToDouble("5"), false))
 							{
-								text = "May " + Conversions.ToString(Sld_Date.Year);
+								monthText = "May " + Conversions.ToString(Sld_Date.Year);
 							}
 							else
 							{
-								double num6 = Conversions.ToDouble("6");
-								if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), num6, false))
+								if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), Conversions.ToDouble("6"), false))
 								{
-									text = "June " + Conversions.ToString(Sld_Date.Year);
+									monthText = "June " + Conversions.ToString(Sld_Date.Year);
 								}
 								else
 								{
-									double num7 = Conversions.ToDouble("7");
-									if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), num7, false))
+									if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), Conversions.ToDouble("7"), false))
 									{
-										text = "July " + Conversions.ToString(Sld_Date.Year);
+										monthText = "July " + Conversions.ToString(Sld_Date.Year);
 									}
 									else
 									{
-										double num8 = Conversions.ToDouble("8");
-										if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), num8, false))
+										if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), Conversions.ToDouble("8"), false))
 										{
-											text = "August " + Conversions.ToString(Sld_Date.Year);
+											monthText = "August " + Conversions.ToString(Sld_Date.Year);
 										}
 										else
 										{
-											double num9 = Conversions.ToDouble("9");
-											if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), num9, false))
+											if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), Conversions.ToDouble("9"), false))
 											{
-												text = "September " + Conversions.ToString(Sld_Date.Year);
+												monthText = "September " + Conversions.ToString(Sld_Date.Year);
 											}
 											else
 											{
-												double num10 = Conversions.ToDouble("10");
-												if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), num10, false))
+												if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), Conversions.ToDouble("10"), false))
 												{
-													text = "October " + Conversions.ToString(Sld_Date.Year);
+													monthText = "October " + Conversions.ToString(Sld_Date.Year);
 												}
 												else
 												{
-													double num11 = Conversions.ToDouble("11");
-													if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), num11, false))
+													if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), Conversions.ToDouble("11"), false))
 													{
-														text = "November " + Conversions.ToString(Sld_Date.Year);
+														monthText = "November " + Conversions.ToString(Sld_Date.Year);
 													}
 													else
 													{
-														double num12 = Conversions.ToDouble("12");
-														if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), num12, false))
+														if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(objectValue), Conversions.ToDouble("12"), false))
 														{
-															text = "December " + Conversions.ToString(Sld_Date.Year);
+															monthText = "December " + Conversions.ToString(Sld_Date.Year);
 														}
 														else
 														{
-															text = "Error";
+															monthText = "Error";
 														}
 													}
 												}
@@ -119,7 +107,7 @@ namespace VIP
 					}
 				}
 			}
-			return text;
+			return monthText;
 		}
 
 		/// <summary>
@@ -161,9 +149,7 @@ namespace VIP
 			{
 				MyProject.Forms.Form_ImportCustomersExcel.Button_SelectedMonth.Text = this.Label_Selected_Month.Text;
 				Button button_SelectedYear = MyProject.Forms.Form_ImportCustomersExcel.Button_SelectedYear;
-				string text = "Year ";
-				DateTime value = this.DateTimePicker1.Value;
-				button_SelectedYear.Text = text + Conversions.ToString(value.Year);
+				button_SelectedYear.Text = "Year " + Conversions.ToString(this.DateTimePicker1.Value.Year);
 			}
 		}
 
@@ -192,13 +178,13 @@ namespace VIP
 				{
 					// Raises the group so that its bottom edge clears the open number keyboard,
 					// with a scaled margin of 20 pixels.
-					double num = this.ControlPosition.Y + this.GroupBox_Control.Height - Conversion.Fix(20.0 * this.Scale_Form) - MyProject.Forms.Form_NumKeyboard.Height;
-					this.GroupBox_Control.Location = new Point(this.ControlPosition.X, checked((int)Math.Round(num)));
+					double top = this.ControlPosition.Y + this.GroupBox_Control.Height - Conversion.Fix(20.0 * this.Scale_Form) - MyProject.Forms.Form_NumKeyboard.Height;
+					this.GroupBox_Control.Location = new Point(this.ControlPosition.X, checked((int)Math.Round(top)));
 				}
 				else
 				{
-					double num2 = this.ControlPosition.Y + this.GroupBox_Control.Height + Conversion.Fix(10.0 * this.Scale_Form) - MyProject.Forms.Form_NumKeyboard.Height;
-					this.GroupBox_Control.Location = new Point(this.ControlPosition.X, checked((int)Math.Round(num2)));
+					double top = this.ControlPosition.Y + this.GroupBox_Control.Height + Conversion.Fix(10.0 * this.Scale_Form) - MyProject.Forms.Form_NumKeyboard.Height;
+					this.GroupBox_Control.Location = new Point(this.ControlPosition.X, checked((int)Math.Round(top)));
 				}
 			}
 		}
@@ -236,9 +222,7 @@ namespace VIP
 			{
 				MyProject.Forms.Form_ImportCustomersExcel.Button_SelectedMonth.Text = this.Label_Selected_Month.Text;
 				Button button_SelectedYear = MyProject.Forms.Form_ImportCustomersExcel.Button_SelectedYear;
-				string text = "Year ";
-				DateTime value = this.DateTimePicker1.Value;
-				button_SelectedYear.Text = text + Conversions.ToString(value.Year);
+				button_SelectedYear.Text = "Year " + Conversions.ToString(this.DateTimePicker1.Value.Year);
 			}
 		}
 
