@@ -25,20 +25,20 @@ namespace VIP
             drawFormat2.Alignment = StringAlignment.Center;
             var drawFormat3 = new StringFormat();
             drawFormat3.Alignment = StringAlignment.Far;
-            string @string = (string)ShopSetup.Company;
-            string string2 = (string)ShopSetup.Street + "   " + ShopSetup.City + ",   " + ShopSetup.State + "   " + ShopSetup.Zip;
+            string @string = ShopSetup.Company;
+            string string2 = ShopSetup.Street + "   " + ShopSetup.City + ",   " + ShopSetup.State + "   " + ShopSetup.Zip;
             string string3 = Conversions.ToString(MyProject.Forms.Form_main.FormatShopPhones());
             string string4 = "EMAIL: " + ShopSetup.Email;
             string string5 = "WEB: " + ShopSetup.Web;
-            string string6 = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert1((string)ShopSetup.State), ShopSetup.Cert1));
-            string string7 = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert2((string)ShopSetup.State), ShopSetup.Cert2));
+            string string6 = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert1(ShopSetup.State), ShopSetup.Cert1));
+            string string7 = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert2(ShopSetup.State), ShopSetup.Cert2));
             var font6 = new Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Bold, GraphicsUnit.Point);
             font6.Dispose();
-            if (Operators.CompareString((string)ShopSetup.FontName, "Copperplate Gothic", false) == 0)
+            if (Operators.CompareString(ShopSetup.FontName, "Copperplate Gothic", false) == 0)
             {
                 font6 = new Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Bold, GraphicsUnit.Point);
             }
-            else if (Operators.CompareString((string)ShopSetup.FontName, "Recharge", false) == 0)
+            else if (Operators.CompareString(ShopSetup.FontName, "Recharge", false) == 0)
             {
                 font6 = RechargeFont.GetInstance(Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)));
             }
@@ -233,7 +233,7 @@ namespace VIP
             e.Graphics.DrawLine(pen6, 300, 795, 900, 795);
             e.Graphics.DrawString("VIP", font10, Brushes.Black, 500, 797);
             e.Graphics.DrawString("Page: " + Conversions.ToString(NumberOfPages) + "  |  Printed On: " + DateAndTime.Now.ToString("MM/dd/yyyy HH:mm:ss"), font8, Brushes.Black, 530, 800);
-            if (Operators.CompareString((string)ShopSetup.FontName, "Recharge", false) != 0) font6.Dispose();
+            if (Operators.CompareString(ShopSetup.FontName, "Recharge", false) != 0) font6.Dispose();
             foreach (IDisposable d in new IDisposable[] { drawFormat, drawFormat2, drawFormat3, font7, font8, header2, header3, font10, blackPen, greyPen, thickPen, drawFormat4, font15, drawFormat5, drawFormat6, header4, brush2, header5, header6, header7, font17, font18, drawFormat8, pen5, drawFormat9, drawFormat10, drawFormat11, font19, header8, header9, font23, font24, font25, font26, font27, font28, pen6 })
                 d.Dispose();
         }
