@@ -25,13 +25,13 @@ namespace VIP
             drawFormat2.Alignment = StringAlignment.Center;
             var drawFormat3 = new StringFormat();
             drawFormat3.Alignment = StringAlignment.Far;
-            string @string = ShopSetup.Company;
-            string string2 = ShopSetup.Street + "   " + ShopSetup.City + ",   " + ShopSetup.State + "   " + ShopSetup.Zip;
-            string string3 = Conversions.ToString(MyProject.Forms.Form_main.FormatShopPhones());
-            string string4 = "EMAIL: " + ShopSetup.Email;
-            string string5 = "WEB: " + ShopSetup.Web;
-            string string6 = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert1(ShopSetup.State), ShopSetup.Cert1));
-            string string7 = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert2(ShopSetup.State), ShopSetup.Cert2));
+            string company = ShopSetup.Company;
+            string address = ShopSetup.Street + "   " + ShopSetup.City + ",   " + ShopSetup.State + "   " + ShopSetup.Zip;
+            string phones = Conversions.ToString(MyProject.Forms.Form_main.FormatShopPhones());
+            string email = "EMAIL: " + ShopSetup.Email;
+            string web = "WEB: " + ShopSetup.Web;
+            string cert1 = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert1(ShopSetup.State), ShopSetup.Cert1));
+            string cert2 = Conversions.ToString(Operators.ConcatenateObject(MyProject.Forms.Form_GeneralSettings.Get_State_Cert2(ShopSetup.State), ShopSetup.Cert2));
             var font6 = new Font("Copperplate Gothic Bold", Conversions.ToSingle(Module_Resolution.CalcTitleFontSize(ShopSetup.Company.Length)), FontStyle.Bold, GraphicsUnit.Point);
             font6.Dispose();
             if (Operators.CompareString(ShopSetup.FontName, "Copperplate Gothic", false) == 0)
@@ -55,11 +55,11 @@ namespace VIP
             var blackPen = new Pen(Color.FromArgb(31, 31, 31), 1);
             var greyPen = new Pen(Color.DarkGray, 1);
             var thickPen = new Pen(Color.WhiteSmoke, 3);
-            e.Graphics.DrawString(@string, font6, Brushes.DarkSlateGray, 5, 12);
+            e.Graphics.DrawString(company, font6, Brushes.DarkSlateGray, 5, 12);
             e.Graphics.DrawLine(thickPen, 10, 39, 630, 39);
-            e.Graphics.DrawString(string2, font7, Brushes.Black, 15, 45);
-            e.Graphics.DrawString(string3, font7, Brushes.Black, 15, 60);
-            e.Graphics.DrawString(Conversions.ToString(MyProject.Forms.Form_main.FormatEmailWebEpa(string4, string5, string6, string7)), font7, Brushes.Black, 15, 75);
+            e.Graphics.DrawString(address, font7, Brushes.Black, 15, 45);
+            e.Graphics.DrawString(phones, font7, Brushes.Black, 15, 60);
+            e.Graphics.DrawString(Conversions.ToString(MyProject.Forms.Form_main.FormatEmailWebEpa(email, web, cert1, cert2)), font7, Brushes.Black, 15, 75);
             e.Graphics.DrawLine(blackPen, 10, 95, 1200, 95);
             e.Graphics.DrawLine(blackPen, 10, 97, 1200, 97);
             string ID_fmt = Conversions.ToString(FormatInvoiceNumber(Conversions.ToString(DateTimePicker1.Value.Year)));
