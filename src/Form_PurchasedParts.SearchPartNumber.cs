@@ -602,7 +602,7 @@ namespace VIP
                                 // Total = rounded rate × Val(Qty). For example, 85.46 × 1.5 =
                                 // 128.19. A non-numeric quantity reads as 0 and gives 0.00.
                                 ConverTime_866 = ConverTime_8498 * Conversion.Val(RuntimeHelpers.GetObjectValue(Reader.GetValue(Reader.GetOrdinal("Qty"))));
-                                NewRow.SubItems.Add(Strings.Format(Conversion.Val((object)ConverTime_866), "0.00"));
+                                NewRow.SubItems.Add(Strings.Format(Conversion.Val(ConverTime_866), "0.00"));
                             }
                             else
                             {

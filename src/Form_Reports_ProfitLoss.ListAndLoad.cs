@@ -372,7 +372,7 @@ namespace VIP
                 // 180. This scales again on every call, so calling it twice grows the widths
                 // twice.
                 for (int p = checked(ListView_Expenses.Columns.Count - 1), q = 0; q <= p; q = checked(q + 1))
-                    ListView_Expenses.Columns[q].Width = checked((int)Math.Round(Conversion.Val((object)ListView_Expenses.Columns[q].Width) * Scale_Form));
+                    ListView_Expenses.Columns[q].Width = checked((int)Math.Round(Conversion.Val(ListView_Expenses.Columns[q].Width) * Scale_Form));
                 // The small image list sets the row height in Details view, which is why its size
                 // decides the row height above.
                 ListView_Expenses.SmallImageList = iicons;

@@ -108,7 +108,7 @@ namespace VIP
             // 
             // Label_Notification
             // 
-            this.Label_Notification.BackColor = System.Drawing.Color.FromArgb((int)Conversion.Int(Conversion.Int(64)), (int)Conversion.Int(Conversion.Int(64)), (int)Conversion.Int(Conversion.Int(64)));
+            this.Label_Notification.BackColor = System.Drawing.Color.FromArgb(Conversion.Int(Conversion.Int(64)), Conversion.Int(Conversion.Int(64)), Conversion.Int(Conversion.Int(64)));
             this.Label_Notification.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Label_Notification.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.Label_Notification.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
@@ -181,7 +181,7 @@ namespace VIP
             // 
             // Button_ChartNext
             // 
-            this.Button_ChartNext.BackColor = Color.FromArgb((int)Conversion.Int(Conversion.Int(31)), (int)Conversion.Int(Conversion.Int(31)), (int)Conversion.Int(Conversion.Int(31)));
+            this.Button_ChartNext.BackColor = Color.FromArgb(Conversion.Int(Conversion.Int(31)), Conversion.Int(Conversion.Int(31)), Conversion.Int(Conversion.Int(31)));
             this.Button_ChartNext.Cursor = Cursors.Hand;
             this.Button_ChartNext.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.Button_ChartNext.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
@@ -195,7 +195,7 @@ namespace VIP
             // 
             // Button_ChartPrev
             // 
-            this.Button_ChartPrev.BackColor = Color.FromArgb((int)Conversion.Int(Conversion.Int(31)), (int)Conversion.Int(Conversion.Int(31)), (int)Conversion.Int(Conversion.Int(31)));
+            this.Button_ChartPrev.BackColor = Color.FromArgb(Conversion.Int(Conversion.Int(31)), Conversion.Int(Conversion.Int(31)), Conversion.Int(Conversion.Int(31)));
             this.Button_ChartPrev.Cursor = Cursors.Hand;
             this.Button_ChartPrev.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.Button_ChartPrev.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
@@ -223,7 +223,7 @@ namespace VIP
             // Label32
             // 
             this.Label32.AutoSize = true;
-            this.Label32.BackColor = Color.FromArgb((int)Conversion.Int(Conversion.Int(31)), (int)Conversion.Int(Conversion.Int(31)), (int)Conversion.Int(Conversion.Int(31)));
+            this.Label32.BackColor = Color.FromArgb(Conversion.Int(Conversion.Int(31)), Conversion.Int(Conversion.Int(31)), Conversion.Int(Conversion.Int(31)));
             this.Label32.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
             this.Label32.ForeColor = Color.DeepSkyBlue;
             this.Label32.Location = new System.Drawing.Point(807, 17);
@@ -248,7 +248,7 @@ namespace VIP
             // 
             // Button_Print
             // 
-            this.Button_Print.BackColor = Color.FromArgb((int)Conversion.Int(Conversion.Int(219)), (int)Conversion.Int(Conversion.Int(112)), (int)Conversion.Int(Conversion.Int(147)));
+            this.Button_Print.BackColor = Color.FromArgb(Conversion.Int(Conversion.Int(219)), Conversion.Int(Conversion.Int(112)), Conversion.Int(Conversion.Int(147)));
             this.Button_Print.Cursor = Cursors.Hand;
             this.Button_Print.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.Button_Print.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
@@ -297,7 +297,7 @@ namespace VIP
             // 
             this.Label_Check.BackColor = System.Drawing.Color.White;
             this.Label_Check.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
-            this.Label_Check.ForeColor = Color.FromArgb((int)Conversion.Int(Conversion.Int(186)), (int)Conversion.Int(Conversion.Int(85)), (int)Conversion.Int(Conversion.Int(211)));
+            this.Label_Check.ForeColor = Color.FromArgb(Conversion.Int(Conversion.Int(186)), Conversion.Int(Conversion.Int(85)), Conversion.Int(Conversion.Int(211)));
             this.Label_Check.Location = new System.Drawing.Point(216, 787);
             this.Label_Check.Name = "Label_Check";
             this.Label_Check.Size = new System.Drawing.Size(149, 31);
@@ -346,7 +346,7 @@ namespace VIP
             this.Label2.AutoSize = true;
             this.Label2.BackColor = System.Drawing.Color.White;
             this.Label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
-            this.Label2.ForeColor = Color.FromArgb((int)Conversion.Int(Conversion.Int(186)), (int)Conversion.Int(Conversion.Int(85)), (int)Conversion.Int(Conversion.Int(211)));
+            this.Label2.ForeColor = Color.FromArgb(Conversion.Int(Conversion.Int(186)), Conversion.Int(Conversion.Int(85)), Conversion.Int(Conversion.Int(211)));
             this.Label2.Location = new System.Drawing.Point(111, 792);
             this.Label2.Name = "Label2";
             this.Label2.Size = new System.Drawing.Size(61, 18);
@@ -367,7 +367,7 @@ namespace VIP
             // 
             // Label_Title
             // 
-            this.Label_Title.BackColor = Color.FromArgb((int)Conversion.Int(Conversion.Int(31)), (int)Conversion.Int(Conversion.Int(31)), (int)Conversion.Int(Conversion.Int(31)));
+            this.Label_Title.BackColor = Color.FromArgb(Conversion.Int(Conversion.Int(31)), Conversion.Int(Conversion.Int(31)), Conversion.Int(Conversion.Int(31)));
             this.Label_Title.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
             this.Label_Title.ForeColor = Color.White;
             this.Label_Title.Location = new System.Drawing.Point(194, 15);
@@ -399,7 +399,7 @@ namespace VIP
             this.ListView_Data.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.Empty_, this.CH_Month, this.CH_TotalSales, this.CH_PartsCost, this.CH_PartsSell, this.CH_TiresCost, this.CH_TiresSell, this.CH_SubletCost, this.CH_SubletSell, this.CH_LaborCost, this.CH_LaborSell, this.CH_Fees, this.CH_EPA, this.CH_SS, this.CH_Discount, this.CH_Taxes });
             this.ListView_Data.Cursor = Cursors.Hand;
             this.ListView_Data.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
-            this.ListView_Data.ForeColor = Color.FromArgb((int)Conversion.Int(115), (int)Conversion.Int(115), (int)Conversion.Int(115));
+            this.ListView_Data.ForeColor = Color.FromArgb(Conversion.Int(115), Conversion.Int(115), Conversion.Int(115));
             this.ListView_Data.FullRowSelect = true;
             this.ListView_Data.GridLines = true;
             this.ListView_Data.HideSelection = false;
