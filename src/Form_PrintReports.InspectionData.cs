@@ -78,86 +78,86 @@ public partial class Form_PrintReports : Form
 		TotalNumberOfPages = 1.0;
 		PrintCounter_Payments = -1;
 		InspectionPoints_List.Clear();
-		var num = 0;
+		var pointNumber = 0;
 		if (Operators.ConditionalCompareObjectEqual(CheckIF_LF_Wheel_IsDone(), true, false))
 		{
 			InspectionPoints_List.Add(" ♦ LEFT FRONT WHEEL:");
 			InspectionPoints_List.Add("\r\n");
-			AddUnderBodyPoint(ref num, UnderBody_LF.UB_1, 1, "LF", "_1.");
-			AddUnderBodyPoint(ref num, UnderBody_LF.UB_2, 2, "LF", "_2.");
-			AddUnderBodyPoint(ref num, UnderBody_LF.UB_3, 3, "LF", "_3.");
-			AddUnderBodyPoint(ref num, UnderBody_LF.UB_4, 4, "LF", "_4.");
-			AddUnderBodyPoint(ref num, UnderBody_LF.UB_5, 5, "LF", "_5.");
-			AddUnderBodyPoint(ref num, UnderBody_LF.UB_6, 6, "LF", "_6.");
-			AddUnderBodyPoint(ref num, UnderBody_LF.UB_7, 7, "LF", "_7.");
-			AddUnderBodyPoint(ref num, UnderBody_LF.UB_8, 8, "LF", "_8.");
-			AddUnderBodyPoint(ref num, UnderBody_LF.UB_9, 9, "LF", "_9.");
-			AddUnderBodyPoint(ref num, UnderBody_LF.UB_10, 10, "LF", "_10.");
-			AddUnderBodyPoint(ref num, UnderBody_LF.UB_11, 11, "LF", "_11.");
-			AddUnderBodyPoint(ref num, UnderBody_LF.UB_12, 12, "LF", "_12.");
-			AddUnderBodyPoint(ref num, UnderBody_LF.UB_13, 13, "LF", "_13.");
-			AddUnderBodyPoint(ref num, UnderBody_LF.UB_14, 14, "LF", "_14.");
-			AddUnderBodyPoint(ref num, UnderBody_LF.UB_15, 15, "LF", "_15.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LF.UB_1, 1, "LF", "_1.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LF.UB_2, 2, "LF", "_2.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LF.UB_3, 3, "LF", "_3.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LF.UB_4, 4, "LF", "_4.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LF.UB_5, 5, "LF", "_5.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LF.UB_6, 6, "LF", "_6.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LF.UB_7, 7, "LF", "_7.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LF.UB_8, 8, "LF", "_8.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LF.UB_9, 9, "LF", "_9.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LF.UB_10, 10, "LF", "_10.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LF.UB_11, 11, "LF", "_11.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LF.UB_12, 12, "LF", "_12.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LF.UB_13, 13, "LF", "_13.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LF.UB_14, 14, "LF", "_14.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LF.UB_15, 15, "LF", "_15.");
 		}
 		if (Operators.ConditionalCompareObjectEqual(CheckIF_RF_Wheel_IsDone(), true, false))
 		{
 			InspectionPoints_List.Add(" ♦ RIGHT FRONT WHEEL:");
 			InspectionPoints_List.Add("\r\n");
-			AddUnderBodyPoint(ref num, UnderBody_RF.UB_1, 1, "RF", "_1.");
-			AddUnderBodyPoint(ref num, UnderBody_RF.UB_2, 2, "RF", "_2.");
-			AddUnderBodyPoint(ref num, UnderBody_RF.UB_3, 3, "RF", "_3.");
-			AddUnderBodyPoint(ref num, UnderBody_RF.UB_4, 4, "RF", "_4.");
-			AddUnderBodyPoint(ref num, UnderBody_RF.UB_5, 5, "RF", "_5.");
-			AddUnderBodyPoint(ref num, UnderBody_RF.UB_6, 6, "RF", "_6.");
-			AddUnderBodyPoint(ref num, UnderBody_RF.UB_7, 7, "RF", "_7.");
-			AddUnderBodyPoint(ref num, UnderBody_RF.UB_8, 8, "RF", "_8.");
-			AddUnderBodyPoint(ref num, UnderBody_RF.UB_9, 9, "RF", "_9.");
-			AddUnderBodyPoint(ref num, UnderBody_RF.UB_10, 10, "RF", "_10.");
-			AddUnderBodyPoint(ref num, UnderBody_RF.UB_11, 11, "RF", "_11");
-			AddUnderBodyPoint(ref num, UnderBody_RF.UB_12, 12, "RF", "_12.");
-			AddUnderBodyPoint(ref num, UnderBody_RF.UB_13, 13, "RF", "_13.");
-			AddUnderBodyPoint(ref num, UnderBody_RF.UB_14, 14, "RF", "_14.");
-			AddUnderBodyPoint(ref num, UnderBody_RF.UB_15, 15, "RF", "_15.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RF.UB_1, 1, "RF", "_1.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RF.UB_2, 2, "RF", "_2.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RF.UB_3, 3, "RF", "_3.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RF.UB_4, 4, "RF", "_4.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RF.UB_5, 5, "RF", "_5.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RF.UB_6, 6, "RF", "_6.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RF.UB_7, 7, "RF", "_7.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RF.UB_8, 8, "RF", "_8.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RF.UB_9, 9, "RF", "_9.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RF.UB_10, 10, "RF", "_10.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RF.UB_11, 11, "RF", "_11");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RF.UB_12, 12, "RF", "_12.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RF.UB_13, 13, "RF", "_13.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RF.UB_14, 14, "RF", "_14.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RF.UB_15, 15, "RF", "_15.");
 		}
 		if (Operators.ConditionalCompareObjectEqual(CheckIF_LR_Wheel_IsDone(), true, false))
 		{
 			InspectionPoints_List.Add(" ♦ LEFT REAR WHEEL:");
 			InspectionPoints_List.Add("\r\n");
-			AddUnderBodyPoint(ref num, UnderBody_LR.UB_1, 1, "LR", "_1.");
-			AddUnderBodyPoint(ref num, UnderBody_LR.UB_2, 2, "LR", "_2.");
-			AddUnderBodyPoint(ref num, UnderBody_LR.UB_3, 3, "LR", "_3.");
-			AddUnderBodyPoint(ref num, UnderBody_LR.UB_4, 4, "LR", "_4.");
-			AddUnderBodyPoint(ref num, UnderBody_LR.UB_5, 5, "LR", "_5.");
-			AddUnderBodyPoint(ref num, UnderBody_LR.UB_6, 6, "LR", "_6.");
-			AddUnderBodyPoint(ref num, UnderBody_LR.UB_7, 7, "LR", "_7.");
-			AddUnderBodyPoint(ref num, UnderBody_LR.UB_8, 8, "LR", "_8.");
-			AddUnderBodyPoint(ref num, UnderBody_LR.UB_9, 9, "LR", "_9.");
-			AddUnderBodyPoint(ref num, UnderBody_LR.UB_10, 10, "LR", "_10.");
-			AddUnderBodyPoint(ref num, UnderBody_LR.UB_11, 11, "LR", "_11");
-			AddUnderBodyPoint(ref num, UnderBody_LR.UB_12, 12, "LR", "_12.");
-			AddUnderBodyPoint(ref num, UnderBody_LR.UB_13, 13, "LR", "_13.");
-			AddUnderBodyPoint(ref num, UnderBody_LR.UB_14, 14, "LR", "_14.");
-			AddUnderBodyPoint(ref num, UnderBody_LR.UB_15, 15, "LR", "_15.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LR.UB_1, 1, "LR", "_1.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LR.UB_2, 2, "LR", "_2.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LR.UB_3, 3, "LR", "_3.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LR.UB_4, 4, "LR", "_4.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LR.UB_5, 5, "LR", "_5.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LR.UB_6, 6, "LR", "_6.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LR.UB_7, 7, "LR", "_7.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LR.UB_8, 8, "LR", "_8.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LR.UB_9, 9, "LR", "_9.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LR.UB_10, 10, "LR", "_10.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LR.UB_11, 11, "LR", "_11");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LR.UB_12, 12, "LR", "_12.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LR.UB_13, 13, "LR", "_13.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LR.UB_14, 14, "LR", "_14.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_LR.UB_15, 15, "LR", "_15.");
 		}
 		if (Operators.ConditionalCompareObjectEqual(CheckIF_RR_Wheel_IsDone(), true, false))
 		{
 			InspectionPoints_List.Add(" ♦ RIGHT REAR WHEEL:");
 			InspectionPoints_List.Add("\r\n");
-			AddUnderBodyPoint(ref num, UnderBody_RR.UB_1, 1, "RR", "_1.");
-			AddUnderBodyPoint(ref num, UnderBody_RR.UB_2, 2, "RR", "_2.");
-			AddUnderBodyPoint(ref num, UnderBody_RR.UB_3, 3, "RR", "_3.");
-			AddUnderBodyPoint(ref num, UnderBody_RR.UB_4, 4, "RR", "_4.");
-			AddUnderBodyPoint(ref num, UnderBody_RR.UB_5, 5, "RR", "_5.");
-			AddUnderBodyPoint(ref num, UnderBody_RR.UB_6, 6, "RR", "_6.");
-			AddUnderBodyPoint(ref num, UnderBody_RR.UB_7, 7, "RR", "_7.");
-			AddUnderBodyPoint(ref num, UnderBody_RR.UB_8, 8, "RR", "_8.");
-			AddUnderBodyPoint(ref num, UnderBody_RR.UB_9, 9, "RR", "_9.");
-			AddUnderBodyPoint(ref num, UnderBody_RR.UB_10, 10, "RR", "_10.");
-			AddUnderBodyPoint(ref num, UnderBody_RR.UB_11, 11, "RR", "_11");
-			AddUnderBodyPoint(ref num, UnderBody_RR.UB_12, 12, "RR", "_12.");
-			AddUnderBodyPoint(ref num, UnderBody_RR.UB_13, 13, "RR", "_13.");
-			AddUnderBodyPoint(ref num, UnderBody_RR.UB_14, 14, "RR", "_14.");
-			AddUnderBodyPoint(ref num, UnderBody_RR.UB_15, 15, "RR", "_15.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RR.UB_1, 1, "RR", "_1.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RR.UB_2, 2, "RR", "_2.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RR.UB_3, 3, "RR", "_3.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RR.UB_4, 4, "RR", "_4.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RR.UB_5, 5, "RR", "_5.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RR.UB_6, 6, "RR", "_6.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RR.UB_7, 7, "RR", "_7.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RR.UB_8, 8, "RR", "_8.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RR.UB_9, 9, "RR", "_9.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RR.UB_10, 10, "RR", "_10.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RR.UB_11, 11, "RR", "_11");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RR.UB_12, 12, "RR", "_12.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RR.UB_13, 13, "RR", "_13.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RR.UB_14, 14, "RR", "_14.");
+			AddUnderBodyPoint(ref pointNumber, UnderBody_RR.UB_15, 15, "RR", "_15.");
 		}
 		InspectionPoints_List.Add("\r\n");
 		InspectionPoints_List.Add("       ****************************************************************");
@@ -169,45 +169,44 @@ public partial class Form_PrintReports : Form
 		{
 			InspectionPoints_List.Add(" ▶ SUMMARY:");
 			InspectionPoints_List.Add("\r\n");
-			var array = Interior.Summary.Split(new string[1] { Environment.NewLine }, StringSplitOptions.None);
-			for (var num116 = 0; num116 < array.Length; num116 = checked(num116 + 1))
+			var summaryLines = Interior.Summary.Split(new string[1] { Environment.NewLine }, StringSplitOptions.None);
+			for (var lineIndex = 0; lineIndex < summaryLines.Length; lineIndex = checked(lineIndex + 1))
 			{
-				var text121 = array[num116];
-				var num117 = 150;
-				if (text121.Trim().Length > num117)
+				var summaryLine = summaryLines[lineIndex];
+				var maxLength = 150;
+				if (summaryLine.Trim().Length > maxLength)
 				{
-					var array2 = text121.Replace("&", "and").Trim().Split(' ');
-					var text122 = "";
-					var array3 = array2;
-					foreach (var text123 in array3)
+					var words = summaryLine.Replace("&", "and").Trim().Split(' ');
+					var printLine = "";
+					foreach (var word in words)
 					{
-						if ((Operators.CompareString(text123.ToUpper(), text123, false) == 0) & (text123.Length > 4) & (global::Microsoft.VisualBasic.Conversion.Val(text123.Replace("%", "")) == 0.0))
+						if ((Operators.CompareString(word.ToUpper(), word, false) == 0) & (word.Length > 4) & (global::Microsoft.VisualBasic.Conversion.Val(word.Replace("%", "")) == 0.0))
 						{
-							num117 = 134;
+							maxLength = 134;
 						}
-						if (text122.Trim().Length + text123.Length <= num117)
+						if (printLine.Trim().Length + word.Length <= maxLength)
 						{
-							text122 = text122 + " " + text123;
-							if (!ReferenceEquals(text123, array2.Last()))
+							printLine = printLine + " " + word;
+							if (!ReferenceEquals(word, words.Last()))
 							{
 								continue;
 							}
-							InspectionPoints_List.Add(text122.Trim().Replace("`", "’"));
+							InspectionPoints_List.Add(printLine.Trim().Replace("`", "’"));
 						}
 						else
 						{
-							InspectionPoints_List.Add(text122.Trim().Replace("`", "’"));
-							text122 = text123;
-							if (ReferenceEquals(text123, array2.Last()))
+							InspectionPoints_List.Add(printLine.Trim().Replace("`", "’"));
+							printLine = word;
+							if (ReferenceEquals(word, words.Last()))
 							{
-								InspectionPoints_List.Add(text122.Trim().Replace("`", "’"));
+								InspectionPoints_List.Add(printLine.Trim().Replace("`", "’"));
 							}
 						}
 					}
 				}
 				else
 				{
-					InspectionPoints_List.Add(text121.Trim().Replace("`", "’"));
+					InspectionPoints_List.Add(summaryLine.Trim().Replace("`", "’"));
 				}
 			}
 			InspectionPoints_List.Add("\r\n");
@@ -225,7 +224,7 @@ public partial class Form_PrintReports : Form
 		{
 			return;
 		}
-		var text = UnderBodyStatusText(status, UnderBodyStatusTexts[item - 1]);
+		var statusText = UnderBodyStatusText(status, UnderBodyStatusTexts[item - 1]);
 		number = checked(number + 1);
 		var image = "False";
 		if (Print_With_Images)
@@ -242,7 +241,7 @@ public partial class Form_PrintReports : Form
 				i = checked(i + 1);
 			}
 		}
-		InspectionPoints_List.Add(Conversions.ToString(number) + " -  " + UnderBodyDescription(item, wheel == "LR" || wheel == "RR") + "|" + text + "|" + image);
+		InspectionPoints_List.Add(Conversions.ToString(number) + " -  " + UnderBodyDescription(item, wheel == "LR" || wheel == "RR") + "|" + statusText + "|" + image);
 		InspectionPoints_List.Add("\r\n");
 	}
 
