@@ -163,17 +163,17 @@ public partial class Form_Reports_Yearly : Form
         listViewItem4.SubItems[15].ForeColor = Color.Tomato;
         ListView_Data.Items.Add(listViewItem4);
         // Payment sums are shown only in the labels and are not added as a list row.
-        double num = July_Cash + Aug_Cash + Sep_Cash;
-        double num2 = July_Card + Aug_Card + Sep_Card;
-        double num3 = July_Check + Aug_Check + Sep_Check;
+        double PAYMENTS_Cash = July_Cash + Aug_Cash + Sep_Cash;
+        double PAYMENTS_Card = July_Card + Aug_Card + Sep_Card;
+        double PAYMENTS_Check = July_Check + Aug_Check + Sep_Check;
         // Converting to decimal before formatting lets "N2" apply the current culture's grouping.
         // For example, 1234.5 shows as "1,234.50" under en-US.
-        decimal value = new decimal(num);
-        decimal d = new decimal(num2);
-        decimal d2 = new decimal(num3);
-        Label_Cash.Text = value.ToString("N2");
-        Label_Card.Text = d.ToString("N2");
-        Label_Check.Text = d2.ToString("N2");
+        decimal Cash = new decimal(PAYMENTS_Cash);
+        decimal Card = new decimal(PAYMENTS_Card);
+        decimal Check = new decimal(PAYMENTS_Check);
+        Label_Cash.Text = Cash.ToString("N2");
+        Label_Card.Text = Card.ToString("N2");
+        Label_Check.Text = Check.ToString("N2");
     }
 
     private void Button_ChartPrev_Click(object sender, EventArgs e)
@@ -502,12 +502,12 @@ public partial class Form_Reports_Yearly : Form
             {
                 return;
             }
-            string text2 = folderPath + "\\TALRONORFolder\\Temp\\" + pdf_file + ".pdf";
+            string pdfPath = folderPath + "\\TALRONORFolder\\Temp\\" + pdf_file + ".pdf";
             // Setting the default form instance to null makes the next access create a fresh form,
             // so no earlier preview state carries over.
             MyProject.Forms.Form_PrintPreview = null;
             MyProject.Forms.Form_PrintPreview.InitializeBrowser("about:blank");
-            MyProject.Forms.Form_PrintPreview.URL = text2;
+            MyProject.Forms.Form_PrintPreview.URL = pdfPath;
             MyProject.Forms.Form_PrintPreview.ShowDialog();
         }
         catch (Exception ex)
@@ -569,10 +569,9 @@ public partial class Form_Reports_Yearly : Form
         // The default printer name is captured before the settings are switched to the PDF
         // printer, so it can be restored afterwards.
         string printer_Name = Get_Printer_Name();
-        string text = "Yearly_";
         // The name is "Yearly__" plus the date and a zero-padded time to the millisecond, so each
         // print gets its own file.
-        string text2 = text + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
+        string fileName = "Yearly_" + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
         System.Drawing.Printing.PrinterSettings printerSettings = new System.Drawing.Printing.PrinterSettings();
         // The stored object result is compared with true, and Print-to-PDF settings are applied
         // only when the printer was found.
@@ -588,7 +587,7 @@ public partial class Form_Reports_Yearly : Form
         // This runs before Print so the PrintPage handler starts from page zero.
         Prepare_Printing_Data();
         printerSettings.PrintToFile = true;
-        printerSettings.PrintFileName = Path.Combine(folderPath + "\\TALRONORFolder\\Temp", text2 + ".pdf");
+        printerSettings.PrintFileName = Path.Combine(folderPath + "\\TALRONORFolder\\Temp", fileName + ".pdf");
         PrintDocument_Summary.PrinterSettings = printerSettings;
         // Landscape is set so all sixteen columns fit across the page.
         PrintDocument_Summary.DefaultPageSettings.Landscape = true;
@@ -601,7 +600,7 @@ public partial class Form_Reports_Yearly : Form
         printerSettings2.PrintToFile = false;
         PrintDocument_Summary.PrinterSettings = printerSettings2;
         PrintDocument_Summary.Dispose();
-        result = text2;
+        result = fileName;
         return result;
     }
 }
