@@ -507,10 +507,10 @@ namespace VIP
                                 // is dropped.
                                 if (!USER_LOCATION)
                                 {
-                                    int i2 = 0;
+                                    int slotIndex = 0;
                                     do
                                     {
-                                        if (TimeClock_Users[i2].USER_ID == "none")
+                                        if (TimeClock_Users[slotIndex].USER_ID == "none")
                                         {
                                             var row = new TimeClock_Class()
                                             {
@@ -526,14 +526,14 @@ namespace VIP
                                                 ActivityName = (withBlock.GetValue(withBlock.GetOrdinal("ActivityName"))).ToString(),
                                                 Vehicle = (withBlock.GetValue(withBlock.GetOrdinal("Vehicle"))).ToString()
                                             };
-                                            TimeClock_Users[i2] = row;
+                                            TimeClock_Users[slotIndex] = row;
                                             // Stops after filling one free slot, so a row never
                                             // takes two slots.
                                             break;
                                         }
-                                        i2 = checked(i2 + 1);
+                                        slotIndex = checked(slotIndex + 1);
                                     }
-                                    while (i2 <= 7);
+                                    while (slotIndex <= 7);
                                 }
                             }
                         }
