@@ -628,8 +628,8 @@ public partial class Form_PurchasedParts : Form
     /// </summary>
     public object FormatInvoiceNumber(string INV)
     {
-        string text = "";
-        text = ((INV.Length >= 2) ? ((INV.Length >= 3) ? ((INV.Length >= 4) ? ((INV.Length >= 5) ? ((INV.Length >= 6) ? ((INV.Length >= 7) ? ((INV.Length >= 8) ? INV : ("0" + INV)) : ("00" + INV)) : ("000" + INV)) : ("0000" + INV)) : ("00000" + INV)) : ("000000" + INV)) : ("0000000" + INV));
-        return text;
+        string paddedNumber = "";
+        paddedNumber = ((INV.Length >= 2) ? ((INV.Length >= 3) ? ((INV.Length >= 4) ? ((INV.Length >= 5) ? ((INV.Length >= 6) ? ((INV.Length >= 7) ? ((INV.Length >= 8) ? INV : ("0" + INV)) : ("00" + INV)) : ("000" + INV)) : ("0000" + INV)) : ("00000" + INV)) : ("000000" + INV)) : ("0000000" + INV));
+        return paddedNumber;
     }
 }

@@ -572,13 +572,13 @@ namespace VIP
                             // The rate is read with Val, rounded to two decimals through a format
                             // and parse round trip, and used from then on as the rounded value.
                             // For example, 85.456 becomes 85.46.
-                            double ConverTime_8498 = Conversions.ToDouble(Strings.Format(Conversion.Val(RuntimeHelpers.GetObjectValue(Reader.GetValue(Reader.GetOrdinal("Tech_Rate")))), "0.00"));
+                            double techRate = Conversions.ToDouble(Strings.Format(Conversion.Val(RuntimeHelpers.GetObjectValue(Reader.GetValue(Reader.GetOrdinal("Tech_Rate")))), "0.00"));
                             // Only rates strictly between 0 and 100 are treated as valid. Zero,
                             // negative, non-numeric (Val gives 0) and values of 100 or more show
                             // dashes.
-                            if (ConverTime_8498 > 0d & ConverTime_8498 < 100d)
+                            if (techRate > 0d & techRate < 100d)
                             {
-                                NewRow.SubItems.Add(Conversions.ToString(ConverTime_8498));
+                                NewRow.SubItems.Add(Conversions.ToString(techRate));
                             }
                             else
                             {
@@ -596,13 +596,13 @@ namespace VIP
 
                             // The same range check decides whether a total is computed, so a shown
                             // rate and a computed total always go together.
-                            if (ConverTime_8498 > 0d & ConverTime_8498 < 100d)
+                            if (techRate > 0d & techRate < 100d)
                             {
-                                double ConverTime_866 = 0.0;
+                                double laborTotal = 0.0;
                                 // Total = rounded rate × Val(Qty). For example, 85.46 × 1.5 =
                                 // 128.19. A non-numeric quantity reads as 0 and gives 0.00.
-                                ConverTime_866 = ConverTime_8498 * Conversion.Val(RuntimeHelpers.GetObjectValue(Reader.GetValue(Reader.GetOrdinal("Qty"))));
-                                NewRow.SubItems.Add(Strings.Format(Conversion.Val(ConverTime_866), "0.00"));
+                                laborTotal = techRate * Conversion.Val(RuntimeHelpers.GetObjectValue(Reader.GetValue(Reader.GetOrdinal("Qty"))));
+                                NewRow.SubItems.Add(Strings.Format(Conversion.Val(laborTotal), "0.00"));
                             }
                             else
                             {
