@@ -561,7 +561,7 @@ namespace VIP
 
         private object CalcWeekTotal(DateTime _date)
         {
-            double num = 0.0;
+            double weekTotal = 0.0;
             DateTime dateTime = _date;
             using (MySqlConnection MySqlConn = new MySqlConnection(_ServerString_vip))
             {
@@ -577,7 +577,7 @@ namespace VIP
                     MySqlDataReader MyReader2 = MyCommand2.ExecuteReader();
                     while (MyReader2.Read())
                     {
-                        num = Conversion.Val(RuntimeHelpers.GetObjectValue(MyReader2.GetValue(MyReader2.GetOrdinal("total")))) + num;
+                        weekTotal = Conversion.Val(RuntimeHelpers.GetObjectValue(MyReader2.GetValue(MyReader2.GetOrdinal("total")))) + weekTotal;
                     }
                     MyReader2.Close();
                     MyCommand2.Prepare();
@@ -596,7 +596,7 @@ namespace VIP
                     MySqlConn.Dispose();
                 }
             }
-            return num;
+            return weekTotal;
         }
 
         private DateTime GetWeekStartDate(int weekNumber, int year)
@@ -609,36 +609,36 @@ namespace VIP
         public object FormatEstimateNumber(string EST)
         {
             object result = default(object);
-            string text = "";
+            string paddedNumber = "";
             if (EST.Length < 2)
             {
-                text = "0000000" + EST;
+                paddedNumber = "0000000" + EST;
             }
             else if (EST.Length < 3)
             {
-                text = "000000" + EST;
+                paddedNumber = "000000" + EST;
             }
             else if (EST.Length < 4)
             {
-                text = "00000" + EST;
+                paddedNumber = "00000" + EST;
             }
             else if (EST.Length < 5)
             {
-                text = "0000" + EST;
+                paddedNumber = "0000" + EST;
             }
             else if (EST.Length < 6)
             {
-                text = "000" + EST;
+                paddedNumber = "000" + EST;
             }
             else if (EST.Length < 7)
             {
-                text = "00" + EST;
+                paddedNumber = "00" + EST;
             }
             else
             {
-                text = ((EST.Length < 8) ? ("0" + EST) : EST);
+                paddedNumber = ((EST.Length < 8) ? ("0" + EST) : EST);
             }
-            result = text;
+            result = paddedNumber;
             return result;
         }
     }
