@@ -305,10 +305,10 @@ namespace VIP
                 drawformat2.Alignment = StringAlignment.Near;
                 var drawformat3 = new StringFormat();
                 drawformat3.Alignment = StringAlignment.Center;
-                var rectangle62 = new Rectangle(40, y_axis, (int)(550), 20);
-                var rectangle2i = new Rectangle(530, y_axis, (int)(150), 40);
-                var rectangle3 = new Rectangle(560, y_axis, (int)(100), 40);
-                var rectangle4 = new Rectangle(600, y_axis, (int)(150), 40);
+                var rectangle62 = new Rectangle(40, y_axis, 550, 20);
+                var rectangle2i = new Rectangle(530, y_axis, 150, 40);
+                var rectangle3 = new Rectangle(560, y_axis, 100, 40);
+                var rectangle4 = new Rectangle(600, y_axis, 150, 40);
                 var rectangle5 = new RectangleF((float)(645), (float)(y_axis), (float)(150), (float)(15));
 
                 // Part descriptions longer than 86 characters are cut to their first 85.
@@ -350,8 +350,8 @@ namespace VIP
             var HFont5 = new Font("Calibri", 14, FontStyle.Bold, GraphicsUnit.Point);
 
 
-            e.Graphics.DrawLine(p4, 450, (int)(940), 450, (int)(990));
-            e.Graphics.DrawLine(p4, 20, (int)(930), 820, (int)(930));
+            e.Graphics.DrawLine(p4, 450, 940, 450, 990);
+            e.Graphics.DrawLine(p4, 20, 930, 820, 930);
             var rectangle1t = new RectangleF(640, (float)(950), (float)(150), (float)(18));
             var rectangle2a = new RectangleF((float)(640), 950 + 20, 150, 18);
 
