@@ -412,7 +412,7 @@ namespace VIP
 			}
 		}
 
-		private void Form_Estimate_Sublet_Load(object sender, EventArgs e)
+		private void Form_Reports_Purchase_Orders_Load(object sender, EventArgs e)
 		{
 			checked
 			{
@@ -731,7 +731,7 @@ namespace VIP
 
 		// Handlers that the controls hook and that had no body. A purchase order is a row of
 		// purchased_orders; the items of an order placed online are its rows of shopping_cart.
-		private void Form_PlaceOrder_DirectVendor_Shown(object sender, EventArgs e)
+		private void Form_Reports_Purchase_Orders_Shown(object sender, EventArgs e)
 		{
 			ListView_PoNumbers.Focus();
 		}

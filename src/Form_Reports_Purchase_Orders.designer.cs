@@ -428,8 +428,8 @@ namespace VIP
 
         public Form_Reports_Purchase_Orders()
 		{
-			base.Load += new System.EventHandler(Form_Estimate_Sublet_Load);
-			base.Shown += new System.EventHandler(Form_PlaceOrder_DirectVendor_Shown);
+			base.Load += new System.EventHandler(Form_Reports_Purchase_Orders_Load);
+			base.Shown += new System.EventHandler(Form_Reports_Purchase_Orders_Shown);
 			sortColumn = -1;
 			Estimate = new Class_Estimate();
 			Invoice = new Class_Invoice();
