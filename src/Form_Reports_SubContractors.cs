@@ -30,7 +30,7 @@ public partial class Form_Reports_SubContractors : Form
 
     public Form_Reports_SubContractors()
     {
-        Load += Form_Estimate_Sublet_Load;
+        Load += Form_Reports_SubContractors_Load;
         sortColumn = -1;
         Estimate = new Class_Estimate();
         Invoice = new Class_Invoice();
@@ -271,7 +271,7 @@ public partial class Form_Reports_SubContractors : Form
         label.Location = new System.Drawing.Point(label.Location.X, newY);
     }
 
-    private void Form_Estimate_Sublet_Load(object sender, EventArgs e)
+    private void Form_Reports_SubContractors_Load(object sender, EventArgs e)
     {
         Adjust_Resolution();
         // Runs after CenterToScreen inside Adjust_Resolution, so the form ends up 40 scaled pixels
