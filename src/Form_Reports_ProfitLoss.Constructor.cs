@@ -18,7 +18,7 @@ namespace VIP
         /// </summary>
         public Form_Reports_ProfitLoss()
         {
-            Load += new global::System.EventHandler(Form_BalanceSheet_Load);
+            Load += new global::System.EventHandler(Form_Reports_ProfitLoss_Load);
             Shown += new global::System.EventHandler(Form_Reports_ProfitLoss_Shown);
             // -1 marks that no row has been clicked yet, so no index refers to a real row until a
             // click sets it.

@@ -468,7 +468,7 @@ namespace VIP
             comboBox.Location = new Point(comboBox.Location.X, newY);
         }
 
-        private void Form_BalanceSheet_Load(object sender, EventArgs e)
+        private void Form_Reports_ProfitLoss_Load(object sender, EventArgs e)
         {
             // Theme values above zero pick the themed palette. Val of a non-numeric string is 0,
             // so a missing or blank theme falls back to the light colours.
