@@ -21,8 +21,8 @@ namespace VIP
         /// </summary>
         public Form_Employees()
         {
-            Load += Form_Techs_Load;
-            Closing += Form_Techs_Closing;
+            Load += Form_Employees_Load;
+            Closing += Form_Employees_Closing;
             InitializeComponent();
         }
 
@@ -1244,7 +1244,7 @@ namespace VIP
         // Handlers that the controls hook and that had no body. A user is a row of users; Prev_1..4
         // are the privileges (view daily reports, update inventory, manage S.W. / delete invoice,
         // full control) and Prev_5 = 1 marks the tech-mode login, whose passcode opens tech mode.
-        private void Form_Techs_Load(object sender, System.EventArgs e)
+        private void Form_Employees_Load(object sender, System.EventArgs e)
         {
             if (FlatCombo_JobTitle.Items.Count == 0)
             {
@@ -1269,7 +1269,7 @@ namespace VIP
             }
         }
 
-        private void Form_Techs_Closing(object sender, CancelEventArgs e)
+        private void Form_Employees_Closing(object sender, CancelEventArgs e)
         {
             Module_Keyboard_Status.Hide_VIP_Keyboard();
         }
