@@ -229,7 +229,7 @@ public partial class Form_PurchasedParts : Form
     /// Load steps: scale first, because the centering below uses control heights that scaling may
     /// change.
     /// </summary>
-    private void Form_parts_from_Load(object sender, EventArgs e)
+    private void Form_PurchasedParts_Load(object sender, EventArgs e)
     {
         Adjust_Resolution();
         CustomTextboxContainer_Code.border_color = Color.Yellow;

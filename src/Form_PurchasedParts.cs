@@ -23,7 +23,7 @@ namespace VIP
         {
             // The handlers are attached before InitializeComponent runs, so they are in place
             // before the form can load.
-            Load += new System.EventHandler(Form_parts_from_Load);
+            Load += new System.EventHandler(Form_PurchasedParts_Load);
             Closed += new System.EventHandler(Form_PurchasedParts_Closed);
             // Both arrays get one slot per row in the daily sheet's invoice list at the time this
             // form is built, so Count - 1 + 1 is just Count. With 12 rows each holds 12 entries,
