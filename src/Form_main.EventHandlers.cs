@@ -3214,7 +3214,7 @@ public partial class Form_main
 
     private void Button_PayInvoice_Click(object sender, EventArgs e)
     {
-        // The button's text says which step is next (set in Form_main.26.cs).
+        // The button's text says which step is next (set in Form_main.CalculateTaxes.cs).
         Hide_Mic();
         if (Operators.CompareString(Button_PayInvoice.Text, "Close Invoice", false) == 0)
         {
