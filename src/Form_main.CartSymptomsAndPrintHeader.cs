@@ -147,12 +147,12 @@ namespace VIP
             using (MySqlConnection mySqlConnection = new MySqlConnection(_ServerString_vip))
             {
                 MySqlCommand mySqlCommand = new MySqlCommand();
-                string text = "SELECT * FROM canned_notes where Title=@title";
+                string query = "SELECT * FROM canned_notes where Title=@title";
                 try
                 {
                     mySqlConnection.Open();
                     mySqlCommand.Connection = mySqlConnection;
-                    mySqlCommand.CommandText = text;
+                    mySqlCommand.CommandText = query;
                     mySqlCommand.Parameters.AddWithValue("@title", title);
                     using (MySqlDataReader mySqlDataReader = mySqlCommand.ExecuteReader())
                     {
@@ -208,11 +208,11 @@ namespace VIP
             object result;
             if (tech != null)
             {
-                string text = tech;
+                string technicianName = tech;
                 // Ordinal, case-sensitive match: only exactly "none" becomes the blank "___",
                 // while "None" is kept. Asterisks are then stripped, so "*Bob" prints as "Bob".
-                text = ((!Operators.CompareString(tech, "none", TextCompare: false).Equals(0)) ? tech : "___");
-                result = text.Replace("*", "");
+                technicianName = ((!Operators.CompareString(tech, "none", TextCompare: false).Equals(0)) ? tech : "___");
+                result = technicianName.Replace("*", "");
             }
             else
             {

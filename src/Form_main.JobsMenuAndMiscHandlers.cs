@@ -74,8 +74,8 @@ namespace VIP
 			{
 				if (Operators.CompareString(Move_Job.Direction, "UP", false) == 0)
 				{
-					int num = checked(TimeClock_Jobs.Count - 1);
-					for (int i = 0; i <= num; i = checked(i + 1))
+					int lastIndex = checked(TimeClock_Jobs.Count - 1);
+					for (int i = 0; i <= lastIndex; i = checked(i + 1))
 					{
 						// Names whose Val is 0 or less are skipped in every branch, so entries
 						// without a job number are never renumbered.
@@ -93,8 +93,8 @@ namespace VIP
 				}
 				else if (Operators.CompareString(Move_Job.Direction, "DOWN", false) == 0)
 				{
-					int num2 = checked(TimeClock_Jobs.Count - 1);
-					for (int j = 0; j <= num2; j = checked(j + 1))
+					int lastIndex = checked(TimeClock_Jobs.Count - 1);
+					for (int j = 0; j <= lastIndex; j = checked(j + 1))
 					{
 						if (Move_Job.Selected_JobID == Conversion.Val(TimeClock_Jobs[j].Name) & Conversion.Val(TimeClock_Jobs[j].Name) > 0.0)
 						{
@@ -136,8 +136,8 @@ namespace VIP
 				mySqlCommand.CommandText = "UPDATE invoices_list SET  Closed= 'none', TimeClosed= 'none',Status = 'Converted From Fleet', SMT_ID = '0', Is_Invoiced = '1', Is_FullyPaid = '0'  where InvoiceID = @InvoiceID";
 				mySqlCommand.Parameters.AddWithValue("@InvoiceID", Invoice.InvoiceID);
 				mySqlCommand.ExecuteNonQuery();
-				string text2 = "INSERT INTO activity(EstimateID, SW_Name, Created, TimeCreated, Status) VALUES(@EstimateID, @SW_Name, @Created, @TimeCreated, @Status);";
-				MySqlCommand activityCommand = new MySqlCommand(text2, mySqlConnection);
+				string activityInsert = "INSERT INTO activity(EstimateID, SW_Name, Created, TimeCreated, Status) VALUES(@EstimateID, @SW_Name, @Created, @TimeCreated, @Status);";
+				MySqlCommand activityCommand = new MySqlCommand(activityInsert, mySqlConnection);
 				activityCommand.Parameters.AddWithValue("@EstimateID", Activity.EstimateID);
 				activityCommand.Parameters.AddWithValue("@SW_Name", Activity.SW_Name);
 				activityCommand.Parameters.AddWithValue("@Created", Activity.Created);
@@ -218,22 +218,22 @@ namespace VIP
 				Label_Notification.Text = "AI Processing ...";
 				// Fewer than 31 non-blank characters is treated as too short to send. The default
 				// prompt is used when no arrow matches a section button.
-				string text = "ReWrite this recommendation, don't remove anything only modify : " + TextBox_FrontNote.Text;
+				string prompt = "ReWrite this recommendation, don't remove anything only modify : " + TextBox_FrontNote.Text;
 				// The visible arrow, and its Y position lined up with a section button, tell which
 				// note section is being edited. Each section gets its own prompt.
 				if (Label_Arrow.Visible && !Label_Arrow_Rear.Visible)
 				{
 					if (Label_Arrow.Location.Y == Button_CustomerRequest.Location.Y)
 					{
-						text = "ReWrite this request from the customer, don't remove anything only modify, Don't use I, always starts with 'Customer States ' : " + TextBox_FrontNote.Text;
+						prompt = "ReWrite this request from the customer, don't remove anything only modify, Don't use I, always starts with 'Customer States ' : " + TextBox_FrontNote.Text;
 					}
 					else if (Label_Arrow.Location.Y == Button_Diagnosis.Location.Y)
 					{
-						text = "You are a Master Auto technician, ReWrite this diagnosis, the purpose of this diagnosis is to explain what is wrong with the customer's vehicle in details, don't remove anything only modify and make sure you mention that our technician performed the diagnosis, start with 'After inspecting the vehicle': " + TextBox_FrontNote.Text;
+						prompt = "You are a Master Auto technician, ReWrite this diagnosis, the purpose of this diagnosis is to explain what is wrong with the customer's vehicle in details, don't remove anything only modify and make sure you mention that our technician performed the diagnosis, start with 'After inspecting the vehicle': " + TextBox_FrontNote.Text;
 					}
 					else if (Label_Arrow.Location.Y == Button_Recommendation.Location.Y)
 					{
-						text = "ReWrite this recommendation,the purpose of this recommendation is to explain what Our technician recommends for the your vehicle in details.make sure to describe the affect if not fixed. don't remove anything only modify: " + TextBox_FrontNote.Text;
+						prompt = "ReWrite this recommendation,the purpose of this recommendation is to explain what Our technician recommends for the your vehicle in details.make sure to describe the affect if not fixed. don't remove anything only modify: " + TextBox_FrontNote.Text;
 					}
 				}
 				else if (Label_Arrow_Rear.Visible && !Label_Arrow.Visible)
@@ -242,13 +242,13 @@ namespace VIP
 					{
 						if (Label_Arrow_Rear.Location.Y == Button_Note.Location.Y)
 						{
-							text = "ReWrite this note to the customer, don't remove anything only modify : " + TextBox_FrontNote.Text;
+							prompt = "ReWrite this note to the customer, don't remove anything only modify : " + TextBox_FrontNote.Text;
 						}
 					}
 				}
 				// The request goes through Form_SendEmailConfirmAppointment. The rewritten text is
 				// not set here.
-				MyProject.Forms.Form_SendEmailConfirmAppointment.RemoteAccess_OpenAI(text);
+				MyProject.Forms.Form_SendEmailConfirmAppointment.RemoteAccess_OpenAI(prompt);
 				LinkLabel_AI_ReWrite.Text = "UnDo";
 			}
 			else
@@ -267,8 +267,7 @@ namespace VIP
 				Label_Notification.ForeColor = Color.Orange;
 				Label_Notification.Visible = true;
 				Label_Notification.Text = "AI Processing ...";
-				string text = "Check for spelling errors and fix: " + TextBox_FrontNote.Text;
-				MyProject.Forms.Form_SendEmailConfirmAppointment.RemoteAccess_OpenAI(text);
+				MyProject.Forms.Form_SendEmailConfirmAppointment.RemoteAccess_OpenAI("Check for spelling errors and fix: " + TextBox_FrontNote.Text);
 				LinkLabel_AI_ReWrite.Text = "UnDo";
 			}
 			else
@@ -427,7 +426,7 @@ namespace VIP
 		private void Timer_UpdateStatus_Tick(object sender, EventArgs e)
 		{
 			Timer_UpdateStatus.Stop();
-			string text = "";
+			string techName = "";
 			Button_Recommendation.Focus();
 			// An invoice takes priority over an estimate. A blank, "none" or "UnAssign…"
 			// technician is shown as "UnAssigned".
@@ -437,21 +436,21 @@ namespace VIP
 				{
 					if (Invoice.TechAssigned.ToString().Contains("UnAssign") || Operators.CompareString(Invoice.TechAssigned, "", false) == 0 || Operators.CompareString(Invoice.TechAssigned, "none", false) == 0)
 					{
-						text = "UnAssigned";
+						techName = "UnAssigned";
 					}
 					else
 					{
-						text = Invoice.TechAssigned;
+						techName = Invoice.TechAssigned;
 					}
 				}
 				else
 				{
-					text = "UnAssigned";
+					techName = "UnAssigned";
 				}
 				// The text is appended to the current button text, so each tick adds another
 				// "Tech:" part.
-				Button_Status.Text = Button_Status.Text.Trim() + "  ◩  Tech: " + text;
-				CustomTextboxContainer_Technician_Value.Text = text;
+				Button_Status.Text = Button_Status.Text.Trim() + "  ◩  Tech: " + techName;
+				CustomTextboxContainer_Technician_Value.Text = techName;
 			}
 			else if (Conversion.Val(Estimate.EstimateID) > 0.0)
 			{
@@ -459,19 +458,19 @@ namespace VIP
 				{
 					if (Estimate.TechAssigned.ToString().Contains("UnAssign") || Operators.CompareString(Estimate.TechAssigned, "", false) == 0 || Operators.CompareString(Estimate.TechAssigned, "none", false) == 0)
 					{
-						text = "UnAssigned";
+						techName = "UnAssigned";
 					}
 					else
 					{
-						text = Estimate.TechAssigned;
+						techName = Estimate.TechAssigned;
 					}
 				}
 				else
 				{
-					text = "UnAssigned";
+					techName = "UnAssigned";
 				}
-				Button_Status.Text = Button_Status.Text.Trim() + "  ◩  Tech: " + text;
-				CustomTextboxContainer_Technician_Value.Text = text;
+				Button_Status.Text = Button_Status.Text.Trim() + "  ◩  Tech: " + techName;
+				CustomTextboxContainer_Technician_Value.Text = techName;
 			}
 		}
 		private void Button_DeclinedJobs_Click(object sender, EventArgs e)
@@ -706,8 +705,8 @@ namespace VIP
 		private void Show_GroupBox_Next_Prev_CenterButtonExitVertically()
 		{
 			// Centers Button_Exit vertically, using the height left over in GroupBox_Next_Prev.
-			int num = checked(GroupBox_Next_Prev.Height - Button_Exit.Height) / 2;
-			Button_Exit.Location = new Point(Button_Exit.Location.X, num);
+			int centeredY = checked(GroupBox_Next_Prev.Height - Button_Exit.Height) / 2;
+			Button_Exit.Location = new Point(Button_Exit.Location.X, centeredY);
 		}
 		public void Show_Panel_ExpandCollapse_Move_Button_Exit_Up()
 		{

@@ -309,8 +309,8 @@ namespace VIP
         /// </summary>
         private static string Escape_InsertValue(object value)
         {
-            string text = value == null ? null : Conversions.ToString(value);
-            return text == null ? "" : MySqlHelper.EscapeString(text);
+            string valueText = value == null ? null : Conversions.ToString(value);
+            return valueText == null ? "" : MySqlHelper.EscapeString(valueText);
         }
 
         public object Get_InsertString_AutoApply()

@@ -646,8 +646,8 @@ namespace VIP
             // This default of 3 applies to every oil type except "FULL SYNTHETIC".
             int duration = 3;
             // Starts as "0". Every branch below overwrites it.
-            string text = Conversions.ToString(0);
-            string text2;
+            string nextServiceMileage = Conversions.ToString(0);
+            string mileageOut;
             // A numeric invoice ID above zero means the mileage comes from the invoice. Otherwise
             // it comes from the estimate. Val returns 0 for an empty ID, so an empty ID selects
             // the estimate.
@@ -657,13 +657,13 @@ namespace VIP
                 // Commas are removed before Val because Val stops at the first character it cannot
                 // read. For example, "45,210" would give 45, while "45210" gives 45210. Empty or
                 // non-numeric text gives 0.
-                text2 = Conversions.ToString(Conversion.Val(Invoice.Mileage_Out.Replace(",", "")));
+                mileageOut = Conversions.ToString(Conversion.Val(Invoice.Mileage_Out.Replace(",", "")));
             }
             else
             {
                 Conversions.ToString(Conversion.Val(Estimate.Mileage_In.Replace(",", "")));
                 // Commas are stripped here for the same reason as on the invoice path.
-                text2 = Conversions.ToString(Conversion.Val(Estimate.Mileage_Out.Replace(",", "")));
+                mileageOut = Conversions.ToString(Conversion.Val(Estimate.Mileage_Out.Replace(",", "")));
             }
 
             // The comparison is exact and case-sensitive, so the viscosity text must match these
@@ -674,24 +674,24 @@ namespace VIP
                 // Next-service mileage is mileage out plus the full-synthetic life setting. For
                 // example, a mileage out of 45210 with a setting of "7500" gives "52710". Val on
                 // the setting means a blank or non-numeric setting adds 0.
-                text = Conversions.ToString(Conversion.Val(text2.Replace(",", "")) + Conversion.Val(VIP.My.MySettings.Default.FullSytheticLife));
+                nextServiceMileage = Conversions.ToString(Conversion.Val(mileageOut.Replace(",", "")) + Conversion.Val(VIP.My.MySettings.Default.FullSytheticLife));
                 duration = 5;
             }
             else if (Operators.CompareString(Oil_Viscosity, "SYNTHETIC BLEND", false) == 0)
             {
                 // Blend oil uses its own life setting. For example, 45210 + "5000" gives "50210".
-                text = Conversions.ToString(Conversion.Val(text2.Replace(",", "")) + Conversion.Val(VIP.My.MySettings.Default.SyntheticBlendLife));
+                nextServiceMileage = Conversions.ToString(Conversion.Val(mileageOut.Replace(",", "")) + Conversion.Val(VIP.My.MySettings.Default.SyntheticBlendLife));
             }
             else if (Operators.CompareString(Oil_Viscosity, "HIGH MILEAGE", false) == 0)
             {
                 // High-mileage oil uses its own life setting and keeps the default duration of 3.
-                text = Conversions.ToString(Conversion.Val(text2.Replace(",", "")) + Conversion.Val(VIP.My.MySettings.Default.HighMileageLife));
+                nextServiceMileage = Conversions.ToString(Conversion.Val(mileageOut.Replace(",", "")) + Conversion.Val(VIP.My.MySettings.Default.HighMileageLife));
             }
             else
             {
                 // Every other viscosity value, including an empty one, uses the general oil-life
                 // setting.
-                text = Conversions.ToString(Conversion.Val(text2.Replace(",", "")) + Conversion.Val(VIP.My.MySettings.Default.Oil_Life));
+                nextServiceMileage = Conversions.ToString(Conversion.Val(mileageOut.Replace(",", "")) + Conversion.Val(VIP.My.MySettings.Default.Oil_Life));
             }
             // This local shadows the method name. It holds the brand text for the sticker.
             string Get_Oil_Brand = this.Get_Oil_Brand();
@@ -708,7 +708,7 @@ namespace VIP
             VIP.My.MyProject.Forms.Form_PrintOilChangeSticker.TextBox_OilType.Text = Oil_Viscosity;
             // Gives the dialog the raw mileage out, without commas, separate from the computed
             // next-service mileage.
-            VIP.My.MyProject.Forms.Form_PrintOilChangeSticker.Form_Main_MileageOut_Value = Conversions.ToString(Conversion.Val(text2.Replace(",", "")));
+            VIP.My.MyProject.Forms.Form_PrintOilChangeSticker.Form_Main_MileageOut_Value = Conversions.ToString(Conversion.Val(mileageOut.Replace(",", "")));
             // When the control buttons are visible, the mileage box is left blank and given focus
             // for the user to type in. Otherwise the computed next-service mileage is filled in.
             if (GroupBox_ControlButtons.Visible)
@@ -718,7 +718,7 @@ namespace VIP
             }
             else
             {
-                VIP.My.MyProject.Forms.Form_PrintOilChangeSticker.TextBox_Mileage.Text = text;
+                VIP.My.MyProject.Forms.Form_PrintOilChangeSticker.TextBox_Mileage.Text = nextServiceMileage;
             }
             // This call is modal, so it returns only after the sticker dialog closes.
             VIP.My.MyProject.Forms.Form_PrintOilChangeSticker.ShowDialog();

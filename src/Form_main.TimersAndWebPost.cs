@@ -168,8 +168,8 @@ public partial class Form_main : Form
 	public void Transfer_ListView_Parts_To_Array()
 	{
 		PartsLabor_IDS.Clear();
-		int num = ListView_Parts.Items.Count - 1;
-		for (int i = 0; i <= num; i++)
+		int lastIndex = ListView_Parts.Items.Count - 1;
+		for (int i = 0; i <= lastIndex; i++)
 		{
 			if (Operators.CompareString(ListView_Parts.Items[i].SubItems[2].Text.Trim(), "", TextCompare: false) != 0)
 			{

@@ -31,7 +31,7 @@ public partial class Form_main : Form
         {
             commandText = "SELECT * FROM tires_inventory  where TireSize LIKE @search ORDER BY TireSize ASC LIMIT 50";
         }
-        int num = 0;
+        int rowsRead = 0;
         try
         {
             connection.Open();
@@ -50,7 +50,7 @@ public partial class Form_main : Form
                         continue;
                     }
                     // Keeps the list at the same 50-row cap as the LIMIT clause.
-                    if (num >= 50)
+                    if (rowsRead >= 50)
                     {
                         break;
                     }
@@ -62,7 +62,7 @@ public partial class Form_main : Form
                             Description = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(reader.GetValue(reader.GetOrdinal("TireSize")), "  "), reader.GetValue(reader.GetOrdinal("Brand"))), "        ->    Condition: "), reader.GetValue(reader.GetOrdinal("TireCondition"))))
                         };
                         ListDescriptionAutoComplete.Add(item);
-                        num++;
+                        rowsRead++;
                     }
                     else
                     {
@@ -73,7 +73,7 @@ public partial class Form_main : Form
                                 .Replace("None", "---")))
                         };
                         ListDescriptionAutoComplete.Add(item2);
-                        num++;
+                        rowsRead++;
                     }
                 }
                 // The search text becomes the result only when the read succeeds. On a
@@ -129,8 +129,8 @@ public partial class Form_main : Form
                 if (ListDescriptionAutoComplete.Count > 0)
                 {
                     ListviewEx_Description.Show();
-                    int num = ListDescriptionAutoComplete.Count - 1;
-                    for (int i = 0; i <= num; i++)
+                    int lastIndex = ListDescriptionAutoComplete.Count - 1;
+                    for (int i = 0; i <= lastIndex; i++)
                     {
                         ListViewItem listViewItem = new ListViewItem();
                         // Sub-item 0 stays empty, so the ID lands in SubItems[1] and the
