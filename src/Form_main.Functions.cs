@@ -96,7 +96,7 @@ public partial class Form_main
         item1.SubItems.Add(PartsLabor.Description.ToString().Replace("&&", "&").Replace("&", "&&"));
         // Contains is used here, but the type colouring further down uses exact matches. A "Tire"
         // line therefore gets no type colour there and keeps the DodgerBlue set above.
-        if ((bool)PartsLabor.Type.Contains("Part") | PartsLabor.Type.Contains("Tire") == true)
+        if (PartsLabor.Type.Contains("Part") | PartsLabor.Type.Contains("Tire") == true)
         {
             // When a core charge is present, the column shows the status with "none" and dashes
             // removed, plus "-Core". The colour tests still compare the status without that
@@ -231,20 +231,20 @@ public partial class Form_main
         item1.SubItems.Add(PartsLabor.TaxRate);
         item1.SubItems[12].ForeColor = System.Drawing.Color.DodgerBlue;
         item1.SubItems.Add(PartsLabor.Total_Sell);
-        if ((bool)PartsLabor.Type.Contains("Part") | PartsLabor.Type.Contains("Tire"))
+        if (PartsLabor.Type.Contains("Part") | PartsLabor.Type.Contains("Tire"))
         {
-            if ((bool)PartsLabor.ProductID.Contains("Online"))
+            if (PartsLabor.ProductID.Contains("Online"))
             {
                 Online = checked(Online + 1);
                 item1.SubItems.Add("🕒");
                 item1.SubItems[14].ForeColor = System.Drawing.Color.Orange;
             }
-            else if ((bool)PartsLabor.ProductID.Contains("TR:") | PartsLabor.ProductID.Contains("INV:"))
+            else if (PartsLabor.ProductID.Contains("TR:") | PartsLabor.ProductID.Contains("INV:"))
             {
                 item1.SubItems.Add("♻");
                 item1.SubItems[14].ForeColor = System.Drawing.Color.DodgerBlue;
             }
-            else if ((bool)PartsLabor.ProductID.Contains("MULTI:"))
+            else if (PartsLabor.ProductID.Contains("MULTI:"))
             {
                 item1.SubItems.Add("♻");
                 item1.SubItems[14].ForeColor = System.Drawing.Color.Orange;

@@ -199,35 +199,35 @@ public partial class Form_main : Form
                 {
                     if (Conversion.Val(Customer.LaborRate) > 0.0)
                     {
-                        TextBox_Sell_Parts.Text = Strings.Format((object)Conversion.Val(Customer.LaborRate), "0.00");
+                        TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(Customer.LaborRate), "0.00");
                     }
                     else if (Conversion.Val(Estimate.LaborRate) == 0.0)
                     {
-                        TextBox_Sell_Parts.Text = Strings.Format((object)Conversion.Val(Local_PartsLaborMarkup.HourlyRate1), "0.00");
+                        TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(Local_PartsLaborMarkup.HourlyRate1), "0.00");
                     }
                     else if (Conversion.Val(Estimate.LaborRate) == 1.0)
                     {
-                        TextBox_Sell_Parts.Text = Strings.Format((object)Conversion.Val(Local_PartsLaborMarkup.HourlyRate2), "0.00");
+                        TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(Local_PartsLaborMarkup.HourlyRate2), "0.00");
                     }
                     else if (Conversion.Val(Estimate.LaborRate) == 2.0)
                     {
-                        TextBox_Sell_Parts.Text = Strings.Format((object)Conversion.Val(Local_PartsLaborMarkup.HourlyRate3), "0.00");
+                        TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(Local_PartsLaborMarkup.HourlyRate3), "0.00");
                     }
                     else if (Conversion.Val(Estimate.LaborRate) == 3.0)
                     {
-                        TextBox_Sell_Parts.Text = Strings.Format((object)Conversion.Val(Local_PartsLaborMarkup.HourlyRate4), "0.00");
+                        TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(Local_PartsLaborMarkup.HourlyRate4), "0.00");
                     }
                     else if (Conversion.Val(Estimate.LaborRate) == 4.0)
                     {
-                        TextBox_Sell_Parts.Text = Strings.Format((object)Conversion.Val(Local_PartsLaborMarkup.HourlyRate5), "0.00");
+                        TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(Local_PartsLaborMarkup.HourlyRate5), "0.00");
                     }
                     else if (Conversion.Val(Estimate.LaborRate) == 5.0)
                     {
-                        TextBox_Sell_Parts.Text = Strings.Format((object)Conversion.Val(Local_PartsLaborMarkup.HourlyRate6), "0.00");
+                        TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(Local_PartsLaborMarkup.HourlyRate6), "0.00");
                     }
                     else
                     {
-                        TextBox_Sell_Parts.Text = Strings.Format((object)Conversion.Val(Local_PartsLaborMarkup.HourlyRate1), "0.00");
+                        TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(Local_PartsLaborMarkup.HourlyRate1), "0.00");
                     }
                 }
                 TextBox_Qty.Focus();
@@ -280,35 +280,35 @@ public partial class Form_main : Form
                 {
                     if (Conversion.Val(Customer.LaborRate) > 0.0)
                     {
-                        TextBox_Sell_Parts.Text = Strings.Format((object)Conversion.Val(Customer.LaborRate), "0.00");
+                        TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(Customer.LaborRate), "0.00");
                     }
                     else if (Conversion.Val(Estimate.LaborRate) == 0.0)
                     {
-                        TextBox_Sell_Parts.Text = Strings.Format((object)Conversion.Val(Local_PartsLaborMarkup.HourlyRate1), "0.00");
+                        TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(Local_PartsLaborMarkup.HourlyRate1), "0.00");
                     }
                     else if (Conversion.Val(Estimate.LaborRate) == 1.0)
                     {
-                        TextBox_Sell_Parts.Text = Strings.Format((object)Conversion.Val(Local_PartsLaborMarkup.HourlyRate2), "0.00");
+                        TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(Local_PartsLaborMarkup.HourlyRate2), "0.00");
                     }
                     else if (Conversion.Val(Estimate.LaborRate) == 2.0)
                     {
-                        TextBox_Sell_Parts.Text = Strings.Format((object)Conversion.Val(Local_PartsLaborMarkup.HourlyRate3), "0.00");
+                        TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(Local_PartsLaborMarkup.HourlyRate3), "0.00");
                     }
                     else if (Conversion.Val(Estimate.LaborRate) == 3.0)
                     {
-                        TextBox_Sell_Parts.Text = Strings.Format((object)Conversion.Val(Local_PartsLaborMarkup.HourlyRate4), "0.00");
+                        TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(Local_PartsLaborMarkup.HourlyRate4), "0.00");
                     }
                     else if (Conversion.Val(Estimate.LaborRate) == 4.0)
                     {
-                        TextBox_Sell_Parts.Text = Strings.Format((object)Conversion.Val(Local_PartsLaborMarkup.HourlyRate5), "0.00");
+                        TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(Local_PartsLaborMarkup.HourlyRate5), "0.00");
                     }
                     else if (Conversion.Val(Estimate.LaborRate) == 5.0)
                     {
-                        TextBox_Sell_Parts.Text = Strings.Format((object)Conversion.Val(Local_PartsLaborMarkup.HourlyRate6), "0.00");
+                        TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(Local_PartsLaborMarkup.HourlyRate6), "0.00");
                     }
                     else
                     {
-                        TextBox_Sell_Parts.Text = Strings.Format((object)Conversion.Val(Local_PartsLaborMarkup.HourlyRate1), "0.00");
+                        TextBox_Sell_Parts.Text = Strings.Format(Conversion.Val(Local_PartsLaborMarkup.HourlyRate1), "0.00");
                     }
                 }
                 ListviewEx_Description.Items.Clear();
