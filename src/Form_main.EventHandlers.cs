@@ -58,18 +58,18 @@ public partial class Form_main
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            MouseEventHandler h0 = Button_QuickButton1_MouseUp;
-            MouseEventHandler h1 = Button_QuickButton1_MouseDown;
+            MouseEventHandler mouseUpHandler = Button_QuickButton1_MouseUp;
+            MouseEventHandler mouseDownHandler = Button_QuickButton1_MouseDown;
             if (_Button_QuickButton1 != null)
             {
-                _Button_QuickButton1.MouseUp -= h0;
-                _Button_QuickButton1.MouseDown -= h1;
+                _Button_QuickButton1.MouseUp -= mouseUpHandler;
+                _Button_QuickButton1.MouseDown -= mouseDownHandler;
             }
             _Button_QuickButton1 = value;
             if (_Button_QuickButton1 != null)
             {
-                _Button_QuickButton1.MouseUp += h0;
-                _Button_QuickButton1.MouseDown += h1;
+                _Button_QuickButton1.MouseUp += mouseUpHandler;
+                _Button_QuickButton1.MouseDown += mouseDownHandler;
             }
         }
     }
@@ -83,18 +83,18 @@ public partial class Form_main
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            MouseEventHandler h0 = Button_QuickButton2_MouseUp;
-            MouseEventHandler h1 = Button_QuickButton2_MouseDown;
+            MouseEventHandler mouseUpHandler = Button_QuickButton2_MouseUp;
+            MouseEventHandler mouseDownHandler = Button_QuickButton2_MouseDown;
             if (_Button_QuickButton2 != null)
             {
-                _Button_QuickButton2.MouseUp -= h0;
-                _Button_QuickButton2.MouseDown -= h1;
+                _Button_QuickButton2.MouseUp -= mouseUpHandler;
+                _Button_QuickButton2.MouseDown -= mouseDownHandler;
             }
             _Button_QuickButton2 = value;
             if (_Button_QuickButton2 != null)
             {
-                _Button_QuickButton2.MouseUp += h0;
-                _Button_QuickButton2.MouseDown += h1;
+                _Button_QuickButton2.MouseUp += mouseUpHandler;
+                _Button_QuickButton2.MouseDown += mouseDownHandler;
             }
         }
     }
@@ -108,18 +108,18 @@ public partial class Form_main
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            MouseEventHandler h0 = Button_QuickButton3_MouseUp;
-            MouseEventHandler h1 = Button_QuickButton3_MouseDown;
+            MouseEventHandler mouseUpHandler = Button_QuickButton3_MouseUp;
+            MouseEventHandler mouseDownHandler = Button_QuickButton3_MouseDown;
             if (_Button_QuickButton3 != null)
             {
-                _Button_QuickButton3.MouseUp -= h0;
-                _Button_QuickButton3.MouseDown -= h1;
+                _Button_QuickButton3.MouseUp -= mouseUpHandler;
+                _Button_QuickButton3.MouseDown -= mouseDownHandler;
             }
             _Button_QuickButton3 = value;
             if (_Button_QuickButton3 != null)
             {
-                _Button_QuickButton3.MouseUp += h0;
-                _Button_QuickButton3.MouseDown += h1;
+                _Button_QuickButton3.MouseUp += mouseUpHandler;
+                _Button_QuickButton3.MouseDown += mouseDownHandler;
             }
         }
     }
@@ -133,18 +133,18 @@ public partial class Form_main
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            MouseEventHandler h0 = Button_QuickButton4_MouseUp;
-            MouseEventHandler h1 = Button_QuickButton4_MouseDown;
+            MouseEventHandler mouseUpHandler = Button_QuickButton4_MouseUp;
+            MouseEventHandler mouseDownHandler = Button_QuickButton4_MouseDown;
             if (_Button_QuickButton4 != null)
             {
-                _Button_QuickButton4.MouseUp -= h0;
-                _Button_QuickButton4.MouseDown -= h1;
+                _Button_QuickButton4.MouseUp -= mouseUpHandler;
+                _Button_QuickButton4.MouseDown -= mouseDownHandler;
             }
             _Button_QuickButton4 = value;
             if (_Button_QuickButton4 != null)
             {
-                _Button_QuickButton4.MouseUp += h0;
-                _Button_QuickButton4.MouseDown += h1;
+                _Button_QuickButton4.MouseUp += mouseUpHandler;
+                _Button_QuickButton4.MouseDown += mouseDownHandler;
             }
         }
     }
@@ -158,18 +158,18 @@ public partial class Form_main
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            MouseEventHandler h0 = Button_QuickButton5_MouseUp;
-            MouseEventHandler h1 = Button_QuickButton5_MouseDown;
+            MouseEventHandler mouseUpHandler = Button_QuickButton5_MouseUp;
+            MouseEventHandler mouseDownHandler = Button_QuickButton5_MouseDown;
             if (_Button_QuickButton5 != null)
             {
-                _Button_QuickButton5.MouseUp -= h0;
-                _Button_QuickButton5.MouseDown -= h1;
+                _Button_QuickButton5.MouseUp -= mouseUpHandler;
+                _Button_QuickButton5.MouseDown -= mouseDownHandler;
             }
             _Button_QuickButton5 = value;
             if (_Button_QuickButton5 != null)
             {
-                _Button_QuickButton5.MouseUp += h0;
-                _Button_QuickButton5.MouseDown += h1;
+                _Button_QuickButton5.MouseUp += mouseUpHandler;
+                _Button_QuickButton5.MouseDown += mouseDownHandler;
             }
         }
     }
@@ -183,18 +183,18 @@ public partial class Form_main
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            MouseEventHandler h0 = Button_QuickButton6_MouseUp;
-            MouseEventHandler h1 = Button_QuickButton6_MouseDown;
+            MouseEventHandler mouseUpHandler = Button_QuickButton6_MouseUp;
+            MouseEventHandler mouseDownHandler = Button_QuickButton6_MouseDown;
             if (_Button_QuickButton6 != null)
             {
-                _Button_QuickButton6.MouseUp -= h0;
-                _Button_QuickButton6.MouseDown -= h1;
+                _Button_QuickButton6.MouseUp -= mouseUpHandler;
+                _Button_QuickButton6.MouseDown -= mouseDownHandler;
             }
             _Button_QuickButton6 = value;
             if (_Button_QuickButton6 != null)
             {
-                _Button_QuickButton6.MouseUp += h0;
-                _Button_QuickButton6.MouseDown += h1;
+                _Button_QuickButton6.MouseUp += mouseUpHandler;
+                _Button_QuickButton6.MouseDown += mouseDownHandler;
             }
         }
     }
@@ -247,15 +247,15 @@ public partial class Form_main
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            MouseEventHandler h0 = GroupBox_InvoiceEstimateNumber_MouseDoubleClick;
+            MouseEventHandler mouseDoubleClickHandler = GroupBox_InvoiceEstimateNumber_MouseDoubleClick;
             if (_GroupBox_InvoiceEstimateNumber != null)
             {
-                _GroupBox_InvoiceEstimateNumber.MouseDoubleClick -= h0;
+                _GroupBox_InvoiceEstimateNumber.MouseDoubleClick -= mouseDoubleClickHandler;
             }
             _GroupBox_InvoiceEstimateNumber = value;
             if (_GroupBox_InvoiceEstimateNumber != null)
             {
-                _GroupBox_InvoiceEstimateNumber.MouseDoubleClick += h0;
+                _GroupBox_InvoiceEstimateNumber.MouseDoubleClick += mouseDoubleClickHandler;
             }
         }
     }
@@ -334,15 +334,15 @@ public partial class Form_main
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler h0 = LinkLabel_SVC_History_Click;
+            EventHandler clickHandler = LinkLabel_SVC_History_Click;
             if (_LinkLabel_SVC_History != null)
             {
-                _LinkLabel_SVC_History.Click -= h0;
+                _LinkLabel_SVC_History.Click -= clickHandler;
             }
             _LinkLabel_SVC_History = value;
             if (_LinkLabel_SVC_History != null)
             {
-                _LinkLabel_SVC_History.Click += h0;
+                _LinkLabel_SVC_History.Click += clickHandler;
             }
         }
     }

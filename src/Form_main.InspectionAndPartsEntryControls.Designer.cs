@@ -18,18 +18,18 @@ namespace VIP {
             // New delegate objects are built on every set. Removing them from the old control
             // still works because delegates compare equal when their target and method match, not
             // when they are the same object.
-            System.EventHandler eventHandler = new System.EventHandler(label_inspection_mouse_hober);
-            System.Windows.Forms.MouseEventHandler eventHandler1 = new System.Windows.Forms.MouseEventHandler(Label_VehicleInspection_MouseDown);
-            System.Windows.Forms.MouseEventHandler eventHandler2 = new System.Windows.Forms.MouseEventHandler(Label_VehicleInspection_MouseUp);
-            System.EventHandler eventHandler3 = new System.EventHandler(Label_VehicleInspection_Click);
+            System.EventHandler mouseHoverHandler = new System.EventHandler(label_inspection_mouse_hober);
+            System.Windows.Forms.MouseEventHandler mouseDownHandler = new System.Windows.Forms.MouseEventHandler(Label_VehicleInspection_MouseDown);
+            System.Windows.Forms.MouseEventHandler mouseUpHandler = new System.Windows.Forms.MouseEventHandler(Label_VehicleInspection_MouseUp);
+            System.EventHandler clickHandler = new System.EventHandler(Label_VehicleInspection_Click);
             // The old control is detached before the field is overwritten. After the assignment
             // there is no reference left to unhook it, and it would keep firing this form's
             // handlers.
             if (_Label_VehicleInspection is object) {
-                _Label_VehicleInspection.MouseHover -= eventHandler;
-                _Label_VehicleInspection.MouseDown -= eventHandler1;
-                _Label_VehicleInspection.MouseUp -= eventHandler2;
-                _Label_VehicleInspection.Click -= eventHandler3;
+                _Label_VehicleInspection.MouseHover -= mouseHoverHandler;
+                _Label_VehicleInspection.MouseDown -= mouseDownHandler;
+                _Label_VehicleInspection.MouseUp -= mouseUpHandler;
+                _Label_VehicleInspection.Click -= clickHandler;
             }
 
             // Assigning null is allowed. The old control is unhooked and nothing is attached,
@@ -38,10 +38,10 @@ namespace VIP {
             // Hooking only after the field holds the new value means a handler that reads the
             // property during attachment sees the new control.
             if (_Label_VehicleInspection is object) {
-                _Label_VehicleInspection.MouseHover += eventHandler;
-                _Label_VehicleInspection.MouseDown += eventHandler1;
-                _Label_VehicleInspection.MouseUp += eventHandler2;
-                _Label_VehicleInspection.Click += eventHandler3;
+                _Label_VehicleInspection.MouseHover += mouseHoverHandler;
+                _Label_VehicleInspection.MouseDown += mouseDownHandler;
+                _Label_VehicleInspection.MouseUp += mouseUpHandler;
+                _Label_VehicleInspection.Click += clickHandler;
             }
         }
     }
@@ -95,25 +95,25 @@ namespace VIP {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            System.EventHandler eventHandler = new System.EventHandler(Label_youtube_mouse_hober);
-            System.Windows.Forms.MouseEventHandler eventHandler1 = new System.Windows.Forms.MouseEventHandler(Label_Youtube_MouseDown);
-            System.Windows.Forms.MouseEventHandler eventHandler2 = new System.Windows.Forms.MouseEventHandler(Label_Youtube_MouseUp);
-            System.EventHandler eventHandler3 = new System.EventHandler(Label_Youtube_Click);
-            System.Windows.Forms.MouseEventHandler eventHandler4 = new System.Windows.Forms.MouseEventHandler(Label_Youtube_MouseDown);
+            System.EventHandler mouseHoverHandler = new System.EventHandler(Label_youtube_mouse_hober);
+            System.Windows.Forms.MouseEventHandler mouseDownHandler = new System.Windows.Forms.MouseEventHandler(Label_Youtube_MouseDown);
+            System.Windows.Forms.MouseEventHandler mouseUpHandler = new System.Windows.Forms.MouseEventHandler(Label_Youtube_MouseUp);
+            System.EventHandler clickHandler = new System.EventHandler(Label_Youtube_Click);
+            System.Windows.Forms.MouseEventHandler secondMouseDownHandler = new System.Windows.Forms.MouseEventHandler(Label_Youtube_MouseDown);
             if (_Label_Youtube is object) {
-                _Label_Youtube.MouseHover -= eventHandler;
-                _Label_Youtube.MouseDown -= eventHandler1;
-                _Label_Youtube.MouseUp -= eventHandler2;
-                _Label_Youtube.Click -= eventHandler3;
-                _Label_Youtube.MouseDown -= eventHandler4;
+                _Label_Youtube.MouseHover -= mouseHoverHandler;
+                _Label_Youtube.MouseDown -= mouseDownHandler;
+                _Label_Youtube.MouseUp -= mouseUpHandler;
+                _Label_Youtube.Click -= clickHandler;
+                _Label_Youtube.MouseDown -= secondMouseDownHandler;
             }
 
             _Label_Youtube = value;
             if (_Label_Youtube is object) {
-                _Label_Youtube.MouseHover += eventHandler;
-                _Label_Youtube.MouseDown += eventHandler1;
-                _Label_Youtube.MouseUp += eventHandler2;
-                _Label_Youtube.Click += eventHandler3;
+                _Label_Youtube.MouseHover += mouseHoverHandler;
+                _Label_Youtube.MouseDown += mouseDownHandler;
+                _Label_Youtube.MouseUp += mouseUpHandler;
+                _Label_Youtube.Click += clickHandler;
             }
         }
     }
@@ -164,14 +164,14 @@ namespace VIP {
         set {
             // Tick is the only event attached. Interval and Enabled are not set here, so whether
             // the timer runs depends on configuration made outside this setter.
-            System.EventHandler eventHandler = new System.EventHandler(Timer_Import_SpeedDial_Tick);
+            System.EventHandler tickHandler = new System.EventHandler(Timer_Import_SpeedDial_Tick);
             if (_Timer_Import_SpeedDial is object) {
-                _Timer_Import_SpeedDial.Tick -= eventHandler;
+                _Timer_Import_SpeedDial.Tick -= tickHandler;
             }
 
             _Timer_Import_SpeedDial = value;
             if (_Timer_Import_SpeedDial is object) {
-                _Timer_Import_SpeedDial.Tick += eventHandler;
+                _Timer_Import_SpeedDial.Tick += tickHandler;
             }
         }
     }
@@ -187,14 +187,14 @@ namespace VIP {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            System.EventHandler eventHandler = new System.EventHandler(Timer_Warning_CloseInvoice_Tick);
+            System.EventHandler tickHandler = new System.EventHandler(Timer_Warning_CloseInvoice_Tick);
             if (_Timer_Warning_CloseInvoice is object) {
-                _Timer_Warning_CloseInvoice.Tick -= eventHandler;
+                _Timer_Warning_CloseInvoice.Tick -= tickHandler;
             }
 
             _Timer_Warning_CloseInvoice = value;
             if (_Timer_Warning_CloseInvoice is object) {
-                _Timer_Warning_CloseInvoice.Tick += eventHandler;
+                _Timer_Warning_CloseInvoice.Tick += tickHandler;
             }
         }
     }
@@ -210,14 +210,14 @@ namespace VIP {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            System.EventHandler eventHandler = new System.EventHandler(Timer_TrackMouseDown_JobsMenu_Tick);
+            System.EventHandler tickHandler = new System.EventHandler(Timer_TrackMouseDown_JobsMenu_Tick);
             if (_Timer_TrackMouseDown_JobsMenu is object) {
-                _Timer_TrackMouseDown_JobsMenu.Tick -= eventHandler;
+                _Timer_TrackMouseDown_JobsMenu.Tick -= tickHandler;
             }
 
             _Timer_TrackMouseDown_JobsMenu = value;
             if (_Timer_TrackMouseDown_JobsMenu is object) {
-                _Timer_TrackMouseDown_JobsMenu.Tick += eventHandler;
+                _Timer_TrackMouseDown_JobsMenu.Tick += tickHandler;
             }
         }
     }
@@ -233,25 +233,25 @@ namespace VIP {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            System.EventHandler eventHandler = new System.EventHandler(picturebox_carfax_hover);
-            System.EventHandler eventHandler1 = new System.EventHandler(PictureBox_Carfax_MouseEnter);
-            System.EventHandler eventHandler2 = new System.EventHandler(PictureBox_Carfax_MouseLeave);
+            System.EventHandler mouseHoverHandler = new System.EventHandler(picturebox_carfax_hover);
+            System.EventHandler mouseEnterHandler = new System.EventHandler(PictureBox_Carfax_MouseEnter);
+            System.EventHandler mouseLeaveHandler = new System.EventHandler(PictureBox_Carfax_MouseLeave);
             // Click is not subscribed on this picture box; MouseUp is the release event that is
             // wired.
-            System.Windows.Forms.MouseEventHandler eventHandler3 = new System.Windows.Forms.MouseEventHandler(PictureBox_Carfax_MouseUp);
+            System.Windows.Forms.MouseEventHandler mouseUpHandler = new System.Windows.Forms.MouseEventHandler(PictureBox_Carfax_MouseUp);
             if (_PictureBox_Carfax is object) {
-                _PictureBox_Carfax.MouseHover -= eventHandler;
-                _PictureBox_Carfax.MouseEnter -= eventHandler1;
-                _PictureBox_Carfax.MouseLeave -= eventHandler2;
-                _PictureBox_Carfax.MouseUp -= eventHandler3;
+                _PictureBox_Carfax.MouseHover -= mouseHoverHandler;
+                _PictureBox_Carfax.MouseEnter -= mouseEnterHandler;
+                _PictureBox_Carfax.MouseLeave -= mouseLeaveHandler;
+                _PictureBox_Carfax.MouseUp -= mouseUpHandler;
             }
 
             _PictureBox_Carfax = value;
             if (_PictureBox_Carfax is object) {
-                _PictureBox_Carfax.MouseHover += eventHandler;
-                _PictureBox_Carfax.MouseEnter += eventHandler1;
-                _PictureBox_Carfax.MouseLeave += eventHandler2;
-                _PictureBox_Carfax.MouseUp += eventHandler3;
+                _PictureBox_Carfax.MouseHover += mouseHoverHandler;
+                _PictureBox_Carfax.MouseEnter += mouseEnterHandler;
+                _PictureBox_Carfax.MouseLeave += mouseLeaveHandler;
+                _PictureBox_Carfax.MouseUp += mouseUpHandler;
             }
         }
     }
@@ -328,14 +328,14 @@ namespace VIP {
         set {
             // Only Opening is wired on the menu itself. Item clicks are wired on each item's own
             // property.
-            System.ComponentModel.CancelEventHandler eventHandler = new System.ComponentModel.CancelEventHandler(ContextMenuStrip_DeleteMenu_Opening);
+            System.ComponentModel.CancelEventHandler openingHandler = new System.ComponentModel.CancelEventHandler(ContextMenuStrip_DeleteMenu_Opening);
             if (_ContextMenuStrip_DeleteMenu is object) {
-                _ContextMenuStrip_DeleteMenu.Opening -= eventHandler;
+                _ContextMenuStrip_DeleteMenu.Opening -= openingHandler;
             }
 
             _ContextMenuStrip_DeleteMenu = value;
             if (_ContextMenuStrip_DeleteMenu is object) {
-                _ContextMenuStrip_DeleteMenu.Opening += eventHandler;
+                _ContextMenuStrip_DeleteMenu.Opening += openingHandler;
             }
         }
     }
@@ -351,14 +351,14 @@ namespace VIP {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            System.EventHandler eventHandler = new System.EventHandler(ToolStripMenuItem_DeclineLaborFrom_Click);
+            System.EventHandler clickHandler = new System.EventHandler(ToolStripMenuItem_DeclineLaborFrom_Click);
             if (_ToolStripMenuItem_DeleteEstimate is object) {
-                _ToolStripMenuItem_DeleteEstimate.Click -= eventHandler;
+                _ToolStripMenuItem_DeleteEstimate.Click -= clickHandler;
             }
 
             _ToolStripMenuItem_DeleteEstimate = value;
             if (_ToolStripMenuItem_DeleteEstimate is object) {
-                _ToolStripMenuItem_DeleteEstimate.Click += eventHandler;
+                _ToolStripMenuItem_DeleteEstimate.Click += clickHandler;
             }
         }
     }
@@ -417,14 +417,14 @@ namespace VIP {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            System.EventHandler eventHandler = new System.EventHandler(Button1_Click_9);
+            System.EventHandler clickHandler = new System.EventHandler(Button1_Click_9);
             if (_Button_PanelAddCustomer is object) {
-                _Button_PanelAddCustomer.Click -= eventHandler;
+                _Button_PanelAddCustomer.Click -= clickHandler;
             }
 
             _Button_PanelAddCustomer = value;
             if (_Button_PanelAddCustomer is object) {
-                _Button_PanelAddCustomer.Click += eventHandler;
+                _Button_PanelAddCustomer.Click += clickHandler;
             }
         }
     }
@@ -450,14 +450,14 @@ namespace VIP {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            System.EventHandler eventHandler = new System.EventHandler(Button_quick_estimate_main_Click);
+            System.EventHandler clickHandler = new System.EventHandler(Button_quick_estimate_main_Click);
             if (_Button_QuickEstimate is object) {
-                _Button_QuickEstimate.Click -= eventHandler;
+                _Button_QuickEstimate.Click -= clickHandler;
             }
 
             _Button_QuickEstimate = value;
             if (_Button_QuickEstimate is object) {
-                _Button_QuickEstimate.Click += eventHandler;
+                _Button_QuickEstimate.Click += clickHandler;
             }
         }
     }
@@ -516,14 +516,14 @@ namespace VIP {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            System.EventHandler eventHandler = new System.EventHandler(Timer_TimeClock_Tick);
+            System.EventHandler tickHandler = new System.EventHandler(Timer_TimeClock_Tick);
             if (_Timer_TimeClock is object) {
-                _Timer_TimeClock.Tick -= eventHandler;
+                _Timer_TimeClock.Tick -= tickHandler;
             }
 
             _Timer_TimeClock = value;
             if (_Timer_TimeClock is object) {
-                _Timer_TimeClock.Tick += eventHandler;
+                _Timer_TimeClock.Tick += tickHandler;
             }
         }
     }
@@ -550,14 +550,14 @@ namespace VIP {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            System.Windows.Forms.LinkLabelLinkClickedEventHandler eventHandler = new System.Windows.Forms.LinkLabelLinkClickedEventHandler(LinkLabel_Cost_LinkClicked);
+            System.Windows.Forms.LinkLabelLinkClickedEventHandler linkClickedHandler = new System.Windows.Forms.LinkLabelLinkClickedEventHandler(LinkLabel_Cost_LinkClicked);
             if (_LinkLabel_Cost is object) {
-                _LinkLabel_Cost.LinkClicked -= eventHandler;
+                _LinkLabel_Cost.LinkClicked -= linkClickedHandler;
             }
 
             _LinkLabel_Cost = value;
             if (_LinkLabel_Cost is object) {
-                _LinkLabel_Cost.LinkClicked += eventHandler;
+                _LinkLabel_Cost.LinkClicked += linkClickedHandler;
             }
         }
     }
@@ -606,14 +606,14 @@ namespace VIP {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            System.EventHandler eventHandler = new System.EventHandler(Label_Qty_Click);
+            System.EventHandler clickHandler = new System.EventHandler(Label_Qty_Click);
             if (_Label_Qty is object) {
-                _Label_Qty.Click -= eventHandler;
+                _Label_Qty.Click -= clickHandler;
             }
 
             _Label_Qty = value;
             if (_Label_Qty is object) {
-                _Label_Qty.Click += eventHandler;
+                _Label_Qty.Click += clickHandler;
             }
         }
     }
@@ -630,31 +630,31 @@ namespace VIP {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            System.EventHandler eventHandler = new System.EventHandler(Button_AddParts_Click);
-            System.Windows.Forms.MouseEventHandler eventHandler1 = new System.Windows.Forms.MouseEventHandler(Button_AddParts_MouseUp);
-            System.Windows.Forms.MouseEventHandler eventHandler2 = new System.Windows.Forms.MouseEventHandler(Button_AddParts_MouseDown);
-            System.EventHandler eventHandler3 = new System.EventHandler(Button_AddParts_MouseEnter);
-            System.EventHandler eventHandler4 = new System.EventHandler(Button_AddParts_MouseLeave);
+            System.EventHandler clickHandler = new System.EventHandler(Button_AddParts_Click);
+            System.Windows.Forms.MouseEventHandler mouseUpHandler = new System.Windows.Forms.MouseEventHandler(Button_AddParts_MouseUp);
+            System.Windows.Forms.MouseEventHandler mouseDownHandler = new System.Windows.Forms.MouseEventHandler(Button_AddParts_MouseDown);
+            System.EventHandler mouseEnterHandler = new System.EventHandler(Button_AddParts_MouseEnter);
+            System.EventHandler mouseLeaveHandler = new System.EventHandler(Button_AddParts_MouseLeave);
             // KeyPress is raised for character keys while the button has focus, separately from
             // Click, which a button also raises on Space or Enter.
-            System.Windows.Forms.KeyPressEventHandler eventHandler5 = new System.Windows.Forms.KeyPressEventHandler(Button_AddParts_KeyPress);
+            System.Windows.Forms.KeyPressEventHandler keyPressHandler = new System.Windows.Forms.KeyPressEventHandler(Button_AddParts_KeyPress);
             if (_Button_AddParts is object) {
-                _Button_AddParts.Click -= eventHandler;
-                _Button_AddParts.MouseUp -= eventHandler1;
-                _Button_AddParts.MouseDown -= eventHandler2;
-                _Button_AddParts.MouseEnter -= eventHandler3;
-                _Button_AddParts.MouseLeave -= eventHandler4;
-                _Button_AddParts.KeyPress -= eventHandler5;
+                _Button_AddParts.Click -= clickHandler;
+                _Button_AddParts.MouseUp -= mouseUpHandler;
+                _Button_AddParts.MouseDown -= mouseDownHandler;
+                _Button_AddParts.MouseEnter -= mouseEnterHandler;
+                _Button_AddParts.MouseLeave -= mouseLeaveHandler;
+                _Button_AddParts.KeyPress -= keyPressHandler;
             }
 
             _Button_AddParts = value;
             if (_Button_AddParts is object) {
-                _Button_AddParts.Click += eventHandler;
-                _Button_AddParts.MouseUp += eventHandler1;
-                _Button_AddParts.MouseDown += eventHandler2;
-                _Button_AddParts.MouseEnter += eventHandler3;
-                _Button_AddParts.MouseLeave += eventHandler4;
-                _Button_AddParts.KeyPress += eventHandler5;
+                _Button_AddParts.Click += clickHandler;
+                _Button_AddParts.MouseUp += mouseUpHandler;
+                _Button_AddParts.MouseDown += mouseDownHandler;
+                _Button_AddParts.MouseEnter += mouseEnterHandler;
+                _Button_AddParts.MouseLeave += mouseLeaveHandler;
+                _Button_AddParts.KeyPress += keyPressHandler;
             }
         }
     }
@@ -670,28 +670,28 @@ namespace VIP {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            System.EventHandler eventHandler = new System.EventHandler(TextBox_rich_extra_parts_lost);
-            System.EventHandler eventHandler1 = new System.EventHandler(TextBox_Description_Parts_TextChanged);
-            System.EventHandler eventHandler2 = new System.EventHandler(TextBox_PartsDescription_GotFocus);
+            System.EventHandler lostFocusHandler = new System.EventHandler(TextBox_rich_extra_parts_lost);
+            System.EventHandler textChangedHandler = new System.EventHandler(TextBox_Description_Parts_TextChanged);
+            System.EventHandler gotFocusHandler = new System.EventHandler(TextBox_PartsDescription_GotFocus);
             // KeyDown gets a KeyEventHandler, which sees key codes and modifiers, including keys
             // that never produce a KeyPress character.
-            System.Windows.Forms.KeyEventHandler eventHandler3 = new System.Windows.Forms.KeyEventHandler(TextBox_PartsDescription_KeyDown);
-            System.Windows.Forms.MouseEventHandler eventHandler4 = new System.Windows.Forms.MouseEventHandler(TextBox_Description_Parts_MouseClick);
+            System.Windows.Forms.KeyEventHandler keyDownHandler = new System.Windows.Forms.KeyEventHandler(TextBox_PartsDescription_KeyDown);
+            System.Windows.Forms.MouseEventHandler mouseClickHandler = new System.Windows.Forms.MouseEventHandler(TextBox_Description_Parts_MouseClick);
             if (_TextBox_Description_Parts is object) {
-                _TextBox_Description_Parts.LostFocus -= eventHandler;
-                _TextBox_Description_Parts.TextChanged -= eventHandler1;
-                _TextBox_Description_Parts.GotFocus -= eventHandler2;
-                _TextBox_Description_Parts.KeyDown -= eventHandler3;
-                _TextBox_Description_Parts.MouseClick -= eventHandler4;
+                _TextBox_Description_Parts.LostFocus -= lostFocusHandler;
+                _TextBox_Description_Parts.TextChanged -= textChangedHandler;
+                _TextBox_Description_Parts.GotFocus -= gotFocusHandler;
+                _TextBox_Description_Parts.KeyDown -= keyDownHandler;
+                _TextBox_Description_Parts.MouseClick -= mouseClickHandler;
             }
 
             _TextBox_Description_Parts = value;
             if (_TextBox_Description_Parts is object) {
-                _TextBox_Description_Parts.LostFocus += eventHandler;
-                _TextBox_Description_Parts.TextChanged += eventHandler1;
-                _TextBox_Description_Parts.GotFocus += eventHandler2;
-                _TextBox_Description_Parts.KeyDown += eventHandler3;
-                _TextBox_Description_Parts.MouseClick += eventHandler4;
+                _TextBox_Description_Parts.LostFocus += lostFocusHandler;
+                _TextBox_Description_Parts.TextChanged += textChangedHandler;
+                _TextBox_Description_Parts.GotFocus += gotFocusHandler;
+                _TextBox_Description_Parts.KeyDown += keyDownHandler;
+                _TextBox_Description_Parts.MouseClick += mouseClickHandler;
             }
         }
     }
@@ -709,14 +709,14 @@ namespace VIP {
         set {
             // Any code that writes this box's Text will run the TextChanged handler once the box
             // is attached.
-            System.EventHandler eventHandler = new System.EventHandler(TextBox_Total_Sell_TextChanged);
+            System.EventHandler textChangedHandler = new System.EventHandler(TextBox_Total_Sell_TextChanged);
             if (_TextBox_Total_Sell is object) {
-                _TextBox_Total_Sell.TextChanged -= eventHandler;
+                _TextBox_Total_Sell.TextChanged -= textChangedHandler;
             }
 
             _TextBox_Total_Sell = value;
             if (_TextBox_Total_Sell is object) {
-                _TextBox_Total_Sell.TextChanged += eventHandler;
+                _TextBox_Total_Sell.TextChanged += textChangedHandler;
             }
         }
     }
@@ -732,23 +732,23 @@ namespace VIP {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            System.EventHandler eventHandler = new System.EventHandler(TextBox_extra_cost1_LostFocus);
-            System.EventHandler eventHandler1 = new System.EventHandler(TextBox_extra_cost1_TextChanged);
-            System.EventHandler eventHandler2 = new System.EventHandler(TextBox_Cost_GotFocus);
-            System.Windows.Forms.MouseEventHandler eventHandler3 = new System.Windows.Forms.MouseEventHandler(TextBox_Cost_Parts_MouseClick);
+            System.EventHandler lostFocusHandler = new System.EventHandler(TextBox_extra_cost1_LostFocus);
+            System.EventHandler textChangedHandler = new System.EventHandler(TextBox_extra_cost1_TextChanged);
+            System.EventHandler gotFocusHandler = new System.EventHandler(TextBox_Cost_GotFocus);
+            System.Windows.Forms.MouseEventHandler mouseClickHandler = new System.Windows.Forms.MouseEventHandler(TextBox_Cost_Parts_MouseClick);
             if (_TextBox_Cost_Parts is object) {
-                _TextBox_Cost_Parts.LostFocus -= eventHandler;
-                _TextBox_Cost_Parts.TextChanged -= eventHandler1;
-                _TextBox_Cost_Parts.GotFocus -= eventHandler2;
-                _TextBox_Cost_Parts.MouseClick -= eventHandler3;
+                _TextBox_Cost_Parts.LostFocus -= lostFocusHandler;
+                _TextBox_Cost_Parts.TextChanged -= textChangedHandler;
+                _TextBox_Cost_Parts.GotFocus -= gotFocusHandler;
+                _TextBox_Cost_Parts.MouseClick -= mouseClickHandler;
             }
 
             _TextBox_Cost_Parts = value;
             if (_TextBox_Cost_Parts is object) {
-                _TextBox_Cost_Parts.LostFocus += eventHandler;
-                _TextBox_Cost_Parts.TextChanged += eventHandler1;
-                _TextBox_Cost_Parts.GotFocus += eventHandler2;
-                _TextBox_Cost_Parts.MouseClick += eventHandler3;
+                _TextBox_Cost_Parts.LostFocus += lostFocusHandler;
+                _TextBox_Cost_Parts.TextChanged += textChangedHandler;
+                _TextBox_Cost_Parts.GotFocus += gotFocusHandler;
+                _TextBox_Cost_Parts.MouseClick += mouseClickHandler;
             }
         }
     }
@@ -764,28 +764,28 @@ namespace VIP {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            System.EventHandler eventHandler = new System.EventHandler(TextBox_extra_qty1_LostFocus);
-            System.EventHandler eventHandler1 = new System.EventHandler(TextBox_Qty_TextChanged);
-            System.EventHandler eventHandler2 = new System.EventHandler(TextBox_Qty_GotFocus);
-            System.Windows.Forms.MouseEventHandler eventHandler3 = new System.Windows.Forms.MouseEventHandler(TextBox_Qty_MouseClick);
+            System.EventHandler lostFocusHandler = new System.EventHandler(TextBox_extra_qty1_LostFocus);
+            System.EventHandler textChangedHandler = new System.EventHandler(TextBox_Qty_TextChanged);
+            System.EventHandler gotFocusHandler = new System.EventHandler(TextBox_Qty_GotFocus);
+            System.Windows.Forms.MouseEventHandler mouseClickHandler = new System.Windows.Forms.MouseEventHandler(TextBox_Qty_MouseClick);
             // The number of subscriptions added must match the number removed for each event. An
             // extra add would make that handler run twice per event.
-            System.Windows.Forms.KeyEventHandler eventHandler4 = new System.Windows.Forms.KeyEventHandler(TextBox_Qty_KeyDown);
+            System.Windows.Forms.KeyEventHandler keyDownHandler = new System.Windows.Forms.KeyEventHandler(TextBox_Qty_KeyDown);
             if (_TextBox_Qty is object) {
-                _TextBox_Qty.LostFocus -= eventHandler;
-                _TextBox_Qty.TextChanged -= eventHandler1;
-                _TextBox_Qty.GotFocus -= eventHandler2;
-                _TextBox_Qty.MouseClick -= eventHandler3;
-                _TextBox_Qty.KeyDown -= eventHandler4;
+                _TextBox_Qty.LostFocus -= lostFocusHandler;
+                _TextBox_Qty.TextChanged -= textChangedHandler;
+                _TextBox_Qty.GotFocus -= gotFocusHandler;
+                _TextBox_Qty.MouseClick -= mouseClickHandler;
+                _TextBox_Qty.KeyDown -= keyDownHandler;
             }
 
             _TextBox_Qty = value;
             if (_TextBox_Qty is object) {
-                _TextBox_Qty.LostFocus += eventHandler;
-                _TextBox_Qty.TextChanged += eventHandler1;
-                _TextBox_Qty.GotFocus += eventHandler2;
-                _TextBox_Qty.MouseClick += eventHandler3;
-                _TextBox_Qty.KeyDown += eventHandler4;
+                _TextBox_Qty.LostFocus += lostFocusHandler;
+                _TextBox_Qty.TextChanged += textChangedHandler;
+                _TextBox_Qty.GotFocus += gotFocusHandler;
+                _TextBox_Qty.MouseClick += mouseClickHandler;
+                _TextBox_Qty.KeyDown += keyDownHandler;
             }
         }
     }
@@ -801,23 +801,23 @@ namespace VIP {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            System.EventHandler eventHandler = new System.EventHandler(TextBox_extra_part1_LostFocus);
-            System.EventHandler eventHandler1 = new System.EventHandler(TextBox_extra_part1_TextChanged);
-            System.EventHandler eventHandler2 = new System.EventHandler(TextBox_List_GotFocus);
-            System.Windows.Forms.MouseEventHandler eventHandler3 = new System.Windows.Forms.MouseEventHandler(TextBox_Sell_Parts_MouseClick);
+            System.EventHandler lostFocusHandler = new System.EventHandler(TextBox_extra_part1_LostFocus);
+            System.EventHandler textChangedHandler = new System.EventHandler(TextBox_extra_part1_TextChanged);
+            System.EventHandler gotFocusHandler = new System.EventHandler(TextBox_List_GotFocus);
+            System.Windows.Forms.MouseEventHandler mouseClickHandler = new System.Windows.Forms.MouseEventHandler(TextBox_Sell_Parts_MouseClick);
             if (_TextBox_Sell_Parts is object) {
-                _TextBox_Sell_Parts.LostFocus -= eventHandler;
-                _TextBox_Sell_Parts.TextChanged -= eventHandler1;
-                _TextBox_Sell_Parts.GotFocus -= eventHandler2;
-                _TextBox_Sell_Parts.MouseClick -= eventHandler3;
+                _TextBox_Sell_Parts.LostFocus -= lostFocusHandler;
+                _TextBox_Sell_Parts.TextChanged -= textChangedHandler;
+                _TextBox_Sell_Parts.GotFocus -= gotFocusHandler;
+                _TextBox_Sell_Parts.MouseClick -= mouseClickHandler;
             }
 
             _TextBox_Sell_Parts = value;
             if (_TextBox_Sell_Parts is object) {
-                _TextBox_Sell_Parts.LostFocus += eventHandler;
-                _TextBox_Sell_Parts.TextChanged += eventHandler1;
-                _TextBox_Sell_Parts.GotFocus += eventHandler2;
-                _TextBox_Sell_Parts.MouseClick += eventHandler3;
+                _TextBox_Sell_Parts.LostFocus += lostFocusHandler;
+                _TextBox_Sell_Parts.TextChanged += textChangedHandler;
+                _TextBox_Sell_Parts.GotFocus += gotFocusHandler;
+                _TextBox_Sell_Parts.MouseClick += mouseClickHandler;
             }
         }
     }

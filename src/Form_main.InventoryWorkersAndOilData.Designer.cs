@@ -17,19 +17,19 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    DoWorkEventHandler value1 = BackgroundWorker_Read_Customer_Vehicles_CloudFleet_DoWork;
-                    RunWorkerCompletedEventHandler value2 = BackgroundWorker_Read_Customer_Vehicles_CloudFleet_RunWorkerCompleted;
+                    DoWorkEventHandler doWorkHandler = BackgroundWorker_Read_Customer_Vehicles_CloudFleet_DoWork;
+                    RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Read_Customer_Vehicles_CloudFleet_RunWorkerCompleted;
                     if (_BackgroundWorker_Read_Customer_Vehicles_CloudFleet != null)
                     {
-                        _BackgroundWorker_Read_Customer_Vehicles_CloudFleet.DoWork -= value1;
-                        _BackgroundWorker_Read_Customer_Vehicles_CloudFleet.RunWorkerCompleted -= value2;
+                        _BackgroundWorker_Read_Customer_Vehicles_CloudFleet.DoWork -= doWorkHandler;
+                        _BackgroundWorker_Read_Customer_Vehicles_CloudFleet.RunWorkerCompleted -= runWorkerCompletedHandler;
                     }
 
                     _BackgroundWorker_Read_Customer_Vehicles_CloudFleet = value;
                     if (_BackgroundWorker_Read_Customer_Vehicles_CloudFleet != null)
                     {
-                        _BackgroundWorker_Read_Customer_Vehicles_CloudFleet.DoWork += value1;
-                        _BackgroundWorker_Read_Customer_Vehicles_CloudFleet.RunWorkerCompleted += value2;
+                        _BackgroundWorker_Read_Customer_Vehicles_CloudFleet.DoWork += doWorkHandler;
+                        _BackgroundWorker_Read_Customer_Vehicles_CloudFleet.RunWorkerCompleted += runWorkerCompletedHandler;
                     }
                 }
             }
@@ -43,19 +43,19 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    DoWorkEventHandler value1 = BackgroundWorker_GetAdditional_Data_DoWork;
-                    RunWorkerCompletedEventHandler value2 = BackgroundWorker_GetAdditional_Data_RunWorkerCompleted;
+                    DoWorkEventHandler doWorkHandler = BackgroundWorker_GetAdditional_Data_DoWork;
+                    RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_GetAdditional_Data_RunWorkerCompleted;
                     if (_BackgroundWorker_GetAdditional_Data != null)
                     {
-                        _BackgroundWorker_GetAdditional_Data.DoWork -= value1;
-                        _BackgroundWorker_GetAdditional_Data.RunWorkerCompleted -= value2;
+                        _BackgroundWorker_GetAdditional_Data.DoWork -= doWorkHandler;
+                        _BackgroundWorker_GetAdditional_Data.RunWorkerCompleted -= runWorkerCompletedHandler;
                     }
 
                     _BackgroundWorker_GetAdditional_Data = value;
                     if (_BackgroundWorker_GetAdditional_Data != null)
                     {
-                        _BackgroundWorker_GetAdditional_Data.DoWork += value1;
-                        _BackgroundWorker_GetAdditional_Data.RunWorkerCompleted += value2;
+                        _BackgroundWorker_GetAdditional_Data.DoWork += doWorkHandler;
+                        _BackgroundWorker_GetAdditional_Data.RunWorkerCompleted += runWorkerCompletedHandler;
                     }
                 }
             }
@@ -134,16 +134,16 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    EventHandler value1 = ClearPartsAndLaborToolStripMenuItem_Click;
+                    EventHandler clickHandler = ClearPartsAndLaborToolStripMenuItem_Click;
                     if (_ClearPartsAndLaborToolStripMenuItem != null)
                     {
-                        _ClearPartsAndLaborToolStripMenuItem.Click -= value1;
+                        _ClearPartsAndLaborToolStripMenuItem.Click -= clickHandler;
                     }
 
                     _ClearPartsAndLaborToolStripMenuItem = value;
                     if (_ClearPartsAndLaborToolStripMenuItem != null)
                     {
-                        _ClearPartsAndLaborToolStripMenuItem.Click += value1;
+                        _ClearPartsAndLaborToolStripMenuItem.Click += clickHandler;
                     }
                 }
             }
@@ -157,16 +157,16 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    EventHandler value1 = Timer_ChangeColor_Tick;
+                    EventHandler tickHandler = Timer_ChangeColor_Tick;
                     if (_Timer_ChangeColor != null)
                     {
-                        _Timer_ChangeColor.Tick -= value1;
+                        _Timer_ChangeColor.Tick -= tickHandler;
                     }
 
                     _Timer_ChangeColor = value;
                     if (_Timer_ChangeColor != null)
                     {
-                        _Timer_ChangeColor.Tick += value1;
+                        _Timer_ChangeColor.Tick += tickHandler;
                     }
                 }
             }
@@ -180,19 +180,19 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    DoWorkEventHandler value1 = BackgroundWorker_Auto_Update_TiresFee_DoWork;
-                    RunWorkerCompletedEventHandler value2 = BackgroundWorker_Auto_Update_TiresFee_RunWorkerCompleted;
+                    DoWorkEventHandler doWorkHandler = BackgroundWorker_Auto_Update_TiresFee_DoWork;
+                    RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Auto_Update_TiresFee_RunWorkerCompleted;
                     if (_BackgroundWorker_Auto_Update_TiresFee != null)
                     {
-                        _BackgroundWorker_Auto_Update_TiresFee.DoWork -= value1;
-                        _BackgroundWorker_Auto_Update_TiresFee.RunWorkerCompleted -= value2;
+                        _BackgroundWorker_Auto_Update_TiresFee.DoWork -= doWorkHandler;
+                        _BackgroundWorker_Auto_Update_TiresFee.RunWorkerCompleted -= runWorkerCompletedHandler;
                     }
 
                     _BackgroundWorker_Auto_Update_TiresFee = value;
                     if (_BackgroundWorker_Auto_Update_TiresFee != null)
                     {
-                        _BackgroundWorker_Auto_Update_TiresFee.DoWork += value1;
-                        _BackgroundWorker_Auto_Update_TiresFee.RunWorkerCompleted += value2;
+                        _BackgroundWorker_Auto_Update_TiresFee.DoWork += doWorkHandler;
+                        _BackgroundWorker_Auto_Update_TiresFee.RunWorkerCompleted += runWorkerCompletedHandler;
                     }
                 }
             }
@@ -206,19 +206,19 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    DoWorkEventHandler value1 = BackgroundWorker_InsertPurchaseOrder_SpeedDial_DoWork;
-                    RunWorkerCompletedEventHandler value2 = BackgroundWorker_InsertPurchaseOrder_SpeedDial_RunWorkerCompleted;
+                    DoWorkEventHandler doWorkHandler = BackgroundWorker_InsertPurchaseOrder_SpeedDial_DoWork;
+                    RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_InsertPurchaseOrder_SpeedDial_RunWorkerCompleted;
                     if (_BackgroundWorker_InsertPurchaseOrder_SpeedDial != null)
                     {
-                        _BackgroundWorker_InsertPurchaseOrder_SpeedDial.DoWork -= value1;
-                        _BackgroundWorker_InsertPurchaseOrder_SpeedDial.RunWorkerCompleted -= value2;
+                        _BackgroundWorker_InsertPurchaseOrder_SpeedDial.DoWork -= doWorkHandler;
+                        _BackgroundWorker_InsertPurchaseOrder_SpeedDial.RunWorkerCompleted -= runWorkerCompletedHandler;
                     }
 
                     _BackgroundWorker_InsertPurchaseOrder_SpeedDial = value;
                     if (_BackgroundWorker_InsertPurchaseOrder_SpeedDial != null)
                     {
-                        _BackgroundWorker_InsertPurchaseOrder_SpeedDial.DoWork += value1;
-                        _BackgroundWorker_InsertPurchaseOrder_SpeedDial.RunWorkerCompleted += value2;
+                        _BackgroundWorker_InsertPurchaseOrder_SpeedDial.DoWork += doWorkHandler;
+                        _BackgroundWorker_InsertPurchaseOrder_SpeedDial.RunWorkerCompleted += runWorkerCompletedHandler;
                     }
                 }
             }
@@ -232,19 +232,19 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    DoWorkEventHandler value1 = BackgroundWorker_Remove_InProgress_From_QyonHand_DoWork;
-                    RunWorkerCompletedEventHandler value2 = BackgroundWorker_Remove_InProgress_From_QyonHand_RunWorkerCompleted;
+                    DoWorkEventHandler doWorkHandler = BackgroundWorker_Remove_InProgress_From_QyonHand_DoWork;
+                    RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Remove_InProgress_From_QyonHand_RunWorkerCompleted;
                     if (_BackgroundWorker_Remove_InProgress_From_QyonHand != null)
                     {
-                        _BackgroundWorker_Remove_InProgress_From_QyonHand.DoWork -= value1;
-                        _BackgroundWorker_Remove_InProgress_From_QyonHand.RunWorkerCompleted -= value2;
+                        _BackgroundWorker_Remove_InProgress_From_QyonHand.DoWork -= doWorkHandler;
+                        _BackgroundWorker_Remove_InProgress_From_QyonHand.RunWorkerCompleted -= runWorkerCompletedHandler;
                     }
 
                     _BackgroundWorker_Remove_InProgress_From_QyonHand = value;
                     if (_BackgroundWorker_Remove_InProgress_From_QyonHand != null)
                     {
-                        _BackgroundWorker_Remove_InProgress_From_QyonHand.DoWork += value1;
-                        _BackgroundWorker_Remove_InProgress_From_QyonHand.RunWorkerCompleted += value2;
+                        _BackgroundWorker_Remove_InProgress_From_QyonHand.DoWork += doWorkHandler;
+                        _BackgroundWorker_Remove_InProgress_From_QyonHand.RunWorkerCompleted += runWorkerCompletedHandler;
                     }
                 }
             }
@@ -258,19 +258,19 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    DoWorkEventHandler value1 = BackgroundWorker_Reverse_InProgress_To_QyonHand_DoWork;
-                    RunWorkerCompletedEventHandler value2 = BackgroundWorker_Reverse_InProgress_To_QyonHand_RunWorkerCompleted;
+                    DoWorkEventHandler doWorkHandler = BackgroundWorker_Reverse_InProgress_To_QyonHand_DoWork;
+                    RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Reverse_InProgress_To_QyonHand_RunWorkerCompleted;
                     if (_BackgroundWorker_Reverse_InProgress_To_QyonHand != null)
                     {
-                        _BackgroundWorker_Reverse_InProgress_To_QyonHand.DoWork -= value1;
-                        _BackgroundWorker_Reverse_InProgress_To_QyonHand.RunWorkerCompleted -= value2;
+                        _BackgroundWorker_Reverse_InProgress_To_QyonHand.DoWork -= doWorkHandler;
+                        _BackgroundWorker_Reverse_InProgress_To_QyonHand.RunWorkerCompleted -= runWorkerCompletedHandler;
                     }
 
                     _BackgroundWorker_Reverse_InProgress_To_QyonHand = value;
                     if (_BackgroundWorker_Reverse_InProgress_To_QyonHand != null)
                     {
-                        _BackgroundWorker_Reverse_InProgress_To_QyonHand.DoWork += value1;
-                        _BackgroundWorker_Reverse_InProgress_To_QyonHand.RunWorkerCompleted += value2;
+                        _BackgroundWorker_Reverse_InProgress_To_QyonHand.DoWork += doWorkHandler;
+                        _BackgroundWorker_Reverse_InProgress_To_QyonHand.RunWorkerCompleted += runWorkerCompletedHandler;
                     }
                 }
             }
@@ -284,19 +284,19 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    DoWorkEventHandler value1 = BackgroundWorker_UnVoid_Invoice_DoWork;
-                    RunWorkerCompletedEventHandler value2 = BackgroundWorker_UnVoid_Invoice_RunWorkerCompleted;
+                    DoWorkEventHandler doWorkHandler = BackgroundWorker_UnVoid_Invoice_DoWork;
+                    RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_UnVoid_Invoice_RunWorkerCompleted;
                     if (_BackgroundWorker_UnVoid_Invoice != null)
                     {
-                        _BackgroundWorker_UnVoid_Invoice.DoWork -= value1;
-                        _BackgroundWorker_UnVoid_Invoice.RunWorkerCompleted -= value2;
+                        _BackgroundWorker_UnVoid_Invoice.DoWork -= doWorkHandler;
+                        _BackgroundWorker_UnVoid_Invoice.RunWorkerCompleted -= runWorkerCompletedHandler;
                     }
 
                     _BackgroundWorker_UnVoid_Invoice = value;
                     if (_BackgroundWorker_UnVoid_Invoice != null)
                     {
-                        _BackgroundWorker_UnVoid_Invoice.DoWork += value1;
-                        _BackgroundWorker_UnVoid_Invoice.RunWorkerCompleted += value2;
+                        _BackgroundWorker_UnVoid_Invoice.DoWork += doWorkHandler;
+                        _BackgroundWorker_UnVoid_Invoice.RunWorkerCompleted += runWorkerCompletedHandler;
                     }
                 }
             }
@@ -310,16 +310,16 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    LinkLabelLinkClickedEventHandler value1 = LinkLabel_Discount_LinkClicked;
+                    LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_Discount_LinkClicked;
                     if (_LinkLabel_Discount != null)
                     {
-                        _LinkLabel_Discount.LinkClicked -= value1;
+                        _LinkLabel_Discount.LinkClicked -= linkClickedHandler;
                     }
 
                     _LinkLabel_Discount = value;
                     if (_LinkLabel_Discount != null)
                     {
-                        _LinkLabel_Discount.LinkClicked += value1;
+                        _LinkLabel_Discount.LinkClicked += linkClickedHandler;
                     }
                 }
             }
@@ -333,19 +333,19 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    DoWorkEventHandler value1 = BackgroundWorker_Search_PartNumber_DoWork;
-                    RunWorkerCompletedEventHandler value2 = BackgroundWorker_Search_PartNumber_RunWorkerCompleted;
+                    DoWorkEventHandler doWorkHandler = BackgroundWorker_Search_PartNumber_DoWork;
+                    RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Search_PartNumber_RunWorkerCompleted;
                     if (_BackgroundWorker_Search_PartNumber != null)
                     {
-                        _BackgroundWorker_Search_PartNumber.DoWork -= value1;
-                        _BackgroundWorker_Search_PartNumber.RunWorkerCompleted -= value2;
+                        _BackgroundWorker_Search_PartNumber.DoWork -= doWorkHandler;
+                        _BackgroundWorker_Search_PartNumber.RunWorkerCompleted -= runWorkerCompletedHandler;
                     }
 
                     _BackgroundWorker_Search_PartNumber = value;
                     if (_BackgroundWorker_Search_PartNumber != null)
                     {
-                        _BackgroundWorker_Search_PartNumber.DoWork += value1;
-                        _BackgroundWorker_Search_PartNumber.RunWorkerCompleted += value2;
+                        _BackgroundWorker_Search_PartNumber.DoWork += doWorkHandler;
+                        _BackgroundWorker_Search_PartNumber.RunWorkerCompleted += runWorkerCompletedHandler;
                     }
                 }
             }
@@ -359,19 +359,19 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    DoWorkEventHandler value1 = BackgroundWorker_Transfer_OneItem_FromQuote_DoWork;
-                    RunWorkerCompletedEventHandler value2 = BackgroundWorker_Transfer_OneItem_FromQuote_RunWorkerCompleted;
+                    DoWorkEventHandler doWorkHandler = BackgroundWorker_Transfer_OneItem_FromQuote_DoWork;
+                    RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Transfer_OneItem_FromQuote_RunWorkerCompleted;
                     if (_BackgroundWorker_Transfer_OneItem_FromQuote != null)
                     {
-                        _BackgroundWorker_Transfer_OneItem_FromQuote.DoWork -= value1;
-                        _BackgroundWorker_Transfer_OneItem_FromQuote.RunWorkerCompleted -= value2;
+                        _BackgroundWorker_Transfer_OneItem_FromQuote.DoWork -= doWorkHandler;
+                        _BackgroundWorker_Transfer_OneItem_FromQuote.RunWorkerCompleted -= runWorkerCompletedHandler;
                     }
 
                     _BackgroundWorker_Transfer_OneItem_FromQuote = value;
                     if (_BackgroundWorker_Transfer_OneItem_FromQuote != null)
                     {
-                        _BackgroundWorker_Transfer_OneItem_FromQuote.DoWork += value1;
-                        _BackgroundWorker_Transfer_OneItem_FromQuote.RunWorkerCompleted += value2;
+                        _BackgroundWorker_Transfer_OneItem_FromQuote.DoWork += doWorkHandler;
+                        _BackgroundWorker_Transfer_OneItem_FromQuote.RunWorkerCompleted += runWorkerCompletedHandler;
                     }
                 }
             }
@@ -385,16 +385,16 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    EventHandler value1 = Timer_ChangeColor_PartNumber_Tick;
+                    EventHandler tickHandler = Timer_ChangeColor_PartNumber_Tick;
                     if (_Timer_ChangeColor_PartNumber != null)
                     {
-                        _Timer_ChangeColor_PartNumber.Tick -= value1;
+                        _Timer_ChangeColor_PartNumber.Tick -= tickHandler;
                     }
 
                     _Timer_ChangeColor_PartNumber = value;
                     if (_Timer_ChangeColor_PartNumber != null)
                     {
-                        _Timer_ChangeColor_PartNumber.Tick += value1;
+                        _Timer_ChangeColor_PartNumber.Tick += tickHandler;
                     }
                 }
             }
@@ -421,19 +421,19 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    DoWorkEventHandler value1 = BackgroundWorker_Duplicate_Estimate_DoWork;
-                    RunWorkerCompletedEventHandler value2 = BackgroundWorker_Duplicate_Estimate_RunWorkerCompleted;
+                    DoWorkEventHandler doWorkHandler = BackgroundWorker_Duplicate_Estimate_DoWork;
+                    RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Duplicate_Estimate_RunWorkerCompleted;
                     if (_BackgroundWorker_Duplicate_Estimate != null)
                     {
-                        _BackgroundWorker_Duplicate_Estimate.DoWork -= value1;
-                        _BackgroundWorker_Duplicate_Estimate.RunWorkerCompleted -= value2;
+                        _BackgroundWorker_Duplicate_Estimate.DoWork -= doWorkHandler;
+                        _BackgroundWorker_Duplicate_Estimate.RunWorkerCompleted -= runWorkerCompletedHandler;
                     }
 
                     _BackgroundWorker_Duplicate_Estimate = value;
                     if (_BackgroundWorker_Duplicate_Estimate != null)
                     {
-                        _BackgroundWorker_Duplicate_Estimate.DoWork += value1;
-                        _BackgroundWorker_Duplicate_Estimate.RunWorkerCompleted += value2;
+                        _BackgroundWorker_Duplicate_Estimate.DoWork += doWorkHandler;
+                        _BackgroundWorker_Duplicate_Estimate.RunWorkerCompleted += runWorkerCompletedHandler;
                     }
                 }
             }
@@ -473,16 +473,16 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    EventHandler value1 = DuplicateEstimateToolStripMenuItem_Click;
+                    EventHandler clickHandler = DuplicateEstimateToolStripMenuItem_Click;
                     if (_DuplicateEstimateToolStripMenuItem != null)
                     {
-                        _DuplicateEstimateToolStripMenuItem.Click -= value1;
+                        _DuplicateEstimateToolStripMenuItem.Click -= clickHandler;
                     }
 
                     _DuplicateEstimateToolStripMenuItem = value;
                     if (_DuplicateEstimateToolStripMenuItem != null)
                     {
-                        _DuplicateEstimateToolStripMenuItem.Click += value1;
+                        _DuplicateEstimateToolStripMenuItem.Click += clickHandler;
                     }
                 }
             }
@@ -496,16 +496,16 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    EventHandler value1 = Timer_Workflow_Tick;
+                    EventHandler tickHandler = Timer_Workflow_Tick;
                     if (_Timer_Workflow != null)
                     {
-                        _Timer_Workflow.Tick -= value1;
+                        _Timer_Workflow.Tick -= tickHandler;
                     }
 
                     _Timer_Workflow = value;
                     if (_Timer_Workflow != null)
                     {
-                        _Timer_Workflow.Tick += value1;
+                        _Timer_Workflow.Tick += tickHandler;
                     }
                 }
             }
@@ -519,22 +519,22 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    EventHandler value1 = CustomTextboxContainer_OilViscosity_Data_Click;
-                    EventHandler value2 = CustomTextboxContainer_OilViscosity_Data_MouseEnter;
-                    EventHandler value3 = CustomTextboxContainer_OilViscosity_Data_MouseLeave;
+                    EventHandler clickHandler = CustomTextboxContainer_OilViscosity_Data_Click;
+                    EventHandler mouseEnterHandler = CustomTextboxContainer_OilViscosity_Data_MouseEnter;
+                    EventHandler mouseLeaveHandler = CustomTextboxContainer_OilViscosity_Data_MouseLeave;
                     if (_CustomTextboxContainer_OilViscosity_Data != null)
                     {
-                        _CustomTextboxContainer_OilViscosity_Data.Click -= value1;
-                        _CustomTextboxContainer_OilViscosity_Data.MouseEnter -= value2;
-                        _CustomTextboxContainer_OilViscosity_Data.MouseLeave -= value3;
+                        _CustomTextboxContainer_OilViscosity_Data.Click -= clickHandler;
+                        _CustomTextboxContainer_OilViscosity_Data.MouseEnter -= mouseEnterHandler;
+                        _CustomTextboxContainer_OilViscosity_Data.MouseLeave -= mouseLeaveHandler;
                     }
 
                     _CustomTextboxContainer_OilViscosity_Data = value;
                     if (_CustomTextboxContainer_OilViscosity_Data != null)
                     {
-                        _CustomTextboxContainer_OilViscosity_Data.Click += value1;
-                        _CustomTextboxContainer_OilViscosity_Data.MouseEnter += value2;
-                        _CustomTextboxContainer_OilViscosity_Data.MouseLeave += value3;
+                        _CustomTextboxContainer_OilViscosity_Data.Click += clickHandler;
+                        _CustomTextboxContainer_OilViscosity_Data.MouseEnter += mouseEnterHandler;
+                        _CustomTextboxContainer_OilViscosity_Data.MouseLeave += mouseLeaveHandler;
                     }
                 }
             }
@@ -548,16 +548,16 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    EventHandler value1 = CustomTextboxContainer_OilViscosity_Click;
+                    EventHandler clickHandler = CustomTextboxContainer_OilViscosity_Click;
                     if (_CustomTextboxContainer_OilViscosity != null)
                     {
-                        _CustomTextboxContainer_OilViscosity.Click -= value1;
+                        _CustomTextboxContainer_OilViscosity.Click -= clickHandler;
                     }
 
                     _CustomTextboxContainer_OilViscosity = value;
                     if (_CustomTextboxContainer_OilViscosity != null)
                     {
-                        _CustomTextboxContainer_OilViscosity.Click += value1;
+                        _CustomTextboxContainer_OilViscosity.Click += clickHandler;
                     }
                 }
             }
@@ -636,19 +636,19 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    DoWorkEventHandler value1 = BackgroundWorker_UpdateEstimate_Vehicle_AfterDecoding_DoWork;
-                    RunWorkerCompletedEventHandler value2 = BackgroundWorker_UpdateEstimate_Vehicle_AfterDecoding_RunWorkerCompleted;
+                    DoWorkEventHandler doWorkHandler = BackgroundWorker_UpdateEstimate_Vehicle_AfterDecoding_DoWork;
+                    RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_UpdateEstimate_Vehicle_AfterDecoding_RunWorkerCompleted;
                     if (_BackgroundWorker_UpdateEstimate_Vehicle_AfterDecoding != null)
                     {
-                        _BackgroundWorker_UpdateEstimate_Vehicle_AfterDecoding.DoWork -= value1;
-                        _BackgroundWorker_UpdateEstimate_Vehicle_AfterDecoding.RunWorkerCompleted -= value2;
+                        _BackgroundWorker_UpdateEstimate_Vehicle_AfterDecoding.DoWork -= doWorkHandler;
+                        _BackgroundWorker_UpdateEstimate_Vehicle_AfterDecoding.RunWorkerCompleted -= runWorkerCompletedHandler;
                     }
 
                     _BackgroundWorker_UpdateEstimate_Vehicle_AfterDecoding = value;
                     if (_BackgroundWorker_UpdateEstimate_Vehicle_AfterDecoding != null)
                     {
-                        _BackgroundWorker_UpdateEstimate_Vehicle_AfterDecoding.DoWork += value1;
-                        _BackgroundWorker_UpdateEstimate_Vehicle_AfterDecoding.RunWorkerCompleted += value2;
+                        _BackgroundWorker_UpdateEstimate_Vehicle_AfterDecoding.DoWork += doWorkHandler;
+                        _BackgroundWorker_UpdateEstimate_Vehicle_AfterDecoding.RunWorkerCompleted += runWorkerCompletedHandler;
                     }
                 }
             }
@@ -662,19 +662,19 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    DoWorkEventHandler value1 = BackgroundWorker_Prevent_Decoding_DoWork;
-                    RunWorkerCompletedEventHandler value2 = BackgroundWorker_Prevent_Decoding_RunWorkerCompleted;
+                    DoWorkEventHandler doWorkHandler = BackgroundWorker_Prevent_Decoding_DoWork;
+                    RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Prevent_Decoding_RunWorkerCompleted;
                     if (_BackgroundWorker_Prevent_Decoding != null)
                     {
-                        _BackgroundWorker_Prevent_Decoding.DoWork -= value1;
-                        _BackgroundWorker_Prevent_Decoding.RunWorkerCompleted -= value2;
+                        _BackgroundWorker_Prevent_Decoding.DoWork -= doWorkHandler;
+                        _BackgroundWorker_Prevent_Decoding.RunWorkerCompleted -= runWorkerCompletedHandler;
                     }
 
                     _BackgroundWorker_Prevent_Decoding = value;
                     if (_BackgroundWorker_Prevent_Decoding != null)
                     {
-                        _BackgroundWorker_Prevent_Decoding.DoWork += value1;
-                        _BackgroundWorker_Prevent_Decoding.RunWorkerCompleted += value2;
+                        _BackgroundWorker_Prevent_Decoding.DoWork += doWorkHandler;
+                        _BackgroundWorker_Prevent_Decoding.RunWorkerCompleted += runWorkerCompletedHandler;
                     }
                 }
             }
@@ -701,16 +701,16 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    EventHandler value1 = Timer_Scroll_Listview_Up_Tick;
+                    EventHandler tickHandler = Timer_Scroll_Listview_Up_Tick;
                     if (_Timer_Scroll_Listview_Up != null)
                     {
-                        _Timer_Scroll_Listview_Up.Tick -= value1;
+                        _Timer_Scroll_Listview_Up.Tick -= tickHandler;
                     }
 
                     _Timer_Scroll_Listview_Up = value;
                     if (_Timer_Scroll_Listview_Up != null)
                     {
-                        _Timer_Scroll_Listview_Up.Tick += value1;
+                        _Timer_Scroll_Listview_Up.Tick += tickHandler;
                     }
                 }
             }
@@ -724,16 +724,16 @@ namespace VIP
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                     set
                 {
-                    EventHandler value1 = Timer_Scroll_Listview_Down_Tick;
+                    EventHandler tickHandler = Timer_Scroll_Listview_Down_Tick;
                     if (_Timer_Scroll_Listview_Down != null)
                     {
-                        _Timer_Scroll_Listview_Down.Tick -= value1;
+                        _Timer_Scroll_Listview_Down.Tick -= tickHandler;
                     }
 
                     _Timer_Scroll_Listview_Down = value;
                     if (_Timer_Scroll_Listview_Down != null)
                     {
-                        _Timer_Scroll_Listview_Down.Tick += value1;
+                        _Timer_Scroll_Listview_Down.Tick += tickHandler;
                     }
                 }
             }

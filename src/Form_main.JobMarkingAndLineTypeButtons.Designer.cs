@@ -20,17 +20,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.MarkAsCompletedToolStripMenuItem_Click);
+				EventHandler clickHandler = new EventHandler(this.MarkAsCompletedToolStripMenuItem_Click);
 				ToolStripMenuItem markAsCompletedToolStripMenuItem = this._MarkAsCompletedToolStripMenuItem;
 				if (markAsCompletedToolStripMenuItem != null)
 				{
-					markAsCompletedToolStripMenuItem.Click -= value2;
+					markAsCompletedToolStripMenuItem.Click -= clickHandler;
 				}
 				this._MarkAsCompletedToolStripMenuItem = value;
 				markAsCompletedToolStripMenuItem = this._MarkAsCompletedToolStripMenuItem;
 				if (markAsCompletedToolStripMenuItem != null)
 				{
-					markAsCompletedToolStripMenuItem.Click += value2;
+					markAsCompletedToolStripMenuItem.Click += clickHandler;
 				}
 			}
 		}
@@ -44,20 +44,20 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				DoWorkEventHandler value2 = new DoWorkEventHandler(this.BackgroundWorker_MarkJobAsCompleted_DoWork);
-				RunWorkerCompletedEventHandler value3 = new RunWorkerCompletedEventHandler(this.BackgroundWorker_MarkJobAsCompleted_RunWorkerCompleted);
+				DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(this.BackgroundWorker_MarkJobAsCompleted_DoWork);
+				RunWorkerCompletedEventHandler runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(this.BackgroundWorker_MarkJobAsCompleted_RunWorkerCompleted);
 				BackgroundWorker backgroundWorker_MarkJobAsCompleted = this._BackgroundWorker_MarkJobAsCompleted;
 				if (backgroundWorker_MarkJobAsCompleted != null)
 				{
-					backgroundWorker_MarkJobAsCompleted.DoWork -= value2;
-					backgroundWorker_MarkJobAsCompleted.RunWorkerCompleted -= value3;
+					backgroundWorker_MarkJobAsCompleted.DoWork -= doWorkHandler;
+					backgroundWorker_MarkJobAsCompleted.RunWorkerCompleted -= runWorkerCompletedHandler;
 				}
 				this._BackgroundWorker_MarkJobAsCompleted = value;
 				backgroundWorker_MarkJobAsCompleted = this._BackgroundWorker_MarkJobAsCompleted;
 				if (backgroundWorker_MarkJobAsCompleted != null)
 				{
-					backgroundWorker_MarkJobAsCompleted.DoWork += value2;
-					backgroundWorker_MarkJobAsCompleted.RunWorkerCompleted += value3;
+					backgroundWorker_MarkJobAsCompleted.DoWork += doWorkHandler;
+					backgroundWorker_MarkJobAsCompleted.RunWorkerCompleted += runWorkerCompletedHandler;
 				}
 			}
 		}
@@ -71,17 +71,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.AssignTechToolStripMenuItem_Click);
+				EventHandler clickHandler = new EventHandler(this.AssignTechToolStripMenuItem_Click);
 				ToolStripMenuItem assignTechToolStripMenuItem = this._AssignTechToolStripMenuItem;
 				if (assignTechToolStripMenuItem != null)
 				{
-					assignTechToolStripMenuItem.Click -= value2;
+					assignTechToolStripMenuItem.Click -= clickHandler;
 				}
 				this._AssignTechToolStripMenuItem = value;
 				assignTechToolStripMenuItem = this._AssignTechToolStripMenuItem;
 				if (assignTechToolStripMenuItem != null)
 				{
-					assignTechToolStripMenuItem.Click += value2;
+					assignTechToolStripMenuItem.Click += clickHandler;
 				}
 			}
 		}
@@ -108,20 +108,20 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				DoWorkEventHandler value2 = new DoWorkEventHandler(this.BackgroundWorker_AssignTech_ToSelectedJob_DoWork);
-				RunWorkerCompletedEventHandler value3 = new RunWorkerCompletedEventHandler(this.BackgroundWorker_AssignTech_ToSelectedJob_RunWorkerCompleted);
+				DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(this.BackgroundWorker_AssignTech_ToSelectedJob_DoWork);
+				RunWorkerCompletedEventHandler runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(this.BackgroundWorker_AssignTech_ToSelectedJob_RunWorkerCompleted);
 				BackgroundWorker backgroundWorker_AssignTech_ToSelectedJob = this._BackgroundWorker_AssignTech_ToSelectedJob;
 				if (backgroundWorker_AssignTech_ToSelectedJob != null)
 				{
-					backgroundWorker_AssignTech_ToSelectedJob.DoWork -= value2;
-					backgroundWorker_AssignTech_ToSelectedJob.RunWorkerCompleted -= value3;
+					backgroundWorker_AssignTech_ToSelectedJob.DoWork -= doWorkHandler;
+					backgroundWorker_AssignTech_ToSelectedJob.RunWorkerCompleted -= runWorkerCompletedHandler;
 				}
 				this._BackgroundWorker_AssignTech_ToSelectedJob = value;
 				backgroundWorker_AssignTech_ToSelectedJob = this._BackgroundWorker_AssignTech_ToSelectedJob;
 				if (backgroundWorker_AssignTech_ToSelectedJob != null)
 				{
-					backgroundWorker_AssignTech_ToSelectedJob.DoWork += value2;
-					backgroundWorker_AssignTech_ToSelectedJob.RunWorkerCompleted += value3;
+					backgroundWorker_AssignTech_ToSelectedJob.DoWork += doWorkHandler;
+					backgroundWorker_AssignTech_ToSelectedJob.RunWorkerCompleted += runWorkerCompletedHandler;
 				}
 			}
 		}
@@ -135,20 +135,20 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				DoWorkEventHandler value2 = new DoWorkEventHandler(this.BackgroundWorker_MarkAllJobsAsCompleted_DoWork);
-				RunWorkerCompletedEventHandler value3 = new RunWorkerCompletedEventHandler(this.BackgroundWorker_MarkAllJobsAsCompleted_RunWorkerCompleted);
+				DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(this.BackgroundWorker_MarkAllJobsAsCompleted_DoWork);
+				RunWorkerCompletedEventHandler runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(this.BackgroundWorker_MarkAllJobsAsCompleted_RunWorkerCompleted);
 				BackgroundWorker backgroundWorker_MarkAllJobsAsCompleted = this._BackgroundWorker_MarkAllJobsAsCompleted;
 				if (backgroundWorker_MarkAllJobsAsCompleted != null)
 				{
-					backgroundWorker_MarkAllJobsAsCompleted.DoWork -= value2;
-					backgroundWorker_MarkAllJobsAsCompleted.RunWorkerCompleted -= value3;
+					backgroundWorker_MarkAllJobsAsCompleted.DoWork -= doWorkHandler;
+					backgroundWorker_MarkAllJobsAsCompleted.RunWorkerCompleted -= runWorkerCompletedHandler;
 				}
 				this._BackgroundWorker_MarkAllJobsAsCompleted = value;
 				backgroundWorker_MarkAllJobsAsCompleted = this._BackgroundWorker_MarkAllJobsAsCompleted;
 				if (backgroundWorker_MarkAllJobsAsCompleted != null)
 				{
-					backgroundWorker_MarkAllJobsAsCompleted.DoWork += value2;
-					backgroundWorker_MarkAllJobsAsCompleted.RunWorkerCompleted += value3;
+					backgroundWorker_MarkAllJobsAsCompleted.DoWork += doWorkHandler;
+					backgroundWorker_MarkAllJobsAsCompleted.RunWorkerCompleted += runWorkerCompletedHandler;
 				}
 			}
 		}
@@ -162,20 +162,20 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				DoWorkEventHandler value2 = new DoWorkEventHandler(this.BackgroundWorker_AssignTech_To_AllJobs_DoWork);
-				RunWorkerCompletedEventHandler value3 = new RunWorkerCompletedEventHandler(this.BackgroundWorker_AssignTech_To_AllJobs_RunWorkerCompleted);
+				DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(this.BackgroundWorker_AssignTech_To_AllJobs_DoWork);
+				RunWorkerCompletedEventHandler runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(this.BackgroundWorker_AssignTech_To_AllJobs_RunWorkerCompleted);
 				BackgroundWorker backgroundWorker_AssignTech_To_AllJobs = this._BackgroundWorker_AssignTech_To_AllJobs;
 				if (backgroundWorker_AssignTech_To_AllJobs != null)
 				{
-					backgroundWorker_AssignTech_To_AllJobs.DoWork -= value2;
-					backgroundWorker_AssignTech_To_AllJobs.RunWorkerCompleted -= value3;
+					backgroundWorker_AssignTech_To_AllJobs.DoWork -= doWorkHandler;
+					backgroundWorker_AssignTech_To_AllJobs.RunWorkerCompleted -= runWorkerCompletedHandler;
 				}
 				this._BackgroundWorker_AssignTech_To_AllJobs = value;
 				backgroundWorker_AssignTech_To_AllJobs = this._BackgroundWorker_AssignTech_To_AllJobs;
 				if (backgroundWorker_AssignTech_To_AllJobs != null)
 				{
-					backgroundWorker_AssignTech_To_AllJobs.DoWork += value2;
-					backgroundWorker_AssignTech_To_AllJobs.RunWorkerCompleted += value3;
+					backgroundWorker_AssignTech_To_AllJobs.DoWork += doWorkHandler;
+					backgroundWorker_AssignTech_To_AllJobs.RunWorkerCompleted += runWorkerCompletedHandler;
 				}
 			}
 		}
@@ -202,17 +202,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.Timer_UploadProfile_Image_Tick);
+				EventHandler tickHandler = new EventHandler(this.Timer_UploadProfile_Image_Tick);
 				Timer timer_UploadProfile_Image = this._Timer_UploadProfile_Image;
 				if (timer_UploadProfile_Image != null)
 				{
-					timer_UploadProfile_Image.Tick -= value2;
+					timer_UploadProfile_Image.Tick -= tickHandler;
 				}
 				this._Timer_UploadProfile_Image = value;
 				timer_UploadProfile_Image = this._Timer_UploadProfile_Image;
 				if (timer_UploadProfile_Image != null)
 				{
-					timer_UploadProfile_Image.Tick += value2;
+					timer_UploadProfile_Image.Tick += tickHandler;
 				}
 			}
 		}
@@ -239,17 +239,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.Button_Note_Type_Click);
+				EventHandler clickHandler = new EventHandler(this.Button_Note_Type_Click);
 				Button button_Note_Type = this._Button_Note_Type;
 				if (button_Note_Type != null)
 				{
-					button_Note_Type.Click -= value2;
+					button_Note_Type.Click -= clickHandler;
 				}
 				this._Button_Note_Type = value;
 				button_Note_Type = this._Button_Note_Type;
 				if (button_Note_Type != null)
 				{
-					button_Note_Type.Click += value2;
+					button_Note_Type.Click += clickHandler;
 				}
 			}
 		}
@@ -263,17 +263,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.Button_Tire_Click);
+				EventHandler clickHandler = new EventHandler(this.Button_Tire_Click);
 				Button button_Tire = this._Button_Tire;
 				if (button_Tire != null)
 				{
-					button_Tire.Click -= value2;
+					button_Tire.Click -= clickHandler;
 				}
 				this._Button_Tire = value;
 				button_Tire = this._Button_Tire;
 				if (button_Tire != null)
 				{
-					button_Tire.Click += value2;
+					button_Tire.Click += clickHandler;
 				}
 			}
 		}
@@ -287,17 +287,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.Button_Part_Click);
+				EventHandler clickHandler = new EventHandler(this.Button_Part_Click);
 				Button button_Part = this._Button_Part;
 				if (button_Part != null)
 				{
-					button_Part.Click -= value2;
+					button_Part.Click -= clickHandler;
 				}
 				this._Button_Part = value;
 				button_Part = this._Button_Part;
 				if (button_Part != null)
 				{
-					button_Part.Click += value2;
+					button_Part.Click += clickHandler;
 				}
 			}
 		}
@@ -311,17 +311,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.Button_Labor_Click);
+				EventHandler clickHandler = new EventHandler(this.Button_Labor_Click);
 				Button button_Labor = this._Button_Labor;
 				if (button_Labor != null)
 				{
-					button_Labor.Click -= value2;
+					button_Labor.Click -= clickHandler;
 				}
 				this._Button_Labor = value;
 				button_Labor = this._Button_Labor;
 				if (button_Labor != null)
 				{
-					button_Labor.Click += value2;
+					button_Labor.Click += clickHandler;
 				}
 			}
 		}
@@ -335,17 +335,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.Button_Concern_Click);
+				EventHandler clickHandler = new EventHandler(this.Button_Concern_Click);
 				Button button_Concern = this._Button_Concern;
 				if (button_Concern != null)
 				{
-					button_Concern.Click -= value2;
+					button_Concern.Click -= clickHandler;
 				}
 				this._Button_Concern = value;
 				button_Concern = this._Button_Concern;
 				if (button_Concern != null)
 				{
-					button_Concern.Click += value2;
+					button_Concern.Click += clickHandler;
 				}
 			}
 		}
@@ -359,17 +359,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.Button_Fee_Click);
+				EventHandler clickHandler = new EventHandler(this.Button_Fee_Click);
 				Button button_Fee = this._Button_Fee;
 				if (button_Fee != null)
 				{
-					button_Fee.Click -= value2;
+					button_Fee.Click -= clickHandler;
 				}
 				this._Button_Fee = value;
 				button_Fee = this._Button_Fee;
 				if (button_Fee != null)
 				{
-					button_Fee.Click += value2;
+					button_Fee.Click += clickHandler;
 				}
 			}
 		}
@@ -383,17 +383,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.Button_Sublet_Click);
+				EventHandler clickHandler = new EventHandler(this.Button_Sublet_Click);
 				Button button_Sublet = this._Button_Sublet;
 				if (button_Sublet != null)
 				{
-					button_Sublet.Click -= value2;
+					button_Sublet.Click -= clickHandler;
 				}
 				this._Button_Sublet = value;
 				button_Sublet = this._Button_Sublet;
 				if (button_Sublet != null)
 				{
-					button_Sublet.Click += value2;
+					button_Sublet.Click += clickHandler;
 				}
 			}
 		}
@@ -420,17 +420,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.Timer_Refresh_Listview_Parts_Tick);
+				EventHandler tickHandler = new EventHandler(this.Timer_Refresh_Listview_Parts_Tick);
 				Timer timer_Refresh_Listview_Parts = this._Timer_Refresh_Listview_Parts;
 				if (timer_Refresh_Listview_Parts != null)
 				{
-					timer_Refresh_Listview_Parts.Tick -= value2;
+					timer_Refresh_Listview_Parts.Tick -= tickHandler;
 				}
 				this._Timer_Refresh_Listview_Parts = value;
 				timer_Refresh_Listview_Parts = this._Timer_Refresh_Listview_Parts;
 				if (timer_Refresh_Listview_Parts != null)
 				{
-					timer_Refresh_Listview_Parts.Tick += value2;
+					timer_Refresh_Listview_Parts.Tick += tickHandler;
 				}
 			}
 		}
@@ -457,23 +457,23 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.Label_Ro_Info_Mileage_Click);
-				EventHandler value3 = new EventHandler(this.Label_Ro_Info_Mileage_MouseEnter);
-				EventHandler value4 = new EventHandler(this.Label_Ro_Info_Mileage_MouseLeave);
+				EventHandler clickHandler = new EventHandler(this.Label_Ro_Info_Mileage_Click);
+				EventHandler mouseEnterHandler = new EventHandler(this.Label_Ro_Info_Mileage_MouseEnter);
+				EventHandler mouseLeaveHandler = new EventHandler(this.Label_Ro_Info_Mileage_MouseLeave);
 				Label label_Ro_Info_Mileage = this._Label_Ro_Info_Mileage;
 				if (label_Ro_Info_Mileage != null)
 				{
-					label_Ro_Info_Mileage.Click -= value2;
-					label_Ro_Info_Mileage.MouseEnter -= value3;
-					label_Ro_Info_Mileage.MouseLeave -= value4;
+					label_Ro_Info_Mileage.Click -= clickHandler;
+					label_Ro_Info_Mileage.MouseEnter -= mouseEnterHandler;
+					label_Ro_Info_Mileage.MouseLeave -= mouseLeaveHandler;
 				}
 				this._Label_Ro_Info_Mileage = value;
 				label_Ro_Info_Mileage = this._Label_Ro_Info_Mileage;
 				if (label_Ro_Info_Mileage != null)
 				{
-					label_Ro_Info_Mileage.Click += value2;
-					label_Ro_Info_Mileage.MouseEnter += value3;
-					label_Ro_Info_Mileage.MouseLeave += value4;
+					label_Ro_Info_Mileage.Click += clickHandler;
+					label_Ro_Info_Mileage.MouseEnter += mouseEnterHandler;
+					label_Ro_Info_Mileage.MouseLeave += mouseLeaveHandler;
 				}
 			}
 		}
@@ -487,23 +487,23 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.Label_Ro_Info_Customer_Vehicle_Click);
-				EventHandler value3 = new EventHandler(this.Label_Ro_Info_Customer_Vehicle_MouseEnter);
-				EventHandler value4 = new EventHandler(this.Label_Ro_Info_Customer_Vehicle_MouseLeave);
+				EventHandler clickHandler = new EventHandler(this.Label_Ro_Info_Customer_Vehicle_Click);
+				EventHandler mouseEnterHandler = new EventHandler(this.Label_Ro_Info_Customer_Vehicle_MouseEnter);
+				EventHandler mouseLeaveHandler = new EventHandler(this.Label_Ro_Info_Customer_Vehicle_MouseLeave);
 				Label label_Ro_Info_Customer_Vehicle = this._Label_Ro_Info_Customer_Vehicle;
 				if (label_Ro_Info_Customer_Vehicle != null)
 				{
-					label_Ro_Info_Customer_Vehicle.Click -= value2;
-					label_Ro_Info_Customer_Vehicle.MouseEnter -= value3;
-					label_Ro_Info_Customer_Vehicle.MouseLeave -= value4;
+					label_Ro_Info_Customer_Vehicle.Click -= clickHandler;
+					label_Ro_Info_Customer_Vehicle.MouseEnter -= mouseEnterHandler;
+					label_Ro_Info_Customer_Vehicle.MouseLeave -= mouseLeaveHandler;
 				}
 				this._Label_Ro_Info_Customer_Vehicle = value;
 				label_Ro_Info_Customer_Vehicle = this._Label_Ro_Info_Customer_Vehicle;
 				if (label_Ro_Info_Customer_Vehicle != null)
 				{
-					label_Ro_Info_Customer_Vehicle.Click += value2;
-					label_Ro_Info_Customer_Vehicle.MouseEnter += value3;
-					label_Ro_Info_Customer_Vehicle.MouseLeave += value4;
+					label_Ro_Info_Customer_Vehicle.Click += clickHandler;
+					label_Ro_Info_Customer_Vehicle.MouseEnter += mouseEnterHandler;
+					label_Ro_Info_Customer_Vehicle.MouseLeave += mouseLeaveHandler;
 				}
 			}
 		}
@@ -517,23 +517,23 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.Label_Listview_Expand_All_Click);
-				EventHandler value3 = new EventHandler(this.Label_Listview_Header_Expand_All_MouseEnter);
-				EventHandler value4 = new EventHandler(this.Label_Listview_Header_Expand_All_MouseLeave);
+				EventHandler clickHandler = new EventHandler(this.Label_Listview_Expand_All_Click);
+				EventHandler mouseEnterHandler = new EventHandler(this.Label_Listview_Header_Expand_All_MouseEnter);
+				EventHandler mouseLeaveHandler = new EventHandler(this.Label_Listview_Header_Expand_All_MouseLeave);
 				Label label_Listview_Header_Expand_All = this._Label_Listview_Header_Expand_All;
 				if (label_Listview_Header_Expand_All != null)
 				{
-					label_Listview_Header_Expand_All.Click -= value2;
-					label_Listview_Header_Expand_All.MouseEnter -= value3;
-					label_Listview_Header_Expand_All.MouseLeave -= value4;
+					label_Listview_Header_Expand_All.Click -= clickHandler;
+					label_Listview_Header_Expand_All.MouseEnter -= mouseEnterHandler;
+					label_Listview_Header_Expand_All.MouseLeave -= mouseLeaveHandler;
 				}
 				this._Label_Listview_Header_Expand_All = value;
 				label_Listview_Header_Expand_All = this._Label_Listview_Header_Expand_All;
 				if (label_Listview_Header_Expand_All != null)
 				{
-					label_Listview_Header_Expand_All.Click += value2;
-					label_Listview_Header_Expand_All.MouseEnter += value3;
-					label_Listview_Header_Expand_All.MouseLeave += value4;
+					label_Listview_Header_Expand_All.Click += clickHandler;
+					label_Listview_Header_Expand_All.MouseEnter += mouseEnterHandler;
+					label_Listview_Header_Expand_All.MouseLeave += mouseLeaveHandler;
 				}
 			}
 		}
@@ -547,17 +547,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.Timer_DelayCollapse_Tick);
+				EventHandler tickHandler = new EventHandler(this.Timer_DelayCollapse_Tick);
 				Timer timer_DelayCollapse = this._Timer_DelayCollapse;
 				if (timer_DelayCollapse != null)
 				{
-					timer_DelayCollapse.Tick -= value2;
+					timer_DelayCollapse.Tick -= tickHandler;
 				}
 				this._Timer_DelayCollapse = value;
 				timer_DelayCollapse = this._Timer_DelayCollapse;
 				if (timer_DelayCollapse != null)
 				{
-					timer_DelayCollapse.Tick += value2;
+					timer_DelayCollapse.Tick += tickHandler;
 				}
 			}
 		}
@@ -571,23 +571,23 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.Label3_Click);
-				EventHandler value3 = new EventHandler(this.Label_Expand_Collapse_Note_MouseEnter);
-				EventHandler value4 = new EventHandler(this.Label_Expand_Collapse_Note_MouseLeave);
+				EventHandler clickHandler = new EventHandler(this.Label3_Click);
+				EventHandler mouseEnterHandler = new EventHandler(this.Label_Expand_Collapse_Note_MouseEnter);
+				EventHandler mouseLeaveHandler = new EventHandler(this.Label_Expand_Collapse_Note_MouseLeave);
 				Label label_Expand_Collapse_Note = this._Label_Expand_Collapse_Note;
 				if (label_Expand_Collapse_Note != null)
 				{
-					label_Expand_Collapse_Note.Click -= value2;
-					label_Expand_Collapse_Note.MouseEnter -= value3;
-					label_Expand_Collapse_Note.MouseLeave -= value4;
+					label_Expand_Collapse_Note.Click -= clickHandler;
+					label_Expand_Collapse_Note.MouseEnter -= mouseEnterHandler;
+					label_Expand_Collapse_Note.MouseLeave -= mouseLeaveHandler;
 				}
 				this._Label_Expand_Collapse_Note = value;
 				label_Expand_Collapse_Note = this._Label_Expand_Collapse_Note;
 				if (label_Expand_Collapse_Note != null)
 				{
-					label_Expand_Collapse_Note.Click += value2;
-					label_Expand_Collapse_Note.MouseEnter += value3;
-					label_Expand_Collapse_Note.MouseLeave += value4;
+					label_Expand_Collapse_Note.Click += clickHandler;
+					label_Expand_Collapse_Note.MouseEnter += mouseEnterHandler;
+					label_Expand_Collapse_Note.MouseLeave += mouseLeaveHandler;
 				}
 			}
 		}
@@ -601,20 +601,20 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.ComboBox_extra_parts_rate1_SelectedIndexChanged);
-				MouseEventHandler value3 = new MouseEventHandler(this.ComboBox_TaxRate_Parts_MouseClick);
+				EventHandler selectedIndexChangedHandler = new EventHandler(this.ComboBox_extra_parts_rate1_SelectedIndexChanged);
+				MouseEventHandler mouseClickHandler = new MouseEventHandler(this.ComboBox_TaxRate_Parts_MouseClick);
 				FlatCombo comboBox_TaxRate_Parts = this._ComboBox_TaxRate_Parts;
 				if (comboBox_TaxRate_Parts != null)
 				{
-					comboBox_TaxRate_Parts.SelectedIndexChanged -= value2;
-					comboBox_TaxRate_Parts.MouseClick -= value3;
+					comboBox_TaxRate_Parts.SelectedIndexChanged -= selectedIndexChangedHandler;
+					comboBox_TaxRate_Parts.MouseClick -= mouseClickHandler;
 				}
 				this._ComboBox_TaxRate_Parts = value;
 				comboBox_TaxRate_Parts = this._ComboBox_TaxRate_Parts;
 				if (comboBox_TaxRate_Parts != null)
 				{
-					comboBox_TaxRate_Parts.SelectedIndexChanged += value2;
-					comboBox_TaxRate_Parts.MouseClick += value3;
+					comboBox_TaxRate_Parts.SelectedIndexChanged += selectedIndexChangedHandler;
+					comboBox_TaxRate_Parts.MouseClick += mouseClickHandler;
 				}
 			}
 		}
@@ -628,17 +628,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.Button_Collapse_All_Click);
+				EventHandler clickHandler = new EventHandler(this.Button_Collapse_All_Click);
 				Button button_Collapse_All = this._Button_Collapse_All;
 				if (button_Collapse_All != null)
 				{
-					button_Collapse_All.Click -= value2;
+					button_Collapse_All.Click -= clickHandler;
 				}
 				this._Button_Collapse_All = value;
 				button_Collapse_All = this._Button_Collapse_All;
 				if (button_Collapse_All != null)
 				{
-					button_Collapse_All.Click += value2;
+					button_Collapse_All.Click += clickHandler;
 				}
 			}
 		}
@@ -652,17 +652,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.Timer_Hide_Groupbox_ShopInformation_Tick);
+				EventHandler tickHandler = new EventHandler(this.Timer_Hide_Groupbox_ShopInformation_Tick);
 				Timer timer_Hide_Groupbox_ShopInformation = this._Timer_Hide_Groupbox_ShopInformation;
 				if (timer_Hide_Groupbox_ShopInformation != null)
 				{
-					timer_Hide_Groupbox_ShopInformation.Tick -= value2;
+					timer_Hide_Groupbox_ShopInformation.Tick -= tickHandler;
 				}
 				this._Timer_Hide_Groupbox_ShopInformation = value;
 				timer_Hide_Groupbox_ShopInformation = this._Timer_Hide_Groupbox_ShopInformation;
 				if (timer_Hide_Groupbox_ShopInformation != null)
 				{
-					timer_Hide_Groupbox_ShopInformation.Tick += value2;
+					timer_Hide_Groupbox_ShopInformation.Tick += tickHandler;
 				}
 			}
 		}
@@ -676,17 +676,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.ToolStripMenuItem_MarkPartAs_Click);
+				EventHandler clickHandler = new EventHandler(this.ToolStripMenuItem_MarkPartAs_Click);
 				ToolStripMenuItem toolStripMenuItem_MarkPartAs = this._ToolStripMenuItem_MarkPartAs;
 				if (toolStripMenuItem_MarkPartAs != null)
 				{
-					toolStripMenuItem_MarkPartAs.Click -= value2;
+					toolStripMenuItem_MarkPartAs.Click -= clickHandler;
 				}
 				this._ToolStripMenuItem_MarkPartAs = value;
 				toolStripMenuItem_MarkPartAs = this._ToolStripMenuItem_MarkPartAs;
 				if (toolStripMenuItem_MarkPartAs != null)
 				{
-					toolStripMenuItem_MarkPartAs.Click += value2;
+					toolStripMenuItem_MarkPartAs.Click += clickHandler;
 				}
 			}
 		}
@@ -713,20 +713,20 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				DoWorkEventHandler value2 = new DoWorkEventHandler(this.BackgroundWorker_MarkPartsAsReceived_DoWork);
-				RunWorkerCompletedEventHandler value3 = new RunWorkerCompletedEventHandler(this.BackgroundWorker_MarkPartsAsReceived_RunWorkerCompleted);
+				DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(this.BackgroundWorker_MarkPartsAsReceived_DoWork);
+				RunWorkerCompletedEventHandler runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(this.BackgroundWorker_MarkPartsAsReceived_RunWorkerCompleted);
 				BackgroundWorker backgroundWorker_MarkPartsAsReceived = this._BackgroundWorker_MarkPartsAsReceived;
 				if (backgroundWorker_MarkPartsAsReceived != null)
 				{
-					backgroundWorker_MarkPartsAsReceived.DoWork -= value2;
-					backgroundWorker_MarkPartsAsReceived.RunWorkerCompleted -= value3;
+					backgroundWorker_MarkPartsAsReceived.DoWork -= doWorkHandler;
+					backgroundWorker_MarkPartsAsReceived.RunWorkerCompleted -= runWorkerCompletedHandler;
 				}
 				this._BackgroundWorker_MarkPartsAsReceived = value;
 				backgroundWorker_MarkPartsAsReceived = this._BackgroundWorker_MarkPartsAsReceived;
 				if (backgroundWorker_MarkPartsAsReceived != null)
 				{
-					backgroundWorker_MarkPartsAsReceived.DoWork += value2;
-					backgroundWorker_MarkPartsAsReceived.RunWorkerCompleted += value3;
+					backgroundWorker_MarkPartsAsReceived.DoWork += doWorkHandler;
+					backgroundWorker_MarkPartsAsReceived.RunWorkerCompleted += runWorkerCompletedHandler;
 				}
 			}
 		}
@@ -740,17 +740,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.Timer_Focus_FrontTextBox_Tick);
+				EventHandler tickHandler = new EventHandler(this.Timer_Focus_FrontTextBox_Tick);
 				Timer timer_Focus_FrontTextBox = this._Timer_Focus_FrontTextBox;
 				if (timer_Focus_FrontTextBox != null)
 				{
-					timer_Focus_FrontTextBox.Tick -= value2;
+					timer_Focus_FrontTextBox.Tick -= tickHandler;
 				}
 				this._Timer_Focus_FrontTextBox = value;
 				timer_Focus_FrontTextBox = this._Timer_Focus_FrontTextBox;
 				if (timer_Focus_FrontTextBox != null)
 				{
-					timer_Focus_FrontTextBox.Tick += value2;
+					timer_Focus_FrontTextBox.Tick += tickHandler;
 				}
 			}
 		}
@@ -764,20 +764,20 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				DoWorkEventHandler value2 = new DoWorkEventHandler(this.BackgroundWorker_Find_CannedJob_LoadSearch_DoWork);
-				RunWorkerCompletedEventHandler value3 = new RunWorkerCompletedEventHandler(this.BackgroundWorker_Find_CannedJob_LoadSearch_RunWorkerCompleted);
+				DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(this.BackgroundWorker_Find_CannedJob_LoadSearch_DoWork);
+				RunWorkerCompletedEventHandler runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(this.BackgroundWorker_Find_CannedJob_LoadSearch_RunWorkerCompleted);
 				BackgroundWorker backgroundWorker_Find_CannedJob_LoadSearch = this._BackgroundWorker_Find_CannedJob_LoadSearch;
 				if (backgroundWorker_Find_CannedJob_LoadSearch != null)
 				{
-					backgroundWorker_Find_CannedJob_LoadSearch.DoWork -= value2;
-					backgroundWorker_Find_CannedJob_LoadSearch.RunWorkerCompleted -= value3;
+					backgroundWorker_Find_CannedJob_LoadSearch.DoWork -= doWorkHandler;
+					backgroundWorker_Find_CannedJob_LoadSearch.RunWorkerCompleted -= runWorkerCompletedHandler;
 				}
 				this._BackgroundWorker_Find_CannedJob_LoadSearch = value;
 				backgroundWorker_Find_CannedJob_LoadSearch = this._BackgroundWorker_Find_CannedJob_LoadSearch;
 				if (backgroundWorker_Find_CannedJob_LoadSearch != null)
 				{
-					backgroundWorker_Find_CannedJob_LoadSearch.DoWork += value2;
-					backgroundWorker_Find_CannedJob_LoadSearch.RunWorkerCompleted += value3;
+					backgroundWorker_Find_CannedJob_LoadSearch.DoWork += doWorkHandler;
+					backgroundWorker_Find_CannedJob_LoadSearch.RunWorkerCompleted += runWorkerCompletedHandler;
 				}
 			}
 		}
@@ -791,17 +791,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.Timer_ClearNotification_Short_Tick);
+				EventHandler tickHandler = new EventHandler(this.Timer_ClearNotification_Short_Tick);
 				Timer timer_ClearNotification_Short = this._Timer_ClearNotification_Short;
 				if (timer_ClearNotification_Short != null)
 				{
-					timer_ClearNotification_Short.Tick -= value2;
+					timer_ClearNotification_Short.Tick -= tickHandler;
 				}
 				this._Timer_ClearNotification_Short = value;
 				timer_ClearNotification_Short = this._Timer_ClearNotification_Short;
 				if (timer_ClearNotification_Short != null)
 				{
-					timer_ClearNotification_Short.Tick += value2;
+					timer_ClearNotification_Short.Tick += tickHandler;
 				}
 			}
 		}
@@ -815,17 +815,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.ToolStripMenuItem_WarrantyJob_Click);
+				EventHandler clickHandler = new EventHandler(this.ToolStripMenuItem_WarrantyJob_Click);
 				ToolStripMenuItem toolStripMenuItem_WarrantyJob = this._ToolStripMenuItem_WarrantyJob;
 				if (toolStripMenuItem_WarrantyJob != null)
 				{
-					toolStripMenuItem_WarrantyJob.Click -= value2;
+					toolStripMenuItem_WarrantyJob.Click -= clickHandler;
 				}
 				this._ToolStripMenuItem_WarrantyJob = value;
 				toolStripMenuItem_WarrantyJob = this._ToolStripMenuItem_WarrantyJob;
 				if (toolStripMenuItem_WarrantyJob != null)
 				{
-					toolStripMenuItem_WarrantyJob.Click += value2;
+					toolStripMenuItem_WarrantyJob.Click += clickHandler;
 				}
 			}
 		}

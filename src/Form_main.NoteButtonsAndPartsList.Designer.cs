@@ -28,13 +28,13 @@ namespace VIP
 			{
 				// A fresh delegate is built for each call, but removal still works because
 				// delegates to the same method on the same target compare equal.
-				EventHandler obj = Button_Diagnosis_Click;
+				EventHandler clickHandler = Button_Diagnosis_Click;
 				var button_Diagnosis = _Button_Diagnosis;
 				// On the first assignment, or after the property was set to null, there is nothing
 				// to detach. The null check skips that step.
 				if (button_Diagnosis != null)
 				{
-					button_Diagnosis.Click -= obj;
+					button_Diagnosis.Click -= clickHandler;
 				}
 
 				// The field is written before re-reading it, so the attach step uses exactly what
@@ -46,7 +46,7 @@ namespace VIP
 				// no Click into this form until a control is assigned again.
 				if (button_Diagnosis != null)
 				{
-					button_Diagnosis.Click += obj;
+					button_Diagnosis.Click += clickHandler;
 				}
 			}
 		}
@@ -61,18 +61,18 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler obj = Button_CustomerRequest_Click;
+				EventHandler clickHandler = Button_CustomerRequest_Click;
 				var button_CustomerRequest = _Button_CustomerRequest;
 				if (button_CustomerRequest != null)
 				{
-					button_CustomerRequest.Click -= obj;
+					button_CustomerRequest.Click -= clickHandler;
 				}
 
 				_Button_CustomerRequest = value;
 				button_CustomerRequest = _Button_CustomerRequest;
 				if (button_CustomerRequest != null)
 				{
-					button_CustomerRequest.Click += obj;
+					button_CustomerRequest.Click += clickHandler;
 				}
 			}
 		}
@@ -95,18 +95,18 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler obj = Button_Status_Click;
+				EventHandler clickHandler = Button_Status_Click;
 				var button_Status = _Button_Status;
 				if (button_Status != null)
 				{
-					button_Status.Click -= obj;
+					button_Status.Click -= clickHandler;
 				}
 
 				_Button_Status = value;
 				button_Status = _Button_Status;
 				if (button_Status != null)
 				{
-					button_Status.Click += obj;
+					button_Status.Click += clickHandler;
 				}
 			}
 		}
@@ -121,18 +121,18 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler obj = Button_NewQuote_Click;
+				EventHandler clickHandler = Button_NewQuote_Click;
 				var button_NewQuote = _Button_NewQuote;
 				if (button_NewQuote != null)
 				{
-					button_NewQuote.Click -= obj;
+					button_NewQuote.Click -= clickHandler;
 				}
 
 				_Button_NewQuote = value;
 				button_NewQuote = _Button_NewQuote;
 				if (button_NewQuote != null)
 				{
-					button_NewQuote.Click += obj;
+					button_NewQuote.Click += clickHandler;
 				}
 			}
 		}
@@ -149,18 +149,18 @@ namespace VIP
 			{
 				// The Click handler for this button is the method with the _1 suffix. Other code
 				// that raises or replaces this handler must use that name.
-				EventHandler obj = Button_PlaceOrder_Click_1;
+				EventHandler clickHandler = Button_PlaceOrder_Click_1;
 				var button_PlaceOrder = _Button_PlaceOrder;
 				if (button_PlaceOrder != null)
 				{
-					button_PlaceOrder.Click -= obj;
+					button_PlaceOrder.Click -= clickHandler;
 				}
 
 				_Button_PlaceOrder = value;
 				button_PlaceOrder = _Button_PlaceOrder;
 				if (button_PlaceOrder != null)
 				{
-					button_PlaceOrder.Click += obj;
+					button_PlaceOrder.Click += clickHandler;
 				}
 			}
 		}
@@ -179,18 +179,18 @@ namespace VIP
 			{
 				// This reacts to CheckedChanged, not Click. It fires for changes made in code as
 				// well as clicks by the user.
-				EventHandler obj = CheckBox_DroppedOff_CheckedChanged;
+				EventHandler checkedChangedHandler = CheckBox_DroppedOff_CheckedChanged;
 				var checkBox_DroppedOff = _CheckBox_DroppedOff;
 				if (checkBox_DroppedOff != null)
 				{
-					checkBox_DroppedOff.CheckedChanged -= obj;
+					checkBox_DroppedOff.CheckedChanged -= checkedChangedHandler;
 				}
 
 				_CheckBox_DroppedOff = value;
 				checkBox_DroppedOff = _CheckBox_DroppedOff;
 				if (checkBox_DroppedOff != null)
 				{
-					checkBox_DroppedOff.CheckedChanged += obj;
+					checkBox_DroppedOff.CheckedChanged += checkedChangedHandler;
 				}
 			}
 		}
@@ -209,21 +209,21 @@ namespace VIP
 				// and its completion handler as a pair. DoWork runs on a thread-pool thread and
 				// must not touch controls directly. RunWorkerCompleted is raised back on the UI
 				// thread when the worker was started from it.
-				DoWorkEventHandler obj = BackgroundWorker_WriteNotes_DoWork;
-				RunWorkerCompletedEventHandler obj2 = BackgroundWorker_WriteNotes_RunWorkerCompleted;
+				DoWorkEventHandler doWorkHandler = BackgroundWorker_WriteNotes_DoWork;
+				RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_WriteNotes_RunWorkerCompleted;
 				var backgroundWorker_WriteNotes = _BackgroundWorker_WriteNotes;
 				if (backgroundWorker_WriteNotes != null)
 				{
-					backgroundWorker_WriteNotes.DoWork -= obj;
-					backgroundWorker_WriteNotes.RunWorkerCompleted -= obj2;
+					backgroundWorker_WriteNotes.DoWork -= doWorkHandler;
+					backgroundWorker_WriteNotes.RunWorkerCompleted -= runWorkerCompletedHandler;
 				}
 
 				_BackgroundWorker_WriteNotes = value;
 				backgroundWorker_WriteNotes = _BackgroundWorker_WriteNotes;
 				if (backgroundWorker_WriteNotes != null)
 				{
-					backgroundWorker_WriteNotes.DoWork += obj;
-					backgroundWorker_WriteNotes.RunWorkerCompleted += obj2;
+					backgroundWorker_WriteNotes.DoWork += doWorkHandler;
+					backgroundWorker_WriteNotes.RunWorkerCompleted += runWorkerCompletedHandler;
 				}
 			}
 		}
@@ -238,18 +238,18 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler obj = Button_NextInvoice_Click;
+				EventHandler clickHandler = Button_NextInvoice_Click;
 				var button_NextInvoice = _Button_NextInvoice;
 				if (button_NextInvoice != null)
 				{
-					button_NextInvoice.Click -= obj;
+					button_NextInvoice.Click -= clickHandler;
 				}
 
 				_Button_NextInvoice = value;
 				button_NextInvoice = _Button_NextInvoice;
 				if (button_NextInvoice != null)
 				{
-					button_NextInvoice.Click += obj;
+					button_NextInvoice.Click += clickHandler;
 				}
 			}
 		}
@@ -264,18 +264,18 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler obj = Button_PrevInvoice_Click;
+				EventHandler clickHandler = Button_PrevInvoice_Click;
 				var button_PrevInvoice = _Button_PrevInvoice;
 				if (button_PrevInvoice != null)
 				{
-					button_PrevInvoice.Click -= obj;
+					button_PrevInvoice.Click -= clickHandler;
 				}
 
 				_Button_PrevInvoice = value;
 				button_PrevInvoice = _Button_PrevInvoice;
 				if (button_PrevInvoice != null)
 				{
-					button_PrevInvoice.Click += obj;
+					button_PrevInvoice.Click += clickHandler;
 				}
 			}
 		}
@@ -296,18 +296,18 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler obj = Button_Exit_Click;
+				EventHandler clickHandler = Button_Exit_Click;
 				var button_Exit = _Button_Exit;
 				if (button_Exit != null)
 				{
-					button_Exit.Click -= obj;
+					button_Exit.Click -= clickHandler;
 				}
 
 				_Button_Exit = value;
 				button_Exit = _Button_Exit;
 				if (button_Exit != null)
 				{
-					button_Exit.Click += obj;
+					button_Exit.Click += clickHandler;
 				}
 			}
 		}
@@ -324,21 +324,21 @@ namespace VIP
 			{
 				// Same pairing as the notes worker: background work in DoWork, and UI updates
 				// belong in RunWorkerCompleted.
-				DoWorkEventHandler obj = BackgroundWorker_LoadInvoiceData_DoWork;
-				RunWorkerCompletedEventHandler obj2 = BackgroundWorker_LoadInvoiceData_RunWorkerCompleted;
+				DoWorkEventHandler doWorkHandler = BackgroundWorker_LoadInvoiceData_DoWork;
+				RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_LoadInvoiceData_RunWorkerCompleted;
 				var backgroundWorker_LoadInvoiceData = _BackgroundWorker_LoadInvoiceData;
 				if (backgroundWorker_LoadInvoiceData != null)
 				{
-					backgroundWorker_LoadInvoiceData.DoWork -= obj;
-					backgroundWorker_LoadInvoiceData.RunWorkerCompleted -= obj2;
+					backgroundWorker_LoadInvoiceData.DoWork -= doWorkHandler;
+					backgroundWorker_LoadInvoiceData.RunWorkerCompleted -= runWorkerCompletedHandler;
 				}
 
 				_BackgroundWorker_LoadInvoiceData = value;
 				backgroundWorker_LoadInvoiceData = _BackgroundWorker_LoadInvoiceData;
 				if (backgroundWorker_LoadInvoiceData != null)
 				{
-					backgroundWorker_LoadInvoiceData.DoWork += obj;
-					backgroundWorker_LoadInvoiceData.RunWorkerCompleted += obj2;
+					backgroundWorker_LoadInvoiceData.DoWork += doWorkHandler;
+					backgroundWorker_LoadInvoiceData.RunWorkerCompleted += runWorkerCompletedHandler;
 				}
 			}
 		}
@@ -357,18 +357,18 @@ namespace VIP
 			{
 				// The edit, void and refund items sit on the paid-invoice menu. The unpaid menu
 				// only carries its own void item, handled by a separate method.
-				EventHandler obj = ToolStripMenuItem_INV_Edit_Click;
+				EventHandler clickHandler = ToolStripMenuItem_INV_Edit_Click;
 				var toolStripMenuItem_INV_Edit = _ToolStripMenuItem_INV_Edit;
 				if (toolStripMenuItem_INV_Edit != null)
 				{
-					toolStripMenuItem_INV_Edit.Click -= obj;
+					toolStripMenuItem_INV_Edit.Click -= clickHandler;
 				}
 
 				_ToolStripMenuItem_INV_Edit = value;
 				toolStripMenuItem_INV_Edit = _ToolStripMenuItem_INV_Edit;
 				if (toolStripMenuItem_INV_Edit != null)
 				{
-					toolStripMenuItem_INV_Edit.Click += obj;
+					toolStripMenuItem_INV_Edit.Click += clickHandler;
 				}
 			}
 		}
@@ -385,18 +385,18 @@ namespace VIP
 			{
 				// This item voids from the paid-invoice menu. ToolStripMenuItem_VoidInvoice, on
 				// the unpaid menu, routes to a different handler.
-				EventHandler obj = ToolStripMenuItem_VoidInvoice_Paid_Click;
+				EventHandler clickHandler = ToolStripMenuItem_VoidInvoice_Paid_Click;
 				var toolStripMenuItem_VoidInvoice_Paid = _ToolStripMenuItem_VoidInvoice_Paid;
 				if (toolStripMenuItem_VoidInvoice_Paid != null)
 				{
-					toolStripMenuItem_VoidInvoice_Paid.Click -= obj;
+					toolStripMenuItem_VoidInvoice_Paid.Click -= clickHandler;
 				}
 
 				_ToolStripMenuItem_VoidInvoice_Paid = value;
 				toolStripMenuItem_VoidInvoice_Paid = _ToolStripMenuItem_VoidInvoice_Paid;
 				if (toolStripMenuItem_VoidInvoice_Paid != null)
 				{
-					toolStripMenuItem_VoidInvoice_Paid.Click += obj;
+					toolStripMenuItem_VoidInvoice_Paid.Click += clickHandler;
 				}
 			}
 		}
@@ -413,18 +413,18 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler obj = ToolStripMenuItem_INV_RefundInvoice_Click;
+				EventHandler clickHandler = ToolStripMenuItem_INV_RefundInvoice_Click;
 				var toolStripMenuItem_INV_RefundInvoice = _ToolStripMenuItem_INV_RefundInvoice;
 				if (toolStripMenuItem_INV_RefundInvoice != null)
 				{
-					toolStripMenuItem_INV_RefundInvoice.Click -= obj;
+					toolStripMenuItem_INV_RefundInvoice.Click -= clickHandler;
 				}
 
 				_ToolStripMenuItem_INV_RefundInvoice = value;
 				toolStripMenuItem_INV_RefundInvoice = _ToolStripMenuItem_INV_RefundInvoice;
 				if (toolStripMenuItem_INV_RefundInvoice != null)
 				{
-					toolStripMenuItem_INV_RefundInvoice.Click += obj;
+					toolStripMenuItem_INV_RefundInvoice.Click += clickHandler;
 				}
 			}
 		}
@@ -443,18 +443,18 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler obj = ToolStripMenuItem_VoidInvoice_Click;
+				EventHandler clickHandler = ToolStripMenuItem_VoidInvoice_Click;
 				var toolStripMenuItem_VoidInvoice = _ToolStripMenuItem_VoidInvoice;
 				if (toolStripMenuItem_VoidInvoice != null)
 				{
-					toolStripMenuItem_VoidInvoice.Click -= obj;
+					toolStripMenuItem_VoidInvoice.Click -= clickHandler;
 				}
 
 				_ToolStripMenuItem_VoidInvoice = value;
 				toolStripMenuItem_VoidInvoice = _ToolStripMenuItem_VoidInvoice;
 				if (toolStripMenuItem_VoidInvoice != null)
 				{
-					toolStripMenuItem_VoidInvoice.Click += obj;
+					toolStripMenuItem_VoidInvoice.Click += clickHandler;
 				}
 			}
 		}
@@ -474,24 +474,24 @@ namespace VIP
 				// Three handlers are attached to the search box. LostFocus and GotFocus are the
 				// low-level focus events, and PreviewKeyDown runs before the key is processed by
 				// the box itself.
-				EventHandler obj = TextBox_Search_FrontMenu_LostFocus;
-				EventHandler obj2 = TextBox_Search_FrontMenu_GotFocus;
-				PreviewKeyDownEventHandler obj3 = TextBox_Search_FrontMenu_PreviewKeyDown;
+				EventHandler lostFocusHandler = TextBox_Search_FrontMenu_LostFocus;
+				EventHandler gotFocusHandler = TextBox_Search_FrontMenu_GotFocus;
+				PreviewKeyDownEventHandler previewKeyDownHandler = TextBox_Search_FrontMenu_PreviewKeyDown;
 				var textBox_Search_FrontMenu = _TextBox_Search_FrontMenu;
 				if (textBox_Search_FrontMenu != null)
 				{
-					textBox_Search_FrontMenu.LostFocus -= obj;
-					textBox_Search_FrontMenu.GotFocus -= obj2;
-					textBox_Search_FrontMenu.PreviewKeyDown -= obj3;
+					textBox_Search_FrontMenu.LostFocus -= lostFocusHandler;
+					textBox_Search_FrontMenu.GotFocus -= gotFocusHandler;
+					textBox_Search_FrontMenu.PreviewKeyDown -= previewKeyDownHandler;
 				}
 
 				_TextBox_Search_FrontMenu = value;
 				textBox_Search_FrontMenu = _TextBox_Search_FrontMenu;
 				if (textBox_Search_FrontMenu != null)
 				{
-					textBox_Search_FrontMenu.LostFocus += obj;
-					textBox_Search_FrontMenu.GotFocus += obj2;
-					textBox_Search_FrontMenu.PreviewKeyDown += obj3;
+					textBox_Search_FrontMenu.LostFocus += lostFocusHandler;
+					textBox_Search_FrontMenu.GotFocus += gotFocusHandler;
+					textBox_Search_FrontMenu.PreviewKeyDown += previewKeyDownHandler;
 				}
 			}
 		}
@@ -510,18 +510,18 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler obj = Button_Note_Click;
+				EventHandler clickHandler = Button_Note_Click;
 				var button_Note = _Button_Note;
 				if (button_Note != null)
 				{
-					button_Note.Click -= obj;
+					button_Note.Click -= clickHandler;
 				}
 
 				_Button_Note = value;
 				button_Note = _Button_Note;
 				if (button_Note != null)
 				{
-					button_Note.Click += obj;
+					button_Note.Click += clickHandler;
 				}
 			}
 		}
@@ -536,18 +536,18 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler obj = Button_Warranty_Click;
+				EventHandler clickHandler = Button_Warranty_Click;
 				var button_Warranty = _Button_Warranty;
 				if (button_Warranty != null)
 				{
-					button_Warranty.Click -= obj;
+					button_Warranty.Click -= clickHandler;
 				}
 
 				_Button_Warranty = value;
 				button_Warranty = _Button_Warranty;
 				if (button_Warranty != null)
 				{
-					button_Warranty.Click += obj;
+					button_Warranty.Click += clickHandler;
 				}
 			}
 		}
@@ -564,18 +564,18 @@ namespace VIP
 			{
 				// This button's Click is routed to Button_Recommendation_Click, not to a method
 				// named after the property. Renaming either one needs this line changed with it.
-				EventHandler obj = Button_Recommendation_Click;
+				EventHandler clickHandler = Button_Recommendation_Click;
 				var button_InternalNote = _Button_InternalNote;
 				if (button_InternalNote != null)
 				{
-					button_InternalNote.Click -= obj;
+					button_InternalNote.Click -= clickHandler;
 				}
 
 				_Button_InternalNote = value;
 				button_InternalNote = _Button_InternalNote;
 				if (button_InternalNote != null)
 				{
-					button_InternalNote.Click += obj;
+					button_InternalNote.Click += clickHandler;
 				}
 			}
 		}
@@ -592,24 +592,24 @@ namespace VIP
 			{
 				// The label works like a button. It handles Click, and MouseEnter and MouseLeave
 				// are both wired so the pair can act together on hover.
-				EventHandler obj = Label_Add_Symptoms_Front_Click;
-				EventHandler obj2 = Label_Add_Symptoms_Front_MouseEnter;
-				EventHandler obj3 = Label_Add_Symptoms_Front_MouseLeave;
+				EventHandler clickHandler = Label_Add_Symptoms_Front_Click;
+				EventHandler mouseEnterHandler = Label_Add_Symptoms_Front_MouseEnter;
+				EventHandler mouseLeaveHandler = Label_Add_Symptoms_Front_MouseLeave;
 				var label_Add_Symptoms_Front = _Label_Add_Symptoms_Front;
 				if (label_Add_Symptoms_Front != null)
 				{
-					label_Add_Symptoms_Front.Click -= obj;
-					label_Add_Symptoms_Front.MouseEnter -= obj2;
-					label_Add_Symptoms_Front.MouseLeave -= obj3;
+					label_Add_Symptoms_Front.Click -= clickHandler;
+					label_Add_Symptoms_Front.MouseEnter -= mouseEnterHandler;
+					label_Add_Symptoms_Front.MouseLeave -= mouseLeaveHandler;
 				}
 
 				_Label_Add_Symptoms_Front = value;
 				label_Add_Symptoms_Front = _Label_Add_Symptoms_Front;
 				if (label_Add_Symptoms_Front != null)
 				{
-					label_Add_Symptoms_Front.Click += obj;
-					label_Add_Symptoms_Front.MouseEnter += obj2;
-					label_Add_Symptoms_Front.MouseLeave += obj3;
+					label_Add_Symptoms_Front.Click += clickHandler;
+					label_Add_Symptoms_Front.MouseEnter += mouseEnterHandler;
+					label_Add_Symptoms_Front.MouseLeave += mouseLeaveHandler;
 				}
 			}
 		}
@@ -632,21 +632,21 @@ namespace VIP
 			{
 				// The search worker is rewired as a pair, the same way as the other workers, so
 				// completion handling always matches the DoWork that ran.
-				DoWorkEventHandler obj = BackgroundWorker_SearchPlate_VIN_DoWork;
-				RunWorkerCompletedEventHandler obj2 = BackgroundWorker_SearchPlate_VIN_RunWorkerCompleted;
+				DoWorkEventHandler doWorkHandler = BackgroundWorker_SearchPlate_VIN_DoWork;
+				RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_SearchPlate_VIN_RunWorkerCompleted;
 				var backgroundWorker_SearchPlate_VIN = _BackgroundWorker_SearchPlate_VIN;
 				if (backgroundWorker_SearchPlate_VIN != null)
 				{
-					backgroundWorker_SearchPlate_VIN.DoWork -= obj;
-					backgroundWorker_SearchPlate_VIN.RunWorkerCompleted -= obj2;
+					backgroundWorker_SearchPlate_VIN.DoWork -= doWorkHandler;
+					backgroundWorker_SearchPlate_VIN.RunWorkerCompleted -= runWorkerCompletedHandler;
 				}
 
 				_BackgroundWorker_SearchPlate_VIN = value;
 				backgroundWorker_SearchPlate_VIN = _BackgroundWorker_SearchPlate_VIN;
 				if (backgroundWorker_SearchPlate_VIN != null)
 				{
-					backgroundWorker_SearchPlate_VIN.DoWork += obj;
-					backgroundWorker_SearchPlate_VIN.RunWorkerCompleted += obj2;
+					backgroundWorker_SearchPlate_VIN.DoWork += doWorkHandler;
+					backgroundWorker_SearchPlate_VIN.RunWorkerCompleted += runWorkerCompletedHandler;
 				}
 			}
 		}
@@ -670,71 +670,71 @@ namespace VIP
 				// Seventeen handlers are moved as one block. Adding a handler means adding it both
 				// to the detach list and to the attach list, or the old list view keeps firing, or
 				// the new one stays silent.
-				MouseEventHandler obj = ListView_Parts_MouseMove;
-				EventHandler obj2 = ListView_Parts_MouseLeave;
+				MouseEventHandler mouseMoveHandler = ListView_Parts_MouseMove;
+				EventHandler mouseLeaveHandler = ListView_Parts_MouseLeave;
 				// The three Draw handlers are raised by ListView only when its OwnerDraw is true.
-				DrawListViewColumnHeaderEventHandler obj3 = ListView_Parts_DrawColumnHeader;
-				DrawListViewItemEventHandler obj4 = ListView_Parts_DrawItem;
-				DrawListViewSubItemEventHandler obj5 = ListView_Parts_DrawSubItem;
+				DrawListViewColumnHeaderEventHandler drawColumnHeaderHandler = ListView_Parts_DrawColumnHeader;
+				DrawListViewItemEventHandler drawItemHandler = ListView_Parts_DrawItem;
+				DrawListViewSubItemEventHandler drawSubItemHandler = ListView_Parts_DrawSubItem;
 				// The drag, mouse-down, mouse-up, mouse-enter and drag-over handlers carry
 				// ListView2 names, but they are attached to ListView_Parts here.
-				ItemDragEventHandler obj6 = ListView2_ItemDrag;
-				DragEventHandler obj7 = ListView2_DragEnter;
-				DragEventHandler obj8 = ListView2_DragDrop;
-				MouseEventHandler obj9 = ListView2_MouseDown;
-				EventHandler obj10 = ListView2_MouseEnter;
-				DragEventHandler obj11 = ListView2_DragOver;
-				MouseEventHandler obj12 = ListView2_MouseUp;
-				EventHandler obj13 = ListView_PartsClick;
-				EventHandler obj14 = ListView_Parts_Enter;
-				MouseEventHandler obj15 = ListView_Parts_MouseWheel;
-				EventHandler obj16 = ListView_Parts_DoubleClick;
-				EventHandler obj17 = ListView_Parts_SelectedIndexChanged;
+				ItemDragEventHandler itemDragHandler = ListView2_ItemDrag;
+				DragEventHandler dragEnterHandler = ListView2_DragEnter;
+				DragEventHandler dragDropHandler = ListView2_DragDrop;
+				MouseEventHandler mouseDownHandler = ListView2_MouseDown;
+				EventHandler mouseEnterHandler = ListView2_MouseEnter;
+				DragEventHandler dragOverHandler = ListView2_DragOver;
+				MouseEventHandler mouseUpHandler = ListView2_MouseUp;
+				EventHandler clickHandler = ListView_PartsClick;
+				EventHandler enterHandler = ListView_Parts_Enter;
+				MouseEventHandler mouseWheelHandler = ListView_Parts_MouseWheel;
+				EventHandler doubleClickHandler = ListView_Parts_DoubleClick;
+				EventHandler selectedIndexChangedHandler = ListView_Parts_SelectedIndexChanged;
 				var listView_Parts = _ListView_Parts;
 				if (listView_Parts != null)
 				{
 					// Removal order does not matter, since each event is detached independently.
 					// Every event here must match one of the attach lines below.
-					listView_Parts.MouseMove -= obj;
-					listView_Parts.MouseLeave -= obj2;
-					listView_Parts.DrawColumnHeader -= obj3;
-					listView_Parts.DrawItem -= obj4;
-					listView_Parts.DrawSubItem -= obj5;
-					listView_Parts.ItemDrag -= obj6;
-					listView_Parts.DragEnter -= obj7;
-					listView_Parts.DragDrop -= obj8;
-					listView_Parts.MouseDown -= obj9;
-					listView_Parts.MouseEnter -= obj10;
-					listView_Parts.DragOver -= obj11;
-					listView_Parts.MouseUp -= obj12;
-					listView_Parts.Click -= obj13;
-					listView_Parts.Enter -= obj14;
-					listView_Parts.MouseWheel -= obj15;
-					listView_Parts.DoubleClick -= obj16;
-					listView_Parts.SelectedIndexChanged -= obj17;
+					listView_Parts.MouseMove -= mouseMoveHandler;
+					listView_Parts.MouseLeave -= mouseLeaveHandler;
+					listView_Parts.DrawColumnHeader -= drawColumnHeaderHandler;
+					listView_Parts.DrawItem -= drawItemHandler;
+					listView_Parts.DrawSubItem -= drawSubItemHandler;
+					listView_Parts.ItemDrag -= itemDragHandler;
+					listView_Parts.DragEnter -= dragEnterHandler;
+					listView_Parts.DragDrop -= dragDropHandler;
+					listView_Parts.MouseDown -= mouseDownHandler;
+					listView_Parts.MouseEnter -= mouseEnterHandler;
+					listView_Parts.DragOver -= dragOverHandler;
+					listView_Parts.MouseUp -= mouseUpHandler;
+					listView_Parts.Click -= clickHandler;
+					listView_Parts.Enter -= enterHandler;
+					listView_Parts.MouseWheel -= mouseWheelHandler;
+					listView_Parts.DoubleClick -= doubleClickHandler;
+					listView_Parts.SelectedIndexChanged -= selectedIndexChangedHandler;
 				}
 
 				_ListView_Parts = value;
 				listView_Parts = _ListView_Parts;
 				if (listView_Parts != null)
 				{
-					listView_Parts.MouseMove += obj;
-					listView_Parts.MouseLeave += obj2;
-					listView_Parts.DrawColumnHeader += obj3;
-					listView_Parts.DrawItem += obj4;
-					listView_Parts.DrawSubItem += obj5;
-					listView_Parts.ItemDrag += obj6;
-					listView_Parts.DragEnter += obj7;
-					listView_Parts.DragDrop += obj8;
-					listView_Parts.MouseDown += obj9;
-					listView_Parts.MouseEnter += obj10;
-					listView_Parts.DragOver += obj11;
-					listView_Parts.MouseUp += obj12;
-					listView_Parts.Click += obj13;
-					listView_Parts.Enter += obj14;
-					listView_Parts.MouseWheel += obj15;
-					listView_Parts.DoubleClick += obj16;
-					listView_Parts.SelectedIndexChanged += obj17;
+					listView_Parts.MouseMove += mouseMoveHandler;
+					listView_Parts.MouseLeave += mouseLeaveHandler;
+					listView_Parts.DrawColumnHeader += drawColumnHeaderHandler;
+					listView_Parts.DrawItem += drawItemHandler;
+					listView_Parts.DrawSubItem += drawSubItemHandler;
+					listView_Parts.ItemDrag += itemDragHandler;
+					listView_Parts.DragEnter += dragEnterHandler;
+					listView_Parts.DragDrop += dragDropHandler;
+					listView_Parts.MouseDown += mouseDownHandler;
+					listView_Parts.MouseEnter += mouseEnterHandler;
+					listView_Parts.DragOver += dragOverHandler;
+					listView_Parts.MouseUp += mouseUpHandler;
+					listView_Parts.Click += clickHandler;
+					listView_Parts.Enter += enterHandler;
+					listView_Parts.MouseWheel += mouseWheelHandler;
+					listView_Parts.DoubleClick += doubleClickHandler;
+					listView_Parts.SelectedIndexChanged += selectedIndexChangedHandler;
 				}
 			}
 		}

@@ -28,13 +28,13 @@ namespace VIP
                 // A fresh delegate still removes the earlier subscription, because delegates
                 // compare equal when they share the same target and method. This lets the setter
                 // detach without keeping the original delegate.
-                EventHandler EventHandlerDelegate = new EventHandler(Timer_Show_GroupBox_Notifications_Tick);
+                EventHandler tickHandler = new EventHandler(Timer_Show_GroupBox_Notifications_Tick);
                 // The handler is detached from the outgoing timer first, so a replaced timer that
                 // keeps running no longer calls Timer_Show_GroupBox_Notifications_Tick on this
                 // form.
                 if (_Timer_Show_GroupBox_Notifications != null)
                 {
-                    _Timer_Show_GroupBox_Notifications.Tick -= EventHandlerDelegate;
+                    _Timer_Show_GroupBox_Notifications.Tick -= tickHandler;
                 }
 
                 // Setting the same timer again removes and then re-adds the handler, so it stays
@@ -45,7 +45,7 @@ namespace VIP
                 {
                     // A Windows Forms timer raises Tick on the UI thread, so the handler can touch
                     // the notification group box without marshalling.
-                    _Timer_Show_GroupBox_Notifications.Tick += EventHandlerDelegate;
+                    _Timer_Show_GroupBox_Notifications.Tick += tickHandler;
                 }
             }
         }
@@ -63,16 +63,16 @@ namespace VIP
                 // The same detach-then-attach rule as the show timer applies here.
                 // Timer_Hide_GroupBox_Notifications_Tick is bound to whichever hide timer is
                 // current and to no earlier one.
-                EventHandler EventHandlerDelegate = new EventHandler(Timer_Hide_GroupBox_Notifications_Tick);
+                EventHandler tickHandler = new EventHandler(Timer_Hide_GroupBox_Notifications_Tick);
                 if (_Timer_Hide_GroupBox_Notifications != null)
                 {
-                    _Timer_Hide_GroupBox_Notifications.Tick -= EventHandlerDelegate;
+                    _Timer_Hide_GroupBox_Notifications.Tick -= tickHandler;
                 }
 
                 _Timer_Hide_GroupBox_Notifications = value;
                 if (_Timer_Hide_GroupBox_Notifications != null)
                 {
-                    _Timer_Hide_GroupBox_Notifications.Tick += EventHandlerDelegate;
+                    _Timer_Hide_GroupBox_Notifications.Tick += tickHandler;
                 }
             }
         }
@@ -89,16 +89,16 @@ namespace VIP
             {
                 // The close button keeps only one Click subscription across reassignments, so a
                 // single press calls Button_GroupBox_Notification_Close_Click once.
-                EventHandler EventHandlerDelegate = new EventHandler(Button_GroupBox_Notification_Close_Click);
+                EventHandler clickHandler = new EventHandler(Button_GroupBox_Notification_Close_Click);
                 if (_Button_GroupBox_Notification_Close != null)
                 {
-                    _Button_GroupBox_Notification_Close.Click -= EventHandlerDelegate;
+                    _Button_GroupBox_Notification_Close.Click -= clickHandler;
                 }
 
                 _Button_GroupBox_Notification_Close = value;
                 if (_Button_GroupBox_Notification_Close != null)
                 {
-                    _Button_GroupBox_Notification_Close.Click += EventHandlerDelegate;
+                    _Button_GroupBox_Notification_Close.Click += clickHandler;
                 }
             }
         }
@@ -174,25 +174,25 @@ namespace VIP
                 // Click, MouseEnter and MouseLeave are moved together. If one were left off the
                 // removal list, the old container would still raise that event into this form
                 // after it was replaced.
-                EventHandler EventHandlerDelegate = new EventHandler(CustomTextboxContainer_OilFilter_Data_Click);
-                EventHandler EventHandlerDelegate1 = new EventHandler(CustomTextboxContainer_OilFilter_Data_MouseEnter);
-                EventHandler EventHandlerDelegate2 = new EventHandler(CustomTextboxContainer_OilFilter_Data_MouseLeave);
+                EventHandler clickHandler = new EventHandler(CustomTextboxContainer_OilFilter_Data_Click);
+                EventHandler mouseEnterHandler = new EventHandler(CustomTextboxContainer_OilFilter_Data_MouseEnter);
+                EventHandler mouseLeaveHandler = new EventHandler(CustomTextboxContainer_OilFilter_Data_MouseLeave);
                 // All three handlers come off the outgoing instance before the field changes.
                 // After the assignment the old reference is no longer reachable from here, so it
                 // could not be detached later.
                 if (_CustomTextboxContainer_OilFilter_Data != null)
                 {
-                    _CustomTextboxContainer_OilFilter_Data.Click -= EventHandlerDelegate;
-                    _CustomTextboxContainer_OilFilter_Data.MouseEnter -= EventHandlerDelegate1;
-                    _CustomTextboxContainer_OilFilter_Data.MouseLeave -= EventHandlerDelegate2;
+                    _CustomTextboxContainer_OilFilter_Data.Click -= clickHandler;
+                    _CustomTextboxContainer_OilFilter_Data.MouseEnter -= mouseEnterHandler;
+                    _CustomTextboxContainer_OilFilter_Data.MouseLeave -= mouseLeaveHandler;
                 }
 
                 _CustomTextboxContainer_OilFilter_Data = value;
                 if (_CustomTextboxContainer_OilFilter_Data != null)
                 {
-                    _CustomTextboxContainer_OilFilter_Data.Click += EventHandlerDelegate;
-                    _CustomTextboxContainer_OilFilter_Data.MouseEnter += EventHandlerDelegate1;
-                    _CustomTextboxContainer_OilFilter_Data.MouseLeave += EventHandlerDelegate2;
+                    _CustomTextboxContainer_OilFilter_Data.Click += clickHandler;
+                    _CustomTextboxContainer_OilFilter_Data.MouseEnter += mouseEnterHandler;
+                    _CustomTextboxContainer_OilFilter_Data.MouseLeave += mouseLeaveHandler;
                 }
             }
         }
@@ -210,16 +210,16 @@ namespace VIP
                 // The oil filter label's Click is routed to CustomTextboxContainer6_Click and not
                 // to a handler named after this property. Keep that name in step if the handler is
                 // renamed.
-                EventHandler EventHandlerDelegate = new EventHandler(CustomTextboxContainer6_Click);
+                EventHandler clickHandler = new EventHandler(CustomTextboxContainer6_Click);
                 if (_CustomTextboxContainer_OilFilter != null)
                 {
-                    _CustomTextboxContainer_OilFilter.Click -= EventHandlerDelegate;
+                    _CustomTextboxContainer_OilFilter.Click -= clickHandler;
                 }
 
                 _CustomTextboxContainer_OilFilter = value;
                 if (_CustomTextboxContainer_OilFilter != null)
                 {
-                    _CustomTextboxContainer_OilFilter.Click += EventHandlerDelegate;
+                    _CustomTextboxContainer_OilFilter.Click += clickHandler;
                 }
             }
         }
@@ -236,22 +236,22 @@ namespace VIP
             {
                 // The data container and its caption below each own a separate set of three
                 // handlers. Hovering or clicking one does not raise the other's handlers.
-                EventHandler EventHandlerDelegate = new EventHandler(CustomTextboxContainer_OilCapacity_Data_Click);
-                EventHandler EventHandlerDelegate1 = new EventHandler(CustomTextboxContainer_OilCapacity_Data_MouseEnter);
-                EventHandler EventHandlerDelegate2 = new EventHandler(CustomTextboxContainer_OilCapacity_Data_MouseLeave);
+                EventHandler clickHandler = new EventHandler(CustomTextboxContainer_OilCapacity_Data_Click);
+                EventHandler mouseEnterHandler = new EventHandler(CustomTextboxContainer_OilCapacity_Data_MouseEnter);
+                EventHandler mouseLeaveHandler = new EventHandler(CustomTextboxContainer_OilCapacity_Data_MouseLeave);
                 if (_CustomTextboxContainer_OilCapacity_Data != null)
                 {
-                    _CustomTextboxContainer_OilCapacity_Data.Click -= EventHandlerDelegate;
-                    _CustomTextboxContainer_OilCapacity_Data.MouseEnter -= EventHandlerDelegate1;
-                    _CustomTextboxContainer_OilCapacity_Data.MouseLeave -= EventHandlerDelegate2;
+                    _CustomTextboxContainer_OilCapacity_Data.Click -= clickHandler;
+                    _CustomTextboxContainer_OilCapacity_Data.MouseEnter -= mouseEnterHandler;
+                    _CustomTextboxContainer_OilCapacity_Data.MouseLeave -= mouseLeaveHandler;
                 }
 
                 _CustomTextboxContainer_OilCapacity_Data = value;
                 if (_CustomTextboxContainer_OilCapacity_Data != null)
                 {
-                    _CustomTextboxContainer_OilCapacity_Data.Click += EventHandlerDelegate;
-                    _CustomTextboxContainer_OilCapacity_Data.MouseEnter += EventHandlerDelegate1;
-                    _CustomTextboxContainer_OilCapacity_Data.MouseLeave += EventHandlerDelegate2;
+                    _CustomTextboxContainer_OilCapacity_Data.Click += clickHandler;
+                    _CustomTextboxContainer_OilCapacity_Data.MouseEnter += mouseEnterHandler;
+                    _CustomTextboxContainer_OilCapacity_Data.MouseLeave += mouseLeaveHandler;
                 }
             }
         }
@@ -268,22 +268,22 @@ namespace VIP
             {
                 // The capacity caption gets its own Click, MouseEnter and MouseLeave handlers,
                 // separate from those of CustomTextboxContainer_OilCapacity_Data.
-                EventHandler EventHandlerDelegate = new EventHandler(CustomTextboxContainer_OilCapacity_Click);
-                EventHandler EventHandlerDelegate1 = new EventHandler(CustomTextboxContainer_OilCapacity_MouseEnter);
-                EventHandler EventHandlerDelegate2 = new EventHandler(CustomTextboxContainer_OilCapacity_MouseLeave);
+                EventHandler clickHandler = new EventHandler(CustomTextboxContainer_OilCapacity_Click);
+                EventHandler mouseEnterHandler = new EventHandler(CustomTextboxContainer_OilCapacity_MouseEnter);
+                EventHandler mouseLeaveHandler = new EventHandler(CustomTextboxContainer_OilCapacity_MouseLeave);
                 if (_CustomTextboxContainer_OilCapacity != null)
                 {
-                    _CustomTextboxContainer_OilCapacity.Click -= EventHandlerDelegate;
-                    _CustomTextboxContainer_OilCapacity.MouseEnter -= EventHandlerDelegate1;
-                    _CustomTextboxContainer_OilCapacity.MouseLeave -= EventHandlerDelegate2;
+                    _CustomTextboxContainer_OilCapacity.Click -= clickHandler;
+                    _CustomTextboxContainer_OilCapacity.MouseEnter -= mouseEnterHandler;
+                    _CustomTextboxContainer_OilCapacity.MouseLeave -= mouseLeaveHandler;
                 }
 
                 _CustomTextboxContainer_OilCapacity = value;
                 if (_CustomTextboxContainer_OilCapacity != null)
                 {
-                    _CustomTextboxContainer_OilCapacity.Click += EventHandlerDelegate;
-                    _CustomTextboxContainer_OilCapacity.MouseEnter += EventHandlerDelegate1;
-                    _CustomTextboxContainer_OilCapacity.MouseLeave += EventHandlerDelegate2;
+                    _CustomTextboxContainer_OilCapacity.Click += clickHandler;
+                    _CustomTextboxContainer_OilCapacity.MouseEnter += mouseEnterHandler;
+                    _CustomTextboxContainer_OilCapacity.MouseLeave += mouseLeaveHandler;
                 }
             }
         }
@@ -300,22 +300,22 @@ namespace VIP
             {
                 // The recommendation data field follows the same three-event rule: whatever
                 // instance is current is the only one that reports clicks and hover to this form.
-                EventHandler EventHandlerDelegate = new EventHandler(CustomTextboxContainer_Recommendation_Data_Click);
-                EventHandler EventHandlerDelegate1 = new EventHandler(CustomTextboxContainer_Recommendation_Data_MouseEnter);
-                EventHandler EventHandlerDelegate2 = new EventHandler(CustomTextboxContainer_Recommendation_Data_MouseLeave);
+                EventHandler clickHandler = new EventHandler(CustomTextboxContainer_Recommendation_Data_Click);
+                EventHandler mouseEnterHandler = new EventHandler(CustomTextboxContainer_Recommendation_Data_MouseEnter);
+                EventHandler mouseLeaveHandler = new EventHandler(CustomTextboxContainer_Recommendation_Data_MouseLeave);
                 if (_CustomTextboxContainer_Recommendation_Data != null)
                 {
-                    _CustomTextboxContainer_Recommendation_Data.Click -= EventHandlerDelegate;
-                    _CustomTextboxContainer_Recommendation_Data.MouseEnter -= EventHandlerDelegate1;
-                    _CustomTextboxContainer_Recommendation_Data.MouseLeave -= EventHandlerDelegate2;
+                    _CustomTextboxContainer_Recommendation_Data.Click -= clickHandler;
+                    _CustomTextboxContainer_Recommendation_Data.MouseEnter -= mouseEnterHandler;
+                    _CustomTextboxContainer_Recommendation_Data.MouseLeave -= mouseLeaveHandler;
                 }
 
                 _CustomTextboxContainer_Recommendation_Data = value;
                 if (_CustomTextboxContainer_Recommendation_Data != null)
                 {
-                    _CustomTextboxContainer_Recommendation_Data.Click += EventHandlerDelegate;
-                    _CustomTextboxContainer_Recommendation_Data.MouseEnter += EventHandlerDelegate1;
-                    _CustomTextboxContainer_Recommendation_Data.MouseLeave += EventHandlerDelegate2;
+                    _CustomTextboxContainer_Recommendation_Data.Click += clickHandler;
+                    _CustomTextboxContainer_Recommendation_Data.MouseEnter += mouseEnterHandler;
+                    _CustomTextboxContainer_Recommendation_Data.MouseLeave += mouseLeaveHandler;
                 }
             }
         }
@@ -347,22 +347,22 @@ namespace VIP
                 // The mileage in/out value reacts to clicks and hover. Removal and re-addition use
                 // the same three handler methods, so reassigning never leaves a duplicate hover
                 // handler.
-                EventHandler EventHandlerDelegate = new EventHandler(CustomTextboxContainer_Mileage_INOUT_Value_Click);
-                EventHandler EventHandlerDelegate1 = new EventHandler(CustomTextboxContainer_Mileage_INOUT_Value_MouseEnter);
-                EventHandler EventHandlerDelegate2 = new EventHandler(CustomTextboxContainer_Mileage_INOUT_Value_MouseLeave);
+                EventHandler clickHandler = new EventHandler(CustomTextboxContainer_Mileage_INOUT_Value_Click);
+                EventHandler mouseEnterHandler = new EventHandler(CustomTextboxContainer_Mileage_INOUT_Value_MouseEnter);
+                EventHandler mouseLeaveHandler = new EventHandler(CustomTextboxContainer_Mileage_INOUT_Value_MouseLeave);
                 if (_CustomTextboxContainer_Mileage_INOUT_Value != null)
                 {
-                    _CustomTextboxContainer_Mileage_INOUT_Value.Click -= EventHandlerDelegate;
-                    _CustomTextboxContainer_Mileage_INOUT_Value.MouseEnter -= EventHandlerDelegate1;
-                    _CustomTextboxContainer_Mileage_INOUT_Value.MouseLeave -= EventHandlerDelegate2;
+                    _CustomTextboxContainer_Mileage_INOUT_Value.Click -= clickHandler;
+                    _CustomTextboxContainer_Mileage_INOUT_Value.MouseEnter -= mouseEnterHandler;
+                    _CustomTextboxContainer_Mileage_INOUT_Value.MouseLeave -= mouseLeaveHandler;
                 }
 
                 _CustomTextboxContainer_Mileage_INOUT_Value = value;
                 if (_CustomTextboxContainer_Mileage_INOUT_Value != null)
                 {
-                    _CustomTextboxContainer_Mileage_INOUT_Value.Click += EventHandlerDelegate;
-                    _CustomTextboxContainer_Mileage_INOUT_Value.MouseEnter += EventHandlerDelegate1;
-                    _CustomTextboxContainer_Mileage_INOUT_Value.MouseLeave += EventHandlerDelegate2;
+                    _CustomTextboxContainer_Mileage_INOUT_Value.Click += clickHandler;
+                    _CustomTextboxContainer_Mileage_INOUT_Value.MouseEnter += mouseEnterHandler;
+                    _CustomTextboxContainer_Mileage_INOUT_Value.MouseLeave += mouseLeaveHandler;
                 }
             }
         }
@@ -472,16 +472,16 @@ namespace VIP
                 // The load timer is the only place its Tick handler is wired in this file.
                 // Swapping timers moves the handler, so only the current timer triggers a
                 // notification load.
-                EventHandler EventHandlerDelegate = new EventHandler(Timer_Load_Notifications_Tick);
+                EventHandler tickHandler = new EventHandler(Timer_Load_Notifications_Tick);
                 if (_Timer_Load_Notifications != null)
                 {
-                    _Timer_Load_Notifications.Tick -= EventHandlerDelegate;
+                    _Timer_Load_Notifications.Tick -= tickHandler;
                 }
 
                 _Timer_Load_Notifications = value;
                 if (_Timer_Load_Notifications != null)
                 {
-                    _Timer_Load_Notifications.Tick += EventHandlerDelegate;
+                    _Timer_Load_Notifications.Tick += tickHandler;
                 }
             }
         }
@@ -505,8 +505,8 @@ namespace VIP
                 // All six are removed together so a replaced list stops both drawing and input
                 // callbacks.
                 KeyEventHandler KeyEventHandlerDelegate = new KeyEventHandler(ListviewEx_Description_KeyDown);
-                EventHandler EventHandlerDelegate = new EventHandler(ListviewEx_Description_Click);
-                EventHandler EventHandlerDelegate1 = new EventHandler(ListviewEx_Description_SelectedIndexChanged);
+                EventHandler clickHandler = new EventHandler(ListviewEx_Description_Click);
+                EventHandler selectedIndexChangedHandler = new EventHandler(ListviewEx_Description_SelectedIndexChanged);
                 // The six handlers are removed in the same order they are added. Order does not
                 // matter for removal, but the two lists must name the same set.
                 if (_ListviewEx_Description != null)
@@ -515,8 +515,8 @@ namespace VIP
                     _ListviewEx_Description.DrawItem -= DrawListViewItemEventHandlerDelegate;
                     _ListviewEx_Description.DrawSubItem -= DrawListViewSubItemEventHandlerDelegate;
                     _ListviewEx_Description.KeyDown -= KeyEventHandlerDelegate;
-                    _ListviewEx_Description.Click -= EventHandlerDelegate;
-                    _ListviewEx_Description.SelectedIndexChanged -= EventHandlerDelegate1;
+                    _ListviewEx_Description.Click -= clickHandler;
+                    _ListviewEx_Description.SelectedIndexChanged -= selectedIndexChangedHandler;
                 }
 
                 _ListviewEx_Description = value;
@@ -526,8 +526,8 @@ namespace VIP
                     _ListviewEx_Description.DrawItem += DrawListViewItemEventHandlerDelegate;
                     _ListviewEx_Description.DrawSubItem += DrawListViewSubItemEventHandlerDelegate;
                     _ListviewEx_Description.KeyDown += KeyEventHandlerDelegate;
-                    _ListviewEx_Description.Click += EventHandlerDelegate;
-                    _ListviewEx_Description.SelectedIndexChanged += EventHandlerDelegate1;
+                    _ListviewEx_Description.Click += clickHandler;
+                    _ListviewEx_Description.SelectedIndexChanged += selectedIndexChangedHandler;
                 }
             }
         }
@@ -663,16 +663,16 @@ namespace VIP
             {
                 // Timer_CloseNotification_Tick is tied only to the current close timer. An old
                 // close timer that is replaced stops closing notifications.
-                EventHandler EventHandlerDelegate = new EventHandler(Timer_CloseNotification_Tick);
+                EventHandler tickHandler = new EventHandler(Timer_CloseNotification_Tick);
                 if (_Timer_CloseNotification != null)
                 {
-                    _Timer_CloseNotification.Tick -= EventHandlerDelegate;
+                    _Timer_CloseNotification.Tick -= tickHandler;
                 }
 
                 _Timer_CloseNotification = value;
                 if (_Timer_CloseNotification != null)
                 {
-                    _Timer_CloseNotification.Tick += EventHandlerDelegate;
+                    _Timer_CloseNotification.Tick += tickHandler;
                 }
             }
         }
@@ -689,16 +689,16 @@ namespace VIP
             {
                 // The SMS notification timer has its own Tick handler, separate from
                 // Timer_Load_Notifications, so the two loads can run on different intervals.
-                EventHandler EventHandlerDelegate = new EventHandler(Timer_Load_Notifications_SMS_Tick);
+                EventHandler tickHandler = new EventHandler(Timer_Load_Notifications_SMS_Tick);
                 if (_Timer_Load_Notifications_SMS != null)
                 {
-                    _Timer_Load_Notifications_SMS.Tick -= EventHandlerDelegate;
+                    _Timer_Load_Notifications_SMS.Tick -= tickHandler;
                 }
 
                 _Timer_Load_Notifications_SMS = value;
                 if (_Timer_Load_Notifications_SMS != null)
                 {
-                    _Timer_Load_Notifications_SMS.Tick += EventHandlerDelegate;
+                    _Timer_Load_Notifications_SMS.Tick += tickHandler;
                 }
             }
         }
@@ -729,16 +729,16 @@ namespace VIP
             {
                 // The archive menu item keeps exactly one Click subscription, so choosing it once
                 // calls ArchiveEstimateToolStripMenuItem_Click once.
-                EventHandler EventHandlerDelegate = new EventHandler(ArchiveEstimateToolStripMenuItem_Click);
+                EventHandler clickHandler = new EventHandler(ArchiveEstimateToolStripMenuItem_Click);
                 if (_ArchiveEstimateToolStripMenuItem != null)
                 {
-                    _ArchiveEstimateToolStripMenuItem.Click -= EventHandlerDelegate;
+                    _ArchiveEstimateToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _ArchiveEstimateToolStripMenuItem = value;
                 if (_ArchiveEstimateToolStripMenuItem != null)
                 {
-                    _ArchiveEstimateToolStripMenuItem.Click += EventHandlerDelegate;
+                    _ArchiveEstimateToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -756,22 +756,22 @@ namespace VIP
                 // Clicks on the labour rate value go to CustomTextboxContainer_LaborRate_Click,
                 // while hover uses the _Value handlers. The caption container below has no
                 // handlers of its own.
-                EventHandler EventHandlerDelegate = new EventHandler(CustomTextboxContainer_LaborRate_Click);
-                EventHandler EventHandlerDelegate1 = new EventHandler(CustomTextboxContainer_LaborRate_Value_MouseEnter);
-                EventHandler EventHandlerDelegate2 = new EventHandler(CustomTextboxContainer_LaborRate_Value_MouseLeave);
+                EventHandler clickHandler = new EventHandler(CustomTextboxContainer_LaborRate_Click);
+                EventHandler mouseEnterHandler = new EventHandler(CustomTextboxContainer_LaborRate_Value_MouseEnter);
+                EventHandler mouseLeaveHandler = new EventHandler(CustomTextboxContainer_LaborRate_Value_MouseLeave);
                 if (_CustomTextboxContainer_LaborRate_Value != null)
                 {
-                    _CustomTextboxContainer_LaborRate_Value.Click -= EventHandlerDelegate;
-                    _CustomTextboxContainer_LaborRate_Value.MouseEnter -= EventHandlerDelegate1;
-                    _CustomTextboxContainer_LaborRate_Value.MouseLeave -= EventHandlerDelegate2;
+                    _CustomTextboxContainer_LaborRate_Value.Click -= clickHandler;
+                    _CustomTextboxContainer_LaborRate_Value.MouseEnter -= mouseEnterHandler;
+                    _CustomTextboxContainer_LaborRate_Value.MouseLeave -= mouseLeaveHandler;
                 }
 
                 _CustomTextboxContainer_LaborRate_Value = value;
                 if (_CustomTextboxContainer_LaborRate_Value != null)
                 {
-                    _CustomTextboxContainer_LaborRate_Value.Click += EventHandlerDelegate;
-                    _CustomTextboxContainer_LaborRate_Value.MouseEnter += EventHandlerDelegate1;
-                    _CustomTextboxContainer_LaborRate_Value.MouseLeave += EventHandlerDelegate2;
+                    _CustomTextboxContainer_LaborRate_Value.Click += clickHandler;
+                    _CustomTextboxContainer_LaborRate_Value.MouseEnter += mouseEnterHandler;
+                    _CustomTextboxContainer_LaborRate_Value.MouseLeave += mouseLeaveHandler;
                 }
             }
         }
@@ -831,16 +831,16 @@ namespace VIP
             {
                 // The convert-back menu item starts the conversion through its Click handler. The
                 // conversion work itself is carried by BackgroundWorker_ConvertInvoice_ToEstimate.
-                EventHandler EventHandlerDelegate = new EventHandler(ConvertBackToOriginalEstimateToolStripMenuItem_Click);
+                EventHandler clickHandler = new EventHandler(ConvertBackToOriginalEstimateToolStripMenuItem_Click);
                 if (_ConvertBackToOriginalEstimateToolStripMenuItem != null)
                 {
-                    _ConvertBackToOriginalEstimateToolStripMenuItem.Click -= EventHandlerDelegate;
+                    _ConvertBackToOriginalEstimateToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _ConvertBackToOriginalEstimateToolStripMenuItem = value;
                 if (_ConvertBackToOriginalEstimateToolStripMenuItem != null)
                 {
-                    _ConvertBackToOriginalEstimateToolStripMenuItem.Click += EventHandlerDelegate;
+                    _ConvertBackToOriginalEstimateToolStripMenuItem.Click += clickHandler;
                 }
             }
         }

@@ -19,23 +19,23 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = LinkLabel_DeletePartsRow_LocationChanged;
-				MouseEventHandler value3 = LinkLabel_DeletePartsRow_MouseUp;
-				MouseEventHandler value4 = LinkLabel_DeletePartsRow_MouseDown;
+				EventHandler locationChangedHandler = LinkLabel_DeletePartsRow_LocationChanged;
+				MouseEventHandler mouseUpHandler = LinkLabel_DeletePartsRow_MouseUp;
+				MouseEventHandler mouseDownHandler = LinkLabel_DeletePartsRow_MouseDown;
 				LinkLabel linkLabel_DeletePartsRow = _LinkLabel_DeletePartsRow;
 				if (linkLabel_DeletePartsRow != null)
 				{
-					linkLabel_DeletePartsRow.LocationChanged -= value2;
-					linkLabel_DeletePartsRow.MouseUp -= value3;
-					linkLabel_DeletePartsRow.MouseDown -= value4;
+					linkLabel_DeletePartsRow.LocationChanged -= locationChangedHandler;
+					linkLabel_DeletePartsRow.MouseUp -= mouseUpHandler;
+					linkLabel_DeletePartsRow.MouseDown -= mouseDownHandler;
 				}
 				_LinkLabel_DeletePartsRow = value;
 				linkLabel_DeletePartsRow = _LinkLabel_DeletePartsRow;
 				if (linkLabel_DeletePartsRow != null)
 				{
-					linkLabel_DeletePartsRow.LocationChanged += value2;
-					linkLabel_DeletePartsRow.MouseUp += value3;
-					linkLabel_DeletePartsRow.MouseDown += value4;
+					linkLabel_DeletePartsRow.LocationChanged += locationChangedHandler;
+					linkLabel_DeletePartsRow.MouseUp += mouseUpHandler;
+					linkLabel_DeletePartsRow.MouseDown += mouseDownHandler;
 				}
 			}
 		}
@@ -49,17 +49,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_extra_update_Click;
+				EventHandler clickHandler = Button_extra_update_Click;
 				Button button_UpdateParts = _Button_UpdateParts;
 				if (button_UpdateParts != null)
 				{
-					button_UpdateParts.Click -= value2;
+					button_UpdateParts.Click -= clickHandler;
 				}
 				_Button_UpdateParts = value;
 				button_UpdateParts = _Button_UpdateParts;
 				if (button_UpdateParts != null)
 				{
-					button_UpdateParts.Click += value2;
+					button_UpdateParts.Click += clickHandler;
 				}
 			}
 		}
@@ -73,17 +73,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Label_Control_Container_DoubleClick;
+				EventHandler doubleClickHandler = Label_Control_Container_DoubleClick;
 				Label label_Control_Container = _Label_Control_Container;
 				if (label_Control_Container != null)
 				{
-					label_Control_Container.DoubleClick -= value2;
+					label_Control_Container.DoubleClick -= doubleClickHandler;
 				}
 				_Label_Control_Container = value;
 				label_Control_Container = _Label_Control_Container;
 				if (label_Control_Container != null)
 				{
-					label_Control_Container.DoubleClick += value2;
+					label_Control_Container.DoubleClick += doubleClickHandler;
 				}
 			}
 		}
@@ -97,23 +97,23 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Label_Line_Parts_Click;
-				EventHandler value3 = Label_Line_Parts_MouseEnter;
-				EventHandler value4 = Label_Line_Parts_MouseLeave;
+				EventHandler clickHandler = Label_Line_Parts_Click;
+				EventHandler mouseEnterHandler = Label_Line_Parts_MouseEnter;
+				EventHandler mouseLeaveHandler = Label_Line_Parts_MouseLeave;
 				Label label_Line_Parts = _Label_Line_Parts;
 				if (label_Line_Parts != null)
 				{
-					label_Line_Parts.Click -= value2;
-					label_Line_Parts.MouseEnter -= value3;
-					label_Line_Parts.MouseLeave -= value4;
+					label_Line_Parts.Click -= clickHandler;
+					label_Line_Parts.MouseEnter -= mouseEnterHandler;
+					label_Line_Parts.MouseLeave -= mouseLeaveHandler;
 				}
 				_Label_Line_Parts = value;
 				label_Line_Parts = _Label_Line_Parts;
 				if (label_Line_Parts != null)
 				{
-					label_Line_Parts.Click += value2;
-					label_Line_Parts.MouseEnter += value3;
-					label_Line_Parts.MouseLeave += value4;
+					label_Line_Parts.Click += clickHandler;
+					label_Line_Parts.MouseEnter += mouseEnterHandler;
+					label_Line_Parts.MouseLeave += mouseLeaveHandler;
 				}
 			}
 		}
@@ -140,29 +140,29 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Label_VendorPartNumber_MouseHover;
-				EventHandler value3 = Label_VendorPartNumber_Click;
-				EventHandler value4 = Label_VendorPartNumber_Click_1;
-				EventHandler value5 = Label_VendorPartNumber_MouseEnter;
-				EventHandler value6 = Label_VendorPartNumber_Mouseleave;
+				EventHandler mouseHoverHandler = Label_VendorPartNumber_MouseHover;
+				EventHandler doubleClickHandler = Label_VendorPartNumber_Click;
+				EventHandler clickHandler = Label_VendorPartNumber_Click_1;
+				EventHandler mouseEnterHandler = Label_VendorPartNumber_MouseEnter;
+				EventHandler mouseLeaveHandler = Label_VendorPartNumber_Mouseleave;
 				Label label_VendorPartNumber = _Label_VendorPartNumber;
 				if (label_VendorPartNumber != null)
 				{
-					label_VendorPartNumber.MouseHover -= value2;
-					label_VendorPartNumber.DoubleClick -= value3;
-					label_VendorPartNumber.Click -= value4;
-					label_VendorPartNumber.MouseEnter -= value5;
-					label_VendorPartNumber.MouseLeave -= value6;
+					label_VendorPartNumber.MouseHover -= mouseHoverHandler;
+					label_VendorPartNumber.DoubleClick -= doubleClickHandler;
+					label_VendorPartNumber.Click -= clickHandler;
+					label_VendorPartNumber.MouseEnter -= mouseEnterHandler;
+					label_VendorPartNumber.MouseLeave -= mouseLeaveHandler;
 				}
 				_Label_VendorPartNumber = value;
 				label_VendorPartNumber = _Label_VendorPartNumber;
 				if (label_VendorPartNumber != null)
 				{
-					label_VendorPartNumber.MouseHover += value2;
-					label_VendorPartNumber.DoubleClick += value3;
-					label_VendorPartNumber.Click += value4;
-					label_VendorPartNumber.MouseEnter += value5;
-					label_VendorPartNumber.MouseLeave += value6;
+					label_VendorPartNumber.MouseHover += mouseHoverHandler;
+					label_VendorPartNumber.DoubleClick += doubleClickHandler;
+					label_VendorPartNumber.Click += clickHandler;
+					label_VendorPartNumber.MouseEnter += mouseEnterHandler;
+					label_VendorPartNumber.MouseLeave += mouseLeaveHandler;
 				}
 			}
 		}
@@ -176,29 +176,29 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = TextBox_part_number_LostFocus;
-				EventHandler value3 = TextBox_part_number_TextChanged;
-				EventHandler value4 = TextBox_PartNumber_GotFocus;
-				KeyPressEventHandler value5 = TextBox_parts_number_onenter;
-				MouseEventHandler value6 = TextBox_PartNumber_MouseClick;
+				EventHandler lostFocusHandler = TextBox_part_number_LostFocus;
+				EventHandler textChangedHandler = TextBox_part_number_TextChanged;
+				EventHandler gotFocusHandler = TextBox_PartNumber_GotFocus;
+				KeyPressEventHandler keyPressHandler = TextBox_parts_number_onenter;
+				MouseEventHandler mouseClickHandler = TextBox_PartNumber_MouseClick;
 				TextBox textBox_PartNumber = _TextBox_PartNumber;
 				if (textBox_PartNumber != null)
 				{
-					textBox_PartNumber.LostFocus -= value2;
-					textBox_PartNumber.TextChanged -= value3;
-					textBox_PartNumber.GotFocus -= value4;
-					textBox_PartNumber.KeyPress -= value5;
-					textBox_PartNumber.MouseClick -= value6;
+					textBox_PartNumber.LostFocus -= lostFocusHandler;
+					textBox_PartNumber.TextChanged -= textChangedHandler;
+					textBox_PartNumber.GotFocus -= gotFocusHandler;
+					textBox_PartNumber.KeyPress -= keyPressHandler;
+					textBox_PartNumber.MouseClick -= mouseClickHandler;
 				}
 				_TextBox_PartNumber = value;
 				textBox_PartNumber = _TextBox_PartNumber;
 				if (textBox_PartNumber != null)
 				{
-					textBox_PartNumber.LostFocus += value2;
-					textBox_PartNumber.TextChanged += value3;
-					textBox_PartNumber.GotFocus += value4;
-					textBox_PartNumber.KeyPress += value5;
-					textBox_PartNumber.MouseClick += value6;
+					textBox_PartNumber.LostFocus += lostFocusHandler;
+					textBox_PartNumber.TextChanged += textChangedHandler;
+					textBox_PartNumber.GotFocus += gotFocusHandler;
+					textBox_PartNumber.KeyPress += keyPressHandler;
+					textBox_PartNumber.MouseClick += mouseClickHandler;
 				}
 			}
 		}
@@ -212,17 +212,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				LinkLabelLinkClickedEventHandler value2 = LinkLabel_clear_all_parts_LinkClicked_1;
+				LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_clear_all_parts_LinkClicked_1;
 				LinkLabel linkLabel_ClearAllParts = _LinkLabel_ClearAllParts;
 				if (linkLabel_ClearAllParts != null)
 				{
-					linkLabel_ClearAllParts.LinkClicked -= value2;
+					linkLabel_ClearAllParts.LinkClicked -= linkClickedHandler;
 				}
 				_LinkLabel_ClearAllParts = value;
 				linkLabel_ClearAllParts = _LinkLabel_ClearAllParts;
 				if (linkLabel_ClearAllParts != null)
 				{
-					linkLabel_ClearAllParts.LinkClicked += value2;
+					linkLabel_ClearAllParts.LinkClicked += linkClickedHandler;
 				}
 			}
 		}
@@ -236,17 +236,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_extra_parts_dismiss_Click;
+				EventHandler clickHandler = Button_extra_parts_dismiss_Click;
 				Button button_DismissParts = _Button_DismissParts;
 				if (button_DismissParts != null)
 				{
-					button_DismissParts.Click -= value2;
+					button_DismissParts.Click -= clickHandler;
 				}
 				_Button_DismissParts = value;
 				button_DismissParts = _Button_DismissParts;
 				if (button_DismissParts != null)
 				{
-					button_DismissParts.Click += value2;
+					button_DismissParts.Click += clickHandler;
 				}
 			}
 		}
@@ -273,35 +273,35 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = TextBox_FrontNote_LostFocus;
-				EventHandler value3 = TextBox_Note_TextChanged;
-				MouseEventHandler value4 = TextBox_FrontNote_MouseDoubleClick;
-				MouseEventHandler value5 = TextBox_FrontNote_MouseClick;
-				EventHandler value6 = TextBox_FrontNote_Click;
-				EventHandler value7 = TextBox_FrontNote_DoubleClick;
-				EventHandler value8 = TextBox_FrontNote_GotFocus;
+				EventHandler lostFocusHandler = TextBox_FrontNote_LostFocus;
+				EventHandler textChangedHandler = TextBox_Note_TextChanged;
+				MouseEventHandler mouseDoubleClickHandler = TextBox_FrontNote_MouseDoubleClick;
+				MouseEventHandler mouseClickHandler = TextBox_FrontNote_MouseClick;
+				EventHandler clickHandler = TextBox_FrontNote_Click;
+				EventHandler doubleClickHandler = TextBox_FrontNote_DoubleClick;
+				EventHandler gotFocusHandler = TextBox_FrontNote_GotFocus;
 				TextBox textBox_FrontNote = _TextBox_FrontNote;
 				if (textBox_FrontNote != null)
 				{
-					textBox_FrontNote.LostFocus -= value2;
-					textBox_FrontNote.TextChanged -= value3;
-					textBox_FrontNote.MouseDoubleClick -= value4;
-					textBox_FrontNote.MouseClick -= value5;
-					textBox_FrontNote.Click -= value6;
-					textBox_FrontNote.DoubleClick -= value7;
-					textBox_FrontNote.GotFocus -= value8;
+					textBox_FrontNote.LostFocus -= lostFocusHandler;
+					textBox_FrontNote.TextChanged -= textChangedHandler;
+					textBox_FrontNote.MouseDoubleClick -= mouseDoubleClickHandler;
+					textBox_FrontNote.MouseClick -= mouseClickHandler;
+					textBox_FrontNote.Click -= clickHandler;
+					textBox_FrontNote.DoubleClick -= doubleClickHandler;
+					textBox_FrontNote.GotFocus -= gotFocusHandler;
 				}
 				_TextBox_FrontNote = value;
 				textBox_FrontNote = _TextBox_FrontNote;
 				if (textBox_FrontNote != null)
 				{
-					textBox_FrontNote.LostFocus += value2;
-					textBox_FrontNote.TextChanged += value3;
-					textBox_FrontNote.MouseDoubleClick += value4;
-					textBox_FrontNote.MouseClick += value5;
-					textBox_FrontNote.Click += value6;
-					textBox_FrontNote.DoubleClick += value7;
-					textBox_FrontNote.GotFocus += value8;
+					textBox_FrontNote.LostFocus += lostFocusHandler;
+					textBox_FrontNote.TextChanged += textChangedHandler;
+					textBox_FrontNote.MouseDoubleClick += mouseDoubleClickHandler;
+					textBox_FrontNote.MouseClick += mouseClickHandler;
+					textBox_FrontNote.Click += clickHandler;
+					textBox_FrontNote.DoubleClick += doubleClickHandler;
+					textBox_FrontNote.GotFocus += gotFocusHandler;
 				}
 			}
 		}
@@ -367,17 +367,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button_PayInvoice_Click;
+				EventHandler clickHandler = Button_PayInvoice_Click;
 				Button button_PayInvoice = _Button_PayInvoice;
 				if (button_PayInvoice != null)
 				{
-					button_PayInvoice.Click -= value2;
+					button_PayInvoice.Click -= clickHandler;
 				}
 				_Button_PayInvoice = value;
 				button_PayInvoice = _Button_PayInvoice;
 				if (button_PayInvoice != null)
 				{
-					button_PayInvoice.Click += value2;
+					button_PayInvoice.Click += clickHandler;
 				}
 			}
 		}
@@ -495,23 +495,23 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox_techs_SelectedIndexChanged;
-				EventHandler value3 = ComboBox_Techs_SelectedIndexChanged_1;
-				MeasureItemEventHandler value4 = ComboBox_Techs_MeasureItem;
+				EventHandler lostFocusHandler = ComboBox_techs_SelectedIndexChanged;
+				EventHandler selectedIndexChangedHandler = ComboBox_Techs_SelectedIndexChanged_1;
+				MeasureItemEventHandler measureItemHandler = ComboBox_Techs_MeasureItem;
 				FlatCombo comboBox_Techs = _ComboBox_Techs;
 				if (comboBox_Techs != null)
 				{
-					comboBox_Techs.LostFocus -= value2;
-					comboBox_Techs.SelectedIndexChanged -= value3;
-					comboBox_Techs.MeasureItem -= value4;
+					comboBox_Techs.LostFocus -= lostFocusHandler;
+					comboBox_Techs.SelectedIndexChanged -= selectedIndexChangedHandler;
+					comboBox_Techs.MeasureItem -= measureItemHandler;
 				}
 				_ComboBox_Techs = value;
 				comboBox_Techs = _ComboBox_Techs;
 				if (comboBox_Techs != null)
 				{
-					comboBox_Techs.LostFocus += value2;
-					comboBox_Techs.SelectedIndexChanged += value3;
-					comboBox_Techs.MeasureItem += value4;
+					comboBox_Techs.LostFocus += lostFocusHandler;
+					comboBox_Techs.SelectedIndexChanged += selectedIndexChangedHandler;
+					comboBox_Techs.MeasureItem += measureItemHandler;
 				}
 			}
 		}
@@ -538,17 +538,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				DoWorkEventHandler value2 = BackgroundWorker9_DoWork;
+				DoWorkEventHandler doWorkHandler = BackgroundWorker9_DoWork;
 				BackgroundWorker backgroundWorker = _BackgroundWorker9;
 				if (backgroundWorker != null)
 				{
-					backgroundWorker.DoWork -= value2;
+					backgroundWorker.DoWork -= doWorkHandler;
 				}
 				_BackgroundWorker9 = value;
 				backgroundWorker = _BackgroundWorker9;
 				if (backgroundWorker != null)
 				{
-					backgroundWorker.DoWork += value2;
+					backgroundWorker.DoWork += doWorkHandler;
 				}
 			}
 		}
@@ -575,17 +575,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer25_Tick;
+				EventHandler tickHandler = Timer25_Tick;
 				Timer timer = _Timer25;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer25 = value;
 				timer = _Timer25;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -612,17 +612,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer26_Tick;
+				EventHandler tickHandler = Timer26_Tick;
 				Timer timer = _Timer26;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer26 = value;
 				timer = _Timer26;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -636,17 +636,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer27_Tick;
+				EventHandler tickHandler = Timer27_Tick;
 				Timer timer = _Timer_Start_NewEstimateByName;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_Start_NewEstimateByName = value;
 				timer = _Timer_Start_NewEstimateByName;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -673,17 +673,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer_WorkFlow_Direction_Tick;
+				EventHandler tickHandler = Timer_WorkFlow_Direction_Tick;
 				Timer timer = _Timer_WorkFlow_Direction;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer_WorkFlow_Direction = value;
 				timer = _Timer_WorkFlow_Direction;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -697,17 +697,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer29_Tick;
+				EventHandler tickHandler = Timer29_Tick;
 				Timer timer = _Timer29;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer29 = value;
 				timer = _Timer29;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -721,26 +721,26 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Label_catalog_mouse_hober;
-				MouseEventHandler value3 = Label_Catalog_MouseUp;
-				MouseEventHandler value4 = Label_Catalog_MouseDown;
-				EventHandler value5 = Label_Catalog_Click;
+				EventHandler mouseHoverHandler = Label_catalog_mouse_hober;
+				MouseEventHandler mouseUpHandler = Label_Catalog_MouseUp;
+				MouseEventHandler mouseDownHandler = Label_Catalog_MouseDown;
+				EventHandler clickHandler = Label_Catalog_Click;
 				Label label_Catalog = _Label_Catalog;
 				if (label_Catalog != null)
 				{
-					label_Catalog.MouseHover -= value2;
-					label_Catalog.MouseUp -= value3;
-					label_Catalog.MouseDown -= value4;
-					label_Catalog.Click -= value5;
+					label_Catalog.MouseHover -= mouseHoverHandler;
+					label_Catalog.MouseUp -= mouseUpHandler;
+					label_Catalog.MouseDown -= mouseDownHandler;
+					label_Catalog.Click -= clickHandler;
 				}
 				_Label_Catalog = value;
 				label_Catalog = _Label_Catalog;
 				if (label_Catalog != null)
 				{
-					label_Catalog.MouseHover += value2;
-					label_Catalog.MouseUp += value3;
-					label_Catalog.MouseDown += value4;
-					label_Catalog.Click += value5;
+					label_Catalog.MouseHover += mouseHoverHandler;
+					label_Catalog.MouseUp += mouseUpHandler;
+					label_Catalog.MouseDown += mouseDownHandler;
+					label_Catalog.Click += clickHandler;
 				}
 			}
 		}
@@ -780,17 +780,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Label_ServiceWriterLabel_Click;
+				EventHandler clickHandler = Label_ServiceWriterLabel_Click;
 				Label label_ServiceWriterLabel = _Label_ServiceWriterLabel;
 				if (label_ServiceWriterLabel != null)
 				{
-					label_ServiceWriterLabel.Click -= value2;
+					label_ServiceWriterLabel.Click -= clickHandler;
 				}
 				_Label_ServiceWriterLabel = value;
 				label_ServiceWriterLabel = _Label_ServiceWriterLabel;
 				if (label_ServiceWriterLabel != null)
 				{
-					label_ServiceWriterLabel.Click += value2;
+					label_ServiceWriterLabel.Click += clickHandler;
 				}
 			}
 		}
@@ -804,17 +804,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer32_Tick;
+				EventHandler tickHandler = Timer32_Tick;
 				Timer timer = _Timer32;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer32 = value;
 				timer = _Timer32;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}
@@ -828,17 +828,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				PrintPageEventHandler value2 = PrintDocument_TechAssignment_PrintPage;
+				PrintPageEventHandler printPageHandler = PrintDocument_TechAssignment_PrintPage;
 				PrintDocument printDocument_TechAssignment = _PrintDocument_TechAssignment;
 				if (printDocument_TechAssignment != null)
 				{
-					printDocument_TechAssignment.PrintPage -= value2;
+					printDocument_TechAssignment.PrintPage -= printPageHandler;
 				}
 				_PrintDocument_TechAssignment = value;
 				printDocument_TechAssignment = _PrintDocument_TechAssignment;
 				if (printDocument_TechAssignment != null)
 				{
-					printDocument_TechAssignment.PrintPage += value2;
+					printDocument_TechAssignment.PrintPage += printPageHandler;
 				}
 			}
 		}
@@ -878,17 +878,17 @@ namespace VIP
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Timer33_Tick;
+				EventHandler tickHandler = Timer33_Tick;
 				Timer timer = _Timer33;
 				if (timer != null)
 				{
-					timer.Tick -= value2;
+					timer.Tick -= tickHandler;
 				}
 				_Timer33 = value;
 				timer = _Timer33;
 				if (timer != null)
 				{
-					timer.Tick += value2;
+					timer.Tick += tickHandler;
 				}
 			}
 		}

@@ -22,16 +22,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler = new EventHandler(ShowActivitiesToolStripMenuItem2_Click);
+                var clickHandler = new EventHandler(ShowActivitiesToolStripMenuItem2_Click);
                 if (_ShowActivitiesToolStripMenuItem2 != null)
                 {
-                    _ShowActivitiesToolStripMenuItem2.Click -= EventHandler;
+                    _ShowActivitiesToolStripMenuItem2.Click -= clickHandler;
                 }
 
                 _ShowActivitiesToolStripMenuItem2 = value;
                 if (_ShowActivitiesToolStripMenuItem2 != null)
                 {
-                    _ShowActivitiesToolStripMenuItem2.Click += EventHandler;
+                    _ShowActivitiesToolStripMenuItem2.Click += clickHandler;
                 }
             }
         }
@@ -60,16 +60,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler = new EventHandler(Button_Stop_Click);
+                var clickHandler = new EventHandler(Button_Stop_Click);
                 if (_Button_Stop != null)
                 {
-                    _Button_Stop.Click -= EventHandler;
+                    _Button_Stop.Click -= clickHandler;
                 }
 
                 _Button_Stop = value;
                 if (_Button_Stop != null)
                 {
-                    _Button_Stop.Click += EventHandler;
+                    _Button_Stop.Click += clickHandler;
                 }
             }
         }
@@ -84,16 +84,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler = new EventHandler(Button_Pause_Click);
+                var clickHandler = new EventHandler(Button_Pause_Click);
                 if (_Button_Pause != null)
                 {
-                    _Button_Pause.Click -= EventHandler;
+                    _Button_Pause.Click -= clickHandler;
                 }
 
                 _Button_Pause = value;
                 if (_Button_Pause != null)
                 {
-                    _Button_Pause.Click += EventHandler;
+                    _Button_Pause.Click += clickHandler;
                 }
             }
         }
@@ -108,16 +108,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler = new EventHandler(Timer_Show_Notification_Tick);
+                var tickHandler = new EventHandler(Timer_Show_Notification_Tick);
                 if (_Timer_Show_Notification != null)
                 {
-                    _Timer_Show_Notification.Tick -= EventHandler;
+                    _Timer_Show_Notification.Tick -= tickHandler;
                 }
 
                 _Timer_Show_Notification = value;
                 if (_Timer_Show_Notification != null)
                 {
-                    _Timer_Show_Notification.Tick += EventHandler;
+                    _Timer_Show_Notification.Tick += tickHandler;
                 }
             }
         }
@@ -132,19 +132,19 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var DoWorkEventHandler = new DoWorkEventHandler(BackgroundWorker_CheckIFavailable_DoWork);
-                var RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_CheckIFavailable_RunWorkerCompleted);
+                var doWorkHandler = new DoWorkEventHandler(BackgroundWorker_CheckIFavailable_DoWork);
+                var runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_CheckIFavailable_RunWorkerCompleted);
                 if (_BackgroundWorker_CheckIFavailable != null)
                 {
-                    _BackgroundWorker_CheckIFavailable.DoWork -= DoWorkEventHandler;
-                    _BackgroundWorker_CheckIFavailable.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                    _BackgroundWorker_CheckIFavailable.DoWork -= doWorkHandler;
+                    _BackgroundWorker_CheckIFavailable.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_CheckIFavailable = value;
                 if (_BackgroundWorker_CheckIFavailable != null)
                 {
-                    _BackgroundWorker_CheckIFavailable.DoWork += DoWorkEventHandler;
-                    _BackgroundWorker_CheckIFavailable.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                    _BackgroundWorker_CheckIFavailable.DoWork += doWorkHandler;
+                    _BackgroundWorker_CheckIFavailable.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -159,19 +159,19 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var DoWorkEventHandler = new DoWorkEventHandler(BackgroundWorker_Undo_Refund_DoWork);
-                var RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_Undo_Refund_RunWorkerCompleted);
+                var doWorkHandler = new DoWorkEventHandler(BackgroundWorker_Undo_Refund_DoWork);
+                var runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_Undo_Refund_RunWorkerCompleted);
                 if (_BackgroundWorker_Undo_Refund != null)
                 {
-                    _BackgroundWorker_Undo_Refund.DoWork -= DoWorkEventHandler;
-                    _BackgroundWorker_Undo_Refund.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                    _BackgroundWorker_Undo_Refund.DoWork -= doWorkHandler;
+                    _BackgroundWorker_Undo_Refund.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Undo_Refund = value;
                 if (_BackgroundWorker_Undo_Refund != null)
                 {
-                    _BackgroundWorker_Undo_Refund.DoWork += DoWorkEventHandler;
-                    _BackgroundWorker_Undo_Refund.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                    _BackgroundWorker_Undo_Refund.DoWork += doWorkHandler;
+                    _BackgroundWorker_Undo_Refund.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -186,16 +186,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler = new EventHandler(Timer_AutoClose_UndoRefund_Tick);
+                var tickHandler = new EventHandler(Timer_AutoClose_UndoRefund_Tick);
                 if (_Timer_AutoClose_UndoRefund != null)
                 {
-                    _Timer_AutoClose_UndoRefund.Tick -= EventHandler;
+                    _Timer_AutoClose_UndoRefund.Tick -= tickHandler;
                 }
 
                 _Timer_AutoClose_UndoRefund = value;
                 if (_Timer_AutoClose_UndoRefund != null)
                 {
-                    _Timer_AutoClose_UndoRefund.Tick += EventHandler;
+                    _Timer_AutoClose_UndoRefund.Tick += tickHandler;
                 }
             }
         }
@@ -210,16 +210,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler = new EventHandler(Timer_TrackMouseDown_Force_Tick);
+                var tickHandler = new EventHandler(Timer_TrackMouseDown_Force_Tick);
                 if (_Timer_TrackMouseDown_Force != null)
                 {
-                    _Timer_TrackMouseDown_Force.Tick -= EventHandler;
+                    _Timer_TrackMouseDown_Force.Tick -= tickHandler;
                 }
 
                 _Timer_TrackMouseDown_Force = value;
                 if (_Timer_TrackMouseDown_Force != null)
                 {
-                    _Timer_TrackMouseDown_Force.Tick += EventHandler;
+                    _Timer_TrackMouseDown_Force.Tick += tickHandler;
                 }
             }
         }
@@ -234,16 +234,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler = new EventHandler(Timer_TrackMouseDown_Catalog_Tick);
+                var tickHandler = new EventHandler(Timer_TrackMouseDown_Catalog_Tick);
                 if (_Timer_TrackMouseDown_Catalog != null)
                 {
-                    _Timer_TrackMouseDown_Catalog.Tick -= EventHandler;
+                    _Timer_TrackMouseDown_Catalog.Tick -= tickHandler;
                 }
 
                 _Timer_TrackMouseDown_Catalog = value;
                 if (_Timer_TrackMouseDown_Catalog != null)
                 {
-                    _Timer_TrackMouseDown_Catalog.Tick += EventHandler;
+                    _Timer_TrackMouseDown_Catalog.Tick += tickHandler;
                 }
             }
         }
@@ -286,22 +286,22 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var TextChangedEventHandler = new EventHandler(TextBox_Core_TextChanged);
-                var GotFocusEventHandler = new EventHandler(TextBox_Core_GotFocus);
-                var LostFocusEventHandler = new EventHandler(TextBox_Core_LostFocus);
+                var textChangedHandler = new EventHandler(TextBox_Core_TextChanged);
+                var gotFocusHandler = new EventHandler(TextBox_Core_GotFocus);
+                var lostFocusHandler = new EventHandler(TextBox_Core_LostFocus);
                 if (_TextBox_Core != null)
                 {
-                    _TextBox_Core.TextChanged -= TextChangedEventHandler;
-                    _TextBox_Core.GotFocus -= GotFocusEventHandler;
-                    _TextBox_Core.LostFocus -= LostFocusEventHandler;
+                    _TextBox_Core.TextChanged -= textChangedHandler;
+                    _TextBox_Core.GotFocus -= gotFocusHandler;
+                    _TextBox_Core.LostFocus -= lostFocusHandler;
                 }
 
                 _TextBox_Core = value;
                 if (_TextBox_Core != null)
                 {
-                    _TextBox_Core.TextChanged += TextChangedEventHandler;
-                    _TextBox_Core.GotFocus += GotFocusEventHandler;
-                    _TextBox_Core.LostFocus += LostFocusEventHandler;
+                    _TextBox_Core.TextChanged += textChangedHandler;
+                    _TextBox_Core.GotFocus += gotFocusHandler;
+                    _TextBox_Core.LostFocus += lostFocusHandler;
                 }
             }
         }
@@ -316,16 +316,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var LinkClickedEventHandler = new LinkLabelLinkClickedEventHandler(LinkLabel_Core_LinkClicked);
+                var linkClickedHandler = new LinkLabelLinkClickedEventHandler(LinkLabel_Core_LinkClicked);
                 if (_LinkLabel_Core != null)
                 {
-                    _LinkLabel_Core.LinkClicked -= LinkClickedEventHandler;
+                    _LinkLabel_Core.LinkClicked -= linkClickedHandler;
                 }
 
                 _LinkLabel_Core = value;
                 if (_LinkLabel_Core != null)
                 {
-                    _LinkLabel_Core.LinkClicked += LinkClickedEventHandler;
+                    _LinkLabel_Core.LinkClicked += linkClickedHandler;
                 }
             }
         }
@@ -340,19 +340,19 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var DoWorkEventHandler = new DoWorkEventHandler(BackgroundWorker_Find_Fee_LoadSearch_DoWork);
-                var RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_Find_Fee_LoadSearch_RunWorkerCompleted);
+                var doWorkHandler = new DoWorkEventHandler(BackgroundWorker_Find_Fee_LoadSearch_DoWork);
+                var runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_Find_Fee_LoadSearch_RunWorkerCompleted);
                 if (_BackgroundWorker_Find_Fee_LoadSearch != null)
                 {
-                    _BackgroundWorker_Find_Fee_LoadSearch.DoWork -= DoWorkEventHandler;
-                    _BackgroundWorker_Find_Fee_LoadSearch.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                    _BackgroundWorker_Find_Fee_LoadSearch.DoWork -= doWorkHandler;
+                    _BackgroundWorker_Find_Fee_LoadSearch.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Find_Fee_LoadSearch = value;
                 if (_BackgroundWorker_Find_Fee_LoadSearch != null)
                 {
-                    _BackgroundWorker_Find_Fee_LoadSearch.DoWork += DoWorkEventHandler;
-                    _BackgroundWorker_Find_Fee_LoadSearch.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                    _BackgroundWorker_Find_Fee_LoadSearch.DoWork += doWorkHandler;
+                    _BackgroundWorker_Find_Fee_LoadSearch.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -367,16 +367,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler = new EventHandler(Timer_ReadPayments_Remotly_Tick);
+                var tickHandler = new EventHandler(Timer_ReadPayments_Remotly_Tick);
                 if (_Timer_ReadPayments_Remotly != null)
                 {
-                    _Timer_ReadPayments_Remotly.Tick -= EventHandler;
+                    _Timer_ReadPayments_Remotly.Tick -= tickHandler;
                 }
 
                 _Timer_ReadPayments_Remotly = value;
                 if (_Timer_ReadPayments_Remotly != null)
                 {
-                    _Timer_ReadPayments_Remotly.Tick += EventHandler;
+                    _Timer_ReadPayments_Remotly.Tick += tickHandler;
                 }
             }
         }
@@ -391,19 +391,19 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var DoWorkEventHandler = new DoWorkEventHandler(BackgroundWorker_Update_Payments_BalanceDue_DoWork);
-                var RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_Update_Payments_BalanceDue_RunWorkerCompleted);
+                var doWorkHandler = new DoWorkEventHandler(BackgroundWorker_Update_Payments_BalanceDue_DoWork);
+                var runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_Update_Payments_BalanceDue_RunWorkerCompleted);
                 if (_BackgroundWorker_Update_Payments_BalanceDue != null)
                 {
-                    _BackgroundWorker_Update_Payments_BalanceDue.DoWork -= DoWorkEventHandler;
-                    _BackgroundWorker_Update_Payments_BalanceDue.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                    _BackgroundWorker_Update_Payments_BalanceDue.DoWork -= doWorkHandler;
+                    _BackgroundWorker_Update_Payments_BalanceDue.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Update_Payments_BalanceDue = value;
                 if (_BackgroundWorker_Update_Payments_BalanceDue != null)
                 {
-                    _BackgroundWorker_Update_Payments_BalanceDue.DoWork += DoWorkEventHandler;
-                    _BackgroundWorker_Update_Payments_BalanceDue.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                    _BackgroundWorker_Update_Payments_BalanceDue.DoWork += doWorkHandler;
+                    _BackgroundWorker_Update_Payments_BalanceDue.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -432,16 +432,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var LinkClickedEventHandler = new LinkLabelLinkClickedEventHandler(LinkLabel_AI_ReWrite_LinkClicked);
+                var linkClickedHandler = new LinkLabelLinkClickedEventHandler(LinkLabel_AI_ReWrite_LinkClicked);
                 if (_LinkLabel_AI_ReWrite != null)
                 {
-                    _LinkLabel_AI_ReWrite.LinkClicked -= LinkClickedEventHandler;
+                    _LinkLabel_AI_ReWrite.LinkClicked -= linkClickedHandler;
                 }
 
                 _LinkLabel_AI_ReWrite = value;
                 if (_LinkLabel_AI_ReWrite != null)
                 {
-                    _LinkLabel_AI_ReWrite.LinkClicked += LinkClickedEventHandler;
+                    _LinkLabel_AI_ReWrite.LinkClicked += linkClickedHandler;
                 }
             }
         }
@@ -456,16 +456,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler = new EventHandler(Button_VoiceTyping_Click);
+                var clickHandler = new EventHandler(Button_VoiceTyping_Click);
                 if (_Button_VoiceTyping != null)
                 {
-                    _Button_VoiceTyping.Click -= EventHandler;
+                    _Button_VoiceTyping.Click -= clickHandler;
                 }
 
                 _Button_VoiceTyping = value;
                 if (_Button_VoiceTyping != null)
                 {
-                    _Button_VoiceTyping.Click += EventHandler;
+                    _Button_VoiceTyping.Click += clickHandler;
                 }
             }
         }
@@ -494,19 +494,19 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var DoWorkEventHandler = new DoWorkEventHandler(BackgroundWorker_MoveJobs_DoWork);
-                var RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_MoveJobs_RunWorkerCompleted);
+                var doWorkHandler = new DoWorkEventHandler(BackgroundWorker_MoveJobs_DoWork);
+                var runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_MoveJobs_RunWorkerCompleted);
                 if (_BackgroundWorker_MoveJobs != null)
                 {
-                    _BackgroundWorker_MoveJobs.DoWork -= DoWorkEventHandler;
-                    _BackgroundWorker_MoveJobs.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                    _BackgroundWorker_MoveJobs.DoWork -= doWorkHandler;
+                    _BackgroundWorker_MoveJobs.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_MoveJobs = value;
                 if (_BackgroundWorker_MoveJobs != null)
                 {
-                    _BackgroundWorker_MoveJobs.DoWork += DoWorkEventHandler;
-                    _BackgroundWorker_MoveJobs.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                    _BackgroundWorker_MoveJobs.DoWork += doWorkHandler;
+                    _BackgroundWorker_MoveJobs.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -521,16 +521,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler = new EventHandler(Button_Move_Click);
+                var clickHandler = new EventHandler(Button_Move_Click);
                 if (_Button_Move != null)
                 {
-                    _Button_Move.Click -= EventHandler;
+                    _Button_Move.Click -= clickHandler;
                 }
 
                 _Button_Move = value;
                 if (_Button_Move != null)
                 {
-                    _Button_Move.Click += EventHandler;
+                    _Button_Move.Click += clickHandler;
                 }
             }
         }
@@ -559,16 +559,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler = new EventHandler(Timer_ClickAddVehicle_Tick);
+                var tickHandler = new EventHandler(Timer_ClickAddVehicle_Tick);
                 if (_Timer_ClickAddVehicle != null)
                 {
-                    _Timer_ClickAddVehicle.Tick -= EventHandler;
+                    _Timer_ClickAddVehicle.Tick -= tickHandler;
                 }
 
                 _Timer_ClickAddVehicle = value;
                 if (_Timer_ClickAddVehicle != null)
                 {
-                    _Timer_ClickAddVehicle.Tick += EventHandler;
+                    _Timer_ClickAddVehicle.Tick += tickHandler;
                 }
             }
         }
@@ -583,19 +583,19 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var DoWorkEventHandler = new DoWorkEventHandler(BackgroundWorker_ConvertFleetInvoice_ToInProgressInvoice_DoWork);
-                var RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_ConvertFleetInvoice_ToInProgressInvoice_RunWorkerCompleted);
+                var doWorkHandler = new DoWorkEventHandler(BackgroundWorker_ConvertFleetInvoice_ToInProgressInvoice_DoWork);
+                var runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_ConvertFleetInvoice_ToInProgressInvoice_RunWorkerCompleted);
                 if (_BackgroundWorker_ConvertFleetInvoice_ToInProgressInvoice != null)
                 {
-                    _BackgroundWorker_ConvertFleetInvoice_ToInProgressInvoice.DoWork -= DoWorkEventHandler;
-                    _BackgroundWorker_ConvertFleetInvoice_ToInProgressInvoice.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                    _BackgroundWorker_ConvertFleetInvoice_ToInProgressInvoice.DoWork -= doWorkHandler;
+                    _BackgroundWorker_ConvertFleetInvoice_ToInProgressInvoice.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_ConvertFleetInvoice_ToInProgressInvoice = value;
                 if (_BackgroundWorker_ConvertFleetInvoice_ToInProgressInvoice != null)
                 {
-                    _BackgroundWorker_ConvertFleetInvoice_ToInProgressInvoice.DoWork += DoWorkEventHandler;
-                    _BackgroundWorker_ConvertFleetInvoice_ToInProgressInvoice.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                    _BackgroundWorker_ConvertFleetInvoice_ToInProgressInvoice.DoWork += doWorkHandler;
+                    _BackgroundWorker_ConvertFleetInvoice_ToInProgressInvoice.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -624,16 +624,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler = new EventHandler(ToolStripMenuItem_AI_Rewrite_Click);
+                var clickHandler = new EventHandler(ToolStripMenuItem_AI_Rewrite_Click);
                 if (_ToolStripMenuItem_AI_Rewrite != null)
                 {
-                    _ToolStripMenuItem_AI_Rewrite.Click -= EventHandler;
+                    _ToolStripMenuItem_AI_Rewrite.Click -= clickHandler;
                 }
 
                 _ToolStripMenuItem_AI_Rewrite = value;
                 if (_ToolStripMenuItem_AI_Rewrite != null)
                 {
-                    _ToolStripMenuItem_AI_Rewrite.Click += EventHandler;
+                    _ToolStripMenuItem_AI_Rewrite.Click += clickHandler;
                 }
             }
         }
@@ -662,16 +662,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler = new EventHandler(ToolStripMenuItem_AI_SpellCheck_Click);
+                var clickHandler = new EventHandler(ToolStripMenuItem_AI_SpellCheck_Click);
                 if (_ToolStripMenuItem_AI_SpellCheck != null)
                 {
-                    _ToolStripMenuItem_AI_SpellCheck.Click -= EventHandler;
+                    _ToolStripMenuItem_AI_SpellCheck.Click -= clickHandler;
                 }
 
                 _ToolStripMenuItem_AI_SpellCheck = value;
                 if (_ToolStripMenuItem_AI_SpellCheck != null)
                 {
-                    _ToolStripMenuItem_AI_SpellCheck.Click += EventHandler;
+                    _ToolStripMenuItem_AI_SpellCheck.Click += clickHandler;
                 }
             }
         }
@@ -714,16 +714,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler = new EventHandler(DuplicateAsNewEstimateToolStripMenuItem_Click);
+                var clickHandler = new EventHandler(DuplicateAsNewEstimateToolStripMenuItem_Click);
                 if (_DuplicateAsNewEstimateToolStripMenuItem != null)
                 {
-                    _DuplicateAsNewEstimateToolStripMenuItem.Click -= EventHandler;
+                    _DuplicateAsNewEstimateToolStripMenuItem.Click -= clickHandler;
                 }
 
                 _DuplicateAsNewEstimateToolStripMenuItem = value;
                 if (_DuplicateAsNewEstimateToolStripMenuItem != null)
                 {
-                    _DuplicateAsNewEstimateToolStripMenuItem.Click += EventHandler;
+                    _DuplicateAsNewEstimateToolStripMenuItem.Click += clickHandler;
                 }
             }
         }
@@ -738,16 +738,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler = new EventHandler(DuplicateAsNewEstimateToolStripMenuItem1_Click);
+                var clickHandler = new EventHandler(DuplicateAsNewEstimateToolStripMenuItem1_Click);
                 if (_DuplicateAsNewEstimateToolStripMenuItem1 != null)
                 {
-                    _DuplicateAsNewEstimateToolStripMenuItem1.Click -= EventHandler;
+                    _DuplicateAsNewEstimateToolStripMenuItem1.Click -= clickHandler;
                 }
 
                 _DuplicateAsNewEstimateToolStripMenuItem1 = value;
                 if (_DuplicateAsNewEstimateToolStripMenuItem1 != null)
                 {
-                    _DuplicateAsNewEstimateToolStripMenuItem1.Click += EventHandler;
+                    _DuplicateAsNewEstimateToolStripMenuItem1.Click += clickHandler;
                 }
             }
         }
@@ -804,16 +804,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var CancelEventHandler = new CancelEventHandler(ContextMenuStrip_SelectedJob_Opening);
+                var openingHandler = new CancelEventHandler(ContextMenuStrip_SelectedJob_Opening);
                 if (_ContextMenuStrip_SelectedJob != null)
                 {
-                    _ContextMenuStrip_SelectedJob.Opening -= CancelEventHandler;
+                    _ContextMenuStrip_SelectedJob.Opening -= openingHandler;
                 }
 
                 _ContextMenuStrip_SelectedJob = value;
                 if (_ContextMenuStrip_SelectedJob != null)
                 {
-                    _ContextMenuStrip_SelectedJob.Opening += CancelEventHandler;
+                    _ContextMenuStrip_SelectedJob.Opening += openingHandler;
                 }
             }
         }
@@ -828,16 +828,16 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler = new EventHandler(ToolStripMenuItem_CloneJobasNewCannedJob_Click);
+                var clickHandler = new EventHandler(ToolStripMenuItem_CloneJobasNewCannedJob_Click);
                 if (_ToolStripMenuItem_CloneJobasNewCannedJob != null)
                 {
-                    _ToolStripMenuItem_CloneJobasNewCannedJob.Click -= EventHandler;
+                    _ToolStripMenuItem_CloneJobasNewCannedJob.Click -= clickHandler;
                 }
 
                 _ToolStripMenuItem_CloneJobasNewCannedJob = value;
                 if (_ToolStripMenuItem_CloneJobasNewCannedJob != null)
                 {
-                    _ToolStripMenuItem_CloneJobasNewCannedJob.Click += EventHandler;
+                    _ToolStripMenuItem_CloneJobasNewCannedJob.Click += clickHandler;
                 }
             }
         }

@@ -32,9 +32,9 @@ namespace VIP
                 // delegates to the same method on the same form compare equal. Detaching from the
                 // old timer first means a replaced timer stops calling Timer34_Tick and a
                 // reassigned one is never subscribed twice.
-                var EventHandler = new EventHandler(Timer34_Tick);
+                var tickHandler = new EventHandler(Timer34_Tick);
                 if (_Timer_AdvancedSearch != null)
-                    _Timer_AdvancedSearch.Tick -= EventHandler;
+                    _Timer_AdvancedSearch.Tick -= tickHandler;
 
                 // The new value is stored between detach and attach, so the null check below tests
                 // the incoming timer. Assigning null leaves the handler removed from the old timer
@@ -42,7 +42,7 @@ namespace VIP
                 _Timer_AdvancedSearch = value;
 
                 if (_Timer_AdvancedSearch != null)
-                    _Timer_AdvancedSearch.Tick += EventHandler;
+                    _Timer_AdvancedSearch.Tick += tickHandler;
             }
         }
 
@@ -118,14 +118,14 @@ namespace VIP
             {
                 // Clicks reach Button_Decline_Click only while the button is assigned through this
                 // property. A null value unhooks the previous button and leaves no click handling.
-                var EventHandler = new EventHandler(Button_Decline_Click);
+                var clickHandler = new EventHandler(Button_Decline_Click);
                 if (_Button_Decline != null)
-                    _Button_Decline.Click -= EventHandler;
+                    _Button_Decline.Click -= clickHandler;
 
                 _Button_Decline = value;
 
                 if (_Button_Decline != null)
-                    _Button_Decline.Click += EventHandler;
+                    _Button_Decline.Click += clickHandler;
             }
         }
 
@@ -141,18 +141,18 @@ namespace VIP
             {
                 // All four delegates are built before anything is detached, so the same instances
                 // are used to remove handlers from the old label and add them to the new one.
-                var EventHandler = new EventHandler(Label_Reminder_MouseHover);
-                var MouseEventHandler = new MouseEventHandler(Label_Reminder_MouseUp);
-                var MouseEventHandler1 = new MouseEventHandler(Label_Reminder_MouseDown);
-                var EventHandler1 = new EventHandler(Label_Schedule_Click);
+                var mouseHoverHandler = new EventHandler(Label_Reminder_MouseHover);
+                var mouseUpHandler = new MouseEventHandler(Label_Reminder_MouseUp);
+                var mouseDownHandler = new MouseEventHandler(Label_Reminder_MouseDown);
+                var clickHandler = new EventHandler(Label_Schedule_Click);
                 // Every event is detached together and reattached together, so the old and new
                 // labels never share a partial set of handlers.
                 if (_Label_Schedule != null)
                 {
-                    _Label_Schedule.MouseHover -= EventHandler;
-                    _Label_Schedule.MouseUp -= MouseEventHandler;
-                    _Label_Schedule.MouseDown -= MouseEventHandler1;
-                    _Label_Schedule.Click -= EventHandler1;
+                    _Label_Schedule.MouseHover -= mouseHoverHandler;
+                    _Label_Schedule.MouseUp -= mouseUpHandler;
+                    _Label_Schedule.MouseDown -= mouseDownHandler;
+                    _Label_Schedule.Click -= clickHandler;
                 }
 
                 _Label_Schedule = value;
@@ -161,10 +161,10 @@ namespace VIP
                     // The label takes hover, press, release and click handlers. A click on it also
                     // raises MouseDown and MouseUp, so all three of those handlers run for one
                     // click.
-                    _Label_Schedule.MouseHover += EventHandler;
-                    _Label_Schedule.MouseUp += MouseEventHandler;
-                    _Label_Schedule.MouseDown += MouseEventHandler1;
-                    _Label_Schedule.Click += EventHandler1;
+                    _Label_Schedule.MouseHover += mouseHoverHandler;
+                    _Label_Schedule.MouseUp += mouseUpHandler;
+                    _Label_Schedule.MouseDown += mouseDownHandler;
+                    _Label_Schedule.Click += clickHandler;
                 }
             }
         }
@@ -179,14 +179,14 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler = new EventHandler(Timer38_Tick);
+                var tickHandler = new EventHandler(Timer38_Tick);
                 if (_Timer38 != null)
-                    _Timer38.Tick -= EventHandler;
+                    _Timer38.Tick -= tickHandler;
 
                 _Timer38 = value;
 
                 if (_Timer38 != null)
-                    _Timer38.Tick += EventHandler;
+                    _Timer38.Tick += tickHandler;
             }
         }
 
@@ -203,14 +203,14 @@ namespace VIP
                 // Clicks on the appointment counter go to Label_ReminderCounter_Click. A label
                 // replaced at run time keeps that behaviour only if it is replaced through this
                 // property.
-                var EventHandler = new EventHandler(Label_ReminderCounter_Click);
+                var clickHandler = new EventHandler(Label_ReminderCounter_Click);
                 if (_Label_ApptCounter != null)
-                    _Label_ApptCounter.Click -= EventHandler;
+                    _Label_ApptCounter.Click -= clickHandler;
 
                 _Label_ApptCounter = value;
 
                 if (_Label_ApptCounter != null)
-                    _Label_ApptCounter.Click += EventHandler;
+                    _Label_ApptCounter.Click += clickHandler;
             }
         }
 
@@ -259,14 +259,14 @@ namespace VIP
                 // Tick runs on the UI thread through the message loop, so
                 // Timer_CheckSubscription_Tick can touch controls directly. It does not fire while
                 // the UI thread is blocked.
-                var EventHandler = new EventHandler(Timer_CheckSubscription_Tick);
+                var tickHandler = new EventHandler(Timer_CheckSubscription_Tick);
                 if (_Timer_CheckSubscription != null)
-                    _Timer_CheckSubscription.Tick -= EventHandler;
+                    _Timer_CheckSubscription.Tick -= tickHandler;
 
                 _Timer_CheckSubscription = value;
 
                 if (_Timer_CheckSubscription != null)
-                    _Timer_CheckSubscription.Tick += EventHandler;
+                    _Timer_CheckSubscription.Tick += tickHandler;
             }
         }
 
@@ -296,14 +296,14 @@ namespace VIP
             {
                 // LinkClicked fires only when the click lands on a link area of the label, not
                 // anywhere on the control.
-                var LinkLabelLinkClickedEventHandler = new LinkLabelLinkClickedEventHandler(LinkLabel_DueDate_LinkClicked);
+                var linkClickedHandler = new LinkLabelLinkClickedEventHandler(LinkLabel_DueDate_LinkClicked);
                 if (_LinkLabel_DueDate != null)
-                    _LinkLabel_DueDate.LinkClicked -= LinkLabelLinkClickedEventHandler;
+                    _LinkLabel_DueDate.LinkClicked -= linkClickedHandler;
 
                 _LinkLabel_DueDate = value;
 
                 if (_LinkLabel_DueDate != null)
-                    _LinkLabel_DueDate.LinkClicked += LinkLabelLinkClickedEventHandler;
+                    _LinkLabel_DueDate.LinkClicked += linkClickedHandler;
             }
         }
 
@@ -317,14 +317,14 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler = new EventHandler(Timer41_Tick);
+                var tickHandler = new EventHandler(Timer41_Tick);
                 if (_Timer41 != null)
-                    _Timer41.Tick -= EventHandler;
+                    _Timer41.Tick -= tickHandler;
 
                 _Timer41 = value;
 
                 if (_Timer41 != null)
-                    _Timer41.Tick += EventHandler;
+                    _Timer41.Tick += tickHandler;
             }
         }
 
@@ -341,16 +341,16 @@ namespace VIP
                 // PrintPage is raised once per page during Print or preview. The handler must set
                 // HasMorePages to get more than one page; if it does not, printing stops after the
                 // first page.
-                var PrintPageEventHandler = new PrintPageEventHandler(PrintDocument_InvoiceTALRONOR3_PrintPage);
+                var printPageHandler = new PrintPageEventHandler(PrintDocument_InvoiceTALRONOR3_PrintPage);
                 // Detaching from the old document keeps a replaced document from still drawing
                 // invoice pages through this form.
                 if (_PrintDocument_InvoiceTALRONOR3 != null)
-                    _PrintDocument_InvoiceTALRONOR3.PrintPage -= PrintPageEventHandler;
+                    _PrintDocument_InvoiceTALRONOR3.PrintPage -= printPageHandler;
 
                 _PrintDocument_InvoiceTALRONOR3 = value;
 
                 if (_PrintDocument_InvoiceTALRONOR3 != null)
-                    _PrintDocument_InvoiceTALRONOR3.PrintPage += PrintPageEventHandler;
+                    _PrintDocument_InvoiceTALRONOR3.PrintPage += printPageHandler;
             }
         }
 
@@ -366,14 +366,14 @@ namespace VIP
             {
                 // Estimates use a separate document with their own PrintPage handler, so page
                 // state for invoices and estimates never mixes.
-                var PrintPageEventHandler = new PrintPageEventHandler(PrintDocument_EstimateTALRONOR3_PrintPage);
+                var printPageHandler = new PrintPageEventHandler(PrintDocument_EstimateTALRONOR3_PrintPage);
                 if (_PrintDocument_EstimateTALRONOR3 != null)
-                    _PrintDocument_EstimateTALRONOR3.PrintPage -= PrintPageEventHandler;
+                    _PrintDocument_EstimateTALRONOR3.PrintPage -= printPageHandler;
 
                 _PrintDocument_EstimateTALRONOR3 = value;
 
                 if (_PrintDocument_EstimateTALRONOR3 != null)
-                    _PrintDocument_EstimateTALRONOR3.PrintPage += PrintPageEventHandler;
+                    _PrintDocument_EstimateTALRONOR3.PrintPage += printPageHandler;
             }
         }
 
@@ -389,14 +389,14 @@ namespace VIP
             {
                 // Tick handlers can be attached and detached safely while the timer is stopped or
                 // running, since both happen on the UI thread that raises Tick.
-                var EventHandler = new EventHandler(Timer_PayInvoice_Tick);
+                var tickHandler = new EventHandler(Timer_PayInvoice_Tick);
                 if (_Timer_PayInvoice != null)
-                    _Timer_PayInvoice.Tick -= EventHandler;
+                    _Timer_PayInvoice.Tick -= tickHandler;
 
                 _Timer_PayInvoice = value;
 
                 if (_Timer_PayInvoice != null)
-                    _Timer_PayInvoice.Tick += EventHandler;
+                    _Timer_PayInvoice.Tick += tickHandler;
             }
         }
 
@@ -427,19 +427,19 @@ namespace VIP
                 // Only DragEnter and DragLeave are wired. Without a DragDrop handler a drop on
                 // this label is not handled here, and the label accepts drags only when AllowDrop
                 // is set.
-                var DragEventHandler = new DragEventHandler(Label_Notification_DragEnter);
-                var EventHandler = new EventHandler(Label_Notification_DragLeave);
+                var dragEnterHandler = new DragEventHandler(Label_Notification_DragEnter);
+                var dragLeaveHandler = new EventHandler(Label_Notification_DragLeave);
                 if (_Label_Notification != null)
                 {
-                    _Label_Notification.DragEnter -= DragEventHandler;
-                    _Label_Notification.DragLeave -= EventHandler;
+                    _Label_Notification.DragEnter -= dragEnterHandler;
+                    _Label_Notification.DragLeave -= dragLeaveHandler;
                 }
 
                 _Label_Notification = value;
                 if (_Label_Notification != null)
                 {
-                    _Label_Notification.DragEnter += DragEventHandler;
-                    _Label_Notification.DragLeave += EventHandler;
+                    _Label_Notification.DragEnter += dragEnterHandler;
+                    _Label_Notification.DragLeave += dragLeaveHandler;
                 }
             }
         }
@@ -468,14 +468,14 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler = new EventHandler(Timer43_Tick);
+                var tickHandler = new EventHandler(Timer43_Tick);
                 if (_Timer43 != null)
-                    _Timer43.Tick -= EventHandler;
+                    _Timer43.Tick -= tickHandler;
 
                 _Timer43 = value;
 
                 if (_Timer43 != null)
-                    _Timer43.Tick += EventHandler;
+                    _Timer43.Tick += tickHandler;
             }
         }
 
@@ -565,14 +565,14 @@ namespace VIP
             {
                 // Only Click is wired for the cost field. Key and text-change events on it are not
                 // handled by this setter.
-                var EventHandler1 = new EventHandler(CustomTextboxContainer_Cost_Click);
+                var clickHandler = new EventHandler(CustomTextboxContainer_Cost_Click);
                 if (_CustomTextboxContainer_Cost != null)
-                    _CustomTextboxContainer_Cost.Click -= EventHandler1;
+                    _CustomTextboxContainer_Cost.Click -= clickHandler;
 
                 _CustomTextboxContainer_Cost = value;
 
                 if (_CustomTextboxContainer_Cost != null)
-                    _CustomTextboxContainer_Cost.Click += EventHandler1;
+                    _CustomTextboxContainer_Cost.Click += clickHandler;
             }
         }
 
@@ -588,22 +588,22 @@ namespace VIP
             {
                 // MouseEnter and MouseLeave are attached as a pair. Dropping one would leave any
                 // hover effect the other sets in place.
-                var EventHandler = new EventHandler(Label_KeyTag_Click);
-                var EventHandler1 = new EventHandler(Label_KeyTag_MouseEnter);
-                var EventHandler2 = new EventHandler(Label_KeyTag_MouseLeave);
+                var clickHandler = new EventHandler(Label_KeyTag_Click);
+                var mouseEnterHandler = new EventHandler(Label_KeyTag_MouseEnter);
+                var mouseLeaveHandler = new EventHandler(Label_KeyTag_MouseLeave);
                 if (_Label_KeyTag != null)
                 {
-                    _Label_KeyTag.Click -= EventHandler;
-                    _Label_KeyTag.MouseEnter -= EventHandler1;
-                    _Label_KeyTag.MouseLeave -= EventHandler2;
+                    _Label_KeyTag.Click -= clickHandler;
+                    _Label_KeyTag.MouseEnter -= mouseEnterHandler;
+                    _Label_KeyTag.MouseLeave -= mouseLeaveHandler;
                 }
 
                 _Label_KeyTag = value;
                 if (_Label_KeyTag != null)
                 {
-                    _Label_KeyTag.Click += EventHandler;
-                    _Label_KeyTag.MouseEnter += EventHandler1;
-                    _Label_KeyTag.MouseLeave += EventHandler2;
+                    _Label_KeyTag.Click += clickHandler;
+                    _Label_KeyTag.MouseEnter += mouseEnterHandler;
+                    _Label_KeyTag.MouseLeave += mouseLeaveHandler;
                 }
             }
         }
@@ -620,19 +620,19 @@ namespace VIP
             {
                 // The quote menu panel reacts to drag entry and exit only. Both are removed from
                 // the old panel before the panel is swapped.
-                var DragEventHandler = new DragEventHandler(GroupBox_QuoteMenu_DragEnter);
-                var EventHandler = new EventHandler(GroupBox_QuoteMenu_DragLeave);
+                var dragEnterHandler = new DragEventHandler(GroupBox_QuoteMenu_DragEnter);
+                var dragLeaveHandler = new EventHandler(GroupBox_QuoteMenu_DragLeave);
                 if (_GroupBox_QuoteMenu != null)
                 {
-                    _GroupBox_QuoteMenu.DragEnter -= DragEventHandler;
-                    _GroupBox_QuoteMenu.DragLeave -= EventHandler;
+                    _GroupBox_QuoteMenu.DragEnter -= dragEnterHandler;
+                    _GroupBox_QuoteMenu.DragLeave -= dragLeaveHandler;
                 }
 
                 _GroupBox_QuoteMenu = value;
                 if (_GroupBox_QuoteMenu != null)
                 {
-                    _GroupBox_QuoteMenu.DragEnter += DragEventHandler;
-                    _GroupBox_QuoteMenu.DragLeave += EventHandler;
+                    _GroupBox_QuoteMenu.DragEnter += dragEnterHandler;
+                    _GroupBox_QuoteMenu.DragLeave += dragLeaveHandler;
                 }
             }
         }
@@ -650,14 +650,14 @@ namespace VIP
                 // RunWorkerCompleted runs on the thread that started the worker, normally the UI
                 // thread, so its handler can update controls. No DoWork is attached here, so the
                 // work must be supplied elsewhere.
-                var RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_InsertParts_RunWorkerCompleted);
+                var runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_InsertParts_RunWorkerCompleted);
                 if (_BackgroundWorker_InsertParts != null)
-                    _BackgroundWorker_InsertParts.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                    _BackgroundWorker_InsertParts.RunWorkerCompleted -= runWorkerCompletedHandler;
 
                 _BackgroundWorker_InsertParts = value;
 
                 if (_BackgroundWorker_InsertParts != null)
-                    _BackgroundWorker_InsertParts.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                    _BackgroundWorker_InsertParts.RunWorkerCompleted += runWorkerCompletedHandler;
             }
         }
 
@@ -716,14 +716,14 @@ namespace VIP
                 // Both DoWork and RunWorkerCompleted are attached here. DoWork runs on a pool
                 // thread and must not touch controls; its result reaches the completed handler
                 // through e.Result.
-                var DoWorkEventHandler = new DoWorkEventHandler(BackgroundWorker_InsertPart_SpeedDial_DoWork);
-                var RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_InsertPart_SpeedDial_RunWorkerCompleted);
+                var doWorkHandler = new DoWorkEventHandler(BackgroundWorker_InsertPart_SpeedDial_DoWork);
+                var runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_InsertPart_SpeedDial_RunWorkerCompleted);
                 if (_BackgroundWorker_InsertPart_SpeedDial != null)
                 {
                     // Removing DoWork from the old worker keeps a replaced worker from running the
                     // speed-dial insert if it is started again.
-                    _BackgroundWorker_InsertPart_SpeedDial.DoWork -= DoWorkEventHandler;
-                    _BackgroundWorker_InsertPart_SpeedDial.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                    _BackgroundWorker_InsertPart_SpeedDial.DoWork -= doWorkHandler;
+                    _BackgroundWorker_InsertPart_SpeedDial.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_InsertPart_SpeedDial = value;
@@ -731,8 +731,8 @@ namespace VIP
                 {
                     // DoWork is subscribed before RunWorkerCompleted. Both must be in place before
                     // RunWorkerAsync is called, or that run misses them.
-                    _BackgroundWorker_InsertPart_SpeedDial.DoWork += DoWorkEventHandler;
-                    _BackgroundWorker_InsertPart_SpeedDial.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                    _BackgroundWorker_InsertPart_SpeedDial.DoWork += doWorkHandler;
+                    _BackgroundWorker_InsertPart_SpeedDial.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -763,14 +763,14 @@ namespace VIP
             {
                 // This timer's Tick handler opens the reminder appointment. A timer left enabled
                 // keeps firing until something stops it.
-                var EventHandler = new EventHandler(Timer_OpenReminderAppointment_Tick);
+                var tickHandler = new EventHandler(Timer_OpenReminderAppointment_Tick);
                 if (_Timer_OpenReminderAppointment != null)
-                    _Timer_OpenReminderAppointment.Tick -= EventHandler;
+                    _Timer_OpenReminderAppointment.Tick -= tickHandler;
 
                 _Timer_OpenReminderAppointment = value;
 
                 if (_Timer_OpenReminderAppointment != null)
-                    _Timer_OpenReminderAppointment.Tick += EventHandler;
+                    _Timer_OpenReminderAppointment.Tick += tickHandler;
             }
         }
 
@@ -784,14 +784,14 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler = new EventHandler(Timer_PlaceOrdersOnly_Tick);
+                var tickHandler = new EventHandler(Timer_PlaceOrdersOnly_Tick);
                 if (_Timer_PlaceOrdersOnly != null)
-                    _Timer_PlaceOrdersOnly.Tick -= EventHandler;
+                    _Timer_PlaceOrdersOnly.Tick -= tickHandler;
 
                 _Timer_PlaceOrdersOnly = value;
 
                 if (_Timer_PlaceOrdersOnly != null)
-                    _Timer_PlaceOrdersOnly.Tick += EventHandler;
+                    _Timer_PlaceOrdersOnly.Tick += tickHandler;
             }
         }
 
@@ -825,14 +825,14 @@ namespace VIP
             {
                 // The handler is attached when the timer is assigned, not when it is started, so
                 // Start and Stop can be toggled freely without rewiring.
-                var EventHandler = new EventHandler(Timer_PressHoldBarcode_Tick);
+                var tickHandler = new EventHandler(Timer_PressHoldBarcode_Tick);
                 if (_Timer_PressHoldBarcode != null)
-                    _Timer_PressHoldBarcode.Tick -= EventHandler;
+                    _Timer_PressHoldBarcode.Tick -= tickHandler;
 
                 _Timer_PressHoldBarcode = value;
 
                 if (_Timer_PressHoldBarcode != null)
-                    _Timer_PressHoldBarcode.Tick += EventHandler;
+                    _Timer_PressHoldBarcode.Tick += tickHandler;
             }
         }
 
@@ -877,14 +877,14 @@ namespace VIP
             {
                 // Three handlers are built first so the same delegate instances serve both detach
                 // and attach.
-                var EventHandler = new EventHandler(ToolStripButton_FM_Print_MouseEnter);
-                var EventHandler1 = new EventHandler(ToolStripButton_FM_Print_MouseLeave);
-                var EventHandler2 = new EventHandler(ToolStripButton_FM_Print_Click);
+                var mouseEnterHandler = new EventHandler(ToolStripButton_FM_Print_MouseEnter);
+                var mouseLeaveHandler = new EventHandler(ToolStripButton_FM_Print_MouseLeave);
+                var clickHandler = new EventHandler(ToolStripButton_FM_Print_Click);
                 if (_ToolStripButton_FM_Print != null)
                 {
-                    _ToolStripButton_FM_Print.MouseEnter -= EventHandler;
-                    _ToolStripButton_FM_Print.MouseLeave -= EventHandler1;
-                    _ToolStripButton_FM_Print.Click -= EventHandler2;
+                    _ToolStripButton_FM_Print.MouseEnter -= mouseEnterHandler;
+                    _ToolStripButton_FM_Print.MouseLeave -= mouseLeaveHandler;
+                    _ToolStripButton_FM_Print.Click -= clickHandler;
                 }
 
                 _ToolStripButton_FM_Print = value;
@@ -892,9 +892,9 @@ namespace VIP
                 // hover feedback as well as its click action.
                 if (_ToolStripButton_FM_Print != null)
                 {
-                    _ToolStripButton_FM_Print.MouseEnter += EventHandler;
-                    _ToolStripButton_FM_Print.MouseLeave += EventHandler1;
-                    _ToolStripButton_FM_Print.Click += EventHandler2;
+                    _ToolStripButton_FM_Print.MouseEnter += mouseEnterHandler;
+                    _ToolStripButton_FM_Print.MouseLeave += mouseLeaveHandler;
+                    _ToolStripButton_FM_Print.Click += clickHandler;
                 }
             }
         }

@@ -22,23 +22,23 @@ namespace VIP
             get => _ToolStripButton_FM_Text;
             [MethodImpl(MethodImplOptions.Synchronized)] set
             {
-                EventHandler obj = ToolStripButton_FM_Email_MouseEnter;
-                EventHandler obj2 = ToolStripButton_FM_Email_MouseLeave;
-                EventHandler obj3 = ToolStripButton_FM_Email_Click;
+                EventHandler mouseEnterHandler = ToolStripButton_FM_Email_MouseEnter;
+                EventHandler mouseLeaveHandler = ToolStripButton_FM_Email_MouseLeave;
+                EventHandler clickHandler = ToolStripButton_FM_Email_Click;
                 ToolStripButton toolStripButton = _ToolStripButton_FM_Text;
                 if (toolStripButton != null)
                 {
-                    toolStripButton.MouseEnter -= obj;
-                    toolStripButton.MouseLeave -= obj2;
-                    toolStripButton.Click -= obj3;
+                    toolStripButton.MouseEnter -= mouseEnterHandler;
+                    toolStripButton.MouseLeave -= mouseLeaveHandler;
+                    toolStripButton.Click -= clickHandler;
                 }
                 _ToolStripButton_FM_Text = value;
                 toolStripButton = _ToolStripButton_FM_Text;
                 if (toolStripButton != null)
                 {
-                    toolStripButton.MouseEnter += obj;
-                    toolStripButton.MouseLeave += obj2;
-                    toolStripButton.Click += obj3;
+                    toolStripButton.MouseEnter += mouseEnterHandler;
+                    toolStripButton.MouseLeave += mouseLeaveHandler;
+                    toolStripButton.Click += clickHandler;
                 }
             }
         }
@@ -48,23 +48,23 @@ namespace VIP
             get => _ToolStripButton_FM_Email;
             [MethodImpl(MethodImplOptions.Synchronized)] set
             {
-                EventHandler obj = ToolStripButton_FM_Save_MouseEnter;
-                EventHandler obj2 = ToolStripButton_FM_Save_MouseLeave;
-                EventHandler obj3 = ToolStripButton_FM_Save_Click;
+                EventHandler mouseEnterHandler = ToolStripButton_FM_Save_MouseEnter;
+                EventHandler mouseLeaveHandler = ToolStripButton_FM_Save_MouseLeave;
+                EventHandler clickHandler = ToolStripButton_FM_Save_Click;
                 ToolStripButton toolStripButton = _ToolStripButton_FM_Email;
                 if (toolStripButton != null)
                 {
-                    toolStripButton.MouseEnter -= obj;
-                    toolStripButton.MouseLeave -= obj2;
-                    toolStripButton.Click -= obj3;
+                    toolStripButton.MouseEnter -= mouseEnterHandler;
+                    toolStripButton.MouseLeave -= mouseLeaveHandler;
+                    toolStripButton.Click -= clickHandler;
                 }
                 _ToolStripButton_FM_Email = value;
                 toolStripButton = _ToolStripButton_FM_Email;
                 if (toolStripButton != null)
                 {
-                    toolStripButton.MouseEnter += obj;
-                    toolStripButton.MouseLeave += obj2;
-                    toolStripButton.Click += obj3;
+                    toolStripButton.MouseEnter += mouseEnterHandler;
+                    toolStripButton.MouseLeave += mouseLeaveHandler;
+                    toolStripButton.Click += clickHandler;
                 }
             }
         }
@@ -81,15 +81,15 @@ namespace VIP
             // at once cannot interleave the detach, store and attach steps.
             [MethodImpl(MethodImplOptions.Synchronized)] set
             {
-                EventHandler obj = Label_Vendor_Click;
-                EventHandler obj2 = Label_Vendor_MouseEnter;
-                EventHandler obj3 = Label_Vendor_MouseLeave;
+                EventHandler clickHandler = Label_Vendor_Click;
+                EventHandler mouseEnterHandler = Label_Vendor_MouseEnter;
+                EventHandler mouseLeaveHandler = Label_Vendor_MouseLeave;
                 System.Windows.Forms.Label label = _Label_Vendor;
                 if (label != null)
                 {
-                    label.Click -= obj;
-                    label.MouseEnter -= obj2;
-                    label.MouseLeave -= obj3;
+                    label.Click -= clickHandler;
+                    label.MouseEnter -= mouseEnterHandler;
+                    label.MouseLeave -= mouseLeaveHandler;
                 }
                 _Label_Vendor = value;
                 label = _Label_Vendor;
@@ -97,9 +97,9 @@ namespace VIP
                 // has already been released from its handlers.
                 if (label != null)
                 {
-                    label.Click += obj;
-                    label.MouseEnter += obj2;
-                    label.MouseLeave += obj3;
+                    label.Click += clickHandler;
+                    label.MouseEnter += mouseEnterHandler;
+                    label.MouseLeave += mouseLeaveHandler;
                 }
             }
         }
@@ -113,20 +113,20 @@ namespace VIP
             get => _ComboBox_Type_Parts;
             [MethodImpl(MethodImplOptions.Synchronized)] set
             {
-                EventHandler obj = ComboBox_Type_Parts_SelectedIndexChanged;
-                MouseEventHandler obj2 = ComboBox_Type_Parts_MouseClick;
+                EventHandler selectedIndexChangedHandler = ComboBox_Type_Parts_SelectedIndexChanged;
+                MouseEventHandler mouseClickHandler = ComboBox_Type_Parts_MouseClick;
                 FlatCombo flatCombo = _ComboBox_Type_Parts;
                 if (flatCombo != null)
                 {
-                    flatCombo.SelectedIndexChanged -= obj;
-                    flatCombo.MouseClick -= obj2;
+                    flatCombo.SelectedIndexChanged -= selectedIndexChangedHandler;
+                    flatCombo.MouseClick -= mouseClickHandler;
                 }
                 _ComboBox_Type_Parts = value;
                 flatCombo = _ComboBox_Type_Parts;
                 if (flatCombo != null)
                 {
-                    flatCombo.SelectedIndexChanged += obj;
-                    flatCombo.MouseClick += obj2;
+                    flatCombo.SelectedIndexChanged += selectedIndexChangedHandler;
+                    flatCombo.MouseClick += mouseClickHandler;
                 }
             }
         }
@@ -140,14 +140,14 @@ namespace VIP
             get => _FlatCombo_Disc_Parts;
             [MethodImpl(MethodImplOptions.Synchronized)] set
             {
-                EventHandler obj = FlatCombo_Disc_Parts_SelectedIndexChanged;
+                EventHandler selectedIndexChangedHandler = FlatCombo_Disc_Parts_SelectedIndexChanged;
                 FlatCombo flatCombo = _FlatCombo_Disc_Parts;
                 if (flatCombo != null)
-                    flatCombo.SelectedIndexChanged -= obj;
+                    flatCombo.SelectedIndexChanged -= selectedIndexChangedHandler;
                 _FlatCombo_Disc_Parts = value;
                 flatCombo = _FlatCombo_Disc_Parts;
                 if (flatCombo != null)
-                    flatCombo.SelectedIndexChanged += obj;
+                    flatCombo.SelectedIndexChanged += selectedIndexChangedHandler;
             }
         }
 
@@ -161,29 +161,29 @@ namespace VIP
             get => _TextBox_Disc_Parts;
             [MethodImpl(MethodImplOptions.Synchronized)] set
             {
-                EventHandler obj = TextBox_Disc_Parts_TextChanged;
-                EventHandler obj2 = TextBox_Disc_Parts_GotFocus;
-                EventHandler obj3 = TextBox_Disc_Parts_LostFocus;
-                MouseEventHandler obj4 = TextBox_Disc_Parts_MouseClick;
+                EventHandler textChangedHandler = TextBox_Disc_Parts_TextChanged;
+                EventHandler gotFocusHandler = TextBox_Disc_Parts_GotFocus;
+                EventHandler lostFocusHandler = TextBox_Disc_Parts_LostFocus;
+                MouseEventHandler mouseClickHandler = TextBox_Disc_Parts_MouseClick;
                 System.Windows.Forms.TextBox textBox = _TextBox_Disc_Parts;
                 // Handlers must be removed from the outgoing text box before the field is
                 // overwritten. Once the field points at the new box, the old one can no longer be
                 // reached to detach them.
                 if (textBox != null)
                 {
-                    textBox.TextChanged -= obj;
-                    textBox.GotFocus -= obj2;
-                    textBox.LostFocus -= obj3;
-                    textBox.MouseClick -= obj4;
+                    textBox.TextChanged -= textChangedHandler;
+                    textBox.GotFocus -= gotFocusHandler;
+                    textBox.LostFocus -= lostFocusHandler;
+                    textBox.MouseClick -= mouseClickHandler;
                 }
                 _TextBox_Disc_Parts = value;
                 textBox = _TextBox_Disc_Parts;
                 if (textBox != null)
                 {
-                    textBox.TextChanged += obj;
-                    textBox.GotFocus += obj2;
-                    textBox.LostFocus += obj3;
-                    textBox.MouseClick += obj4;
+                    textBox.TextChanged += textChangedHandler;
+                    textBox.GotFocus += gotFocusHandler;
+                    textBox.LostFocus += lostFocusHandler;
+                    textBox.MouseClick += mouseClickHandler;
                 }
             }
         }
@@ -220,26 +220,26 @@ namespace VIP
             get => _FlatCombo_Vendor_Parts;
             [MethodImpl(MethodImplOptions.Synchronized)] set
             {
-                EventHandler obj = FlatCombo_Vendor_Parts_SelectedIndexChanged;
-                MouseEventHandler obj2 = FlatCombo_Vendor_Parts_MouseDown;
-                EventHandler obj3 = FlatCombo_Vendor_Parts_Click;
-                EventHandler obj4 = FlatCombo_Vendor_Parts_GotFocus;
+                EventHandler selectedIndexChangedHandler = FlatCombo_Vendor_Parts_SelectedIndexChanged;
+                MouseEventHandler mouseDownHandler = FlatCombo_Vendor_Parts_MouseDown;
+                EventHandler clickHandler = FlatCombo_Vendor_Parts_Click;
+                EventHandler gotFocusHandler = FlatCombo_Vendor_Parts_GotFocus;
                 FlatCombo flatCombo = _FlatCombo_Vendor_Parts;
                 if (flatCombo != null)
                 {
-                    flatCombo.SelectedIndexChanged -= obj;
-                    flatCombo.MouseDown -= obj2;
-                    flatCombo.Click -= obj3;
-                    flatCombo.GotFocus -= obj4;
+                    flatCombo.SelectedIndexChanged -= selectedIndexChangedHandler;
+                    flatCombo.MouseDown -= mouseDownHandler;
+                    flatCombo.Click -= clickHandler;
+                    flatCombo.GotFocus -= gotFocusHandler;
                 }
                 _FlatCombo_Vendor_Parts = value;
                 flatCombo = _FlatCombo_Vendor_Parts;
                 if (flatCombo != null)
                 {
-                    flatCombo.SelectedIndexChanged += obj;
-                    flatCombo.MouseDown += obj2;
-                    flatCombo.Click += obj3;
-                    flatCombo.GotFocus += obj4;
+                    flatCombo.SelectedIndexChanged += selectedIndexChangedHandler;
+                    flatCombo.MouseDown += mouseDownHandler;
+                    flatCombo.Click += clickHandler;
+                    flatCombo.GotFocus += gotFocusHandler;
                 }
             }
         }
@@ -320,14 +320,14 @@ namespace VIP
             get => _CustomTextboxContainer_Tires;
             [MethodImpl(MethodImplOptions.Synchronized)] set
             {
-                EventHandler obj = CustomTextboxContainer11_Click;
+                EventHandler clickHandler = CustomTextboxContainer11_Click;
                 CustomTextboxContainer customTextboxContainer = _CustomTextboxContainer_Tires;
                 if (customTextboxContainer != null)
-                    customTextboxContainer.Click -= obj;
+                    customTextboxContainer.Click -= clickHandler;
                 _CustomTextboxContainer_Tires = value;
                 customTextboxContainer = _CustomTextboxContainer_Tires;
                 if (customTextboxContainer != null)
-                    customTextboxContainer.Click += obj;
+                    customTextboxContainer.Click += clickHandler;
             }
         }
 
@@ -370,14 +370,14 @@ namespace VIP
             get => _Timer_Label_Click;
             [MethodImpl(MethodImplOptions.Synchronized)] set
             {
-                EventHandler obj = Timer_Label_Click_Tick;
+                EventHandler tickHandler = Timer_Label_Click_Tick;
                 System.Windows.Forms.Timer timer = _Timer_Label_Click;
                 if (timer != null)
-                    timer.Tick -= obj;
+                    timer.Tick -= tickHandler;
                 _Timer_Label_Click = value;
                 timer = _Timer_Label_Click;
                 if (timer != null)
-                    timer.Tick += obj;
+                    timer.Tick += tickHandler;
             }
         }
 
@@ -396,14 +396,14 @@ namespace VIP
             get => _PictureBox_SearchCustomers;
             [MethodImpl(MethodImplOptions.Synchronized)] set
             {
-                EventHandler obj = PictureBox_SearchCustomers_Click;
+                EventHandler clickHandler = PictureBox_SearchCustomers_Click;
                 PictureBox pictureBox = _PictureBox_SearchCustomers;
                 if (pictureBox != null)
-                    pictureBox.Click -= obj;
+                    pictureBox.Click -= clickHandler;
                 _PictureBox_SearchCustomers = value;
                 pictureBox = _PictureBox_SearchCustomers;
                 if (pictureBox != null)
-                    pictureBox.Click += obj;
+                    pictureBox.Click += clickHandler;
             }
         }
 
@@ -417,28 +417,28 @@ namespace VIP
             get => _TextBox_SearchCustomer;
             [MethodImpl(MethodImplOptions.Synchronized)] set
             {
-                EventHandler obj = TextBox_Search_TextChanged;
+                EventHandler textChangedHandler = TextBox_Search_TextChanged;
                 // The key handler's name differs from the other search handlers. Keep this name as
                 // it stands wherever the handler is referenced.
-                KeyEventHandler obj2 = TextBox_21Search_KeyDown;
-                EventHandler obj3 = TextBox_Search_LostFocus;
-                EventHandler obj4 = TextBox_SearchCustomer_GotFocus;
+                KeyEventHandler keyDownHandler = TextBox_21Search_KeyDown;
+                EventHandler lostFocusHandler = TextBox_Search_LostFocus;
+                EventHandler gotFocusHandler = TextBox_SearchCustomer_GotFocus;
                 System.Windows.Forms.TextBox textBox = _TextBox_SearchCustomer;
                 if (textBox != null)
                 {
-                    textBox.TextChanged -= obj;
-                    textBox.KeyDown -= obj2;
-                    textBox.LostFocus -= obj3;
-                    textBox.GotFocus -= obj4;
+                    textBox.TextChanged -= textChangedHandler;
+                    textBox.KeyDown -= keyDownHandler;
+                    textBox.LostFocus -= lostFocusHandler;
+                    textBox.GotFocus -= gotFocusHandler;
                 }
                 _TextBox_SearchCustomer = value;
                 textBox = _TextBox_SearchCustomer;
                 if (textBox != null)
                 {
-                    textBox.TextChanged += obj;
-                    textBox.KeyDown += obj2;
-                    textBox.LostFocus += obj3;
-                    textBox.GotFocus += obj4;
+                    textBox.TextChanged += textChangedHandler;
+                    textBox.KeyDown += keyDownHandler;
+                    textBox.LostFocus += lostFocusHandler;
+                    textBox.GotFocus += gotFocusHandler;
                 }
             }
         }
@@ -460,14 +460,14 @@ namespace VIP
             get => _Button_AddVehicle;
             [MethodImpl(MethodImplOptions.Synchronized)] set
             {
-                EventHandler obj = Button_AddVehicle_Click;
+                EventHandler clickHandler = Button_AddVehicle_Click;
                 System.Windows.Forms.Button button = _Button_AddVehicle;
                 if (button != null)
-                    button.Click -= obj;
+                    button.Click -= clickHandler;
                 _Button_AddVehicle = value;
                 button = _Button_AddVehicle;
                 if (button != null)
-                    button.Click += obj;
+                    button.Click += clickHandler;
             }
         }
 
@@ -518,22 +518,22 @@ namespace VIP
             get => _BackgroundWorker_FindCustomer_LoadSearch;
             [MethodImpl(MethodImplOptions.Synchronized)] set
             {
-                DoWorkEventHandler obj = BackgroundWorker_FindCustomer_LoadSearch_DoWork;
-                RunWorkerCompletedEventHandler obj2 = BackgroundWorker_FindCustomer_LoadSearch_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_FindCustomer_LoadSearch_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_FindCustomer_LoadSearch_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker = _BackgroundWorker_FindCustomer_LoadSearch;
                 // Detaching from the old worker stops a worker still running from completing into
                 // this form after it has been replaced.
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= obj;
-                    backgroundWorker.RunWorkerCompleted -= obj2;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
                 _BackgroundWorker_FindCustomer_LoadSearch = value;
                 backgroundWorker = _BackgroundWorker_FindCustomer_LoadSearch;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += obj;
-                    backgroundWorker.RunWorkerCompleted += obj2;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -549,29 +549,29 @@ namespace VIP
             {
                 // All five delegates are built before the old list is touched. The same delegate
                 // values are then used for both removal and addition, so the pair always matches.
-                DrawListViewColumnHeaderEventHandler obj = ListviewEx_Search_DrawColumnHeader;
-                DrawListViewItemEventHandler obj2 = ListviewEx_Search_DrawItem;
-                DrawListViewSubItemEventHandler obj3 = ListviewEx_Search_DrawSubItem;
-                KeyEventHandler obj4 = ListviewEx_Search_KeyDown;
-                EventHandler obj5 = ListviewEx_SearchCustomers_Click;
+                DrawListViewColumnHeaderEventHandler drawColumnHeaderHandler = ListviewEx_Search_DrawColumnHeader;
+                DrawListViewItemEventHandler drawItemHandler = ListviewEx_Search_DrawItem;
+                DrawListViewSubItemEventHandler drawSubItemHandler = ListviewEx_Search_DrawSubItem;
+                KeyEventHandler keyDownHandler = ListviewEx_Search_KeyDown;
+                EventHandler clickHandler = ListviewEx_SearchCustomers_Click;
                 listviewEx listviewEx = _ListviewEx_SearchCustomers;
                 if (listviewEx != null)
                 {
-                    listviewEx.DrawColumnHeader -= obj;
-                    listviewEx.DrawItem -= obj2;
-                    listviewEx.DrawSubItem -= obj3;
-                    listviewEx.KeyDown -= obj4;
-                    listviewEx.Click -= obj5;
+                    listviewEx.DrawColumnHeader -= drawColumnHeaderHandler;
+                    listviewEx.DrawItem -= drawItemHandler;
+                    listviewEx.DrawSubItem -= drawSubItemHandler;
+                    listviewEx.KeyDown -= keyDownHandler;
+                    listviewEx.Click -= clickHandler;
                 }
                 _ListviewEx_SearchCustomers = value;
                 listviewEx = _ListviewEx_SearchCustomers;
                 if (listviewEx != null)
                 {
-                    listviewEx.DrawColumnHeader += obj;
-                    listviewEx.DrawItem += obj2;
-                    listviewEx.DrawSubItem += obj3;
-                    listviewEx.KeyDown += obj4;
-                    listviewEx.Click += obj5;
+                    listviewEx.DrawColumnHeader += drawColumnHeaderHandler;
+                    listviewEx.DrawItem += drawItemHandler;
+                    listviewEx.DrawSubItem += drawSubItemHandler;
+                    listviewEx.KeyDown += keyDownHandler;
+                    listviewEx.Click += clickHandler;
                 }
             }
         }
@@ -604,22 +604,22 @@ namespace VIP
             get => _BackgroundWorker_Read_Customer_Vehicles;
             [MethodImpl(MethodImplOptions.Synchronized)] set
             {
-                DoWorkEventHandler obj = BackgroundWorker_Read_Vehicles_DoWork;
-                RunWorkerCompletedEventHandler obj2 = BackgroundWorker_Read_Vehicles_RunWorkerCompleted;
+                DoWorkEventHandler doWorkHandler = BackgroundWorker_Read_Vehicles_DoWork;
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = BackgroundWorker_Read_Vehicles_RunWorkerCompleted;
                 System.ComponentModel.BackgroundWorker backgroundWorker = _BackgroundWorker_Read_Customer_Vehicles;
                 // A worker can be assigned while still busy. Its handlers are removed first, so
                 // its result is dropped instead of reaching this form.
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork -= obj;
-                    backgroundWorker.RunWorkerCompleted -= obj2;
+                    backgroundWorker.DoWork -= doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
                 _BackgroundWorker_Read_Customer_Vehicles = value;
                 backgroundWorker = _BackgroundWorker_Read_Customer_Vehicles;
                 if (backgroundWorker != null)
                 {
-                    backgroundWorker.DoWork += obj;
-                    backgroundWorker.RunWorkerCompleted += obj2;
+                    backgroundWorker.DoWork += doWorkHandler;
+                    backgroundWorker.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }

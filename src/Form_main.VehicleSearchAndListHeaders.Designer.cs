@@ -17,33 +17,33 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DrawListViewColumnHeaderEventHandler DrawListViewColumnHeaderEventHandler = new DrawListViewColumnHeaderEventHandler(ListviewEx_SearchVehicles_DrawColumnHeader);
-                DrawListViewItemEventHandler DrawListViewItemEventHandler = new DrawListViewItemEventHandler(ListviewEx_SearchVehicles_DrawItem);
-                DrawListViewSubItemEventHandler DrawListViewSubItemEventHandler = new DrawListViewSubItemEventHandler(ListviewEx_SearchVehicles_DrawSubItem);
-                KeyEventHandler KeyEventHandler = new KeyEventHandler(ListviewEx_SearchVehicles_KeyDown);
-                EventHandler EventHandler = new EventHandler(ListviewEx_SearchVehicles_Click);
-                EventHandler EventHandler1 = new EventHandler(ListviewEx_SearchVehicles_SelectedIndexChanged);
+                DrawListViewColumnHeaderEventHandler drawColumnHeaderHandler = new DrawListViewColumnHeaderEventHandler(ListviewEx_SearchVehicles_DrawColumnHeader);
+                DrawListViewItemEventHandler drawItemHandler = new DrawListViewItemEventHandler(ListviewEx_SearchVehicles_DrawItem);
+                DrawListViewSubItemEventHandler drawSubItemHandler = new DrawListViewSubItemEventHandler(ListviewEx_SearchVehicles_DrawSubItem);
+                KeyEventHandler keyDownHandler = new KeyEventHandler(ListviewEx_SearchVehicles_KeyDown);
+                EventHandler clickHandler = new EventHandler(ListviewEx_SearchVehicles_Click);
+                EventHandler selectedIndexChangedHandler = new EventHandler(ListviewEx_SearchVehicles_SelectedIndexChanged);
                 listviewEx listviewEx = _ListviewEx_SearchVehicles;
                 if (listviewEx != null)
                 {
-                    listviewEx.DrawColumnHeader -= DrawListViewColumnHeaderEventHandler;
-                    listviewEx.DrawItem -= DrawListViewItemEventHandler;
-                    listviewEx.DrawSubItem -= DrawListViewSubItemEventHandler;
-                    listviewEx.KeyDown -= KeyEventHandler;
-                    listviewEx.Click -= EventHandler;
-                    listviewEx.SelectedIndexChanged -= EventHandler1;
+                    listviewEx.DrawColumnHeader -= drawColumnHeaderHandler;
+                    listviewEx.DrawItem -= drawItemHandler;
+                    listviewEx.DrawSubItem -= drawSubItemHandler;
+                    listviewEx.KeyDown -= keyDownHandler;
+                    listviewEx.Click -= clickHandler;
+                    listviewEx.SelectedIndexChanged -= selectedIndexChangedHandler;
                 }
 
                 _ListviewEx_SearchVehicles = value;
                 listviewEx = _ListviewEx_SearchVehicles;
                 if (listviewEx != null)
                 {
-                    listviewEx.DrawColumnHeader += DrawListViewColumnHeaderEventHandler;
-                    listviewEx.DrawItem += DrawListViewItemEventHandler;
-                    listviewEx.DrawSubItem += DrawListViewSubItemEventHandler;
-                    listviewEx.KeyDown += KeyEventHandler;
-                    listviewEx.Click += EventHandler;
-                    listviewEx.SelectedIndexChanged += EventHandler1;
+                    listviewEx.DrawColumnHeader += drawColumnHeaderHandler;
+                    listviewEx.DrawItem += drawItemHandler;
+                    listviewEx.DrawSubItem += drawSubItemHandler;
+                    listviewEx.KeyDown += keyDownHandler;
+                    listviewEx.Click += clickHandler;
+                    listviewEx.SelectedIndexChanged += selectedIndexChangedHandler;
                 }
             }
         }
@@ -114,27 +114,27 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                KeyEventHandler KeyEventHandler = new KeyEventHandler(TextBox_Search_Vehicles_KeyDown);
-                EventHandler EventHandler = new EventHandler(TextBox_Search_Vehicles_GotFocus);
-                EventHandler EventHandler1 = new EventHandler(TextBox_Search_Vehicles_LostFocus);
-                EventHandler EventHandler2 = new EventHandler(TextBox_SearchVehicle_TextChanged);
+                KeyEventHandler keyDownHandler = new KeyEventHandler(TextBox_Search_Vehicles_KeyDown);
+                EventHandler gotFocusHandler = new EventHandler(TextBox_Search_Vehicles_GotFocus);
+                EventHandler lostFocusHandler = new EventHandler(TextBox_Search_Vehicles_LostFocus);
+                EventHandler textChangedHandler = new EventHandler(TextBox_SearchVehicle_TextChanged);
                 TextBox TextBox_SearchVehicle = _TextBox_SearchVehicle;
                 if (TextBox_SearchVehicle != null)
                 {
-                    TextBox_SearchVehicle.KeyDown -= KeyEventHandler;
-                    TextBox_SearchVehicle.GotFocus -= EventHandler;
-                    TextBox_SearchVehicle.LostFocus -= EventHandler1;
-                    TextBox_SearchVehicle.TextChanged -= EventHandler2;
+                    TextBox_SearchVehicle.KeyDown -= keyDownHandler;
+                    TextBox_SearchVehicle.GotFocus -= gotFocusHandler;
+                    TextBox_SearchVehicle.LostFocus -= lostFocusHandler;
+                    TextBox_SearchVehicle.TextChanged -= textChangedHandler;
                 }
 
                 _TextBox_SearchVehicle = value;
                 TextBox_SearchVehicle = _TextBox_SearchVehicle;
                 if (TextBox_SearchVehicle != null)
                 {
-                    TextBox_SearchVehicle.KeyDown += KeyEventHandler;
-                    TextBox_SearchVehicle.GotFocus += EventHandler;
-                    TextBox_SearchVehicle.LostFocus += EventHandler1;
-                    TextBox_SearchVehicle.TextChanged += EventHandler2;
+                    TextBox_SearchVehicle.KeyDown += keyDownHandler;
+                    TextBox_SearchVehicle.GotFocus += gotFocusHandler;
+                    TextBox_SearchVehicle.LostFocus += lostFocusHandler;
+                    TextBox_SearchVehicle.TextChanged += textChangedHandler;
                 }
             }
         }
@@ -163,21 +163,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler DoWorkEventHandler = new DoWorkEventHandler(BackgroundWorker_CreateQuickEstimate_DoWork);
-                RunWorkerCompletedEventHandler RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_CreateQuickEstimate_RunWorkerCompleted);
+                DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(BackgroundWorker_CreateQuickEstimate_DoWork);
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_CreateQuickEstimate_RunWorkerCompleted);
                 BackgroundWorker BackgroundWorker_CreateQuickEstimate = _BackgroundWorker_CreateQuickEstimate;
                 if (BackgroundWorker_CreateQuickEstimate != null)
                 {
-                    BackgroundWorker_CreateQuickEstimate.DoWork -= DoWorkEventHandler;
-                    BackgroundWorker_CreateQuickEstimate.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                    BackgroundWorker_CreateQuickEstimate.DoWork -= doWorkHandler;
+                    BackgroundWorker_CreateQuickEstimate.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_CreateQuickEstimate = value;
                 BackgroundWorker_CreateQuickEstimate = _BackgroundWorker_CreateQuickEstimate;
                 if (BackgroundWorker_CreateQuickEstimate != null)
                 {
-                    BackgroundWorker_CreateQuickEstimate.DoWork += DoWorkEventHandler;
-                    BackgroundWorker_CreateQuickEstimate.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                    BackgroundWorker_CreateQuickEstimate.DoWork += doWorkHandler;
+                    BackgroundWorker_CreateQuickEstimate.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -206,27 +206,27 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = new EventHandler(Label_MouseHover);
-                EventHandler EventHandler1 = new EventHandler(Label_VIN_MouseEnter);
-                EventHandler EventHandler2 = new EventHandler(Label_VIN_MouseLeave);
-                EventHandler EventHandler3 = new EventHandler(Label_VIN1_Click);
+                EventHandler mouseHoverHandler = new EventHandler(Label_MouseHover);
+                EventHandler mouseEnterHandler = new EventHandler(Label_VIN_MouseEnter);
+                EventHandler mouseLeaveHandler = new EventHandler(Label_VIN_MouseLeave);
+                EventHandler clickHandler = new EventHandler(Label_VIN1_Click);
                 CustomTextboxContainer Label_VIN = _Label_VIN;
                 if (Label_VIN != null)
                 {
-                    Label_VIN.MouseHover -= EventHandler;
-                    Label_VIN.MouseEnter -= EventHandler1;
-                    Label_VIN.MouseLeave -= EventHandler2;
-                    Label_VIN.Click -= EventHandler3;
+                    Label_VIN.MouseHover -= mouseHoverHandler;
+                    Label_VIN.MouseEnter -= mouseEnterHandler;
+                    Label_VIN.MouseLeave -= mouseLeaveHandler;
+                    Label_VIN.Click -= clickHandler;
                 }
 
                 _Label_VIN = value;
                 Label_VIN = _Label_VIN;
                 if (Label_VIN != null)
                 {
-                    Label_VIN.MouseHover += EventHandler;
-                    Label_VIN.MouseEnter += EventHandler1;
-                    Label_VIN.MouseLeave += EventHandler2;
-                    Label_VIN.Click += EventHandler3;
+                    Label_VIN.MouseHover += mouseHoverHandler;
+                    Label_VIN.MouseEnter += mouseEnterHandler;
+                    Label_VIN.MouseLeave += mouseLeaveHandler;
+                    Label_VIN.Click += clickHandler;
                 }
             }
         }
@@ -255,21 +255,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler DoWorkEventHandler = new DoWorkEventHandler(BackgroundWorker_RemoveCar_DoWork);
-                RunWorkerCompletedEventHandler RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_RemoveCar_RunWorkerCompleted);
+                DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(BackgroundWorker_RemoveCar_DoWork);
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_RemoveCar_RunWorkerCompleted);
                 BackgroundWorker BackgroundWorker_RemoveCar = _BackgroundWorker_RemoveCar;
                 if (BackgroundWorker_RemoveCar != null)
                 {
-                    BackgroundWorker_RemoveCar.DoWork -= DoWorkEventHandler;
-                    BackgroundWorker_RemoveCar.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                    BackgroundWorker_RemoveCar.DoWork -= doWorkHandler;
+                    BackgroundWorker_RemoveCar.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_RemoveCar = value;
                 BackgroundWorker_RemoveCar = _BackgroundWorker_RemoveCar;
                 if (BackgroundWorker_RemoveCar != null)
                 {
-                    BackgroundWorker_RemoveCar.DoWork += DoWorkEventHandler;
-                    BackgroundWorker_RemoveCar.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                    BackgroundWorker_RemoveCar.DoWork += doWorkHandler;
+                    BackgroundWorker_RemoveCar.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -298,21 +298,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = new EventHandler(FlatCombo_Vendor_Labor_SelectedIndexChanged);
-                MouseEventHandler MouseEventHandler = new MouseEventHandler(FlatCombo_Vendor_Sublet_MouseDown);
+                EventHandler selectedIndexChangedHandler = new EventHandler(FlatCombo_Vendor_Labor_SelectedIndexChanged);
+                MouseEventHandler mouseDownHandler = new MouseEventHandler(FlatCombo_Vendor_Sublet_MouseDown);
                 ComboBox FlatCombo_Vendor_Sublet = _FlatCombo_Vendor_Sublet;
                 if (FlatCombo_Vendor_Sublet != null)
                 {
-                    FlatCombo_Vendor_Sublet.SelectedIndexChanged -= EventHandler;
-                    FlatCombo_Vendor_Sublet.MouseDown -= MouseEventHandler;
+                    FlatCombo_Vendor_Sublet.SelectedIndexChanged -= selectedIndexChangedHandler;
+                    FlatCombo_Vendor_Sublet.MouseDown -= mouseDownHandler;
                 }
 
                 _FlatCombo_Vendor_Sublet = value;
                 FlatCombo_Vendor_Sublet = _FlatCombo_Vendor_Sublet;
                 if (FlatCombo_Vendor_Sublet != null)
                 {
-                    FlatCombo_Vendor_Sublet.SelectedIndexChanged += EventHandler;
-                    FlatCombo_Vendor_Sublet.MouseDown += MouseEventHandler;
+                    FlatCombo_Vendor_Sublet.SelectedIndexChanged += selectedIndexChangedHandler;
+                    FlatCombo_Vendor_Sublet.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -327,24 +327,24 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DragEventHandler DragEventHandler = new DragEventHandler(Label_ListViewParts_Header_DragEnter);
-                EventHandler EventHandler = new EventHandler(Label_ListViewParts_Header_DragLeave);
-                EventHandler EventHandler1 = new EventHandler(Label_ListViewParts_Header_Click);
+                DragEventHandler dragEnterHandler = new DragEventHandler(Label_ListViewParts_Header_DragEnter);
+                EventHandler dragLeaveHandler = new EventHandler(Label_ListViewParts_Header_DragLeave);
+                EventHandler clickHandler = new EventHandler(Label_ListViewParts_Header_Click);
                 Label Label_ListViewParts_Header = _Label_ListViewParts_Header;
                 if (Label_ListViewParts_Header != null)
                 {
-                    Label_ListViewParts_Header.DragEnter -= DragEventHandler;
-                    Label_ListViewParts_Header.DragLeave -= EventHandler;
-                    Label_ListViewParts_Header.Click -= EventHandler1;
+                    Label_ListViewParts_Header.DragEnter -= dragEnterHandler;
+                    Label_ListViewParts_Header.DragLeave -= dragLeaveHandler;
+                    Label_ListViewParts_Header.Click -= clickHandler;
                 }
 
                 _Label_ListViewParts_Header = value;
                 Label_ListViewParts_Header = _Label_ListViewParts_Header;
                 if (Label_ListViewParts_Header != null)
                 {
-                    Label_ListViewParts_Header.DragEnter += DragEventHandler;
-                    Label_ListViewParts_Header.DragLeave += EventHandler;
-                    Label_ListViewParts_Header.Click += EventHandler1;
+                    Label_ListViewParts_Header.DragEnter += dragEnterHandler;
+                    Label_ListViewParts_Header.DragLeave += dragLeaveHandler;
+                    Label_ListViewParts_Header.Click += clickHandler;
                 }
             }
         }
@@ -359,21 +359,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler DoWorkEventHandler = new DoWorkEventHandler(BackgroundWorker_AddPart_DoWork);
-                RunWorkerCompletedEventHandler RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_AddPart_RunWorkerCompleted);
+                DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(BackgroundWorker_AddPart_DoWork);
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_AddPart_RunWorkerCompleted);
                 BackgroundWorker BackgroundWorker_AddPart = _BackgroundWorker_AddPart;
                 if (BackgroundWorker_AddPart != null)
                 {
-                    BackgroundWorker_AddPart.DoWork -= DoWorkEventHandler;
-                    BackgroundWorker_AddPart.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                    BackgroundWorker_AddPart.DoWork -= doWorkHandler;
+                    BackgroundWorker_AddPart.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_AddPart = value;
                 BackgroundWorker_AddPart = _BackgroundWorker_AddPart;
                 if (BackgroundWorker_AddPart != null)
                 {
-                    BackgroundWorker_AddPart.DoWork += DoWorkEventHandler;
-                    BackgroundWorker_AddPart.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                    BackgroundWorker_AddPart.DoWork += doWorkHandler;
+                    BackgroundWorker_AddPart.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -388,21 +388,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler DoWorkEventHandler = new DoWorkEventHandler(BackgroundWorker_AddShoppingCart_SpeedDial_DoWork);
-                RunWorkerCompletedEventHandler RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_AddShoppingCart_SpeedDial_RunWorkerCompleted);
+                DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(BackgroundWorker_AddShoppingCart_SpeedDial_DoWork);
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_AddShoppingCart_SpeedDial_RunWorkerCompleted);
                 BackgroundWorker BackgroundWorker_AddShoppingCart_SpeedDial = _BackgroundWorker_AddShoppingCart_SpeedDial;
                 if (BackgroundWorker_AddShoppingCart_SpeedDial != null)
                 {
-                    BackgroundWorker_AddShoppingCart_SpeedDial.DoWork -= DoWorkEventHandler;
-                    BackgroundWorker_AddShoppingCart_SpeedDial.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                    BackgroundWorker_AddShoppingCart_SpeedDial.DoWork -= doWorkHandler;
+                    BackgroundWorker_AddShoppingCart_SpeedDial.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_AddShoppingCart_SpeedDial = value;
                 BackgroundWorker_AddShoppingCart_SpeedDial = _BackgroundWorker_AddShoppingCart_SpeedDial;
                 if (BackgroundWorker_AddShoppingCart_SpeedDial != null)
                 {
-                    BackgroundWorker_AddShoppingCart_SpeedDial.DoWork += DoWorkEventHandler;
-                    BackgroundWorker_AddShoppingCart_SpeedDial.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                    BackgroundWorker_AddShoppingCart_SpeedDial.DoWork += doWorkHandler;
+                    BackgroundWorker_AddShoppingCart_SpeedDial.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -501,21 +501,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler DoWorkEventHandler = new DoWorkEventHandler(BackgroundWorker_UpdateParts_DoWork);
-                RunWorkerCompletedEventHandler RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_UpdateParts_RunWorkerCompleted);
+                DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(BackgroundWorker_UpdateParts_DoWork);
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_UpdateParts_RunWorkerCompleted);
                 BackgroundWorker BackgroundWorker_UpdateParts = _BackgroundWorker_UpdateParts;
                 if (BackgroundWorker_UpdateParts != null)
                 {
-                    BackgroundWorker_UpdateParts.DoWork -= DoWorkEventHandler;
-                    BackgroundWorker_UpdateParts.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                    BackgroundWorker_UpdateParts.DoWork -= doWorkHandler;
+                    BackgroundWorker_UpdateParts.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_UpdateParts = value;
                 BackgroundWorker_UpdateParts = _BackgroundWorker_UpdateParts;
                 if (BackgroundWorker_UpdateParts != null)
                 {
-                    BackgroundWorker_UpdateParts.DoWork += DoWorkEventHandler;
-                    BackgroundWorker_UpdateParts.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                    BackgroundWorker_UpdateParts.DoWork += doWorkHandler;
+                    BackgroundWorker_UpdateParts.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -530,21 +530,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler DoWorkEventHandler = new DoWorkEventHandler(BackgroundWorker_Sort_ItemsDoWork);
-                RunWorkerCompletedEventHandler RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_Sort_ItemsRunWorkerCompleted);
+                DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(BackgroundWorker_Sort_ItemsDoWork);
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_Sort_ItemsRunWorkerCompleted);
                 BackgroundWorker BackgroundWorker_Sort_Items = _BackgroundWorker_Sort_Items;
                 if (BackgroundWorker_Sort_Items != null)
                 {
-                    BackgroundWorker_Sort_Items.DoWork -= DoWorkEventHandler;
-                    BackgroundWorker_Sort_Items.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                    BackgroundWorker_Sort_Items.DoWork -= doWorkHandler;
+                    BackgroundWorker_Sort_Items.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_Sort_Items = value;
                 BackgroundWorker_Sort_Items = _BackgroundWorker_Sort_Items;
                 if (BackgroundWorker_Sort_Items != null)
                 {
-                    BackgroundWorker_Sort_Items.DoWork += DoWorkEventHandler;
-                    BackgroundWorker_Sort_Items.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                    BackgroundWorker_Sort_Items.DoWork += doWorkHandler;
+                    BackgroundWorker_Sort_Items.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -559,18 +559,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = new EventHandler(Timer_ClearNotification_Tick);
+                EventHandler tickHandler = new EventHandler(Timer_ClearNotification_Tick);
                 Timer Timer_ClearNotification = _Timer_ClearNotification;
                 if (Timer_ClearNotification != null)
                 {
-                    Timer_ClearNotification.Tick -= EventHandler;
+                    Timer_ClearNotification.Tick -= tickHandler;
                 }
 
                 _Timer_ClearNotification = value;
                 Timer_ClearNotification = _Timer_ClearNotification;
                 if (Timer_ClearNotification != null)
                 {
-                    Timer_ClearNotification.Tick += EventHandler;
+                    Timer_ClearNotification.Tick += tickHandler;
                 }
             }
         }
@@ -585,18 +585,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = new EventHandler(Timer_LoadComponents_Tick);
+                EventHandler tickHandler = new EventHandler(Timer_LoadComponents_Tick);
                 Timer Timer_LoadComponents = _Timer_LoadComponents;
                 if (Timer_LoadComponents != null)
                 {
-                    Timer_LoadComponents.Tick -= EventHandler;
+                    Timer_LoadComponents.Tick -= tickHandler;
                 }
 
                 _Timer_LoadComponents = value;
                 Timer_LoadComponents = _Timer_LoadComponents;
                 if (Timer_LoadComponents != null)
                 {
-                    Timer_LoadComponents.Tick += EventHandler;
+                    Timer_LoadComponents.Tick += tickHandler;
                 }
             }
         }
@@ -611,21 +611,21 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DoWorkEventHandler DoWorkEventHandler = new DoWorkEventHandler(BackgroundWorker_WriteEstimate_DoWork);
-                RunWorkerCompletedEventHandler RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_WriteEstimate_RunWorkerCompleted);
+                DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(BackgroundWorker_WriteEstimate_DoWork);
+                RunWorkerCompletedEventHandler runWorkerCompletedHandler = new RunWorkerCompletedEventHandler(BackgroundWorker_WriteEstimate_RunWorkerCompleted);
                 BackgroundWorker BackgroundWorker_WriteEstimate = _BackgroundWorker_WriteEstimate;
                 if (BackgroundWorker_WriteEstimate != null)
                 {
-                    BackgroundWorker_WriteEstimate.DoWork -= DoWorkEventHandler;
-                    BackgroundWorker_WriteEstimate.RunWorkerCompleted -= RunWorkerCompletedEventHandler;
+                    BackgroundWorker_WriteEstimate.DoWork -= doWorkHandler;
+                    BackgroundWorker_WriteEstimate.RunWorkerCompleted -= runWorkerCompletedHandler;
                 }
 
                 _BackgroundWorker_WriteEstimate = value;
                 BackgroundWorker_WriteEstimate = _BackgroundWorker_WriteEstimate;
                 if (BackgroundWorker_WriteEstimate != null)
                 {
-                    BackgroundWorker_WriteEstimate.DoWork += DoWorkEventHandler;
-                    BackgroundWorker_WriteEstimate.RunWorkerCompleted += RunWorkerCompletedEventHandler;
+                    BackgroundWorker_WriteEstimate.DoWork += doWorkHandler;
+                    BackgroundWorker_WriteEstimate.RunWorkerCompleted += runWorkerCompletedHandler;
                 }
             }
         }
@@ -654,18 +654,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler LinkLabelLinkClickedEventHandler = new LinkLabelLinkClickedEventHandler(LinkLabel_Closed_Invoice_LinkClicked);
+                LinkLabelLinkClickedEventHandler linkClickedHandler = new LinkLabelLinkClickedEventHandler(LinkLabel_Closed_Invoice_LinkClicked);
                 LinkLabel LinkLabel_Closed_Invoice = _LinkLabel_Closed_Invoice;
                 if (LinkLabel_Closed_Invoice != null)
                 {
-                    LinkLabel_Closed_Invoice.LinkClicked -= LinkLabelLinkClickedEventHandler;
+                    LinkLabel_Closed_Invoice.LinkClicked -= linkClickedHandler;
                 }
 
                 _LinkLabel_Closed_Invoice = value;
                 LinkLabel_Closed_Invoice = _LinkLabel_Closed_Invoice;
                 if (LinkLabel_Closed_Invoice != null)
                 {
-                    LinkLabel_Closed_Invoice.LinkClicked += LinkLabelLinkClickedEventHandler;
+                    LinkLabel_Closed_Invoice.LinkClicked += linkClickedHandler;
                 }
             }
         }
@@ -722,24 +722,24 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = new EventHandler(Label_Created_Click);
-                EventHandler EventHandler1 = new EventHandler(Label_Created_MouseEnter);
-                EventHandler EventHandler2 = new EventHandler(Label_Created_MouseLeave);
+                EventHandler clickHandler = new EventHandler(Label_Created_Click);
+                EventHandler mouseEnterHandler = new EventHandler(Label_Created_MouseEnter);
+                EventHandler mouseLeaveHandler = new EventHandler(Label_Created_MouseLeave);
                 Label Label_Created = _Label_Created;
                 if (Label_Created != null)
                 {
-                    Label_Created.Click -= EventHandler;
-                    Label_Created.MouseEnter -= EventHandler1;
-                    Label_Created.MouseLeave -= EventHandler2;
+                    Label_Created.Click -= clickHandler;
+                    Label_Created.MouseEnter -= mouseEnterHandler;
+                    Label_Created.MouseLeave -= mouseLeaveHandler;
                 }
 
                 _Label_Created = value;
                 Label_Created = _Label_Created;
                 if (Label_Created != null)
                 {
-                    Label_Created.Click += EventHandler;
-                    Label_Created.MouseEnter += EventHandler1;
-                    Label_Created.MouseLeave += EventHandler2;
+                    Label_Created.Click += clickHandler;
+                    Label_Created.MouseEnter += mouseEnterHandler;
+                    Label_Created.MouseLeave += mouseLeaveHandler;
                 }
             }
         }
@@ -768,30 +768,30 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                MouseEventHandler MouseEventHandler = new MouseEventHandler(Label_Menu_MouseUp);
-                MouseEventHandler MouseEventHandler1 = new MouseEventHandler(Label_Menu_MouseDown);
-                EventHandler EventHandler = new EventHandler(Label_Menu_Click);
-                EventHandler EventHandler1 = new EventHandler(Label_Menu_MouseEnter);
-                EventHandler EventHandler2 = new EventHandler(Label_Menu_MouseLeave);
+                MouseEventHandler mouseUpHandler = new MouseEventHandler(Label_Menu_MouseUp);
+                MouseEventHandler mouseDownHandler = new MouseEventHandler(Label_Menu_MouseDown);
+                EventHandler clickHandler = new EventHandler(Label_Menu_Click);
+                EventHandler mouseEnterHandler = new EventHandler(Label_Menu_MouseEnter);
+                EventHandler mouseLeaveHandler = new EventHandler(Label_Menu_MouseLeave);
                 Label Label_Menu = _Label_Menu;
                 if (Label_Menu != null)
                 {
-                    Label_Menu.MouseUp -= MouseEventHandler;
-                    Label_Menu.MouseDown -= MouseEventHandler1;
-                    Label_Menu.Click -= EventHandler;
-                    Label_Menu.MouseEnter -= EventHandler1;
-                    Label_Menu.MouseLeave -= EventHandler2;
+                    Label_Menu.MouseUp -= mouseUpHandler;
+                    Label_Menu.MouseDown -= mouseDownHandler;
+                    Label_Menu.Click -= clickHandler;
+                    Label_Menu.MouseEnter -= mouseEnterHandler;
+                    Label_Menu.MouseLeave -= mouseLeaveHandler;
                 }
 
                 _Label_Menu = value;
                 Label_Menu = _Label_Menu;
                 if (Label_Menu != null)
                 {
-                    Label_Menu.MouseUp += MouseEventHandler;
-                    Label_Menu.MouseDown += MouseEventHandler1;
-                    Label_Menu.Click += EventHandler;
-                    Label_Menu.MouseEnter += EventHandler1;
-                    Label_Menu.MouseLeave += EventHandler2;
+                    Label_Menu.MouseUp += mouseUpHandler;
+                    Label_Menu.MouseDown += mouseDownHandler;
+                    Label_Menu.Click += clickHandler;
+                    Label_Menu.MouseEnter += mouseEnterHandler;
+                    Label_Menu.MouseLeave += mouseLeaveHandler;
                 }
             }
         }
@@ -820,18 +820,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler LinkLabelLinkClickedEventHandler = new LinkLabelLinkClickedEventHandler(LinkLabel_AddView_PurchaseOrder_LinkClicked);
+                LinkLabelLinkClickedEventHandler linkClickedHandler = new LinkLabelLinkClickedEventHandler(LinkLabel_AddView_PurchaseOrder_LinkClicked);
                 LinkLabel LinkLabel_AddView_PurchaseOrder = _LinkLabel_AddView_PurchaseOrder;
                 if (LinkLabel_AddView_PurchaseOrder != null)
                 {
-                    LinkLabel_AddView_PurchaseOrder.LinkClicked -= LinkLabelLinkClickedEventHandler;
+                    LinkLabel_AddView_PurchaseOrder.LinkClicked -= linkClickedHandler;
                 }
 
                 _LinkLabel_AddView_PurchaseOrder = value;
                 LinkLabel_AddView_PurchaseOrder = _LinkLabel_AddView_PurchaseOrder;
                 if (LinkLabel_AddView_PurchaseOrder != null)
                 {
-                    LinkLabel_AddView_PurchaseOrder.LinkClicked += LinkLabelLinkClickedEventHandler;
+                    LinkLabel_AddView_PurchaseOrder.LinkClicked += linkClickedHandler;
                 }
             }
         }
@@ -860,18 +860,18 @@ namespace VIP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = new EventHandler(Timer_TrackMouseDown_Tick);
+                EventHandler tickHandler = new EventHandler(Timer_TrackMouseDown_Tick);
                 Timer Timer_TrackMouseDown = _Timer_TrackMouseDown;
                 if (Timer_TrackMouseDown != null)
                 {
-                    Timer_TrackMouseDown.Tick -= EventHandler;
+                    Timer_TrackMouseDown.Tick -= tickHandler;
                 }
 
                 _Timer_TrackMouseDown = value;
                 Timer_TrackMouseDown = _Timer_TrackMouseDown;
                 if (Timer_TrackMouseDown != null)
                 {
-                    Timer_TrackMouseDown.Tick += EventHandler;
+                    Timer_TrackMouseDown.Tick += tickHandler;
                 }
             }
         }

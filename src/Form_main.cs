@@ -38,12 +38,12 @@ public partial class Form_main : Form
 			// control currently held, store the new control, then attach them to it. Without the
 			// detach step, a replaced control would keep calling this form's handlers. Without the
 			// attach step, the new control would fire nothing. Assigning null only detaches.
-			EventHandler value2 = Button_existing_customer_Click;
+			EventHandler clickHandler = Button_existing_customer_Click;
 			Button button_ReturningCustomer = _Button_ReturningCustomer;
 			// The null check covers the first assignment, when the field is still unset.
 			if (button_ReturningCustomer != null)
 			{
-				button_ReturningCustomer.Click -= value2;
+				button_ReturningCustomer.Click -= clickHandler;
 			}
 			_Button_ReturningCustomer = value;
 			button_ReturningCustomer = _Button_ReturningCustomer;
@@ -51,7 +51,7 @@ public partial class Form_main : Form
 			// stored.
 			if (button_ReturningCustomer != null)
 			{
-				button_ReturningCustomer.Click += value2;
+				button_ReturningCustomer.Click += clickHandler;
 			}
 		}
 	}
@@ -65,17 +65,17 @@ public partial class Form_main : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_NewCustomer_Click;
+			EventHandler clickHandler = Button_NewCustomer_Click;
 			Button button_NewCustomer = _Button_NewCustomer;
 			if (button_NewCustomer != null)
 			{
-				button_NewCustomer.Click -= value2;
+				button_NewCustomer.Click -= clickHandler;
 			}
 			_Button_NewCustomer = value;
 			button_NewCustomer = _Button_NewCustomer;
 			if (button_NewCustomer != null)
 			{
-				button_NewCustomer.Click += value2;
+				button_NewCustomer.Click += clickHandler;
 			}
 		}
 	}
@@ -89,28 +89,28 @@ public partial class Form_main : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Label_name_Click;
-			EventHandler value3 = Label_name_MouseEnter;
-			EventHandler value4 = Label_name_MouseLeave;
+			EventHandler clickHandler = Label_name_Click;
+			EventHandler mouseEnterHandler = Label_name_MouseEnter;
+			EventHandler mouseLeaveHandler = Label_name_MouseLeave;
 			// MouseCaptureChanged fires when the label gains or loses mouse capture, for example
 			// at the end of a click.
-			EventHandler value5 = Label_Name_MouseCaptureChanged;
+			EventHandler mouseCaptureChangedHandler = Label_Name_MouseCaptureChanged;
 			Label label_Name = _Label_Name;
 			if (label_Name != null)
 			{
-				label_Name.Click -= value2;
-				label_Name.MouseEnter -= value3;
-				label_Name.MouseLeave -= value4;
-				label_Name.MouseCaptureChanged -= value5;
+				label_Name.Click -= clickHandler;
+				label_Name.MouseEnter -= mouseEnterHandler;
+				label_Name.MouseLeave -= mouseLeaveHandler;
+				label_Name.MouseCaptureChanged -= mouseCaptureChangedHandler;
 			}
 			_Label_Name = value;
 			label_Name = _Label_Name;
 			if (label_Name != null)
 			{
-				label_Name.Click += value2;
-				label_Name.MouseEnter += value3;
-				label_Name.MouseLeave += value4;
-				label_Name.MouseCaptureChanged += value5;
+				label_Name.Click += clickHandler;
+				label_Name.MouseEnter += mouseEnterHandler;
+				label_Name.MouseLeave += mouseLeaveHandler;
+				label_Name.MouseCaptureChanged += mouseCaptureChangedHandler;
 			}
 		}
 	}
@@ -124,23 +124,23 @@ public partial class Form_main : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Label_Address_MouseEnter;
-			EventHandler value3 = Label_Address_MouseLeave;
-			EventHandler value4 = Label_Address_Click;
+			EventHandler mouseEnterHandler = Label_Address_MouseEnter;
+			EventHandler mouseLeaveHandler = Label_Address_MouseLeave;
+			EventHandler clickHandler = Label_Address_Click;
 			Label label_Address = _Label_Address;
 			if (label_Address != null)
 			{
-				label_Address.MouseEnter -= value2;
-				label_Address.MouseLeave -= value3;
-				label_Address.Click -= value4;
+				label_Address.MouseEnter -= mouseEnterHandler;
+				label_Address.MouseLeave -= mouseLeaveHandler;
+				label_Address.Click -= clickHandler;
 			}
 			_Label_Address = value;
 			label_Address = _Label_Address;
 			if (label_Address != null)
 			{
-				label_Address.MouseEnter += value2;
-				label_Address.MouseLeave += value3;
-				label_Address.Click += value4;
+				label_Address.MouseEnter += mouseEnterHandler;
+				label_Address.MouseLeave += mouseLeaveHandler;
+				label_Address.Click += clickHandler;
 			}
 		}
 	}
@@ -212,17 +212,17 @@ public partial class Form_main : Form
 		{
 			// LinkClicked uses LinkLabelLinkClickedEventHandler, so this handler receives which
 			// link was clicked.
-			LinkLabelLinkClickedEventHandler value2 = LinkLabel_EditCustomerInfo_LinkClicked;
+			LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_EditCustomerInfo_LinkClicked;
 			LinkLabel linkLabel_EditCustomerInfo = _LinkLabel_EditCustomerInfo;
 			if (linkLabel_EditCustomerInfo != null)
 			{
-				linkLabel_EditCustomerInfo.LinkClicked -= value2;
+				linkLabel_EditCustomerInfo.LinkClicked -= linkClickedHandler;
 			}
 			_LinkLabel_EditCustomerInfo = value;
 			linkLabel_EditCustomerInfo = _LinkLabel_EditCustomerInfo;
 			if (linkLabel_EditCustomerInfo != null)
 			{
-				linkLabel_EditCustomerInfo.LinkClicked += value2;
+				linkLabel_EditCustomerInfo.LinkClicked += linkClickedHandler;
 			}
 		}
 	}
@@ -236,17 +236,17 @@ public partial class Form_main : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			LinkLabelLinkClickedEventHandler value2 = LinkLabel_EditVehicleInfo_LinkClicked;
+			LinkLabelLinkClickedEventHandler linkClickedHandler = LinkLabel_EditVehicleInfo_LinkClicked;
 			LinkLabel linkLabel_EditVehicleInfo = _LinkLabel_EditVehicleInfo;
 			if (linkLabel_EditVehicleInfo != null)
 			{
-				linkLabel_EditVehicleInfo.LinkClicked -= value2;
+				linkLabel_EditVehicleInfo.LinkClicked -= linkClickedHandler;
 			}
 			_LinkLabel_EditVehicleInfo = value;
 			linkLabel_EditVehicleInfo = _LinkLabel_EditVehicleInfo;
 			if (linkLabel_EditVehicleInfo != null)
 			{
-				linkLabel_EditVehicleInfo.LinkClicked += value2;
+				linkLabel_EditVehicleInfo.LinkClicked += linkClickedHandler;
 			}
 		}
 	}
@@ -260,23 +260,23 @@ public partial class Form_main : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Label_Email_Click;
-			EventHandler value3 = Label_Email_MouseEnter;
-			EventHandler value4 = Label_Email_Mouseleave;
+			EventHandler clickHandler = Label_Email_Click;
+			EventHandler mouseEnterHandler = Label_Email_MouseEnter;
+			EventHandler mouseLeaveHandler = Label_Email_Mouseleave;
 			Label label_Email = _Label_Email;
 			if (label_Email != null)
 			{
-				label_Email.Click -= value2;
-				label_Email.MouseEnter -= value3;
-				label_Email.MouseLeave -= value4;
+				label_Email.Click -= clickHandler;
+				label_Email.MouseEnter -= mouseEnterHandler;
+				label_Email.MouseLeave -= mouseLeaveHandler;
 			}
 			_Label_Email = value;
 			label_Email = _Label_Email;
 			if (label_Email != null)
 			{
-				label_Email.Click += value2;
-				label_Email.MouseEnter += value3;
-				label_Email.MouseLeave += value4;
+				label_Email.Click += clickHandler;
+				label_Email.MouseEnter += mouseEnterHandler;
+				label_Email.MouseLeave += mouseLeaveHandler;
 			}
 		}
 	}
@@ -305,17 +305,17 @@ public partial class Form_main : Form
 		{
 			// Only MouseHover is hooked, so the handler runs after the pointer rests on the label,
 			// not when it enters.
-			EventHandler value2 = Label_cell_hover;
+			EventHandler mouseHoverHandler = Label_cell_hover;
 			Label label_Cell = _Label_Cell;
 			if (label_Cell != null)
 			{
-				label_Cell.MouseHover -= value2;
+				label_Cell.MouseHover -= mouseHoverHandler;
 			}
 			_Label_Cell = value;
 			label_Cell = _Label_Cell;
 			if (label_Cell != null)
 			{
-				label_Cell.MouseHover += value2;
+				label_Cell.MouseHover += mouseHoverHandler;
 			}
 		}
 	}
@@ -331,20 +331,20 @@ public partial class Form_main : Form
 		{
 			// Enter and leave handlers come as a pair; dropping one leaves whatever the other set
 			// in place.
-			EventHandler value2 = Label_mileage_MouseEnter;
-			EventHandler value3 = Label_mileage_MouseLeave;
+			EventHandler mouseEnterHandler = Label_mileage_MouseEnter;
+			EventHandler mouseLeaveHandler = Label_mileage_MouseLeave;
 			Label label_Mileage = _Label_Mileage;
 			if (label_Mileage != null)
 			{
-				label_Mileage.MouseEnter -= value2;
-				label_Mileage.MouseLeave -= value3;
+				label_Mileage.MouseEnter -= mouseEnterHandler;
+				label_Mileage.MouseLeave -= mouseLeaveHandler;
 			}
 			_Label_Mileage = value;
 			label_Mileage = _Label_Mileage;
 			if (label_Mileage != null)
 			{
-				label_Mileage.MouseEnter += value2;
-				label_Mileage.MouseLeave += value3;
+				label_Mileage.MouseEnter += mouseEnterHandler;
+				label_Mileage.MouseLeave += mouseLeaveHandler;
 			}
 		}
 	}
@@ -387,20 +387,20 @@ public partial class Form_main : Form
 			// TextBox_total_TextChanged is attached to LostFocus, and TextBox_total_TextChanged_1
 			// to TextChanged. The first runs when focus leaves the box; the second runs on every
 			// text change, including changes made in code.
-			EventHandler value2 = TextBox_total_TextChanged;
-			EventHandler value3 = TextBox_total_TextChanged_1;
+			EventHandler lostFocusHandler = TextBox_total_TextChanged;
+			EventHandler textChangedHandler = TextBox_total_TextChanged_1;
 			TextBox textBox_Total = _TextBox_Total;
 			if (textBox_Total != null)
 			{
-				textBox_Total.LostFocus -= value2;
-				textBox_Total.TextChanged -= value3;
+				textBox_Total.LostFocus -= lostFocusHandler;
+				textBox_Total.TextChanged -= textChangedHandler;
 			}
 			_TextBox_Total = value;
 			textBox_Total = _TextBox_Total;
 			if (textBox_Total != null)
 			{
-				textBox_Total.LostFocus += value2;
-				textBox_Total.TextChanged += value3;
+				textBox_Total.LostFocus += lostFocusHandler;
+				textBox_Total.TextChanged += textChangedHandler;
 			}
 		}
 	}
@@ -443,22 +443,22 @@ public partial class Form_main : Form
 			// TextBox_towing_TextChanged is attached to LostFocus, so a typed fee is acted on only
 			// when focus leaves the box. The KeyPress handler sees each character before it
 			// reaches the text.
-			EventHandler value2 = TextBox_towing_TextChanged;
+			EventHandler lostFocusHandler = TextBox_towing_TextChanged;
 			// KeyPress uses KeyPressEventHandler; setting e.Handled there stops the character from
 			// reaching the text.
-			KeyPressEventHandler value3 = TextBox_towing_keypress;
+			KeyPressEventHandler keyPressHandler = TextBox_towing_keypress;
 			TextBox textBox_Fees = _TextBox_Fees;
 			if (textBox_Fees != null)
 			{
-				textBox_Fees.LostFocus -= value2;
-				textBox_Fees.KeyPress -= value3;
+				textBox_Fees.LostFocus -= lostFocusHandler;
+				textBox_Fees.KeyPress -= keyPressHandler;
 			}
 			_TextBox_Fees = value;
 			textBox_Fees = _TextBox_Fees;
 			if (textBox_Fees != null)
 			{
-				textBox_Fees.LostFocus += value2;
-				textBox_Fees.KeyPress += value3;
+				textBox_Fees.LostFocus += lostFocusHandler;
+				textBox_Fees.KeyPress += keyPressHandler;
 			}
 		}
 	}
@@ -474,17 +474,17 @@ public partial class Form_main : Form
 		{
 			// Taxes have only a LostFocus handler here. Text set in code raises no handler from
 			// this box.
-			EventHandler value2 = TextBox_tax_TextChanged;
+			EventHandler lostFocusHandler = TextBox_tax_TextChanged;
 			TextBox textBox_Taxes = _TextBox_Taxes;
 			if (textBox_Taxes != null)
 			{
-				textBox_Taxes.LostFocus -= value2;
+				textBox_Taxes.LostFocus -= lostFocusHandler;
 			}
 			_TextBox_Taxes = value;
 			textBox_Taxes = _TextBox_Taxes;
 			if (textBox_Taxes != null)
 			{
-				textBox_Taxes.LostFocus += value2;
+				textBox_Taxes.LostFocus += lostFocusHandler;
 			}
 		}
 	}
@@ -603,20 +603,20 @@ public partial class Form_main : Form
 		set
 		{
 			// Converting authorizes the estimate, which then becomes an invoice (Button_Authorize_Click).
-			UICuesEventHandler value2 = Button_ConvertToInvoice_ChangeUICues;
-			EventHandler value3 = Button_Authorize_Click;
+			UICuesEventHandler changeUICuesHandler = Button_ConvertToInvoice_ChangeUICues;
+			EventHandler clickHandler = Button_Authorize_Click;
 			Button button_ConvertToInvoice = _Button_ConvertToInvoice;
 			if (button_ConvertToInvoice != null)
 			{
-				button_ConvertToInvoice.ChangeUICues -= value2;
-				button_ConvertToInvoice.Click -= value3;
+				button_ConvertToInvoice.ChangeUICues -= changeUICuesHandler;
+				button_ConvertToInvoice.Click -= clickHandler;
 			}
 			_Button_ConvertToInvoice = value;
 			button_ConvertToInvoice = _Button_ConvertToInvoice;
 			if (button_ConvertToInvoice != null)
 			{
-				button_ConvertToInvoice.ChangeUICues += value2;
-				button_ConvertToInvoice.Click += value3;
+				button_ConvertToInvoice.ChangeUICues += changeUICuesHandler;
+				button_ConvertToInvoice.Click += clickHandler;
 			}
 		}
 	}
@@ -659,30 +659,30 @@ public partial class Form_main : Form
 			// Both LostFocus handlers run in the order they are added:
 			// TextBox_disposal_TextChanged first, then TextBox_Epa_lostfocus. Keep the += order
 			// below matching if the second one reads anything the first one writes.
-			KeyPressEventHandler value2 = TextBox_disposal_keypress;
+			KeyPressEventHandler keyPressHandler = TextBox_disposal_keypress;
 			// Despite its name, this handler is attached to LostFocus, not TextChanged. It runs
 			// once when the box is left, not on every keystroke.
-			EventHandler value3 = TextBox_disposal_TextChanged;
-			EventHandler value4 = TextBox_Epa_lostfocus;
-			EventHandler value5 = TextBox_Epa_TextChanged;
+			EventHandler disposalLostFocusHandler = TextBox_disposal_TextChanged;
+			EventHandler epaLostFocusHandler = TextBox_Epa_lostfocus;
+			EventHandler textChangedHandler = TextBox_Epa_TextChanged;
 			TextBox textBox_Epa = _TextBox_Epa;
 			if (textBox_Epa != null)
 			{
-				textBox_Epa.KeyPress -= value2;
-				textBox_Epa.LostFocus -= value3;
-				textBox_Epa.LostFocus -= value4;
-				textBox_Epa.TextChanged -= value5;
+				textBox_Epa.KeyPress -= keyPressHandler;
+				textBox_Epa.LostFocus -= disposalLostFocusHandler;
+				textBox_Epa.LostFocus -= epaLostFocusHandler;
+				textBox_Epa.TextChanged -= textChangedHandler;
 			}
 			_TextBox_Epa = value;
 			textBox_Epa = _TextBox_Epa;
 			if (textBox_Epa != null)
 			{
-				textBox_Epa.KeyPress += value2;
+				textBox_Epa.KeyPress += keyPressHandler;
 				// This order decides which LostFocus handler runs first. The -= lines above need
 				// no particular order.
-				textBox_Epa.LostFocus += value3;
-				textBox_Epa.LostFocus += value4;
-				textBox_Epa.TextChanged += value5;
+				textBox_Epa.LostFocus += disposalLostFocusHandler;
+				textBox_Epa.LostFocus += epaLostFocusHandler;
+				textBox_Epa.TextChanged += textChangedHandler;
 			}
 		}
 	}
@@ -709,17 +709,17 @@ public partial class Form_main : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_Authorize_Click;
+			EventHandler clickHandler = Button_Authorize_Click;
 			Button button_Authorize = _Button_Authorize;
 			if (button_Authorize != null)
 			{
-				button_Authorize.Click -= value2;
+				button_Authorize.Click -= clickHandler;
 			}
 			_Button_Authorize = value;
 			button_Authorize = _Button_Authorize;
 			if (button_Authorize != null)
 			{
-				button_Authorize.Click += value2;
+				button_Authorize.Click += clickHandler;
 			}
 		}
 	}
@@ -746,17 +746,17 @@ public partial class Form_main : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = GroupBox_MainTitle_MouseEnter;
+			EventHandler mouseEnterHandler = GroupBox_MainTitle_MouseEnter;
 			Panel groupBox_MainTitle = _GroupBox_MainTitle;
 			if (groupBox_MainTitle != null)
 			{
-				groupBox_MainTitle.MouseEnter -= value2;
+				groupBox_MainTitle.MouseEnter -= mouseEnterHandler;
 			}
 			_GroupBox_MainTitle = value;
 			groupBox_MainTitle = _GroupBox_MainTitle;
 			if (groupBox_MainTitle != null)
 			{
-				groupBox_MainTitle.MouseEnter += value2;
+				groupBox_MainTitle.MouseEnter += mouseEnterHandler;
 			}
 		}
 	}
@@ -785,26 +785,26 @@ public partial class Form_main : Form
 		{
 			// This KeyPress handler runs before any change to the text, so it sees each key before
 			// TextChanged fires.
-			KeyPressEventHandler value2 = TextBox_shop_supplies_keypress;
+			KeyPressEventHandler keyPressHandler = TextBox_shop_supplies_keypress;
 			// TextBox_shop_supplies_TextChanged_1 is bound to LostFocus, and
 			// TextBox_ShopSupplies_TextChanged to TextChanged. The second also fires when the text
 			// is set in code.
-			EventHandler value3 = TextBox_shop_supplies_TextChanged_1;
-			EventHandler value4 = TextBox_ShopSupplies_TextChanged;
+			EventHandler lostFocusHandler = TextBox_shop_supplies_TextChanged_1;
+			EventHandler textChangedHandler = TextBox_ShopSupplies_TextChanged;
 			TextBox textBox_ShopSupplies = _TextBox_ShopSupplies;
 			if (textBox_ShopSupplies != null)
 			{
-				textBox_ShopSupplies.KeyPress -= value2;
-				textBox_ShopSupplies.LostFocus -= value3;
-				textBox_ShopSupplies.TextChanged -= value4;
+				textBox_ShopSupplies.KeyPress -= keyPressHandler;
+				textBox_ShopSupplies.LostFocus -= lostFocusHandler;
+				textBox_ShopSupplies.TextChanged -= textChangedHandler;
 			}
 			_TextBox_ShopSupplies = value;
 			textBox_ShopSupplies = _TextBox_ShopSupplies;
 			if (textBox_ShopSupplies != null)
 			{
-				textBox_ShopSupplies.KeyPress += value2;
-				textBox_ShopSupplies.LostFocus += value3;
-				textBox_ShopSupplies.TextChanged += value4;
+				textBox_ShopSupplies.KeyPress += keyPressHandler;
+				textBox_ShopSupplies.LostFocus += lostFocusHandler;
+				textBox_ShopSupplies.TextChanged += textChangedHandler;
 			}
 		}
 	}
@@ -821,26 +821,26 @@ public partial class Form_main : Form
 			// Label_ShopSupplies_Click is bound to DoubleClick, and Label_ShopSupplies_Click_1 to
 			// Click. A double click also raises Click first, so Click_1 runs before the
 			// DoubleClick handler does.
-			EventHandler value2 = Label_ShopSupplies_Click;
-			EventHandler value3 = Label_ShopSupplies_MouseEnter;
-			EventHandler value4 = Label_ShopSupplies_MouseLeave;
-			EventHandler value5 = Label_ShopSupplies_Click_1;
+			EventHandler doubleClickHandler = Label_ShopSupplies_Click;
+			EventHandler mouseEnterHandler = Label_ShopSupplies_MouseEnter;
+			EventHandler mouseLeaveHandler = Label_ShopSupplies_MouseLeave;
+			EventHandler clickHandler = Label_ShopSupplies_Click_1;
 			Label label_ShopSupplies = _Label_ShopSupplies;
 			if (label_ShopSupplies != null)
 			{
-				label_ShopSupplies.DoubleClick -= value2;
-				label_ShopSupplies.MouseEnter -= value3;
-				label_ShopSupplies.MouseLeave -= value4;
-				label_ShopSupplies.Click -= value5;
+				label_ShopSupplies.DoubleClick -= doubleClickHandler;
+				label_ShopSupplies.MouseEnter -= mouseEnterHandler;
+				label_ShopSupplies.MouseLeave -= mouseLeaveHandler;
+				label_ShopSupplies.Click -= clickHandler;
 			}
 			_Label_ShopSupplies = value;
 			label_ShopSupplies = _Label_ShopSupplies;
 			if (label_ShopSupplies != null)
 			{
-				label_ShopSupplies.DoubleClick += value2;
-				label_ShopSupplies.MouseEnter += value3;
-				label_ShopSupplies.MouseLeave += value4;
-				label_ShopSupplies.Click += value5;
+				label_ShopSupplies.DoubleClick += doubleClickHandler;
+				label_ShopSupplies.MouseEnter += mouseEnterHandler;
+				label_ShopSupplies.MouseLeave += mouseLeaveHandler;
+				label_ShopSupplies.Click += clickHandler;
 			}
 		}
 	}
@@ -856,20 +856,20 @@ public partial class Form_main : Form
 		{
 			// Button_save_invoice_Click is bound to DoubleClick, and Button_print_work_order_Click
 			// to Click.
-			EventHandler value2 = Button_save_invoice_Click;
-			EventHandler value3 = Button_print_work_order_Click;
+			EventHandler doubleClickHandler = Button_save_invoice_Click;
+			EventHandler clickHandler = Button_print_work_order_Click;
 			Button button_PrintInvoice = _Button_PrintInvoice;
 			if (button_PrintInvoice != null)
 			{
-				button_PrintInvoice.DoubleClick -= value2;
-				button_PrintInvoice.Click -= value3;
+				button_PrintInvoice.DoubleClick -= doubleClickHandler;
+				button_PrintInvoice.Click -= clickHandler;
 			}
 			_Button_PrintInvoice = value;
 			button_PrintInvoice = _Button_PrintInvoice;
 			if (button_PrintInvoice != null)
 			{
-				button_PrintInvoice.DoubleClick += value2;
-				button_PrintInvoice.Click += value3;
+				button_PrintInvoice.DoubleClick += doubleClickHandler;
+				button_PrintInvoice.Click += clickHandler;
 			}
 		}
 	}
@@ -961,27 +961,27 @@ public partial class Form_main : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = Button_JobsMenu_Click;
+			EventHandler clickHandler = Button_JobsMenu_Click;
 			// For a mouse click WinForms raises MouseDown, then Click, then MouseUp, so
 			// Button_JobsMenu_Click runs while the button is still in the state MouseDown left it,
 			// and before MouseUp. A keyboard press raises Click without either mouse event, so no
 			// step may rely on MouseDown having run.
-			MouseEventHandler value3 = Button_JobsMenu_MouseDown;
-			MouseEventHandler value4 = Button_JobsMenu_MouseUp;
+			MouseEventHandler mouseDownHandler = Button_JobsMenu_MouseDown;
+			MouseEventHandler mouseUpHandler = Button_JobsMenu_MouseUp;
 			Button button_JobsMenu = _Button_JobsMenu;
 			if (button_JobsMenu != null)
 			{
-				button_JobsMenu.Click -= value2;
-				button_JobsMenu.MouseDown -= value3;
-				button_JobsMenu.MouseUp -= value4;
+				button_JobsMenu.Click -= clickHandler;
+				button_JobsMenu.MouseDown -= mouseDownHandler;
+				button_JobsMenu.MouseUp -= mouseUpHandler;
 			}
 			_Button_JobsMenu = value;
 			button_JobsMenu = _Button_JobsMenu;
 			if (button_JobsMenu != null)
 			{
-				button_JobsMenu.Click += value2;
-				button_JobsMenu.MouseDown += value3;
-				button_JobsMenu.MouseUp += value4;
+				button_JobsMenu.Click += clickHandler;
+				button_JobsMenu.MouseDown += mouseDownHandler;
+				button_JobsMenu.MouseUp += mouseUpHandler;
 			}
 		}
 	}
