@@ -295,7 +295,6 @@ namespace VIP
                 catch (IndexOutOfRangeException ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    IndexOutOfRangeException err = ex;
                     ProjectData.ClearProjectError();
                 }
             }

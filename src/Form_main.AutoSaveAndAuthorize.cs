@@ -283,19 +283,17 @@ namespace VIP
                 }
                 catch (MySqlException ex)
                 {
-                    MySqlException ex2 = ex;
                     // The error message becomes the result, and the completed handler shows it in
                     // crimson.
-                    e.Result = ex2.Message;
-                    Console.WriteLine("Error: " + ex2.ToString());
+                    e.Result = ex.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
                     EstimateConnection.Close();
                     return;
                 }
                 catch (IndexOutOfRangeException ex)
                 {
-                    IndexOutOfRangeException ex2 = ex;
-                    Console.WriteLine("Error: " + ex2.ToString());
-                    e.Result = ex2.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
+                    e.Result = ex.Message;
                     EstimateConnection.Close();
                     return;
                 }
@@ -511,15 +509,13 @@ namespace VIP
                 }
                 catch (MySqlException ex)
                 {
-                    MySqlException ex2 = ex;
-                    e.Result = ex2.Message;
-                    Console.WriteLine("Error: " + ex2.ToString());
+                    e.Result = ex.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
                 }
                 catch (IndexOutOfRangeException ex)
                 {
-                    IndexOutOfRangeException ex2 = ex;
-                    Console.WriteLine("Error: " + ex2.ToString());
-                    e.Result = ex2.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
+                    e.Result = ex.Message;
                 }
                 finally
                 {

@@ -55,9 +55,8 @@ namespace VIP
                 catch (MySqlException ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    MySqlException ex2 = ex;
                     result = false;
-                    Console.WriteLine("Error: " + ex2);
+                    Console.WriteLine("Error: " + ex);
                     mySqlConnection.Close();
                     ProjectData.ClearProjectError();
                     return result;
@@ -96,9 +95,8 @@ namespace VIP
                 catch (MySqlException ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    MySqlException ex2 = ex;
                     result = false;
-                    Console.WriteLine("Error: " + ex2);
+                    Console.WriteLine("Error: " + ex);
                     mySqlConnection.Close();
                     ProjectData.ClearProjectError();
                     return result;
@@ -169,8 +167,7 @@ namespace VIP
                 catch (MySqlException ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    MySqlException ex2 = ex;
-                    Console.WriteLine("Error: " + ex2);
+                    Console.WriteLine("Error: " + ex);
                     // Callers receive the literal "error" in place of a description when the query
                     // fails.
                     result = "error";

@@ -321,16 +321,14 @@ namespace VIP
                 }
                 catch (MySql.Data.MySqlClient.MySqlException err)
                 {
-                    MySql.Data.MySqlClient.MySqlException myException = err;
-                    Console.WriteLine("Error: " + myException.ToString());
-                    e.Result = myException.Message;
+                    Console.WriteLine("Error: " + err.ToString());
+                    e.Result = err.Message;
                     myConnectionSql.Close();
                 }
                 catch (IndexOutOfRangeException err)
                 {
-                    IndexOutOfRangeException myException = err;
-                    Console.WriteLine("Error: " + myException.ToString());
-                    e.Result = myException.Message;
+                    Console.WriteLine("Error: " + err.ToString());
+                    e.Result = err.Message;
                     myConnectionSql.Close();
                 }
                 finally

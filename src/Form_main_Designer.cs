@@ -135,9 +135,8 @@ namespace VIP
                 }
                 catch (MySql.Data.MySqlClient.MySqlException ex)
                 {
-                    MySql.Data.MySqlClient.MySqlException conex = ex;
-                    e.Result = conex.Message;
-                    Console.WriteLine("Error: " + conex.ToString());
+                    e.Result = ex.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
                     conDataBase.Close();
                 }
                 finally
@@ -434,9 +433,8 @@ namespace VIP
                 }
                 catch (MySql.Data.MySqlClient.MySqlException ex)
                 {
-                    MySql.Data.MySqlClient.MySqlException conex = ex;
-                    e.Result = conex.Message;
-                    Console.WriteLine("Error: " + conex.ToString());
+                    e.Result = ex.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
                     conDataBase.Close();
                 }
                 finally
@@ -495,9 +493,8 @@ namespace VIP
                 }
                 catch (MySql.Data.MySqlClient.MySqlException ex)
                 {
-                    MySql.Data.MySqlClient.MySqlException conex = ex;
-                    e.Result = conex.Message;
-                    Console.WriteLine("Error: " + conex.ToString());
+                    e.Result = ex.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
                     conDataBase.Close();
                 }
                 finally
@@ -659,9 +656,8 @@ namespace VIP
                 }
                 catch (MySql.Data.MySqlClient.MySqlException ex)
                 {
-                    MySql.Data.MySqlClient.MySqlException conex = ex;
-                    e.Result = conex.Message;
-                    Console.WriteLine("Error: " + conex.ToString());
+                    e.Result = ex.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
                     conDataBase.Close();
                 }
                 finally
@@ -847,16 +843,14 @@ namespace VIP
                 }
                 catch (MySql.Data.MySqlClient.MySqlException ex)
                 {
-                    MySql.Data.MySqlClient.MySqlException conex = ex;
-                    e.Result = conex.Message;
-                    Console.WriteLine("Error: " + conex.ToString());
+                    e.Result = ex.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
                     conDataBase.Close();
                 }
                 catch (IndexOutOfRangeException ex)
                 {
-                    IndexOutOfRangeException err = ex;
-                    Console.WriteLine("Error: " + err.ToString());
-                    e.Result = err.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
+                    e.Result = ex.Message;
                     conDataBase.Close();
                 }
                 finally

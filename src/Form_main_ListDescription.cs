@@ -89,9 +89,8 @@ public partial class Form_main : Form
         catch (MySqlException ex)
         {
             ProjectData.SetProjectError(ex);
-            MySqlException ex2 = ex;
-            Console.WriteLine("Error: " + ex2.ToString());
-            e.Result = ex2.Message;
+            Console.WriteLine("Error: " + ex.ToString());
+            e.Result = ex.Message;
             connection.Close();
             ProjectData.ClearProjectError();
             return;
@@ -99,9 +98,8 @@ public partial class Form_main : Form
         catch (IndexOutOfRangeException ex3)
         {
             ProjectData.SetProjectError(ex3);
-            IndexOutOfRangeException ex4 = ex3;
-            Console.WriteLine("Error: " + ex4.ToString());
-            e.Result = ex4.Message;
+            Console.WriteLine("Error: " + ex3.ToString());
+            e.Result = ex3.Message;
             connection.Close();
             ProjectData.ClearProjectError();
             return;
