@@ -38,8 +38,7 @@ namespace VIP
         {
             string AddressLine1 = ShopSetup.Company;
             string AddressLine2 = ShopSetup.Street + "   " + ShopSetup.City + ",   " + ShopSetup.State + "   " + ShopSetup.Zip;
-            var FormatShopPhones_Temp = FormatShopPhones();
-            string AddressLine3 = ("") + Conversions.ToString(FormatShopPhones_Temp);
+            string AddressLine3 = ("") + Conversions.ToString(FormatShopPhones());
             string AddressLine4 = "EMAIL: " + ShopSetup.Email;
             string AddressLine5 = "WEB: " + ShopSetup.Web;
             string AddressLinePay = VIP.My.MyProject.Forms.Form_GeneralSettings.Get_State_Cert1(ShopSetup.State) + Conversions.ToString(ShopSetup.Cert1);
@@ -131,8 +130,7 @@ namespace VIP
             e.Graphics.DrawString(AddressLine3, PrintFontA, Brushes.Black, 15f, 60f);
 
             // Print  Shop EMAIL  / Shop EPA / Shop Certification #2
-            var FormatEmailWebEpa_Temp = FormatEmailWebEpa(AddressLine4, AddressLine5, AddressLinePay, AddressLine6);
-            e.Graphics.DrawString(Conversions.ToString(FormatEmailWebEpa_Temp), PrintFontA, Brushes.Black, 15f, 75f);
+            e.Graphics.DrawString(Conversions.ToString(FormatEmailWebEpa(AddressLine4, AddressLine5, AddressLinePay, AddressLine6)), PrintFontA, Brushes.Black, 15f, 75f);
 
 
 
