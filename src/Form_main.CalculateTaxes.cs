@@ -141,8 +141,8 @@ namespace VIP
                 // value, 10 the quantity, 12 the tax code (R1, R2, R3 or N), 13 the selling
                 // amount, 15 the cost, 18 the technician and 23 a status. Sell and cost come from
                 // the row as shown, not from unit value times quantity.
-                int loopTo = ListView_Parts.Items.Count - 1;
-                for (int i = 0, loopTo1 = loopTo; i <= loopTo1; i++)
+                int lastRowIndex = ListView_Parts.Items.Count - 1;
+                for (int i = 0; i <= lastRowIndex; i++)
                 {
                     // A row is skipped when its type is blank or when column 23 holds "3". Skipped
                     // rows add nothing to any total or tax.
@@ -741,8 +741,8 @@ namespace VIP
                     bool IsThereARequest = false;
                     // A single payment whose method is exactly "Requested" is enough to select the
                     // request state.
-                    var loopTo2 = this.Payments_List.Count - 1;
-                    for (int i = 0; i <= loopTo2; i++)
+                    var lastPaymentIndex = this.Payments_List.Count - 1;
+                    for (int i = 0; i <= lastPaymentIndex; i++)
                     {
                         if (Operators.CompareString(this.Payments_List[i].PaymentMethod, "Requested", false) == 0)
                         {

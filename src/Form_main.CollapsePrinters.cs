@@ -70,7 +70,7 @@ namespace VIP
                 int countRemoved = 0;
                 // Scans from the end so RemoveAt does not shift indices still to be visited; at
                 // most five markers are removed, the ones nearest the end.
-                for (int i = PartsLaborDiagnosisRecommendationWarranty.Count - 1, loopTo3 = 0; i >= loopTo3; i -= 1)
+                for (int i = PartsLaborDiagnosisRecommendationWarranty.Count - 1, firstIndex = 0; i >= firstIndex; i -= 1)
                 {
                     if (Operators.CompareString(PartsLaborDiagnosisRecommendationWarranty[i], "Æ", false) == 0 | Operators.CompareString(PartsLaborDiagnosisRecommendationWarranty[i], "ß", false) == 0 | Operators.CompareString(PartsLaborDiagnosisRecommendationWarranty[i], "Œ", false) == 0)
                     {
@@ -89,7 +89,7 @@ namespace VIP
 
             // Runs after trimming, so a marker that survived becomes either a blank line or an
             // asterisk separator indented by 40 or 90 spaces.
-            for (int y = 0, loopTo4 = PartsLaborDiagnosisRecommendationWarranty.Count - 1; y <= loopTo4; y += 1)
+            for (int y = 0, lastIndex = PartsLaborDiagnosisRecommendationWarranty.Count - 1; y <= lastIndex; y += 1)
             {
                 if (Operators.CompareString(PartsLaborDiagnosisRecommendationWarranty[y], "Æ", false) == 0)
                 {

@@ -48,7 +48,7 @@ namespace VIP
                     PartsLaborDiagnosisRecommendationWarranty.Add("\r\n");
                     Complaint_Added = true;
                     var NoteLines = SplitByNewLines(Notes.Complaint);
-                    for (int u = 0, loopTo = NoteLines.Length - 1; u <= loopTo; u++)
+                    for (int u = 0, lastIndex = NoteLines.Length - 1; u <= lastIndex; u++)
                     {
                         string NEW_Complaint = NoteLines[u];
                         int MaximumLettersPrinted = 170;
@@ -481,7 +481,7 @@ namespace VIP
                     // Each line of the note is wrapped on its own, so the line breaks the user
                     // typed are kept.
                     var NoteLines = SplitByNewLines(Notes.Diagnosis);
-                    for (int u = 0, loopTo1 = NoteLines.Length - 1; u <= loopTo1; u++)
+                    for (int u = 0, lastIndex = NoteLines.Length - 1; u <= lastIndex; u++)
                     {
                         string NEW_Diagnosis = NoteLines[u];
                         int MaximumLettersPrinted = 170;
@@ -573,7 +573,7 @@ namespace VIP
                     PartsLaborDiagnosisRecommendationWarranty.Add("\r\n");
                     // Recommendation lines are wrapped with the same rules as the complaint.
                     var NoteLines = SplitByNewLines(Notes.Recommendation);
-                    for (int u = 0, loopTo2 = NoteLines.Length - 1; u <= loopTo2; u++)
+                    for (int u = 0, lastIndex = NoteLines.Length - 1; u <= lastIndex; u++)
                     {
                         string NEW_Recommendation = NoteLines[u];
                         int MaximumLettersPrinted = 170;
@@ -664,7 +664,7 @@ namespace VIP
                     PartsLaborDiagnosisRecommendationWarranty.Add("\r\n");
                     // Warranty lines are wrapped with the same rules as the complaint.
                     var NoteLines = SplitByNewLines(Notes.Warranty);
-                    for (int u = 0, loopTo3 = NoteLines.Length - 1; u <= loopTo3; u++)
+                    for (int u = 0, lastIndex = NoteLines.Length - 1; u <= lastIndex; u++)
                     {
                         string NEW_Warranty = NoteLines[u];
                         int MaximumLettersPrinted = 170;
@@ -755,7 +755,7 @@ namespace VIP
                     PartsLaborDiagnosisRecommendationWarranty.Add("\r\n");
                     // Generic note lines are wrapped with the same rules as the complaint.
                     var NoteLines = SplitByNewLines(Notes.Note);
-                    for (int u = 0, loopTo4 = NoteLines.Length - 1; u <= loopTo4; u++)
+                    for (int u = 0, lastIndex = NoteLines.Length - 1; u <= lastIndex; u++)
                     {
                         string NEW_Note = NoteLines[u];
                         int MaximumLettersPrinted = 170;
@@ -1000,8 +1000,8 @@ namespace VIP
             {
                 Print_Payments = true;
                 var z = 0;
-                var loopTo = Payments_List.Count - 1;
-                while (z <= loopTo)
+                var lastIndex = Payments_List.Count - 1;
+                while (z <= lastIndex)
                 {
                     // Only Cash, Card and Check are written. Payments with any other method are
                     // still counted by Print_Payments but produce no row.

@@ -341,7 +341,7 @@ public partial class Form_main
     public object Get_Tech_PayType(int ID)
     {
         string rvalue = "Hourly";
-        for (int i = 0, loopTo = checked(Tech_List.Count - 1); i <= loopTo; i++)
+        for (int i = 0, lastIndex = checked(Tech_List.Count - 1); i <= lastIndex; i++)
         {
             if (Conversions.ToDouble(Tech_List[i].User_ID) == ID)
             {

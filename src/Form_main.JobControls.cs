@@ -18,8 +18,8 @@ namespace VIP
             int i;
 
             // Set all items to unselected.
-            int loopTo = (ListView_Parts.Items.Count - 1);
-            for (i = 0; i <= loopTo; i++)
+            int lastIndex = (ListView_Parts.Items.Count - 1);
+            for (i = 0; i <= lastIndex; i++)
             {
                 // Only Part, Tire and Labor rows get a status icon in column 14, picked from the
                 // status text in column 16; any other row is treated as a service line and shows a
@@ -180,8 +180,8 @@ namespace VIP
             ListView_Parts.Refresh(); // Refresh to show highlight 
 
             int round = -1;
-            int loopTo = (ListView_Parts.Items.Count - 1);
-            for (int i = 0; i <= loopTo; i++)
+            int lastIndex = (ListView_Parts.Items.Count - 1);
+            for (int i = 0; i <= lastIndex; i++)
             {
                 if (Conversions.ToDouble(ListView_Parts.Items[i].SubItems[21].Text) == JobID)
                 {

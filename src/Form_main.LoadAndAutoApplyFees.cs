@@ -320,9 +320,9 @@ namespace VIP
 
             // Count minus one gives the last index. With an empty list the loop body never runs
             // and the method returns "none; SELECT LAST_INSERT_ID()".
-            int loopTo = Conversions.ToInteger(Operators.SubtractObject(PartsLabor_list.Count, 1));
+            int lastIndex = Conversions.ToInteger(Operators.SubtractObject(PartsLabor_list.Count, 1));
 
-            for (int i = 0, loopTo1 = loopTo; i <= loopTo1; i++)
+            for (int i = 0; i <= lastIndex; i++)
             {
                 CurrentRow_Part_local = CurrentRow_Part;
                 // Line numbers are stamped onto the shared list items before the tuple is built,
@@ -364,9 +364,9 @@ namespace VIP
 
             int CurrentRow_Part_local = 0;
 
-            int loopTo = Conversions.ToInteger(Operators.SubtractObject(PartsLabor_list.Count, 1));
+            int lastIndex = Conversions.ToInteger(Operators.SubtractObject(PartsLabor_list.Count, 1));
 
-            for (int i = 0, loopTo1 = loopTo; i <= loopTo1; i++)
+            for (int i = 0; i <= lastIndex; i++)
             {
                 CurrentRow_Part_local = CurrentRow_Part;
                 PartsLabor_list[i].Line = Conversions.ToString(CurrentRow_Part_local);
@@ -505,9 +505,9 @@ namespace VIP
             // of the last match wins.
             int Result_Row = 1;
 
-            int loopTo = ListView_Parts.Items.Count - 1;
+            int lastIndex = ListView_Parts.Items.Count - 1;
 
-            for (int i = 0, loopTo1 = loopTo; i <= loopTo1; i++)
+            for (int i = 0; i <= lastIndex; i++)
             {
                 if (Conversions.ToDouble(ListView_Parts.Items[i].SubItems[21].Text) == JOBID)
                 {

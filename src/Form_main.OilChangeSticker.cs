@@ -23,8 +23,8 @@ namespace VIP
             string empty = "";
             // With an empty list the bound is -1, so the loop body never runs and the method falls
             // through to return "".
-            var loopTo = checked(ListView_Parts.Items.Count - 1);
-            for (int Index = 0; Index <= loopTo; Index = checked(Index + 1))
+            var lastIndex = checked(ListView_Parts.Items.Count - 1);
+            for (int Index = 0; Index <= lastIndex; Index = checked(Index + 1))
             {
                 // Column 2 is the qualifier: rows with a blank column 2 are skipped. Each row read
                 // must have at least seven subitems, because columns 2 and 6 are indexed directly

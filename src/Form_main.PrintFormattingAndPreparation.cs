@@ -567,8 +567,8 @@ namespace VIP
         public object Get_TechCertificationNumber(object TechName)
         {
             string Tech_Cert_ID = "none";
-            int loopTo = Tech_List.Count - 1;
-            for (int i = 0; i <= loopTo; i++)
+            int lastIndex = Tech_List.Count - 1;
+            for (int i = 0; i <= lastIndex; i++)
             {
                 if (Operators.ConditionalCompareObjectEqual(TechName, Tech_List[i].Name, false))
                 {
@@ -589,8 +589,8 @@ namespace VIP
             {
                 {
                     var withBlock = ListView_Parts;
-                    int loopTo = withBlock.Items.Count - 1;
-                    for (int j = 0; j <= loopTo; j++)
+                    int lastIndex = withBlock.Items.Count - 1;
+                    for (int j = 0; j <= lastIndex; j++)
                     {
                         // Fixed columns: 2 is the line type, 6 is the description and 7 is the
                         // technician. "none", "" and "-" all mean no technician. Rows with fewer
@@ -615,8 +615,8 @@ namespace VIP
             {
                 {
                     var withBlock = ListView_Parts;
-                    int loopTo = withBlock.Items.Count - 1;
-                    for (int j = 0; j <= loopTo; j++)
+                    int lastIndex = withBlock.Items.Count - 1;
+                    for (int j = 0; j <= lastIndex; j++)
                     {
                         if (!(withBlock.Items[j].SubItems[6].Text.Trim() == "") && withBlock.Items[j].SubItems[2].Text == "Labor" & withBlock.Items[j].SubItems[7].Text != "none" & withBlock.Items[j].SubItems[7].Text != "" & withBlock.Items[j].SubItems[7].Text != "-")
                         {

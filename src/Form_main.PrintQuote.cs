@@ -752,8 +752,8 @@ namespace VIP
                     var _Checker = PrintCounter;
 
 
-                    int loopTo = PartsLaborDiagnosisRecommendationWarranty.Count - 1;
-                    for (int i = _Checker; i <= loopTo; i++)
+                    int lastIndex = PartsLaborDiagnosisRecommendationWarranty.Count - 1;
+                    for (int i = _Checker; i <= lastIndex; i++)
                     {
                         PrintCounter += 1;
                         NoOfLinesPerPage += 1;

@@ -513,13 +513,13 @@ namespace VIP
             var FontArialShopCus = new Font("Calibri", 8f, FontStyle.Regular, GraphicsUnit.Point);
             if (!PrintTermsAndTotals)
             {
-                int loopTo1 = PrintCounter;
+                int firstLine = PrintCounter;
 
                 // The loop starts at the saved PrintCounter, so each page picks up the work lines
                 // where the previous page broke off. PrintCounter goes up before it is used as an
                 // index, so the element at the saved value itself is never drawn. For example,
                 // with PrintCounter at 0 the first line drawn is element 1.
-                for (int n = (PartsLaborDiagnosisRecommendationWarranty.Count - 1), t = loopTo1; t <= n; t++)
+                for (int n = (PartsLaborDiagnosisRecommendationWarranty.Count - 1), t = firstLine; t <= n; t++)
                 {
                     PrintCounter += 1;
                     NoOfLinesPerPage += 1;

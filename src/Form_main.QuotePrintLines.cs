@@ -160,7 +160,7 @@ namespace VIP
 
                 // Concern rows are listed under the same complaint heading, with a "- " prefix.
                 // Rows whose column 23 is "3" are left out.
-                for (int i = 0, loopTo = ListView_Parts.Items.Count - 1; i <= loopTo; i += 1)
+                for (int i = 0, lastIndex = ListView_Parts.Items.Count - 1; i <= lastIndex; i += 1)
                 {
                     if (ListView_Parts.Items[i].SubItems[23].Text != @"3" && ListView_Parts.Items[i].SubItems[2].Text == @"Concern") // messages for concens , private remarks, and internal joint notes
                     {
@@ -194,7 +194,7 @@ namespace VIP
                         {
                             bool TitleAdded = false;
                             bool addedsome = false;
-                            for (int i = 0, loopTo1 = ListView_Parts.Items.Count - 1; i <= loopTo1; i += 1)
+                            for (int i = 0, lastIndex = ListView_Parts.Items.Count - 1; i <= lastIndex; i += 1)
                             {
                                 if (ListView_Parts.Items[i].SubItems[2].Text == @"Part" | ListView_Parts.Items[i].SubItems[2].Text == @"Tire")
                                 {
@@ -240,7 +240,7 @@ namespace VIP
                         {
                             bool TitleAdded = false;
                             bool addedsome = false;
-                            for (int i = 0, loopTo2 = ListView_Parts.Items.Count - 1; i <= loopTo2; i += 1)
+                            for (int i = 0, lastIndex = ListView_Parts.Items.Count - 1; i <= lastIndex; i += 1)
                             {
                                 if (ListView_Parts.Items[i].SubItems[2].Text == @"Labor")
                                 {
@@ -275,7 +275,7 @@ namespace VIP
                 bool addedsome = false;
                 bool SubFoundPreviously = false;
                 double TempSub = 0d;
-                for (int i = 0, loopTo3 = ListView_Parts.Items.Count - 1; i <= loopTo3; i += 1)
+                for (int i = 0, lastIndex = ListView_Parts.Items.Count - 1; i <= lastIndex; i += 1)
                 {
                     // Part, Tire, Labor and Note rows, plus any row whose column 1 is "SUB", go
                     // into this single section. Sublet and Fee rows are left out here and get
@@ -340,7 +340,7 @@ namespace VIP
             {
                 bool TitleAdded = false;
                 bool addedsome = false;
-                for (int i = 0, loopTo4 = ListView_Parts.Items.Count - 1; i <= loopTo4; i += 1)
+                for (int i = 0, lastIndex = ListView_Parts.Items.Count - 1; i <= lastIndex; i += 1)
                 {
                     // Sublet rows are always listed in their own section after parts and labor,
                     // whatever PrintSubtotal is set to.
@@ -368,7 +368,7 @@ namespace VIP
             {
                 bool TitleAdded = false;
                 bool addedsome = false;
-                for (int i = 0, loopTo5 = ListView_Parts.Items.Count - 1; i <= loopTo5; i += 1)
+                for (int i = 0, lastIndex = ListView_Parts.Items.Count - 1; i <= lastIndex; i += 1)
                 {
                     // Fees are always listed in their own section after sublet, in the same "~"
                     // format.
@@ -876,7 +876,7 @@ namespace VIP
             // payment method is not listed.
             if (Payments_List.Count > 0)
             {
-                for (int x = 0, loopTo6 = Payments_List.Count - 1; x <= loopTo6; x += 1)
+                for (int x = 0, lastIndex = Payments_List.Count - 1; x <= lastIndex; x += 1)
                 {
                     if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Payments_List[x].PaymentMethod, "Cash", false) == 0)
                     {

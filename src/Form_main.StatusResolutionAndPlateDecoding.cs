@@ -72,13 +72,13 @@ namespace VIP
                     // Each column width is multiplied by the current width, not a stored base
                     // width. A second call compounds the scale, so 100 becomes 150 and then 225 at
                     // 1.5.
-                    for (int P = 0, loopTo = ListView_Parts.Columns.Count - 1; P <= loopTo; P++)
+                    for (int P = 0, lastIndex = ListView_Parts.Columns.Count - 1; P <= lastIndex; P++)
                         ListView_Parts.Columns[P].Width = Convert.ToInt32(Math.Round(Conversion.Val(ListView_Parts.Columns[P].Width) * Scale_Form));
-                    for (int P = 0, loopTo1 = ListviewEx_SearchVehicles.Columns.Count - 1; P <= loopTo1; P++)
+                    for (int P = 0, lastIndex = ListviewEx_SearchVehicles.Columns.Count - 1; P <= lastIndex; P++)
                         ListviewEx_SearchVehicles.Columns[P].Width = Convert.ToInt32(Math.Round(Conversion.Val(ListviewEx_SearchVehicles.Columns[P].Width) * Scale_Form));
-                    for (int P = 0, loopTo2 = ListviewEx_SearchCustomers.Columns.Count - 1; P <= loopTo2; P++)
+                    for (int P = 0, lastIndex = ListviewEx_SearchCustomers.Columns.Count - 1; P <= lastIndex; P++)
                         ListviewEx_SearchCustomers.Columns[P].Width = Convert.ToInt32(Math.Round(Conversion.Val(ListviewEx_SearchCustomers.Columns[P].Width) * Scale_Form));
-                    for (int P = 0, loopTo3 = ListviewEx_Description.Columns.Count - 1; P <= loopTo3; P++)
+                    for (int P = 0, lastIndex = ListviewEx_Description.Columns.Count - 1; P <= lastIndex; P++)
                         ListviewEx_Description.Columns[P].Width = Convert.ToInt32(Math.Round(Conversion.Val(ListviewEx_Description.Columns[P].Width) * Scale_Form));
 
                     // The parts list uses the taller image list. The other three lists share the

@@ -167,7 +167,7 @@ namespace VIP
 
                 // Concern rows in the parts list print as "- " bullets under the complaint header,
                 // after any typed complaint lines.
-                for (int i = 0, loopTo = ListView_Parts.Items.Count - 1; i <= loopTo; i += 1)
+                for (int i = 0, lastIndex = ListView_Parts.Items.Count - 1; i <= lastIndex; i += 1)
                 {
                     // Rows whose column 23 is "3" are skipped in every section of this method.
                     if (Operators.CompareString(ListView_Parts.Items[i].SubItems[23].Text, "3", false) != 0)
@@ -199,7 +199,7 @@ namespace VIP
                 {
                     bool PartsPrintedHeader = false;
                     bool PartsPrinted = false;
-                    for (int i = 0, loopTo1 = ListView_Parts.Items.Count - 1; i <= loopTo1; i += 1)
+                    for (int i = 0, lastIndex = ListView_Parts.Items.Count - 1; i <= lastIndex; i += 1)
                     {
                         if (Operators.CompareString(ListView_Parts.Items[i].SubItems[23].Text, "3", false) != 0)
                         {
@@ -240,7 +240,7 @@ namespace VIP
                 {
                     bool LaborPrintedHeader = false;
                     bool LaborPrinted = false;
-                    for (int i = 0, loopTo2 = ListView_Parts.Items.Count - 1; i <= loopTo2; i += 1)
+                    for (int i = 0, lastIndex = ListView_Parts.Items.Count - 1; i <= lastIndex; i += 1)
                     {
                         if (Operators.CompareString(ListView_Parts.Items[i].SubItems[23].Text, "3", false) != 0)
                         {
@@ -279,7 +279,7 @@ namespace VIP
                 bool PartsPrinted = false;
                 bool SubtotalPrinting = false;
                 double SubTotal = 0.0d;
-                for (int i = 0, loopTo3 = ListView_Parts.Items.Count - 1; i <= loopTo3; i += 1)
+                for (int i = 0, lastIndex = ListView_Parts.Items.Count - 1; i <= lastIndex; i += 1)
                 {
                     if (Operators.CompareString(ListView_Parts.Items[i].SubItems[23].Text, "3", false) != 0)
                     {
@@ -344,7 +344,7 @@ namespace VIP
             {
                 bool SubletPrintedHeader = false;
                 bool SubletPrinted = false;
-                for (int i = 0, loopTo4 = ListView_Parts.Items.Count - 1; i <= loopTo4; i += 1)
+                for (int i = 0, lastIndex = ListView_Parts.Items.Count - 1; i <= lastIndex; i += 1)
                 {
                     if (Operators.CompareString(ListView_Parts.Items[i].SubItems[23].Text, "3", false) != 0)
                     {
@@ -374,7 +374,7 @@ namespace VIP
             {
                 bool FeesPrintedHeader = false;
                 bool FeesPrinted = false;
-                for (int i = 0, loopTo5 = ListView_Parts.Items.Count - 1; i <= loopTo5; i += 1)
+                for (int i = 0, lastIndex = ListView_Parts.Items.Count - 1; i <= lastIndex; i += 1)
                 {
                     if (Operators.CompareString(ListView_Parts.Items[i].SubItems[23].Text, "3", false) != 0)
                     {
@@ -853,7 +853,7 @@ namespace VIP
             {
                 Print_Payments = true;
 
-                for (int i = 0, loopTo6 = Payments_List.Count - 1; i <= loopTo6; i += 1)
+                for (int i = 0, lastIndex = Payments_List.Count - 1; i <= lastIndex; i += 1)
                 {
                     if (Operators.CompareString(Payments_List[i].PaymentMethod, "Cash", false) == 0)
                     {

@@ -54,8 +54,8 @@ namespace VIP
             TimeClock_SelectedJob = new TimeClock_Class();
 
             // GET THE TASK THAT YOU SELECTED TO UPDATE TIMELOCK
-            int loopTo = TimeClock_Jobs.Count - 1;
-            for (int i = 0; i <= loopTo; i++)
+            int lastIndex = TimeClock_Jobs.Count - 1;
+            for (int i = 0; i <= lastIndex; i++)
             {
                 if (Conversions.ToDouble(TimeClock_Jobs[i].Name) == Selected_Job)
                 {
@@ -183,11 +183,11 @@ namespace VIP
             // stopped. The live timer then turns itself off.
             bool Blink = true;
 
-            int loopTo = TimeClock_Jobs.Count - 1;
-            for (int j = 0; j <= loopTo; j++)
+            int lastJobIndex = TimeClock_Jobs.Count - 1;
+            for (int j = 0; j <= lastJobIndex; j++)
             {
-                int loopTo1 = ListView_Parts.Items.Count - 1;
-                for (int i = 0; i <= loopTo1; i++)
+                int lastRowIndex = ListView_Parts.Items.Count - 1;
+                for (int i = 0; i <= lastRowIndex; i++)
                 {
                     if (Conversion.Val(ListView_Parts.Items[i].SubItems[21].Text) > 0d)
                     {
@@ -303,8 +303,8 @@ namespace VIP
             TimeClock_SelectedJob = new TimeClock_Class();
 
             // GET THE TASK THAT YOU SELECTED TO UPDATE TIMELOCK
-            int loopTo = TimeClock_Jobs.Count - 1;
-            for (int i = 0; i <= loopTo; i++)
+            int lastIndex = TimeClock_Jobs.Count - 1;
+            for (int i = 0; i <= lastIndex; i++)
             {
                 if (Conversions.ToDouble(TimeClock_Jobs[i].Name) == Selected_Job)
                 {
@@ -345,8 +345,8 @@ namespace VIP
             TimeClock_SelectedJob = new TimeClock_Class();
 
             // GET THE TASK THAT YOU SELECTED TO UPDATE TIMELOCK
-            int loopTo = TimeClock_Jobs.Count - 1;
-            for (int i = 0; i <= loopTo; i++)
+            int lastIndex = TimeClock_Jobs.Count - 1;
+            for (int i = 0; i <= lastIndex; i++)
             {
                 if (Conversions.ToDouble(TimeClock_Jobs[i].Name) == Selected_Job)
                 {
@@ -379,8 +379,8 @@ namespace VIP
             TimeClock_SelectedJob = new TimeClock_Class();
 
             // GET THE TASK THAT YOU SELECTED TO UPDATE TIMELOCK
-            int loopTo = TimeClock_Jobs.Count - 1;
-            for (int i = 0; i <= loopTo; i++)
+            int lastIndex = TimeClock_Jobs.Count - 1;
+            for (int i = 0; i <= lastIndex; i++)
             {
                 if (Conversions.ToDouble(TimeClock_Jobs[i].Name) == Selected_Job)
                 {
@@ -457,8 +457,8 @@ namespace VIP
                 // SAVE NEW STATUS IN LABOR PARTS LIST
                 Button_DoneQuote.PerformClick();
 
-                int loopTo = TimeClock_Jobs.Count - 1;
-                for (int i = 0; i <= loopTo; i++)
+                int lastIndex = TimeClock_Jobs.Count - 1;
+                for (int i = 0; i <= lastIndex; i++)
                 {
                     // An empty selection (no match found) has no ClockID equal to a tracked one,
                     // so nothing is replaced.
@@ -520,8 +520,8 @@ namespace VIP
                 // Clears only the deleted job's row first. The full clear below then blanks every
                 // row, and the restarted timer repaints the jobs still tracked.
                 Remove_SubTotal_TimeClock(Selected_Job);
-                int loopTo = TimeClock_Jobs.Count - 1;
-                for (int i = 0; i <= loopTo; i++)
+                int lastIndex = TimeClock_Jobs.Count - 1;
+                for (int i = 0; i <= lastIndex; i++)
                 {
                     // Only the first match is removed. The loop breaks because removing an item
                     // shifts the indexes.
@@ -551,8 +551,8 @@ namespace VIP
         public void Remove_SubTotal_TimeClock(int JobID)
         {
 
-            int loopTo = ListView_Parts.Items.Count - 1;
-            for (int i = 0; i <= loopTo; i++)
+            int lastIndex = ListView_Parts.Items.Count - 1;
+            for (int i = 0; i <= lastIndex; i++)
             {
                 if (Conversion.Val(ListView_Parts.Items[i].SubItems[21].Text) == JobID)
                 {
@@ -571,8 +571,8 @@ namespace VIP
         public void Remove_SubTotal_TimeClock_All()
         {
 
-            int loopTo = ListView_Parts.Items.Count - 1;
-            for (int i = 0; i <= loopTo; i++)
+            int lastIndex = ListView_Parts.Items.Count - 1;
+            for (int i = 0; i <= lastIndex; i++)
             {
                 if (ListView_Parts.Items[i].SubItems[11].Text.Contains("SubTotal:"))
                 {
@@ -597,8 +597,8 @@ namespace VIP
             if (TimeClock_Jobs.Count > 0)
             {
                 bool SendQuery = false;
-                int loopTo = TimeClock_Jobs.Count - 1;
-                for (int i = 0; i <= loopTo; i++)
+                int lastIndex = TimeClock_Jobs.Count - 1;
+                for (int i = 0; i <= lastIndex; i++)
                 {
                     if (Information.IsDate(TimeClock_Jobs[i].DateTimeEnd) == false)
                     {
@@ -638,8 +638,8 @@ namespace VIP
                 {
                     conDataBase.Open();
                     cmdDataBase.Connection = conDataBase;
-                    int loopTo = TimeClock_Jobs.Count - 1;
-                    for (int i = 0; i <= loopTo; i++)
+                    int lastIndex = TimeClock_Jobs.Count - 1;
+                    for (int i = 0; i <= lastIndex; i++)
                     {
                         cmdDataBase.CommandText = "UPDATE timeclock Set DateTimeStart=@DateTimeStart, DateTimeEnd=@DateTimeEnd WHERE ClockID=@ClockID";
                         // The command is reused for each row, so earlier parameters must be

@@ -262,8 +262,8 @@ namespace VIP
                 // The fresh object starts with no PartsLabor_ID. If the scan below finds no match,
                 // the ID stays unset and this fee is skipped.
                 PartsLabor = new Class_PartsLabor();
-                var loopTo = ListView_Parts.Items.Count - 1;
-                for (int i = 0; i <= loopTo; i++)
+                var lastIndex = ListView_Parts.Items.Count - 1;
+                for (int i = 0; i <= lastIndex; i++)
                 {
                     // A row matches when column 2 is not blank, column 21 equals the selected job
                     // ID, and column 3 equals the fee code. The first match wins.
@@ -323,8 +323,8 @@ namespace VIP
             if (Operators.CompareString(ShopFees_Fee004.AutoApply, "1", false) == 0 & Operators.CompareString(ShopFees_Fee004.AutoApply, "1", false) == 0)
             {
                 PartsLabor = new Class_PartsLabor();
-                var loopTo1 = ListView_Parts.Items.Count - 1;
-                for (int i = 0; i <= loopTo1; i++)
+                var lastIndex = ListView_Parts.Items.Count - 1;
+                for (int i = 0; i <= lastIndex; i++)
                 {
                     if (Operators.CompareString(ListView_Parts.Items[i].SubItems[2].Text.Trim(), "", false) != 0 && Operators.CompareString(ListView_Parts.Items[i].SubItems[21].Text, SelectedJobID, false) == 0 & Operators.CompareString(ListView_Parts.Items[i].SubItems[3].Text, ShopFees_Fee004.Code, false) == 0)
                     {
@@ -378,8 +378,8 @@ namespace VIP
             if (Operators.CompareString(ShopFees_Fee007.AutoApply, "1", false) == 0 & Operators.CompareString(ShopFees_Fee007.AutoApply, "1", false) == 0)
             {
                 PartsLabor = new Class_PartsLabor();
-                var loopTo2 = ListView_Parts.Items.Count - 1;
-                for (int i = 0; i <= loopTo2; i++)
+                var lastIndex = ListView_Parts.Items.Count - 1;
+                for (int i = 0; i <= lastIndex; i++)
                 {
                     if (Operators.CompareString(ListView_Parts.Items[i].SubItems[2].Text.Trim(), "", false) != 0 && Operators.CompareString(ListView_Parts.Items[i].SubItems[21].Text, SelectedJobID, false) == 0 & Operators.CompareString(ListView_Parts.Items[i].SubItems[21].Text, SelectedJobID, false) == 0 & Operators.CompareString(ListView_Parts.Items[i].SubItems[3].Text, ShopFees_Fee007.Code, false) == 0)
                     {
@@ -431,8 +431,8 @@ namespace VIP
             if (Operators.CompareString(ShopFees_Fee010.AutoApply, "1", false) == 0 & Operators.CompareString(ShopFees_Fee010.AutoApply, "1", false) == 0)
             {
                 PartsLabor = new Class_PartsLabor();
-                var loopTo3 = ListView_Parts.Items.Count - 1;
-                for (int i = 0; i <= loopTo3; i++)
+                var lastIndex = ListView_Parts.Items.Count - 1;
+                for (int i = 0; i <= lastIndex; i++)
                 {
                     if (Operators.CompareString(ListView_Parts.Items[i].SubItems[2].Text.Trim(), "", false) != 0 && Operators.CompareString(ListView_Parts.Items[i].SubItems[21].Text, SelectedJobID, false) == 0 & Operators.CompareString(ListView_Parts.Items[i].SubItems[3].Text, ShopFees_Fee010.Code, false) == 0)
                     {

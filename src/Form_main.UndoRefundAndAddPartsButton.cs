@@ -878,8 +878,8 @@ namespace VIP
                     if (ListDescriptionAutoComplete.Count > 0)
                     {
                         ListviewEx_Description.Show();
-                        int loopTo = checked(ListDescriptionAutoComplete.Count - 1);
-                        for (int i = 0, loopTo1 = loopTo; i <= loopTo1; i++)
+                        int lastIndex = checked(ListDescriptionAutoComplete.Count - 1);
+                        for (int i = 0; i <= lastIndex; i++)
                         {
                             var _with6 = new ListViewItem();
                             _with6.UseItemStyleForSubItems = false;
