@@ -588,16 +588,16 @@ namespace VIP
             if (Estimate.TechAssigned == "none" | string.IsNullOrEmpty(Estimate.TechAssigned))
             {
                 {
-                    var withBlock = ListView_Parts;
-                    int lastIndex = withBlock.Items.Count - 1;
+                    var partsList = ListView_Parts;
+                    int lastIndex = partsList.Items.Count - 1;
                     for (int j = 0; j <= lastIndex; j++)
                     {
                         // Fixed columns: 2 is the line type, 6 is the description and 7 is the
                         // technician. "none", "" and "-" all mean no technician. Rows with fewer
                         // than 8 subitems would throw here.
-                        if (!(withBlock.Items[j].SubItems[6].Text.Trim() == "") && withBlock.Items[j].SubItems[2].Text == "Labor" & withBlock.Items[j].SubItems[7].Text != "none" & withBlock.Items[j].SubItems[7].Text != "" & withBlock.Items[j].SubItems[7].Text != "-")
+                        if (!(partsList.Items[j].SubItems[6].Text.Trim() == "") && partsList.Items[j].SubItems[2].Text == "Labor" & partsList.Items[j].SubItems[7].Text != "none" & partsList.Items[j].SubItems[7].Text != "" & partsList.Items[j].SubItems[7].Text != "-")
                         {
-                            Estimate.TechAssigned = withBlock.Items[j].SubItems[7].Text.ToString();
+                            Estimate.TechAssigned = partsList.Items[j].SubItems[7].Text.ToString();
                             break;
                         }
                     }
@@ -614,13 +614,13 @@ namespace VIP
             if (Invoice.TechAssigned == "none" | string.IsNullOrEmpty(Invoice.TechAssigned))
             {
                 {
-                    var withBlock = ListView_Parts;
-                    int lastIndex = withBlock.Items.Count - 1;
+                    var partsList = ListView_Parts;
+                    int lastIndex = partsList.Items.Count - 1;
                     for (int j = 0; j <= lastIndex; j++)
                     {
-                        if (!(withBlock.Items[j].SubItems[6].Text.Trim() == "") && withBlock.Items[j].SubItems[2].Text == "Labor" & withBlock.Items[j].SubItems[7].Text != "none" & withBlock.Items[j].SubItems[7].Text != "" & withBlock.Items[j].SubItems[7].Text != "-")
+                        if (!(partsList.Items[j].SubItems[6].Text.Trim() == "") && partsList.Items[j].SubItems[2].Text == "Labor" & partsList.Items[j].SubItems[7].Text != "none" & partsList.Items[j].SubItems[7].Text != "" & partsList.Items[j].SubItems[7].Text != "-")
                         {
-                            Invoice.TechAssigned = withBlock.Items[j].SubItems[7].Text.ToString();
+                            Invoice.TechAssigned = partsList.Items[j].SubItems[7].Text.ToString();
                             break;
                         }
                     }

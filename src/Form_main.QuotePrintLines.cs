@@ -189,8 +189,7 @@ namespace VIP
                 if (ListView_Parts.Items.Count > 0)
                 {
                     {
-                        var withBlock = Local_InvoiceSettings;
-                        if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(withBlock.PrintSubtotal, @"0", false) == 0)
+                        if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Local_InvoiceSettings.PrintSubtotal, @"0", false) == 0)
                         {
                             bool TitleAdded = false;
                             bool addedsome = false;
@@ -235,8 +234,7 @@ namespace VIP
                 if (ListView_Parts.Items.Count > 0)
                 {
                     {
-                        var withBlock1 = Local_InvoiceSettings;
-                        if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(withBlock1.PrintSubtotal, @"0", false) == 0)
+                        if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Local_InvoiceSettings.PrintSubtotal, @"0", false) == 0)
                         {
                             bool TitleAdded = false;
                             bool addedsome = false;
@@ -284,7 +282,7 @@ namespace VIP
                             )       // print description of parts and not subleg
                     {
                         {
-                            var withBlock3 = ListView_Parts.Items[i];
+                            var row = ListView_Parts.Items[i];
                             if (TitleAdded == false)
                             {
                                 PartsLaborDiagnosisRecommendationWarranty.Add(@"♦ Description of Parts / Labor or Service");
@@ -298,24 +296,24 @@ namespace VIP
                             // example, rows of 12.50 and 30.00 followed by SUB give "42.50". A SUB
                             // row with no priced row before it falls through to the else branch
                             // and prints as an ordinary row, if it has a type.
-                            if (withBlock3.SubItems[1].Text == "SUB" & SubFoundPreviously == true) // if this is a sub leg and is not the first one (and there is a past one) then
+                            if (row.SubItems[1].Text == "SUB" & SubFoundPreviously == true) // if this is a sub leg and is not the first one (and there is a past one) then
                             {
                                 PartsLaborDiagnosisRecommendationWarranty.Add("\r\n");
                                 string JobDescription =
-                                    "| | | |" + withBlock3.SubItems[11].Text + "|" + Strings.Format(TempSub, "0.00");
+                                    "| | | |" + row.SubItems[11].Text + "|" + Strings.Format(TempSub, "0.00");
                                 PartsLaborDiagnosisRecommendationWarranty.Add(JobDescription);
                                 PartsLaborDiagnosisRecommendationWarranty.Add("\r\n");
                                 SubFoundPreviously = false;
                                 TempSub = 0d;
                             }
-                            else if (withBlock3.SubItems[2].Text.Trim() != "")
+                            else if (row.SubItems[2].Text.Trim() != "")
                             {
                                 // Rows with a blank type are skipped, but they still mark the
                                 // section as having content.
-                                string JobDescription = withBlock3.SubItems[2].Text + "|" + withBlock3.SubItems[6].Text + "|" + withBlock3.SubItems[9].Text + "|" + withBlock3.SubItems[10].Text + "|" + withBlock3.SubItems[11].Text + "|" + withBlock3.SubItems[13].Text;
+                                string JobDescription = row.SubItems[2].Text + "|" + row.SubItems[6].Text + "|" + row.SubItems[9].Text + "|" + row.SubItems[10].Text + "|" + row.SubItems[11].Text + "|" + row.SubItems[13].Text;
                                 // The shop currency symbol is removed before Val, which would
                                 // otherwise read 0 from a value starting with the symbol.
-                                double TempVal = Conversion.Val(withBlock3.SubItems[13].Text.Replace(ShopSetup.Currency, ""));
+                                double TempVal = Conversion.Val(row.SubItems[13].Text.Replace(ShopSetup.Currency, ""));
                                 TempSub = TempSub + TempVal;
                                 PartsLaborDiagnosisRecommendationWarranty.Add(JobDescription);
                                 SubFoundPreviously = true;

@@ -518,7 +518,6 @@ namespace VIP
                         catch (Exception ex)
                         {
                             ProjectData.SetProjectError(ex);
-                            var ex1 = ex;
                             ProjectData.ClearProjectError();
                         }
                     }
@@ -532,7 +531,6 @@ namespace VIP
                         catch (Exception ex)
                         {
                             ProjectData.SetProjectError(ex);
-                            var ex2 = ex;
                             ProjectData.ClearProjectError();
                         }
                     }
@@ -542,7 +540,6 @@ namespace VIP
             {
                 // Any other failure during the hover is ignored in the same way.
                 ProjectData.SetProjectError(ex);
-                var ex3 = ex;
                 ProjectData.ClearProjectError();
             }
         }

@@ -99,55 +99,53 @@ namespace VIP
         /// </summary>
         private void BackgroundWorker_Undo_Refund_DoWork(object sender, DoWorkEventArgs e)
         {
-            var _with54 = new MySqlConnection(_ServerString_vip);
+            var connection = new MySqlConnection(_ServerString_vip);
             {
-                var argcon = _with54;
-                var argcommand = new MySqlCommand();
+                var command = new MySqlCommand();
                 // frmmain_reverseUndoRefund: begin
                 // start
                 try
                 {
-                    argcon.Open();
-                    argcommand.Connection = argcon;
-                    argcommand.CommandText = "Update invoices_list set Status=@Status,Is_FullyPaid= @Is_FullyPaid, Is_Refunded= @Is_Refunded WHERE InvoiceID = @InvoiceID";
-                    argcommand.Parameters.AddWithValue("@Status", Invoice.Status);
-                    argcommand.Parameters.AddWithValue("@Is_FullyPaid", Invoice.Is_FullyPaid);
-                    argcommand.Parameters.AddWithValue("@Is_Refunded", Invoice.Is_Refunded);
-                    argcommand.Parameters.AddWithValue("@InvoiceID", Invoice.InvoiceID);
-                    argcommand.ExecuteNonQuery();
+                    connection.Open();
+                    command.Connection = connection;
+                    command.CommandText = "Update invoices_list set Status=@Status,Is_FullyPaid= @Is_FullyPaid, Is_Refunded= @Is_Refunded WHERE InvoiceID = @InvoiceID";
+                    command.Parameters.AddWithValue("@Status", Invoice.Status);
+                    command.Parameters.AddWithValue("@Is_FullyPaid", Invoice.Is_FullyPaid);
+                    command.Parameters.AddWithValue("@Is_Refunded", Invoice.Is_Refunded);
+                    command.Parameters.AddWithValue("@InvoiceID", Invoice.InvoiceID);
+                    command.ExecuteNonQuery();
                     // start
                     string queryd = "INSERT INTO activity(EstimateID, SW_Name, Created, TimeCreated, Status) " + "VALUES(@EstimateID, @SW_Name, @Created, @TimeCreated, @Status);";
                     // This statement reuses the open connection from the invoice update, so it
                     // must run before the close below.
-                    var _with55 = new MySqlCommand(queryd, argcon);
-                    _with55.Parameters.AddWithValue("@EstimateID", Activity.EstimateID);
-                    _with55.Parameters.AddWithValue("@SW_Name", Activity.SW_Name);
-                    _with55.Parameters.AddWithValue("@Created", Activity.Created);
-                    _with55.Parameters.AddWithValue("@TimeCreated", Activity.TimeCreated);
-                    _with55.Parameters.AddWithValue("@Status", Activity.Status);
-                    _with55.ExecuteScalar();
+                    var activityCommand = new MySqlCommand(queryd, connection);
+                    activityCommand.Parameters.AddWithValue("@EstimateID", Activity.EstimateID);
+                    activityCommand.Parameters.AddWithValue("@SW_Name", Activity.SW_Name);
+                    activityCommand.Parameters.AddWithValue("@Created", Activity.Created);
+                    activityCommand.Parameters.AddWithValue("@TimeCreated", Activity.TimeCreated);
+                    activityCommand.Parameters.AddWithValue("@Status", Activity.Status);
+                    activityCommand.ExecuteScalar();
                     // end
-                    argcon.Close();
+                    connection.Close();
                     e.Result = 1;
                 }
                 catch (MySqlException ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    var ex1 = ex;
-                    Console.WriteLine("Error: " + ex1.ToString());
+                    Console.WriteLine("Error: " + ex.ToString());
                     // The error message becomes the result. Conversion.Val of ordinary text is 0,
                     // so the completed handler takes the error branch.
-                    e.Result = ex1.Message;
-                    argcon.Close();
+                    e.Result = ex.Message;
+                    connection.Close();
                     ProjectData.ClearProjectError();
                 }
                 finally
                 {
                     // end
-                    argcon.Close();
+                    connection.Close();
                     // The finally block always closes and disposes the connection, on success and
                     // on failure. The earlier Close calls are repeats of this.
-                    argcon.Dispose();
+                    connection.Dispose();
                 }
             }
             // frmmain_reverseUndoRefund: end
@@ -797,23 +795,22 @@ namespace VIP
         private void BackgroundWorker_Find_Fee_LoadSearch_DoWork(object sender, DoWorkEventArgs e)
         {
             // Declare a Mysql connection to contact Database vip.
-            var _with4 = new MySqlConnection(_ServerString_vip);
+            var connection = new MySqlConnection(_ServerString_vip);
             {
-                var argcon = _with4;
-                var argcommand = new MySqlCommand();
+                var command = new MySqlCommand();
                 string query = "";
                 query = "SELECT * FROM shop_fees where Description LIKE @Description AND IsFee = '1'  ORDER BY Description ASC LIMIT 10";
                 var added = default(int);
                 // reading row
                 try
                 {
-                    argcon.Open();
-                    argcommand.Connection = argcon;
-                    argcommand.CommandText = query;
+                    connection.Open();
+                    command.Connection = connection;
+                    command.CommandText = query;
                     // The wildcards go into the parameter value, so the text is a substring match
                     // and is not spliced into the SQL.
-                    argcommand.Parameters.AddWithValue("@Description", "%" + Description_From_Search + "%");
-                    using (MySqlDataReader reader = argcommand.ExecuteReader())
+                    command.Parameters.AddWithValue("@Description", "%" + Description_From_Search + "%");
+                    using (MySqlDataReader reader = command.ExecuteReader())
                     {
                         while (reader.Read())
                         {
@@ -825,10 +822,10 @@ namespace VIP
                                     break;
                                 }
 
-                                var _with5 = new Search_Description_Class();
-                                _with5.ID = Conversions.ToString(reader.GetValue(reader.GetOrdinal("FeeID")));
-                                _with5.Description = Conversions.ToString(reader.GetValue(reader.GetOrdinal("Description")));
-                                ListDescriptionAutoComplete.Add(_with5);
+                                var feeMatch = new Search_Description_Class();
+                                feeMatch.ID = Conversions.ToString(reader.GetValue(reader.GetOrdinal("FeeID")));
+                                feeMatch.Description = Conversions.ToString(reader.GetValue(reader.GetOrdinal("Description")));
+                                ListDescriptionAutoComplete.Add(feeMatch);
                                 added = checked(added + 1);
                             }
                         }
@@ -836,30 +833,28 @@ namespace VIP
                         e.Result = Description_From_Search;
                     }
 
-                    argcon.Close();
+                    connection.Close();
                 }
                 catch (MySqlException ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    var ex1 = ex;
-                    Console.WriteLine("Error: " + ex1.ToString());
-                    e.Result = ex1.Message;
-                    argcon.Close();
+                    Console.WriteLine("Error: " + ex.ToString());
+                    e.Result = ex.Message;
+                    connection.Close();
                     ProjectData.ClearProjectError();
                 }
                 catch (IndexOutOfRangeException ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    var ex1 = ex;
-                    Console.WriteLine("Error: " + ex1.ToString());
-                    e.Result = ex1.Message;
-                    argcon.Close();
+                    Console.WriteLine("Error: " + ex.ToString());
+                    e.Result = ex.Message;
+                    connection.Close();
                     ProjectData.ClearProjectError();
                 }
                 finally
                 {
-                    argcon.Close();
-                    argcon.Dispose();
+                    connection.Close();
+                    connection.Dispose();
                 }
             }
         }
@@ -881,12 +876,12 @@ namespace VIP
                         int lastIndex = checked(ListDescriptionAutoComplete.Count - 1);
                         for (int i = 0; i <= lastIndex; i++)
                         {
-                            var _with6 = new ListViewItem();
-                            _with6.UseItemStyleForSubItems = false;
-                            _with6.SubItems.Add(ListDescriptionAutoComplete[i].ID);
-                            _with6.SubItems.Add(ListDescriptionAutoComplete[i].Description);
-                            _with6.SubItems[2].ForeColor = ColorTranslator.FromOle(ColorTranslator.ToOle(Color.SteelBlue));
-                            ListviewEx_Description.Items.Add(_with6);
+                            var listViewItem = new ListViewItem();
+                            listViewItem.UseItemStyleForSubItems = false;
+                            listViewItem.SubItems.Add(ListDescriptionAutoComplete[i].ID);
+                            listViewItem.SubItems.Add(ListDescriptionAutoComplete[i].Description);
+                            listViewItem.SubItems[2].ForeColor = ColorTranslator.FromOle(ColorTranslator.ToOle(Color.SteelBlue));
+                            ListviewEx_Description.Items.Add(listViewItem);
                         }
                     }
                     else
