@@ -448,8 +448,8 @@ namespace VIP
         /// </summary>
         public void Assign_JobIDs()
         {
-            int i = 1;
-            int k = 1;
+            int jobNumber = 1;
+            int lineNumber = 1;
 
             string LastType = "none";
             for (int j = 0; j <= PartsLabor_list.Count - 1; j += 1)
@@ -457,10 +457,10 @@ namespace VIP
 
                 if (j == 0)
                 {
-                    PartsLabor_list[j].JobID = Conversions.ToString(i);
-                    PartsLabor_list[j].Line = Conversions.ToString(k);
+                    PartsLabor_list[j].JobID = Conversions.ToString(jobNumber);
+                    PartsLabor_list[j].Line = Conversions.ToString(lineNumber);
                     LastType = PartsLabor_list[j].Type;
-                    k += 1; ;
+                    lineNumber += 1; ;
                 }
                 else
                 {
@@ -478,14 +478,14 @@ Operators.CompareString(LastType, "Sublet", false) == 0 & Operators.CompareStrin
                     {
 
 
-                        i += 1;
-                        k = 1;
+                        jobNumber += 1;
+                        lineNumber = 1;
 
                     }
-                    PartsLabor_list[j].JobID = Conversions.ToString(i);
-                    PartsLabor_list[j].Line = Conversions.ToString(k);
+                    PartsLabor_list[j].JobID = Conversions.ToString(jobNumber);
+                    PartsLabor_list[j].Line = Conversions.ToString(lineNumber);
                     LastType = PartsLabor_list[j].Type;
-                    k += 1;
+                    lineNumber += 1;
                 }
             }
             // The list is reloaded and rearranged after numbering, so the display shows the new
