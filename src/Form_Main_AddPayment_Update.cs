@@ -49,7 +49,7 @@ namespace VIP
                     {
                         // "&" becomes "and" only in rewrapped lines, not in short ones.
                         string[] word = substring.Replace("&", "and").Trim().Split(' ');
-                        string new_line___ = "";
+                        string wrappedLine = "";
 
                         Console.WriteLine(substring);
 
@@ -59,15 +59,15 @@ namespace VIP
                             // rewrapped at 144.
                             maximum_length = 144;
 
-                            if ((new_line___.Trim().Length + item.Length ) <= maximum_length)
+                            if ((wrappedLine.Trim().Length + item.Length ) <= maximum_length)
                             {
-                                new_line___ = new_line___ + " " + item;
+                                wrappedLine = wrappedLine + " " + item;
 
                                 // Because only the last word flushes the partial line, the final
                                 // words are never dropped.
                                 if (ReferenceEquals(item, word.Last()))
                                 {
-                                    ExtendedWarranty.Add(new_line___.Trim().Replace("`", "’"));
+                                    ExtendedWarranty.Add(wrappedLine.Trim().Replace("`", "’"));
                                 }
 
                             }
@@ -75,12 +75,12 @@ namespace VIP
                             {
                                 // A single word longer than 144 still goes on its own line. If the
                                 // first word is that long, an empty line is added first.
-                                ExtendedWarranty.Add(new_line___.Trim().Replace("`", "’"));
-                                new_line___ = item;
+                                ExtendedWarranty.Add(wrappedLine.Trim().Replace("`", "’"));
+                                wrappedLine = item;
 
                                 if (ReferenceEquals(item, word.Last()))
                                 {
-                                    ExtendedWarranty.Add(new_line___.Trim().Replace("`", "’"));
+                                    ExtendedWarranty.Add(wrappedLine.Trim().Replace("`", "’"));
                                 }
                             }
 
