@@ -101,7 +101,7 @@ public partial class Form_main
             // When a core charge is present, the column shows the status with "none" and dashes
             // removed, plus "-Core". The colour tests still compare the status without that
             // suffix.
-            if ((bool)(Conversion.Val(PartsLabor.Core) > 0.0d) == true)
+            if ((Conversion.Val(PartsLabor.Core) > 0.0d) == true)
             {
                 item1.SubItems.Add(PartsLabor.Tech.ToString().Replace("none", "").Replace("-", "") + "-Core");
                 item1.SubItems[7].Font = new System.Drawing.Font(new System.Drawing.FontFamily("Microsoft Sans Serif"), (float)(8.0d * Conversion.Val(AdjustFont)));
