@@ -358,11 +358,11 @@ namespace VIP
 				mySqlConnection.Close();
 				ProjectData.ClearProjectError();
 			}
-			catch (IndexOutOfRangeException ex3)
+			catch (IndexOutOfRangeException ex)
 			{
-				ProjectData.SetProjectError(ex3);
-				Console.WriteLine("Error: " + ex3);
-				e.Result = ex3.Message;
+				ProjectData.SetProjectError(ex);
+				Console.WriteLine("Error: " + ex);
+				e.Result = ex.Message;
 				mySqlConnection.Close();
 				ProjectData.ClearProjectError();
 			}

@@ -439,11 +439,11 @@ namespace VIP
           connection.Close();
           ProjectData.ClearProjectError();
         }
-        catch (IndexOutOfRangeException ex3)
+        catch (IndexOutOfRangeException ex)
         {
-          ProjectData.SetProjectError(ex3);
-          Console.WriteLine("Error: " + ex3.ToString());
-          e.Result = ex3.Message;
+          ProjectData.SetProjectError(ex);
+          Console.WriteLine("Error: " + ex.ToString());
+          e.Result = ex.Message;
           connection.Close();
           ProjectData.ClearProjectError();
         }

@@ -95,11 +95,11 @@ public partial class Form_main : Form
             ProjectData.ClearProjectError();
             return;
         }
-        catch (IndexOutOfRangeException ex3)
+        catch (IndexOutOfRangeException ex)
         {
-            ProjectData.SetProjectError(ex3);
-            Console.WriteLine("Error: " + ex3.ToString());
-            e.Result = ex3.Message;
+            ProjectData.SetProjectError(ex);
+            Console.WriteLine("Error: " + ex.ToString());
+            e.Result = ex.Message;
             connection.Close();
             ProjectData.ClearProjectError();
             return;
