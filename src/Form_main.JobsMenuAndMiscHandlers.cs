@@ -266,7 +266,8 @@ namespace VIP
 				Label_Notification.ForeColor = Color.Orange;
 				Label_Notification.Visible = true;
 				Label_Notification.Text = "AI Processing ...";
-				MyProject.Forms.Form_SendEmailConfirmAppointment.RemoteAccess_OpenAI("Check for spelling errors and fix: " + TextBox_FrontNote.Text);
+				string prompt = "Check for spelling errors and fix: " + TextBox_FrontNote.Text;
+				MyProject.Forms.Form_SendEmailConfirmAppointment.RemoteAccess_OpenAI(prompt);
 				LinkLabel_AI_ReWrite.Text = "UnDo";
 			}
 			else

@@ -130,7 +130,8 @@ namespace VIP
             e.Graphics.DrawString(AddressLine3, PrintFontA, Brushes.Black, 15f, 60f);
 
             // Print  Shop EMAIL  / Shop EPA / Shop Certification #2
-            e.Graphics.DrawString(Conversions.ToString(FormatEmailWebEpa(AddressLine4, AddressLine5, AddressLinePay, AddressLine6)), PrintFontA, Brushes.Black, 15f, 75f);
+            var emailWebLine = FormatEmailWebEpa(AddressLine4, AddressLine5, AddressLinePay, AddressLine6);
+            e.Graphics.DrawString(Conversions.ToString(emailWebLine), PrintFontA, Brushes.Black, 15f, 75f);
 
 
 
