@@ -48,7 +48,7 @@ namespace VIP
         public static Form_MainContainer Default => MyProject.Forms.Form_MainContainer;
 
         /// <summary>The default instances of all forms, reached from the container.</summary>
-        internal static MyProject.MyForms ptrMn => MyProject.Forms;
+        internal static MyProject.MyForms Forms => MyProject.Forms;
 
         private void Form_MainContainer_Load(object sender, EventArgs e)
         {

@@ -312,9 +312,9 @@ namespace VIP
                 Label_Notification.Text = "Decoding Plate ..... Please Wait.....";
                 // This flag is set before the call so that the add/edit vehicle form treats the
                 // request as coming from this screen.
-                Form_MainContainer.ptrMn.Form_AddEditVehicle.Form_Main_Remote_Decode_Plate = true;
+                Form_MainContainer.Forms.Form_AddEditVehicle.Form_Main_Remote_Decode_Plate = true;
                 // The cleared plate is sent in upper case.
-                Form_MainContainer.ptrMn.Form_AddEditVehicle.External_Prepare_Carfax_Data(Strings.UCase(PlateCleared));
+                Form_MainContainer.Forms.Form_AddEditVehicle.External_Prepare_Carfax_Data(Strings.UCase(PlateCleared));
             }
         }
 
