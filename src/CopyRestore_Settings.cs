@@ -49,8 +49,7 @@ namespace VIP
                 // Sets the Visual Basic error state for the duration of the handler and clears it
                 // again once the message is logged.
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                Console.WriteLine("Error copying settings: " + ex2.Message);
+                Console.WriteLine("Error copying settings: " + ex.Message);
                 ProjectData.ClearProjectError();
             }
         }
@@ -110,8 +109,7 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                Console.WriteLine("Error restoring user.config: " + ex2.Message);
+                Console.WriteLine("Error restoring user.config: " + ex.Message);
                 ProjectData.ClearProjectError();
             }
         }
@@ -140,8 +138,7 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                Console.WriteLine("Error deleting folder and its contents: " + ex2.Message);
+                Console.WriteLine("Error deleting folder and its contents: " + ex.Message);
                 ProjectData.ClearProjectError();
             }
         }

@@ -262,8 +262,7 @@ public partial class Form_AddCustomer : Form
         catch (Exception ex)
         {
             ProjectData.SetProjectError(ex);
-            var ex1 = ex;
-            Console.WriteLine(ex1.Message);
+            Console.WriteLine(ex.Message);
             ProjectData.ClearProjectError();
         }
     }

@@ -190,20 +190,18 @@ public partial class Form_AddCustomer : Form
 		catch (MySqlException ex)
 		{
 			ProjectData.SetProjectError(ex);
-			MySqlException ex2 = ex;
 			e.Result = 0;
-			Console.WriteLine("Error: " + ex2.ToString());
+			Console.WriteLine("Error: " + ex.ToString());
 			mySqlConnection.Close();
 			ProjectData.ClearProjectError();
 		}
 		catch (IndexOutOfRangeException ex3)
 		{
 			ProjectData.SetProjectError(ex3);
-			IndexOutOfRangeException ex4 = ex3;
-			Console.WriteLine("Error: " + ex4.ToString());
+			Console.WriteLine("Error: " + ex3.ToString());
 			// This handler puts a message string in e.Result, unlike the 0 used for
 			// MySqlException.
-			e.Result = ex4.Message;
+			e.Result = ex3.Message;
 			mySqlConnection.Close();
             ProjectData.ClearProjectError();
         }
@@ -272,18 +270,16 @@ public partial class Form_AddCustomer : Form
 		catch (MySqlException ex)
 		{
 			ProjectData.SetProjectError(ex);
-			MySqlException ex2 = ex;
-			e.Result = ex2.Message;
-			Console.WriteLine("Error: " + ex2.ToString());
+			e.Result = ex.Message;
+			Console.WriteLine("Error: " + ex.ToString());
 			mySqlConnection.Close();
 			ProjectData.ClearProjectError();
 		}
 		catch (IndexOutOfRangeException ex3)
 		{
 			ProjectData.SetProjectError(ex3);
-			IndexOutOfRangeException ex4 = ex3;
-			Console.WriteLine("Error: " + ex4.ToString());
-			e.Result = ex4.Message;
+			Console.WriteLine("Error: " + ex3.ToString());
+			e.Result = ex3.Message;
 			mySqlConnection.Close();
             ProjectData.ClearProjectError();
         }
@@ -337,18 +333,16 @@ public partial class Form_AddCustomer : Form
 		catch (MySqlException ex)
 		{
 			ProjectData.SetProjectError(ex);
-			MySqlException ex2 = ex;
-			e.Result = ex2.Message;
-			Console.WriteLine("Error: " + ex2.ToString());
+			e.Result = ex.Message;
+			Console.WriteLine("Error: " + ex.ToString());
 			mySqlConnection.Close();
 			ProjectData.ClearProjectError();
 		}
 		catch (IndexOutOfRangeException ex3)
 		{
 			ProjectData.SetProjectError(ex3);
-			IndexOutOfRangeException ex4 = ex3;
-			Console.WriteLine("Error: " + ex4.ToString());
-			e.Result = ex4.Message;
+			Console.WriteLine("Error: " + ex3.ToString());
+			e.Result = ex3.Message;
 			mySqlConnection.Close();
             ProjectData.ClearProjectError();
         }
@@ -407,7 +401,6 @@ public partial class Form_AddCustomer : Form
 		catch (Exception ex)
 		{
 			ProjectData.SetProjectError(ex);
-			Exception ex2 = ex;
 			ProjectData.ClearProjectError();
 		}
 	}
@@ -614,7 +607,6 @@ public partial class Form_AddCustomer : Form
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -631,7 +623,6 @@ public partial class Form_AddCustomer : Form
 		catch (Exception ex)
 		{
 			ProjectData.SetProjectError(ex);
-			Exception ex2 = ex;
 			Timer_SpinImage__Button.Stop();
 			ProjectData.ClearProjectError();
 		}

@@ -1332,8 +1332,7 @@ namespace VIP
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					var ex3 = ex;
-					Console.WriteLine("Error: " + ex3.Message);
+					Console.WriteLine("Error: " + ex.Message);
 					Mysql_GlobalData.MySQLConfig.MysqlVersion = "Mysql8.0";
 					e.Result = 1;
 					ProjectData.ClearProjectError();

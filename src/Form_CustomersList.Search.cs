@@ -136,8 +136,7 @@ namespace VIP
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    var ex2 = ex;
-                    Console.WriteLine(ex2.Message);
+                    Console.WriteLine(ex.Message);
                     ProjectData.ClearProjectError();
                 }
         }

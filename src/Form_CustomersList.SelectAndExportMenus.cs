@@ -91,7 +91,6 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex2 = ex;
                 string initials = Module_Keyboard_Status.GetInitials(My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter.Name);
                 Module_Keyboard_Status.DrawInitialsInCircle(this.PictureBox_SW, initials, Color.DodgerBlue);
                 My.MyProject.Forms.Form_MainContainer.SW_tooltip.SetToolTip(this.PictureBox_SW, My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter.Name);
@@ -190,7 +189,6 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex2 = ex;
                 ProjectData.ClearProjectError();
             }
             finally
@@ -211,8 +209,7 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex2 = ex;
-                MessageBox.Show(ex2.Message);
+                MessageBox.Show(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }
@@ -316,18 +313,16 @@ namespace VIP
                 catch (MySqlException ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    var ex3 = ex;
-                    Console.WriteLine("Error: " + ex3.ToString());
-                    e.Result = ex3.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
+                    e.Result = ex.Message;
                     databaseConnection.Close();
                     ProjectData.ClearProjectError();
                 }
                 catch (IndexOutOfRangeException ex2)
                 {
                     ProjectData.SetProjectError(ex2);
-                    var ex4 = ex2;
-                    Console.WriteLine("Error: " + ex4.ToString());
-                    e.Result = ex4.Message;
+                    Console.WriteLine("Error: " + ex2.ToString());
+                    e.Result = ex2.Message;
                     databaseConnection.Close();
                     ProjectData.ClearProjectError();
                 }

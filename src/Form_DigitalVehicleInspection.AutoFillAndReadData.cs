@@ -290,18 +290,16 @@ namespace VIP
                 }
                 catch (global::MySql.Data.MySqlClient.MySqlException ex)
                 {
-                    global::MySql.Data.MySqlClient.MySqlException ex2 = ex;
-                    global::System.Console.WriteLine("Error: " + ex2.ToString());
+                    global::System.Console.WriteLine("Error: " + ex.ToString());
                     // Puts the message itself into the result so it can be shown after the worker
                     // finishes. The full exception goes to the console only.
-                    e.Result = ex2.Message;
+                    e.Result = ex.Message;
                     mySqlConnection.Close();
                 }
                 catch (global::System.IndexOutOfRangeException ex3)
                 {
-                    global::System.IndexOutOfRangeException ex4 = ex3;
-                    global::System.Console.WriteLine("Error: " + ex4.ToString());
-                    e.Result = ex4.Message;
+                    global::System.Console.WriteLine("Error: " + ex3.ToString());
+                    e.Result = ex3.Message;
                     mySqlConnection.Close();
                 }
                 finally

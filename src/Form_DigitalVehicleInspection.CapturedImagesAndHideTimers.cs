@@ -90,11 +90,10 @@ public partial class Form_DigitalVehicleInspection : Form
 		catch (MySqlException ex)
 		{
 			ProjectData.SetProjectError(ex);
-			MySqlException ex2 = ex;
 			// The message string goes into Result instead of rethrowing, so the completed handler
 			// shows it as the title text.
-			e.Result = ex2.Message;
-			Console.WriteLine("Error: " + ex2.ToString());
+			e.Result = ex.Message;
+			Console.WriteLine("Error: " + ex.ToString());
 			mySqlConnection.Close();
 			ProjectData.ClearProjectError();
 			return;

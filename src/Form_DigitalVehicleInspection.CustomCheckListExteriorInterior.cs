@@ -337,8 +337,7 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                e.Result = ex2.Message;
+                e.Result = ex.Message;
                 ProjectData.ClearProjectError();
             }
             finally

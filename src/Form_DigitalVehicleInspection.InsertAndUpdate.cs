@@ -163,20 +163,18 @@ public partial class Form_DigitalVehicleInspection : Form
 			catch (MySqlException ex)
 			{
 				ProjectData.SetProjectError(ex);
-				MySqlException ex2 = ex;
 				// On failure e.Result holds the error text instead of an ID; Conversion.Val of
 				// most messages is 0, which sends RunWorkerCompleted to its error branch.
-				e.Result = ex2.Message;
-				Console.WriteLine("Error: " + ex2.ToString());
+				e.Result = ex.Message;
+				Console.WriteLine("Error: " + ex.ToString());
 				mySqlConnection.Close();
 				ProjectData.ClearProjectError();
 			}
 			catch (IndexOutOfRangeException ex3)
 			{
 				ProjectData.SetProjectError(ex3);
-				IndexOutOfRangeException ex4 = ex3;
-				Console.WriteLine("Error: " + ex4.ToString());
-				e.Result = ex4.Message;
+				Console.WriteLine("Error: " + ex3.ToString());
+				e.Result = ex3.Message;
 				mySqlConnection.Close();
 				ProjectData.ClearProjectError();
 			}
@@ -291,18 +289,16 @@ public partial class Form_DigitalVehicleInspection : Form
 		catch (MySqlException ex)
 		{
 			ProjectData.SetProjectError(ex);
-			MySqlException ex2 = ex;
-			e.Result = ex2.Message;
-			Console.WriteLine("Error: " + ex2.ToString());
+			e.Result = ex.Message;
+			Console.WriteLine("Error: " + ex.ToString());
 			mySqlConnection.Close();
 			ProjectData.ClearProjectError();
 		}
 		catch (IndexOutOfRangeException ex3)
 		{
 			ProjectData.SetProjectError(ex3);
-			IndexOutOfRangeException ex4 = ex3;
-			Console.WriteLine("Error: " + ex4.ToString());
-			e.Result = ex4.Message;
+			Console.WriteLine("Error: " + ex3.ToString());
+			e.Result = ex3.Message;
 			mySqlConnection.Close();
 			ProjectData.ClearProjectError();
 		}
@@ -421,9 +417,8 @@ public partial class Form_DigitalVehicleInspection : Form
 		catch (MySqlException ex)
 		{
 			ProjectData.SetProjectError(ex);
-			MySqlException ex2 = ex;
-			Console.WriteLine("Error: " + ex2.ToString());
-			e.Result = ex2.Message;
+			Console.WriteLine("Error: " + ex.ToString());
+			e.Result = ex.Message;
 			mySqlConnection.Close();
 			ProjectData.ClearProjectError();
 		}
@@ -551,8 +546,7 @@ public partial class Form_DigitalVehicleInspection : Form
 		catch (ArgumentNullException ex)
 		{
 			ProjectData.SetProjectError(ex);
-			ArgumentNullException ex2 = ex;
-			Console.WriteLine("An error occurred: " + ex2.Message);
+			Console.WriteLine("An error occurred: " + ex.Message);
 			ProjectData.ClearProjectError();
 		}
 		catch (Exception ex3)

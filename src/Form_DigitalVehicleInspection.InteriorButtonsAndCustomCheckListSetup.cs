@@ -262,9 +262,8 @@ namespace VIP
                 catch (MySqlException ex)
                 {
                     ProjectData.SetProjectError((Exception)ex);
-                    MySqlException ex2 = ex;
-                    e.Result = ex2.Message;
-                    Console.WriteLine("Error: " + ex2.Message);
+                    e.Result = ex.Message;
+                    Console.WriteLine("Error: " + ex.Message);
                     mySqlConnection.Close();
                     ProjectData.ClearProjectError();
                 }
@@ -350,18 +349,16 @@ namespace VIP
                 catch (MySqlException ex)
                 {
                     ProjectData.SetProjectError((Exception)ex);
-                    MySqlException ex2 = ex;
-                    Console.WriteLine("Error: " + ex2.ToString());
-                    e.Result = ex2.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
+                    e.Result = ex.Message;
                     mySqlConnection.Close();
                     ProjectData.ClearProjectError();
                 }
                 catch (IndexOutOfRangeException ex3)
                 {
                     ProjectData.SetProjectError(ex3);
-                    IndexOutOfRangeException ex4 = ex3;
-                    Console.WriteLine("Error: " + ex4.ToString());
-                    e.Result = ex4.Message;
+                    Console.WriteLine("Error: " + ex3.ToString());
+                    e.Result = ex3.Message;
                     mySqlConnection.Close();
                     ProjectData.ClearProjectError();
                 }

@@ -55,7 +55,6 @@ public partial class Form_DigitalVehicleInspection : Form
             catch (global::System.Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                global::System.Exception ex2 = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -503,8 +502,7 @@ public partial class Form_DigitalVehicleInspection : Form
                 catch (global::System.Exception ex3)
                 {
                     ProjectData.SetProjectError(ex3);
-                    global::System.Exception ex4 = ex3;
-                    global::System.Console.WriteLine("Error printing image: " + ex4.Message);
+                    global::System.Console.WriteLine("Error printing image: " + ex3.Message);
                     ProjectData.ClearProjectError();
                 }
             }

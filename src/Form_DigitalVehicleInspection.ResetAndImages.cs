@@ -108,18 +108,16 @@ public partial class Form_DigitalVehicleInspection : Form
 		catch (MySqlException ex)
 		{
 			ProjectData.SetProjectError(ex);
-			MySqlException ex2 = ex;
-			e.Result = ex2.Message;
-			Console.WriteLine("Error: " + ex2);
+			e.Result = ex.Message;
+			Console.WriteLine("Error: " + ex);
 			mySqlConnection.Close();
 			ProjectData.ClearProjectError();
 		}
 		catch (IndexOutOfRangeException ex3)
 		{
 			ProjectData.SetProjectError(ex3);
-			IndexOutOfRangeException ex4 = ex3;
-			Console.WriteLine("Error: " + ex4.ToString());
-			e.Result = ex4.Message;
+			Console.WriteLine("Error: " + ex3.ToString());
+			e.Result = ex3.Message;
 			mySqlConnection.Close();
 			ProjectData.ClearProjectError();
 		}
@@ -334,8 +332,7 @@ public partial class Form_DigitalVehicleInspection : Form
 		catch (Exception ex)
 		{
 			ProjectData.SetProjectError(ex);
-			Exception ex2 = ex;
-			e.Result = ex2.Message;
+			e.Result = ex.Message;
 			ProjectData.ClearProjectError();
 		}
 	}
@@ -451,18 +448,16 @@ public partial class Form_DigitalVehicleInspection : Form
 		catch (MySqlException ex)
 		{
 			ProjectData.SetProjectError(ex);
-			MySqlException ex2 = ex;
-			Console.WriteLine("Error: " + ex2);
-			e.Result = ex2.Message;
+			Console.WriteLine("Error: " + ex);
+			e.Result = ex.Message;
 			mySqlConnection.Close();
 			ProjectData.ClearProjectError();
 		}
 		catch (IndexOutOfRangeException ex3)
 		{
 			ProjectData.SetProjectError(ex3);
-			IndexOutOfRangeException ex4 = ex3;
-			Console.WriteLine("Error: " + ex4.ToString());
-			e.Result = ex4.Message;
+			Console.WriteLine("Error: " + ex3.ToString());
+			e.Result = ex3.Message;
 			mySqlConnection.Close();
 			ProjectData.ClearProjectError();
 		}
@@ -524,9 +519,8 @@ public partial class Form_DigitalVehicleInspection : Form
 		catch (Exception ex)
 		{
 			ProjectData.SetProjectError(ex);
-			Exception ex2 = ex;
 			Label_MainTitle.ForeColor = Color.Crimson;
-			Label_MainTitle.Text = "Error: Loading Images " + ex2.Message;
+			Label_MainTitle.Text = "Error: Loading Images " + ex.Message;
 			ProjectData.ClearProjectError();
 		}
 	}

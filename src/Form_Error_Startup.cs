@@ -364,7 +364,6 @@ namespace VIP
                 // The VB project error is set and cleared so Err state does not leak to later
                 // code.
                 ProjectData.SetProjectError(ex);
-                Exception ex1 = ex;
                 Close();
                 ProjectData.ClearProjectError();
             }

@@ -63,18 +63,16 @@ namespace VIP
 				catch (MySqlException ex)
 				{
 					ProjectData.SetProjectError(ex);
-					MySqlException ex2 = ex;
-					Console.WriteLine("Error: " + ex2.ToString());
-					e.Result = ex2.Message;
+					Console.WriteLine("Error: " + ex.ToString());
+					e.Result = ex.Message;
 					mySqlConnection.Close();
 					ProjectData.ClearProjectError();
 				}
 				catch (IndexOutOfRangeException ex3)
 				{
 					ProjectData.SetProjectError(ex3);
-					IndexOutOfRangeException ex4 = ex3;
-					Console.WriteLine("Error: " + ex4.ToString());
-					e.Result = ex4.Message;
+					Console.WriteLine("Error: " + ex3.ToString());
+					e.Result = ex3.Message;
 					mySqlConnection.Close();
 					ProjectData.ClearProjectError();
 				}
@@ -591,18 +589,16 @@ namespace VIP
 				catch (MySqlException ex)
 				{
 					ProjectData.SetProjectError(ex);
-					MySqlException ex2 = ex;
-					e.Result = ex2.Message;
-					Console.WriteLine("Error: " + ex2.ToString());
+					e.Result = ex.Message;
+					Console.WriteLine("Error: " + ex.ToString());
 					mySqlConnection.Close();
 					ProjectData.ClearProjectError();
 				}
 				catch (IndexOutOfRangeException ex3)
 				{
 					ProjectData.SetProjectError(ex3);
-					IndexOutOfRangeException ex4 = ex3;
-					Console.WriteLine("Error: " + ex4.ToString());
-					e.Result = ex4.Message;
+					Console.WriteLine("Error: " + ex3.ToString());
+					e.Result = ex3.Message;
 					mySqlConnection.Close();
 					ProjectData.ClearProjectError();
 				}

@@ -90,8 +90,7 @@ public partial class Form_GeneralSettings : Form
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex2 = ex;
-                Console.WriteLine(ex2.Message);
+                Console.WriteLine(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }
@@ -148,18 +147,16 @@ public partial class Form_GeneralSettings : Form
         catch (MySql.Data.MySqlClient.MySqlException ex)
         {
             ProjectData.SetProjectError(ex);
-            MySql.Data.MySqlClient.MySqlException ex2 = ex;
-            Console.WriteLine("Error: " + ex2.ToString());
-            e.Result = ex2.Message;
+            Console.WriteLine("Error: " + ex.ToString());
+            e.Result = ex.Message;
             connection.Close();
             ProjectData.ClearProjectError();
         }
         catch (IndexOutOfRangeException ex)
         {
             ProjectData.SetProjectError(ex);
-            var ex2 = ex;
-            Console.WriteLine("Error: " + ex2.ToString());
-            e.Result = ex2.Message;
+            Console.WriteLine("Error: " + ex.ToString());
+            e.Result = ex.Message;
             connection.Close();
             ProjectData.ClearProjectError();
         }
@@ -320,18 +317,16 @@ public partial class Form_GeneralSettings : Form
         catch (MySql.Data.MySqlClient.MySqlException ex)
         {
             ProjectData.SetProjectError(ex);
-            MySql.Data.MySqlClient.MySqlException ex2 = ex;
-            e.Result = ex2.Message;
-            Console.WriteLine("Error: " + ex2.ToString());
+            e.Result = ex.Message;
+            Console.WriteLine("Error: " + ex.ToString());
             connection.Close();
             ProjectData.ClearProjectError();
         }
         catch (IndexOutOfRangeException ex)
         {
             ProjectData.SetProjectError(ex);
-            var ex2 = ex;
-            Console.WriteLine("Error: " + ex2.ToString());
-            e.Result = ex2.Message;
+            Console.WriteLine("Error: " + ex.ToString());
+            e.Result = ex.Message;
             connection.Close();
             ProjectData.ClearProjectError();
         }
@@ -437,18 +432,16 @@ public partial class Form_GeneralSettings : Form
         catch (MySql.Data.MySqlClient.MySqlException ex)
         {
             ProjectData.SetProjectError(ex);
-            MySql.Data.MySqlClient.MySqlException ex2 = ex;
-            e.Result = ex2.Message;
-            Console.WriteLine("Error: " + ex2.ToString());
+            e.Result = ex.Message;
+            Console.WriteLine("Error: " + ex.ToString());
             connection.Close();
             ProjectData.ClearProjectError();
         }
         catch (IndexOutOfRangeException ex)
         {
             ProjectData.SetProjectError(ex);
-            var ex2 = ex;
-            Console.WriteLine("Error: " + ex2.ToString());
-            e.Result = ex2.Message;
+            Console.WriteLine("Error: " + ex.ToString());
+            e.Result = ex.Message;
             connection.Close();
             ProjectData.ClearProjectError();
         }
@@ -616,8 +609,7 @@ public partial class Form_GeneralSettings : Form
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex2 = ex;
-                Console.WriteLine(ex2.Message);
+                Console.WriteLine(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }
@@ -752,8 +744,7 @@ public partial class Form_GeneralSettings : Form
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex2 = ex;
-                Console.WriteLine(ex2.Message);
+                Console.WriteLine(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }
@@ -788,8 +779,7 @@ public partial class Form_GeneralSettings : Form
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex2 = ex;
-                Console.WriteLine(ex2.Message);
+                Console.WriteLine(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }

@@ -398,8 +398,7 @@ namespace VIP
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        Exception ex2 = ex;
-                        Console.WriteLine("RemoveAll: " + ex2.Message);
+                        Console.WriteLine("RemoveAll: " + ex.Message);
                         ProjectData.ClearProjectError();
                     }
                     mySqlConnection.Close();
@@ -410,8 +409,7 @@ namespace VIP
                 catch (MySqlException ex4)
                 {
                     ProjectData.SetProjectError(ex4);
-                    MySqlException ex5 = ex4;
-                    e.Result = ex5.Message;
+                    e.Result = ex4.Message;
                     mySqlConnection.Close();
                     ProjectData.ClearProjectError();
                 }

@@ -456,18 +456,16 @@ public partial class Form_NewPayment : Form
 		catch (MySqlException ex)
 		{
 			ProjectData.SetProjectError(ex);
-			MySqlException ex2 = ex;
-			Console.WriteLine("Error: " + ex2);
-			e.Result = ex2.Message;
+			Console.WriteLine("Error: " + ex);
+			e.Result = ex.Message;
 			connection.Close();
 			ProjectData.ClearProjectError();
 		}
 		catch (IndexOutOfRangeException ex3)
 		{
 			ProjectData.SetProjectError(ex3);
-			IndexOutOfRangeException ex4 = ex3;
-			Console.WriteLine("Error: " + ex4);
-			e.Result = ex4.Message;
+			Console.WriteLine("Error: " + ex3);
+			e.Result = ex3.Message;
 			connection.Close();
 			ProjectData.ClearProjectError();
 		}
@@ -599,18 +597,16 @@ public partial class Form_NewPayment : Form
 		catch (MySqlException ex)
 		{
 			ProjectData.SetProjectError(ex);
-			MySqlException ex2 = ex;
-			e.Result = ex2.Message;
-			Console.WriteLine("Error: " + ex2);
+			e.Result = ex.Message;
+			Console.WriteLine("Error: " + ex);
 			connection.Close();
 			ProjectData.ClearProjectError();
 		}
 		catch (IndexOutOfRangeException ex3)
 		{
 			ProjectData.SetProjectError(ex3);
-			IndexOutOfRangeException ex4 = ex3;
-			Console.WriteLine("Error: " + ex4);
-			e.Result = ex4.Message;
+			Console.WriteLine("Error: " + ex3);
+			e.Result = ex3.Message;
 			connection.Close();
 			ProjectData.ClearProjectError();
 		}

@@ -182,18 +182,16 @@ namespace VIP
 				catch (MySqlException ex)
 				{
 					ProjectData.SetProjectError(ex);
-					MySqlException ex2 = ex;
-					e.Result = ex2.Message;
-					Console.WriteLine("Error: " + ex2.ToString());
+					e.Result = ex.Message;
+					Console.WriteLine("Error: " + ex.ToString());
 					cn.Close();
 					ProjectData.ClearProjectError();
 				}
 				catch (IndexOutOfRangeException ex3)
 				{
 					ProjectData.SetProjectError(ex3);
-					IndexOutOfRangeException ex4 = ex3;
-					Console.WriteLine("Error: " + ex4.ToString());
-					e.Result = ex4.Message;
+					Console.WriteLine("Error: " + ex3.ToString());
+					e.Result = ex3.Message;
 					cn.Close();
 					ProjectData.ClearProjectError();
 				}
@@ -467,18 +465,16 @@ namespace VIP
 				catch (MySqlException ex)
 				{
 					ProjectData.SetProjectError(ex);
-					MySqlException ex2 = ex;
-					e.Result = ex2.Message;
-					Console.WriteLine("Error: " + ex2.ToString());
+					e.Result = ex.Message;
+					Console.WriteLine("Error: " + ex.ToString());
 					cn.Close();
 					ProjectData.ClearProjectError();
 				}
 				catch (IndexOutOfRangeException ex3)
 				{
 					ProjectData.SetProjectError(ex3);
-					IndexOutOfRangeException ex4 = ex3;
-					Console.WriteLine("Error: " + ex4.ToString());
-					e.Result = ex4.Message;
+					Console.WriteLine("Error: " + ex3.ToString());
+					e.Result = ex3.Message;
 					cn.Close();
 					ProjectData.ClearProjectError();
 				}

@@ -96,18 +96,16 @@ namespace VIP
                     // Catches only MySQL and missing-column errors. Any other exception reaches
                     // RunWorkerCompleted as e.Error, with no result set.
                     ProjectData.SetProjectError(ex);
-                    MySqlException ex1 = ex;
-                    e.Result = ex1.Message;
-                    Console.WriteLine("Error: " + ex1.ToString());
+                    e.Result = ex.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
                     cnn.Close();
                     ProjectData.ClearProjectError();
                 }
                 catch (IndexOutOfRangeException ex2)
                 {
                     ProjectData.SetProjectError(ex2);
-                    IndexOutOfRangeException ex3 = ex2;
-                    Console.WriteLine("Error: " + ex3.ToString());
-                    e.Result = ex3.Message;
+                    Console.WriteLine("Error: " + ex2.ToString());
+                    e.Result = ex2.Message;
                     cnn.Close();
                     ProjectData.ClearProjectError();
                 }
@@ -248,8 +246,7 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex1 = ex;
-                Console.WriteLine("Error @ ProcessResponse_PaymentID_Status_Fleet" + ex1.Message);
+                Console.WriteLine("Error @ ProcessResponse_PaymentID_Status_Fleet" + ex.Message);
                 TTP_Statement = new Fleet_Statements();
                 TTP_Payment_Fleet = new Payments();
                 ProjectData.ClearProjectError();
@@ -482,18 +479,16 @@ namespace VIP
                 catch (MySqlException ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    MySqlException ex1 = ex;
-                    e.Result = ex1.Message;
-                    Console.WriteLine("Error: " + ex1.ToString());
+                    e.Result = ex.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
                     cnn.Close();
                     ProjectData.ClearProjectError();
                 }
                 catch (IndexOutOfRangeException ex2)
                 {
                     ProjectData.SetProjectError(ex2);
-                    IndexOutOfRangeException ex3 = ex2;
-                    Console.WriteLine("Error: " + ex3.ToString());
-                    e.Result = ex3.Message;
+                    Console.WriteLine("Error: " + ex2.ToString());
+                    e.Result = ex2.Message;
                     cnn.Close();
                     ProjectData.ClearProjectError();
                 }

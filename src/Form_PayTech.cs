@@ -63,8 +63,7 @@ namespace VIP
                 // On failure the exception text is returned in place of a file name, so the caller
                 // receives a string either way.
                 ProjectData.SetProjectError(ex);
-                var ex1 = ex;
-                result = ex1.Message;
+                result = ex.Message;
                 ProjectData.ClearProjectError();
                 PrintDocument_PayStub.PrinterSettings = new PrinterSettings() { PrinterName = DefaultPrinter, PrintToFile = false };
                 return result;

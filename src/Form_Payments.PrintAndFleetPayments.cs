@@ -254,8 +254,7 @@ namespace VIP
                 // Any failure while drawing rows, such as a row with fewer than 11 subitems, is
                 // shown in a message box and the page is still finished with footer and totals.
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                Interaction.MsgBox(ex2.Message);
+                Interaction.MsgBox(ex.Message);
                 ProjectData.ClearProjectError();
             }
             // When the loop never ran (no rows, or "lines" already at the end) or an exception cut

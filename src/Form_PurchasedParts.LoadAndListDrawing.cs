@@ -353,7 +353,6 @@ public partial class Form_PurchasedParts : Form
         catch (Exception ex)
         {
             ProjectData.SetProjectError(ex);
-            Exception ex2 = ex;
             ProjectData.ClearProjectError();
         }
     }
@@ -605,9 +604,8 @@ public partial class Form_PurchasedParts : Form
         catch (MySqlException ex)
         {
             ProjectData.SetProjectError(ex);
-            MySqlException ex2 = ex;
-            Interaction.MsgBox(ex2.Message);
-            Console.WriteLine("Error: " + ex2.ToString());
+            Interaction.MsgBox(ex.Message);
+            Console.WriteLine("Error: " + ex.ToString());
             result = false;
             mySqlConnection.Close();
             ProjectData.ClearProjectError();

@@ -121,9 +121,8 @@ public partial class Form_Reports_ProfitLoss : System.Windows.Forms.Form
             catch (IndexOutOfRangeException ex2)
             {
                 ProjectData.SetProjectError(ex2);
-                IndexOutOfRangeException ex3 = ex2;
-                Console.WriteLine("Error: " + ex3.ToString());
-                e.Result = ex3.Message;
+                Console.WriteLine("Error: " + ex2.ToString());
+                e.Result = ex2.Message;
                 _SQLConnection_VIP.Close();
                 ProjectData.ClearProjectError();
             }
@@ -560,9 +559,8 @@ public partial class Form_Reports_ProfitLoss : System.Windows.Forms.Form
             catch (IndexOutOfRangeException ex2)
             {
                 ProjectData.SetProjectError(ex2);
-                IndexOutOfRangeException ex3 = ex2;
-                Console.WriteLine("Error: " + ex3.ToString());
-                e.Result = ex3.Message;
+                Console.WriteLine("Error: " + ex2.ToString());
+                e.Result = ex2.Message;
                 _SQLConnection_VIP.Close();
                 ProjectData.ClearProjectError();
             }

@@ -1048,20 +1048,18 @@ public partial class Form_Reports_Yearly : Form
         catch (MySqlException ex)
         {
             ProjectData.SetProjectError(ex);
-            MySqlException ex2 = ex;
-            Interaction.MsgBox(ex2.Message);
-            Console.WriteLine("Error: " + ex2);
-            e.Result = ex2.Message;
+            Interaction.MsgBox(ex.Message);
+            Console.WriteLine("Error: " + ex);
+            e.Result = ex.Message;
             mySqlConnection.Close();
             ProjectData.ClearProjectError();
         }
         catch (IndexOutOfRangeException ex3)
         {
             ProjectData.SetProjectError(ex3);
-            IndexOutOfRangeException ex4 = ex3;
-            Interaction.MsgBox(ex4.Message);
-            Console.WriteLine("Error: " + ex4);
-            e.Result = ex4.Message;
+            Interaction.MsgBox(ex3.Message);
+            Console.WriteLine("Error: " + ex3);
+            e.Result = ex3.Message;
             mySqlConnection.Close();
             ProjectData.ClearProjectError();
         }

@@ -188,8 +188,7 @@ public partial class Form_ServiceCheckList : Form
         catch (Exception ex)
         {
             ProjectData.SetProjectError(ex);
-            Exception ex2 = ex;
-            e.Result = ex2.Message;
+            e.Result = ex.Message;
             ProjectData.ClearProjectError();
         }
         finally

@@ -469,8 +469,7 @@ public partial class Form_ServiceCheckList : global::System.Windows.Forms.Form
 			}
 			catch (global::System.Exception ex)
 			{
-				global::System.Exception ex2 = ex;
-				e.Result = ex2.Message;
+				e.Result = ex.Message;
 			}
 			mySqlCommand.CommandText = "SET FOREIGN_KEY_CHECKS = 1";
 			mySqlCommand.ExecuteNonQuery();
@@ -478,9 +477,8 @@ public partial class Form_ServiceCheckList : global::System.Windows.Forms.Form
 		}
 		catch (global::MySql.Data.MySqlClient.MySqlException ex3)
 		{
-			global::MySql.Data.MySqlClient.MySqlException ex4 = ex3;
-			e.Result = ex4.Message;
-			global::System.Console.WriteLine("Error: " + ex4.Message);
+			e.Result = ex3.Message;
+			global::System.Console.WriteLine("Error: " + ex3.Message);
 			mySqlConnection.Close();
 		}
 		finally
@@ -545,16 +543,14 @@ public partial class Form_ServiceCheckList : global::System.Windows.Forms.Form
 		}
 		catch (global::MySql.Data.MySqlClient.MySqlException ex)
 		{
-			global::MySql.Data.MySqlClient.MySqlException ex2 = ex;
-			global::System.Console.WriteLine("Error: " + ex2.ToString());
-			e.Result = ex2.Message;
+			global::System.Console.WriteLine("Error: " + ex.ToString());
+			e.Result = ex.Message;
 			mySqlConnection.Close();
 		}
 		catch (global::System.IndexOutOfRangeException ex3)
 		{
-			global::System.IndexOutOfRangeException ex4 = ex3;
-			global::System.Console.WriteLine("Error: " + ex4.ToString());
-			e.Result = ex4.Message;
+			global::System.Console.WriteLine("Error: " + ex3.ToString());
+			e.Result = ex3.Message;
 			mySqlConnection.Close();
 		}
 		finally

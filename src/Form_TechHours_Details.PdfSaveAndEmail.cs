@@ -335,8 +335,7 @@ public partial class Form_TechHours_Details : global::System.Windows.Forms.Form
             // box. The page still gets its footer, and HasMorePages keeps whatever value was set
             // last.
             global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-            var ex2 = ex;
-            global::Microsoft.VisualBasic.Interaction.MsgBox(ex2.Message, global::Microsoft.VisualBasic.MsgBoxStyle.OkOnly);
+            global::Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, global::Microsoft.VisualBasic.MsgBoxStyle.OkOnly);
             global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
         }
 

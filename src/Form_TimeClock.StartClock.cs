@@ -269,9 +269,8 @@ namespace VIP
 				catch (MySql.Data.MySqlClient.MySqlException ex)
 				{
 					ProjectData.SetProjectError(ex);
-					MySql.Data.MySqlClient.MySqlException ex2 = ex;
-					e.Result = ex2.Message;
-					Console.WriteLine("Error: " + ex2.ToString());
+					e.Result = ex.Message;
+					Console.WriteLine("Error: " + ex.ToString());
 					mySqlConnection.Close();
 					ProjectData.ClearProjectError();
 				}

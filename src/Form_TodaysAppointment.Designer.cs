@@ -394,7 +394,6 @@ namespace VIP
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex1 = ex;
                     MyProject.Forms.Form_PrinterError = null;
                     MyProject.Forms.Form_PrinterError.PDF = true;
                     MyProject.Forms.Form_PrinterError.ShowDialog();

@@ -172,7 +172,6 @@ namespace VIP
                 catch (Exception ex2)
                 {
                     ProjectData.SetProjectError(ex2);
-                    var ex = ex2;
                     // If the restart throws, only this window closes, and the settings stay reset.
                     Close();
                     ProjectData.ClearProjectError();

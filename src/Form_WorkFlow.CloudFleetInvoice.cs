@@ -119,18 +119,16 @@ namespace VIP
                         // ProjectData keeps the Visual Basic Err object in step with the caught
                         // exception. It is set here and cleared before leaving the handler.
                         ProjectData.SetProjectError(ex);
-                        MySqlException ex2 = ex;
-                        Console.WriteLine("Error: " + ex2);
-                        e.Result = ex2.Message;
+                        Console.WriteLine("Error: " + ex);
+                        e.Result = ex.Message;
                         mySqlConnection.Close();
                         ProjectData.ClearProjectError();
                     }
                     catch (IndexOutOfRangeException ex3)
                     {
                         ProjectData.SetProjectError(ex3);
-                        IndexOutOfRangeException ex4 = ex3;
-                        Console.WriteLine("Error: " + ex4.ToString());
-                        e.Result = ex4.Message;
+                        Console.WriteLine("Error: " + ex3.ToString());
+                        e.Result = ex3.Message;
                         mySqlConnection.Close();
                         ProjectData.ClearProjectError();
                     }
@@ -329,9 +327,8 @@ namespace VIP
                 catch (MySqlException ex5)
                 {
                     ProjectData.SetProjectError(ex5);
-                    MySqlException ex6 = ex5;
-                    Console.WriteLine("Error: " + ex6);
-                    e.Result = ex6.Message;
+                    Console.WriteLine("Error: " + ex5);
+                    e.Result = ex5.Message;
                     mySqlConnection2.Close();
                     ProjectData.ClearProjectError();
                     return;
@@ -339,9 +336,8 @@ namespace VIP
                 catch (IndexOutOfRangeException ex7)
                 {
                     ProjectData.SetProjectError(ex7);
-                    IndexOutOfRangeException ex8 = ex7;
-                    Console.WriteLine("Error: " + ex8.ToString());
-                    e.Result = ex8.Message;
+                    Console.WriteLine("Error: " + ex7.ToString());
+                    e.Result = ex7.Message;
                     mySqlConnection2.Close();
                     ProjectData.ClearProjectError();
                     return;

@@ -121,9 +121,8 @@ namespace VIP
                         // ProjectData keeps the Visual Basic Err object in step with the caught
                         // exception. The error is also cleared before the handler exits.
                         ProjectData.SetProjectError(ex);
-                        var ex2 = ex;
-                        Console.WriteLine("Error: " + ex2.ToString());
-                        e.Result = ex2.Message;
+                        Console.WriteLine("Error: " + ex.ToString());
+                        e.Result = ex.Message;
                         MySqlConn.Close();
                         ProjectData.ClearProjectError();
                         return;
@@ -131,9 +130,8 @@ namespace VIP
                     catch (IndexOutOfRangeException ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        var ex2 = ex;
-                        Console.WriteLine("Error: " + ex2.ToString());
-                        e.Result = ex2.Message;
+                        Console.WriteLine("Error: " + ex.ToString());
+                        e.Result = ex.Message;
                         MySqlConn.Close();
                         ProjectData.ClearProjectError();
                         return;
@@ -274,9 +272,8 @@ namespace VIP
                 catch (MySqlException ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    var ex2 = ex;
-                    Console.WriteLine("Error: " + ex2.ToString());
-                    e.Result = ex2.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
+                    e.Result = ex.Message;
                     MySqlConn.Close();
                     ProjectData.ClearProjectError();
                     return;
@@ -284,9 +281,8 @@ namespace VIP
                 catch (IndexOutOfRangeException ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    var ex2 = ex;
-                    Console.WriteLine("Error: " + ex2.ToString());
-                    e.Result = ex2.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
+                    e.Result = ex.Message;
                     MySqlConn.Close();
                     ProjectData.ClearProjectError();
                     return;

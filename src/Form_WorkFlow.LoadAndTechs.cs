@@ -241,7 +241,6 @@ namespace VIP
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex1 = ex;
                 ProjectData.ClearProjectError();
             }
         }

@@ -198,17 +198,15 @@ namespace VIP
                 catch (MySqlException ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    MySqlException ex2 = ex;
-                    Console.WriteLine("Error: " + ex2.ToString());
-                    e.Result = ex2.Message;
+                    Console.WriteLine("Error: " + ex.ToString());
+                    e.Result = ex.Message;
                     ProjectData.ClearProjectError();
                 }
                 catch (IndexOutOfRangeException ex3)
                 {
                     ProjectData.SetProjectError(ex3);
-                    IndexOutOfRangeException ex2 = ex3;
-                    Console.WriteLine("Error: " + ex2.ToString());
-                    e.Result = ex2.Message;
+                    Console.WriteLine("Error: " + ex3.ToString());
+                    e.Result = ex3.Message;
                     ProjectData.ClearProjectError();
                 }
                 finally

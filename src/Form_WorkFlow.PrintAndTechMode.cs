@@ -328,8 +328,7 @@ namespace VIP
             }
             catch (Exception ex)
             {
-                var ex1 = ex;
-                Interaction.MsgBox(ex1.ToString(), MsgBoxStyle.OkOnly);
+                Interaction.MsgBox(ex.ToString(), MsgBoxStyle.OkOnly);
             }
 
             var Todays_Date = DateAndTime.Today;

@@ -392,8 +392,7 @@ namespace VIP
 					// Any failure in the payment listing is shown in a message box and ends the
 					// print job instead of throwing out of the print event.
 					ProjectData.SetProjectError(ex);
-					Exception ex2 = ex;
-					Interaction.MsgBox(ex2.Message);
+					Interaction.MsgBox(ex.Message);
 					e.HasMorePages = false;
 					ProjectData.ClearProjectError();
 				}

@@ -117,8 +117,7 @@ namespace VIP
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				Label_Notification.Text = "Error: " + ex2.Message;
+				Label_Notification.Text = "Error: " + ex.Message;
 				Button_InProgress_Estimates.PerformClick();
 				ProjectData.ClearProjectError();
 			}
@@ -202,8 +201,7 @@ namespace VIP
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					Exception ex2 = ex;
-					Console.WriteLine(ex2.Message);
+					Console.WriteLine(ex.Message);
 					ProjectData.ClearProjectError();
 				}
 			}
@@ -360,20 +358,18 @@ namespace VIP
 				catch (MySqlException ex)
 				{
 					ProjectData.SetProjectError(ex);
-					MySqlException ex2 = ex;
-					Interaction.MsgBox(ex2.Message);
-					Console.WriteLine("Error: " + ex2.ToString());
-					e.Result = ex2.Message;
+					Interaction.MsgBox(ex.Message);
+					Console.WriteLine("Error: " + ex.ToString());
+					e.Result = ex.Message;
 					mySqlConnection.Close();
 					ProjectData.ClearProjectError();
 				}
 				catch (IndexOutOfRangeException ex3)
 				{
 					ProjectData.SetProjectError(ex3);
-					IndexOutOfRangeException ex4 = ex3;
-					Interaction.MsgBox(ex4.Message);
-					Console.WriteLine("Error: " + ex4.ToString());
-					e.Result = ex4.Message;
+					Interaction.MsgBox(ex3.Message);
+					Console.WriteLine("Error: " + ex3.ToString());
+					e.Result = ex3.Message;
 					mySqlConnection.Close();
 					ProjectData.ClearProjectError();
 				}

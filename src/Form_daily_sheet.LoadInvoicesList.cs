@@ -1003,10 +1003,9 @@ namespace VIP
             catch (MySqlException ex)
             {
                 ProjectData.SetProjectError((Exception)ex);
-                MySqlException ex2 = ex;
-                Interaction.MsgBox(ex2.Message, MsgBoxStyle.OkOnly);
-                Console.WriteLine("Error: " + ex2.ToString());
-                e.Result = ex2.Message;
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
+                Console.WriteLine("Error: " + ex.ToString());
+                e.Result = ex.Message;
                 conn.Close();
                 ProjectData.ClearProjectError();
             }
@@ -1014,10 +1013,9 @@ namespace VIP
             catch (IndexOutOfRangeException ex3)
             {
                 ProjectData.SetProjectError((Exception)ex3);
-                IndexOutOfRangeException ex4 = ex3;
-                Interaction.MsgBox(ex4.Message, MsgBoxStyle.OkOnly);
-                Console.WriteLine("Error: " + ex4.ToString());
-                e.Result = ex4.Message;
+                Interaction.MsgBox(ex3.Message, MsgBoxStyle.OkOnly);
+                Console.WriteLine("Error: " + ex3.ToString());
+                e.Result = ex3.Message;
                 conn.Close();
                 ProjectData.ClearProjectError();
             }
