@@ -3376,6 +3376,8 @@ public partial class Form_main
     private void Button_save_invoice_Click(object sender, EventArgs e)
     {
         // A double click saves the invoice as a PDF (Documents\TALRONORFolder\Temp) and shows it.
+        if (e is MouseEventArgs mouse && mouse.Clicks < 2)
+            return;
         Hide_Mic();
         Preview_PDF_As_Invoice(sender, e, "none");
     }

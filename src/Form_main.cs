@@ -854,21 +854,22 @@ public partial class Form_main : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			// Button_save_invoice_Click is bound to DoubleClick, and Button_print_work_order_Click
+			// A button raises no DoubleClick: Button_save_invoice_Click is bound to MouseDown, where
+			// the second press of a double click comes with Clicks 2, and Button_print_work_order_Click
 			// to Click.
-			EventHandler doubleClickHandler = Button_save_invoice_Click;
+			MouseEventHandler mouseDownHandler = Button_save_invoice_Click;
 			EventHandler clickHandler = Button_print_work_order_Click;
 			Button button_PrintInvoice = _Button_PrintInvoice;
 			if (button_PrintInvoice != null)
 			{
-				button_PrintInvoice.DoubleClick -= doubleClickHandler;
+				button_PrintInvoice.MouseDown -= mouseDownHandler;
 				button_PrintInvoice.Click -= clickHandler;
 			}
 			_Button_PrintInvoice = value;
 			button_PrintInvoice = _Button_PrintInvoice;
 			if (button_PrintInvoice != null)
 			{
-				button_PrintInvoice.DoubleClick += doubleClickHandler;
+				button_PrintInvoice.MouseDown += mouseDownHandler;
 				button_PrintInvoice.Click += clickHandler;
 			}
 		}

@@ -34,6 +34,24 @@ namespace VIP.Tests
             Assert.Equal("0", Local.Scalar("SELECT Is_FullyPaid FROM invoices_list WHERE InvoiceID=@id", "@id", id).ToString());
         }
 
+        // Print Invoice prints on a click; a double click (its second press comes with Clicks 2) also
+        // saves the invoice as a PDF and shows it.
+        [Fact]
+        public void PrintInvoice_DoubleClicked_SavesTheInvoiceAsAPdf()
+        {
+            var main = EstimateTests.Invoiced("Water pump", "120");
+            string temp = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "TALRONORFolder", "Temp");
+            Func<int> saved = () => System.IO.Directory.Exists(temp) ? System.IO.Directory.GetFiles(temp, "INV_" + main.Invoice.InvoiceID + "_*.pdf").Length : 0;
+            Action<int> press = clicks => typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main.Button_PrintInvoice, new object[] { new MouseEventArgs(MouseButtons.Left, clicks, 10, 10, 0) });
+            using (new Local.OnShown<Form_PrintPreview>(preview => preview.Close()))
+            {
+                press(1);
+                Assert.Equal(0, saved());
+                press(2);
+            }
+            Assert.Equal(1, saved());
+        }
+
         // A second payment in the same window finds its Pay button usable again and is written.
         [Fact]
         public void SecondCashPayment_InTheSameWindow_IsWritten()
