@@ -1288,7 +1288,7 @@ namespace VIP
         private static extern int SendMessage7(System.IntPtr handle, int wMsg, int wParam, int lParam);
 
         [System.Runtime.InteropServices.DllImport("user32", EntryPoint = "SendMessageA", ExactSpelling = true, CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true)]
-        private static extern long SendMessageLong(long hwnd, long wMsg, long wParam, long lParam);
+        private static extern System.IntPtr SendMessageLong(System.IntPtr hwnd, int wMsg, System.IntPtr wParam, System.IntPtr lParam);
 
         [System.Runtime.InteropServices.DllImport("user32", EntryPoint = "SendMessageA", ExactSpelling = true, CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true)]
         public static extern int SendMessage(int hwnd, int wMsg, int wParam, int lParam);
