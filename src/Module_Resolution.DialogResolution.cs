@@ -668,7 +668,12 @@ namespace VIP
             }
             else if (Screen_F.Bounds.Width == 1920 && Screen_F.Bounds.Height == 1080 && gr.DpiX == 96)
             {
-                // Only the zoom is set for 1920x1080 at 100%, so the form keeps its designed size.
+                // 1920x1080 at 100% is the designed size: the form is not scaled, and the scale,
+                // extension and monitor flags are those of that size, not of an earlier screen.
+                Scale_Form = 1d;
+                Is_Monitor_4k = false;
+                Is_Monitor_2k = false;
+                Extend_Form = 0;
                 Zoom_Factor = 0.85d;
             }
             else
@@ -681,9 +686,7 @@ namespace VIP
             }
 
             // The class is static, so these values live in static members. A branch that does not
-            // assign one of them leaves whatever an earlier call stored. For example, the
-            // 1920x1080 at 96 DPI branch sets only Zoom_Factor, so Scale_Form, Extend_Form and the
-            // monitor flags keep the values from the previous dialog.
+            // assign one of them leaves whatever an earlier call stored.
             Screen_Resolution.Is_Monitor_2k = Is_Monitor_2k;
             Screen_Resolution.Is_Monitor_4k = Is_Monitor_4k;
             Screen_Resolution.Scale_Form = Scale_Form;

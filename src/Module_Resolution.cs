@@ -670,8 +670,12 @@ namespace VIP
             }
             else if (Screen_1.Bounds.Width == 1920 & Screen_1.Bounds.Height == 1080 & gr.DpiX == 96)
             {
-                // At 1920x1080 and 96 DPI the form is left at its designed size. Only the zoom is
-                // changed, and every other setting keeps its previous value.
+                // At 1920x1080 and 96 DPI the form is left at its designed size, with the scale,
+                // extension and monitor flags of that size, not of an earlier screen.
+                Scale_Form = 1;
+                Is_Monitor_4k = false;
+                Is_Monitor_2k = false;
+                Extend_Form = 0;
                 Zoom_Factor = 0.85;
             }
 
