@@ -699,11 +699,11 @@ namespace VIP
             TableLayoutPanel_PcitureBox_CheckMarks.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20f));
             TableLayoutPanel_PcitureBox_CheckMarks.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20f));
             TableLayoutPanel_PcitureBox_CheckMarks.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20f));
-            TableLayoutPanel_PcitureBox_CheckMarks.Controls.Add(Label_IMG_4, 0, 0);
-            TableLayoutPanel_PcitureBox_CheckMarks.Controls.Add(Label_IMG_5, 0, 0);
-            TableLayoutPanel_PcitureBox_CheckMarks.Controls.Add(Label_IMG_3, 0, 0);
+            TableLayoutPanel_PcitureBox_CheckMarks.Controls.Add(Label_IMG_4, 3, 0);
+            TableLayoutPanel_PcitureBox_CheckMarks.Controls.Add(Label_IMG_5, 4, 0);
+            TableLayoutPanel_PcitureBox_CheckMarks.Controls.Add(Label_IMG_3, 2, 0);
             TableLayoutPanel_PcitureBox_CheckMarks.Controls.Add(Label_IMG_1, 0, 0);
-            TableLayoutPanel_PcitureBox_CheckMarks.Controls.Add(Label_IMG_2, 0, 0);
+            TableLayoutPanel_PcitureBox_CheckMarks.Controls.Add(Label_IMG_2, 1, 0);
             TableLayoutPanel_PcitureBox_CheckMarks.Location = new System.Drawing.Point(116, 129);
             TableLayoutPanel_PcitureBox_CheckMarks.Name = "TableLayoutPanel_PcitureBox_CheckMarks";
             TableLayoutPanel_PcitureBox_CheckMarks.RowCount = 1;

@@ -45,5 +45,23 @@ namespace VIP.Tests
             Assert.Equal("Hello", f.RichTextBox_NewMessage.Text);
             f.Close();
         }
+
+        // A text from an inspection shows the inspection's images: each picture's check mark stands under that picture.
+        [Fact]
+        public void NewMessage_FromAnInspection_PutsEachImagesCheckMarkUnderItsPicture()
+        {
+            Local.SignIn();
+            My.MyProject.Forms.Form_NewMessage = null;
+            var f = My.MyProject.Forms.Form_NewMessage;
+            f.Is_Inspection = true;
+            f.Show();
+            Local.WaitFor(() => f.Panel_PictureBoxes.Visible);
+
+            var pictures = new System.Windows.Forms.Control[] { f.PictureBox1, f.PictureBox2, f.PictureBox3, f.PictureBox4, f.PictureBox5 };
+            var marks = new System.Windows.Forms.Control[] { f.Label_IMG_1, f.Label_IMG_2, f.Label_IMG_3, f.Label_IMG_4, f.Label_IMG_5 };
+            for (int i = 0; i < 5; i++)
+                Assert.Equal(pictures[i].Parent.Left + pictures[i].Left, marks[i].Parent.Left + marks[i].Left);
+            f.Close();
+        }
     }
 }
