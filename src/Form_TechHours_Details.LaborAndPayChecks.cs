@@ -451,9 +451,9 @@ namespace VIP
             var font = new Font("Lucidia Console", 14, FontStyle.Regular);
             for (int i = 0; i < e.Item.SubItems.Count; i++)
             {
-                // Each subitem Tag must hold a SubItem style before an item is drawn, because the
-                // cast has no fallback. Zero sizes and empty colours fall back to 14 pt and gold.
-                SubItem style = (SubItem)e.Item.SubItems[i].Tag;
+                // A subitem whose Tag holds no SubItem style (the rows LoadLabor adds) takes the
+                // defaults. Zero sizes and empty colours fall back to 14 pt and gold.
+                SubItem style = (SubItem)e.Item.SubItems[i].Tag ?? new SubItem();
                 var fontFamily = style.Font is not null ? style.Font.FontFamily : font.FontFamily;
                 var fontStyle = style.Font is not null ? style.Font.Style : font.Style;
                 var fontSize = style.Size > 0 ? style.Size : font.Size;
@@ -468,7 +468,7 @@ namespace VIP
             var font = new Font("Lucidia Console", 14, FontStyle.Regular);
             for (int i = 0; i < e.Item.SubItems.Count; i++)
             {
-                SubItem style = (SubItem)e.Item.SubItems[i].Tag;
+                SubItem style = (SubItem)e.Item.SubItems[i].Tag ?? new SubItem();
                 var fontFamily = style.Font is not null ? style.Font.FontFamily : font.FontFamily;
                 var fontStyle = style.Font is not null ? style.Font.Style : font.Style;
                 var fontSize = style.Size > 0 ? style.Size : font.Size;

@@ -206,6 +206,26 @@ namespace VIP.Tests
             f.Close();
         }
 
+        // Rows that the search adds to the labor and paycheck lists (28 cells a labor row) carry no cell styles: both lists draw them in the default gold.
+        [Fact]
+        public void TechHours_SearchedRowsWithoutCellStyles_AreDrawnInGold()
+        {
+            var f = TechHoursDetails(0, "No Tech", new DateTime(2074, 5, 9));
+            f.Show();
+            Local.WaitFor(() => !f.BackgroundWorker_ReadData.IsBusy);
+            foreach (var list in new ListView[] { f.ListView_Labor, f.Listview_PayChecks })
+            {
+                int drawn = 0;
+                list.DrawSubItem += (s, e) => { drawn++; list.Visible = false; };
+                list.Items.Clear();
+                list.Items.Add(new ListViewItem(Enumerable.Range(0, 28).Select(i => i.ToString()).ToArray(), "Paid"));
+                list.Visible = true;
+                Local.WaitFor(() => drawn > 0);
+                Assert.Equal(System.Drawing.Color.Gold, list.Items[0].SubItems[1].ForeColor);
+            }
+            f.Close();
+        }
+
         // A new technician in the shop's employee list; open shifts that earlier time clock tests left are closed.
         private static Users ClockTech()
         {
