@@ -43,5 +43,37 @@ namespace VIP.Tests
             Assert.Equal("5.7 qt", Local.Scalar("SELECT Oil_Capacity FROM oil_specs WHERE VehicleID=@v", "@v", vehicleID));
             Assert.Equal("PF63", Local.Scalar("SELECT Oil_Filter FROM oil_specs WHERE VehicleID=@v", "@v", vehicleID));
         }
+
+        // The inspection's failed items sent to the vehicle's quote, for a customer whose name has an apostrophe.
+        [Fact]
+        public void InspectionFailedItems_SentToAQuote_AreWrittenForACustomerWithAnApostrophe()
+        {
+            var main = EstimateTests.QuickEstimate();
+            string name = "Pat O'Brien " + new Random().Next(100000, 999999);
+            main.Quote_Selected = true;
+            try
+            {
+                My.MyProject.Forms.Form_DigitalVehicleInspection = null;
+                var dvi = My.MyProject.Forms.Form_DigitalVehicleInspection;
+                dvi.Vehicle = new Class_Vehicles { VehicleID = "0", CustomerID = "1", Year = "2015", Make = "Ford", Model = "F150", VIN = "none", PlateNumber = "ABC123", UnitNumber = "none" };
+                dvi.Customer = new Class_Customers { CustomerID = "1", Name = name, Email = "pat@example.com" };
+                dvi.Estimate = main.Estimate;
+                dvi.Invoice = main.Invoice;
+                dvi.Show();
+                dvi.Button_Summary.PerformClick();
+                dvi.TextBox_Summary.Text = "* Failed Items:" + Environment.NewLine + "  -  ENGINE OIL:";
+                dvi.Button_Summary_AutoPopulate.Text = "Send to Work Order";
+                using (new Local.Dialogs())
+                {
+                    dvi.Button_Summary_AutoPopulate.PerformClick();
+                    Local.WaitFor(() => !dvi.BackgroundWorker_Insert_PartsLabor.IsBusy && Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM estimate_quotes WHERE CustomerName=@n", "@n", name)) == 1);
+                }
+                Assert.Equal("pat@example.com 2015@Ford@F150@none@ABC123@none -  ENGINE OIL:", Local.Scalar("SELECT CONCAT_WS(' ', Email, Vehicle, Description) FROM estimate_quotes WHERE CustomerName=@n", "@n", name));
+            }
+            finally
+            {
+                main.Quote_Selected = false;
+            }
+        }
     }
 }
