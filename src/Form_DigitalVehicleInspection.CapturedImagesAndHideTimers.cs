@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;
@@ -37,9 +38,12 @@ public partial class Form_DigitalVehicleInspection : Form
 		TextBox_Summary.SelectionStart = TextBox_Summary.Text.Length;
 	}
 
+	// Captured images whose files rows are still to be written, oldest first.
+	private readonly Queue<Estimate_Images> Captured_Images_ToWrite = new Queue<Estimate_Images>();
+
 	/// <summary>
-	/// Fills the shared ImageFile record and starts the background insert. Only one write runs at a
-	/// time; a call made while the worker is busy starts no new write.
+	/// Fills a fresh ImageFile record and hands it to the background insert. Only one write runs at a
+	/// time; a record made while the worker is busy waits in the queue until the running write ends.
 	/// </summary>
 	public void WriteCapturedImage(string ImageName)
 	{
@@ -47,9 +51,10 @@ public partial class Form_DigitalVehicleInspection : Form
 		Prepare_Image();
 		ImageFile.FileName = ImageName;
 		ImageFile.FileType = "jpg";
+		Captured_Images_ToWrite.Enqueue(ImageFile);
 		if (!BackgroundWorker_WriteImage_Captured.IsBusy)
 		{
-			BackgroundWorker_WriteImage_Captured.RunWorkerAsync();
+			BackgroundWorker_WriteImage_Captured.RunWorkerAsync(Captured_Images_ToWrite.Dequeue());
 		}
 	}
 
@@ -60,6 +65,8 @@ public partial class Form_DigitalVehicleInspection : Form
 	/// </summary>
 	private void BackgroundWorker_WriteImage_Captured_DoWork(object sender, DoWorkEventArgs e)
 	{
+		// The record handed to this write, not the form's ImageFile, which the next capture replaces.
+		var ImageFile = (Estimate_Images)e.Argument;
 		using MySqlConnection mySqlConnection = new MySqlConnection(_ServerString_vip);
 		MySqlCommand mySqlCommand = new MySqlCommand();
 		try
@@ -136,6 +143,10 @@ public partial class Form_DigitalVehicleInspection : Form
 			Label_MainTitle.ForeColor = Color.Crimson;
 			Label_MainTitle.Text = Conversions.ToString(e.Result);
 			Timer_ClearNotification.Start();
+		}
+		if (Captured_Images_ToWrite.Count > 0)
+		{
+			BackgroundWorker_WriteImage_Captured.RunWorkerAsync(Captured_Images_ToWrite.Dequeue());
 		}
 	}
 

@@ -75,5 +75,24 @@ namespace VIP.Tests
                 main.Quote_Selected = false;
             }
         }
+
+        // A second photo captured while the first one's files row is still being written gets its own row too.
+        [Fact]
+        public void InspectionPhotos_CapturedOneRightAfterTheOther_EachGetTheirFilesRow()
+        {
+            var main = EstimateTests.QuickEstimate();
+            string first = new Random().Next(100000, 999999) + "-1.jpg", second = first.Replace("-1", "-2");
+            My.MyProject.Forms.Form_DigitalVehicleInspection = null;
+            var dvi = My.MyProject.Forms.Form_DigitalVehicleInspection;
+            dvi.Vehicle = new Class_Vehicles { VehicleID = "0", CustomerID = "1", Year = "2015", Make = "Ford", Model = "F150", VIN = "none" };
+            dvi.Customer = new Class_Customers { CustomerID = "1", Name = "Photo Test" };
+            dvi.Estimate = main.Estimate;
+            dvi.Invoice = main.Invoice;
+            dvi.Show();
+            dvi.WriteCapturedImage(first);
+            dvi.WriteCapturedImage(second);
+            Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM files WHERE EstimateID=@id AND FileName IN (@a, @b)", "@id", main.Estimate.EstimateID, "@a", first, "@b", second)) == 2);
+            Assert.Equal(1L, Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM files WHERE EstimateID=@id AND FileName=@b AND FileType='jpg'", "@id", main.Estimate.EstimateID, "@b", second)));
+        }
     }
 }
