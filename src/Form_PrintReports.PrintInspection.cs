@@ -366,9 +366,9 @@ namespace VIP {
                     PrintCounter += 1;
                     NoOfLinesPerPage += 1;
 
-                    // Only indices below Count - 1 are drawn. Passes where this is false still
-                    // count toward the page line limit.
-                    if (PrintCounter < InspectionPoints_List.Count - 1) {
+                    // The pass that steps past the last entry draws nothing but still counts
+                    // toward the page line limit.
+                    if (PrintCounter < InspectionPoints_List.Count) {
                         // Section headings must match these exact strings, including the leading
                         // space, symbol and trailing colon. They get a WhiteSmoke band 805 wide.
                         if (InspectionPoints_List[PrintCounter].ToString() == " ♦ LEFT FRONT WHEEL:") {

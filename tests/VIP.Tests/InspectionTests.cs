@@ -94,5 +94,37 @@ namespace VIP.Tests
             Local.WaitFor(() => Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM files WHERE EstimateID=@id AND FileName IN (@a, @b)", "@id", main.Estimate.EstimateID, "@a", first, "@b", second)) == 2);
             Assert.Equal(1L, Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM files WHERE EstimateID=@id AND FileName=@b AND FileType='jpg'", "@id", main.Estimate.EstimateID, "@b", second)));
         }
+
+        // The brakes / suspension report of one checked point and no summary ends with its END line.
+        [Fact]
+        public void SuspensionReport_Printed_DrawsItsLastLine()
+        {
+            var main = EstimateTests.QuickEstimate();
+            My.MyProject.Forms.Form_PrintReports = null;
+            var report = My.MyProject.Forms.Form_PrintReports;
+            report.UnderBody_LF.UB_1 = "1";
+            report.Interior.Summary = "none";
+            report.Customer = main.Customer;
+            report.Vehicle = main.Vehicle;
+            report.Estimate = main.Estimate;
+            report.Invoice = main.Invoice;
+            report.Show();
+            report.Prepare_Data_To_print();
+            int top = (int)typeof(Form_PrintReports).GetField("PrintedYaxis", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(report);
+            var page = new System.Drawing.Bitmap(850, 1100);
+            using (var graphics = System.Drawing.Graphics.FromImage(page))
+            {
+                graphics.Clear(System.Drawing.Color.White);
+                var e = new System.Drawing.Printing.PrintPageEventArgs(graphics, new System.Drawing.Rectangle(0, 0, 850, 1100), new System.Drawing.Rectangle(0, 0, 850, 1100), new System.Drawing.Printing.PageSettings());
+                typeof(Form_PrintReports).GetMethod("PrintDocument_Inspection_PrintPage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(report, new object[] { report.PrintDocument_Inspection, e });
+            }
+            // The END line is the list's eighth line, 15 units a line below the first.
+            int y = top + 7 * 15;
+            bool inked = false;
+            for (int row = y + 3; row < y + 15; row++)
+                for (int x = 250; x < 560; x++)
+                    inked |= page.GetPixel(x, row).GetBrightness() < 0.5f;
+            Assert.True(inked);
+        }
     }
 }
