@@ -385,11 +385,11 @@ namespace VIP
                     LastVisit = 0d;
                 }
 
-                // Amounts are shown here without the Is_Admin check used after the initial load,
-                // so filtered results display real totals to every user.
-                Label_LifeTimeSpend.Text = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Currency + " " + Strings.Format(LifeTimeSpend, "0.00");
-                Label_FirstVisit.Text = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Currency + " " + Strings.Format(FirstVisit, "0.00");
-                Label_LastVisit.Text = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Currency + " " + Strings.Format(LastVisit, "0.00");
+                // Masked for a service writer who is no admin, as after the initial load.
+                bool Masked = Operators.CompareString(My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter.Is_Admin, "0", false) == 0;
+                Label_LifeTimeSpend.Text = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Currency + " " + (Masked ? "___" : Strings.Format(LifeTimeSpend, "0.00"));
+                Label_FirstVisit.Text = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Currency + " " + (Masked ? "___" : Strings.Format(FirstVisit, "0.00"));
+                Label_LastVisit.Text = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Currency + " " + (Masked ? "___" : Strings.Format(LastVisit, "0.00"));
                 Label_FirstVisit.Show();
                 Label_LastVisit.Show();
                 Label_LastVisit_Date.Show();
@@ -544,10 +544,11 @@ namespace VIP
                         LastVisit = 0d;
                     }
 
-                    // As with search results, these amounts are not masked for non-admins.
-                    Label_LifeTimeSpend.Text = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Currency + " " + Strings.Format(LifeTimeSpend, "0.00");
-                    Label_FirstVisit.Text = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Currency + " " + Strings.Format(FirstVisit, "0.00");
-                    Label_LastVisit.Text = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Currency + " " + Strings.Format(LastVisit, "0.00");
+                    // As with search results, these amounts are masked for a service writer who is no admin.
+                    bool Masked = Operators.CompareString(My.MyProject.Forms.Form_MainContainer.Selected_ServiceWriter.Is_Admin, "0", false) == 0;
+                    Label_LifeTimeSpend.Text = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Currency + " " + (Masked ? "___" : Strings.Format(LifeTimeSpend, "0.00"));
+                    Label_FirstVisit.Text = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Currency + " " + (Masked ? "___" : Strings.Format(FirstVisit, "0.00"));
+                    Label_LastVisit.Text = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class.Currency + " " + (Masked ? "___" : Strings.Format(LastVisit, "0.00"));
                     Label_FirstVisit.Show();
                     Label_LastVisit.Show();
                     Label_LastVisit_Date.Show();

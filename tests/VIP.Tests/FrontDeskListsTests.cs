@@ -104,6 +104,28 @@ namespace VIP.Tests
             Assert.True(File.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "TALRONORFolder", "Temp", statement + ".pdf")), statement);
         }
 
+        // A service writer who is no admin (the sign-in's writer) sees the amounts masked after a search
+        // and after the search box is emptied again, as after the first load.
+        [Fact]
+        public void ArchivedInvoices_NonAdminSearchesAndClears_AmountsStayMasked()
+        {
+            Local.SignIn();
+            string name = Unique("Mia Mask");
+            Local.Scalar("INSERT INTO customers_list(Name, Street, City, State, Zip, CustomerType) VALUES(@n, '1 Elm', 'Austin', 'TX', '78701', 'Person')", "@n", name);
+            string customer = Local.Scalar("SELECT CustomerID FROM customers_list WHERE Name=@n", "@n", name).ToString();
+            Local.Scalar("INSERT INTO invoices_list(EstimateID, CustomerID, VehicleID, Closed, VehicleInfo, Mileage_Out, Total) VALUES(0, @c, 0, '2026-01-02', '2015 Honda Civic', '45210', '72.00'), (0, @c, 0, '2026-03-04', '2015 Honda Civic', '46210', '128.50')", "@c", customer);
+            My.MyProject.Forms.Form_MainContainer.Show_ServiceHistory(Read(customer));
+            var history = My.MyProject.Forms.Form_SearchInvoices_ByCustomer;
+            Local.WaitFor(() => history.ListviewInPrEx_Invoices.Items.Count == 2);
+            Assert.EndsWith("___", history.Label_LifeTimeSpend.Text);
+            history.TextBox_Search_Invoices.Text = "honda";
+            Local.WaitFor(() => !history.BackgroundWorker_SearchAnything.IsBusy && history.ListviewInPrEx_Invoices.Items.Count == 2);
+            Assert.Equal(new[] { "___", "___", "___" }, new[] { history.Label_LifeTimeSpend, history.Label_FirstVisit, history.Label_LastVisit }.Select(l => l.Text.Split(' ').Last()));
+            history.TextBox_Search_Invoices.Text = "";
+            Assert.Equal(2, history.ListviewInPrEx_Invoices.Items.Count);
+            Assert.Equal(new[] { "___", "___", "___" }, new[] { history.Label_LifeTimeSpend, history.Label_FirstVisit, history.Label_LastVisit }.Select(l => l.Text.Split(' ').Last()));
+        }
+
         static Class_Customers Read(string id) => new Class_Customers { CustomerID = id, Name = "Ivy", Street = "1 Elm", City = "Austin", State = "TX", Zip = "78701", CellLabel = "Cell", CellPhone = "", WorkLabel = "Work", WorkPhone = "", Email = "none", Customer_Memo = "none", IsFleet = "0", IsTaxExempt = "0", TaxID = "none", CustomerType = "Person", TaxClass = "Sales Tax", ReferralSource = "none" };
     }
 }
