@@ -286,7 +286,8 @@ namespace VIP
                     {
                         ListBox_AddressPrediction.Focus();
                         ListBox_AddressPrediction.Focus();
-                        ListBox_AddressPrediction.SelectedIndex = 0;
+                        if (ListBox_AddressPrediction.Items.Count > 0)
+                            ListBox_AddressPrediction.SelectedIndex = 0;
                         e.Handled = true;
                         break;
                     }
