@@ -567,7 +567,7 @@ namespace VIP
 
         /// <summary>
         /// Left, Right and Up are swallowed in the street box. Down moves focus into the suggestion
-        /// list and selects the first entry so Enter can commit it.
+        /// list and selects its first entry, if it has one, so Enter can commit it.
         /// </summary>
         private void TextBox_Street_KeyDown(object sender, KeyEventArgs e)
         {
@@ -595,9 +595,8 @@ namespace VIP
                     {
                         ListBox_AddressPrediction.Focus();
                         ListBox_AddressPrediction.Focus();
-                        // Setting index 0 throws when the list is empty; the list is only shown
-                        // when it has items.
-                        ListBox_AddressPrediction.SelectedIndex = 0;
+                        if (ListBox_AddressPrediction.Items.Count > 0)
+                            ListBox_AddressPrediction.SelectedIndex = 0;
                         e.Handled = true;
                         break;
                     }

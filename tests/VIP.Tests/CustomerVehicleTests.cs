@@ -106,6 +106,31 @@ namespace VIP.Tests
             Assert.Equal(name, Local.Scalar("SELECT Name FROM customers_list WHERE CustomerID=@id", "@id", customer.CustomerID));
         }
 
+        // Down in the street box, with no address suggestion listed, leaves the suggestion list empty
+        // and the form open, in Add Customer and in Edit Customer.
+        [Fact]
+        public void AddAndEditCustomer_DownInTheStreetBoxWithNoSuggestions_SelectsNothing()
+        {
+            var keyDown = typeof(System.Windows.Forms.Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            var down = new object[] { new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Down) };
+            My.MyProject.Forms.Form_AddCustomer = null;
+            var add = My.MyProject.Forms.Form_AddCustomer;
+            add.Show();
+            keyDown.Invoke(add.TextBox_Street, down);
+            Assert.Equal(-1, add.ListBox_AddressPrediction.SelectedIndex);
+            add.Close();
+
+            My.MyProject.Forms.Form_AddEdit_Customer = null;
+            var edit = My.MyProject.Forms.Form_AddEdit_Customer;
+            edit.NewCustomer = SavedCustomer(Unique("Dan Down"), "(555) 200-3001");
+            edit.Estimate = new Class_Estimate();
+            edit.CheckIfCustomerExist = false;
+            edit.CreateCustomer = false;
+            edit.Show();
+            keyDown.Invoke(edit.TextBox_Street, down);
+            Assert.Equal(-1, edit.ListBox_AddressPrediction.SelectedIndex);
+        }
+
         static string Vin() => "TEST" + Guid.NewGuid().ToString("N").Substring(0, 13).ToUpper();
 
         // Form_AddVehicle as Form_AddCustomer opens it for the customer just added, with "add vehicles only" ticked.
