@@ -345,6 +345,9 @@ namespace VIP
             }
         }
 
+        // Captured images whose files rows are still to be written, oldest first.
+        private readonly System.Collections.Generic.Queue<Estimate_Images> Captured_Images_ToWrite = new System.Collections.Generic.Queue<Estimate_Images>();
+
         /// <summary>
         /// Starts the database insert for a photo the camera has already saved. Prepare_Image must
         /// run first, because it replaces ImageFile and resets FileType to "Suspension" before
@@ -356,11 +359,11 @@ namespace VIP
 
             ImageFile.FileName = ImageName;
             ImageFile.FileType = Position;
-            // A request that arrives while an insert is running is dropped, not queued. ImageFile
-            // has already been overwritten by then, so the running worker may pick up the newer
-            // name.
+            // Each record goes to the insert as its own argument; one made while an insert is
+            // running waits in the queue until that insert ends.
+            Captured_Images_ToWrite.Enqueue(ImageFile);
             if (!BackgroundWorker_WriteImage_Captured.IsBusy)
-                BackgroundWorker_WriteImage_Captured.RunWorkerAsync();
+                BackgroundWorker_WriteImage_Captured.RunWorkerAsync(Captured_Images_ToWrite.Dequeue());
         }
 
         /// <summary>
@@ -381,12 +384,13 @@ namespace VIP
         }
 
         /// <summary>
-        /// Runs on a worker thread and reads ImageFile as it stands when the worker gets to it.
-        /// e.Result holds the new row id on success or the error text on failure, and the
-        /// completion handler tells them apart with Strings.Val.
+        /// Runs on a worker thread and writes the record handed to it, not the form's ImageFile,
+        /// which the next capture replaces. e.Result holds the new row id on success or the error
+        /// text on failure, and the completion handler tells them apart with Strings.Val.
         /// </summary>
         private void BackgroundWorker_WriteImage_Captured_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
+            var ImageFile = (Estimate_Images)e.Argument;
             var conn = new MySqlConnection(this._ServerString_vip);
             var cmd = new MySqlCommand();
             try
@@ -452,6 +456,8 @@ namespace VIP
                 Label_MainTitle.ForeColor = Color.Crimson;
                 Label_MainTitle.Text = Conversions.ToString(e.Result);
             }
+            if (Captured_Images_ToWrite.Count > 0)
+                BackgroundWorker_WriteImage_Captured.RunWorkerAsync(Captured_Images_ToWrite.Dequeue());
         }
 
         /// <summary>
@@ -670,10 +676,11 @@ namespace VIP
                     System.IO.File.Delete(tempFile);
                 }
 
-                // If the insert worker is still busy, this insert is skipped and no message is
-                // shown, even though the file has already been copied.
+                // If the insert worker is still busy, this insert waits in the queue until the
+                // running one ends.
+                Captured_Images_ToWrite.Enqueue(ImageFile);
                 if (!BackgroundWorker_WriteImage_Captured.IsBusy)
-                    BackgroundWorker_WriteImage_Captured.RunWorkerAsync();
+                    BackgroundWorker_WriteImage_Captured.RunWorkerAsync(Captured_Images_ToWrite.Dequeue());
             }
         }
 

@@ -410,6 +410,23 @@ namespace VIP.Tests
             Assert.Equal("1", Convert.ToString(Local.Scalar("SELECT b.UB_15 FROM vi_underbody b JOIN vehicle_inspection v ON v.VI_ID=b.VI_ID WHERE v.VehicleID=@v AND b.Type='SUSPENSION' AND b.Position='LF'", "@v", main.Vehicle.VehicleID)));
         }
 
+        // Two photos captured one right after the other each get their own files row.
+        [Fact]
+        public void SuspensionPhotos_CapturedOneRightAfterTheOther_EachGetTheirFilesRow()
+        {
+            string first = new Random().Next(100000, 999999) + "-1.jpg", second = first.Replace("-1", "-2");
+            long written = 0;
+            SuspensionChecklist(list =>
+            {
+                list.WriteCapturedImage(first, "LF");
+                list.WriteCapturedImage(second, "RF");
+                var clock = System.Diagnostics.Stopwatch.StartNew();
+                Local.WaitFor(() => (written = Convert.ToInt64(Local.Scalar("SELECT COUNT(*) FROM files WHERE FileName IN (@a, @b)", "@a", first, "@b", second))) == 2 || clock.ElapsedMilliseconds > 10000);
+            });
+            Assert.Equal(2L, written);
+            Assert.Equal("RF", Local.Scalar("SELECT FileType FROM files WHERE FileName=@b", "@b", second));
+        }
+
         // The left front wheel holds a photo of slot 11, listed first, and one of slot 1: slot 1 opens its own.
         [Fact]
         public void SuspensionChecklist_PhotoSlot1_OpensItsOwnPhotoNotSlot11s()
