@@ -48,8 +48,8 @@ namespace VIP
                                 vip.Ends = Clock_Out;
                                 vip.allDay = Conversions.ToInteger(reader.GetBoolean(reader.GetOrdinal("Is_AllDay")));
                                 vip.Memo = Regex.Replace(reader.GetString(reader.GetOrdinal("Memo")).ToString().Replace("none", ""), Pattern, "");
-                                vip.CustomerID = (int)Math.Round(Conversion.Val(reader.GetInt32(reader.GetOrdinal("CustomerID")).ToString()));
-                                vip.VehicleID = (int)Math.Round(Conversion.Val(reader.GetInt32(reader.GetOrdinal("VehicleID")).ToString()));
+                                vip.CustomerID = (int)Math.Round(Conversion.Val(reader.GetValue(reader.GetOrdinal("CustomerID")).ToString()));
+                                vip.VehicleID = (int)Math.Round(Conversion.Val(reader.GetValue(reader.GetOrdinal("VehicleID")).ToString()));
                                 vip.CustomerName = Regex.Replace(reader.GetString(reader.GetOrdinal("CustomerName")).ToString().Replace("none", ""), Pattern, "");
                                 vip.CellPhone = reader.GetString(reader.GetOrdinal("CellPhone"));
                                 vip.Email = Regex.Replace(reader.GetString(reader.GetOrdinal("Email")).ToString().Replace("none", ""), Pattern, "");
@@ -345,8 +345,8 @@ namespace VIP
                                 // or 1.
                                 vip.allDay = Conversions.ToInteger(reader.GetBoolean(reader.GetOrdinal("Is_AllDay")));
                                 vip.Memo = Regex.Replace(reader.GetString(reader.GetOrdinal("Memo")).ToString().Replace("none", ""), Pattern, "");
-                                vip.CustomerID = (int)Math.Round(Conversion.Val(reader.GetInt32(reader.GetOrdinal("CustomerID")).ToString()));
-                                vip.VehicleID = (int)Math.Round(Conversion.Val(reader.GetInt32(reader.GetOrdinal("VehicleID")).ToString()));
+                                vip.CustomerID = (int)Math.Round(Conversion.Val(reader.GetValue(reader.GetOrdinal("CustomerID")).ToString()));
+                                vip.VehicleID = (int)Math.Round(Conversion.Val(reader.GetValue(reader.GetOrdinal("VehicleID")).ToString()));
                                 vip.CustomerName = Regex.Replace(reader.GetString(reader.GetOrdinal("CustomerName")).ToString().Replace("none", ""), Pattern, "");
                                 vip.CellPhone = reader.GetString(reader.GetOrdinal("CellPhone"));
                                 vip.Email = Regex.Replace(reader.GetString(reader.GetOrdinal("Email")).ToString().Replace("none", ""), Pattern, "");

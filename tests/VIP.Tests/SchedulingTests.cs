@@ -146,6 +146,29 @@ namespace VIP.Tests
             Assert.Equal(new DateTime(2031, 7, 16), opened);
         }
 
+        // A booking made without a customer or vehicle (their IDs NULL), found by the web calendar's
+        // search by its number, opens in the booking dialog.
+        [Fact]
+        public void WebCalendar_SearchFindsABookingWithoutACustomer_AndOpensIt()
+        {
+            Local.UseCalendarTables();
+            Local.SignIn();
+            string title = "No customer " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string id = Convert.ToString(Local.Scalar("INSERT INTO appointments_web (Type, Title, Start, Ends, CustomerName, CellPhone) VALUES ('APPT', @t, '2031-03-04 09:00:00', '2031-03-04 10:00:00', 'Walk In', '(555) 010-0177'); SELECT LAST_INSERT_ID()", "@t", title));
+            var calendar = My.MyProject.Forms.Form_Calendar;
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            // As the page posts the number of a booking its search lists.
+            object message = Activator.CreateInstance(typeof(Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs), flags, null, new object[] { "{\"SearchResults_APPID\": \"" + id + "\"}" }, null);
+            string shown = null;
+            using (new Local.OnShown<Form_AddAppointment_Web>(f => { shown = f.TextBox_Title.Text; f.Close(); }))
+            {
+                typeof(Form_Calendar).GetMethod("WebView2_WebMessageReceived", flags).Invoke(calendar, new object[] { null, message });
+                Local.WaitFor(() => shown != null);
+            }
+            My.MyProject.Forms.Form_AddAppointment_Web = null;
+            Assert.Equal(title, shown);
+        }
+
         [Fact]
         public void Grid_TwoDropsInARow_BothMovesAreSaved()
         {
