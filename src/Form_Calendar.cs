@@ -551,9 +551,9 @@ namespace VIP
                     e.Result = "1";
                     return;
                 }
-                catch (MySqlException ex)
+                catch (Exception ex)
                 {
-                    MySqlException Myex = ex;
+                    Exception Myex = ex;
                     e.Result = Myex.Message;
                     mysqlCon.Close();
                     return;
