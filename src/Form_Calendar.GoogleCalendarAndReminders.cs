@@ -72,12 +72,12 @@ namespace VIP
                     if (Information.IsDate(eventItem.Start.DateTime))
                     {
 
-                        DateTime AppointmentDate = DateTime.Parse(Conversions.ToString(eventItem.Start.DateTime.Value), CultureInfo.InvariantCulture);
+                        DateTime AppointmentDate = DateTime.Parse(Conversions.ToString(eventItem.Start.DateTime.Value));
                         AppStart = Conversions.ToString(AppointmentDate);
                         AppTime = AppointmentDate.ToString("h:mm tt");
                         if (Information.IsDate(eventItem.End.DateTime))
                         {
-                            AppEnd = Conversions.ToString(DateTime.Parse(Conversions.ToString(eventItem.End.DateTime.Value), CultureInfo.InvariantCulture));
+                            AppEnd = Conversions.ToString(DateTime.Parse(Conversions.ToString(eventItem.End.DateTime.Value)));
 
                             string model = Conversions.ToString(eventItem.Summary + "<br>Google Calendar<br>" + AppTime + "  -  " + Get_Duration(AppStart, AppEnd));
                             var NewAppointment = new Appointments_Web() { ID = eventItem.Id, Type = "Google Calendar", Title = model.Replace("'", "’"), Start = Conversions.ToString(DateTime.Parse(Conversions.ToString(eventItem.Start.DateTime.Value))), Ends = Conversions.ToString(DateTime.Parse(Conversions.ToString(eventItem.End.DateTime.Value))), allDay = 0, Memo = "" };

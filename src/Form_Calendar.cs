@@ -366,14 +366,14 @@ namespace VIP
         }
 
         /// <summary>
-        /// Turns a start/end pair into a bucket label. Both strings must parse with the invariant
-        /// culture, otherwise DateTime.Parse throws. Minutes are rounded first. Example: 10:00 to
+        /// Turns a start/end pair into a bucket label. Both strings are read in the current culture,
+        /// the one the callers write them in. Minutes are rounded first. Example: 10:00 to
         /// 11:40 is 100 minutes, which gives "1 Hour".
         /// </summary>
         public object Get_Duration(string Start, string Ends)
         {
-            var Start_Date = DateTime.Parse(Start, CultureInfo.InvariantCulture);
-            var Ends_Date = DateTime.Parse(Ends, CultureInfo.InvariantCulture);
+            var Start_Date = DateTime.Parse(Start);
+            var Ends_Date = DateTime.Parse(Ends);
             var Diff = Ends_Date - Start_Date;
             var Minutes = (int)Math.Round(Diff.TotalMinutes);
             var TurnAroundTime = "";
@@ -495,9 +495,8 @@ namespace VIP
                             if (Information.IsDate(ReaderTrackingSessions.GetString(ReaderTrackingSessions.GetOrdinal("Start"))) == true)
                             {
                                 var Start_Date = DateTime.Parse(ReaderTrackingSessions.GetString(ReaderTrackingSessions.GetOrdinal("Start")).ToString(), CultureInfo.InvariantCulture);
-                                // Start and Ends are re-rendered in the current culture.
-                                // Get_Duration parses them back with the invariant culture, so
-                                // both must stay readable that way.
+                                // Start and Ends are re-rendered in the current culture, in
+                                // which Get_Duration parses them back.
                                 New_Start = Conversions.ToString(Start_Date);
                                 New_StartTime = Start_Date.ToString("h:mm tt");
                                 if (Information.IsDate(ReaderTrackingSessions.GetString(ReaderTrackingSessions.GetOrdinal("Ends"))) == true)

@@ -146,6 +146,33 @@ namespace VIP.Tests
             Assert.Equal(new DateTime(2031, 7, 16), opened);
         }
 
+        // The web calendar's read under a day-first culture: a booking on a day past the 12th is listed,
+        // its label ending in its duration.
+        [Fact]
+        public void WebCalendar_ReadUnderADayFirstCulture_ListsABookingWithItsDuration()
+        {
+            Local.UseCalendarTables();
+            Local.SignIn();
+            string title = "Day first web " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            DateTime day = Enumerable.Range(0, 28).Select(n => DateTime.Today.AddDays(n)).First(d => d.Day > 12);
+            Local.Scalar("INSERT INTO appointments_web (Type, Title, Start, Ends, Is_AllDay, CustomerID, VehicleID, CustomerName, CellPhone, Vehicle, Memo, Is_Confirmed, Tech_Assigned) VALUES ('APPT', @t, @s, @e, '0', '0', '0', 'none', 'none', 'none', 'none', '0', 'none')", "@t", title, "@s", day.AddHours(10).ToString("yyyy-MM-dd HH:mm:ss"), "@e", day.AddHours(11).ToString("yyyy-MM-dd HH:mm:ss"));
+            var calendar = My.MyProject.Forms.Form_Calendar;
+            var culture = Thread.CurrentThread.CurrentCulture;
+            CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+            try
+            {
+                calendar.BackgroundWorker_ReadData.RunWorkerAsync();
+                Local.WaitFor(() => !calendar.BackgroundWorker_ReadData.IsBusy);
+            }
+            finally
+            {
+                CultureInfo.DefaultThreadCurrentCulture = null;
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+            var read = (List<Appointments_Web>)typeof(Form_Calendar).GetField("Appointments_Web_List", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(calendar);
+            Assert.EndsWith("  -  1 Hour", read.Single(a => a.Title.StartsWith(title)).Title);
+        }
+
         // A booking made without a customer or vehicle (their IDs NULL), found by the web calendar's
         // search by its number, opens in the booking dialog.
         [Fact]
