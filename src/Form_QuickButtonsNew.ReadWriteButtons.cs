@@ -464,25 +464,26 @@ namespace VIP
                     {
                         while (rr.Read())
                         {
+                            // ToString reads a NULL column (DBNull) as an empty string.
                             var PartLabor_row = new Class_PartsLabor
                             {
-                                PartsLabor_ID = Conversions.ToString(rr.GetValue(rr.GetOrdinal("ID"))),
-                                Button_JobName = Conversions.ToString(rr.GetValue(rr.GetOrdinal("Name"))),
-                                Type = Conversions.ToString(rr.GetValue(rr.GetOrdinal("Type"))),
-                                Code = Conversions.ToString(rr.GetValue(rr.GetOrdinal("Code"))),
-                                Line = Conversions.ToString(rr.GetValue(rr.GetOrdinal("Line"))),
-                                Vendor = Conversions.ToString(rr.GetValue(rr.GetOrdinal("Vendor"))),
-                                PartNumber = Conversions.ToString(rr.GetValue(rr.GetOrdinal("PartNumber"))),
-                                Description = Conversions.ToString(rr.GetValue(rr.GetOrdinal("Description"))),
-                                Cost = Conversions.ToString(rr.GetValue(rr.GetOrdinal("Cost"))),
-                                Sell = Conversions.ToString(rr.GetValue(rr.GetOrdinal("Sell"))),
-                                Qty = Conversions.ToString(rr.GetValue(rr.GetOrdinal("Qty"))),
-                                Disc = Conversions.ToString(rr.GetValue(rr.GetOrdinal("Disc"))),
-                                TaxRate = Conversions.ToString(rr.GetValue(rr.GetOrdinal("TaxRate"))),
-                                Total_Cost = Conversions.ToString(rr.GetValue(rr.GetOrdinal("Total_Cost"))),
-                                Total_Sell = Conversions.ToString(rr.GetValue(rr.GetOrdinal("Total_Sell"))),
-                                EPA = Conversions.ToString(rr.GetValue(rr.GetOrdinal("EPA"))),
-                                JobID = Conversions.ToString(rr.GetValue(rr.GetOrdinal("JobID")))
+                                PartsLabor_ID = rr.GetValue(rr.GetOrdinal("ID")).ToString(),
+                                Button_JobName = rr.GetValue(rr.GetOrdinal("Name")).ToString(),
+                                Type = rr.GetValue(rr.GetOrdinal("Type")).ToString(),
+                                Code = rr.GetValue(rr.GetOrdinal("Code")).ToString(),
+                                Line = rr.GetValue(rr.GetOrdinal("Line")).ToString(),
+                                Vendor = rr.GetValue(rr.GetOrdinal("Vendor")).ToString(),
+                                PartNumber = rr.GetValue(rr.GetOrdinal("PartNumber")).ToString(),
+                                Description = rr.GetValue(rr.GetOrdinal("Description")).ToString(),
+                                Cost = rr.GetValue(rr.GetOrdinal("Cost")).ToString(),
+                                Sell = rr.GetValue(rr.GetOrdinal("Sell")).ToString(),
+                                Qty = rr.GetValue(rr.GetOrdinal("Qty")).ToString(),
+                                Disc = rr.GetValue(rr.GetOrdinal("Disc")).ToString(),
+                                TaxRate = rr.GetValue(rr.GetOrdinal("TaxRate")).ToString(),
+                                Total_Cost = rr.GetValue(rr.GetOrdinal("Total_Cost")).ToString(),
+                                Total_Sell = rr.GetValue(rr.GetOrdinal("Total_Sell")).ToString(),
+                                EPA = rr.GetValue(rr.GetOrdinal("EPA")).ToString(),
+                                JobID = rr.GetValue(rr.GetOrdinal("JobID")).ToString()
                             };
 
                             QuickButtons_list.Add(PartLabor_row);

@@ -217,6 +217,24 @@ namespace VIP.Tests
             Assert.Equal(name, MyProject.Forms.Form_main.Button_QuickButton6.Text);   // the estimate screen's button takes the name
         }
 
+        // A quick button with a NULL column (as a database update leaves the rows of a column it adds):
+        // the editor still reads all six buttons and shows their names.
+        [Fact]
+        public void QuickButton_WithANullColumn_TheEditorStillReadsTheButtons()
+        {
+            Local.SignIn();
+            using (Local.Keep("quick_buttons", "ID=3", "Code"))
+            {
+                Local.Scalar("UPDATE quick_buttons SET Code=NULL WHERE ID=3");
+                MyProject.Forms.Form_QuickButtonsNew = null;
+                var f = MyProject.Forms.Form_QuickButtonsNew;
+                f.Show();
+                Local.WaitFor(() => !f.BackgroundWorker_ReadQuickButtons.IsBusy && f.Button_Save.Text == "Exit");
+                Assert.Equal(Local.Scalar("SELECT Name FROM quick_buttons WHERE ID=3"), f.Button_3z.Text);
+                f.Close();
+            }
+        }
+
         // A press (mouse down and up) on the estimate screen's quick button 5, as the user clicks it.
         private static void Press(Form_main main)
         {
