@@ -59,50 +59,51 @@ namespace VIP
                             // Each block reads only the columns its query returned. Reading
                             // customer columns from the vehicle-only query would make GetOrdinal
                             // throw IndexOutOfRangeException. That exception is caught below and
-                            // ends up as the message in e.Result.
+                            // ends up as the message in e.Result. ToString reads a NULL column
+                            // (DBNull) as an empty string.
                             if (Conversions.ToDouble(Estimate.CustomerID) != -1.0)
                             {
-                                Customer.CustomerType = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("CustomerType")));
-                                Customer.Name = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Name")));
-                                Customer.Street = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Street")));
-                                Customer.City = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("City")));
-                                Customer.State = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("State")));
-                                Customer.Zip = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Zip")));
-                                Customer.CellLabel = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("CellLabel")));
-                                Customer.CellPhone = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("CellPhone")));
-                                Customer.WorkLabel = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("WorkLabel")));
-                                Customer.WorkPhone = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("WorkPhone")));
-                                Customer.PreferredPhone = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("PreferredPhone")));
-                                Customer.Email = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Email")));
-                                Customer.Customer_Memo = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Customer_Memo")));
-                                Customer.IsFleet = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("IsFleet")));
-                                Customer.IsTaxExempt = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("IsTaxExempt")));
-                                Customer.TaxID = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("TaxID")));
-                                Customer.TaxClass = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("TaxClass")));
-                                Customer.PartsMarkup = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("PartsMarkup")));
-                                Customer.LaborRate = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("LaborRate")));
-                                Customer.ReferralSource = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("ReferralSource")));
-                                Customer.Rating = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Rating")));
+                                Customer.CustomerType = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("CustomerType")).ToString();
+                                Customer.Name = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Name")).ToString();
+                                Customer.Street = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Street")).ToString();
+                                Customer.City = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("City")).ToString();
+                                Customer.State = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("State")).ToString();
+                                Customer.Zip = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Zip")).ToString();
+                                Customer.CellLabel = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("CellLabel")).ToString();
+                                Customer.CellPhone = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("CellPhone")).ToString();
+                                Customer.WorkLabel = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("WorkLabel")).ToString();
+                                Customer.WorkPhone = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("WorkPhone")).ToString();
+                                Customer.PreferredPhone = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("PreferredPhone")).ToString();
+                                Customer.Email = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Email")).ToString();
+                                Customer.Customer_Memo = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Customer_Memo")).ToString();
+                                Customer.IsFleet = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("IsFleet")).ToString();
+                                Customer.IsTaxExempt = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("IsTaxExempt")).ToString();
+                                Customer.TaxID = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("TaxID")).ToString();
+                                Customer.TaxClass = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("TaxClass")).ToString();
+                                Customer.PartsMarkup = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("PartsMarkup")).ToString();
+                                Customer.LaborRate = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("LaborRate")).ToString();
+                                Customer.ReferralSource = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("ReferralSource")).ToString();
+                                Customer.Rating = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Rating")).ToString();
                             }
                             if (Conversions.ToDouble(Estimate.VehicleID) != -1.0)
                             {
                                 // These tests use the same -1 rule as the query choice above, so
                                 // they always agree with the columns that are present.
-                                Vehicle.Year = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Year")));
-                                Vehicle.Make = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Make")));
-                                Vehicle.Model = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Model")));
-                                Vehicle.Engine = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Engine")));
-                                Vehicle.VIN = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("VIN")));
-                                Vehicle.PlateNumber = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("PlateNumber")));
-                                Vehicle.Vehicle_Memo = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Vehicle_Memo")));
-                                Vehicle.UnitNumber = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("UnitNumber")));
-                                Vehicle.Drive = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Drive")));
-                                Vehicle.Trans = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Trans")));
-                                Vehicle.TireSize = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("TireSize")));
-                                Vehicle.ProdDate = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("ProdDate")));
-                                Vehicle.Color = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Color")));
-                                Vehicle.ReportToCarfax = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("ReportToCarfax")));
-                                Vehicle.TiresPsi = Conversions.ToString(mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("TiresPsi")));
+                                Vehicle.Year = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Year")).ToString();
+                                Vehicle.Make = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Make")).ToString();
+                                Vehicle.Model = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Model")).ToString();
+                                Vehicle.Engine = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Engine")).ToString();
+                                Vehicle.VIN = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("VIN")).ToString();
+                                Vehicle.PlateNumber = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("PlateNumber")).ToString();
+                                Vehicle.Vehicle_Memo = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Vehicle_Memo")).ToString();
+                                Vehicle.UnitNumber = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("UnitNumber")).ToString();
+                                Vehicle.Drive = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Drive")).ToString();
+                                Vehicle.Trans = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Trans")).ToString();
+                                Vehicle.TireSize = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("TireSize")).ToString();
+                                Vehicle.ProdDate = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("ProdDate")).ToString();
+                                Vehicle.Color = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("Color")).ToString();
+                                Vehicle.ReportToCarfax = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("ReportToCarfax")).ToString();
+                                Vehicle.TiresPsi = mySqlDataReader.GetValue(mySqlDataReader.GetOrdinal("TiresPsi")).ToString();
                             }
                         }
                         // An empty string marks the first stage as finished. The invoice stage
@@ -165,102 +166,103 @@ namespace VIP
                     {
                         while (mySqlDataReader2.Read())
                         {
-                            Estimate_SalesTax.EstimateID = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("EstimateID")));
-                            Estimate_SalesTax.PartsTax = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("PartsTax")));
-                            Estimate_SalesTax.TiresTax = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("TiresTax")));
-                            Estimate_SalesTax.LaborTax = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("LaborTax")));
-                            Estimate_SalesTax.SubletTax = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("SubletTax")));
-                            Estimate_SalesTax.FeesTax = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("FeesTax")));
-                            Estimate_SalesTax.EPATax = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("EPATax")));
-                            Estimate_SalesTax.ShopSuppliesTax = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("ShopSuppliesTax")));
-                            Estimate_SalesTax.DiscountTax = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("DiscountTax")));
+                            // ToString reads a NULL column (DBNull) as an empty string.
+                            Estimate_SalesTax.EstimateID = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("EstimateID")).ToString();
+                            Estimate_SalesTax.PartsTax = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("PartsTax")).ToString();
+                            Estimate_SalesTax.TiresTax = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("TiresTax")).ToString();
+                            Estimate_SalesTax.LaborTax = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("LaborTax")).ToString();
+                            Estimate_SalesTax.SubletTax = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("SubletTax")).ToString();
+                            Estimate_SalesTax.FeesTax = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("FeesTax")).ToString();
+                            Estimate_SalesTax.EPATax = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("EPATax")).ToString();
+                            Estimate_SalesTax.ShopSuppliesTax = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("ShopSuppliesTax")).ToString();
+                            Estimate_SalesTax.DiscountTax = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("DiscountTax")).ToString();
                             // Here the property names and column names differ: Taxable_R1 through
                             // Taxable_R3 come from the columns Tax1 through Tax3.
-                            Estimate_SalesTax.Taxable_R1 = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Tax1")));
-                            Estimate_SalesTax.Taxable_R2 = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Tax2")));
-                            Estimate_SalesTax.Taxable_R3 = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Tax3")));
-                            Estimate_SalesTax.R1 = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("R1")));
-                            Estimate_SalesTax.R2 = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("R2")));
-                            Estimate_SalesTax.R3 = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("R3")));
-                            Estimate_SalesTax.Parts_Taxable = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Parts_Taxable")));
-                            Estimate_SalesTax.Tires_Taxable = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Tires_Taxable")));
-                            Estimate_SalesTax.Labor_Taxable = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Labor_Taxable")));
-                            Estimate_SalesTax.Sublet_Taxable = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Sublet_Taxable")));
-                            Estimate_SalesTax.Fees_Taxable = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Fees_Taxable")));
-                            Estimate_SalesTax.EPA_Taxable = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("EPA_Taxable")));
-                            Estimate_SalesTax.SS_Taxable = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("SS_Taxable")));
-                            Estimate_SalesTax.Discount_Taxable = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Discount_Taxable")));
-                            Estimate_SalesTax.IsTaxExempt_S = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("IsTaxExempt_S")));
-                            Estimate_SalesTax.Tax_Class = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Tax_Class")));
-                            Notes.EstimateID = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("EstimateID")));
-                            Notes.Complaint = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Complaint")));
-                            Notes.Diagnosis = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Diagnosis")));
-                            Notes.Recommendation = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Recommendation")));
-                            Notes.Warranty = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Warranty")));
-                            Notes.Warranty_Details = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Warranty_Details")));
-                            Notes.Note = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Note")));
-                            Notes.InternalNote = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("InternalNote")));
-                            Invoice.InvoiceID = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("InvoiceID")));
-                            Invoice.EstimateID = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("EstimateID")));
-                            Invoice.CustomerID = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("CustomerID")));
-                            Invoice.VehicleID = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("VehicleID")));
-                            Invoice.SW_ID = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("SW_ID")));
-                            Invoice.SW_Name = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("SW_Name")));
-                            Invoice.SW_Rates = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("SW_Rates")));
-                            Invoice.Created = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Created")));
-                            Invoice.TimeCreated = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("TimeCreated")));
-                            Invoice.Closed = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Closed")));
-                            Invoice.TimeClosed = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("TimeClosed")));
-                            Invoice.PromiseDate = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("PromiseDate")));
-                            Invoice.PoNumber = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("PoNumber")));
-                            Invoice.CustomerName = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("CustomerName")));
-                            Invoice.VehicleInfo = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("VehicleInfo")));
-                            Invoice.PartsCost = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("PartsCost")));
-                            Invoice.PartsSell = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("PartsSell")));
-                            Invoice.TiresCost = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("TiresCost")));
-                            Invoice.TiresSell = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("TiresSell")));
-                            Invoice.LaborCost = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("LaborCost")));
-                            Invoice.LaborSell = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("LaborSell")));
-                            Invoice.SubletCost = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("SubletCost")));
-                            Invoice.SubletSell = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("SubletSell")));
-                            Invoice.SubTotal = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("SubTotal")));
-                            Invoice.Fees = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Fees")));
-                            Invoice.Epa = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Epa")));
-                            Invoice.ShopSupplies = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("ShopSupplies")));
-                            Invoice.Discount = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Discount")));
-                            Invoice.Taxes = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Taxes")));
-                            Invoice.Total = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Total")));
-                            Invoice.Payments = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Payments")));
-                            Invoice.BalanceDue = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("BalanceDue")));
-                            Invoice.Mileage_In = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Mileage_In")));
-                            Invoice.Mileage_Out = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Mileage_Out")));
-                            Invoice.TechAssigned = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("TechAssigned")));
-                            Invoice.Status = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Status")));
-                            Invoice.KeyTag = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("KeyTag")));
-                            Invoice.Override_Epa = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Override_Epa")));
-                            Invoice.Override_SS = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Override_SS")));
-                            Invoice.Is_CCFees = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Is_CCFees")));
-                            Invoice.Is_Invoiced = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Is_Invoiced")));
-                            Invoice.Is_Refunded = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Is_Refunded")));
-                            Invoice.Is_Voided = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Is_Voided")));
-                            Invoice.Is_FullyPaid = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Is_FullyPaid")));
-                            Invoice.SMT_ID = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("SMT_ID")));
-                            Invoice.Is_Busy = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Is_Busy")));
-                            Invoice.MISC = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("MISC")));
-                            Estimate_Authorization.AuthType_1 = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("AuthType_1")));
-                            Estimate_Authorization.DateValue_1 = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("DateValue_1")));
-                            Estimate_Authorization.TimeValue_1 = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("TimeValue_1")));
-                            Estimate_Authorization.AuthPerson_1 = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("AuthPerson_1")));
-                            Estimate_Authorization.Phone_1 = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Phone_1")));
-                            Estimate_Authorization.Email_1 = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Email_1")));
-                            Estimate_Authorization.Revised_Total = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Revised_Total")));
-                            Estimate_Authorization.AuthType_2 = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("AuthType_2")));
-                            Estimate_Authorization.DateValue_2 = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("DateValue_2")));
-                            Estimate_Authorization.TimeValue_2 = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("TimeValue_2")));
-                            Estimate_Authorization.AuthPerson_2 = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("AuthPerson_2")));
-                            Estimate_Authorization.Phone_2 = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Phone_2")));
-                            Estimate_Authorization.Additional_Cost = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Additional_Cost")));
-                            Estimate_Authorization.Reason = Conversions.ToString(mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Reason")));
+                            Estimate_SalesTax.Taxable_R1 = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Tax1")).ToString();
+                            Estimate_SalesTax.Taxable_R2 = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Tax2")).ToString();
+                            Estimate_SalesTax.Taxable_R3 = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Tax3")).ToString();
+                            Estimate_SalesTax.R1 = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("R1")).ToString();
+                            Estimate_SalesTax.R2 = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("R2")).ToString();
+                            Estimate_SalesTax.R3 = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("R3")).ToString();
+                            Estimate_SalesTax.Parts_Taxable = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Parts_Taxable")).ToString();
+                            Estimate_SalesTax.Tires_Taxable = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Tires_Taxable")).ToString();
+                            Estimate_SalesTax.Labor_Taxable = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Labor_Taxable")).ToString();
+                            Estimate_SalesTax.Sublet_Taxable = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Sublet_Taxable")).ToString();
+                            Estimate_SalesTax.Fees_Taxable = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Fees_Taxable")).ToString();
+                            Estimate_SalesTax.EPA_Taxable = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("EPA_Taxable")).ToString();
+                            Estimate_SalesTax.SS_Taxable = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("SS_Taxable")).ToString();
+                            Estimate_SalesTax.Discount_Taxable = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Discount_Taxable")).ToString();
+                            Estimate_SalesTax.IsTaxExempt_S = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("IsTaxExempt_S")).ToString();
+                            Estimate_SalesTax.Tax_Class = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Tax_Class")).ToString();
+                            Notes.EstimateID = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("EstimateID")).ToString();
+                            Notes.Complaint = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Complaint")).ToString();
+                            Notes.Diagnosis = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Diagnosis")).ToString();
+                            Notes.Recommendation = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Recommendation")).ToString();
+                            Notes.Warranty = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Warranty")).ToString();
+                            Notes.Warranty_Details = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Warranty_Details")).ToString();
+                            Notes.Note = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Note")).ToString();
+                            Notes.InternalNote = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("InternalNote")).ToString();
+                            Invoice.InvoiceID = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("InvoiceID")).ToString();
+                            Invoice.EstimateID = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("EstimateID")).ToString();
+                            Invoice.CustomerID = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("CustomerID")).ToString();
+                            Invoice.VehicleID = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("VehicleID")).ToString();
+                            Invoice.SW_ID = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("SW_ID")).ToString();
+                            Invoice.SW_Name = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("SW_Name")).ToString();
+                            Invoice.SW_Rates = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("SW_Rates")).ToString();
+                            Invoice.Created = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Created")).ToString();
+                            Invoice.TimeCreated = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("TimeCreated")).ToString();
+                            Invoice.Closed = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Closed")).ToString();
+                            Invoice.TimeClosed = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("TimeClosed")).ToString();
+                            Invoice.PromiseDate = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("PromiseDate")).ToString();
+                            Invoice.PoNumber = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("PoNumber")).ToString();
+                            Invoice.CustomerName = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("CustomerName")).ToString();
+                            Invoice.VehicleInfo = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("VehicleInfo")).ToString();
+                            Invoice.PartsCost = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("PartsCost")).ToString();
+                            Invoice.PartsSell = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("PartsSell")).ToString();
+                            Invoice.TiresCost = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("TiresCost")).ToString();
+                            Invoice.TiresSell = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("TiresSell")).ToString();
+                            Invoice.LaborCost = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("LaborCost")).ToString();
+                            Invoice.LaborSell = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("LaborSell")).ToString();
+                            Invoice.SubletCost = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("SubletCost")).ToString();
+                            Invoice.SubletSell = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("SubletSell")).ToString();
+                            Invoice.SubTotal = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("SubTotal")).ToString();
+                            Invoice.Fees = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Fees")).ToString();
+                            Invoice.Epa = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Epa")).ToString();
+                            Invoice.ShopSupplies = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("ShopSupplies")).ToString();
+                            Invoice.Discount = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Discount")).ToString();
+                            Invoice.Taxes = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Taxes")).ToString();
+                            Invoice.Total = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Total")).ToString();
+                            Invoice.Payments = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Payments")).ToString();
+                            Invoice.BalanceDue = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("BalanceDue")).ToString();
+                            Invoice.Mileage_In = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Mileage_In")).ToString();
+                            Invoice.Mileage_Out = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Mileage_Out")).ToString();
+                            Invoice.TechAssigned = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("TechAssigned")).ToString();
+                            Invoice.Status = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Status")).ToString();
+                            Invoice.KeyTag = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("KeyTag")).ToString();
+                            Invoice.Override_Epa = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Override_Epa")).ToString();
+                            Invoice.Override_SS = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Override_SS")).ToString();
+                            Invoice.Is_CCFees = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Is_CCFees")).ToString();
+                            Invoice.Is_Invoiced = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Is_Invoiced")).ToString();
+                            Invoice.Is_Refunded = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Is_Refunded")).ToString();
+                            Invoice.Is_Voided = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Is_Voided")).ToString();
+                            Invoice.Is_FullyPaid = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Is_FullyPaid")).ToString();
+                            Invoice.SMT_ID = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("SMT_ID")).ToString();
+                            Invoice.Is_Busy = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Is_Busy")).ToString();
+                            Invoice.MISC = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("MISC")).ToString();
+                            Estimate_Authorization.AuthType_1 = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("AuthType_1")).ToString();
+                            Estimate_Authorization.DateValue_1 = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("DateValue_1")).ToString();
+                            Estimate_Authorization.TimeValue_1 = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("TimeValue_1")).ToString();
+                            Estimate_Authorization.AuthPerson_1 = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("AuthPerson_1")).ToString();
+                            Estimate_Authorization.Phone_1 = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Phone_1")).ToString();
+                            Estimate_Authorization.Email_1 = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Email_1")).ToString();
+                            Estimate_Authorization.Revised_Total = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Revised_Total")).ToString();
+                            Estimate_Authorization.AuthType_2 = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("AuthType_2")).ToString();
+                            Estimate_Authorization.DateValue_2 = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("DateValue_2")).ToString();
+                            Estimate_Authorization.TimeValue_2 = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("TimeValue_2")).ToString();
+                            Estimate_Authorization.AuthPerson_2 = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("AuthPerson_2")).ToString();
+                            Estimate_Authorization.Phone_2 = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Phone_2")).ToString();
+                            Estimate_Authorization.Additional_Cost = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Additional_Cost")).ToString();
+                            Estimate_Authorization.Reason = mySqlDataReader2.GetValue(mySqlDataReader2.GetOrdinal("Reason")).ToString();
                             // Only the first joined row is used. If a joined table holds more than
                             // one row for this EstimateID, any further rows are ignored.
                             break;
@@ -281,8 +283,7 @@ namespace VIP
                     {
                         while (mySqlDataReader3.Read())
                         {
-                            // Here each value goes through object.ToString instead of
-                            // Conversions.ToString. A NULL column arrives as DBNull, whose
+                            // As in the reads above, a NULL column arrives as DBNull, whose
                             // ToString is an empty string, so empty fields become "" rather than
                             // causing an error.
                             Class_PartsLabor item = new Class_PartsLabor

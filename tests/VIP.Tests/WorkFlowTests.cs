@@ -67,6 +67,28 @@ namespace VIP.Tests
             Assert.Equal("Null Email", main.Customer.Name);
         }
 
+        // An in-progress invoice whose customer and own row have a NULL column, opened from the board's
+        // in-progress invoices: it opens with its customer.
+        [Fact]
+        public void Board_InvoiceWithANullColumn_Opens()
+        {
+            Local.SignIn();
+            string customer = Convert.ToString(Local.Scalar("INSERT INTO customers_list(Name,Email) VALUES('Null Invoice',NULL); SELECT LAST_INSERT_ID()"));
+            string estimate = Convert.ToString(Local.Scalar("INSERT INTO estimates_list(CustomerID,VehicleID,Is_Estimate,Is_Authorized) VALUES(@C,0,'0','1'); SELECT LAST_INSERT_ID()", "@C", customer));
+            string invoice = Convert.ToString(Local.Scalar("INSERT INTO invoices_list(EstimateID,CustomerID,VehicleID,Created,Closed,PromiseDate,PoNumber,CustomerName,VehicleInfo,TechAssigned,Status,KeyTag,Is_Invoiced) VALUES(@E,@C,0,CURDATE(),'none','none',NULL,'Null Invoice','none','none','In Progress','____','1'); SELECT LAST_INSERT_ID()", "@E", estimate, "@C", customer));
+            Local.Scalar("INSERT INTO estimate_salestax(EstimateID) VALUES(@E); INSERT INTO estimate_notes(EstimateID) VALUES(@E); INSERT INTO estimate_auth(EstimateID) VALUES(@E)", "@E", estimate);
+            var board = OpenBoard();
+            Local.WaitFor(() => board.Button_InProgress_Invoices.Enabled && !board.Timer_LoadData.Enabled && !board.Timer_LoadEstimates.Enabled && !board.BackgroundWorker_Read_LoadEstimates.IsBusy);
+            board.InProgess_Invoices_OnClick();
+            ListViewItem row = null;
+            Local.WaitFor(() => (row = board.ListView_Estimates.Items.Cast<ListViewItem>().FirstOrDefault(item => item.SubItems.Count > 2 && Conversion.Val(item.SubItems[1].Text) == Conversion.Val(invoice))) != null);
+            row.Focused = true;
+            board.ListView_Estimates_Estimate_ClickMode();
+            Form_main main = null;
+            Local.WaitFor(() => (main = VIP.My.MyProject.Forms.Form_main).Visible && Conversion.Val(main.Invoice.InvoiceID) == Conversion.Val(invoice));
+            Assert.Equal("Null Invoice", main.Customer.Name);
+        }
+
         // The board's print of a list that fills its first page: one page, so no row is printed twice.
         [Fact]
         public void Print_AListThatFillsItsFirstPage_PrintsOnePage()
