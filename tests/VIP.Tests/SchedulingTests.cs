@@ -173,6 +173,42 @@ namespace VIP.Tests
             Assert.EndsWith("  -  1 Hour", read.Single(a => a.Title.StartsWith(title)).Title);
         }
 
+        // The web calendar's Google sync under a day-first culture: an event on a day past the 12th is
+        // listed, its label ending in its duration.
+        [Fact]
+        public void WebCalendar_GoogleSyncUnderADayFirstCulture_ListsAnEventWithItsDuration()
+        {
+            Local.UseCalendarTables();
+            Local.SignIn();
+            string credentials = Path.Combine(Application.StartupPath, "credentials.json");
+            bool copied = !File.Exists(credentials);
+            if (copied)
+                File.Copy(Path.Combine(Path.GetDirectoryName(typeof(Form_main).Assembly.Location), "credentials.json"), credentials);
+            string title = "Google day first " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            DateTime day = Enumerable.Range(1, 28).Select(n => DateTime.Today.AddDays(n)).First(d => d.Day > 12);
+            var calendar = My.MyProject.Forms.Form_Calendar;
+            Assert.Equal("Success", calendar.Add_NewEvent_GoogleCalendar(new Appointments_Web { Title = title, Start = day.AddHours(10).ToString("yyyy-MM-dd HH:mm:ss"), Ends = day.AddHours(11).ToString("yyyy-MM-dd HH:mm:ss"), Email = "" }));
+            var culture = Thread.CurrentThread.CurrentCulture;
+            CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+            try
+            {
+                using (new Local.Dialogs())
+                {
+                    calendar.Sync_GoogleCalendar();
+                    Local.WaitFor(() => !calendar.BackgroundWorker_SignInWithGoogle_Calendar.IsBusy);
+                }
+            }
+            finally
+            {
+                CultureInfo.DefaultThreadCurrentCulture = null;
+                Thread.CurrentThread.CurrentCulture = culture;
+                if (copied)
+                    File.Delete(credentials);
+            }
+            var read = (List<Appointments_Web>)typeof(Form_Calendar).GetField("Appointments_Web_List", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(calendar);
+            Assert.EndsWith("  -  1 Hour", read.Single(a => a.Title.StartsWith(title)).Title);
+        }
+
         // A booking made without a customer or vehicle (their IDs NULL), found by the web calendar's
         // search by its number, opens in the booking dialog.
         [Fact]
