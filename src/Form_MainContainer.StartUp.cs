@@ -104,15 +104,21 @@ namespace VIP
             }
         }
 
-        /// <summary>Copies each column of the current row into the string field of the same name.</summary>
+        /// <summary>Copies each column of the current row into the string field, or else the string property, of the same name.</summary>
         private static void Fill_From_Row(object target, MySqlDataReader reader)
         {
             for (int i = 0; i < reader.FieldCount; i++)
             {
                 FieldInfo field = target.GetType().GetField(reader.GetName(i), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                PropertyInfo property = target.GetType().GetProperty(reader.GetName(i), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                string value = reader.IsDBNull(i) ? "" : Conversions.ToString(reader.GetValue(i));
                 if (field != null && field.FieldType == typeof(string))
                 {
-                    field.SetValue(target, reader.IsDBNull(i) ? "" : Conversions.ToString(reader.GetValue(i)));
+                    field.SetValue(target, value);
+                }
+                else if (field == null && property != null && property.PropertyType == typeof(string) && property.CanWrite)
+                {
+                    property.SetValue(target, value);
                 }
             }
         }

@@ -85,6 +85,21 @@ namespace VIP.Tests
             Assert.Equal("11:00 AM", time);
         }
 
+        // The calendar type chosen (the web calendar) is the one the next start reads.
+        [Fact]
+        public void CalendarType_ChosenWeb_IsReadAtTheStart()
+        {
+            Local.UseCalendarTables();
+            using (Local.Keep("calendar_settings", "ID=1", "Is_Web"))
+            {
+                Local.Scalar("UPDATE calendar_settings SET Is_Web='1' WHERE ID=1");
+                Local.SignIn();
+                var container = My.MyProject.Forms.Form_MainContainer;
+                Local.WaitFor(() => !container.BackgroundWorker_Read_CalendarSettings.IsBusy);
+                Assert.Equal("1", container.CalendarSettings.Is_Web);
+            }
+        }
+
         [Fact]
         public void WebCalendar_ASlotOfItsPage_AddsTheAppointment_ToTheGoogleCalendar()
         {
