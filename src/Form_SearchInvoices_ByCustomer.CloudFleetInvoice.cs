@@ -43,48 +43,49 @@ namespace VIP
                             // Each ID that is not -1 decides which column group is read. This must
                             // match the query chosen above, or GetOrdinal throws
                             // IndexOutOfRangeException for a column the query did not return.
+                            // ToString reads a NULL column (DBNull) as an empty string.
                             if (Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(Estimate.CustomerID) != -1d)
                             {
-                                Customer.CustomerType = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("CustomerType")));
-                                Customer.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("Name")));
-                                Customer.Street = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("Street")));
-                                Customer.City = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("City")));
-                                Customer.State = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("State")));
-                                Customer.Zip = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("Zip")));
-                                Customer.CellLabel = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("CellLabel")));
-                                Customer.CellPhone = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("CellPhone")));
-                                Customer.WorkLabel = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("WorkLabel")));
-                                Customer.WorkPhone = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("WorkPhone")));
-                                Customer.PreferredPhone = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("PreferredPhone")));
-                                Customer.Email = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("Email")));
-                                Customer.Customer_Memo = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("Customer_Memo")));
-                                Customer.IsFleet = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("IsFleet")));
-                                Customer.IsTaxExempt = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("IsTaxExempt")));
-                                Customer.TaxID = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("TaxID")));
-                                Customer.TaxClass = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("TaxClass")));
-                                Customer.PartsMarkup = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("PartsMarkup")));
-                                Customer.LaborRate = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("LaborRate")));
-                                Customer.ReferralSource = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("ReferralSource")));
-                                Customer.Rating = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("Rating")));
+                                Customer.CustomerType = _dataframe.GetValue(_dataframe.GetOrdinal("CustomerType")).ToString();
+                                Customer.Name = _dataframe.GetValue(_dataframe.GetOrdinal("Name")).ToString();
+                                Customer.Street = _dataframe.GetValue(_dataframe.GetOrdinal("Street")).ToString();
+                                Customer.City = _dataframe.GetValue(_dataframe.GetOrdinal("City")).ToString();
+                                Customer.State = _dataframe.GetValue(_dataframe.GetOrdinal("State")).ToString();
+                                Customer.Zip = _dataframe.GetValue(_dataframe.GetOrdinal("Zip")).ToString();
+                                Customer.CellLabel = _dataframe.GetValue(_dataframe.GetOrdinal("CellLabel")).ToString();
+                                Customer.CellPhone = _dataframe.GetValue(_dataframe.GetOrdinal("CellPhone")).ToString();
+                                Customer.WorkLabel = _dataframe.GetValue(_dataframe.GetOrdinal("WorkLabel")).ToString();
+                                Customer.WorkPhone = _dataframe.GetValue(_dataframe.GetOrdinal("WorkPhone")).ToString();
+                                Customer.PreferredPhone = _dataframe.GetValue(_dataframe.GetOrdinal("PreferredPhone")).ToString();
+                                Customer.Email = _dataframe.GetValue(_dataframe.GetOrdinal("Email")).ToString();
+                                Customer.Customer_Memo = _dataframe.GetValue(_dataframe.GetOrdinal("Customer_Memo")).ToString();
+                                Customer.IsFleet = _dataframe.GetValue(_dataframe.GetOrdinal("IsFleet")).ToString();
+                                Customer.IsTaxExempt = _dataframe.GetValue(_dataframe.GetOrdinal("IsTaxExempt")).ToString();
+                                Customer.TaxID = _dataframe.GetValue(_dataframe.GetOrdinal("TaxID")).ToString();
+                                Customer.TaxClass = _dataframe.GetValue(_dataframe.GetOrdinal("TaxClass")).ToString();
+                                Customer.PartsMarkup = _dataframe.GetValue(_dataframe.GetOrdinal("PartsMarkup")).ToString();
+                                Customer.LaborRate = _dataframe.GetValue(_dataframe.GetOrdinal("LaborRate")).ToString();
+                                Customer.ReferralSource = _dataframe.GetValue(_dataframe.GetOrdinal("ReferralSource")).ToString();
+                                Customer.Rating = _dataframe.GetValue(_dataframe.GetOrdinal("Rating")).ToString();
                             }
 
                             if (Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(Estimate.VehicleID) != -1d)
                             {
-                                Vehicle.Year = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("Year")));
-                                Vehicle.Make = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("Make")));
-                                Vehicle.Model = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("Model")));
-                                Vehicle.Engine = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("Engine")));
-                                Vehicle.VIN = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("VIN")));
-                                Vehicle.PlateNumber = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("PlateNumber")));
-                                Vehicle.Vehicle_Memo = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("Vehicle_Memo")));
-                                Vehicle.UnitNumber = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("UnitNumber")));
-                                Vehicle.Drive = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("Drive")));
-                                Vehicle.Trans = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("Trans")));
-                                Vehicle.TireSize = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("TireSize")));
-                                Vehicle.ProdDate = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("ProdDate")));
-                                Vehicle.Color = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("Color")));
-                                Vehicle.ReportToCarfax = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("ReportToCarfax")));
-                                Vehicle.TiresPsi = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_dataframe.GetValue(_dataframe.GetOrdinal("TiresPsi")));
+                                Vehicle.Year = _dataframe.GetValue(_dataframe.GetOrdinal("Year")).ToString();
+                                Vehicle.Make = _dataframe.GetValue(_dataframe.GetOrdinal("Make")).ToString();
+                                Vehicle.Model = _dataframe.GetValue(_dataframe.GetOrdinal("Model")).ToString();
+                                Vehicle.Engine = _dataframe.GetValue(_dataframe.GetOrdinal("Engine")).ToString();
+                                Vehicle.VIN = _dataframe.GetValue(_dataframe.GetOrdinal("VIN")).ToString();
+                                Vehicle.PlateNumber = _dataframe.GetValue(_dataframe.GetOrdinal("PlateNumber")).ToString();
+                                Vehicle.Vehicle_Memo = _dataframe.GetValue(_dataframe.GetOrdinal("Vehicle_Memo")).ToString();
+                                Vehicle.UnitNumber = _dataframe.GetValue(_dataframe.GetOrdinal("UnitNumber")).ToString();
+                                Vehicle.Drive = _dataframe.GetValue(_dataframe.GetOrdinal("Drive")).ToString();
+                                Vehicle.Trans = _dataframe.GetValue(_dataframe.GetOrdinal("Trans")).ToString();
+                                Vehicle.TireSize = _dataframe.GetValue(_dataframe.GetOrdinal("TireSize")).ToString();
+                                Vehicle.ProdDate = _dataframe.GetValue(_dataframe.GetOrdinal("ProdDate")).ToString();
+                                Vehicle.Color = _dataframe.GetValue(_dataframe.GetOrdinal("Color")).ToString();
+                                Vehicle.ReportToCarfax = _dataframe.GetValue(_dataframe.GetOrdinal("ReportToCarfax")).ToString();
+                                Vehicle.TiresPsi = _dataframe.GetValue(_dataframe.GetOrdinal("TiresPsi")).ToString();
                             }
                         }
 
@@ -138,77 +139,77 @@ namespace VIP
                     {
                         while (_reader.Read())
                         {
-                            Notes.EstimateID = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("EstimateID")));
-                            Notes.Complaint = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Complaint")));
-                            Notes.Diagnosis = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Diagnosis")));
-                            Notes.Recommendation = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Recommendation")));
-                            Notes.Warranty = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Warranty")));
-                            Notes.Warranty_Details = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Warranty_Details")));
-                            Notes.Note = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Note")));
-                            Notes.InternalNote = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("InternalNote")));
+                            Notes.EstimateID = _reader.GetValue(_reader.GetOrdinal("EstimateID")).ToString();
+                            Notes.Complaint = _reader.GetValue(_reader.GetOrdinal("Complaint")).ToString();
+                            Notes.Diagnosis = _reader.GetValue(_reader.GetOrdinal("Diagnosis")).ToString();
+                            Notes.Recommendation = _reader.GetValue(_reader.GetOrdinal("Recommendation")).ToString();
+                            Notes.Warranty = _reader.GetValue(_reader.GetOrdinal("Warranty")).ToString();
+                            Notes.Warranty_Details = _reader.GetValue(_reader.GetOrdinal("Warranty_Details")).ToString();
+                            Notes.Note = _reader.GetValue(_reader.GetOrdinal("Note")).ToString();
+                            Notes.InternalNote = _reader.GetValue(_reader.GetOrdinal("InternalNote")).ToString();
 
-                            Invoice.InvoiceID = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("InvoiceID")));
-                            Invoice.EstimateID = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("EstimateID")));
-                            Invoice.CustomerID = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("CustomerID")));
-                            Invoice.VehicleID = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("VehicleID")));
-                            Invoice.SW_ID = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("SW_ID")));
-                            Invoice.SW_Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("SW_Name")));
-                            Invoice.SW_Rates = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("SW_Rates")));
-                            Invoice.Created = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Created")));
-                            Invoice.TimeCreated = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("TimeCreated")));
-                            Invoice.Closed = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Closed")));
-                            Invoice.TimeClosed = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("TimeClosed")));
-                            Invoice.PromiseDate = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("PromiseDate")));
-                            Invoice.PoNumber = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("PoNumber")));
-                            Invoice.CustomerName = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("CustomerName")));
-                            Invoice.VehicleInfo = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("VehicleInfo")));
-                            Invoice.PartsCost = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("PartsCost")));
-                            Invoice.PartsSell = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("PartsSell")));
-                            Invoice.TiresCost = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("TiresCost")));
-                            Invoice.TiresSell = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("TiresSell")));
-                            Invoice.LaborCost = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("LaborCost")));
-                            Invoice.LaborSell = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("LaborSell")));
-                            Invoice.SubletCost = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("SubletCost")));
-                            Invoice.SubletSell = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("SubletSell")));
-                            Invoice.SubTotal = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("SubTotal")));
-                            Invoice.Fees = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Fees")));
-                            Invoice.Epa = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Epa")));
-                            Invoice.ShopSupplies = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("ShopSupplies")));
-                            Invoice.Discount = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Discount")));
-                            Invoice.Taxes = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Taxes")));
-                            Invoice.Total = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Total")));
-                            Invoice.Payments = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Payments")));
-                            Invoice.BalanceDue = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("BalanceDue")));
-                            Invoice.Mileage_In = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Mileage_In")));
-                            Invoice.Mileage_Out = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Mileage_Out")));
-                            Invoice.TechAssigned = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("TechAssigned")));
-                            Invoice.Status = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Status")));
-                            Invoice.KeyTag = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("KeyTag")));
-                            Invoice.Override_Epa = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Override_Epa")));
-                            Invoice.Override_SS = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Override_SS")));
-                            Invoice.Is_CCFees = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Is_CCFees")));
-                            Invoice.Is_Invoiced = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Is_Invoiced")));
-                            Invoice.Is_Refunded = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Is_Refunded")));
-                            Invoice.Is_Voided = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Is_Voided")));
-                            Invoice.Is_FullyPaid = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Is_FullyPaid")));
-                            Invoice.SMT_ID = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("SMT_ID")));
-                            Invoice.Is_Busy = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Is_Busy")));
-                            Invoice.MISC = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("MISC")));
+                            Invoice.InvoiceID = _reader.GetValue(_reader.GetOrdinal("InvoiceID")).ToString();
+                            Invoice.EstimateID = _reader.GetValue(_reader.GetOrdinal("EstimateID")).ToString();
+                            Invoice.CustomerID = _reader.GetValue(_reader.GetOrdinal("CustomerID")).ToString();
+                            Invoice.VehicleID = _reader.GetValue(_reader.GetOrdinal("VehicleID")).ToString();
+                            Invoice.SW_ID = _reader.GetValue(_reader.GetOrdinal("SW_ID")).ToString();
+                            Invoice.SW_Name = _reader.GetValue(_reader.GetOrdinal("SW_Name")).ToString();
+                            Invoice.SW_Rates = _reader.GetValue(_reader.GetOrdinal("SW_Rates")).ToString();
+                            Invoice.Created = _reader.GetValue(_reader.GetOrdinal("Created")).ToString();
+                            Invoice.TimeCreated = _reader.GetValue(_reader.GetOrdinal("TimeCreated")).ToString();
+                            Invoice.Closed = _reader.GetValue(_reader.GetOrdinal("Closed")).ToString();
+                            Invoice.TimeClosed = _reader.GetValue(_reader.GetOrdinal("TimeClosed")).ToString();
+                            Invoice.PromiseDate = _reader.GetValue(_reader.GetOrdinal("PromiseDate")).ToString();
+                            Invoice.PoNumber = _reader.GetValue(_reader.GetOrdinal("PoNumber")).ToString();
+                            Invoice.CustomerName = _reader.GetValue(_reader.GetOrdinal("CustomerName")).ToString();
+                            Invoice.VehicleInfo = _reader.GetValue(_reader.GetOrdinal("VehicleInfo")).ToString();
+                            Invoice.PartsCost = _reader.GetValue(_reader.GetOrdinal("PartsCost")).ToString();
+                            Invoice.PartsSell = _reader.GetValue(_reader.GetOrdinal("PartsSell")).ToString();
+                            Invoice.TiresCost = _reader.GetValue(_reader.GetOrdinal("TiresCost")).ToString();
+                            Invoice.TiresSell = _reader.GetValue(_reader.GetOrdinal("TiresSell")).ToString();
+                            Invoice.LaborCost = _reader.GetValue(_reader.GetOrdinal("LaborCost")).ToString();
+                            Invoice.LaborSell = _reader.GetValue(_reader.GetOrdinal("LaborSell")).ToString();
+                            Invoice.SubletCost = _reader.GetValue(_reader.GetOrdinal("SubletCost")).ToString();
+                            Invoice.SubletSell = _reader.GetValue(_reader.GetOrdinal("SubletSell")).ToString();
+                            Invoice.SubTotal = _reader.GetValue(_reader.GetOrdinal("SubTotal")).ToString();
+                            Invoice.Fees = _reader.GetValue(_reader.GetOrdinal("Fees")).ToString();
+                            Invoice.Epa = _reader.GetValue(_reader.GetOrdinal("Epa")).ToString();
+                            Invoice.ShopSupplies = _reader.GetValue(_reader.GetOrdinal("ShopSupplies")).ToString();
+                            Invoice.Discount = _reader.GetValue(_reader.GetOrdinal("Discount")).ToString();
+                            Invoice.Taxes = _reader.GetValue(_reader.GetOrdinal("Taxes")).ToString();
+                            Invoice.Total = _reader.GetValue(_reader.GetOrdinal("Total")).ToString();
+                            Invoice.Payments = _reader.GetValue(_reader.GetOrdinal("Payments")).ToString();
+                            Invoice.BalanceDue = _reader.GetValue(_reader.GetOrdinal("BalanceDue")).ToString();
+                            Invoice.Mileage_In = _reader.GetValue(_reader.GetOrdinal("Mileage_In")).ToString();
+                            Invoice.Mileage_Out = _reader.GetValue(_reader.GetOrdinal("Mileage_Out")).ToString();
+                            Invoice.TechAssigned = _reader.GetValue(_reader.GetOrdinal("TechAssigned")).ToString();
+                            Invoice.Status = _reader.GetValue(_reader.GetOrdinal("Status")).ToString();
+                            Invoice.KeyTag = _reader.GetValue(_reader.GetOrdinal("KeyTag")).ToString();
+                            Invoice.Override_Epa = _reader.GetValue(_reader.GetOrdinal("Override_Epa")).ToString();
+                            Invoice.Override_SS = _reader.GetValue(_reader.GetOrdinal("Override_SS")).ToString();
+                            Invoice.Is_CCFees = _reader.GetValue(_reader.GetOrdinal("Is_CCFees")).ToString();
+                            Invoice.Is_Invoiced = _reader.GetValue(_reader.GetOrdinal("Is_Invoiced")).ToString();
+                            Invoice.Is_Refunded = _reader.GetValue(_reader.GetOrdinal("Is_Refunded")).ToString();
+                            Invoice.Is_Voided = _reader.GetValue(_reader.GetOrdinal("Is_Voided")).ToString();
+                            Invoice.Is_FullyPaid = _reader.GetValue(_reader.GetOrdinal("Is_FullyPaid")).ToString();
+                            Invoice.SMT_ID = _reader.GetValue(_reader.GetOrdinal("SMT_ID")).ToString();
+                            Invoice.Is_Busy = _reader.GetValue(_reader.GetOrdinal("Is_Busy")).ToString();
+                            Invoice.MISC = _reader.GetValue(_reader.GetOrdinal("MISC")).ToString();
 
-                            Estimate_Authorization.AuthType_1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("AuthType_1")));
-                            Estimate_Authorization.DateValue_1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("DateValue_1")));
-                            Estimate_Authorization.TimeValue_1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("TimeValue_1")));
-                            Estimate_Authorization.AuthPerson_1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("AuthPerson_1")));
-                            Estimate_Authorization.Phone_1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Phone_1")));
-                            Estimate_Authorization.Email_1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Email_1")));
-                            Estimate_Authorization.Revised_Total = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Revised_Total")));
-                            Estimate_Authorization.AuthType_2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("AuthType_2")));
-                            Estimate_Authorization.DateValue_2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("DateValue_2")));
-                            Estimate_Authorization.TimeValue_2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("TimeValue_2")));
-                            Estimate_Authorization.AuthPerson_2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("AuthPerson_2")));
-                            Estimate_Authorization.Phone_2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Phone_2")));
-                            Estimate_Authorization.Additional_Cost = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Additional_Cost")));
-                            Estimate_Authorization.Reason = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(_reader.GetValue(_reader.GetOrdinal("Reason")));
+                            Estimate_Authorization.AuthType_1 = _reader.GetValue(_reader.GetOrdinal("AuthType_1")).ToString();
+                            Estimate_Authorization.DateValue_1 = _reader.GetValue(_reader.GetOrdinal("DateValue_1")).ToString();
+                            Estimate_Authorization.TimeValue_1 = _reader.GetValue(_reader.GetOrdinal("TimeValue_1")).ToString();
+                            Estimate_Authorization.AuthPerson_1 = _reader.GetValue(_reader.GetOrdinal("AuthPerson_1")).ToString();
+                            Estimate_Authorization.Phone_1 = _reader.GetValue(_reader.GetOrdinal("Phone_1")).ToString();
+                            Estimate_Authorization.Email_1 = _reader.GetValue(_reader.GetOrdinal("Email_1")).ToString();
+                            Estimate_Authorization.Revised_Total = _reader.GetValue(_reader.GetOrdinal("Revised_Total")).ToString();
+                            Estimate_Authorization.AuthType_2 = _reader.GetValue(_reader.GetOrdinal("AuthType_2")).ToString();
+                            Estimate_Authorization.DateValue_2 = _reader.GetValue(_reader.GetOrdinal("DateValue_2")).ToString();
+                            Estimate_Authorization.TimeValue_2 = _reader.GetValue(_reader.GetOrdinal("TimeValue_2")).ToString();
+                            Estimate_Authorization.AuthPerson_2 = _reader.GetValue(_reader.GetOrdinal("AuthPerson_2")).ToString();
+                            Estimate_Authorization.Phone_2 = _reader.GetValue(_reader.GetOrdinal("Phone_2")).ToString();
+                            Estimate_Authorization.Additional_Cost = _reader.GetValue(_reader.GetOrdinal("Additional_Cost")).ToString();
+                            Estimate_Authorization.Reason = _reader.GetValue(_reader.GetOrdinal("Reason")).ToString();
                             // Only the first joined row is read. The inner joins give one row per
                             // matching notes, tax and auth record combination, and this keeps the
                             // first of them.
@@ -229,9 +230,7 @@ namespace VIP
 
                         while (_partsReader.Read())
                         {
-                            // Plain ToString is used here instead of Conversions.ToString. A
-                            // DBNull column becomes an empty string, the same outcome as in the
-                            // blocks above.
+                            // As in the blocks above, a DBNull column becomes an empty string.
                             var new_Class_item = new Class_PartsLabor { PartsLabor_ID = _partsReader.GetValue(_partsReader.GetOrdinal("PartsLabor_ID")).ToString(), JobID = _partsReader.GetValue(_partsReader.GetOrdinal("JobID")).ToString(), Type = _partsReader.GetValue(_partsReader.GetOrdinal("Type")).ToString(), Code = _partsReader.GetValue(_partsReader.GetOrdinal("Code")).ToString(), Line = _partsReader.GetValue(_partsReader.GetOrdinal("Line")).ToString(), Vendor = _partsReader.GetValue(_partsReader.GetOrdinal("Vendor")).ToString(), PartNumber = _partsReader.GetValue(_partsReader.GetOrdinal("PartNumber")).ToString(), Description = _partsReader.GetValue(_partsReader.GetOrdinal("Description")).ToString(), Core = _partsReader.GetValue(_partsReader.GetOrdinal("Core")).ToString(), Cost = _partsReader.GetValue(_partsReader.GetOrdinal("Cost")).ToString(), Sell = _partsReader.GetValue(_partsReader.GetOrdinal("Sell")).ToString(), Qty = _partsReader.GetValue(_partsReader.GetOrdinal("Qty")).ToString(), Disc = _partsReader.GetValue(_partsReader.GetOrdinal("Disc")).ToString(), TaxRate = _partsReader.GetValue(_partsReader.GetOrdinal("TaxRate")).ToString(), Total_Cost = _partsReader.GetValue(_partsReader.GetOrdinal("Total_Cost")).ToString(), Total_Sell = _partsReader.GetValue(_partsReader.GetOrdinal("Total_Sell")).ToString(), ProductID = _partsReader.GetValue(_partsReader.GetOrdinal("ProductID")).ToString(), CartID = _partsReader.GetValue(_partsReader.GetOrdinal("CartID")).ToString(), Tech = _partsReader.GetValue(_partsReader.GetOrdinal("Tech")).ToString(), TechID = _partsReader.GetValue(_partsReader.GetOrdinal("TechID")).ToString(), Tech_Rate = _partsReader.GetValue(_partsReader.GetOrdinal("Tech_Rate")).ToString(), Is_Authorized = _partsReader.GetValue(_partsReader.GetOrdinal("Is_Authorized")).ToString() };
 
                             // Rows are appended to whatever PartsLabor_list already holds. This

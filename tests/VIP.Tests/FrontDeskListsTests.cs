@@ -126,6 +126,31 @@ namespace VIP.Tests
             Assert.Equal(new[] { "___", "___", "___" }, new[] { history.Label_LifeTimeSpend, history.Label_FirstVisit, history.Label_LastVisit }.Select(l => l.Text.Split(' ').Last()));
         }
 
+        // The service history's cloud read of an invoice whose customer has a NULL column (Email): the
+        // invoice opens with its customer.
+        [Fact]
+        public void ServiceHistory_CloudRead_OpensAnInvoiceWhoseCustomerHasANullColumn()
+        {
+            Local.SignIn();
+            string customer = Convert.ToString(Local.Scalar("INSERT INTO customers_list(Name,Email) VALUES('Null History',NULL); SELECT LAST_INSERT_ID()"));
+            string vehicle = Convert.ToString(Local.Scalar("INSERT INTO vehicles_list(CustomerID,Year,Make,Model) VALUES(@C,'2015','Honda','Civic'); SELECT LAST_INSERT_ID()", "@C", customer));
+            string estimate = Convert.ToString(Local.Scalar("INSERT INTO estimates_list(CustomerID,VehicleID) VALUES(@C,@V); SELECT LAST_INSERT_ID()", "@C", customer, "@V", vehicle));
+            Local.Scalar("INSERT INTO estimate_salestax(EstimateID) VALUES(@E); INSERT INTO estimate_notes(EstimateID) VALUES(@E); INSERT INTO estimate_auth(EstimateID) VALUES(@E)", "@E", estimate);
+            string invoice = Convert.ToString(Local.Scalar("INSERT INTO invoices_list(EstimateID,CustomerID,VehicleID,Closed,Total) VALUES(@E,@C,@V,'2026-01-02','70.00'); SELECT LAST_INSERT_ID()", "@E", estimate, "@C", customer, "@V", vehicle));
+            My.MyProject.Forms.Form_MainContainer.Show_ServiceHistory(Read(customer));
+            var history = My.MyProject.Forms.Form_SearchInvoices_ByCustomer;
+            Local.WaitFor(() => history.ListviewInPrEx_Invoices.Items.Count == 1);
+            // The cloud's customers are the primary location's: here the main database. The IDs are the
+            // ones a pick of the row sets.
+            history.ShopSetup = new Class_ShopSetup { PrimaryLocation = "vipshopmgmt" };
+            typeof(Form_SearchInvoices_ByCustomer).GetField("Estimate", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(history, new Class_Estimate { EstimateID = estimate, CustomerID = customer, VehicleID = vehicle });
+            typeof(Form_SearchInvoices_ByCustomer).GetField("Invoice", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(history, new Class_Invoice { EstimateID = estimate });
+            history.BackgroundWorker_CloudFleet_ReadAndLoadCustomerVehicleInvoice.RunWorkerAsync();
+            Form_main main = null;
+            Local.WaitFor(() => (main = My.MyProject.Forms.Form_main).Visible && main.Invoice.InvoiceID == invoice);
+            Assert.Equal("Null History", main.Customer.Name);
+        }
+
         static Class_Customers Read(string id) => new Class_Customers { CustomerID = id, Name = "Ivy", Street = "1 Elm", City = "Austin", State = "TX", Zip = "78701", CellLabel = "Cell", CellPhone = "", WorkLabel = "Work", WorkPhone = "", Email = "none", Customer_Memo = "none", IsFleet = "0", IsTaxExempt = "0", TaxID = "none", CustomerType = "Person", TaxClass = "Sales Tax", ReferralSource = "none" };
     }
 }
