@@ -65,14 +65,9 @@ namespace VIP.Tests
             f.Close();
         }
 
-        // An invoice opened from the sheet takes its place (the sheet hides, as the service history
-        // does), keeps its customer and vehicle locked, and its Exit brings the sheet back.
-        [Fact]
-        public void DailySheet_OpensAPaidInvoice_AndItsExitBringsTheSheetBack()
+        // Shows today's daily sheet and clicks the invoice's row, as a person picks it.
+        private static Form_daily_sheet OpenFromTheSheet(string id)
         {
-            var paid = EstimateTests.Invoiced("Daily strut", "70");
-            PaymentTests.PayCash(paid, "70");
-            string id = paid.Invoice.InvoiceID;
             My.MyProject.Forms.Form_daily_sheet = null;
             var f = My.MyProject.Forms.Form_daily_sheet;
             f.User = new Users { Prev_1 = "1", Is_Admin = "1" };
@@ -81,11 +76,52 @@ namespace VIP.Tests
             Local.WaitFor(() => !f.Timer_LoadInvoices.Enabled && !f.BackgroundWorker_Load_Invoices_List.IsBusy && (row = f.ListView_Invoices.Items.Cast<ListViewItem>().FirstOrDefault(item => item.SubItems[5].Text == id)) != null);
             f.ListView_Invoices.FocusedItem = row;
             typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f.ListView_Invoices, new object[] { EventArgs.Empty });
+            return f;
+        }
+
+        // An invoice opened from the sheet takes its place (the sheet hides, as the service history
+        // does), keeps its customer and vehicle locked, and its Exit brings the sheet back.
+        [Fact]
+        public void DailySheet_OpensAPaidInvoice_AndItsExitBringsTheSheetBack()
+        {
+            var paid = EstimateTests.Invoiced("Daily strut", "70");
+            PaymentTests.PayCash(paid, "70");
+            string id = paid.Invoice.InvoiceID;
+            var f = OpenFromTheSheet(id);
             Form_main main = null;
             Local.WaitFor(() => (main = My.MyProject.Forms.Form_main) != paid && main.Visible && main.Invoice.InvoiceID == id && !main.BackgroundWorker_ReadLoad_PartsLabor.IsBusy);
             Assert.False(f.Visible || main.LinkLabel_EditCustomerInfo.Enabled || main.LinkLabel_SVC_History.Enabled);
             main.Button_Exit.PerformClick();
             Assert.True(f.Visible);
+        }
+
+        // A fleet shop's daily sheet opens an invoice whose customer has a NULL column (Email), with its
+        // customer.
+        [Fact]
+        public void DailySheet_FleetShop_OpensAnInvoiceWhoseCustomerHasANullColumn()
+        {
+            Local.SignIn();
+            string customer = Convert.ToString(Local.Scalar("INSERT INTO customers_list(Name,Email) VALUES('Null Daily',NULL); SELECT LAST_INSERT_ID()"));
+            string vehicle = Convert.ToString(Local.Scalar("INSERT INTO vehicles_list(CustomerID,Year,Make,Model) VALUES(@C,'2015','Honda','Civic'); SELECT LAST_INSERT_ID()", "@C", customer));
+            string estimate = Convert.ToString(Local.Scalar("INSERT INTO estimates_list(CustomerID,VehicleID) VALUES(@C,@V); SELECT LAST_INSERT_ID()", "@C", customer, "@V", vehicle));
+            Local.Scalar("INSERT INTO estimate_salestax(EstimateID) VALUES(@E); INSERT INTO estimate_notes(EstimateID) VALUES(@E); INSERT INTO estimate_auth(EstimateID) VALUES(@E)", "@E", estimate);
+            string id = Convert.ToString(Local.Scalar("INSERT INTO invoices_list(EstimateID,CustomerID,VehicleID,CustomerName,Closed,Total,Is_FullyPaid) VALUES(@E,@C,@V,'Null Daily',@Day,'70.00','1'); SELECT LAST_INSERT_ID()", "@E", estimate, "@C", customer, "@V", vehicle, "@Day", DateTime.Today.ToString("yyyy-MM-dd")));
+            // The cloud's customers are the primary location's: here the main database.
+            var shop = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
+            shop.Is_Fleet = true;
+            shop.PrimaryLocation = "vipshopmgmt";
+            try
+            {
+                OpenFromTheSheet(id);
+                Form_main main = null;
+                Local.WaitFor(() => (main = My.MyProject.Forms.Form_main).Visible && main.Invoice.InvoiceID == id);
+                Assert.Equal("Null Daily", main.Customer.Name);
+            }
+            finally
+            {
+                shop.Is_Fleet = false;
+                shop.PrimaryLocation = null;
+            }
         }
 
         // The admin signed in at the passcode is still named by the menu that the daily sheet's Close
