@@ -126,10 +126,10 @@ namespace VIP.Tests
             Assert.Equal(new[] { "___", "___", "___" }, new[] { history.Label_LifeTimeSpend, history.Label_FirstVisit, history.Label_LastVisit }.Select(l => l.Text.Split(' ').Last()));
         }
 
-        // The service history's cloud read of an invoice whose customer has a NULL column (Email): the
-        // invoice opens with its customer.
+        // The service history's read and its cloud read of an invoice whose customer has a NULL column
+        // (Email): the invoice opens with its customer.
         [Fact]
-        public void ServiceHistory_CloudRead_OpensAnInvoiceWhoseCustomerHasANullColumn()
+        public void ServiceHistory_OpensAnInvoiceWhoseCustomerHasANullColumn()
         {
             Local.SignIn();
             string customer = Convert.ToString(Local.Scalar("INSERT INTO customers_list(Name,Email) VALUES('Null History',NULL); SELECT LAST_INSERT_ID()"));
@@ -140,6 +140,10 @@ namespace VIP.Tests
             My.MyProject.Forms.Form_MainContainer.Show_ServiceHistory(Read(customer));
             var history = My.MyProject.Forms.Form_SearchInvoices_ByCustomer;
             Local.WaitFor(() => history.ListviewInPrEx_Invoices.Items.Count == 1);
+            history.ListviewInPrEx_Invoices_Peform_Item_Click(0);
+            Form_main picked = null;
+            Local.WaitFor(() => (picked = My.MyProject.Forms.Form_main).Visible && picked.Invoice.InvoiceID == invoice);
+            Assert.Equal("Null History", picked.Customer.Name);
             // The cloud's customers are the primary location's: here the main database. The IDs are the
             // ones a pick of the row sets.
             history.ShopSetup = new Class_ShopSetup { PrimaryLocation = "vipshopmgmt" };
@@ -147,7 +151,7 @@ namespace VIP.Tests
             typeof(Form_SearchInvoices_ByCustomer).GetField("Invoice", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(history, new Class_Invoice { EstimateID = estimate });
             history.BackgroundWorker_CloudFleet_ReadAndLoadCustomerVehicleInvoice.RunWorkerAsync();
             Form_main main = null;
-            Local.WaitFor(() => (main = My.MyProject.Forms.Form_main).Visible && main.Invoice.InvoiceID == invoice);
+            Local.WaitFor(() => (main = My.MyProject.Forms.Form_main) != picked && main.Visible && main.Invoice.InvoiceID == invoice);
             Assert.Equal("Null History", main.Customer.Name);
         }
 
