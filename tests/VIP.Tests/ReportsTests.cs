@@ -95,10 +95,10 @@ namespace VIP.Tests
             Assert.True(f.Visible);
         }
 
-        // A fleet shop's daily sheet opens an invoice whose customer has a NULL column (Email), with its
-        // customer.
+        // The daily sheet, of a shop and of a fleet shop, opens an invoice whose customer has a NULL
+        // column (Email), with its customer.
         [Fact]
-        public void DailySheet_FleetShop_OpensAnInvoiceWhoseCustomerHasANullColumn()
+        public void DailySheet_OpensAnInvoiceWhoseCustomerHasANullColumn()
         {
             Local.SignIn();
             string customer = Convert.ToString(Local.Scalar("INSERT INTO customers_list(Name,Email) VALUES('Null Daily',NULL); SELECT LAST_INSERT_ID()"));
@@ -106,6 +106,11 @@ namespace VIP.Tests
             string estimate = Convert.ToString(Local.Scalar("INSERT INTO estimates_list(CustomerID,VehicleID) VALUES(@C,@V); SELECT LAST_INSERT_ID()", "@C", customer, "@V", vehicle));
             Local.Scalar("INSERT INTO estimate_salestax(EstimateID) VALUES(@E); INSERT INTO estimate_notes(EstimateID) VALUES(@E); INSERT INTO estimate_auth(EstimateID) VALUES(@E)", "@E", estimate);
             string id = Convert.ToString(Local.Scalar("INSERT INTO invoices_list(EstimateID,CustomerID,VehicleID,CustomerName,Closed,Total,Is_FullyPaid) VALUES(@E,@C,@V,'Null Daily',@Day,'70.00','1'); SELECT LAST_INSERT_ID()", "@E", estimate, "@C", customer, "@V", vehicle, "@Day", DateTime.Today.ToString("yyyy-MM-dd")));
+            OpenFromTheSheet(id);
+            Form_main main = null;
+            Local.WaitFor(() => (main = My.MyProject.Forms.Form_main).Visible && main.Invoice.InvoiceID == id);
+            Assert.Equal("Null Daily", main.Customer.Name);
+            main.Invoice.InvoiceID = "0";
             // The cloud's customers are the primary location's: here the main database.
             var shop = My.MyProject.Forms.Form_MainContainer.ShopSetup_Class;
             shop.Is_Fleet = true;
@@ -113,7 +118,6 @@ namespace VIP.Tests
             try
             {
                 OpenFromTheSheet(id);
-                Form_main main = null;
                 Local.WaitFor(() => (main = My.MyProject.Forms.Form_main).Visible && main.Invoice.InvoiceID == id);
                 Assert.Equal("Null Daily", main.Customer.Name);
             }
