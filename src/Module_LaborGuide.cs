@@ -32,7 +32,7 @@ internal static class Module_LaborGuide {
         else if (d.Contains("stabilizer bar ") && d.Contains("front")) LaborTime = "1.4";
         else if (d.Contains("stabilizer bar") && d.Contains("rear")) LaborTime = "1.6";
         else if (d.Contains("alternator") && d.Contains("replace")) LaborTime = "1.6";
-        else if (d.Contains("engine") && d.Contains("replace")) LaborTime = "11.6";
+        else if (d.Contains("engine - replace")) LaborTime = "11.6";
         else if (d.Contains("transaxle") && d.Contains("overhauled")) LaborTime = "16.5";
         else if (d.Contains("transaxle oil cooler") && d.Contains("replace")) LaborTime = "2.1";
         else if (d.Contains("transaxle oil pan") && d.Contains("replace")) LaborTime = "1.9";

@@ -1096,7 +1096,7 @@ namespace VIP
             }
             else if (commandToSend == "AFR")
             {
-                SendCommand("0114");
+                SendCommand("0124");
                 string responseAFR = ReadResponse();
                 Console.WriteLine("responseAFR: " + responseAFR);
 
@@ -1136,7 +1136,7 @@ namespace VIP
             }
         }
 
-        // Method to Parse Air-Fuel Ratio Response (PID 0x14)
+        // Method to Parse Air-Fuel Ratio Response (PID 0x24, oxygen sensor 1 air-fuel equivalence ratio)
         private double ParseAirFuelRatio(string response)
         {
             try
@@ -1144,16 +1144,16 @@ namespace VIP
                 // Trim the response to remove unwanted spaces or characters
                 response = response.Trim();
 
-                // Split the response into parts, expecting the format: 41 14 XX XX
+                // Split the response into parts, expecting the format: 41 24 XX XX XX XX
                 string[] parts = response.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
-                if (parts.Length >= 4 && parts[0] == "41" && parts[1] == "14")
+                if (parts.Length >= 4 && parts[0] == "41" && parts[1] == "24")
                 {
                     // Parse the A and B byte values
                     byte A = Convert.ToByte(parts[2], 16);  // First byte (A)
                     byte B = Convert.ToByte(parts[3], 16);  // Second byte (B)
 
-                    // Calculate the AFR using the formula: AFR = (2 * (256 * A + B)) / 65536
+                    // Calculate the air-fuel equivalence ratio (lambda, 1.00 = stoichiometric): (2 * (256 * A + B)) / 65536
                     double afr = (2.0 * (256 * A + B)) / 65536.0;
 
                     return afr;
