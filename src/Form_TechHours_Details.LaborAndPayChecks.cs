@@ -37,13 +37,13 @@ namespace VIP
         private void LoadPayment()
         {
             Listview_PayChecks.Items.Clear();
-            using (var cmd = new MySqlCommand("SELECT py.status, py.payid, py.created, py.username, py.schedule, py.grosspay, py.employee_taxes, py.deductions, py.netpay, py.employer_taxes, py.contributions, py.startperiod, py.endperiod, py.paymenttype FROM payhistory_2121 py WHERE py.user = @user AND py.startperiod > @startDate AND py.endperiod < @endDate ORDER BY py.created DESC", Mysql_Connection))
+            using (var cmd = new MySqlCommand("SELECT py.status, py.payid, py.created, py.username, py.schedule, py.grosspay, py.employee_taxes, py.deductions, py.netpay, py.employer_taxes, py.contributions, py.startperiod, py.endperiod, py.paymenttype FROM payhistory_2121 py WHERE py.user = @user AND py.startperiod >= @startDate AND py.endperiod < @endDate ORDER BY py.created DESC", Mysql_Connection))
             {
                 cmd.Parameters.AddWithValue("@user", UserControl_TechHours.SelectedUserId);
                 cmd.Parameters.AddWithValue("@startDate", DateTimePicker_StartDate.Value.Date);
-                // The end bound is midnight after the chosen end date, and both comparisons are
-                // strict. A pay period must start after the start date's midnight and end before
-                // the day following the end date.
+                // The end bound is midnight after the chosen end date, and only the end comparison
+                // is strict. A pay period must start on or after the start date's midnight and end
+                // before the day following the end date.
                 cmd.Parameters.AddWithValue("@endDate", DateTimePicker_EndDate.Value.Date.AddDays(1));
                 using var reader = cmd.ExecuteReader();
                 while (reader.Read())
@@ -86,13 +86,14 @@ namespace VIP
                 cmd.Parameters.AddWithValue("@endDate", DateTimePicker_EndDate.Value.Date.AddHours(23.99));
                 cmd.Parameters.AddWithValue("@selectedTech", UserControl_TechHours.SelectedUserId);
                 using var reader = cmd.ExecuteReader();
-                // With no rows the rate labels show "No Data Available" and the method returns
-                // early, so the list stays empty and Label_Total keeps its previous text.
+                // With no rows the rate labels show "No Data Available", Label_Total shows zero
+                // hours and the method returns early, so the list stays empty.
                 if (!reader.HasRows)
                 {
                     Label_Hourly_Rate.ForeColor = Color.Gold;
                     Label_HourlyRateL.Text = "";
                     Label_Hourly_Rate.Text = "No Data Available";
+                    Label_Total.Text = "00:00";
                     return;
                 }
                 while (reader.Read())
@@ -487,7 +488,7 @@ namespace VIP
         {
             // This uses the same period bounds as LoadPayment, so the newest pay id shown belongs
             // to the listed paychecks, except that it filters by the general user id.
-            string sql = "SELECT py.payid FROM payhistory_2121 AS py WHERE py.user = @user AND py.startperiod > @startDate AND py.endperiod < @endDate ORDER BY py.created DESC LIMIT 1";
+            string sql = "SELECT py.payid FROM payhistory_2121 AS py WHERE py.user = @user AND py.startperiod >= @startDate AND py.endperiod < @endDate ORDER BY py.created DESC LIMIT 1";
             using (var cmd = new MySqlCommand(sql, Mysql_Connection))
             {
                 cmd.Parameters.AddWithValue("@user", Tech_Hours.General_UserID);
@@ -499,6 +500,10 @@ namespace VIP
                     Label_MainTitle.Text = $"PayID: " + reader.GetString(0); ;
                     Label_MainTitle.Visible = true;
                 }
+                // A period with no paycheck puts back the designer's title, so no earlier pay id
+                // stays shown or is looked up by GenerateViewCode.
+                else
+                    Label_MainTitle.Text = "                   Payroll:";
             }
         }
 
@@ -516,9 +521,10 @@ namespace VIP
         {
             string sql = "SELECT py.template FROM payhistory_2121 AS py WHERE py.payid = @pay_id ORDER BY py.created DESC LIMIT 1";
             // This needs Label_MainTitle to read "PayID: <id>" as ShowPayID sets it, because the
-            // id is taken as the second space-separated word. On any other text, such as the
-            // designer's "VIEW", there is no second word and the index fails. A null template
-            // returns null and no QR image is built.
+            // id is taken as the second space-separated word. The designer's title begins with
+            // spaces, so its second word is empty and no template is found; text without a space
+            // has no second word and the index fails. A null template returns null and no QR
+            // image is built.
             var jsonResult = Mysql_Connection.WithOpen(_ => ExecuteScalar<string>(sql, new { pay_id = Label_MainTitle.Text.Split(' ')[1] }));
             if (jsonResult is null) return null;
             QRCodeGenerator qrGenerator = new();
@@ -555,14 +561,14 @@ namespace VIP
             DayOfWeek dayOfWeek = dateTime.DayOfWeek;
             if (dayOfWeek == DayOfWeek.Friday)
             {
-                // Today being Friday gives 7 - 5 = 2, which moves the end date ahead two days. Any
-                // other day uses 5 minus today's weekday number.
-                DateTimePicker_EndDate.Value = DateTimePicker_EndDate.Value.AddDays(7 - Convert.ToInt32(dateTime.DayOfWeek));
+                // Today being Friday gives 7 - 5 = 2, which sets the end date two days after today.
+                // Any other day uses 5 minus today's weekday number.
+                DateTimePicker_EndDate.Value = dateTime.AddDays(7 - Convert.ToInt32(dateTime.DayOfWeek));
                 DateTimePicker_StartDate.Value = DateTimePicker_EndDate.Value.AddDays(-6);
             }
             else
             {
-                DateTimePicker_EndDate.Value = DateTimePicker_EndDate.Value.AddDays(5 - Convert.ToInt32(dateTime.DayOfWeek));
+                DateTimePicker_EndDate.Value = dateTime.AddDays(5 - Convert.ToInt32(dateTime.DayOfWeek));
                 DateTimePicker_StartDate.Value = DateTimePicker_EndDate.Value.AddDays(-6);
             }
         }
@@ -574,16 +580,17 @@ namespace VIP
             DayOfWeek dayOfWeek = dateTime.DayOfWeek;
             if (dayOfWeek == DayOfWeek.Friday)
             {
-                // The offset is computed from today's weekday but added to the picker's current
-                // end date. For example, if today is Wednesday (3), 1 - 3 = -2 moves the end back
-                // two days. On a Friday, 7 - 5 = 2 moves it forward two days.
-                DateTimePicker_EndDate.Value = DateTimePicker_EndDate.Value.AddDays(7 - (int)dayOfWeek);
+                // The offset is computed from today's weekday and added to today, so clicking
+                // again gives the same range. For example, if today is Wednesday (3), 1 - 3 = -2
+                // ends the range two days before today. On a Friday, 7 - 5 = 2 ends it two days
+                // after today.
+                DateTimePicker_EndDate.Value = dateTime.AddDays(7 - (int)dayOfWeek);
                 // Start is six days before end, giving a seven-day window that includes both ends.
                 DateTimePicker_StartDate.Value = DateTimePicker_EndDate.Value.AddDays(-6);
             }
             else
             {
-                DateTimePicker_EndDate.Value = DateTimePicker_EndDate.Value.AddDays(1 - (int)dayOfWeek);
+                DateTimePicker_EndDate.Value = dateTime.AddDays(1 - (int)dayOfWeek);
                 DateTimePicker_StartDate.Value = DateTimePicker_EndDate.Value.AddDays(-6);
             }
         }
@@ -595,12 +602,12 @@ namespace VIP
             DayOfWeek dayOfWeek = dateTime.DayOfWeek;
             if (dayOfWeek == DayOfWeek.Friday)
             {
-                DateTimePicker_EndDate.Value = DateTimePicker_EndDate.Value.AddDays(7 - Convert.ToInt32(dateTime.DayOfWeek));
+                DateTimePicker_EndDate.Value = dateTime.AddDays(7 - Convert.ToInt32(dateTime.DayOfWeek));
                 DateTimePicker_StartDate.Value = DateTimePicker_EndDate.Value.AddDays(-6);
             }
             else
             {
-                DateTimePicker_EndDate.Value = DateTimePicker_EndDate.Value.AddDays(2 - Convert.ToInt32(dateTime.DayOfWeek));
+                DateTimePicker_EndDate.Value = dateTime.AddDays(2 - Convert.ToInt32(dateTime.DayOfWeek));
                 DateTimePicker_StartDate.Value = DateTimePicker_EndDate.Value.AddDays(-6);
             }
         }
@@ -612,12 +619,12 @@ namespace VIP
             DayOfWeek dayOfWeek = dateTime.DayOfWeek;
             if (dayOfWeek == DayOfWeek.Friday)
             {
-                DateTimePicker_EndDate.Value = DateTimePicker_EndDate.Value.AddDays(7 - Convert.ToInt32(dateTime.DayOfWeek));
+                DateTimePicker_EndDate.Value = dateTime.AddDays(7 - Convert.ToInt32(dateTime.DayOfWeek));
                 DateTimePicker_StartDate.Value = DateTimePicker_EndDate.Value.AddDays(-6);
             }
             else
             {
-                DateTimePicker_EndDate.Value = DateTimePicker_EndDate.Value.AddDays(3 - Convert.ToInt32(dateTime.DayOfWeek));
+                DateTimePicker_EndDate.Value = dateTime.AddDays(3 - Convert.ToInt32(dateTime.DayOfWeek));
                 DateTimePicker_StartDate.Value = DateTimePicker_EndDate.Value.AddDays(-6);
             }
         }
@@ -629,12 +636,12 @@ namespace VIP
             DayOfWeek dayOfWeek = dateTime.DayOfWeek;
             if (dayOfWeek == DayOfWeek.Friday)
             {
-                DateTimePicker_EndDate.Value = DateTimePicker_EndDate.Value.AddDays(7 - Convert.ToInt32(dateTime.DayOfWeek));
+                DateTimePicker_EndDate.Value = dateTime.AddDays(7 - Convert.ToInt32(dateTime.DayOfWeek));
                 DateTimePicker_StartDate.Value = DateTimePicker_EndDate.Value.AddDays(-6);
             }
             else
             {
-                DateTimePicker_EndDate.Value = DateTimePicker_EndDate.Value.AddDays(4 - Convert.ToInt32(dateTime.DayOfWeek));
+                DateTimePicker_EndDate.Value = dateTime.AddDays(4 - Convert.ToInt32(dateTime.DayOfWeek));
                 DateTimePicker_StartDate.Value = DateTimePicker_EndDate.Value.AddDays(-6);
             }
         }
@@ -646,12 +653,12 @@ namespace VIP
             DayOfWeek dayOfWeek = dateTime.DayOfWeek;
             if (dayOfWeek == DayOfWeek.Friday)
             {
-                DateTimePicker_EndDate.Value = DateTimePicker_EndDate.Value.AddDays(7 - Convert.ToInt32(dateTime.DayOfWeek));
+                DateTimePicker_EndDate.Value = dateTime.AddDays(7 - Convert.ToInt32(dateTime.DayOfWeek));
                 DateTimePicker_StartDate.Value = DateTimePicker_EndDate.Value.AddDays(-6);
             }
             else
             {
-                DateTimePicker_EndDate.Value = DateTimePicker_EndDate.Value.AddDays(6 - Convert.ToInt32(dateTime.DayOfWeek));
+                DateTimePicker_EndDate.Value = dateTime.AddDays(6 - Convert.ToInt32(dateTime.DayOfWeek));
                 DateTimePicker_StartDate.Value = DateTimePicker_EndDate.Value.AddDays(-6);
             }
         }
@@ -697,16 +704,16 @@ namespace VIP
             DateTime dateTime;
             dateTime = DateTime.Now;
             DayOfWeek dayOfWeek = dateTime.DayOfWeek;
-            // Both branches apply 7 - weekday. With Sunday as 0, running this on a Sunday moves
-            // the end a full week ahead.
+            // Both branches apply 7 - weekday. With Sunday as 0, running this on a Sunday ends
+            // the range a full week after today.
             if (dayOfWeek == DayOfWeek.Friday || dayOfWeek == DayOfWeek.Saturday)
             {
-                DateTimePicker_EndDate.Value = DateTimePicker_EndDate.Value.AddDays(7 - Convert.ToInt32(dateTime.DayOfWeek));
+                DateTimePicker_EndDate.Value = dateTime.AddDays(7 - Convert.ToInt32(dateTime.DayOfWeek));
                 DateTimePicker_StartDate.Value = DateTimePicker_EndDate.Value.AddDays(-6);
             }
             else
             {
-                DateTimePicker_EndDate.Value = DateTimePicker_EndDate.Value.AddDays(7 - Convert.ToInt32(dateTime.DayOfWeek));
+                DateTimePicker_EndDate.Value = dateTime.AddDays(7 - Convert.ToInt32(dateTime.DayOfWeek));
                 DateTimePicker_StartDate.Value = DateTimePicker_EndDate.Value.AddDays(-6);
             }
         }

@@ -226,6 +226,22 @@ namespace VIP.Tests
             f.Close();
         }
 
+        // A weekday button sets the range from today's date, whatever the pickers held before: a second click keeps it.
+        [Fact]
+        public void TechHours_WeekdayButton_SetsTheRangeFromToday()
+        {
+            var f = TechHoursDetails(0, "No Tech", new DateTime(2074, 5, 9));
+            f.Show();
+            Local.WaitFor(() => !f.BackgroundWorker_ReadData.IsBusy);
+            f.Button_Monday.PerformClick();
+            DateTime end = f.DateTimePicker_EndDate.Value.Date;
+            Assert.InRange((end - DateTime.Today).TotalDays, -6, 7);
+            f.Button_Monday.PerformClick();
+            Assert.Equal(end, f.DateTimePicker_EndDate.Value.Date);
+            Assert.Equal(end.AddDays(-6), f.DateTimePicker_StartDate.Value.Date);
+            f.Close();
+        }
+
         // A new technician in the shop's employee list; open shifts that earlier time clock tests left are closed.
         private static Users ClockTech()
         {
