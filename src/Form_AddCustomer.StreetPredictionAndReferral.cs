@@ -226,7 +226,7 @@ namespace VIP
             if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(PKEY, "none", false) != 0)
             {
                 var key = e.KeyCode;
-                if (key == Keys.Return && ListBox_AddressPrediction.Items.Count > 0 && ListBox_AddressPrediction.SelectedItem.ToString().Contains(","))
+                if (key == Keys.Return && ListBox_AddressPrediction.Items.Count > 0 && Convert.ToString(ListBox_AddressPrediction.SelectedItem).Contains(","))
                 {
                     var PlaceID = DataCollection_predictions_placeids[ListBox_AddressPrediction.SelectedIndex].ToString();
                     Newtonsoft.Json.Linq.JObject joResponse = Newtonsoft.Json.Linq.JObject.Parse(PostPhpData(My.MySettingsProperty.Settings.Places_Server + "/maps/api/place/details/json?place_id=" + PlaceID + "&fields=formatted_address&key=" + PKEY, PostData));
@@ -303,7 +303,7 @@ namespace VIP
         {
             var PKEY = Conversions.ToString(Decrypt(VIP.My.MyProject.Forms.Form_MainContainer.forgein_key6));
             if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(PKEY, "none", false) != 0)
-                if (ListBox_AddressPrediction.Items.Count > 0 && ListBox_AddressPrediction.SelectedItem.ToString().Contains(","))
+                if (ListBox_AddressPrediction.Items.Count > 0 && Convert.ToString(ListBox_AddressPrediction.SelectedItem).Contains(","))
                 {
                     var PlaceID = DataCollection_predictions_placeids[ListBox_AddressPrediction.SelectedIndex].ToString();
                     Newtonsoft.Json.Linq.JObject joResponse = Newtonsoft.Json.Linq.JObject.Parse(PostPhpData(My.MySettingsProperty.Settings.Places_Server + "/maps/api/place/details/json?place_id=" + PlaceID + "&fields=formatted_address&key=" + PKEY, PostData));
@@ -359,7 +359,7 @@ namespace VIP
         {
             var PKEY = Conversions.ToString(Decrypt(VIP.My.MyProject.Forms.Form_MainContainer.forgein_key6));
             if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(PKEY, "none", false) != 0)
-                if (ListBox_AddressPrediction.Items.Count > 0 && ListBox_AddressPrediction.SelectedItem.ToString().Contains(","))
+                if (ListBox_AddressPrediction.Items.Count > 0 && Convert.ToString(ListBox_AddressPrediction.SelectedItem).Contains(","))
                 {
                     var PlaceID = DataCollection_predictions_placeids[ListBox_AddressPrediction.SelectedIndex].ToString();
                     Newtonsoft.Json.Linq.JObject joResponse = Newtonsoft.Json.Linq.JObject.Parse(PostPhpData(My.MySettingsProperty.Settings.Places_Server + "/maps/api/place/details/json?place_id=" + PlaceID + "&fields=formatted_address&key=" + PKEY, PostData));

@@ -518,7 +518,7 @@ namespace VIP
                             // Only entries containing a comma are resolved. The selected index is
                             // used to look up the matching place id, so the two lists must stay in
                             // step.
-                            if (ListBox_AddressPrediction.Items.Count > 0 && ListBox_AddressPrediction.SelectedItem.ToString().Contains(","))
+                            if (ListBox_AddressPrediction.Items.Count > 0 && Convert.ToString(ListBox_AddressPrediction.SelectedItem).Contains(","))
                             {
                                 string placeid = DataCollection_predictions_placeids[ListBox_AddressPrediction.SelectedIndex].ToString();
                                 JObject jsonObj = JObject.Parse(PostPhpData(My.MySettingsProperty.Settings.Places_Server + "/maps/api/place/details/json?place_id=" + placeid + "&fields=formatted_address&key=" + API_KEY, PostData));
@@ -613,7 +613,7 @@ namespace VIP
             string API_KEY = Conversions.ToString(Decrypt(My.MyProject.Forms.Form_MainContainer.forgein_key6));
             if (Operators.CompareString(API_KEY, "none", false) != 0)
             {
-                if (ListBox_AddressPrediction.Items.Count > 0 && ListBox_AddressPrediction.SelectedItem.ToString().Contains(","))
+                if (ListBox_AddressPrediction.Items.Count > 0 && Convert.ToString(ListBox_AddressPrediction.SelectedItem).Contains(","))
                 {
                     // Same resolution as the Enter key in PreviewKeyDown; a mouse click on a
                     // suggestion fills the address fields the same way.
@@ -679,7 +679,7 @@ namespace VIP
             string API_KEY = Conversions.ToString(Decrypt(My.MyProject.Forms.Form_MainContainer.forgein_key6));
             if (Operators.CompareString(API_KEY, "none", false) != 0)
             {
-                if (ListBox_AddressPrediction.Items.Count > 0 && ListBox_AddressPrediction.SelectedItem.ToString().Contains(","))
+                if (ListBox_AddressPrediction.Items.Count > 0 && Convert.ToString(ListBox_AddressPrediction.SelectedItem).Contains(","))
                 {
                     // Losing focus with a suggestion selected also commits it, so tabbing away
                     // from the list acts like choosing the entry.
