@@ -343,18 +343,18 @@ namespace VIP
                         // LocalSalesTax keeps whatever values it had before.
                         while (Reader.Read())
                         {
-                            LocalSalesTax.TaxRate1 = Conversions.ToString(Reader.GetValue(Reader.GetOrdinal("Tax1")));
-                            LocalSalesTax.TaxRate2 = Conversions.ToString(Reader.GetValue(Reader.GetOrdinal("Tax2")));
-                            LocalSalesTax.TaxRate3 = Conversions.ToString(Reader.GetValue(Reader.GetOrdinal("Tax3")));
-                            LocalSalesTax.PartsTax = Conversions.ToString(Reader.GetValue(Reader.GetOrdinal("TaxOnParts")));
-                            LocalSalesTax.TiresTax = Conversions.ToString(Reader.GetValue(Reader.GetOrdinal("TaxOnTires")));
-                            LocalSalesTax.LaborTax = Conversions.ToString(Reader.GetValue(Reader.GetOrdinal("TaxOnLabor")));
-                            LocalSalesTax.SubContractTax = Conversions.ToString(Reader.GetValue(Reader.GetOrdinal("TaxOnSublet")));
-                            LocalSalesTax.FeesTax = Conversions.ToString(Reader.GetValue(Reader.GetOrdinal("TaxOnFees")));
-                            LocalSalesTax.EPATax = Conversions.ToString(Reader.GetValue(Reader.GetOrdinal("TaxOnEpa")));
-                            LocalSalesTax.ShopSuppliesTax = Conversions.ToString(Reader.GetValue(Reader.GetOrdinal("TaxOnShopSupplies")));
-                            LocalSalesTax.DiscountTax = Conversions.ToString(Reader.GetValue(Reader.GetOrdinal("TaxOnDiscount")));
-                            LocalSalesTax.ApplyTaxAfterDiscount = Conversions.ToString(Reader.GetValue(Reader.GetOrdinal("ApplyTaxAfterDiscount")));
+                            LocalSalesTax.TaxRate1 = Reader.GetValue(Reader.GetOrdinal("Tax1")).ToString();
+                            LocalSalesTax.TaxRate2 = Reader.GetValue(Reader.GetOrdinal("Tax2")).ToString();
+                            LocalSalesTax.TaxRate3 = Reader.GetValue(Reader.GetOrdinal("Tax3")).ToString();
+                            LocalSalesTax.PartsTax = Reader.GetValue(Reader.GetOrdinal("TaxOnParts")).ToString();
+                            LocalSalesTax.TiresTax = Reader.GetValue(Reader.GetOrdinal("TaxOnTires")).ToString();
+                            LocalSalesTax.LaborTax = Reader.GetValue(Reader.GetOrdinal("TaxOnLabor")).ToString();
+                            LocalSalesTax.SubContractTax = Reader.GetValue(Reader.GetOrdinal("TaxOnSublet")).ToString();
+                            LocalSalesTax.FeesTax = Reader.GetValue(Reader.GetOrdinal("TaxOnFees")).ToString();
+                            LocalSalesTax.EPATax = Reader.GetValue(Reader.GetOrdinal("TaxOnEpa")).ToString();
+                            LocalSalesTax.ShopSuppliesTax = Reader.GetValue(Reader.GetOrdinal("TaxOnShopSupplies")).ToString();
+                            LocalSalesTax.DiscountTax = Reader.GetValue(Reader.GetOrdinal("TaxOnDiscount")).ToString();
+                            LocalSalesTax.ApplyTaxAfterDiscount = Reader.GetValue(Reader.GetOrdinal("ApplyTaxAfterDiscount")).ToString();
                         }
 
                         // return value

@@ -27,6 +27,21 @@ namespace VIP.Tests
             }
         }
 
+        // General settings' sales tax read takes a NULL tax rate as empty and shows the other rates.
+        [Fact]
+        public void GeneralSettings_SalesTax_WithANullRate_ShowsTheOtherRates()
+        {
+            using var keep = Local.Keep("shop_information", "id=1", "Tax1", "Tax2");
+            Local.SignIn();
+            Local.Scalar("UPDATE shop_information SET Tax1=NULL, Tax2=4.5 WHERE id=1");
+            MyProject.Forms.Form_MainContainer.Open_General_Settings();
+            var form = MyProject.Forms.Form_GeneralSettings;
+            Local.WaitFor(() => !form.Timer_ShowGeneralSettings.Enabled && !form.BackgroundWorker_ReadSalesTax.IsBusy);
+            Assert.Equal("4.500", form.TextBox_TaxRate2.Text);
+            Assert.Equal("", form.TextBox_TaxRate1.Text);
+            form.Close();
+        }
+
         // A save keeps the settings that this run never read (the next start reads them back), and the
         // copy that Restore Setup brings back is of the file the settings are read from.
         [Fact]
