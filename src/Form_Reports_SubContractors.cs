@@ -300,7 +300,10 @@ public partial class Form_Reports_SubContractors : Form
         }
 
         // Moves the start date back to day 1 of its month; day 17 gives AddDays(-16). This change
-        // raises StartDate_ValueChanged, which sets the end date to the month's last day.
+        // raises StartDate_ValueChanged, which sets the end date to the month's last day. On day 1
+        // the value stays and raises no event, so the handler is run directly.
+        if (DateTimePicker_StartDate.Value.Day == 1)
+            DateTimePicker_StartDate_ValueChanged(DateTimePicker_StartDate, EventArgs.Empty);
         DateTimePicker_StartDate.Value = DateTimePicker_StartDate.Value.AddDays(0 - DateTimePicker_StartDate.Value.Day + 1);
         ListView_Sublet.GridLines = false;
         // Val returns 0 for a non-numeric Theme, which keeps the default colours.

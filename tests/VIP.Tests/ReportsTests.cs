@@ -245,6 +245,21 @@ namespace VIP.Tests
             f.Close();
         }
 
+        // Opened on the first day of a month (both pickers show that day), the sub-contractors
+        // report still runs to the month's last day.
+        [Fact]
+        public void SubcontractorsReport_OpenedOnTheFirstOfAMonth_RunsToTheMonthsLastDay()
+        {
+            My.MyProject.Forms.Form_MainContainer.Vendors_Sublet_List = new List<Vendors_List>();
+            My.MyProject.Forms.Form_Reports_SubContractors = null;
+            var f = My.MyProject.Forms.Form_Reports_SubContractors;
+            f.DateTimePicker_StartDate.Value = new DateTime(2024, 3, 1);
+            f.DateTimePicker_EndDate.Value = new DateTime(2024, 3, 1);
+            f.Show();
+            Assert.Equal(new DateTime(2024, 3, 31), f.DateTimePicker_EndDate.Value.Date);
+            f.Close();
+        }
+
         private static Form_Reports_ProfitLoss OpenProfitLoss(DateTime? month = null)
         {
             My.MyProject.Forms.Form_Reports_ProfitLoss = null;
